@@ -1,0 +1,4 @@
+namespace CRMClient.Class.Accessory {
+    class AccessoryClass {
+    }
+}

@@ -1,0 +1,8 @@
+using CRMClient.ProviderReference;
+
+namespace CRMClient.Class.Consult
+{
+    public class ConsultInfoClass
+    {
+    }
+}

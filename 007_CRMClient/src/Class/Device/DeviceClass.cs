@@ -1,0 +1,7 @@
+namespace CRMClient.Class.Device
+{
+    public class DeviceClass
+    {
+       
+    }
+}

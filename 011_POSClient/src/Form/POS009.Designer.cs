@@ -1,0 +1,193 @@
+using POSClient.Form;
+namespace POSClient.Form
+{
+    public partial class POS009 : DevExpress.XtraEditors.XtraForm
+    {
+        internal System.Windows.Forms.DateTimePicker dtpDateAccounting;
+        internal System.Windows.Forms.DateTimePicker dtpDatePayment;
+        internal System.Windows.Forms.TextBox txtToShopName;
+        internal System.Windows.Forms.TextBox txtFromShopName;
+        internal System.Windows.Forms.Label Label11;
+        internal System.Windows.Forms.Label Label12;
+        internal System.Windows.Forms.TextBox txtCardCode;
+        internal System.Windows.Forms.TextBox txtCardName;
+        internal System.Windows.Forms.Label lblTotalPrice;
+        internal System.Windows.Forms.Label Label9;
+        internal System.Windows.Forms.Label Label4;
+        internal System.Windows.Forms.Label Label15;
+        internal System.Windows.Forms.Label Label13;
+        internal System.Windows.Forms.Label Label3;
+        internal System.Windows.Forms.TextBox txtDocEntryGRSO;
+        internal System.Windows.Forms.TextBox txtEmployeeName;
+        internal System.Windows.Forms.TextBox txtStatus;
+        internal System.Windows.Forms.Label Label7;
+        internal System.Windows.Forms.Label Label1;
+        internal System.Windows.Forms.Label Label6;
+        internal System.Windows.Forms.Label Label5;
+        private DevExpress.XtraEditors.MemoEdit txtRemark;
+        private DevExpress.XtraEditors.TextEdit txtSOPrice;
+        private DevExpress.XtraEditors.TextEdit txtCriteriaPrice;
+        private DevExpress.XtraEditors.TextEdit txtTotalPrice;
+        internal System.Windows.Forms.TextBox txtFromShopCode;
+        internal System.Windows.Forms.TextBox txtToShopCode;
+        internal System.Windows.Forms.TextBox txtEmployeeCode;
+        private DevExpress.XtraEditors.SimpleButton btnPrint;
+        private DevExpress.XtraEditors.SimpleButton btnSendRequest;
+        private DevExpress.XtraEditors.SimpleButton btnCriteriaPrice;
+        internal System.Windows.Forms.TextBox txtApproveStatus;
+        internal System.Windows.Forms.Label label8;
+        private DevExpress.XtraEditors.SimpleButton btnReviewPayment;
+        internal System.Windows.Forms.Label label10;
+        internal System.Windows.Forms.TextBox txtNumReq;
+        internal System.Windows.Forms.Label label16;
+        internal System.Windows.Forms.TextBox txtReturnType;
+        internal System.Windows.Forms.Label label17;
+        private DevExpress.XtraEditors.TextEdit txtTotalPriceCanPayment;
+        internal System.Windows.Forms.Label label18;
+        internal System.Windows.Forms.TextBox txtWarrantyNum;
+        internal System.Windows.Forms.Label label19;
+        internal System.Windows.Forms.DateTimePicker dtpReturnDate;
+        private DevExpress.XtraEditors.SimpleButton btnReviewCriteria;
+        internal System.Windows.Forms.Label label2;
+        internal System.Windows.Forms.TextBox txtNuBill;
+        internal System.Windows.Forms.TextBox txtSymbolBill;
+        internal System.Windows.Forms.Label lblType;
+        internal System.Windows.Forms.TextBox txtType;
+        internal System.Windows.Forms.Label label20;
+        internal System.Windows.Forms.TextBox txtsocallog;
+        internal System.Windows.Forms.Label label22;
+        internal System.Windows.Forms.TextBox txtGRPO;
+        internal System.Windows.Forms.Label label23;
+        internal System.Windows.Forms.TextBox txtCardNameEx;
+        internal System.Windows.Forms.TextBox txtCardCodeEx;
+        internal System.Windows.Forms.Label label24;
+        private DevExpress.XtraEditors.TextEdit txtPhiVC;
+        internal System.Windows.Forms.Label label21;
+        private DevExpress.XtraEditors.TextEdit txtFxu;
+        internal System.Windows.Forms.Label label26;
+        private DevExpress.XtraEditors.TextEdit txtTongTienDaTraFFriend;
+        internal System.Windows.Forms.Label label27;
+        private DevExpress.XtraEditors.TextEdit txtPhi_BHDV;
+        private System.Windows.Forms.Panel pnThongTinThem;
+        private System.Windows.Forms.CheckBox chkThongTinThem;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit RepositoryItemCheckEdit1;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit chkCheckInLine;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit btnDeleteInline;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit chkCheckDoiMay_InLine;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit btnImeiChange_InLine;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel3;
+        internal System.Windows.Forms.Label label14;
+        private DevExpress.XtraEditors.TextEdit txtTienNoCuoc;
+        private System.Windows.Forms.Label lblCountBuyDate;
+        internal DevExpress.XtraGrid.GridControl gcSODetail;
+        internal DevExpress.XtraGrid.Views.Grid.GridView gvSODetail;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn10;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn9;
+        internal DevExpress.XtraGrid.Columns.GridColumn GridColumn2;
+        internal DevExpress.XtraGrid.Columns.GridColumn GridColumn3;
+        internal DevExpress.XtraGrid.Columns.GridColumn GridColumn4;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn15;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn11;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn12;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn13;
+        internal DevExpress.XtraGrid.Columns.GridColumn GridColumn5;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn16;
+        internal DevExpress.XtraGrid.Columns.GridColumn GridColumn6;
+        internal DevExpress.XtraGrid.Columns.GridColumn GridColumn7;
+        internal DevExpress.XtraGrid.Columns.GridColumn GridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn14;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn17;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn18;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn21;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn19;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn20;
+        private System.Windows.Forms.Label lblSONew;
+        internal DevExpress.XtraGrid.GridControl gcSONew;
+        internal DevExpress.XtraGrid.Views.Grid.GridView gvSONew;
+        private System.Windows.Forms.Panel panel4;
+        internal System.Windows.Forms.Label lblTongTienChiTraHang_text;
+        internal System.Windows.Forms.Label label30;
+        internal System.Windows.Forms.Label label32;
+        private System.Windows.Forms.LinkLabel lblTongTienDaThu;
+        private System.Windows.Forms.LinkLabel lblTongTienCoTheChi;
+        internal System.Windows.Forms.Label label33;
+        internal System.Windows.Forms.Label label34;
+        internal System.Windows.Forms.Label label35;
+        internal System.Windows.Forms.Label lblPhiVoucher;
+        internal System.Windows.Forms.Label lblPhiFxu;
+        private System.Windows.Forms.LinkLabel lblPhiThuHang;
+        internal System.Windows.Forms.Label lblTongTienChiTraHang;
+        internal System.Windows.Forms.Label lblTongTienThuDoiHang;
+        internal System.Windows.Forms.Label lblTongThuChi_text;
+        internal System.Windows.Forms.Label lblTongThuChi;
+        private DevExpress.XtraEditors.SimpleButton btnLuu;
+        private DevExpress.XtraEditors.SimpleButton btnHoanTat;
+        internal System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Panel panel5;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.RadioButton rbTrans;
+        private System.Windows.Forms.RadioButton rbCash;
+        private DevExpress.XtraEditors.TextEdit txtBankPay;
+        private DevExpress.XtraEditors.TextEdit txtCardNamePay;
+        private DevExpress.XtraEditors.TextEdit txtAccountPay;
+        internal System.Windows.Forms.Label label43;
+        internal System.Windows.Forms.Label label44;
+        internal System.Windows.Forms.Label label45;
+        private DevExpress.XtraEditors.TextEdit txtPayTrans_Cash;
+        private DevExpress.XtraEditors.TextEdit txtPayTrans;
+        private DevExpress.XtraEditors.TextEdit txtPayCash;
+        private DevExpress.XtraEditors.GroupControl pnChitienCK;
+        private System.Windows.Forms.CheckBox chkContractChecked;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn22;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn23;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn24;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn25;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn26;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn27;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn28;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn29;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn30;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn31;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn32;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn33;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn34;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn35;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEdit_HuongXyLy_Inline;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEdit_DoiTra_Inline;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit repositoryItemButtonEdit_TieuChi_Inline;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit rp_ItemLE_DiscountReason_Inline;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit_DiscountInShop_Inline;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit_Remark_Inline;
+        private System.Windows.Forms.Label lblChuaGiaiNgan;
+        private DevExpress.XtraEditors.SimpleButton btnInLai;
+        private DevExpress.XtraEditors.SimpleButton btnHuy;
+        private System.Windows.Forms.Label lblSendo;
+        private System.Windows.Forms.CheckBox chkTraXuatLai;
+        private System.Windows.Forms.CheckBox chkHuyMirae;
+
+        private string g_DocEntry;
+        private string g_ApprovalID;
+        private string g_Status;
+        private System.DateTime g_ReturnDate;
+        private System.DateTime g_ExDate;
+        private int g_InvType;
+        private int g_LoaiChungTu;
+        private POS001 g_FormPOS001;
+        private System.Windows.Forms.CheckBox lastChecked;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,221 @@
+namespace POSClient.Form
+{
+    partial class POS170_3 : DevExpress.XtraEditors.XtraForm
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private DevExpress.XtraEditors.GroupControl groupControl2;
+        private DevExpress.XtraEditors.ButtonEdit txtCoCauCTKM;
+        private DevExpress.XtraEditors.ButtonEdit btnCTKMSongSong;
+        internal System.Windows.Forms.DateTimePicker dtpToDate;
+        internal System.Windows.Forms.DateTimePicker dtpFromDate;
+        private DevExpress.XtraEditors.SimpleButton btnNew_CTKMcha;
+        private DevExpress.XtraEditors.SimpleButton btnCancel_CTKMcha;
+        private DevExpress.XtraEditors.SimpleButton btnUpdate_CTKMcha;
+        private DevExpress.XtraEditors.SimpleButton btnFinish_CTKMcha;
+        private DevExpress.XtraEditors.SimpleButton btnSave_CTKMcha;
+        private System.Windows.Forms.TextBox txtTenCTKM;
+        private System.Windows.Forms.TextBox txtMaCTKM;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label22;
+        private DevExpress.XtraEditors.GroupControl GroupControlHeader;
+        private DevExpress.XtraEditors.SimpleButton btnNew;
+        private DevExpress.XtraEditors.SimpleButton btnUpdate;
+        private DevExpress.XtraEditors.SimpleButton btnFinish;
+        private DevExpress.XtraEditors.SimpleButton btnSave;
+        private DevExpress.XtraEditors.CheckEdit chkGiaoHang;
+        private DevExpress.XtraEditors.CheckEdit chkAnHTWeb;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.ComboBox cboLoaiCTKM;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.ComboBox cboLoaiCT;
+        private System.Windows.Forms.TextBox txtTrangThai;
+        private System.Windows.Forms.TextBox txtUuTien;
+        private System.Windows.Forms.TextBox txtTenVietTat;
+        private System.Windows.Forms.TextBox txtTenCoCau;
+        private System.Windows.Forms.TextBox txtGiaTriQuota;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.TextBox txtSoLuongQuotaConLai;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label16;
+        internal System.Windows.Forms.DateTimePicker dtpNgayHieuLuc;
+        private System.Windows.Forms.Label label17;
+        internal System.Windows.Forms.DateTimePicker dtpNgayHetHieuLuc;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.TextBox txtRebateCode;
+        private System.Windows.Forms.TextBox txtMaCoCau;
+        private System.Windows.Forms.TextBox txtGiaTriQuotaConLai;
+        private System.Windows.Forms.TextBox txtSoLuongQuota;
+        private System.Windows.Forms.Label label3;
+        private DevExpress.XtraEditors.GroupControl groupControl1;
+        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
+        private System.Windows.Forms.Panel panel4;
+        private DevExpress.XtraEditors.GroupControl groupControlThongTinSanPhamChinh;
+        private DevExpress.XtraGrid.GridControl gcSanPhamChinh;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvSanPhamChinh;
+        private DevExpress.XtraGrid.Columns.GridColumn colDelete;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit rp_DeleteSanPhamChinh_Inline;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit rp_SPMuaCung_Inline;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit rpNganhHang_Structure_InLine;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit rpLoaiHang_Structure_InLine;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn15;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit rpNhanHang_Structure_InLine;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn13;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit rpNhomHang_Structure_InLine;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn14;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit rb_DongHang_Structure_InLine;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn17;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit rpMaHang_Structure_InLine;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn19;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit repositoryItemCalcEdit5;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn23;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit repositoryItemCalcEdit6;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn24;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit repositoryItemCalcEdit7;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn25;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit repositoryItemCalcEdit8;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn26;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn27;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn28;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn29;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit4;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn45;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit5;
+        private DevExpress.XtraGrid.Columns.GridColumn LoaiCTKM;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn46;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn47;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit3;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView6;
+        private System.Windows.Forms.Panel panel3;
+        private DevExpress.XtraEditors.SimpleButton btnNew_CoCau;
+        private DevExpress.XtraEditors.SimpleButton btnNhapSP_KM;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage3;
+        private System.Windows.Forms.Panel panel6;
+        private DevExpress.XtraGrid.GridControl gcDieuKienThem;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvDieuKienThem;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit Rib_Delete;
+        private DevExpress.XtraGrid.Columns.GridColumn cChecked;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit rp_SpThayThe_DieuKienThem_Inline;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn10;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit Lue_LoaiDoiTuong;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn11;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit rb_Chondoituong_DKThem_Inline;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn20;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit Lue_PhepToan;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn30;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit Rib_KieuGiaTri;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn44;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit btn_DenGiaTri_Inline;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit Lue_LoaiThuocTinh;
+        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repositoryItemComboBox1;
+        private DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit repositoryItemGridLookUpEdit1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private System.Windows.Forms.Panel panel2;
+        private DevExpress.XtraEditors.SimpleButton btnNew_DKThem;
+        private System.Windows.Forms.TextBox txtTrangThaiCTKM;
+        private System.Windows.Forms.Label label25;
+        internal System.Windows.Forms.DateTimePicker dt_ngayktcoc;
+        private System.Windows.Forms.Label label27;
+        internal System.Windows.Forms.DateTimePicker dt_ngaycoc;
+        private System.Windows.Forms.Label label26;
+        private DevExpress.XtraEditors.SpinEdit txtTonggiatriKM;
+        private System.Windows.Forms.Label label28;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn cFromDate;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit1;
+        private DevExpress.XtraGrid.Columns.GridColumn cToDate;
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit repositoryItemDateEdit2;
+        private DevExpress.XtraEditors.CheckEdit chkCTKMduan;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label30;
+        private DevExpress.XtraEditors.TimeEdit timeEdit_End;
+        private DevExpress.XtraEditors.TimeEdit timeEdit_Begin;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
+        private DevExpress.XtraGrid.GridControl gc_cocauloaitru;
+        private DevExpress.XtraGrid.Views.Grid.GridView gv_cocauloaitru;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit ribDel_cocauloaitru;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
+        private DevExpress.XtraEditors.Repository.RepositoryItemSearchLookUpEdit lue_cocauloaitru;
+        private DevExpress.XtraGrid.Views.Grid.GridView repositoryItemSearchLookUpEdit1View;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn9;
+        private System.Windows.Forms.Panel panel1;
+        private DevExpress.XtraEditors.SimpleButton btnNew_cocauloaitru;
+        private DevExpress.XtraEditors.SimpleButton btn_DongboKM_Ecom;
+        private System.Windows.Forms.TextBox STT_Uutien;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.ComboBox KhuVucKM;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.TextBox Name_Web;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.TextBox Link_MotaKM;
+        private System.Windows.Forms.Label label31;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn12;
+        private System.Windows.Forms.ComboBox chkChuyenPMHPK;
+        private System.Windows.Forms.TextBox txt_groupcodePMHPK;
+        private System.Windows.Forms.Label label35;
+        private DevExpress.XtraEditors.CheckEdit chkDongboKM;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.TextBox Link_promotion;
+        private System.Windows.Forms.Label label36;
+        private DevExpress.XtraEditors.SimpleButton btn_dongbo_KMweb;
+        private DevExpress.XtraTab.XtraTabPage xtraTabPage4;
+        private DevExpress.XtraEditors.GroupControl groupControl3;
+        private DevExpress.XtraGrid.GridControl gc_MSP_VC_loaitru;
+        private DevExpress.XtraGrid.Views.Grid.GridView gv_MSP_VC_loaitru;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn16;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit rp_delete_VCloaitru;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn18;
+        private DevExpress.XtraEditors.Repository.RepositoryItemSearchLookUpEdit rp_searchItemcode;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn21;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit rp_check_VCloaitru;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView4;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView5;
+        private System.Windows.Forms.Panel panel5;
+        private DevExpress.XtraEditors.SimpleButton btnNew_VCloaitru;
+        private DevExpress.XtraEditors.SimpleButton btnSave_VCloaitru;
+        private System.Windows.Forms.TextBox txt_CodePromotion;
+        private System.Windows.Forms.Label label38;
+    }
+}

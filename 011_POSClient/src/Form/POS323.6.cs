@@ -1,0 +1,81 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Data;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using DevExpress.XtraEditors;
+using DevExpress.Utils;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraGrid;
+
+using POSClient.Report;
+using POSClient.Class;
+
+namespace POSClient.Form
+{
+    public partial class POS323 : DevExpress.XtraEditors.XtraForm
+    {
+        private void rep_SoDonHang_PhiDatCoc_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab)
+            {
+                try
+                {
+                    // Empty text becomes "0" so the conversion below gets a number; non-numeric
+                    // text throws and is only logged.
+                    string ls = string.IsNullOrEmpty(((TextEdit)sender).Text) ? "0" : ((TextEdit)sender).Text;
+                    // The focused row handle is used directly as a list index, so grid rows must
+                    // match list order.
+                    int index = gv_ChiTienPhiDatCoc.FocusedRowHandle;
+                    // The order number is stored before the lookup, so it stays on the row even
+                    // when the lookup throws or finds no rows.
+                    g_list_ChiTien_PhiDatCoc[index].SoDonHang = ls;
+
+                    DataTable dt = POSClient.Class.Commond.g_Client.WCF_LayTienTuSoChungTu_TamUng(DataUserLogin.s_SQLConnectionString,
+                                                                                                    DataUserLogin.s_KeyCertify_Service,
+                                                                                                    Convert.ToInt32(ls),
+                                                                                                    10);
+                    // With no rows the amounts are left as they were, but the grid still refreshes
+                    // and a new line is added.
+                    if (dt.Rows.Count > 0)
+                    {
+                        g_list_ChiTien_PhiDatCoc[index].SoTienDonHang = Convert.ToDouble(dt.Rows[0]["U_MoCash"]);
+                        g_list_ChiTien_PhiDatCoc[index].SoTienCanChi = Convert.ToDouble(dt.Rows[0]["TienCanChi"]);
+                        g_list_ChiTien_PhiDatCoc[index].HoTenKH = Convert.ToString(dt.Rows[0]["TenKH"]);
+                        g_list_ChiTien_PhiDatCoc[index].SoDienThoai = Convert.ToString(dt.Rows[0]["SoDienThoai_KH"]);
+                        g_list_ChiTien_PhiDatCoc[index].SoHoaDon = Convert.ToString(dt.Rows[0]["SoHoaDon"]);
+
+                        if (Convert.ToString(dt.Rows[0]["Result"]).Equals("0"))
+                        {
+                            UltilEffect.f_Notify(Convert.ToString(dt.Rows[0]["Msg"]), Convert.ToString(dt.Rows[0]["Result"]).Equals("1") ? true : false);
+                        }
+
+                    }
+
+                    gc_ChiTienPhiDatCoc.RefreshDataSource();
+                    f_AddLine_ChiTienPhiDatCoc();
+                }
+                catch (Exception Err)
+                {
+                    // Errors are written to the local log only; the cashier sees no message.
+                    POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + MethodInfo.GetCurrentMethod().Name + "()", Err.Message);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using POSClient.Form;
+using System;
+using System.Windows.Forms;
+using System.Threading;
+using DevExpress.UserSkins;
+using DevExpress.Skins;
+using DevExpress.LookAndFeel;
+using DevExpress.XtraSplashScreen;
+
+namespace POSClient
+{
+    static class Program
+    {
+        private static Mutex mutex = new Mutex(true, "{8F6F0AC4-B9A1-45fd-A8CF-72F04E6BDE8F}");
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+                // These must run before any form or control is created;
+                // SetCompatibleTextRenderingDefault throws once the first window exists, so keep
+                // them first.
+                Application.EnableVisualStyles();
+                Application.SetCompatibleTextRenderingDefault(false);
+                SkinManager.EnableFormSkins();
+                BonusSkins.Register();
+                SplashScreenManager.ShowForm(typeof(SplashScreen1));
+                Application.Run(new Ribb());
+        }
+    }
+}
