@@ -1,4 +1,3 @@
-using Microsoft.Windows.Design.Metadata;
 
 namespace DevExpress.Xpf.Core.Extensions.Design {
     class AssemblyAnchor { }

@@ -1,0 +1,12 @@
+// Stand-in for DevExpress (no registry serves it): the type names of namespace DevExpress.Data that the clients use.
+// Members are added by the partial declarations beside this folder.
+namespace DevExpress.Data
+{
+    public delegate void CustomSummaryEventHandler(object sender, global::DevExpress.Data.CustomSummaryEventArgs e);
+    public enum ColumnSortOrder { Ascending, Descending }
+    public enum CustomSummaryProcess { Calculate, Start }
+    public enum SummaryItemType { Count, Custom, None }
+    public enum UnboundColumnType { Boolean, Decimal, Integer }
+    public partial class CustomSummaryEventArgs : global::System.EventArgs { }
+    public partial class OperationCompleted { }
+}
