@@ -12,7 +12,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using POSClient.Report;
 using DevExpress.XtraPrinting;
-using POSClient.Form.POS251;
+using static POSClient.Form.POS251;
 using System.Data;
 using Newtonsoft.Json;
 using Gma.QrCodeNet.Encoding;

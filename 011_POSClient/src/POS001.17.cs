@@ -7,7 +7,7 @@ using System.ServiceModel.Channels;
 using DevExpress.XtraEditors;
 using POSClient.Class;
 using POSClient.Form;
-using POSClient.Form.POS251;
+using static POSClient.Form.POS251;
 using Newtonsoft.Json;
 using System.Data;
 using DevExpress.XtraPrinting;

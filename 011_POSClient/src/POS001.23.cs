@@ -16,7 +16,7 @@ using Tamir.SharpSsh.jsch;
 using DevExpress.Printing.Core;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
-using POSClient.Form.POS251;
+using static POSClient.Form.POS251;
 using Newtonsoft.Json;
 using RestSharp;
 using DevExpress.XtraGrid.Views.Layout;
@@ -402,19 +402,6 @@ namespace POSClient
             }
         }
         #region [CR doi loai don hang]
-        private class CLog_DoiLoaiDonHang
-        {
-            public string ObjType { get; set; }
-            public string DocEntry { get; set; }
-            public string DocTime { get; set; }
-            public string CreateBy { get; set; }
-            public string UpdateBy { get; set; }
-            public string CancelBy { get; set; }
-            public string SONum { get; set; }
-            public string DocStatus { get; set; }
-            public string CreateDate { get; set; }
-
-        }
         bool g_IsCR_DoiLoaiDonHang = false;
         bool g_blIs_Submit_CR_DoiLoaiDonHang = false;
         CLog_DoiLoaiDonHang g_objLog_DoiLoaiDonHang = new CLog_DoiLoaiDonHang();

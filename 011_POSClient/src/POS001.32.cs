@@ -23,24 +23,6 @@ namespace POSClient
 
         #region Class
 
-        /// <summary>
-        /// One row per warranty entry. ItemNameDALRITRA followed by ":" is the key used to find the
-        /// matching warranty sale line, and Imei is empty until accepted.
-        /// </summary>
-        private class DTO_DALRITRA
-        {
-            public string ItemCode, ItemName, ItemNameMay, ItemNameDALRITRA, Imei, Type;
-            public DTO_DALRITRA() { }
-            public DTO_DALRITRA(string ItemCode, string ItemName, string ItemNameMay, string ItemNameDALRITRA, string Imei, string Type)
-            {
-                this.ItemCode = ItemCode;
-                this.ItemName = ItemName;
-                this.ItemNameMay = ItemNameMay;
-                this.ItemNameDALRITRA = ItemNameDALRITRA;
-                this.Imei = Imei;
-                this.Type = Type;
-            }
-        }
 
         #endregion
 

@@ -84,56 +84,6 @@ namespace POSClient
     public partial class POS001 : DevExpress.XtraEditors.XtraForm
     {
         #region Cho DALRITRA IMEI
-        /// <summary>
-        /// Holds one serial number against an item code and a line number. Several instances can
-        /// share the same item code and line number, because nothing here keeps them unique.
-        /// </summary>
-        public class DTO_DALRITRA_DMH
-        {
-            private string l_ItemCode;
-            private int l_LineNum;
-            private string l_Imei;
-            private string l_Type;
-            private string l_isInput;
-            /// <summary>
-            /// This is the only constructor, so every instance is built with all five values at
-            /// once, and code that needs a parameterless constructor cannot create this type.
-            /// isInput is kept as a string, not a bool, so it has to be compared as text.
-            /// </summary>
-            public DTO_DALRITRA_DMH(string lItemCode, int lLineNum, string lImei, string lType, string lisInput)
-            {
-                this.l_ItemCode = lItemCode;
-                this.l_LineNum = lLineNum;
-                this.l_Imei = lImei;
-                this.l_Type = lType;
-                this.l_isInput = lisInput;
-            }
-            public string ItemCode
-            {
-                get { return l_ItemCode; }
-                set { l_ItemCode = value; }
-            }
-            public int LineNum
-            {
-                get { return l_LineNum; }
-                set { l_LineNum = value; }
-            }
-            public string Imei
-            {
-                get { return l_Imei; }
-                set { l_Imei = value; }
-            }
-            public string Type
-            {
-                get { return l_Type; }
-                set { l_Type = value; }
-            }
-            public string isInput
-            {
-                get { return l_isInput; }
-                set { l_isInput = value; }
-            }
-        }
         #endregion
         #region Bootlecth
         /// <summary>

@@ -19,36 +19,9 @@ namespace POSClient.Form
     public partial class LORLALIX : DevExpress.XtraEditors.XtraForm
     {
         #region [Object]
-        private DevExpress.XtraTab.XtraTabPage tpCheck;
-        private DevExpress.XtraTab.XtraTabPage tpUpdate;
-        private DevExpress.XtraTab.XtraTabPage tpOpen;
-        private DevExpress.XtraTab.XtraTabPage tpFRIDAY;
-        private DevExpress.XtraTab.XtraTabPage tpDefine;
-        private DevExpress.XtraEditors.SearchLookUpEdit sueCheckTypeOne;
-        private DevExpress.XtraEditors.SearchLookUpEdit sueUpdateTypeOne;
-        private DevExpress.XtraEditors.SearchLookUpEdit sueOpenTypeOne;
-        private DevExpress.XtraEditors.SearchLookUpEdit sueDefineTypeOne;
-        private BindingList<DTO_QA_DefineTools> clsTools;
         #endregion
         #region [Var]
         #region [Color]
-        Color COLOR_TAB_CHECK;
-        Color COLOR_TAB_UPDATE;
-        Color COLOR_TAB_OPEN;
-        Color COLOR_TAB_DEFINE;
-        Color COLOR_TAB_FRIDAY;
-        Color COLOR_GRID_EVEN_ROW_CHECK;
-        Color COLOR_GRID_EVEN_ROW_UPDATE;
-        Color COLOR_GRID_EVEN_ROW_OPEN;
-        Color COLOR_GRID_EVEN_ROW_DEFINE;
-        Color COLOR_GRID_EVEN_ROW_FRIDAY;
-        Color COLOR_GRID_ODD_ROW_CHECK;
-        Color COLOR_GRID_ODD_ROW_UPDATE;
-        Color COLOR_GRID_ODD_ROW_OPEN;
-        Color COLOR_GRID_ODD_ROW_DEFINE;
-        Color COLOR_GRID_ODD_ROW_FRIDAY;
-        Color COLOR_MEMO_SUCCESS;
-        Color COLOR_MEMO_FAIL;
         #endregion
         #endregion
         #region [Method]

@@ -20,7 +20,6 @@ namespace POSClient.Form
     public partial class POS016 : DevExpress.XtraEditors.XtraForm
     {
         #region Declare
-        private System.ComponentModel.IContainer components = null;
         string sMenu = "";
         bool isChuyenKho = false;
 

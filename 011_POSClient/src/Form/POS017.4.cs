@@ -12,24 +12,6 @@ namespace POSClient.Form
 {
     public partial class POS017 : DevExpress.XtraEditors.XtraForm
     {
-        internal System.Windows.Forms.ComboBox cboTrangThai;
-        private DevExpress.XtraEditors.TextEdit txtShpCode;
-        private DevExpress.XtraEditors.SimpleButton btnGuiYeuCau;
-        private DevExpress.XtraEditors.SimpleButton btnLuu;
-        internal DevExpress.XtraGrid.Views.Grid.GridView grvSOItem;
-        private DevExpress.XtraGrid.Columns.GridColumn delete;
-        internal DevExpress.XtraGrid.Columns.GridColumn U_ItemCode;
-        internal DevExpress.XtraGrid.Columns.GridColumn U_Qutity;
-        private DevExpress.XtraGrid.Columns.GridColumn U_OnHandEx;
-        private DevExpress.XtraGrid.Columns.GridColumn U_WhsCodeRec;
-        private DevExpress.XtraGrid.Columns.GridColumn U_WhsCodeRecN;
-        private DevExpress.XtraGrid.Columns.GridColumn U_WhsCodeEx;
-        private DevExpress.XtraGrid.Columns.GridColumn U_WhsCodeExN;
-        private DevExpress.XtraGrid.Columns.GridColumn U_ShpCodReq;
-        private DevExpress.XtraGrid.Columns.GridColumn U_ShopcodeReqName;
-        private DevExpress.XtraGrid.Columns.GridColumn U_ShpCodEx;
-        internal DevExpress.XtraGrid.Columns.GridColumn U_ShopcodeExName;
-        private DevExpress.XtraGrid.Columns.GridColumn U_ComEx;	
 
 
 
@@ -37,19 +19,15 @@ namespace POSClient.Form
         /// <summary>
         /// Holds the account's permitted source and destination warehouse suffixes.
         /// </summary>
-        private ReqSOPermiss _ReqSOPermiss;
         /// <summary>
         /// Rows are read as _gListDetailRequestTranfer[FocusedRowHandle]. This holds only while
         /// grid row handles match list positions, so sorting or filtering the grid would point at
         /// the wrong line.
         /// </summary>
-        private BindingList<DTO_Detail_RequestTranfer> _gListDetailRequestTranfer;
         /// <summary>
         /// This is the last non-blank issuing code. Click and EditValueChanged record it so that a
         /// cleared editor can be refilled.
         /// </summary>
-        string g_WhsCod_EX;
-        string g_WhsName;
         private void repositoryItemButtonEdit1_MaKhoNhan_Leave(object sender, EventArgs e)
         {
             try

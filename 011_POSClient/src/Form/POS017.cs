@@ -24,7 +24,6 @@ namespace POSClient.Form
 
         #region Varials
 
-        private System.ComponentModel.IContainer components = null;
 
         private BindingList<DTO_Role_RequestTranfer> g_List_Role_RequestTranfer = new BindingList<DTO_Role_RequestTranfer>();
 

@@ -12,54 +12,11 @@ namespace POSClient.Form
 {
     public partial class POS018 : DevExpress.XtraEditors.XtraForm
     {
-        private ComboBox cboStatus;
-        internal DevExpress.XtraGrid.Views.Grid.GridView grvSOItem;
-        internal DevExpress.XtraGrid.Columns.GridColumn ItemCode;
-        internal DevExpress.XtraGrid.Columns.GridColumn Dscription;
-        internal DevExpress.XtraGrid.Columns.GridColumn Quantity;
-        internal DevExpress.XtraGrid.Columns.GridColumn OpenQty;
-        internal DevExpress.XtraGrid.Columns.GridColumn U_ShpCodReq;
-        internal DevExpress.XtraGrid.Columns.GridColumn U_ShpCodEx;
-        internal DevExpress.XtraGrid.Columns.GridColumn WhsEx;
-        internal DevExpress.XtraGrid.Columns.GridColumn WhsRec;
-        private DevExpress.XtraGrid.Columns.GridColumn OpenSum;
-        private DevExpress.XtraGrid.Views.Grid.GridView gvSerial;
-        private GridColumn Serial;
-        private GridColumn ItemCode_2;
-        private GridColumn U_DESC;
-        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
-        private DevExpress.XtraEditors.SimpleButton btnSaveSO;
-        private DevExpress.XtraEditors.SimpleButton btnXuatKho;
-        private DevExpress.XtraEditors.SimpleButton btnNhapKho;
-        private DevExpress.XtraEditors.SimpleButton btnIn;
-        private DevExpress.XtraEditors.GroupControl GroupControl_Header;
-        private DevExpress.XtraEditors.GroupControl GroupControl_Detail;
-        private DevExpress.XtraEditors.DropDownButton ddbXuatExcel;
-        private DevExpress.XtraEditors.TextEdit txtSymbolBill;
-        private DevExpress.XtraEditors.TextEdit txtNuBill;
-        private DevExpress.XtraEditors.TextEdit txtTemplateInvoiceNum;
-        private DevExpress.XtraEditors.TextEdit txtRemark;
-        private DevExpress.XtraEditors.TextEdit txtDocEnTry;
-        private DevExpress.XtraEditors.TextEdit txtShopCodeTranfer;
-        private DevExpress.XtraEditors.TextEdit txtShopCode;
-        private DevExpress.XtraEditors.TextEdit txtSOLCNB;
-        private DevExpress.XtraEditors.TextEdit txtDocEntryTranfer;
-        private DevExpress.XtraEditors.TextEdit txt_TenPhieu;
-        private DevExpress.XtraEditors.TextEdit txtShopNameTranfer;
-        private DevExpress.XtraEditors.TextEdit txtShopName;
-        private DevExpress.XtraEditors.SimpleButton btnTaoCTVanChuyen;
         /// <summary>
         /// g_TCPN picks the follow-up after export. 1 opens the sales order form, 2 refreshes
         /// invoice fields and builds the e-invoice, and 3 takes the import document number and
         /// skips SWM.
         /// </summary>
-        private int g_TCPN;
-        private BindingList<DTO_TranferDetail> g_TranferDetail;
-        private BindingList<DTO_Serial_Detail> g_Serial_Detail;
-        private BindingList<DTO_CollectGoodsDetail> g_CGDetail;
-        private int g_IsTransBill;
-        private int g_SoCTVanChuyen;
-        private string apiSWMUrl_YCDCNhap;
         // Xuất kho
         private void btnXuatKho_Click(object sender, EventArgs e)
         {

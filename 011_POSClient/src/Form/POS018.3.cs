@@ -14,36 +14,8 @@ namespace POSClient.Form
 {
     public partial class POS018 : DevExpress.XtraEditors.XtraForm
     {
-        private ComboBox cboStatus;
-        internal GridColumn ItemCode;
-        internal GridColumn Quantity;
-        internal GridColumn OpenQty;
-        private GridColumn OpenSum;
-        private GridColumn Serial;
-        private GridColumn ItemCode_2;
-        private GridColumn ItemName_2;
-        private GridColumn U_DESC;
-        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
-        private DevExpress.XtraEditors.SimpleButton btnSaveSO;
-        private DevExpress.XtraEditors.SimpleButton btnXuatKho;
-        private DevExpress.XtraEditors.SimpleButton btnNhapKho;
-        private DevExpress.XtraEditors.SimpleButton btnIn;
-        private DevExpress.XtraEditors.DropDownButton ddbXuatExcel;
-        private DevExpress.XtraEditors.TextEdit txtSymbolBill;
-        private DevExpress.XtraEditors.TextEdit txtNuBill;
-        private DevExpress.XtraEditors.TextEdit txtTemplateInvoiceNum;
-        private DevExpress.XtraEditors.TextEdit txtRemark;
-        private DevExpress.XtraEditors.TextEdit txtDocEnTry;
-        private DevExpress.XtraEditors.TextEdit txtDocEntryTranfer;
-        private int g_TCPN;
-        private BindingList<DTO_TranferDetail> g_TranferDetail;
-        private BindingList<DTO_Serial_Detail> g_Serial_Detail;
 
-        private BindingList<DTO_CollectGoodsDetail> g_CGDetail;
-        private BindingList<DTO_CollectGoodsInfos> g_CGInfo;
 
-        private int g_IsTransBill;
-        private DataTable g_dtb_TinhTrangMay;
 
         private void btnNhapKho_Click(object sender, EventArgs e)
         {

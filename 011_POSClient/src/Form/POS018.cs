@@ -9,7 +9,6 @@ namespace POSClient.Form
 {
     public partial class POS018 : DevExpress.XtraEditors.XtraForm
     {
-        private System.ComponentModel.IContainer components = null;
         private BindingList<DTO_TranferDetail> g_TranferDetail = new BindingList<DTO_TranferDetail>();
         private BindingList<DTO_Serial_Detail> g_Serial_Detail = new BindingList<DTO_Serial_Detail>();
         private BindingList<DTO_Serial_Detail> g_Serial_Detail_Delete = new BindingList<DTO_Serial_Detail>();

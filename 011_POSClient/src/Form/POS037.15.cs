@@ -872,25 +872,25 @@ namespace POSClient.Form {
         /// list are never read, so those lines cannot fail even when no row is focused.
         /// IsCashPaymentOfFocusedSO gives the same result but always does the lookup first.
         /// </summary>
-        private bool HasCashForFocusedSO(POSClient.Class.DTO_SalePaymentInfomation x) => x.Cash > 0d && x.DocEntry.Equals(((POS037.DTO_SOHeader)g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle]).DocEntry);
+        private bool HasCashForFocusedSO_ThuTien(POSClient.Class.DTO_SalePaymentInfomation x) => x.Cash > 0d && x.DocEntry.Equals(((POS037.DTO_SOHeader)g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle]).DocEntry);
 
         /// <summary>
         /// Card use is judged here by a non-empty CardType string, while IsCardOfFocusedSO goes by
         /// the IsCard flag, so one line can pass one test and fail the other. Null and "" both
         /// count as no card type.
         /// </summary>
-        private bool HasCardTypeForFocusedSO(POSClient.Class.DTO_SalePaymentInfomation lst) => !string.IsNullOrEmpty(lst.CardType) && lst.DocEntry.Equals(((POS037.DTO_SOHeader)g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle]).DocEntry);
+        private bool HasCardTypeForFocusedSO_ThuTien(POSClient.Class.DTO_SalePaymentInfomation lst) => !string.IsNullOrEmpty(lst.CardType) && lst.DocEntry.Equals(((POS037.DTO_SOHeader)g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle]).DocEntry);
 
         /// <summary>
         /// Transfer is judged by a non-empty BankTransfer value, not by IsTransfer or
         /// TransferPrice.
         /// </summary>
-        private bool HasBankTransferForFocusedSO(POSClient.Class.DTO_SalePaymentInfomation lst) => !string.IsNullOrEmpty(lst.BankTransfer) && lst.DocEntry.Equals(((POS037.DTO_SOHeader)g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle]).DocEntry);
+        private bool HasBankTransferForFocusedSO_ThuTien(POSClient.Class.DTO_SalePaymentInfomation lst) => !string.IsNullOrEmpty(lst.BankTransfer) && lst.DocEntry.Equals(((POS037.DTO_SOHeader)g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle]).DocEntry);
 
         /// <summary>
         /// Voucher is judged by a non-empty VoucherCode, not by IsVoucher or VoucherPrice.
         /// </summary>
-        private bool HasVoucherCodeForFocusedSO(POSClient.Class.DTO_SalePaymentInfomation lst) => !string.IsNullOrEmpty(lst.VoucherCode) && lst.DocEntry.Equals(((POS037.DTO_SOHeader)g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle]).DocEntry);
+        private bool HasVoucherCodeForFocusedSO_ThuTien(POSClient.Class.DTO_SalePaymentInfomation lst) => !string.IsNullOrEmpty(lst.VoucherCode) && lst.DocEntry.Equals(((POS037.DTO_SOHeader)g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle]).DocEntry);
 
         /// <summary>
         /// This is a flag-only test. It is true for a cash line of the focused order even when its

@@ -24,7 +24,7 @@ namespace POSClient.Form
         /// Row of instalment and debt figures for one subsidised customer. Nested in the form, so
         /// code outside it refers to it as POS037.DTO_ThuTienSubsidy.
         /// </summary>
-        public class DTO_ThuTienSubsidy
+        public partial class DTO_ThuTienSubsidy
         {
              /// <summary>
              /// Serializers such as XmlSerializer need a public parameterless constructor. An
@@ -79,25 +79,6 @@ namespace POSClient.Form
                 MSPSIM = strMSPSIM;
                 TongTienDaThu = dblTongTienDaThu;
             }
-            public int Result { get; set; }
-            public string Msg { get; set; }
-            public int IDCardCode { get; set; }
-            public string CardName { get; set; }
-            public DateTime NgayKichHoat { get; set; }
-            public DateTime NgayRaNo { get; set; }
-            public string SubsidyPhone { get; set; }
-            public string VendorCode { get; set; }
-            public string VendorName { get; set; }
-            public double GoiCuoc { get; set; }
-            public int TongKyConNo { get; set; }
-            public double TongTienConNo { get; set; }
-            public int TongKyQuaHan { get; set; }
-            public double TongTienQuaHan { get; set; }
-            public int KyThanhToan { get; set; }
-            public double TienThanhToanTruocKy { get; set; }
-            public double TongTien3Thang { get; set; }
-            public double TongTien6Thang { get; set; }
-            public double TongTien9Thang { get; set; }
             /// <summary>
             /// These backing fields make the properties below behave like auto-properties. The
             /// setters accept any value, including negatives and null.

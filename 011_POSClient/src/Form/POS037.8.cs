@@ -28,13 +28,6 @@ namespace POSClient.Form
 {
     public partial class POS037 : DevExpress.XtraEditors.XtraForm
     {
-        string s_sodienthoai = "";
-        bool g_NotChange = false;
-        BindingList<DTO_ThuTienFF> g_list_ThuTienFF = new BindingList<DTO_ThuTienFF>();
-        BindingList<DTO_ThuTienSubsidy> g_list_ThuTienSubsidy = new BindingList<DTO_ThuTienSubsidy>();
-        BindingList<DTO_RemoteConfig> g_SubsidyPeriod = new BindingList<DTO_RemoteConfig>();
-        BindingList<DTO_ThuTienAPPLEEXPERT> g_list_ThuTienAExpert = new BindingList<DTO_ThuTienAPPLEEXPERT>();
-        BindingList<DTO_Thuho_Tripi> g_list_ThuHoTripi = new BindingList<DTO_Thuho_Tripi>();
 
         private void f_Reload_SalePayment_Info_3()
         {

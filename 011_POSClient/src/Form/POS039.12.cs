@@ -24,66 +24,17 @@ namespace POSClient.Form
         /// list, g_ListInputInv_Done and, for A5, g_DocentrySplited. Unticking goes through
         /// f_Clear_Inv_WhenCheck.
         /// </summary>
-        private CheckBox cboA5NotSerial;
-        private CheckBox cboA5TaxType;    
-        private CheckBox cboStockOutput;
-        private CheckBox cboStockInput;
-        private CheckBox cboPrivateSO;
-        private CheckBox cboSaleNewTemplateA4NotSerial;
-        private CheckBox cboSOVendor;
-        private CheckBox cboDelivery;
-        private XtraTabControl xtraTabControl;
-        private CheckBox cboHoaDonA4_LCNB;
-        private CheckBox cboHoaDonA5_LCNB;
-        private CheckBox cboHoaDonA4_LCNB_QUAVANIA;
-        private CheckBox cboA4_HoaDon_Daily;
 
-        private string g_DocType;
-        private string g_InvNum;
-        private string g_PONum;
-        private string g_LocationCode;
-        private string g_Remark;
-        private DateTime g_Date;
-        private string g_CardName;
-        private string g_Address;
-        private string g_DocNum;
-        private string g_PaymentType;
-        private string g_ComTaxCode;
-        private string g_ComPhone;
-        private string g_CusTaxCode;
-        private DateTime g_SODate;
-        private string[] g_ListWhs;
-        private string g_Deliveryer;
-        private string g_DeliveryPhone;
-        private string g_EcomNum;
-        private string g_DeliveryAddress;
-        private string g_InvoiceNum;
-        private string g_InvoiceSymbol;
-        private string g_TransferNum;
-        private string g_Tranporter;
-        private string g_FromWarehouse;
-        private string g_FromAddress;
-        private string g_ToWarehouse;
-        private string g_ToAddress;
-        private string g_NuBill;
-        private string g_ToAddressName;
-        private string g_sochungtu;
-        private BindingList<DTO_PrintPreviewSO> g_listPrintPreviewWaranty;
 
         /// <summary>
         /// Each outer entry holds one split invoice's lines. The grouped list drives the
         /// A5-without-serial and LCNB templates, and the A4-without-serial template when the
         /// document type is "04". The other templates use the non-grouped list.
         /// </summary>
-        private BindingList<BindingList<DTO_PrintPreviewSO>> g_ListPrint_Split_Full_Group_Parent;
-        private BindingList<BindingList<DTO_PrintPreviewSO>> g_ListPrint_Split_Full_None_Group_Parent;
-        private BindingList<DTO_InputInvoice> g_ListInputInv_Done;
-        public string[] g_DocentrySplited;
 
         /// <summary>
         /// Handlers search these pages by title text to find the previews of one template.
         /// </summary>
-        private List<XtraTabPage> tabPage;
         #endregion
 
         #region Events

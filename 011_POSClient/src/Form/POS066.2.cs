@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using System.Reflection;
 using DevExpress.XtraEditors;
 using POSClient.Class;
-using POSClient.Class.Commond;
+using static POSClient.Class.Commond;
 using DevExpress.XtraReports.UI;
 using EncryptDecryptData;
 using DevExpress.XtraReports.Parameters;

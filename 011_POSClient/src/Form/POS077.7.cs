@@ -7,7 +7,7 @@ namespace POSClient.Form
         /// <summary>
         /// Key/value pair. A new instance holds key 0 and val null until they are set.
         /// </summary>
-        public class List
+        public partial class List
         {
             private int _key;
             private string _val;

@@ -24,16 +24,12 @@ namespace POSClient.Form
         /// Payment lines are bound to the dialog. Each one is tied to an invoice through
         /// DocEntrySO.
         /// </summary>
-        BindingList<DTO_SalePaymentInfomation> g_ListSalePaymentInfo;
 
-        string g_DocStatus,g_DocType;
 
         /// <summary>
         /// This runs parallel to the input invoice list, one invoice number per invoice.
         /// </summary>
-        string[] g_InvNum;
 
-        string g_DocEntry;
         #endregion
 
         #region SubRoutine

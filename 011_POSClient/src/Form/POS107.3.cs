@@ -30,7 +30,6 @@ namespace POSClient.Form
         string g_sLoaiString = "";
         string g_sNhanString = "";
 
-        public bool g_bFormShowFromMain = false;
         /// <summary>
         /// Applies one workflow status to the buttons, the grid columns and the search panel.
         /// p_bSuccess only affects the Search and Save branches. Every branch leaves CheckAll

@@ -11,29 +11,8 @@ namespace POSClient.Form
         /// binding read properties by name, so renaming one breaks any binding that still uses the
         /// old name.
         /// </summary>
-        private class DTO_GomHang_Detail
+        private partial class DTO_GomHang_Detail
         {
-            public bool Check { get; set; }
-            public int IsError { get; set; }
-            public string ErrorMessage { get; set; }
-            public int DocEntry { get; set; }
-            public int LineNum { get; set; }
-            public string ItemCode { get; set; }
-            public string ItemName { get; set; }
-            public string Imei { get; set; }
-            public int OnHandEx { get; set; }
-            public int Qty_Order { get; set; }
-            public int Qty_App { get; set; }
-            public double Price { get; set; }
-            public int DayInventory { get; set; }
-            public string DocStatus { get; set; }
-            public string DocStatusName { get; set; }
-            public int TCPN { get; set; }
-            public string WhsCode_Export { get; set; }
-            public string WhsName_Export { get; set; }
-            public string WhsCode_Import { get; set; }
-            public string WhsName_Import { get; set; }
-            public string ShopCode_Export { get; set; }
             public string ShopName_Export { get; set; }
             public string ShopCode_Import { get; set; }
             public string ShopName_Import { get; set; }

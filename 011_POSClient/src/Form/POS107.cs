@@ -22,7 +22,6 @@ namespace POSClient.Form
 
         #region [KHAI BAO BIEN]
 
-        private System.ComponentModel.IContainer components = null;
         public bool g_bFormShowFromMain = true;
         /// <summary>
         /// Destination warehouse code that the save compares with the current combo value.

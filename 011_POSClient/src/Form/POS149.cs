@@ -16,7 +16,6 @@ namespace POSClient.Form
 {
     public partial class POS149 : DevExpress.XtraEditors.XtraForm
     {
-        private System.ComponentModel.IContainer components = null;
 
         #region MyRegion
         /// <summary>

@@ -9,7 +9,6 @@ namespace POSClient.Form
 {
     public partial class POS150 : XtraForm
     {
-        private string g_SelectedShopNhan;
 
         #region cho vận chuyển norreria
         //Khai báo các lớp DTO request 
@@ -322,28 +321,5 @@ namespace POSClient.Form
             }
         }
 
-        private partial class DTO_VanChuyen_Detail
-        {
-            public bool Check { get; set; }
-            public int SoYCDC { get; set; }
-            public DateTime NgayTaoYCDC { get; set; }
-            public int SoPhieuXuat { get; set; }
-            public string ShopXuat { get; set; }
-            public string KhoXuat { get; set; }
-            public string ShopNhan { get; set; }
-            public string TenShopNhan { get; set; }
-            public string KhoNhan { get; set; }
-            public int SoDonHang { get; set; }
-            public string SoHoaDon { get; set; }
-            public string MaNVC { get; set; }
-            public string TenNVC { get; set; }
-            public string MaHTTT { get; set; }
-            public string TenHTTT { get; set; }
-            public string MaDichVu { get; set; }
-            public string TenDichVu { get; set; }
-            public string NoiDungHangHoa { get; set; }
-            public string NguoiXuatHang { get; set; }
-            public string TenNguoiXuatHang { get; set; }
-        }
     }
 }

@@ -13,7 +13,6 @@ namespace POSClient.Form {
 	using System.Windows.Forms;
 
 	public partial class POS170_3 : XtraForm {
-		private IContainer components = null;
 		private string g_DocStatus_CTKM = "";
 		private string g_DocStatus_Structure = "";
 		private string g_Doc_Old = "";

@@ -31,7 +31,6 @@ namespace POSClient.Form
 {
     partial class POS186
     {
-        public DataSet dt_LoadControl = new DataSet();
 
         private void LoadNhomVaDong()
         {
@@ -154,79 +153,8 @@ namespace POSClient.Form
             }
         }
 
-        public string DocEntry = "";
-        public string Flag = "";
 
 
-        private SpinEdit txtWidth;
-        private TextEdit txt_songaybaohanh;
-        private CheckEdit ckb_XuLyTon;
-        private TextBox txtGhiChu;
-        private ButtonEdit txtMaSanPham;
-        private TextBox txtMaSanPhamGoc;
-        private DateEdit dateEditNgayBaoHanh;
-        private TextBox txtMauSac;
-        private ComboBox cboHinhThuc;
-        private TextBox txtBarCode_2;
-        private TextBox txtTenVietTat;
-        private TextBox txtTenSanPham;
-        private ComboBox cboTaiSan;
-        private ComboBox cboSanPhamNhap;
-        private ComboBox cboSanPhamBan;
-        private ComboBox cboCoGia;
-        private ComboBox cboVoucher;
-        private ComboBox cboQuanLyTonKho;
-        private TextBox txtDonViTinh;
-        private SearchLookUpEdit slueDongHang;
-        private SearchLookUpEdit slueNhomHang;
-        private ComboBox cboChuoiCuaHang;
-        private ButtonEdit txtMaNCC;
-        private ComboBox cboCachThucSuDung;
-        private ComboBox cboCachThucMuaVao;
-        private ComboBox cboHachToan;
-        private ComboBox cboTinhTrang;
-        private ComboBox cboMatHangTieuHao;
-        private ComboBox cboQuanLySerial;
-        private TextEdit txtTGBH;
-        private SearchLookUpEdit slueThueDauRa;
-        private SearchLookUpEdit slueThueDauVao;
-        private SearchLookUpEdit slueNganhHang;
-        private SearchLookUpEdit slueLoaiHang;
-        private SearchLookUpEdit slueNhanHang;
-        private GridControl gcList_of_Value;
-        private GridControl gcText_Number;
-        private GridColumn gridColumn9;
-        private ComboBox cboSPTachCH;
-        private TextBox txt_SoHopSua;
-        private ComboBox cboMaCombo;
-        private SpinEdit txtHeight;
-        private TextBox txtBarCode_1;
-        private SpinEdit spnWeight;
-        private SpinEdit txtLeight;
-        private CheckEdit chk_preorder;
-        private System.Windows.Forms.Label label46;
-        private DateEdit date_hieuluc_preorder;
-        private SpinEdit spn_quycachdonggoi;
-        private SpinEdit txtHeight_kien;
-        private SpinEdit txtWidth_kien;
-        private SpinEdit txtLeight_kien;
-        private SpinEdit spnWeight_kien;
-        private SearchLookUpEdit slueModel;
-        private CheckEdit ckb_HangHot;
-        private CheckEdit ckb_HangNhapKhau;
-        private ComboBox cboLapDatTaiNha;
-        private System.Windows.Forms.Label lblSourceFrom;
-        private string createDate;
-        private GridColumn gridColumn21;
-        private SpinEdit spnTrongLuong_SanPham;
-        private ComboBox cboSP_Sales_SOM;
-        private TextBox txtNhomHangNCC_SOM;
-        private TextBox txtMaHang;
-        private TextBox txtTenHang;
-        private CheckEdit checkEdit_EOL;
-        private TextBox txtDongHangCuaHang;
-        private SearchLookUpEdit slueMaNCC_SOM;
-        private CheckEdit ckb_OTP;
 
         private void btnTaoMoi_Click(object sender, EventArgs e)
         {

@@ -121,8 +121,6 @@ namespace POSClient.Form
                 e.Info.ImageIndex = -1;
             }
         }
-        string g_sResult = "";
-        string g_GRPO_Old = "";
         /// <summary>
         /// The lock on the previously shown receipt is released ("D") before the new number is
         /// locked ("O"), and the old number is recorded only at the end, so each change releases

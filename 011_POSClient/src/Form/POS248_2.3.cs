@@ -16,108 +16,84 @@ namespace POSClient.Form
     { 
         #region Start Field
 
-        private const string FONT_NAME = "Segoe UI Light";
 
         /// <summary>
         /// 內置編輯框集合
         /// </summary>
-        DevExpress.XtraEditors.Repository.RepositoryItem[] inplaceEditors;
         /// <summary>
         /// 更新作業 備注框
         /// </summary>
-        private DevExpress.XtraEditors.MemoEdit mmUpdateNote;
         /// <summary>
         /// 開票品類作業 備注框
         /// </summary>
-        private DevExpress.XtraEditors.MemoEdit mmOpenNote;
         /// <summary>
         /// 選單定義作業 備注框
         /// </summary>
-        private DevExpress.XtraEditors.MemoEdit mmDefineNote;
         /// <summary>
         /// 比對作業 備注框
         /// </summary>
-        private DevExpress.XtraEditors.MemoEdit mmCheckNote;
         /// <summary>
         /// [Parameter]比對作業 Grid
         /// </summary>
-        private DevExpress.XtraGrid.GridControl gcCheckResult;
         /// <summary>
         /// [Type2] 比對作業
         /// </summary>
-        private DevExpress.XtraEditors.SearchLookUpEdit sueCheckTypeTwo;
         /// <summary>
         /// [Type2] 比對作業 Grid
         /// </summary>
-        private DevExpress.XtraGrid.Columns.GridColumn cCheckTypeTwo;
 
         /// <summary>
         /// [Type1] 比對作業
         /// </summary>
-        private DevExpress.XtraEditors.SearchLookUpEdit sueCheckTypeOne;
 
         /// <summary>
         /// [Type1] 更新作業
         /// </summary>
-        private DevExpress.XtraEditors.SearchLookUpEdit sueUpdateTypeOne;
         /// <summary>
         /// [Type2] 更新作業
         /// </summary>
-        private DevExpress.XtraEditors.SearchLookUpEdit sueUpdateTypeTwo;
 
         /// <summary>
         /// [Type2] 開票品類作業
         /// </summary>
-        private DevExpress.XtraEditors.SearchLookUpEdit sueOpenTypeTwo;
         /// <summary>
         /// [Type1] 開票品類作業
         /// </summary>
-        private DevExpress.XtraEditors.SearchLookUpEdit sueOpenTypeOne;
 
         /// <summary>
         /// [Type2] 選單定義作業
         /// </summary>
-        private DevExpress.XtraEditors.SearchLookUpEdit sueDefineTypeTwo;
         /// <summary>
         /// [Type1] 選單定義作業
         /// </summary>
-        private DevExpress.XtraEditors.SearchLookUpEdit sueDefineTypeOne;
 
         /// <summary>
         /// 執行工具存放
         /// </summary>
-        private BindingList<DTO_FRIDAY_DefineTools> clsTools;
         /// <summary>
         /// tab-page 比對作業主色調
         /// </summary>
-        private Color COLOR_TAB_CHECK;
         /// <summary>
         /// tab-page 更新作業主色調
         /// </summary>
-        private Color COLOR_TAB_UPDATE;
         /// <summary>
         /// tab-page 開票品類作業主色調
         /// </summary>
-        private Color COLOR_TAB_OPEN;
         /// <summary>
         /// tab-page 定義選單作業主色調
         /// </summary>
-        private Color COLOR_TAB_DEFINE;
         #endregion
         #region Sideline Field
 
         /// <summary>
         /// 欄位辨識[Char 2] 1=比對 2=更新 3=開票品類 4=選單定義作業
         /// </summary>
-        int fIntField = 0;
         /// <summary>
         /// 欄位辨識[Char 4] 檢查是否有子項目 0=無 1=Type1 2=Type2
         /// </summary>
-        int fIntTypeOne = 0;
         /// <summary>
         /// 欄位辨識[Char 4] 是否啟動Type2 0=無 1=有
         /// </summary>
-        int fIntTypeTwo = 0;
         #endregion
         #region Methods
 

@@ -22,7 +22,6 @@ namespace POSClient.Form
 {
     public partial class POS248_3 : DevExpress.XtraEditors.XtraForm
     {
-        private System.ComponentModel.IContainer components = null;
 
         #region BIEN
 

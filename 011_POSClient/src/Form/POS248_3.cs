@@ -22,42 +22,14 @@ namespace POSClient.Form
 {
     public partial class POS248_3 : DevExpress.XtraEditors.XtraForm
     {
-        private DevExpress.XtraTab.XtraTabPage tpCheck;
-        private DevExpress.XtraTab.XtraTabPage tpUpdate;
-        private DevExpress.XtraTab.XtraTabPage tpOpen;
-        private DevExpress.XtraTab.XtraTabPage tpDefine;
         /// <summary>
         /// One entry per returned row. The same Field value can appear on many entries, so the tab
         /// code picks the first match for a name and gathers all matches for a list.
         /// </summary>
-        private BindingList<DTO_FRIDAY_DefineTools> clsTools;
-        private DevExpress.XtraEditors.SearchLookUpEdit sueCheckTypeOne;
-        private DevExpress.XtraEditors.SearchLookUpEdit sueUpdateTypeOne;
-        private DevExpress.XtraEditors.SearchLookUpEdit sueOpenTypeOne;
-        private DevExpress.XtraEditors.SearchLookUpEdit sueDefineTypeOne;
-        private DevExpress.XtraTab.XtraTabPage tp_ReRunJob;
         /// <summary>
         /// These start as Color.Empty and stay that way unless fRender finds rows with ParaType
         /// "DEFINE_COLOR".
         /// </summary>
-        private Color COLOR_TAB_CHECK;
-        private Color COLOR_TAB_UPDATE;
-        private Color COLOR_TAB_OPEN;
-        private Color COLOR_TAB_DEFINE;
-        private Color COLOR_TAB_FRIDAY;
-        private Color COLOR_GRID_EVEN_ROW_CHECK;
-        private Color COLOR_GRID_EVEN_ROW_UPDATE;
-        private Color COLOR_GRID_EVEN_ROW_OPEN;
-        private Color COLOR_GRID_EVEN_ROW_DEFINE;
-        private Color COLOR_GRID_EVEN_ROW_FRIDAY;
-        private Color COLOR_GRID_ODD_ROW_CHECK;
-        private Color COLOR_GRID_ODD_ROW_UPDATE;
-        private Color COLOR_GRID_ODD_ROW_OPEN;
-        private Color COLOR_GRID_ODD_ROW_DEFINE;
-        private Color COLOR_GRID_ODD_ROW_FRIDAY;
-        private Color COLOR_MEMO_SUCCESS;
-        private Color COLOR_MEMO_FAIL;
-        private SearchLookUpEdit sueVanHanhTypeOne;
 
         /// <summary>
         /// Loads the tools this user may see and uses them to set up the five tabs, their lookup

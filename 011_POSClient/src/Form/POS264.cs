@@ -36,7 +36,6 @@ namespace POSClient.Form {
         private FormStatus g_FormStatus = FormStatus.New;
         private System.Data.DataTable g_dtSOmPOSDetail = new System.Data.DataTable("tblmPOSSODetail");
 
-        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Rebuilds all five card lists from one service call, sorted by U_type: 1 sales orders, 2

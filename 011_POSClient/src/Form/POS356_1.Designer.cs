@@ -35,8 +35,6 @@ namespace POSClient.Form
         private DevExpress.XtraGrid.GridControl gc_ThongTinUpdate;
         private DevExpress.XtraGrid.GridControl gc_SanPhamApDung;
         private DevExpress.XtraEditors.SearchLookUpEdit cbo_CT_RebateHang;
-        private System.ComponentModel.BindingList<Item_Dinhnghia> l_DTO_Rebate_Item;
-        private System.ComponentModel.BindingList<ItemExclusion_Dinhnghia> l_DTO_Rebate_ItemExclusion;
 
         private void cbo_ToolUpdate_EditValueChanged(object sender, EventArgs e)
         {
@@ -269,7 +267,6 @@ namespace POSClient.Form
             gc_Imei_Check.RefreshDataSource();
         }
 
-        private System.Collections.Generic.List<POS356_1.DTO_DataImport_Imei> g_List_Import;
 
         private void gv_Imei_Check_CustomDrawRowIndicator(object sender, DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventArgs e)
         {
@@ -305,7 +302,6 @@ namespace POSClient.Form
 
         }
 
-        private System.ComponentModel.BindingList<POS356_1.Rebate_UpdateTool> g_ListRebate_UpdateTool;
 
         #endregion
 
@@ -322,7 +318,6 @@ namespace POSClient.Form
             base.Dispose(disposing);
         }
 
-        private System.ComponentModel.IContainer components = null;
 
     }
 }

@@ -11,7 +11,6 @@ namespace POSClient.Form
 {
 	public partial class POS356_4 : XtraForm
 	{
-		private System.ComponentModel.IContainer components = null;
 
 		private string domain_rebate = "http://10.96.100.64:5006/v1";
 

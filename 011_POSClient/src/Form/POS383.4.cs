@@ -18,7 +18,7 @@ namespace POSClient.Form
     {
         #region DTO SAVE DATA
 
-        private class DTO_Request
+        private partial class DTO_Request
         {
             public int Quantity { get; set; }
             public string FinishDate { get; set; }

@@ -9,7 +9,6 @@ namespace POSClient.Report
     {
         #region Variables
 
-        private System.ComponentModel.IContainer components = null;
 
         #endregion
         

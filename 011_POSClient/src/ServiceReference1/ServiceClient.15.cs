@@ -2,8 +2,6 @@ namespace POSClient.ServiceReference1 {
     using System.Data;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServiceClient : System.ServiceModel.ClientBase<POSClient.ServiceReference1.IService>, POSClient.ServiceReference1.IService {
         
         public DataTable WCF_COMMOND_SaveReturn_SOService(string a_ConnStr, string a_KeyCertify, double a_DocEntry, string a_EmpCode, string a_ShopReturn, string a_Remark) {
@@ -204,6 +202,14 @@ namespace POSClient.ServiceReference1 {
         
         public DataTable WCF_Update_ImgPath_TraGop(string a_ConnStr, string a_KeyCertify, string a_DocEntry, string a_ImgPath_MtCMND, string a_ImgPath_MsCMND, string a_ImgPath_UyQuyenNH, string a_ImgPath_GiayDoiChuKy, string a_ImgPath_Customer, string a_User, string a_Type, string a_CMND_MatTruoc_BIDV, string a_CMND_MatSau_BIDV) {
             return base.Channel.WCF_Update_ImgPath_TraGop(a_ConnStr, a_KeyCertify, a_DocEntry, a_ImgPath_MtCMND, a_ImgPath_MsCMND, a_ImgPath_UyQuyenNH, a_ImgPath_GiayDoiChuKy, a_ImgPath_Customer, a_User, a_Type, a_CMND_MatTruoc_BIDV, a_CMND_MatSau_BIDV);
+        }
+        
+        public bool WCF_POS017_CancelRequestTranfer(string a_ConnStr, string a_KeyCertify, int a_DocEntry) {
+            return base.Channel.WCF_POS017_CancelRequestTranfer(a_ConnStr, a_KeyCertify, a_DocEntry);
+        }
+        
+        public DataTable WCF_COMMON_LockScreen_Check(string a_ConnStr, string a_KeyCertify, double a_KeyNum, string a_User, string a_ObjType, int a_Value) {
+            return base.Channel.WCF_COMMON_LockScreen_Check(a_ConnStr, a_KeyCertify, a_KeyNum, a_User, a_ObjType, a_Value);
         }
     }
 }

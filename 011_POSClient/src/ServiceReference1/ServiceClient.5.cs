@@ -2,8 +2,6 @@ namespace POSClient.ServiceReference1 {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServiceClient : System.ServiceModel.ClientBase<POSClient.ServiceReference1.IService>, POSClient.ServiceReference1.IService {
         
         public System.Data.DataTable WCF_ITMOLD_CreateCriterialPrice_PK(string a_ConnStr, string a_KeyCertify, string U_ShpCod, char Status, System.DateTime CreateDate, string U_EplCod, string U_EplName, string U_CrdCod, string U_CrdName, string U_Desc, double U_Total, double U_TaxAmo, double U_TotalTax, string KeyNum, string U_Type, string U_DesType, double U_TPriceKM, double U_TPriceAttachKM, int docentry) {

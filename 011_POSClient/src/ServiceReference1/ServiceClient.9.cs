@@ -2,8 +2,6 @@ namespace POSClient.ServiceReference1 {
     using System.Data;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServiceClient : System.ServiceModel.ClientBase<POSClient.ServiceReference1.IService>, POSClient.ServiceReference1.IService {
         
         public System.Data.DataTable WCF_069_Insert_Bill(string a_ConnStr, string a_KeyCertify, string a_ShpCod, string a_Books, string a_Symbol, int a_QuantityBill, string a_Dealer, int a_FromNumber, int a_ToNumber, System.DateTime a_DIssue, System.DateTime a_DTranf, int a_BillLength, string a_DName, string a_Notes, string a_CreateBy, string a_ComCode, string a_MauHD, int a_InvType, int GuiYC, System.DateTime NgayBatDauSD, int Kieu, int DocEntryHD) {
