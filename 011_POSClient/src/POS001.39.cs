@@ -6,7 +6,6 @@ using System.Resources;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using GemBox.Spreadsheet;
 using ReadWriteCsv;
 
 using System.IO.Ports;
@@ -54,7 +53,6 @@ using DevExpress.XtraTreeList.Nodes.Operations;
 using DevExpress.XtraEditors.Filtering.Templates;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using System.Text.Json.Nodes;
 using static System.Windows.Forms.MonthCalendar;
 using System.Resources;
 using System.Runtime.Remoting.Activation;
@@ -73,7 +71,6 @@ using DevExpress.XtraReports.UI;
 using static AutoUpdaterDotNET.AutoUpdater;
 using System.Web;
 using ZXing.Common;
-using SocketIoClientDotNet;
 using static DevExpress.Xpo.DB.QueryByAffectedRows;
 using POSKiot.Class;
 

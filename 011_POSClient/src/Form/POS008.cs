@@ -17,7 +17,6 @@ using System.Linq;
 using System.Reflection;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using ZaloDotNetSDK;
 
 namespace POSClient.Form {
     public partial class POS008 : XtraForm {

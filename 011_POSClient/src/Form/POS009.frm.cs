@@ -260,7 +260,7 @@ namespace POSClient.Form
         /// <summary>
         /// Pairs each DESC group's key with the group's rows.
         /// </summary>
-        private static tw<object, System.Linq.IGrouping<object, System.Data.DataRow>> CreateDescGroup(System.Linq.IGrouping<object, System.Data.DataRow> g) => new tw<object, System.Linq.IGrouping<object, System.Data.DataRow>>(g.Key, g);
+        private static Tuple<object, System.Linq.IGrouping<object, System.Data.DataRow>> CreateDescGroup(System.Linq.IGrouping<object, System.Data.DataRow> g) => new Tuple<object, System.Linq.IGrouping<object, System.Data.DataRow>>(g.Key, g);
         private static bool IsDetailUnchecked(DTO_SODetail_GoodsReturn x) => !x.Check;
         /// <summary>
         /// A serial counts as present only when it is not the empty string. A null Serial throws
@@ -320,7 +320,7 @@ namespace POSClient.Form
         /// </summary>
         private static bool IsCheckedChangeProduct(DTO_SODetail_GoodsReturn x) => x.CheckChangeProd && x.Check;
         private static object GetDesc(System.Data.DataRow r) => r["DESC"];
-        private static tw<object, System.Linq.IGrouping<object, System.Data.DataRow>> CreateDescGroup_Reload(System.Linq.IGrouping<object, System.Data.DataRow> g) => new tw<object, System.Linq.IGrouping<object, System.Data.DataRow>>(g.Key, g);
+        private static Tuple<object, System.Linq.IGrouping<object, System.Data.DataRow>> CreateDescGroup_Reload(System.Linq.IGrouping<object, System.Data.DataRow> g) => new Tuple<object, System.Linq.IGrouping<object, System.Data.DataRow>>(g.Key, g);
         /// <summary>
         /// Only a checked criterion with code "18" matches.
         /// </summary>

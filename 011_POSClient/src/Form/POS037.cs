@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using SPS_Local;
 using System.Web;
 using Newtonsoft.Json;
-using Quobject.Collections.Immutable;
 using Quobject.EngineIoClientDotNet.Client;
 using Quobject.SocketIoClientDotNet.Client;
 using POSClient.Class;

@@ -232,12 +232,12 @@ namespace POSClient.Form
                     // labels keep one row per detail line.
                     for (int i = 0; i < a_TranferToPrint.Count; i++)
                     {
-                        var Tranfer = new yc() { l_DTO_PODetail = a_TranferToPrint[i] };
+                        var Tranfer = new { l_DTO_PODetail = a_TranferToPrint[i] };
 
-                        // A row that the nfy predicate matches against one already collected is
+                        // A row of the same item as one already collected is
                         // merged into it by adding OpenSum. SingleOrDefault throws if two
                         // collected rows match.
-                        var vTransfer = ListST.Where(Tranfer.nfy).SingleOrDefault();
+                        var vTransfer = ListST.Where(x => x.ItemCode == Tranfer.l_DTO_PODetail.ItemCode).SingleOrDefault();
                         if (vTransfer == null)
                         {
                             ListST.Add(Tranfer.l_DTO_PODetail);

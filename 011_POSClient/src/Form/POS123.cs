@@ -19,7 +19,6 @@ using ici.net.mshwlib;
 using Ionic.Zip;
 using System.Xml.Serialization;
 using Ionic.Zlib;
-using System.Web.Services.Ext.Web;
 using System.Web.Services;
 using BrataTra;
 using Newtonsoft.Json.Linq;

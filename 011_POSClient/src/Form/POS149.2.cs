@@ -221,7 +221,7 @@ namespace POSClient.Form
                             // Every line except type 5 serial lines lands here, including
                             // non-serial ones. Each matching IMEI adds one row carrying the line's
                             // full Quantity_X. A line with no matching IMEI adds nothing here.
-                            List<it<string>> l_imei = g_listDTO_ImeiDetail.Where(p => p.ItemCode == item.ItemCode && p.WhsCode == item.WhsCode).Select(p => new it<string>()
+                            var l_imei = g_listDTO_ImeiDetail.Where(p => p.ItemCode == item.ItemCode && p.WhsCode == item.WhsCode).Select(p => new
                             {
                                 Imei_Detail = p.Imei_Detail
                             }).ToList();

@@ -150,7 +150,7 @@ namespace POSClient.Form
             return y.FirstOrDefault();
         }
 
-        private static nr<string, string, string, string> GetShopGroupKey(IGrouping<nr<string, string, string, string>, DTO_VanChuyen_Detail> NewGroup)
+        private static Tuple<string, string, string, string> GetShopGroupKey(IGrouping<Tuple<string, string, string, string>, DTO_VanChuyen_Detail> NewGroup)
         {
             return NewGroup.Key;
         }
@@ -205,14 +205,14 @@ namespace POSClient.Form
             return x.Check;
         }
 
-        private static nr<string, string, string, string> ToShopGroupKey(DTO_VanChuyen_Detail x)
+        private static Tuple<string, string, string, string> ToShopGroupKey(DTO_VanChuyen_Detail x)
         {
             // The key holds receiving shop, shop name, shipper and shipper name in that order.
             // GetShopGroupKey and GetShopGroupKey2 hand back this same key from each group.
-            return new nr<string, string, string, string>(x.ShopNhan, x.TenShopNhan, x.NguoiXuatHang, x.TenNguoiXuatHang);
+            return new Tuple<string, string, string, string>(x.ShopNhan, x.TenShopNhan, x.NguoiXuatHang, x.TenNguoiXuatHang);
         }
 
-        private static nr<string, string, string, string> GetShopGroupKey2(IGrouping<nr<string, string, string, string>, DTO_VanChuyen_Detail> NewGroup)
+        private static Tuple<string, string, string, string> GetShopGroupKey2(IGrouping<Tuple<string, string, string, string>, DTO_VanChuyen_Detail> NewGroup)
         {
             return NewGroup.Key;
         }

@@ -15,7 +15,6 @@ using POSClient.BLL.FRIDAY;
 
 using FridayPOS_Client.SProcService;
 using BrataTra;
-using Quobject.Collections.Immutable;
 
 namespace POSClient.Form
 {   

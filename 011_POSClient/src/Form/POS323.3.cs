@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using EngineIoClientDotNet.Client;
 using DevExpress.XtraEditors;
 using System.Linq.Expressions;
 using POSClient.Main;

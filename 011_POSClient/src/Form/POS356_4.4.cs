@@ -90,11 +90,10 @@ namespace POSClient.Form
                     // keeps the Groupcode of the last entry the filter returns, and the supplier
                     // is left empty when nothing is returned. An empty providerCode still yields
                     // one empty code, so index 0 exists.
-                    rq rq1 = new rq();
-                    rq1.cardcode_con = lst_providerCode_String[0];
+                    string cardcode_con = lst_providerCode_String[0];
 
                     string strgroupcode = "";
-                    foreach (var item in l_DTO_NCC_chitiet.Where(rq1.mtg))
+                    foreach (var item in l_DTO_NCC_chitiet.Where(x => x.Cardcode == cardcode_con))
                     {
                         strgroupcode = item.Groupcode;
                     }
