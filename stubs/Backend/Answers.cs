@@ -1,0 +1,199 @@
+// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.ServiceModel;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace Backend
+{
+    public static class Answers
+    {
+        /// <summary>
+        /// Answers a WCF operation: records the call, reads data/service/op.json (for WCF_AIO_*,
+        /// the stored procedure's file, answered as JSON) and turns the matching rows into the return type.
+        /// </summary>
+        public static object Operation(string service, string op, string[] names, object[] args, Type returnType)
+        {
+            List<string> v_Names = new List<string>();
+            List<object> v_Args = new List<object>();
+            for (int i = 0; i < args.Length; i++) Expand(names[i], args[i], v_Names, v_Args);
+            Server.Record(new Call { Service = service, Operation = op, Names = v_Names.ToArray(), Args = v_Args.ToArray() });
+
+            if (op.StartsWith("WCF_AIO_To") && returnType == typeof(string) && args.Length == 2)
+            {
+                string v_Proc = Convert.ToString(args[0]);
+                List<string> v_ParamNames = new List<string>();
+                List<object> v_ParamValues = new List<object>();
+                JToken v_Params = string.IsNullOrEmpty(args[1] as string) ? null : JToken.Parse((string)args[1]);
+                foreach (JObject v_Row in (v_Params as JArray ?? new JArray()).OfType<JObject>())
+                {
+                    if (v_Row["param"] != null) { v_ParamNames.Add(v_Row["param"].ToString().TrimStart('@')); v_ParamValues.Add(v_Row["value"]?.ToString()); }
+                    else foreach (JProperty v_Prop in v_Row.Properties()) { v_ParamNames.Add(v_Prop.Name.TrimStart('@')); v_ParamValues.Add(v_Prop.Value.ToString()); }
+                }
+                Server.Record(new Call { Service = service, Operation = v_Proc, Names = v_ParamNames.ToArray(), Args = v_ParamValues.ToArray() });
+                DataSet v_Set = Filter(Load(service, v_Proc) as DataSet, v_ParamNames.ToArray(), v_ParamValues.ToArray());
+                if (op.EndsWith("DataSet")) return JsonConvert.SerializeObject(v_Set ?? new DataSet());
+                return JsonConvert.SerializeObject(v_Set != null && v_Set.Tables.Count > 0 ? v_Set.Tables[0] : new DataTable(v_Proc));
+            }
+            DataSet v_Data = Filter(Load(service, op) as DataSet, v_Names.ToArray(), v_Args.ToArray());
+            return To(returnType, v_Data, op);
+        }
+
+        /// <summary>The data file data/service/name.json: a data set (JSON object of tables), a table (JSON array of rows) or, for REST, any JSON; null when there is none.</summary>
+        public static object Load(string service, string name)
+        {
+            string v_Path = Path.Combine(Server.DataDir, service, name.Replace('/', Path.DirectorySeparatorChar) + ".json");
+            if (!File.Exists(v_Path)) return null;
+            JToken v_Token;
+            using (JsonTextReader v_Reader = new JsonTextReader(new StreamReader(v_Path)) { DateParseHandling = DateParseHandling.None })
+                v_Token = JToken.ReadFrom(v_Reader, new JsonLoadSettings { CommentHandling = CommentHandling.Ignore });
+            DataSet v_Set = new DataSet();
+            if (v_Token is JArray)
+            {
+                v_Set.Tables.Add(Table(Path.GetFileName(name), (JArray)v_Token));
+                v_Set.ExtendedProperties["rows"] = true;
+            }
+            else if (v_Token is JObject && ((JObject)v_Token).Properties().All(p => p.Value is JArray))
+                foreach (JProperty v_Prop in ((JObject)v_Token).Properties()) v_Set.Tables.Add(Table(v_Prop.Name, (JArray)v_Prop.Value));
+            else return v_Token;
+            return v_Set;
+        }
+
+        /// <summary>A table from JSON rows; a column's type is that of its first value (whole number int/long, other number decimal, true/false bool, else string).</summary>
+        static DataTable Table(string name, JArray rows)
+        {
+            DataTable v_Table = new DataTable(name);
+            List<JObject> v_Rows = rows.OfType<JObject>().ToList();
+            foreach (string v_Col in v_Rows.SelectMany(r => r.Properties()).Select(p => p.Name).Distinct())
+            {
+                JToken v_First = v_Rows.Select(r => r[v_Col]).FirstOrDefault(t => t != null && t.Type != JTokenType.Null);
+                Type v_Type = v_First == null ? typeof(string)
+                    : v_First.Type == JTokenType.Integer ? ((long)v_First >= int.MinValue && (long)v_First <= int.MaxValue ? typeof(int) : typeof(long))
+                    : v_First.Type == JTokenType.Float ? typeof(decimal) : v_First.Type == JTokenType.Boolean ? typeof(bool) : typeof(string);
+                v_Table.Columns.Add(v_Col, v_Type);
+            }
+            foreach (JObject v_Row in v_Rows)
+            {
+                DataRow v_New = v_Table.NewRow();
+                foreach (JProperty v_Prop in v_Row.Properties())
+                    v_New[v_Prop.Name] = v_Prop.Value.Type == JTokenType.Null ? DBNull.Value : Convert.ChangeType(((JValue)v_Prop.Value).Value, v_Table.Columns[v_Prop.Name].DataType, CultureInfo.InvariantCulture);
+                v_Table.Rows.Add(v_New);
+            }
+            return v_Table;
+        }
+
+        /// <summary>
+        /// Keeps, in every table, the rows whose columns named like an argument (a_/p_ aside, case
+        /// ignored, leading _ too) hold its value. An empty argument matches every row; a row holding "*" matches
+        /// any value, but only when no row matches exactly.
+        /// </summary>
+        public static DataSet Filter(DataSet data, string[] names, object[] args)
+        {
+            if (data == null) return null;
+            foreach (DataTable v_Table in data.Tables)
+            {
+                List<KeyValuePair<DataColumn, string>> v_Filters = new List<KeyValuePair<DataColumn, string>>();
+                for (int i = 0; i < args.Length; i++)
+                {
+                    if (!(args[i] is string || args[i] is bool || args[i] is decimal || (args[i] != null && args[i].GetType().IsPrimitive))) continue;
+                    string v_Value = Convert.ToString(args[i], CultureInfo.InvariantCulture).Trim();
+                    DataColumn v_Col = Column(v_Table, names[i]);
+                    if (v_Value.Length > 0 && v_Col != null) v_Filters.Add(new KeyValuePair<DataColumn, string>(v_Col, v_Value));
+                }
+                List<DataRow> v_Exact = new List<DataRow>(), v_Wild = new List<DataRow>();
+                foreach (DataRow v_Row in v_Table.Rows)
+                {
+                    bool v_Ok = true, v_IsWild = false;
+                    foreach (KeyValuePair<DataColumn, string> v_Filter in v_Filters)
+                    {
+                        string v_Held = Convert.ToString(v_Row[v_Filter.Key], CultureInfo.InvariantCulture).Trim();
+                        if (v_Held == "*") v_IsWild = true;
+                        else if (!string.Equals(v_Held, v_Filter.Value, StringComparison.OrdinalIgnoreCase)) v_Ok = false;
+                    }
+                    if (v_Ok) (v_IsWild ? v_Wild : v_Exact).Add(v_Row);
+                }
+                foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Except(v_Exact.Count > 0 ? v_Exact : v_Wild).ToList()) v_Table.Rows.Remove(v_Row);
+            }
+            return data;
+        }
+
+        static DataColumn Column(DataTable table, string name)
+        {
+            string v_Bare = name.Length > 2 && (name.StartsWith("a_", StringComparison.OrdinalIgnoreCase) || name.StartsWith("p_", StringComparison.OrdinalIgnoreCase)) ? name.Substring(2) : name.TrimStart('_');
+            return table.Columns.Contains(name) ? table.Columns[name] : v_Bare.Length > 0 && table.Columns.Contains(v_Bare) ? table.Columns[v_Bare] : null;
+        }
+
+        /// <summary>A message contract's body members and an object's public fields and properties become arguments of their own names.</summary>
+        static void Expand(string name, object value, List<string> names, List<object> args)
+        {
+            names.Add(name);
+            args.Add(value);
+            if (value == null || value is string || value is DataTable || value is DataSet || value is IEnumerable || value.GetType().IsPrimitive || value is decimal || value is DateTime) return;
+            foreach (FieldInfo v_Field in value.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance)) Expand(v_Field.Name, v_Field.GetValue(value), names, args);
+            foreach (PropertyInfo v_Prop in value.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.CanRead && p.GetIndexParameters().Length == 0 && p.Name != "ExtensionData"))
+                Expand(v_Prop.Name, v_Prop.GetValue(value, null), names, args);
+        }
+
+        /// <summary>The data as the return type; with no data, that type's empty value (an empty named table, an empty data set, "", 0, false; the clock for a DateTime).</summary>
+        static object To(Type type, DataSet data, string name)
+        {
+            DataTable v_First = data != null && data.Tables.Count > 0 ? data.Tables[0] : null;
+            if (type == typeof(void)) return null;
+            if (type == typeof(DataSet)) return data ?? new DataSet();
+            if (type == typeof(DataTable)) return v_First != null ? v_First.Copy() : new DataTable(name);
+            if (type.GetCustomAttributes(typeof(MessageContractAttribute), false).Length > 0)
+            {
+                object v_Message = Activator.CreateInstance(type);
+                foreach (FieldInfo v_Field in type.GetFields().Where(f => f.IsDefined(typeof(MessageBodyMemberAttribute), false)))
+                    v_Field.SetValue(v_Message, To(v_Field.FieldType, data, name));
+                return v_Message;
+            }
+            if (type.IsArray)
+            {
+                List<object> v_Items = v_First == null ? new List<object>() : v_First.Rows.Cast<DataRow>().Select(r => Item(type.GetElementType(), r)).ToList();
+                Array v_Array = Array.CreateInstance(type.GetElementType(), v_Items.Count);
+                for (int i = 0; i < v_Items.Count; i++) v_Array.SetValue(v_Items[i], i);
+                return v_Array;
+            }
+            if (v_First == null || v_First.Rows.Count == 0)
+            {
+                if (type == typeof(string)) return "";
+                if (type == typeof(DateTime)) return DateTime.Now;
+                return type.IsValueType ? Activator.CreateInstance(type) : null;
+            }
+            return Item(type, v_First.Rows[0]);
+        }
+
+        /// <summary>A row as a value (its first column) or as an object whose fields and properties take the columns of their names.</summary>
+        static object Item(Type type, DataRow row)
+        {
+            if (type == typeof(string) || type.IsPrimitive || type == typeof(decimal) || type == typeof(DateTime))
+                return Value(type, row[0]);
+            object v_Item = Activator.CreateInstance(type);
+            foreach (DataColumn v_Col in row.Table.Columns)
+            {
+                PropertyInfo v_Prop = type.GetProperty(v_Col.ColumnName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                FieldInfo v_Field = type.GetField(v_Col.ColumnName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                if (v_Prop != null && v_Prop.CanWrite) v_Prop.SetValue(v_Item, Value(v_Prop.PropertyType, row[v_Col]), null);
+                else if (v_Field != null) v_Field.SetValue(v_Item, Value(v_Field.FieldType, row[v_Col]));
+            }
+            return v_Item;
+        }
+
+        static object Value(Type type, object value)
+        {
+            Type v_Type = Nullable.GetUnderlyingType(type) ?? type;
+            if (value == DBNull.Value) return type.IsValueType && v_Type == type ? Activator.CreateInstance(type) : null;
+            if (v_Type == typeof(bool) && value is string) return (string)value == "1" || ((string)value != "0" && bool.Parse((string)value));
+            if (v_Type == typeof(DateTime) && value is string) return DateTime.Parse((string)value, CultureInfo.InvariantCulture);
+            return Convert.ChangeType(value, v_Type, CultureInfo.InvariantCulture);
+        }
+    }
+}
