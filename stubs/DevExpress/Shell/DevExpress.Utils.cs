@@ -18,7 +18,7 @@ namespace DevExpress.Utils
     public enum WordWrap { NoWrap, Wrap }
     public partial class AppearanceObject { }
     public partial class AppearanceOptions { }
-    public partial class DXMouseEventArgs { }
+    public partial class DXMouseEventArgs : global::System.Windows.Forms.MouseEventArgs { }
     public partial class DefaultToolTipController : global::System.ComponentModel.Component { }
     public partial class FormatInfo { }
     public partial class HideException : global::System.Exception { }

@@ -2,7 +2,7 @@
 // Members are added by the partial declarations beside this folder.
 namespace DevExpress.XtraBars.Docking
 {
-    public enum DockVisibility { Hidden }
+    public enum DockVisibility { Hidden, Visible }
     public enum DockingStyle { Bottom, Top }
     public partial class ControlContainer : global::System.Windows.Forms.Control { }
     public partial class DockManager : global::System.ComponentModel.Component { }

@@ -10,7 +10,7 @@ namespace DevExpress.XtraEditors.Controls
     public delegate void CustomDisplayTextEventHandler(object sender, global::DevExpress.XtraEditors.Controls.CustomDisplayTextEventArgs e);
     public delegate void OpenLinkEventHandler(object sender, global::DevExpress.XtraEditors.Controls.OpenLinkEventArgs e);
     public enum BestFitMode { BestFit, BestFitResizePopup }
-    public enum BorderStyles { NoBorder, Office2003, Simple, UltraFlat }
+    public enum BorderStyles { Default, NoBorder, Office2003, Simple, UltraFlat }
     public enum ButtonPredefines { Clear, Close, Combo, Delete, Down, Ellipsis, Glyph, Left, Minus, OK, Plus, Right, Search, Up }
     public enum CheckStyles { Standard }
     public enum EditValueChangedFiringMode { Default }

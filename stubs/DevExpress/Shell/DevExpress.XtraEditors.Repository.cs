@@ -13,7 +13,7 @@ namespace DevExpress.XtraEditors.Repository
     public partial class RepositoryItemComboBox : global::DevExpress.XtraEditors.Repository.RepositoryItemPopupBase { }
     public partial class RepositoryItemDateEdit : global::DevExpress.XtraEditors.Repository.RepositoryItemPopupBase { }
     public partial class RepositoryItemFontEdit : global::DevExpress.XtraEditors.Repository.RepositoryItemComboBox { }
-    public partial class RepositoryItemGridLookUpEdit : global::DevExpress.XtraEditors.Repository.RepositoryItemPopupBase { }
+    public partial class RepositoryItemGridLookUpEdit : global::DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase { }
     public partial class RepositoryItemHyperLinkEdit : global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit { }
     public partial class RepositoryItemImageComboBox : global::DevExpress.XtraEditors.Repository.RepositoryItemComboBox { }
     public partial class RepositoryItemImageEdit : global::DevExpress.XtraEditors.Repository.RepositoryItemPopupBase { }
@@ -26,7 +26,7 @@ namespace DevExpress.XtraEditors.Repository
     public partial class RepositoryItemPopupContainerEdit : global::DevExpress.XtraEditors.Repository.RepositoryItemPopupBase { }
     public partial class RepositoryItemProgressBar : global::DevExpress.XtraEditors.Repository.RepositoryItem { }
     public partial class RepositoryItemRadioGroup : global::DevExpress.XtraEditors.Repository.RepositoryItem { }
-    public partial class RepositoryItemSearchLookUpEdit : global::DevExpress.XtraEditors.Repository.RepositoryItemPopupBase { }
+    public partial class RepositoryItemSearchLookUpEdit : global::DevExpress.XtraEditors.Repository.RepositoryItemLookUpEditBase { }
     public partial class RepositoryItemSpinEdit : global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit { }
     public partial class RepositoryItemTextEdit : global::DevExpress.XtraEditors.Repository.RepositoryItem { }
     public partial class RepositoryItemTimeEdit : global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit { }

@@ -4,10 +4,10 @@ namespace DevExpress.XtraEditors
 {
     public delegate void TileItemClickEventHandler(object sender, global::DevExpress.XtraEditors.TileItemEventArgs e);
     public enum ImageLocation { MiddleCenter, MiddleLeft, MiddleRight, TopCenter }
-    public enum LabelAutoSizeMode { Horizontal, None, Vertical }
+    public enum LabelAutoSizeMode { Default, Horizontal, None, Vertical }
     public enum LabelLineOrientation { Vertical }
     public enum PopupFilterMode { Contains }
-    public enum SplitPanelVisibility { Panel1 }
+    public enum SplitPanelVisibility { Both, Panel1 }
     public enum TileControlScrollMode { ScrollBar }
     public enum TileItemCheckMode { Multiple }
     public enum TileItemContentAlignment { TopLeft }

@@ -5,6 +5,6 @@ namespace DevExpress.XtraPrinting.BarCode
     public enum Code128Charset { CharsetB }
     public enum QRCodeCompactionMode { Byte }
     public enum QRCodeVersion { Version2 }
-    public partial class Code128Generator { }
-    public partial class QRCodeGenerator { }
+    public partial class Code128Generator : global::DevExpress.XtraPrinting.BarCode.BarCodeGeneratorBase { }
+    public partial class QRCodeGenerator : global::DevExpress.XtraPrinting.BarCode.BarCodeGeneratorBase { }
 }

@@ -6,8 +6,8 @@ namespace DevExpress.XtraReports.UI
     public delegate void TextFormatEventHandler(object sender, global::DevExpress.XtraReports.UI.TextFormatEventArgs e);
     public enum MultiColumnMode { UseColumnWidth }
     public enum ReportUnit { TenthsOfAMillimeter }
-    public enum SummaryFunc { Custom, RecordNumber }
-    public enum SummaryRunning { Page, Report }
+    public enum SummaryFunc { Sum, Custom, RecordNumber }
+    public enum SummaryRunning { None, Page, Report }
     public enum VerticalAnchorStyles { Top }
     public partial class Band : global::DevExpress.XtraReports.UI.XRControl { }
     public partial class BottomMarginBand : global::DevExpress.XtraReports.UI.Band { }

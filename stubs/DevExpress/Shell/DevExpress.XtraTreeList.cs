@@ -3,8 +3,9 @@
 namespace DevExpress.XtraTreeList
 {
     public delegate void CustomDrawNodeIndicatorEventHandler(object sender, global::DevExpress.XtraTreeList.CustomDrawNodeIndicatorEventArgs e);
+    public delegate void FocusedNodeChangedEventHandler(object sender, global::DevExpress.XtraTreeList.FocusedNodeChangedEventArgs e);
     public delegate void NodeEventHandler(object sender, global::DevExpress.XtraTreeList.NodeEventArgs e);
-    public enum FilterConditionEnum { Contains }
+    public enum FilterConditionEnum { Contains, Equals }
     public enum FilterMode { Extended }
     public enum LineStyle { None, Solid }
     public partial class CustomDrawNodeIndicatorEventArgs : global::System.EventArgs { }

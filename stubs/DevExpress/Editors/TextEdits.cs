@@ -1,0 +1,390 @@
+// Stand-in for DevExpress XtraEditors (no registry serves it): the text editors (text, memo, button, hyperlink, spin and time editors) on a WinForms TextBox.
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Mask;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>A one-line text editor: the text typed is the edit value (a number under a numeric mask).</summary>
+    public partial class TextEdit
+    {
+        public TextEdit()
+        {
+            Control control = CreateInner();
+            SetInner(control);
+            HookInput(control);
+            control.Leave += delegate { if (!ContainsFocus) ShowValueSafely(); };
+            ApplyProperties();
+        }
+
+        /// <summary>Takes what the user types in the hosted control as the edit value.</summary>
+        internal virtual void HookInput(Control control)
+        {
+            control.TextChanged += delegate { if (!Showing) SetEditValueFromUser(ParseText(control.Text)); };
+        }
+
+        public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
+
+        internal override RepositoryItem CreateProperties() { return new RepositoryItemTextEdit(); }
+
+        /// <summary>Creates the hosted control (a text box; list editors host a combo box).</summary>
+        internal virtual Control CreateInner() { return new TextBox { BorderStyle = BorderStyle.FixedSingle }; }
+
+        internal TextBox TextBox { get { return Inner as TextBox; } }
+
+        public bool ReadOnly { get { return Properties.ReadOnly; } set { Properties.ReadOnly = value; } }
+        public string ToolTip { get; set; }
+        public string ToolTipTitle { get; set; }
+        public ToolTipIconType ToolTipIconType { get; set; }
+
+        public string SelectedText
+        {
+            get
+            {
+                if (TextBox != null) return TextBox.SelectedText;
+                ComboBox combo = Inner as ComboBox;
+                return combo == null ? string.Empty : combo.SelectedText;
+            }
+            set
+            {
+                if (TextBox != null) TextBox.SelectedText = value;
+                else if (Inner is ComboBox && ((ComboBox)Inner).DropDownStyle != ComboBoxStyle.DropDownList) ((ComboBox)Inner).SelectedText = value;
+            }
+        }
+
+        public void SelectAll()
+        {
+            if (TextBox != null) TextBox.SelectAll();
+            else if (Inner is ComboBox) ((ComboBox)Inner).SelectAll();
+        }
+
+        public void Undo()
+        {
+            if (TextBox != null && TextBox.CanUndo) TextBox.Undo();
+            else EditValue = OldEditValue;
+        }
+
+        public void Clear() { EditValue = null; }
+
+        /// <summary>Typed text: a number under a numeric mask, otherwise the text itself.</summary>
+        internal override object ParseText(string text)
+        {
+            if (Properties.Mask.MaskType == MaskType.Numeric)
+            {
+                if (text.Trim().Length == 0) return null;
+                decimal number;
+                if (decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out number)) return number;
+            }
+            return text;
+        }
+
+        /// <summary>The display text; a numeric mask used as display format formats numbers with the mask.</summary>
+        internal override string GetDisplayText(object value)
+        {
+            MaskProperties mask = Properties.Mask;
+            if (string.IsNullOrEmpty(Properties.DisplayFormat.FormatString) && mask.MaskType == MaskType.Numeric
+                && !string.IsNullOrEmpty(mask.EditMask) && value is IFormattable && !(value is DateTime))
+            {
+                try { return Properties.RaiseCustomDisplayText(value, ((IFormattable)value).ToString(mask.EditMask, CultureInfo.CurrentCulture)); }
+                catch (FormatException) { }
+            }
+            return base.GetDisplayText(value);
+        }
+
+        internal override void ShowValue(object value)
+        {
+            if (Inner == null) return;
+            string text = Inner.ContainsFocus ? EditText(value) : GetDisplayText(value);
+            if (Inner.Text != text) Inner.Text = text;
+        }
+
+        /// <summary>The text the user edits: the value's own text when the display text is a formatted number.</summary>
+        internal virtual string EditText(object value)
+        {
+            if (value == null || value is DBNull) return string.Empty;
+            if (value is string) return (string)value;
+            return Properties.Mask.MaskType == MaskType.Numeric ? Convert.ToString(value, CultureInfo.CurrentCulture) : GetDisplayText(value);
+        }
+
+        internal override void ApplyProperties()
+        {
+            TextBox box = TextBox;
+            if (box != null)
+            {
+                RepositoryItemTextEdit p = Properties;
+                box.ReadOnly = p.ReadOnly || IsTextEditorDisabled;
+                box.MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
+                box.UseSystemPasswordChar = p.UseSystemPasswordChar;
+                box.CharacterCasing = p.CharacterCasing;
+            }
+            base.ApplyProperties();
+        }
+
+        /// <summary>Whether the text part is closed to typing (a button editor's TextEditStyle).</summary>
+        internal virtual bool IsTextEditorDisabled { get { return false; } }
+    }
+
+    /// <summary>A multi-line text editor.</summary>
+    public partial class MemoEdit
+    {
+        public MemoEdit()
+        {
+            Size = new Size(100, 96);
+        }
+
+        public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
+
+        internal override RepositoryItem CreateProperties() { return new RepositoryItemMemoEdit(); }
+
+        internal override Control CreateInner()
+        {
+            return new TextBox { BorderStyle = BorderStyle.FixedSingle, Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical };
+        }
+
+        internal override void ApplyProperties()
+        {
+            if (TextBox != null) TextBox.WordWrap = Properties.WordWrap;
+            base.ApplyProperties();
+        }
+    }
+
+    /// <summary>A text editor with buttons at its side; a click on one raises ButtonPressed and ButtonClick.</summary>
+    public partial class ButtonEdit
+    {
+        private readonly FlowLayoutPanel buttonStrip;
+        private readonly ToolTip buttonTips = new ToolTip();
+
+        public ButtonEdit()
+        {
+            buttonStrip = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = false, Margin = Padding.Empty, Padding = Padding.Empty };
+            Controls.Add(buttonStrip);
+            Inner.BringToFront();
+            Properties.Buttons.Changed += delegate { LayoutButtons(); };
+            LayoutButtons();
+        }
+
+        public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)base.Properties; } }
+
+        internal override RepositoryItem CreateProperties() { return new RepositoryItemButtonEdit(); }
+
+        public event ButtonPressedEventHandler ButtonPressed;
+        public event ButtonPressedEventHandler ButtonClick;
+
+        /// <summary>Empties the editor.</summary>
+        public void Reset() { EditValue = null; }
+
+        internal override bool IsTextEditorDisabled
+        {
+            get { return Properties.TextEditStyle != TextEditStyles.Standard; }
+        }
+
+        /// <summary>Whether a button is drawn in the strip (a list editor draws its own drop-down arrow).</summary>
+        internal virtual bool ShowsButton(EditorButton button)
+        {
+            return button.Visible && !(HasOwnDropDown && (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.Down));
+        }
+
+        /// <summary>Presses a button as a click on it does: ButtonPressed, then ButtonClick.</summary>
+        internal void PressButton(EditorButton button)
+        {
+            if (!Enabled || !button.Enabled) return;
+            ButtonPressedEventArgs e = new ButtonPressedEventArgs(button);
+            ButtonPressedEventHandler pressed = ButtonPressed;
+            if (pressed != null) pressed(this, e);
+            Properties.RaiseButtonPressed(this, e);
+            ButtonPressedEventHandler click = ButtonClick;
+            if (click != null) click(this, e);
+            Properties.RaiseButtonClick(this, e);
+            OnButtonPressedDone(button);
+        }
+
+        /// <summary>What the editor itself does after a button was pressed (a popup editor opens its popup on its drop-down button).</summary>
+        internal virtual void OnButtonPressedDone(EditorButton button) { }
+
+        private void LayoutButtons()
+        {
+            if (buttonStrip == null) return;
+            buttonStrip.Controls.Clear();
+            foreach (EditorButton editorButton in Properties.Buttons)
+            {
+                if (!ShowsButton(editorButton)) continue;
+                EditorButton current = editorButton;
+                Button button = new Button
+                {
+                    Text = ButtonText(current),
+                    Image = current.Image,
+                    Enabled = current.Enabled,
+                    Width = current.Width > 0 ? current.Width : (current.Caption.Length > 0 || current.Image != null ? 24 + 7 * current.Caption.Length : 20),
+                    Height = 20,
+                    Margin = Padding.Empty,
+                    FlatStyle = FlatStyle.Flat,
+                    TabStop = false,
+                    Tag = current
+                };
+                button.Click += delegate { PressButton(current); };
+                if (!string.IsNullOrEmpty(current.ToolTip)) buttonTips.SetToolTip(button, current.ToolTip);
+                buttonStrip.Controls.Add(button);
+            }
+            if (HasOwnDropDown) return;
+            foreach (EditorButton editorButton in Properties.Buttons)
+            {
+                if (editorButton.Kind == ButtonPredefines.Combo || editorButton.Kind == ButtonPredefines.Down) return;
+            }
+            if (this is PopupBaseEdit)
+            {
+                Button arrow = new Button { Text = "▾", Width = 20, Height = 20, Margin = Padding.Empty, FlatStyle = FlatStyle.Flat, TabStop = false };
+                arrow.Click += delegate { if (Enabled) OnButtonPressedDone(new EditorButton(ButtonPredefines.Combo)); };
+                buttonStrip.Controls.Add(arrow);
+            }
+        }
+
+        /// <summary>Whether the hosted control has its own drop-down arrow (a combo box).</summary>
+        internal bool HasOwnDropDown { get { return Inner is ComboBox; } }
+
+        private static string ButtonText(EditorButton button)
+        {
+            if (!string.IsNullOrEmpty(button.Caption) || button.Image != null) return button.Caption;
+            switch (button.Kind)
+            {
+                case ButtonPredefines.Ellipsis: return "…";
+                case ButtonPredefines.Combo:
+                case ButtonPredefines.Down: return "▾";
+                case ButtonPredefines.Up: return "▴";
+                case ButtonPredefines.Left: return "◂";
+                case ButtonPredefines.Right: return "▸";
+                case ButtonPredefines.Plus: return "+";
+                case ButtonPredefines.Minus: return "−";
+                case ButtonPredefines.Delete:
+                case ButtonPredefines.Clear:
+                case ButtonPredefines.Close: return "×";
+                case ButtonPredefines.OK: return "✓";
+                case ButtonPredefines.Search: return "🔍";
+                default: return string.Empty;
+            }
+        }
+    }
+
+    /// <summary>A text editor that shows a link; a click on it raises OpenLink and then opens the link unless a handler did.</summary>
+    public partial class HyperLinkEdit
+    {
+        public HyperLinkEdit()
+        {
+            TextBox.ForeColor = Color.Blue;
+            TextBox.Font = new Font(TextBox.Font, FontStyle.Underline);
+            TextBox.Cursor = Cursors.Hand;
+            TextBox.Click += delegate { ShowLink(); };
+        }
+
+        public new RepositoryItemHyperLinkEdit Properties { get { return (RepositoryItemHyperLinkEdit)base.Properties; } }
+
+        internal override RepositoryItem CreateProperties() { return new RepositoryItemHyperLinkEdit(); }
+
+        public event OpenLinkEventHandler OpenLink;
+
+        /// <summary>Raises OpenLink; opens the edit value with the system when no handler took it.</summary>
+        public void ShowLink()
+        {
+            OpenLinkEventArgs e = new OpenLinkEventArgs(EditValue);
+            OpenLinkEventHandler handler = OpenLink;
+            if (handler != null) handler(this, e);
+            if (e.Handled || handler != null || e.EditValue == null) return;
+            try { Process.Start(Convert.ToString(e.EditValue, CultureInfo.InvariantCulture)); }
+            catch (Exception) { }
+        }
+    }
+
+    /// <summary>A number editor: Value is the edit value as a decimal, kept within MinValue..MaxValue; its buttons step it.</summary>
+    public partial class SpinEdit
+    {
+        public SpinEdit()
+        {
+            Properties.Buttons.Add(new EditorButton(ButtonPredefines.Plus));
+            Properties.Buttons.Add(new EditorButton(ButtonPredefines.Minus));
+            EditValue = 0m;
+        }
+
+        public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)base.Properties; } }
+
+        internal override RepositoryItem CreateProperties() { return new RepositoryItemSpinEdit(); }
+
+        public decimal Value
+        {
+            get { return ToDecimal(EditValue); }
+            set { EditValue = Properties.Clamp(value); }
+        }
+
+        internal static decimal ToDecimal(object value)
+        {
+            if (value == null || value is DBNull) return 0m;
+            decimal number;
+            if (value is string) return decimal.TryParse((string)value, NumberStyles.Any, CultureInfo.CurrentCulture, out number) ? number : 0m;
+            try { return Convert.ToDecimal(value, CultureInfo.CurrentCulture); }
+            catch (Exception) { return 0m; }
+        }
+
+        internal override object ParseText(string text)
+        {
+            decimal number;
+            return decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out number) ? Properties.Clamp(number) : (object)null;
+        }
+
+        protected override void OnEditValueChanged()
+        {
+            base.OnEditValueChanged();
+            Properties.RaiseValueChanged(this, EventArgs.Empty);
+        }
+
+        internal override void OnButtonPressedDone(EditorButton button)
+        {
+            if (button.Kind == ButtonPredefines.Plus || button.Kind == ButtonPredefines.Up) Value = Value + Properties.Increment;
+            else if (button.Kind == ButtonPredefines.Minus || button.Kind == ButtonPredefines.Down) Value = Value - Properties.Increment;
+        }
+
+        protected override void OnMouseWheel(MouseEventArgs e)
+        {
+            base.OnMouseWheel(e);
+            if (Properties.AllowMouseWheel && !Properties.ReadOnly) Value = Value + Math.Sign(e.Delta) * Properties.Increment;
+        }
+    }
+
+    /// <summary>A time editor: the edit value is a DateTime typed as time.</summary>
+    public partial class TimeEdit
+    {
+        public TimeEdit()
+        {
+            EditValue = DateTime.Today;
+        }
+
+        public new RepositoryItemTimeEdit Properties { get { return (RepositoryItemTimeEdit)base.Properties; } }
+
+        internal override RepositoryItem CreateProperties() { return new RepositoryItemTimeEdit(); }
+
+        public DateTime Time
+        {
+            get { return EditValue is DateTime ? (DateTime)EditValue : DateTime.MinValue; }
+            set { EditValue = value; }
+        }
+
+        internal override object ParseText(string text)
+        {
+            DateTime time;
+            if (DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.NoCurrentDateDefault, out time)) return DateTime.Today.Add(time.TimeOfDay);
+            return text.Trim().Length == 0 ? null : EditValue;
+        }
+
+        internal override string GetDisplayText(object value)
+        {
+            if (value is DateTime && string.IsNullOrEmpty(Properties.DisplayFormat.FormatString))
+                return ((DateTime)value).ToString("T", CultureInfo.CurrentCulture);
+            return base.GetDisplayText(value);
+        }
+
+        internal override string EditText(object value) { return GetDisplayText(value); }
+    }
+}
