@@ -6,16 +6,12 @@ using System.Windows.Forms;
 using CRMClient.Class;
 using CRMClient.Form.Delivery;
 using System.Xml;
-using RKLib.ExportData;
 using DevExpress.XtraEditors;
-using DevExpress.BonusSkins;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using CRMClient.Form.Admin;
 using DevExpress.XtraBars;
-using DevExpress.Data.Filtering;
 using System.Net.Sockets;
-using Service_Socket;
 using CRMClient.Form;
 using DevExpress.Skins;
 

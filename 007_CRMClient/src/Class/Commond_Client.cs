@@ -33,6 +33,7 @@ namespace CRMClient.Class
         public static int TrangThai_ThuKhoNhanMay = (int)Commond.g_Client.TrangThai_ThuKhoNhanMay();
         public static int TrangThai_BHFRTTestMay = (int)Commond.g_Client.TrangThai_BHFRTTestMay();
         public static int TrangThai_MayDaVeShop = (int)Commond.g_Client.TrangThai_MayDaVeShop();
+        public enum enumDepartment { SHOP = 2 }
 
         public class FRTUService_AttachFile_Upload
         {

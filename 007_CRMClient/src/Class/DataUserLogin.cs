@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using CRMClient.ProviderReference;
 
 namespace CRMClient.Class
 {

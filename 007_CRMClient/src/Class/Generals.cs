@@ -18,7 +18,7 @@ namespace CRMClient.Class
             }
         }
 
-        static void CloseForm(Form form)
+        static void CloseForm(System.Windows.Forms.Form form)
         {
             if (!form.IsDisposed)
             {

@@ -1,12 +1,12 @@
-namespace CRMClient.NorrodorService {
+namespace CRMClient.ViettelService {
     using System.Xml.Serialization;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1064.2")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://norrodorpost.org/")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://norrodorpost.org/", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://viettelpost.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://viettelpost.org/", IsNullable=false)]
     public partial class ServiceAuthHeader : System.Web.Services.Protocols.SoapHeader {
         
         private string tokenField;
@@ -37,7 +37,7 @@ namespace CRMClient.NorrodorService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://norrodorpost.org/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://viettelpost.org/")]
     public partial class vandonbk {
         
         private string oRDER_IDField;
@@ -507,7 +507,7 @@ namespace CRMClient.NorrodorService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://norrodorpost.org/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://viettelpost.org/")]
     public partial class ReturnUser {
         
         private int userIdField;
@@ -592,7 +592,7 @@ namespace CRMClient.NorrodorService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://norrodorpost.org/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://viettelpost.org/")]
     public partial class DICHVU_CONGTHEM {
         
         private string mA_DICHVUField;
@@ -644,7 +644,7 @@ namespace CRMClient.NorrodorService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://norrodorpost.org/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://viettelpost.org/")]
     public partial class PhiDichVu {
         
         private string iD_TINHGIAField;
@@ -685,7 +685,7 @@ namespace CRMClient.NorrodorService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://norrodorpost.org/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://viettelpost.org/")]
     public partial class HisLading1 {
         
         private string oRDERIDField;
@@ -836,7 +836,7 @@ namespace CRMClient.NorrodorService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://norrodorpost.org/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://viettelpost.org/")]
     public partial class TrackingDeliveredLZD {
         
         private string packageNumberField;
@@ -932,7 +932,7 @@ namespace CRMClient.NorrodorService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://norrodorpost.org/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://viettelpost.org/")]
     public partial class HisLading {
         
         private string oRDER_IDField;
@@ -1193,7 +1193,7 @@ namespace CRMClient.NorrodorService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://norrodorpost.org/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://viettelpost.org/")]
     public partial class Infotracking {
         
         private string bUU_CUCField;
@@ -1245,7 +1245,7 @@ namespace CRMClient.NorrodorService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://norrodorpost.org/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://viettelpost.org/")]
     public partial class tracking {
         
         private string mA_PHIEUGUIField;

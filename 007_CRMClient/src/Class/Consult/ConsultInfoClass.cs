@@ -1,4 +1,3 @@
-using CRMClient.ProviderReference;
 
 namespace CRMClient.Class.Consult
 {

@@ -5,15 +5,9 @@ using System.Linq;
 using System.Windows.Forms;
 using CRMClient.Class;
 using DevExpress.XtraReports.UI;
-using Service_Comond.DepartmentService;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using System.IO;
-using Service_Comond.Dictionary_ServicesService;
-using Service_Comond.GeographyService;
-using Service_Comond.CustomerService;
-using Service_Comond.ProductService;
-using Service_Comond.BaohanhchinhhangService;
 
 namespace CRMClient.Form.Admin
 {

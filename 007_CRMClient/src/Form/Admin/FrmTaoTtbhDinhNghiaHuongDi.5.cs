@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.Utils.Menu;
 using Newtonsoft.Json;
 
 namespace CRMClient.Form.Admin

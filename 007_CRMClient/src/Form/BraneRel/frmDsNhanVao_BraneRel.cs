@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using CRMClient.Class;
-using CRMClient.ServiceReference;
 using System.Data.OleDb;
 namespace CRMClient.Form.BraneRel
 {

@@ -9,7 +9,6 @@ using DevExpress.XtraReports.UI;
 using CRMClient.Class;
 using Tamir.SharpSsh;
 
-using CRMClient.Service_Report;
 namespace CRMClient.Form.BraneRel
 {
     /// <summary>

@@ -1,17 +1,10 @@
 #region using...
 using System.Windows.Forms;
 
-using Library;
-using CRMClient.ConnectionService;
-using CRMClient.THNewService;
-using CRMClient.CustomerServices_Service;
-using CRMClient.ToKhaiHaiQuan_Service;
 using System.ServiceModel;
-using CRMClient.PhieuGiaoHangService;
 
 using System.Drawing.Printing;
 
-using RKLib.ExportData;
 using DevExpress.XtraReports.UI;
 #endregion
 

@@ -11,7 +11,6 @@ using System.Drawing;
 using CRMClient.Class;
 using DevExpress.XtraReports.UI;
 using CRMClient.Form.Print.Invoice;
-using CRMClient.Form.Warehouse.Stock;
 using CRMClient.Form.Coordinator;
 using DevExpress.XtraGrid.Columns;
 using System.Windows.Forms;

@@ -6,12 +6,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using CRMClient.Class;
-using CRMClient.Check;
 using System.Data.SqlClient;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using CRMClient.Print;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraLayout;
 namespace CRMClient.Form.Coordinator

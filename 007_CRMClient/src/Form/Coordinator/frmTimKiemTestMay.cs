@@ -14,8 +14,6 @@ using System.Data.Sql;
 using System.Data.SqlClient;
 using System.Runtime.InteropServices;
 using System.IO;
-using RKLib.ExportData;
-using ClosedXML.Excel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

@@ -2,17 +2,8 @@ using System;
 using System.Windows.Forms;
 using CRMClient.Class;
 using DevExpress.XtraBars;
-using CRMClient.Class.ReportClass;
 using Service_Commond;
-using CommonLayer.Model.ResponseObject;
 using DevExpress.XtraEditors;
-using CommonLayer.Model.ObjectModel;
-using Service_SIM.Base;
-using CommonLayer.Model.Attachment;
-using CommonLayer.Model.RequestDynamicAllocateSerialProcess;
-using CRMClient.Form.Manager;
-using CommonLayer.Model;
-using CRMClient.Form.SaleOnline;
 using Newtonsoft.Json;
 
 

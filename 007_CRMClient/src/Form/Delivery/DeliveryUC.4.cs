@@ -8,13 +8,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraBars;
 using DevExpress.Data;
-using DevExpress.XtraGrid.Rows;
-using DevExpress.Printing;
 using DevExpress.XtraGrid.Columns;
 
 using CRMClient.Class;
 using EncryptDecryptData;
-using WSDLToWebService;
 
 namespace CRMClient.Form.Delivery
 {

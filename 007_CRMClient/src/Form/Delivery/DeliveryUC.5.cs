@@ -10,18 +10,12 @@ using DevExpress.XtraPrinting;
 using CRMClient.Class;
 using System.ServiceModel;
 using DevExpress.Utils;
-using IXRIRA.Commons;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTreeList.Nodes;
 using System.Web.Services;
 using DevExpress.XtraEditors.Repository;
-using CRMClient.ErrorProductProcessingService;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;
-using CRMClient.AssetsCheckService;
-using SocketIOClient;
-using KPCommon.KPCommon;
-using RKLib.ExportData;
 using System.Data.SqlClient;
 
 namespace CRMClient.Form.Delivery

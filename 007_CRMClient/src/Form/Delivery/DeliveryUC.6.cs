@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using CRMClient.WebReference;
 using DevExpress.XtraEditors;
 using Newtonsoft.Json;
 using DevExpress.XtraEditors.Mask;
@@ -9,14 +8,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using CRMClient.Class;
-using CRMClient.Function;
-using CRMClient.Resources;
-using CommonData;
-using CRMClient.KetnoiDuLieu;
-using WSDLToWebService;
-using GSAPI.Lib;
-using GSAPI.POCO;
-using WebKhac;
 using RestSharp;
 
 namespace CRMClient.Form.Delivery

@@ -6,9 +6,7 @@ using System.Linq;
 using System.Web;
 using System.Windows.Forms;
 using CRMClient;
-using CRMClient.DAO;
 using CRMClient.Class;
-using CRMClient.Service_Delivery;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -17,16 +15,10 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using CRMClient.Service_Commond;
 using CRMClient.Form;
 using System.Data.OleDb;
-using Config;
-using CRMClient.JSON_Classes;
 using DevExpress.XtraPrinting;
 using CRMClient.Form.Report;
-using CRMClient.Form.MainUI;
-using Service3G;
-using CRMClient.Form.LogUserSys;
 
 namespace CRMClient.Form.Delivery
 {

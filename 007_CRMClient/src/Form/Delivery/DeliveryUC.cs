@@ -1,13 +1,9 @@
 using CRMClient.Class;
-using CRMClient.ClassConstant;
-using CRMClient.ClassMethod;
-using CRMClient.Form.Service;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Selection;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTreeList;
-using SocketIOClient;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

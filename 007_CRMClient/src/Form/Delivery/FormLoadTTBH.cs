@@ -7,9 +7,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System.Data;
-using DevExpress.Printing;
 using DevExpress.XtraSplashScreen;
-using DevExpress.XtraPrintingLinks;
 
 namespace CRMClient.Form.Delivery
 {

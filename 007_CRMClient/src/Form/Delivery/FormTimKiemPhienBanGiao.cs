@@ -3,12 +3,9 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using CRMClient.Access;
 using CRMClient.Class;
-using CRMClient.Form.StockTransfer;
 using System.ComponentModel;
 using System.Reflection;
-using CRMClient.AppCode;
 using System.Diagnostics;
 using System.IO;
 namespace CRMClient.Form.Delivery

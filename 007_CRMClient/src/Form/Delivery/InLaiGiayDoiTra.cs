@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using CRMClient.Class;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data;
-using CRMClient.Form.Print.Repository_WebService;
 using OfficeOpenXml;
 using DevExpress.XtraPrinting;
 

@@ -3,15 +3,11 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using DevExpress.XtraEditors.Repository;
-using Service_Process;
 using DevExpress.XtraEditors.Controls;
 using System.Data.SqlClient;
 using System.Net.Mail;
-using CRMClient.Form.ReportCS.Method;
 using DevExpress.XtraEditors;
-using CRMClient.Form.ReportCS;
 using System.Web.UI;
-using WSDLToWebService.Serivce;
 namespace CRMClient.Form.Delivery
 {
     public partial class TaoPhieuBaoHanh : DevExpress.XtraEditors.XtraForm

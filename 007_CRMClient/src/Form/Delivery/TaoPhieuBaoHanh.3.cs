@@ -7,15 +7,12 @@ using System.Drawing.Drawing2D;
 using System.Net.Sockets;
 using System.Windows.Forms;
 using CRMClient.Class;
-using CRMClient.REFERENCE;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using Newtonsoft.Json;
 using Service_Commond.Class;
-using CRMClient.SC_TMS_SERVICE;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
-using CRMClient.ServiceChange;
 
 #endregion Using Directives
 

@@ -5,16 +5,11 @@ using System.ServiceModel;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using CRMClient.Class;
-using CRMClient.CRMService;
-using CRMClient.Form.Delivery.ReportForm;
 using DevExpress.XtraEditors;
-using CRMClient.Form.Product;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Microsoft.VisualBasic.Devices;
 using Service_Commond;
-using thuongLibrary;
-using CRMClient.Class.SignalRSaveImage;
 using Newtonsoft.Json;
 namespace CRMClient.Form.Delivery
 {

@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using EncryptDecryptData;
 using CRMClient.Form.Delivery;
 using System.Linq;
-using CRMClient.ServiceCSKH;
 using Form = System.Windows.Forms.Form;
 using System.Web.Script.Serialization;
 

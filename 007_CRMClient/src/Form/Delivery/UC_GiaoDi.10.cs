@@ -2,19 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using DevExpress.XtraEditors;
-using CRMClient.Class.Commond;
-using CRMClient.Class.Function;
 using CRMClient.Class;
-using CRMClient.dtbBC_DoiTraTableAdapters;
-using CRMClient.dtbBC_BanGiaoTableAdapters;
-using CRMClient.Class.DataMethod;
 using CRMClient.Properties;
 using CRMClient.Form;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using CRMClient.Form.Delivery;
-using CRMClient.Report;
-using CRMClient.dtbBC_BaoCaoTableAdapters;
 using DevExpress.XtraGrid.Columns;
 namespace CRMClient.Form.Delivery
 {

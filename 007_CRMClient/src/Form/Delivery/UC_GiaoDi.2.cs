@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid;
 using System.Data;
 using System.Linq;
-using Commond;
 namespace CRMClient.Form.Delivery
 {
     public partial class UC_GiaoDi : DevExpress.XtraEditors.XtraUserControl

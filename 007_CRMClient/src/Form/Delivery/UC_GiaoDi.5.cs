@@ -7,10 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using CRMClient.Class;
-using CRMClient.Report;
-using CRMClient.Object;
-using CRMClient.Form.Fee;
-using ERP.ReportDev.Import;
 using System.Timers;
 using System.Media;
 
@@ -18,29 +14,6 @@ namespace CRMClient.Form.Delivery
 {
     public partial class UC_GiaoDi : DevExpress.XtraEditors.XtraUserControl
     {
-        private GridCheckMarksSelection selTrai;
-        private LookUpEdit cboBuocXuLy;
-        private SimpleButton btnQuaTrai;
-        private SimpleButton btnQuaPhai;
-        private SimpleButton btnDinhKemFile;
-        private SimpleButton btnGiaoNhanXN;
-        private SimpleButton btnDongKien;
-        private DevExpress.XtraGrid.GridControl gridControlTrai;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridviewTrai;
-        private DevExpress.XtraGrid.GridControl gridControlPhai;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridviewPhai;
-        public int g_MaPhienBan;
-        public string G_MaNhanVien;
-        /// <summary>
-        /// These lists are static, so the cache is shared by every instance of this control and
-        /// survives reloading it.
-        /// </summary>
-        private static List<GiaoDi> G_listLuuTamPhai;
-        private static List<GiaoDi> G_listLuuTamTrai;
-        public static List<GiaoDi> G_ListDongKien;
-        public static List<GiaoDi> G_ListChuaDongKien;
-        public static List<GiaoDi> G_ListGiaoDi;        
-        public static List<GiaoDi> G_ListTatCa;
         private void btnQuaTrai_Click(object sender, EventArgs e)
         {
             // The screen must run the current hand-over version. Any mismatch stops the move

@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Data.PivotGrid;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraEditors.ViewInfo;
 
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
@@ -21,13 +19,8 @@ using DevExpress.Utils;
 using System.ServiceModel;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
-using Microsoft.VisualBasic.PowerPacks;
-using DevExpress.Data.Filtering;
 using System.Windows.Forms.ComponentModel.Com2Interop;
-using PLMClient.Class;
 using System.Data.Common;
-using DevExpress.XtraReports.Parameters;
-using PLMClient.Report;
 using System.Media;
 
 namespace CRMClient.Form.Delivery

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using CRMClient.Properties;
-using Microsoft.VisualBasic.PowerPacks;
 using System.IO;
 using DevExpress.XtraEditors;
 using System.Linq;

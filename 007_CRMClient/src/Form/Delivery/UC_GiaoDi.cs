@@ -1,12 +1,9 @@
 using CRMClient.Class;
-using CRMClient.Form.ChuyenTinh;
-using CRMClient.Print.Phieus;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Deliver = Service_Commond.Service_Callcenter.Deliver;
 
 namespace CRMClient.Form.Delivery
 {

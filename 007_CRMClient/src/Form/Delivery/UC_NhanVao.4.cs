@@ -1,6 +1,4 @@
 using CRMClient.Class;
-using CRMClient.FormDialog;
-using CRMClient.Report;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using Service_Commond;

@@ -10,7 +10,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using RKLib.ExportData;
 using RestSharp;
 
 namespace CRMClient.Form.Delivery

@@ -12,9 +12,6 @@ using System.Linq;
 using CRMClient.Form;
 using CRMClient.Class;
 using System.Web.Services.Configuration;
-using CRMClient.Form.Delivery.Purchase;
-using CRMClient.Form.Payment;
-using CRMClient.Form.Receiving;
 
 namespace CRMClient.Form.Delivery
 {

@@ -8,8 +8,6 @@ using System.Data;
 using System.IO.Compression;
 using System.ServiceModel;
 using CRMClient.Class;
-using CRMClient.ServiceNhanLinhKien;
-using ESD_Process;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraReports.UI;
 using Service_Commond;
@@ -18,7 +16,6 @@ using Newtonsoft.Json;
 using CRMClient.Form.Report;
 using EncryptDecryptData;
 using DevExpress.XtraGrid.Views.Layout;
-using CRMClient.Form.Send_Mail;
 using CRMClient.Form;
 using DevExpress.Utils;
 

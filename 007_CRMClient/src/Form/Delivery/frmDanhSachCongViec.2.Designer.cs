@@ -1,6 +1,3 @@
-using CRMClient.DataTranfer;
-using CRMClient.LibraryClass;
-using CRMClient.Service;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraBars;

@@ -5,16 +5,9 @@ using System.Windows.Forms;
 
 using CRMClient.Class;
 using CRMClient;
-using CRMClient.ReportDesign;
 using CRMClient.Properties;
-using CRMClient.Services.Bussiness;
 using Newtonsoft.Json.Linq;
 using CRMClient.Form.Admin;
-using CRMClient.Function;
-using CRMClient.Services.ClsWCF;
-using WComment.SiteFramework;
-using CRMClient.Services;
-using CRMClient.Form.Sales;
 
 namespace CRMClient.Form.Delivery
 {

@@ -10,7 +10,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using CRMClient.Class;
 using DevExpress.XtraGrid.Views.Base;
-using Service_Commond.DataTranfer;
 using CRMClient.Form.Delivery;
 #endregion
 

@@ -10,14 +10,11 @@ using DevExpress.Utils;
 using CRMClient.Class;
 using CRMClient.Form;
 using CRMClient.Form.Coordinator;
-using CRMClient.Form.Warranty;
 using DevExpress.XtraBars;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTreeList;
-using InterNoti;
 using CRMClient.Form.Delivery;
 using CRMClient.Properties;
 namespace CRMClient.Form.Delivery

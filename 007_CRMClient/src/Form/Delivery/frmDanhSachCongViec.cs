@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Service_Commond;
 using CRMClient.Class;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraGrid.Views.Base.Handler;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

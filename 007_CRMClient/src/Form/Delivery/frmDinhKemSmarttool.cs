@@ -4,7 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 using CRMClient.Class;
 using DevExpress.XtraGrid.Views.Grid;
-using CRMClient.Class.Commons;
 using Service_Commond;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -8,12 +8,9 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors.Repository;
 using System.Collections.Generic;
 using CRMClient.Class;
-using CRMClient.Form.Common;
-using Service_Commond.Common;
 using DevExpress.XtraEditors.Controls;
 using CRMClient.Properties;
 using EncryptDecryptData;
-using CRMClient.Execute;
 using Microsoft.Win32;
 using System.Collections;
 using System.Data.SqlClient;
@@ -21,8 +18,6 @@ using DevExpress.XtraGrid.Columns;
 using System.Linq;
 using System.ComponentModel;
 using RestSharp;
-using CRMClient.Form.POS;
-using ClosedXML.Excel;
 
 namespace CRMClient.Form.Delivery
 {
@@ -360,7 +355,6 @@ namespace CRMClient.Form.Delivery
         double soTienPhaiTraNPP = 0;
         double soTienPhaiThu = 0;
         double soTienDaThu = 0;
-        double sotienconlai = 0;
         /// <summary>
         /// Sums the ticket's fees by type into the fee boxes, the amount due, the amount paid and
         /// the balance, and enables the fee button.
@@ -497,7 +491,7 @@ namespace CRMClient.Form.Delivery
                 txtPhiPhaiTraHang.Text = string.Format("{0:0,0}", tongPhiPhaiTraHang);
                 txtPhiHoTroPBH.Text = string.Format("{0:0,0}", phiHoTroPBH);
 
-                lblBangChu.Text = CRMClient.Class.FunctionBounus.SoThanhChu_DangVM2(tongChiPhiKhach);
+                lblBangChu.Text = CRMClient.Class.FunctionBounus.SoThanhChu_SolteMex2(tongChiPhiKhach);
                 // Collecting fees needs a positive balance, a shop, stock-collector, SM or system
                 // role, and customer handling other than 60.
                 if ((tongChiPhiKhach - sotiendathu > 0) && (isshop == 1 || Isthukho || IsSM || IsHeThong) && g_HuongXLKH_Ma != 60)

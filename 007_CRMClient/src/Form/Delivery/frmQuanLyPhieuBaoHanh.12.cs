@@ -13,8 +13,6 @@ using System.IO.Ports;
 using CRMClient.Form.Delivery;
 using DevExpress.XtraBars;
 using System.Windows.Forms;
-using CRMClient.Form.Warranty;
-using CRMClient.Services;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
 using System.ServiceModel;

@@ -6,7 +6,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using CRMClient.Class;
-using CRMClient.Form.Borrow;
 using CRMClient.Form.Coordinator;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -15,16 +14,11 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
-using CRMClient.Form.Coordinator.frmOuput;
-using Utilitys;
-using CRMClient.Form.InfoModels;
 using DevExpress.XtraWaitForm;
-using Excel;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Data.OleDb;
 using System.Reflection;
-using CRMClient.Form.phieubaohanh;
 
 
 #endregion

@@ -6,9 +6,7 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Reflection;
 using CRMClient.Class;
-using CRMClient.Report;
 using CRMClient.Form.Print.Invoice;
-using CRMClient.Service_Connection;
 using DevExpress.XtraPrinting;
 
 namespace CRMClient.Form.Delivery

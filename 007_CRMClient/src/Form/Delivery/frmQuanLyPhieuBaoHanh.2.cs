@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using System.Data;
 using DevExpress.XtraPrinting.Preview;
 using DevExpress.Utils;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraEditors.Repository;
 using CRMClient.Class;
 

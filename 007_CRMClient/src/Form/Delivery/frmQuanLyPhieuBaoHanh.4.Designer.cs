@@ -5,24 +5,16 @@ using System.Windows.Forms;
 using CRMClient.Form;
 using System.Collections.Generic;
 using DevExpress.XtraBars;
-using CRMClient.ClassHelper;
-using PhanMemQuanLy;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using CRMClient.StaticClass;
-using CRMClient.Form.CNhanvien;
 using DevExpress.XtraGrid.Views.Base;
 using System.Linq;
 using CRMClient.Form.Delivery;
-using CRMClient.Form.HOTROKINHDOANH;
 using DevExpress.Utils;
-using SeachQueryData;
-using ClosedXML.Excel;
-using CRMClient.Form.HOTROKINHDOANH.PhieuBaoHanh;
 namespace CRMClient.Form.Delivery
 {
     public partial class frmQuanLyPhieuBaoHanh : DevExpress.XtraEditors.XtraForm

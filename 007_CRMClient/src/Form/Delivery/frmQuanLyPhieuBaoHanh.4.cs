@@ -3,10 +3,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Data.SqlClient;
 using System.ServiceModel;
-using CRMClient.Servicestore;
 using CRMClient.Class;
 using System.IO.Ports;
-using CRMClient.PrintReceiver;
 
 namespace CRMClient.Form.Delivery
 {

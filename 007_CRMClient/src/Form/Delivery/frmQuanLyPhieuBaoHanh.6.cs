@@ -1,14 +1,12 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars;
 using CRMClient.Class;
 using System.Net.Sockets;
 using System.Data;
 using DevExpress.XtraGrid.Columns;
-using Microsoft.VisualBasic.PowerPacks;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraReports.UI;

@@ -4,13 +4,10 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using CRMClient.Class;
 using DevExpress.XtraGrid.Columns;
-using CRMClient.Form.Compoment;
-using CRMClient.Reports.Sale;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using CRMClient.Form.Delivery;
 using DevExpress.XtraReports.UI;
-using CRMClient.Reports.Service;
 using Tamir.SharpSsh.jsch;
 using Newtonsoft.Json;
 using System.Runtime.Serialization.Json;
@@ -20,9 +17,7 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraGrid.Views.Layout;
 using System.Text.RegularExpressions;
-using CRMClient.Class.SSH;
 using System.Security.Cryptography.X509Certificates;
-using CRMClient.Function;
 
 namespace CRMClient.Form.Delivery
 {

@@ -13,8 +13,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
-using CRMClient.BH_DichVu;
-using CRMClient.Form.Delivery.DichVu;
 
 namespace CRMClient.Form.Delivery
 {

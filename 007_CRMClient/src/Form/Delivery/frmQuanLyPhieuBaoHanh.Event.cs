@@ -2,7 +2,6 @@ namespace CRMClient.Form.Delivery
 {
     using CRMClient.Class;
     using CRMClient.Properties;
-    using CRMClient.Service;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Repository;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using CRMClient.Class;
-using CRMClient.ClassForRestAPI;
 using Newtonsoft.Json;
 
 namespace CRMClient.Form.Delivery

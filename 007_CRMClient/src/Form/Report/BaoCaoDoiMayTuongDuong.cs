@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using DevExpress.XtraGrid.Columns;
-using DevExpress.Accessibility;
 
 using CRMClient;
 using CRMClient.Class;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using CRMClient.Class;
 using System.IO;
-using RKLib.ExportData;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList;
 

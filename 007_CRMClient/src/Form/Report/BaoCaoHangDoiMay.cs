@@ -10,8 +10,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
-using CRMClient.Report;
-using ClosedXML.Excel;
 
 namespace CRMClient.Form.Report
 {

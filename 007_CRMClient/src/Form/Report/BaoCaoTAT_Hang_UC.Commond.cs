@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System;
 using Service_Commond;
-using CRMClient.ServiceReference_LenhDieuHanh;
-using CRMClient.ServiceReference_ThuatToan;
 
 namespace CRMClient.Form.Report
 {

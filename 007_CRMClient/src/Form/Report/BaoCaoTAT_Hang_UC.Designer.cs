@@ -4,20 +4,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
-using Library.AppCore;
-using Library.AppCore.Constant;
-using Library.AppCore.DataSource;
-using Library.AppCore.LoadControls;
-using Service_Message;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using CRMService;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Controls;
-using Library.AppCore.CustomControls.SheetNames;
-using Library.AppCore.CustomControls.GridControl;
 
 namespace CRMClient.Form.Report
 {

@@ -13,16 +13,10 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Columns.SortFilterConditions;
-using DevExpress.XtraGrid.Editors.ConditionValues;
-using DevExpress.XtraGrid.Repository;
 using System.Collections.Generic;
 using DevExpress.XtraTab;
 using DevExpress.XtraTab.ViewInfo;
-using DevExpress.XtraGrid.Columns.Serialization;
-using DevExpress.XtraGrid.Layout;
 using System.Data.SqlClient;
-using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
 namespace CRMClient.Form.Report {
     public partial class BaoCaoTAT_Hang_UC : DevExpress.XtraEditors.XtraUserControl {
     

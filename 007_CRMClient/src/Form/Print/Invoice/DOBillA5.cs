@@ -2,18 +2,11 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using DevExpress.XtraReports.UI;
-using CRMService;
 using System.Web;
 using DevExpress.XtraPrinting;
 using System.Windows.Forms;
-using IdManagement;
-using Service_Library_CPN.Activation_Available;
-using EPOSHandler;
 using RestSharp;
 using Newtonsoft.Json;
-using CRMClient.Controllers.DAL_Controllers.Invoice;
-using Service_Library_CPN.Activation_Available.Dao;
-using CRMClient.Controllers.CommonClient;
 
 namespace CRMClient.Form.Print.Invoice
 {

@@ -3,9 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using CRMClient.Class;
-using CRMClient.Class.Print;
 using DevExpress.XtraPrinting;
-using Service_Wcf_Global.Product_Service_References;
 
 namespace CRMClient.Form.Print.Invoice
 {

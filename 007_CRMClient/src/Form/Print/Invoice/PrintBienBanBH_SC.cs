@@ -3,7 +3,6 @@ using System.Drawing.Printing;
 using CRMClient.Class;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.BarCode;
-using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraReports.UI;
 
 namespace CRMClient.Form.Print.Invoice

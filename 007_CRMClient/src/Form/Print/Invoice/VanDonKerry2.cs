@@ -7,8 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using CRMClient.Form.Print.PO;
-using RKLib.ExportData;
 using System.Runtime.InteropServices;
 
 namespace CRMClient.Form.Print.Invoice
@@ -433,11 +431,6 @@ namespace CRMClient.Form.Print.Invoice
             string sr = result.ToString().TrimEnd();
             string[] lines = sr.Split('\n');
             return lines;
-        }
-        struct SplitInfo
-        {
-            public string Word;
-            public string SplitChar;
         }
 
         protected override void Dispose(bool disposing)
