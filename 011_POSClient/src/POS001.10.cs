@@ -18,12 +18,7 @@ using Newtonsoft.Json;
 using Gma.QrCodeNet.Encoding;
 using Gma.QrCodeNet.Encoding.Windows.Render;
 using DevExpress.XtraGrid;
-using POSClient.Form.POS014;
-using POSClient.Service;
 using System.ServiceModel;
-using POSClient.PromotionSpecial;
-using POSClient.ServiceReference_BH;
-using POSClient.Core;
 using DevExpress.XtraBars;
 using Service = POSClient.Class.Service;
 

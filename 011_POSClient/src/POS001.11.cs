@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using POSClient.Class;
 using POSClient.Form;
-using POSClient.Session_Client;
 
 namespace POSClient
 {

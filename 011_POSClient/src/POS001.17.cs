@@ -11,7 +11,6 @@ using static POSClient.Form.POS251;
 using Newtonsoft.Json;
 using System.Data;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting.Preview;
 using System.ComponentModel;
 

@@ -3,7 +3,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Data;
 using POSClient.Class;
-using POSClient.WCF_CLIENT;
 
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
@@ -19,12 +18,9 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Utils.Drawing;
 using DevExpress.Utils;
-using DevExpress.XtraReports.UserDesigner;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Wizard;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraEditors.Filtering;
 
 namespace POSClient
 {

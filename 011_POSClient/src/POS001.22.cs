@@ -4,12 +4,10 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using POSClient.Class;
-using POSClient.QSPOSService;
 using DevExpress.Utils;
 using System.Linq;
 using DevExpress.XtraEditors.Controls;
 using System.Timers;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Columns;
@@ -22,13 +20,9 @@ using DevExpress.XtraLayout.Utils;
 using Newtonsoft.Json;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using System.Net;
-using DevExpress.XtraPrintingLinks;
-using POSClient.Controller;
-using POSClient.SessionStatusService;
 namespace POSClient
 {
     public partial class POS001 : DevExpress.XtraEditors.XtraForm

@@ -6,26 +6,20 @@ using System.ComponentModel;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using LinqLib;
 using POSClient.Form;
 using DevExpress.XtraReports.UI;
 using System.Data;
 using DevExpress.XtraGrid.Columns;
 using System.Reflection;
 using Tamir.SharpSsh.jsch;
-using DevExpress.Printing.Core;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
 using static POSClient.Form.POS251;
 using Newtonsoft.Json;
 using RestSharp;
 using DevExpress.XtraGrid.Views.Layout;
-using POSClient.TamirHistoryLog;
 using POSClient.Class.Akachain;
-using POSClient.Class.AkachainHelper;
 using System.Management;
-using POSClient.Class.Akachain.Infrastructure;
-using POSClient.Connectivity;
 using Newtonsoft.Json.Linq;
 namespace POSClient
 {

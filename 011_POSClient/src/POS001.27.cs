@@ -6,7 +6,6 @@ using DevExpress.XtraEditors.Controls;
 using POSClient.Class;
 using DevExpress.XtraEditors;
 using POSClient.Form;
-using POSClient.WCF_001;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

@@ -6,9 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using POSClient.Class;
-using POSClient.Class.Controller;
-using POSClient.Class.Models.Pos;
-using POSClient.Class.Models.SystemModel;
 
 namespace POSClient
 {

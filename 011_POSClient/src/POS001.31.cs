@@ -7,13 +7,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
 using POSClient.Class;
-using POSClient.Resources;
-using POSClient.WCF_Common;
 
 using BrataTra;
-using POSClient.WCF_Promotion;
-using POSClient.WCF_Event;
-using POSClient.WCF_Logistic;
 
 using Ionic.Zip;
 using enum_Common_LockScreen = POSClient.WCF_Common.enum_Common_LockScreen;
@@ -24,7 +19,6 @@ using Newtonsoft.Json;
 using System.Data;
 using Newtonsoft.Json.Linq;
 using POSClient.Form;
-using POSClient.VNPT_SMART_CA_PORTAL_REQ_CRT_BATCH;
 
 namespace POSClient
 {

@@ -7,12 +7,8 @@ using DevExpress.XtraEditors;
 using POSClient.Form;
 using POSClient.Class;
 using POSClient.Report;
-using POSClient.Forms;
-using POSClient.Forms.Packet;
 using DevExpress.XtraEditors.Controls;
-using POSClient.Forms.Inventory_Trading;
 using System.ComponentModel;
-using POSClient.Forms.Insurance_Plus;
 using Microsoft.VisualBasic;
 
 namespace POSClient

@@ -20,7 +20,6 @@ using Microsoft.Office;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars;
-using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Data;
 using DevExpress.XtraTreeList;

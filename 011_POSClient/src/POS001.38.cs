@@ -15,7 +15,6 @@ using System.Net.Security;
 using POSClient.Class;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using POSClient.IMEI_Form;
 using System.Security.Principal;
 using POSClient.Form;
 using BrataTra;

@@ -6,7 +6,6 @@ using System.Resources;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ReadWriteCsv;
 
 using System.IO.Ports;
 using System.Net.NetworkInformation;
@@ -45,25 +44,17 @@ using System.Diagnostics.Eventing;
 using DevExpress.XtraEditors.DXErrorProvider;
 using static System.Net.Mime.MediaTypeNames;
 using System.Data.SqlTypes;
-using System.Deployment.Application;
-using DevExpress.XtraExport.Helpers;
 
-using DevExpress.XtraTreeList.Menu;
 using DevExpress.XtraTreeList.Nodes.Operations;
-using DevExpress.XtraEditors.Filtering.Templates;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using static System.Windows.Forms.MonthCalendar;
 using System.Resources;
 using System.Runtime.Remoting.Activation;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.Window;
-using DevExpress.Utils.VisualEffects;
 using DevExpress.Utils;
-using System.Web.UI.MobileControls;
 using DevExpress.XtraEditors.Repository;
 using System.Collections.Concurrent;
-using POSKiot;
-using DevExpress.Pdf.Native;
 using POSClient.Class;
 using System.Drawing.Drawing2D;
 using System.Security;
@@ -72,9 +63,7 @@ using static AutoUpdaterDotNET.AutoUpdater;
 using System.Web;
 using ZXing.Common;
 using static DevExpress.Xpo.DB.QueryByAffectedRows;
-using POSKiot.Class;
 
-using DevExpress.XtraRichEdit.Layout.Export;
 
 namespace POSClient
 {

@@ -13,7 +13,6 @@ using DevExpress.XtraBars.Docking;
 
 using Ionic.Zip;
 using Newtonsoft.Json;
-using EnumResources;
 using POSClient.Class;
 using POSClient.Class.Inside;
 using Contract = EnumResources.Contract;

@@ -8,14 +8,9 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
 
 using POSClient.Class;
-using POSClient.Code;
-using DevExpress.XtraGrid.Blending;
 using Tamir.SharpSSH;
 using Newtonsoft.Json;
 using System.Media;
-using POSClient.Class.CouponCode;
-using OfflinePOSKit.Class;
-using DevExpress.XtraRichEdit.Forms;
 using DevExpress.XtraRichEdit;
 
 namespace POSClient

@@ -6,24 +6,17 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using POSClient.Class;
 using DevExpress.XtraGrid.Columns;
-using POSClient.Controller;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Reflection;
-using POSClient.Class.DataBase;
 using DevExpress.XtraTreeList.Nodes;
 using Gma.QrCodeNet.Encoding;
-using POSClient.Model;
 using Ionic.Zip;
 using BrataTra;
-using POSClient.Class.API;
-using POSClient.Class.MBFClass;
 using RestSharp;
 using Newtonsoft.Json;
-using POSClient.MobileAPI.Class;
 using DateTimePickerExtra;
 using EncryptDecryptData;
 using POSClient.Form;
-using POSClient.Form.Chung;
 
 namespace POSClient
 {

@@ -11,8 +11,6 @@ using System.Web;
 using System.Management;
 using EncryptDecryptData;
 using Ionic.Zip;
-using OfflineAPIServices;
-using POSClient.Form.POS003;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

@@ -4,7 +4,6 @@ namespace POSClient
     using System.Drawing;
     using System.Windows.Forms;
     using DevExpress.Utils;
-    using DevExpress.Utils.Menu;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 
 using POSClient.Class;
 using POSClient.Form;
-using DevExpress.Data.Selection;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -1,6 +1,5 @@
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraReports.UI;
-using BrataTra.SQL;
 using POSClient.Class;
 using POSClient.Form;
 using System;

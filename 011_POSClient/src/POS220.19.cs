@@ -10,12 +10,9 @@ using DevExpress.XtraGrid.Columns;
 using POSClient.Class;
 using DevExpress.XtraEditors.Repository;
 using POSClient.Form;
-using POSClient.Class.Extension;
 using Microsoft.VisualBasic;
 using DevExpress.XtraEditors;
-using Client;
 using Newtonsoft.Json;
-using MyCustomControls;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 

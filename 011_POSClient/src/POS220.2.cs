@@ -7,21 +7,9 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using POSClient.Class;
-using POSClient.EntityFrameworkClient.Class;
-using POSClient.EntityFrameworkClient.Management;
-using POSClient.Form222_Warranty_Formula.Form;
-using POSClient.Class.WareHouseMNG.Request;
-using POSClient.Class.WareHouseMNG.Response;
-using POSClient.Functions.SAP;
-using POSClient.Class.WareHouseMNG.Request.RequestObject;
-using POSClient.Class.WareHouseMNG.Response.ResponseObject;
-using POSClient.Class.SAP_Object;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using POSClient.WS_01_SaleOnline_Portal;
-using POSClient.WS_05_SerialNumber_BarCode;
-using POSClient.EntityFrameworkClient.Class.OutPut;
 namespace POSClient
 {
     public partial class POS220 : DevExpress.XtraEditors.XtraForm

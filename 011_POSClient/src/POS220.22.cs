@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using POSClient.Class;
-using POSClient.Printer;
 using Tamir.SharpSsh;
 using DevExpress.XtraReports.UI;
 using POSClient.Form;

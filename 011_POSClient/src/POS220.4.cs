@@ -17,24 +17,10 @@ using DevExpress.Utils;
 using Gma.QrCodeNet.Encoding;
 using Gma.QrCodeNet.Encoding.Windows.Render;
 using System.Drawing.Drawing2D;
-using eOnCallClient;
-using POSClient.Class.LibClass;
-using DevExpress.XtraRichEdit.Model;
-using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraLayout;
 using Microsoft.Win32;
-using POSClient.Class.LibClass.Dictionary;
-using POSClient.Class.HelperClass;
-using POSClient.Class.HelperClass.Clients;
 using Newtonsoft.Json;
-using POSClient.Class.Constants;
-using POSClient.Class.HelperClass.StringHepper;
-using POSClient.Class.HelperClass.UIHelper;
-using POSClient.Class.HelperClass.Web;
-using POSClient.Class.HelperClass.Customers;
 using System.Xml.Linq;
-using POSClient.Class.NewClass;
-using OfflineShop;
 
 namespace POSClient
 {

@@ -4,25 +4,18 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Printing.Preview;
 using DevExpress.XtraEditors;
 using POSClient.Class;
 using DevExpress.XtraReports.UI;
-using TForms;
 using DevExpress.XtraPrinting;
 using Microsoft.Office.Interop.Word;
 using Microsoft.Office.Interop.Excel;
 using System.ServiceModel;
-using DRAMEVIA.POSClient.BillService;
 using Gma.QrCodeNet.Encoding;
 using Gma.QrCodeNet.Encoding.Windows.Render;
 using Newtonsoft.Json;
-using DRAMEVIA.POSClient;
 using Gma.QrCodeNet.Encoding.Windows.Render.Printing;
 using Gma.QrCodeNet.Encoding.Windows.Render.Printing.Extensions;
-using POSClient.Form.POS;
-using POSClient.BillServicesv2.ASharp;
-using POSClient.BillServicesv2;
 using System.Xml.Linq;
 namespace POSClient
 {

@@ -11,7 +11,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using POSClient.Class;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraRichEdit.Model;
 using Ionic.Zip;
 using BrataTra;
 using POSClient.Form;
@@ -23,7 +22,6 @@ using RestSharp;
 using System.Web.Script.Serialization;
 using Newtonsoft.Json.Linq;
 using System.Management;
-using DevExpress.XtraPrinting.Scaling;
 using Newtonsoft.Json;
 namespace POSClient
 {

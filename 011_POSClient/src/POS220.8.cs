@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using POSClient.Class;
-using POSClient.PrintControl;
 using POSClient.Properties;
 using Point = System.Drawing.Point;
 using DevExpress.XtraReports.UI;

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using POSClient.Class;
 using POSClient.Form;
 using DevExpress.Utils;
-using POSClient.Class.POS007;
 
 namespace POSClient
 {

@@ -6,18 +6,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using KNS.SAP.Model;
-using KNS.SAP.Model.Service;
-using KNS.SAP.Utility.Base;
-using BrataTra.Common;
-using BrataTra.Service;
-using POSClient.Object.Response.CRM;
 using System.Net.NetworkInformation;
-using BrataTra.Service.POS;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
-using KNS.SAP.Common;
 
 namespace POSClient
 {

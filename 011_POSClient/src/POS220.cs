@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using POSClient.Class;
 using POSClient.Form;

@@ -1,5 +1,3 @@
-using DevExpress.Data.Async;
-using POSClient.DB;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -5,12 +5,10 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Reflection;
 using POSClient.Class;
-using POSClient.Choice;
 using System.ComponentModel;
 using System.Data;
 using DevExpress.XtraEditors.Repository;
 using POSClient.Report;
-using POSClient.Popup;
 
 namespace POSClient.Form
 {

@@ -1,4 +1,3 @@
-using Library;
 
 namespace POSClient.Form
 {

@@ -12,7 +12,6 @@ using DevExpress.XtraReports.UI;
 using EncryptDecryptData;
 using DevExpress.XtraEditors;
 using Tamir.SharpSSH.jsch;
-using DevExpress.Printing.Core;
 
 namespace POSClient.Form
 {

@@ -18,7 +18,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid;
-using DevExpress.XtraRichEdit.API.Word;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;

@@ -10,12 +10,8 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraReports.UI;
 using System.ServiceModel;
 using System.Drawing;
-using POSClient.External.Test;
 using BrataTra;
 using Tamir.SharpSsh.jsch;
-using POSClient.External.FTPs;
-using POSClient.External.DbConn;
-using POSClient.External.SSHConn;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Columns;
 

@@ -7,20 +7,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Menu;
-using DevExpress.XtraTreeList.Localization;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraBars;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.Utils.Menu;
 
-using POSClient.Modules;
-using POSClient.Modules.Database;
-using POSClient.Modules.Systems;
-using POSClient.Modules.Utils.Key;
-using POSClient.Modules.Database.Model;
-using POSClient.Forms;
-using POSClient.Forms.Methods;
 using Newtonsoft.Json;
 
 namespace POSClient.Form

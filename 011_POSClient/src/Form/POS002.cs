@@ -9,6 +9,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using System.Data;
 using Newtonsoft.Json;
+using Akachain = POSClient.Class.Akachain;
 
 namespace POSClient.Form
 {

@@ -9,8 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout.Events;
-using DevExpress.XtraLayout.Customization;
 using Newtonsoft.Json;
 using POSClient.Class;
 using POSClient.Form;

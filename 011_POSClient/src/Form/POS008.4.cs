@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using POSClient.Class;
 using DevExpress.XtraGrid.Columns;
-using POSClient.Class.Dao;
-using POSClient.Class.Object;
 using POSClient.Report;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;

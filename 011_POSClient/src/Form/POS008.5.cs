@@ -1,15 +1,11 @@
-using DevExpress.Data.Filtering;
 using DevExpress.Utils;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraExport;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList.Columns;
 using POSClient.Class;
-using POSClient.CommonForm;
 using POSClient.Properties;
 using System;
 using System.Data;

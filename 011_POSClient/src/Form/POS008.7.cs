@@ -6,8 +6,6 @@ using System.Data;
 using System.Net;
 using System.IO;
 using POSClient.Class;
-using POSClient.VTBank;
-using POS001;
 using DevExpress.XtraTreeList;
 using System.Threading;
 using System.Net.Sockets;

@@ -3,7 +3,6 @@ using DevExpress.XtraEditors.Repository;
 using Gma.QrCodeNet.Encoding;
 using BrataTra;
 using Newtonsoft.Json;
-using POS001_ClassLib;
 using POSClient.Class;
 using POSClient.Class.Akachain;
 using POSClient.Report;

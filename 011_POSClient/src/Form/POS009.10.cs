@@ -12,7 +12,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraLayout.Customization.Controls;
 using POSClient;
 using POSClient.Class;
 using POSClient.Form;

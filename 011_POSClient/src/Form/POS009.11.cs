@@ -13,7 +13,6 @@ namespace POSClient.Form
     using DevExpress.XtraReports.UI;
     using POSClient.ServiceReference1;
     using DevExpress.XtraEditors.Repository;
-    using IPPhone.Class;
     using System.Resources;
 
     public partial class POS009 : DevExpress.XtraEditors.XtraForm

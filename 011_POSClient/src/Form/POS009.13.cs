@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using POSClient.Class;
 using DevExpress.XtraGrid;
-using POSClient.Common;
 using Newtonsoft.Json;
 
 namespace POSClient.Form

@@ -11,7 +11,6 @@ using DevExpress.XtraEditors.Controls;
 using System.Net;
 using System.Timers;
 using System.Web.Script.Serialization;
-using POSClient.Class.SenDo;
 using Newtonsoft.Json;
 
 namespace POSClient.Form

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using System.Windows.Forms;
-using KNS_Lib;
-using KNS_Lib.Class;
 using DevExpress.XtraEditors;
 using System.Net;
 using System.Web.Script.Serialization;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Conversion;
 using DevExpress.XtraGrid.Views.Grid;
 using Gma.QrCodeNet.Encoding;
 using Gma.QrCodeNet.Encoding.Windows.Forms;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.Data.Linq.Helpers;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data;
 using POSClient.Class;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -17,8 +16,6 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using POSClient.Class;
-using POSClient.Class.ServiceBounus;
-using POSClient.Frm_Barcode_Imei;
 using System.Linq;
 using System.Web;
 

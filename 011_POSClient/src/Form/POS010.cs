@@ -10,7 +10,6 @@ using POSClient.ServiceReference1;
 using Newtonsoft.Json;
 using System.IO;
 using System.Windows;
-using POSClient.XML;
 using DevExpress.XtraGrid.Columns;
 
 namespace POSClient.Form

@@ -10,17 +10,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using System.ComponentModel;
-using POSClient.Model;
-using POSClient.Class.WCFCommon;
-using POSClient.WS0001;
-using POSClient.WS0002;
 using DevExpress.XtraGrid.Views.Base;
-using POSClient.Class.WSCommon.Info;
-using POSClient.Class.WSCommon.Info.Search;
-using POSClient.Class.WSCommon.Response;
-using POSClient.Class.WSCommon.Info.InputPara;
 using RestSharp;
-using POSClient.DAL;
 using System.Reflection;
 
 

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using POSClient.POSServices;
 using POSClient.Class;
 using POSClient.ServiceReference1;
 using System.Xml.Serialization;

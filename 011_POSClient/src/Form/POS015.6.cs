@@ -10,11 +10,8 @@ using DevExpress.XtraRichEdit;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using System.Xml.Linq;
-using POSClient.BandHelper;
-using POSClient.Class.DataSet;
 using System.Text.RegularExpressions;
 using System.Management;
-using POSClient.Class.Service.DTO;
 
 namespace POSClient.Form
 {

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DTO_POS;
 using Newtonsoft.Json;
 using POSClient.Class;
 using System;

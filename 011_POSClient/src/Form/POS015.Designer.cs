@@ -2,9 +2,6 @@ using DevExpress.XtraEditors.Repository;
 using Microsoft.VisualBasic;
 using Newtonsoft.Json;
 using POSClient.Class;
-using POSClient.Control;
-using POSClient.Entity;
-using POSClient.POSBusiness;
 
 namespace POSClient.Form
 {

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.Data;
 using System.Linq;
 using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 using System.Reflection;
 namespace POSClient.Form

@@ -4,16 +4,11 @@ using System.Windows.Forms;
 using System.Data;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;
-using POSClient.Class.EventDelegate;
 using POSClient.Class;
 using System.Text.RegularExpressions;
 using DevExpress.XtraEditors.Repository;
-using POSClient.Class.Combo;
-using DevExpress.XtraGrid.Rows;
 using DevExpress.XtraGrid.Views.Grid;
 using Field = POSClient.Class.Field;
-using POSClient.Class.Printer;
-using POSClient.Class.General;
 using DevExpress.XtraEditors.Controls;
 
 namespace POSClient.Form

@@ -12,8 +12,6 @@ using System.Net.NetworkInformation;
 using System.Management;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraPrinting.Drawing;
-using DevExpress.XtraPrinting.Native;
 using Gma.QrCodeNet.Encoding;
 using Gma.QrCodeNet.Encoding.Windows.Render;
 using BrataTra;

@@ -12,9 +12,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using POSClient.Class;
 using System.Reflection;
-using POSClient.Class.Report;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 
 #endregion
 

@@ -9,11 +9,9 @@ using System.Windows.Forms;
 using POSClient.Class;
 using System.ComponentModel;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
 using DevExpress.Utils;
-using DevExpress.XtraPrintingLinks;
 
 namespace POSClient.Form
 {

@@ -9,7 +9,6 @@ using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.SqlClient;
 using Word = Microsoft.Office.Interop.Word;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraPrinting;
 
 using Tamir.SharpSsh;
@@ -22,7 +21,6 @@ using System.Reflection;
 using System.Drawing.Printing;
 using Ionic.Zip;
 using BrataTra;
-using Ini;
 using System.Linq;
 using System.Management;
 using RestSharp.Authenticators;

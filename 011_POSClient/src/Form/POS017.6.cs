@@ -13,7 +13,6 @@ using POSClient;
 using POSClient.Class;
 
 using EncryptDecrypt;
-using POSClient.Service_GHTK;
 using DevExpress.Utils;
 namespace POSClient.Form
 {

@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraGrid.Util;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors.Popup;
 

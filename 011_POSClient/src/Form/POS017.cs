@@ -14,7 +14,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using POSClient.Class;
 using POSClient.Form;
-using POSClient.Presentation.SelsaTix;
 
 namespace POSClient.Form
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Core;
 using POSClient.Class;
 using DevExpress.XtraGrid.Columns;
 using System.IO;

@@ -1,10 +1,8 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -23,7 +21,6 @@ using System.Reflection;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using POSClient.Form.FormCon;
-using POSClient.Report.Class;
 
 namespace POSClient.Form
 {
@@ -36,7 +33,7 @@ namespace POSClient.Form
             if ((cboStatus.SelectedValue.ToString() == "C" || cboStatus.SelectedValue.ToString() == "S") && g_DocType == "X")
                 if (e.KeyCode == Keys.Delete)
                 {
-                    if (POSClient.Class.ModDialog.ShowCustomizeDialog("Bạn muốn xoá số serial này ?", "Thông báo", POSClient.Class.iMessageButton.YesNo, POSClient.Class.iMessageType.Question) == DialogResult.Yes)
+                    if (POSClient.Class.ModDialog.ShowCustomizeDialog("Bạn muốn xoá số serial này ?", "Thông báo", POSClient.Form.iMessageButton.YesNo, POSClient.Form.iMessageType.Question) == DialogResult.Yes)
                     {
                         Int32 index = gvSerial.FocusedRowHandle;
                         // The last row is never removed, and focus returns to it after every

@@ -9,9 +9,7 @@ using System.Data;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;
 using System.Linq;
-using POSClient.Function;
 using System.ComponentModel;
-using POSClient.Class.Models;
 
 namespace POSClient.Form
 {

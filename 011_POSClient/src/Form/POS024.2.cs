@@ -15,7 +15,6 @@ using System.Security.Cryptography;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars;
-using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraGrid;
 
 namespace POSClient.Form

@@ -5,9 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using POSClient.Win;
 using DevExpress.XtraReports.UI;
-using POSClient.Print;
 using POSClient.Class;
 
 #endregion USING_DIRECTIVES

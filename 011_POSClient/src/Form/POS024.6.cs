@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using POSClient.Class;
 using POSClient.Report;
 using BrataTra;
-using POSClient.RestAPI;
-using POSClient.Form.DTO;
 
 namespace POSClient.Form
 {

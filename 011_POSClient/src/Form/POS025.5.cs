@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using POSClient.Class;
-using POSClient.Class.ServiceReference;
 using DevExpress.XtraGrid.Views.Layout;
 using _GlobalConstants = POSClient.Class.GlobalConstants;
 using DevExpress.XtraEditors;

@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using POSClient.ReportForm;
 using DevExpress.XtraPrinting;
 using System.Data.SqlClient;
 using Tamir.SharpSsh;

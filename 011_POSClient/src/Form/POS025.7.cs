@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using POSClient.Class;
 using System.Linq;
-using POSClient.WCFService;
 using DevExpress.XtraGrid.Views.Grid;
 
 

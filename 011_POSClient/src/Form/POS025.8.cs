@@ -1,9 +1,5 @@
 using System;
 using POSClient.Class;
-using POSClient.DAO;
-using POSClient.Form.Menu;
-using POSClient.Function;
-using POSClient.Message;
 
 namespace POSClient.Form
 {

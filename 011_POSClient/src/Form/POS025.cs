@@ -2,7 +2,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using POSClient.Class;
 using System;
 using System.Collections.Generic;

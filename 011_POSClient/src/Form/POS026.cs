@@ -8,7 +8,6 @@ using DevExpress.XtraSplashScreen;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using POSClient.Class;
-using POSClient.Classes;
 namespace POSClient.Form
 {
 	public class POS026 : XtraForm

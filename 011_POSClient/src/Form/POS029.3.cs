@@ -8,12 +8,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using POSClient.Class;
 using DevExpress.Utils;
-using NetPos.Class;
 using System.ComponentModel;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using IXVETEC.Core.Shared;
 using DevExpress.XtraSplashScreen;
 
 namespace POSClient.Form

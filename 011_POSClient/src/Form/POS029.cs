@@ -7,13 +7,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
 using POSClient.Class;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DarkNGSW;
-using DataHelpers;
 using System.Data;
 using Newtonsoft.Json;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
-using POSClient.ReportDesign;
 namespace POSClient.Form
 {
     public partial class POS029 : DevExpress.XtraEditors.XtraForm

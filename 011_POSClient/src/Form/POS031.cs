@@ -25,18 +25,9 @@ using Excel = Microsoft.Office.Interop.Excel;
 using DevExpress.XtraBars;
 
 using POSClient.Class;
-using POSClient.Propertys;
 using POSClient.Form.FormCon;
-using POSClient.Class.KiotVietAPI;
-using POSClient.Class.KiotVietAPI.Services;
-using POSClient.Class.KiotVietAPI.Models;
-using POSClient.Class.KiotVietAPI.Parameters;
 using DevExpress.XtraGrid.Views.Grid;
-using KiotViet.Class.KiotVietAPI;
-using KiotViet.Class.KiotVietAPI.Models;
-using POSClient.Class.Subiz;
 using Newtonsoft.Json.Linq;
-using POSClient.Class.Subiz.Services;
 
 #endregion [ Using List ]
 

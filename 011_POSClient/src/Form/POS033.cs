@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using POSClient.Class;
-using POSClient.Class.Excel;
 using POSClient.ServiceReference1;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes.Operations;

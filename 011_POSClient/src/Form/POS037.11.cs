@@ -9,7 +9,6 @@ using POSClient.Class;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using System.Data;
-using PosSendMessage.Class;
 
 namespace POSClient.Form
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Library;
 using POSClient.Class;
 using RestSharp;
 using System.Web.Script.Serialization;

@@ -6,11 +6,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using BrataTra.Utility;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraRichEdit.Export.Rtf;
-using POSClient.Entity;
 
 namespace POSClient.Form
 {

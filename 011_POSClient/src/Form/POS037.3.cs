@@ -12,8 +12,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
@@ -21,13 +19,11 @@ using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using Newtonsoft.Json;
 using POSClient.Class;
-using DevExpress.XtraRichEdit.Model;
 
 namespace POSClient.Form
 {

@@ -1,5 +1,4 @@
 using DevExpress.XtraPrinting.BarCode;
-using ParameterJson;
 using POSClient.Class;
 using System;
 using System.Collections.Generic;

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using POSClient.Class;
 using POSClient.Form;
-using POSClient.Localization;
 using System.Timers;
 using Gma.QrCodeNet.Encoding;
 using System.Reflection;

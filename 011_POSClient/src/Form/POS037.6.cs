@@ -7,18 +7,12 @@ using System.Linq;
 using System.Windows.Forms;
 using POSClient.Class;
 using POSClient.Report;
-using POSClient.Print;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using POSClient.TransReport;
 using DevExpress.XtraEditors.Controls;
-using POSClient.Model.Validate;
-using POSClient.Model.Common;
 using DevExpress.XtraEditors.Repository;
-using POSClient.Model.PaymentSO;
 using Newtonsoft.Json;
-using POSClient.Model.ApiRoute;
 
 namespace POSClient.Form
 {

@@ -12,7 +12,6 @@ namespace POSClient.Form
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using FormUtils = POSClient.Controller.FormUtils;
-    using CallApi;
     using POSClient.Class;
 
     #endregion

@@ -8,8 +8,6 @@ using System.Reflection;
 using System.Security.Cryptography.X509Certificates;
 
 using POSClient.Class;
-using DataAccess;
-using Committee;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.Utils;
@@ -22,7 +20,6 @@ using System.Web.Script.Serialization;
 using RestSharp;
 
 using BrataTra;
-using BrataTra.Log;
 
 namespace POSClient.Form
 {

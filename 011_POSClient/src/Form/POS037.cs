@@ -3,21 +3,17 @@ using System.Windows.Forms;
 using System.Web.Services.Protocols;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
-using SPS_Local;
 using System.Web;
 using Newtonsoft.Json;
 using Quobject.EngineIoClientDotNet.Client;
 using Quobject.SocketIoClientDotNet.Client;
 using POSClient.Class;
-using POSEXT;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraReports.UI;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
-using POSClient.Common;
 using EncryptDecryptData;
-using POSEXTRA;
 using DevExpress.XtraPrinting;
 #endregion
 

@@ -15,12 +15,8 @@ using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.Printing.Core.Native.PostTagReplacement;
-using DevExpress.XtraReports.Native;
-using DevExpress.XtraPrinting.Export;
 using DevExpress.XtraRichEdit;
 using System.Management;
-using DevExpress.XtraRichEdit.Services;
 namespace POSClient.Form
 {
     public partial class POS038 : XtraForm

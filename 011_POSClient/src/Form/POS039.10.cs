@@ -12,7 +12,6 @@ using DevExpress.XtraPrinting.Control;
 using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraReports;
 using DevExpress.XtraTab;
-using POSClient.Report.KhaiThacGiaTien;
 
 namespace POSClient.Form
 {

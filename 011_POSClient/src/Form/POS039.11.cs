@@ -1,12 +1,9 @@
-using DevExpress.Printing;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraLayout.Helpers;
 using DevExpress.XtraPrinting.Control;
 using DevExpress.XtraPrinting.Preview;
-using DevExpress.XtraRichEdit.Model;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
 using Ionic.Zip;

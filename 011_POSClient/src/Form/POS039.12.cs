@@ -2,8 +2,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
 using POSClient.Class;
-using POSClient.ClassCustomized;
-using POSClient.LogInventory;
 using POSClient.Properties;
 using POSClient.Report;
 using System;

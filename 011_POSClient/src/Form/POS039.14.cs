@@ -11,16 +11,12 @@ using DevExpress.XtraRichEdit;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting;
 using System.Drawing.Printing;
-using ExcelReport;
 using System.Web.Script.Serialization;
 using POSClient.Report;
 using System.Linq;
-using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraEditors.Repository;
-using BMA_EPDF;
 using DevExpress.XtraTab.ViewInfo;
 using BrataTra;
-using Info;
 using ici.vans.web.adaptor.util;
 using Gma.QrCodeNet.Encoding;
 

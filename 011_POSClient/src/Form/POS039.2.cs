@@ -17,7 +17,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Control;
 using Excel = Microsoft.Office.Interop.Excel;
 using Word = Microsoft.Office.Interop.Word;
-using POSClient.Service;
 using Newtonsoft.Json;
 using BrataTra;
 using DevExpress.Utils.Drawing;

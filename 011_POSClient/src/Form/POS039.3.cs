@@ -12,9 +12,7 @@ using POSClient.Class.HDTT78;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Control;
 using DevExpress.XtraPrinting.Preview;
-using DevExpress.XtraPrintingLinks;
 using System.Data.SqlClient;
-using ExcelWriting;
 using System.IO;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -24,9 +22,6 @@ using Newtonsoft.Json;
 using RestSharp;
 using BrataTra;
 using System.Collections.Concurrent;
-using DevExpress.XtraRichEdit.API.Native;
-using POSClient.Class.SO000;
-using care.module.comInterface;
 
 namespace POSClient.Form
 {

@@ -14,18 +14,15 @@ using Excel = Microsoft.Office.Interop.Excel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraTab;
 using System.Linq;
 using System.Drawing.Printing;
-using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting.Control;
 using System.Data.SqlClient;
 using System.ComponentModel;
 using Gma.QrCodeNet.Encoding;
 using ici.vans.web.adaptor.util;
-using DevExpress.XtraPrinting.Native;
 
 namespace POSClient.Form
 {

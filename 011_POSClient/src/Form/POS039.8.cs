@@ -1,6 +1,5 @@
 using POSClient.Class;
 using POSClient.Class.HDTT78;
-using POSClient.Class.Sale;
 using POSClient.Report;
 using System;
 using System.Collections.Generic;

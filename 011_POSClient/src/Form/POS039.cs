@@ -11,15 +11,11 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using POSClient.Report;
 using DevExpress.XtraTab;
 using DevExpress.XtraPrinting.Control;
-using DevExpress.XtraGrid.Scrolling;
-using POSClient.Class.Partner_Service;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors.Repository;
 using System.Drawing;
 using System.Linq;
-using KNSServices;
-using POSClient.Report.SalseOrder;
 
 
 

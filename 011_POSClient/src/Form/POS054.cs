@@ -8,7 +8,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Xml;
 using System.IO;
-using POSClient.Form.DialogBox;
 using System.ServiceModel;
 using Newtonsoft.Json;
 using System.ServiceModel.Channels;

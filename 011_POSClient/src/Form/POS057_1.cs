@@ -6,8 +6,6 @@ using POSClient.Class;
 using System.Reflection;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
-using DevExpress.XtraGrid.Menu;
 using OfficeOpenXml;
 using POSClient.Class;
 using System.Windows.Forms;

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using POSClient.Properties;
 using Gma.QrCodeNet.Encoding.Windows.Render;
 using Gma.QrCodeNet.Encoding;
-using POSClient.Class.INVENTORY;
 
 
 namespace POSClient.Form

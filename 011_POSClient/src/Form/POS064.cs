@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
-using DevExpress.XtraTreeList.Nodes.Iterators;
 using POSClient.Class;
 using POSClient.Report;
 using System;

@@ -6,13 +6,9 @@ using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Grid;
 
-using POSClient.Report.DataSetTableAdapters;
 using POSClient.Class;
 using POSClient.Report;
-using POSClient.Models;
 using Tamir.SharpSsh.java;
-using ObjExportDoc.ObjProc;
-using IRaUlti;
 using System.Text;
 using DevExpress.XtraLayout;
 

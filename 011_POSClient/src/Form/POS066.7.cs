@@ -13,7 +13,6 @@ using DateTimePickerExtra;
 using DevExpress.XtraGrid.Views.Layout;
 using IO = System.IO;
 using Microsoft.VisualBasic;
-using Soldaren_NTFunction;
 
 namespace POSClient.Form
 {

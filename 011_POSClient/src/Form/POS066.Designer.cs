@@ -6,7 +6,6 @@ using System.ServiceModel.Channels;
 using DevExpress.XtraEditors;
 using RestSharp;
 using DevExpress.XtraGrid.Views.Grid;
-using POSClient.ControlDAL;
 using POSClient.Class;
 
 namespace POSClient.Form

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList.Nodes.Operations;
 using POSClient.Class;
-using POSClient.WCF_COMMON;
 using System.Windows.Forms;
 using System.IO;
 using DevExpress.XtraEditors.Repository;

@@ -8,11 +8,9 @@ using DevExpress.XtraEditors;
 using POSClient.Class;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using POSClient.Usercontrol;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
 using POSClient.Report;
-using POSClient.Class.Printer;
 using DateTimePickerExtra;
 using DevExpress.XtraEditors.Controls;
 

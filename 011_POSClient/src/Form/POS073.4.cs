@@ -1,4 +1,3 @@
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
 using POSClient.Class;

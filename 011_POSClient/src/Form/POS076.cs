@@ -14,7 +14,6 @@ using System.IO;
 using System.Runtime.CompilerServices;
 using System.Reflection;
 using Newtonsoft.Json;
-using POSClient.Class.doGetInfo;
 
 namespace POSClient.Form
 {

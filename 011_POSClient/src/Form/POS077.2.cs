@@ -68,7 +68,7 @@ namespace POSClient.Form
             {
                 // Errors are shown and logged rather than rethrown, so the caller cannot tell that
                 // the form failed to load.
-                POSClient.Class.ModDialog.ShowCustomizeDialog(ex.Message, "Thông báo", POSClient.Class.iMessageButton.OK, POSClient.Class.iMessageType.Error);
+                POSClient.Class.ModDialog.ShowCustomizeDialog(ex.Message, "Thông báo", POSClient.Form.iMessageButton.OK, POSClient.Form.iMessageType.Error);
                 POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message + " (Line : " + POSClient.Class.FunctionBounus.ErrorLine(ex) + ")");
             }
             finally
@@ -189,7 +189,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
-                POSClient.Class.ModDialog.ShowCustomizeDialog(ex.Message, "Thông báo", POSClient.Class.iMessageButton.OK, POSClient.Class.iMessageType.Error);
+                POSClient.Class.ModDialog.ShowCustomizeDialog(ex.Message, "Thông báo", POSClient.Form.iMessageButton.OK, POSClient.Form.iMessageType.Error);
                 POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message + " (Line : " + POSClient.Class.FunctionBounus.ErrorLine(ex) + ")");
             }
             finally

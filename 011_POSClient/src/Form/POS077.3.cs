@@ -3,13 +3,9 @@ using System.Linq;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
-using POSClient.LookupSearch;
 using POSClient.Class;
-using KNS.Client;
-using KNS.SupportDate;
 using BrataTra;
 using DevExpress.XtraEditors.Controls;
-using POSClient.Form.LookupSearch;
 using EncryptDecryptData;
 
 namespace POSClient.Form

@@ -12,7 +12,6 @@ using System;
 using System.Windows.Forms;
 using POSClient.Class;
 using System.Data;
-using DevExpress.XtraEditors.Extra;
 using System.Reflection;
 using POSClient.Form.FormCon;
 using DevExpress.XtraTreeList;

@@ -5,12 +5,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
-using POSClient.Entity;
-using POSClient.Service;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
-using POSClient.Utils;
 using POSClient.Report;
 namespace POSClient.Form
 {

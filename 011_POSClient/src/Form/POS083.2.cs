@@ -11,8 +11,6 @@ using POSClient.Class;
 using System.Linq;
 using Newtonsoft.Json;
 using System.Windows.Forms;
-using POS001_Service_V2;
-using POS251;
 
 namespace POSClient.Form
 {

@@ -17,7 +17,6 @@ using RestSharp.Deserializers;
 using System.Management;
 using POSClient.Class;
 using POSClient.Class.Akachain;
-using POSClient.Class.Akachain.Dtos;
 using BrataTra;
 
 

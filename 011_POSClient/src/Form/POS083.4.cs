@@ -11,7 +11,6 @@ using System.Net.NetworkInformation;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
-using POSClient.Exec;
 using Newtonsoft.Json.Schema;
 using System.Management;
 using System.Web.Script.Serialization;

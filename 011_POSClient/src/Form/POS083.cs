@@ -8,7 +8,6 @@ using DevExpress.XtraEditors.Controls;
 using POSClient.Class;
 using DevExpress.XtraEditors.Repository;
 using System.Net.Security;
-using POSClient.CashierJob0001;
 using System.ServiceModel;
 using DevExpress.XtraReports.UI;
 using System.Management;

@@ -9,7 +9,6 @@ using DevExpress.XtraSplashScreen;
 using POSClient.Class;
 using System.Data.OleDb;
 using System.ComponentModel;
-using POSClient.WCF;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Net;

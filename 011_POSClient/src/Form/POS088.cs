@@ -9,13 +9,8 @@ using System.ServiceModel;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using POSClient.GeneralClass;
-using POSClient.DataBase;
-using POSClient.QueryDataService;
-using POSClient.Supports;
 using POSClient.Report;
 using POSClient.Form;
-using POSClient.GeneralClass.BEPrintTemplate;
 using Ionic.Zip;
 
 namespace POSClient.Form

@@ -1,4 +1,3 @@
-using DevExpress.Utils.Controls;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using POSClient.Class;

@@ -6,14 +6,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using POSClient.WSSale;
 using POSClient.Class;
 using System.Data.SqlClient;
-using POSClient.Reports;
 using DevExpress.XtraReports.UI;
 using System.Collections;
-using POSClient.WS_AccountService;
-using POSClient.WSSetting;
 
 namespace POSClient.Form
 {

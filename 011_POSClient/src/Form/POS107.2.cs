@@ -1,7 +1,4 @@
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraLayout.Customization.Controls;
-using DevExpress.XtraLayout.Helpers;
-using DevExpress.XtraPrinting.InternalAccess;
 using POSClient.Class;
 using System;
 using System.Collections.Generic;

@@ -14,7 +14,6 @@ using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Nodes.Operations;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Navigation;
 
 namespace POSClient.Form
 {

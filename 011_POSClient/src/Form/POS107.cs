@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList.Nodes;
 using POSClient.Class;
 using Excel = Microsoft.Office.Interop.Excel;
-using DevExpress.XtraEditors.ViewInfo;
 
 namespace POSClient.Form
 {

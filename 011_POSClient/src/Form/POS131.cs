@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using POSClient.Class;
-using POSClient.Component;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -1,6 +1,5 @@
 using System.Drawing;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Repository;
 using POSClient.Class;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;

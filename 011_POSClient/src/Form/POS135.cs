@@ -12,8 +12,6 @@ using System.Reflection;
 using DevExpress.XtraEditors.Controls;
 using POSClient.Form;
 using System.ComponentModel;
-using POSClient.Form.POS._3xx;
-using POSClient.Form.POS;
 
 namespace POSClient.Form
 {

@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Repository;
 using POSClient.Class;
 using DataTable = System.Data.DataTable;
 using SaveFileDialog = System.Windows.Forms.SaveFileDialog;
-using POSClient.CommonForm;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
 using POSClient.Class;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace POSClient.Form

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using POSClient.Class;
 using Newtonsoft.Json;
-using POSClient.ModelData;
 
 namespace POSClient.Form
 {

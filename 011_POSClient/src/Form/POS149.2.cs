@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using POSClient.Class;
 using System.Reflection;
 using DevExpress.XtraReports.UI;
-using POSClient.Form.EntityClass;
 using System.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

@@ -11,8 +11,6 @@ using System.Reflection;
 using POSClient.Class;
 using System.Runtime.Serialization.Json;
 using System.IO;
-using FTP_POS.Class;
-using POSClient.LibraryPOS;
 using Newtonsoft.Json;
 using System.Net;
 using DevExpress.XtraReports.UI;

@@ -12,7 +12,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using POSClient.Form.FormCon;
-using HttpUploadFile;
 using Newtonsoft.Json;
 using DevExpress.Data;
 using DevExpress.XtraSplashScreen;
@@ -22,7 +21,6 @@ using DevExpress.XtraReports.UI;
 using System.Web;
 using System.ServiceModel.Channels;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Services;
 using Ionic.Zip;
 using DTO_ApprRearchModel = POSClient.DTO.DTO_ApprRearchModel;
 

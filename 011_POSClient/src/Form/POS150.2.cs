@@ -7,11 +7,7 @@ using POSClient.Class;
 using BrataTra;
 using Newtonsoft.Json;
 using DevExpress.XtraGrid.Columns;
-using POSClient.POS360_ClassLib;
-using POSClient.Accessories;
 using DevExpress.XtraGrid.Views.Grid;
-using POSClient.POS340_ClassLib;
-using POSClient.POS560_ClassLib;
 using System.Reflection;
 using DevExpress.XtraEditors.Repository;
 

@@ -15,12 +15,8 @@ using System.Web.Script.Serialization;
 using System.Net;
 using System.IO;
 using RestSharp;
-using POSClient.Form.WH;
 using System.Management;
-using POSClient.Class.Voucher;
-using DevExpress.XtraPrinting.Barcode;
 using DevExpress.XtraLayout;
-using POSClient.POS150_Robot;
 using Ionic.Zip;
 using DevExpress.XtraBars;
 

@@ -12,13 +12,8 @@ using System.Reflection;
 using POSClient.Report;
 using DevExpress.XtraGrid;
 using DevExpress.Data;
-using POSClient.Viettel;
 using Newtonsoft.Json;
 using System.Security.Cryptography;
-using POSClient.Vietstar;
-using DevExpress.XtraRichEdit.Commands.Internal;
-using POSClient.NorreRia;
-using DevExpress.XtraReports.Parameters;
 
 namespace POSClient.Form
 {

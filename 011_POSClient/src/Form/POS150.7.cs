@@ -14,24 +14,19 @@ using POSClient.Class;
 using System.Runtime.InteropServices;
 
 using System.Data;
-using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using Tamir.SharpSsh;
-using POSClient.WSBHANG_VC;
 using DevExpress.XtraTreeList.Nodes.Operations;
 using DevExpress.XtraTreeList.Nodes;
 
-using POSClient.WSCApp;
 using DevExpress.XtraEditors;
 using Gma.QrCodeNet.Encoding;
 using Gma.QrCodeNet.Encoding.Windows.Render;
 using System.Windows;
 using System.Drawing.Imaging;
 using Word = Microsoft.Office.Interop.Word;
-using POSClient.WSBILL;
-using KNS.SupperKNS.Model;
 
 namespace POSClient.Form
 {

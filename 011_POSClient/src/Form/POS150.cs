@@ -9,7 +9,6 @@ using System.Management;
 using Excel = Microsoft.Office.Interop.Excel;
 using MSWord = Microsoft.Office.Interop.Word;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
 using Newtonsoft.Json;
@@ -17,7 +16,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Font = iTextSharp.text.Font;
 using Point = iTextSharp.text.Point;
-using DevExpress.XtraReports.Parameters;
 
 namespace POSClient.Form
 {

@@ -148,8 +148,8 @@ namespace POSClient.Form
                 // nor C.
                 if (!g_TrangThai.Equals("F") && !g_TrangThai.Equals("C") && !g_TrangThai.Equals(""))
                 {
-                    ModDialog.ShowCustomizeDialog("Cước hỏa tốc cao gấp 10 lần so với cước chuyển phát nhanh.\nChọn dịch vụ hỏa tốc sẽ đẩy Call Log tới ASM/trưởng bộ phận duyệt.", "Thông báo", DTO.iMessageButton.OK,
-                                   DTO.iMessageType.Warning);
+                    ModDialog.ShowCustomizeDialog("Cước hỏa tốc cao gấp 10 lần so với cước chuyển phát nhanh.\nChọn dịch vụ hỏa tốc sẽ đẩy Call Log tới ASM/trưởng bộ phận duyệt.", "Thông báo", iMessageButton.OK,
+                                   iMessageType.Warning);
                 }
             }
         }
@@ -296,8 +296,8 @@ namespace POSClient.Form
             {
                 // Choosing No leaves the form and its data untouched. Any other answer resets the
                 // form.
-                if (ModDialog.ShowCustomizeDialog("Bạn muốn Tạo mới Chứng từ Vận chuyển?", "Thông báo", DTO.iMessageButton.YesNo,
-                                   DTO.iMessageType.Warning) == System.Windows.Forms.DialogResult.No) return;
+                if (ModDialog.ShowCustomizeDialog("Bạn muốn Tạo mới Chứng từ Vận chuyển?", "Thông báo", iMessageButton.YesNo,
+                                   iMessageType.Warning) == System.Windows.Forms.DialogResult.No) return;
                 // The status is switched to New before the reset clears the fields.
                 f_FormStatus_Changing(FormStatus.New, true);
                 f_ResetForm_2();

@@ -12,11 +12,10 @@ using System.ServiceModel;
 using POSClient.Class;
 using System.Drawing.Printing;
 using System.Reflection;
-using POSClient.App_GlobalResources;
 using OfficeOpenXml.Style;
 using System.Runtime.InteropServices;
 using DevExpress.XtraEditors;
-using Transporters = POSClient.Class.FormIDAttribute.frm_POS151_Transporters;
+using Transporters = POSClient.Transporters;
 
 namespace POSClient.Form
 {

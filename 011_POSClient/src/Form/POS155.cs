@@ -11,7 +11,6 @@ using POSClient.Class;
 using POSClient.Report;
 using POSClient.ServiceReference1;
 using DevExpress.XtraEditors.Controls;
-using POSClient.Frm;
 using Newtonsoft.Json;
 namespace POSClient.Form
 {

@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
-using DTO;
 using System.ComponentModel;
 using POSClient.Class;
 using System.Data;
-using POSClient.POS_Ser_CTKM;
 using System.Linq;
-using POSClient.POS_Service;
 
 namespace POSClient.Form
 {

@@ -5,16 +5,10 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;
-using DevExpress.Utils.Paint;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout.Events;
 using System.Linq;
 using System.Resources;
 using POSClient.Class;
-using POSClient.Form.Printing;
-using DevExpress.RichEdit.Import.Rtf;
 using POSClient.Properties;
-using BrataTra.Library;
 namespace POSClient.Form
 {
     public partial class POS170 : DevExpress.XtraEditors.XtraForm

@@ -9,9 +9,6 @@ using DevExpress.XtraEditors;
 using System.Drawing.Imaging;
 using DevExpress.XtraGrid.Views.Grid;
 using System.ComponentModel;
-using POSClient.BonusObject;
-using POSClient.Constants;
-using POSClient.Class.UserConfig;
 
 namespace POSClient.Form
 {

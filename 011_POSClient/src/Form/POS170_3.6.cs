@@ -8,14 +8,8 @@ using POSClient.Class;
 using DevExpress.XtraEditors;
 using System.IO;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using POSClient.WebLink;
-using POSClient.WCF;
-using POSClient.Class.POS160;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors.Repository;
-using POSClient.WCF.POS170;
-using POSClient.WCF.POS160;
-using DevExpress.XtraGrid.Views.Columns;
 using DevExpress.XtraGrid;
 using Newtonsoft.Json;
 

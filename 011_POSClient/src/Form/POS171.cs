@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using POS178;
 using POSClient.Class;
 using POSClient.Form.FormCon;
 using System;

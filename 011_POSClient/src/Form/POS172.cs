@@ -7,9 +7,6 @@ using System.Windows.Forms;
 using POSClient.Class;
 using POSClient.Form.FormCon;
 using DevExpress.XtraEditors.Controls;
-using POSClient.Form.MD;
-using POSClient.Class.SaleOrder;
-using DevExpress.XtraPrinting.Native;
 namespace POSClient.Form
 {
     public partial class POS172 : DevExpress.XtraEditors.XtraForm

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 using POSClient.Class;
-using POSClient.Ultil;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace POSClient.Form

@@ -7,11 +7,9 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using POSClient.Class;
-using DevExpress.XtraRichEdit.Model;
 using Microsoft.Office.Interop.Word;
 using DevExpress.XtraTreeList.Nodes.Operations;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraPrinting.Export;
 using DevExpress.XtraSplashScreen;
 
 

@@ -14,7 +14,6 @@ using Ionic.Zip;
 using Newtonsoft.Json;
 using System.Data.OleDb;
 using System.Net.NetworkInformation;
-using DevExpress.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System.Data.SqlClient;

@@ -23,7 +23,6 @@ namespace POSClient.Form
     using System.Windows.Forms;
     using Newtonsoft.Json;
     using POSClient.Class;
-    using POSLib.Object;
     using OfficeOpenXml.Style;
     using System.Reflection;
     public class POS189 : XtraForm

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraBars;
-using DevExpress.Utils.Menu;
 using OfficeOpenXml.Style;
 using System.Drawing;
 

@@ -7,8 +7,6 @@ using System.ComponentModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using POSClient.Class;
-using POSClient.CommonData.Invoices;
-using POSClient.CommonData.Goods;
 using System.Net;
 using Tamir.SharpSsh.jsch;
 #endregion

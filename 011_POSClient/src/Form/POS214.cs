@@ -5,7 +5,6 @@ using POSClient.Class;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using POSClient.Class.Networking;
 using DevExpress.XtraGrid.Views.Base;
 using System.Data;
 using DevExpress.XtraEditors.Mask;

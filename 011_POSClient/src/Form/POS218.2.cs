@@ -3,7 +3,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using POSClient.Class;
-using POSClient.Class.Networking;
 
 namespace POSClient.Form
 {

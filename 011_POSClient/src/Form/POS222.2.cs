@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraPrinting;
 using POSClient.Class;
-using POSClient.User_Control;
 
 namespace POSClient.Form
 {

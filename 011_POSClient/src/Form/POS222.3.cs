@@ -10,12 +10,8 @@ using Microsoft.VisualBasic;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using BrataTra;
-using BrataTra.Service;
 using System.Linq;
-using POSClient.Class.Service;
 using System.ServiceModel;
-using POSClient.Class.Proxy.WCF_Interface;
-using POSClient.Class.Service.Proxy.WCF_Interface;
 using System.Reflection;
 
 namespace POSClient.Form

@@ -8,13 +8,11 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using POSClient.Class;
-using POSClient.Class.Lib;
 
 #endregion
 

@@ -19,14 +19,11 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 
-using POSBarcode;
 
 using POSClient.Class;
-using POSClient.KeyPress.Validation;
 using POSClient.Report;
 using POSClient.ServiceReference1;
 
-using POSReport;
 
 #endregion Using Directives
 

@@ -5,16 +5,11 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using POSClient.Class;
-using POSClient.Form.Search;
-using POSClient.Form.Help;
 using Ionic.Zip;
-using DataReceiveColl.WcfKeHoachThangNV;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
-using POSClient.Form.AllReportWCF;
-using POSClient.BarcodePrint;
 
 namespace POSClient.Form
 {

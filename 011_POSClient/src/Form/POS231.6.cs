@@ -11,7 +11,6 @@ using System.Reflection;
 using DevExpress.XtraEditors.Repository;
 using System.ComponentModel;
 using System.Text.RegularExpressions;
-using PresentationControls;
 
 namespace POSClient.Form
 {

@@ -3,13 +3,10 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using POSClient.Class;
-using COMMOND;
 using System.Text.RegularExpressions;
-using POSClient.Class.Payment;
 using DevExpress.XtraGrid.Columns;
 using Newtonsoft.Json;
 using System.Reflection;
-using POSClient.Views;
 
 namespace POSClient.Form
 {

@@ -3,7 +3,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Gma.QrCodeNet.Encoding;
 using Ionic.Zip;
 using POSClient.Class;
-using POSClient.KNSServices;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

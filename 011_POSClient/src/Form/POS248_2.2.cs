@@ -6,7 +6,6 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using DTO;
 using DevExpress.XtraEditors;
 
 

@@ -1,29 +1,8 @@
 using System.Windows.Forms;
-using Zallero.ICore.ServiceModel.SvcFridayClients;
 using System.Xml.Serialization;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using POSMaster.ConfigValue;
-using POSEngine.BLL;
-using POSEngine.BLL.Token;
-using POSMaster.DTO;
-using POSMaster.LibData.Menu;
-using POSMaster.Library;
-using POSClient.APIService;
 using POSClient.Class;
-using POSClient.SVC.ModelPOS;
-using POSClient.SVC.ServicePOS;
-using POSClient.SVCReserve.ModelPOS;
-using POSClient.SVCReserve.ServicePOS;
-using POSClient.Value;
-using POSEngine.ConfigValue;
-using POSEngine.DTO;
-using POSEngine.LibData.Shop;
-using POSMaster.LibClient;
-using POSMaster.Real;
-using J2eeThread.Checker;
-using POSClient.ICheckUpdate;
-using POSClient.FridayGUI;
 
 
 namespace POSClient.Form

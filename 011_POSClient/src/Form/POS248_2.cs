@@ -9,11 +9,7 @@ using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
-using POSClient.Util;
-using POSClient.DXWrapper;
-using POSClient.BLL.FRIDAY;
 
-using FridayPOS_Client.SProcService;
 using BrataTra;
 
 namespace POSClient.Form

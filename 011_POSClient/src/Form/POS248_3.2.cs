@@ -10,11 +10,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 using DevExpress.Utils;
 using System.Data;
-using POSClient.BLL;
-using POSClient.BLL.Base;
-using POSClient.DTO;
-using POSClient.ENM;
-using POSClient.UTL;
 
 namespace POSClient.Form
 {

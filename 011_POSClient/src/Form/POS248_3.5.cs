@@ -2,7 +2,6 @@ using System;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using POSClient.Class;
-using POSClient.CommonFunction;
 
 namespace POSClient.Form
 {

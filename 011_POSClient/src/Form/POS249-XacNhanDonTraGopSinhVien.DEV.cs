@@ -6,9 +6,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
 using POSClient.Class;
-using POSClient.Prints;
-using POSClient.Repo;
-using DevExpress.Data.Helpers;
 using DevExpress.Utils;
 
 namespace POSClient.Form

@@ -10,7 +10,6 @@ using DevExpress.XtraSplashScreen;
 using POSClient.Class;
 using POSClient.Report;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Base;

@@ -15,12 +15,9 @@ using DevExpress.XtraPrinting;
 using POSClient.Properties;
 using POSClient.Report;
 using System.Management;
-using DevExpress.Printing.Core;
-using DevExpress.Printing.Core.Native;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Web.Script.Serialization;
 using Newtonsoft.Json;
-using DevExpress.Office.Emf;
 using System.Drawing.Imaging;
 
 

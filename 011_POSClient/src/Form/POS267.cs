@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
-using DevExpress.XtraGrid.Views.Tile.ViewInfo;
 using System.Management;
 using System.Xml;
 

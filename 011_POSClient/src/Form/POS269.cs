@@ -5,7 +5,6 @@ using POSClient.Class;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors;
 using System.Drawing.Printing;
-using POSClient.Class.Common;
 using DevExpress.XtraEditors.Popup;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid.Columns;

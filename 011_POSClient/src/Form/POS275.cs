@@ -10,7 +10,6 @@ using Newtonsoft.Json;
 using System.Runtime.Serialization.Formatters;
 
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Parameters;
 namespace POSClient.Form
 {
     public class POS275 : DevExpress.XtraEditors.XtraForm

@@ -9,19 +9,14 @@ using POSClient.Class;
 using System.ServiceModel;
 using System.Data;
 using System.Reflection;
-using DevExpress.XtraGrid.Registrator;
 using DevExpress.Utils;
 using System.Data.OleDb;
-using POSClient.Model;
 using System.Net;
 using System.ComponentModel;
-using DevExpress.XtraRichEdit.Internal;
 using DevExpress.XtraPrinting;
-using DevExpress.Data.Linq;
 using System.Diagnostics;
 using System.ServiceModel.Channels;
 using Newtonsoft.Json;
-using DevExpress.XtraPrintingLinks;
 
 namespace POSClient.Form
 {

@@ -11,13 +11,10 @@ using System.IO;
 using System.Web.Script.Serialization;
 using System.Runtime.Serialization.Json;
 using POSClient.Class;
-using POSClient.ClassXuLy;
 using System.Web;
-using POSClient.Form.Report;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using System.Xml.Serialization;
-using DevExpress.XtraPrinting.Forms;
 
 
 

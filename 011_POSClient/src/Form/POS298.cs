@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using POSClient.Class;
-using POSClient.WebReferences;
 
 namespace POSClient.Form
 {

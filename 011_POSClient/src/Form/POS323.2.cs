@@ -5,7 +5,6 @@ using System.Data;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
 using POSClient.Class;
-using POSClient.APIPrint.Form;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Data;
 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using POSClient.Class;
 using DevExpress.XtraGrid.Columns;
-using AIO.DUI;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json;
 using POSClient.Report;

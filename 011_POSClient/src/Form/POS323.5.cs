@@ -9,14 +9,11 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using POSClient.Class;
 using DevExpress.XtraEditors;
-using POSClient.DTO;
 using POSClient.Report;
 using DevExpress.XtraEditors.Repository;
 using System.Data.SqlClient;
 using System.Reflection;
-using POSClient.ReportNew;
 using DevExpress.XtraGrid.Views.Base;
-using POSClient.ReportNew.Class;
 using Newtonsoft.Json;
 namespace POSClient.Form
 {

@@ -1,10 +1,8 @@
 using System.Windows.Forms;
-using POSClient.BanHang;
 using POSClient.Form;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Newtonsoft.Json.Linq;
-using POSClient.DataAccess;
 using Newtonsoft.Json;
 using POSClient;
 

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data;
 using BrataTra;
-using POSClient.SolteTra_KeToan_v2.Form.Frm323;
 using System.ComponentModel;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors.Repository;

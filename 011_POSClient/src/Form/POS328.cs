@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using POSClient.Class;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Localization;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 

@@ -8,7 +8,6 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using POSClient.Class;
-using POSClient.Service;
 
 namespace POSClient.Form
 {

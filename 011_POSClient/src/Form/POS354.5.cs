@@ -1,6 +1,4 @@
 using DevExpress.XtraEditors;
-using POSClient.Model;
-using POSClient.Pattern;
 using POSClient.Properties;
 using System;
 using System.Drawing;

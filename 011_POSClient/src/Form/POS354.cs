@@ -4,23 +4,17 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Registrator;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Helpers;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList;
 
-using POSClient.DTO;
-using POSClient.Common;
-using POSClient.Var;
 
 namespace POSClient.Form
 {

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using POSClient.Class;
 using DevExpress.XtraEditors.DXErrorProvider;
 using POSClient.Form;
-using DevExpress.Emf;
 using System.Data.SqlClient;
 using System.Security;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using POSClient.Class;
 using POSClient.Properties;
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;
 using Gma.QrCodeNet.Encoding;
 using DevExpress.XtraBars;

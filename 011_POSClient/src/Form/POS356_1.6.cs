@@ -22,7 +22,6 @@ using Microsoft.Office.Interop.Excel;
 using Microsoft.Office.Interop.Word;
 using Application = Microsoft.Office.Interop.Word.Application;
 using Excel = Microsoft.Office.Interop.Excel;
-using BrataTra.Services;
 using ImageLayout = System.Windows.Forms.ImageLayout;
 using Font = Microsoft.Office.Interop.Excel.Font;
 using Path = System.IO.Path;

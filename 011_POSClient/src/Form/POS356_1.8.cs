@@ -1,13 +1,9 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using KNS.SupportDialog;
 using Newtonsoft.Json;
 using POSClient.Class;
 using POSClient.Form;
-using POSClient.Form.BangKeBanHang;
-using POSClient.Form.HTML;
-using POSClient.Model;
 using POSClient.Properties;
 using System;
 using System.Collections.Generic;

@@ -29,19 +29,14 @@ using System.Drawing.Printing;
 using DevExpress.XtraGrid;
 using System.Diagnostics;
 using System.Security.Cryptography;
-using DevExpress.XtraRichEdit.Commands;
-using DevExpress.XtraRichEdit.Model;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Reflection.Emit;
 using System.Net.Mail;
-using static POSClient.Form.POS322;
 using ComboBox = System.Windows.Forms.ComboBox;
 using Label = System.Windows.Forms.Label;
 using System.Windows.Forms.VisualStyles;
 using System.Security.Principal;
-using DevExpress.XtraTreeList.Menu;
 using DevExpress.XtraEditors.Popup;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraBars;
@@ -51,18 +46,13 @@ using System.Security.Cryptography.X509Certificates;
 
 
 using System.ServiceModel.Channels;
-using POSClient.GIOHANG.Controller;
-using POSClient.GIOHANG.Model;
 using System.ServiceModel.Configuration;
 
 using TextBox = System.Windows.Forms.TextBox;
 using System.Diagnostics.Eventing.Reader;
 
-using static POSClient.Class.PriceDomain;
-using POSClient.NCC.Controller;
 using System.ComponentModel;
 using System.ServiceModel.Security.Tokens;
-using static POSClient.Form.POS356;
 
 namespace POSClient.Form
 {

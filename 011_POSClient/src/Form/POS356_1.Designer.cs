@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraRichEdit.Export.Rtf;
-using DevExpress.XtraRichEdit.Import.OpenXml;
 using Newtonsoft.Json;
 using POSClient.Class;
 using System.Data;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraLayout.Helpers;
 
 
 namespace POSClient.Form

@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
-using POSClient.Repositories;
 using System.Reflection;
 using Newtonsoft.Json;
 

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json;
 using POSClient.Class;
-using POSClient.DTO;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
 using Ionic.Zip;
-using POSClient.WMS_Report;
 using Newtonsoft.Json;
 using System.Runtime.Serialization.Json;
 

@@ -10,7 +10,6 @@ using Newtonsoft.Json;
 using Excel = Microsoft.Office.Interop.Excel;
 using DevExpress.XtraReports.UI;
 using Ionic.Zip;
-using POSClient.WCF_AIO;
 using System.IO;
 using System.Linq;
 using System.Reflection;

@@ -20,7 +20,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
 using POSClient.Report;
-using DevExpress.XtraReports.UserDesigner;
 namespace POSClient.Form
 {
     public partial class POS376 : DevExpress.XtraEditors.XtraForm

@@ -6,12 +6,10 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using POSClient.Class;
-using POSClient.ServiceReference;
 using DevExpress.XtraEditors.Controls;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
 using DevExpress.XtraPrinting;
-using BrataTra.MISA.Library.IP;
 
 namespace POSClient.Form
 {

@@ -6,7 +6,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -16,10 +15,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraRichEdit;
 using BrataTra;
 using Newtonsoft.Json;
-using POSClient.Appcode.Connect.Caller;
 using POSClient.Class;
-using POSClient.Form.Error;
-using POSClient.res;
 
 #endregion
 

@@ -1,4 +1,3 @@
-using POSClient.DataAccess;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors.Repository;
 using POSClient.Class;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using POSClient.POS_ExceLib;
 using DevExpress.XtraEditors.Controls;
 using System.Linq;
 using System.IO.Compression;

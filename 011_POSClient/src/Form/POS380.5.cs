@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using POSClient.Class;
 using Newtonsoft.Json;
 using System.ServiceModel;
-using POSClient.KNSServices;
 
 namespace POSClient.Form
 {

@@ -4,8 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using POSClient.Layout;
-using POSClient.Print;
 using POSClient.Form;
 using POSClient.Class;
 using DevExpress.XtraGrid.Columns;

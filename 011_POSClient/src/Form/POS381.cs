@@ -90,7 +90,7 @@ namespace POSClient.Form
                 case POS381.eFormStatus.p_Saved:
                 case POS381.eFormStatus.p_Canceled:
                 case POS381.eFormStatus.p_Completed:
-                    if (ModDialog.ShowCustomizeDialog("Tạo mới thông tin?", "", iMessageButton.YesNo, POSClient.Class.iMessageType.Question) == DialogResult.Yes)
+                    if (ModDialog.ShowCustomizeDialog("Tạo mới thông tin?", "", iMessageButton.YesNo, POSClient.Form.iMessageType.Question) == DialogResult.Yes)
                         v_FormStatus_Changing(POS381.eFormStatus.p_New);
                     break;
             }

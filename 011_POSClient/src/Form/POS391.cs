@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit;
 using Tamir.SharpSsh;
 using POSClient.Class;
-using POSClient.FormImportExport;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid.Views.Grid;

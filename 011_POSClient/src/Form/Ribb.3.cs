@@ -9,7 +9,6 @@ using System.Net;
 using System.Reflection;
 using System.Xml;
 using DevExpress.XtraEditors;
-using DevExpress.XtraRichEdit.Import.OpenXml;
 using POSClient.Class;
 using DevExpress.XtraGrid.Columns;
 

@@ -14,7 +14,6 @@ using DevExpress.Data;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
 using DevExpress.Utils.Drawing;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
@@ -27,7 +26,6 @@ using DevExpress.XtraReports;
 using DevExpress.XtraGrid;
 using System.Web.Script.Serialization;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Native;
 using RestSharp;
 
 namespace POSClient.Form

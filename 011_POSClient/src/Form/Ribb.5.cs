@@ -11,14 +11,12 @@ using POSClient.Report;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.LookAndFeel;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraBars.Ribbon;
 using System.Windows.Forms.VisualStyles;
 using Microsoft.VisualBasic;
 using System.Data.OleDb;
 using System.Xml;
 using System.Diagnostics;
-using Messaging;
 using System.Runtime.InteropServices;
 using Microsoft.Win32;
 

@@ -6,10 +6,7 @@ using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
 using POSClient.Class;
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
-using DevExpress.Data.Helpers;
 using System.IO;
-using Create_Menu_Help;
 using System.Xml;
 
 namespace POSClient.Form

@@ -2,17 +2,13 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraSplashScreen;
-using BrataTra.Security;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using POSClient.Common;
-using POSEntities;
 using RestSharp;
 using System;
 using System.Windows.Forms;
 using POSClient.Report;
 using Microsoft.Office.Interop.Word;
-using POSClient.Entities;
 
 namespace POSClient.Form
 {

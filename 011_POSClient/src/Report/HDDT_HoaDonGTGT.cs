@@ -3,13 +3,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using DevExpress.XtraReports.UserDesigner;
 using DevExpress.XtraReports.UI;
 using System.Drawing.Printing;
 using POSClient.Class.HDTT78;
-using POSClient.Class.BanHang;
 using POSClient.Class;
-using POSClient.Class.CallSever;
 
 #endregion
 

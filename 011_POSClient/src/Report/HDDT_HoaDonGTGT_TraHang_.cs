@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraPrinting.Drawing;
 namespace POSClient.Report
 {
     public partial class HDDT_HoaDonGTGT_TraHang : DevExpress.XtraReports.UI.XtraReport

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Xml.Serialization;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraPrintingLinks;
 using System.Web.Script.Serialization;
 using System.Data;
 using DevExpress.XtraPrinting.BarCode;

@@ -1,11 +1,5 @@
-using DevExpress.Data.Filtering;
 using DevExpress.XtraPrinting;
-using POSClient.AIO_WAP_BRAND;
-using POSClient.BaoCao;
 using POSClient.Class.API_Customize;
-using POSClient.Class.CustomClass;
-using POSClient.Class.inventory_Request_Svc;
-using POSClient.Class.Vnpay;
 using RestSharp;
 using RestSharp.Authenticators;
 using System;

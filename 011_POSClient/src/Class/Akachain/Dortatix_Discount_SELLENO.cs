@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using POSClient.Class.Promotion;
-using POSClient.Class.Cash;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RestSharp;

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using POSClient.Class.FDTO;
 using System.Data;
 
 namespace POSClient.Class.HDDT

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using POSClient.Class;
-using POSClient.WCFCommond;
 using DevExpress.XtraSplashScreen;
 using System.Data;
 namespace POSClient.Form.FormCon
