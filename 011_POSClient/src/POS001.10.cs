@@ -20,7 +20,6 @@ using Gma.QrCodeNet.Encoding.Windows.Render;
 using DevExpress.XtraGrid;
 using System.ServiceModel;
 using DevExpress.XtraBars;
-using Service = POSClient.Class.Service;
 
 namespace POSClient
 {

@@ -11,10 +11,6 @@ using POSClient.Class;
 using BrataTra;
 
 using Ionic.Zip;
-using enum_Common_LockScreen = POSClient.WCF_Common.enum_Common_LockScreen;
-using object_Common_LockScreen = POSClient.WCF_Common.DTO_Common_LockScreen;
-using object_Promotion_ClosePromotion = POSClient.WCF_Event.DTO_Promotion_ClosePromotion;
-using object_Promotion_AddPromotion = POSClient.WCF_Event.DTO_Promotion_AddPromotion;
 using Newtonsoft.Json;
 using System.Data;
 using Newtonsoft.Json.Linq;

@@ -15,7 +15,6 @@ using Ionic.Zip;
 using Newtonsoft.Json;
 using POSClient.Class;
 using POSClient.Class.Inside;
-using Contract = EnumResources.Contract;
 
 
 

@@ -24,7 +24,6 @@ using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Nodes.Operations;
 using POSClient.Class;
-using Message = POSClient.Class.Message;
 using FormBorderStyle = System.Windows.Forms.FormBorderStyle;
 using PopupMenu = DevExpress.XtraBars.PopupMenu;
 

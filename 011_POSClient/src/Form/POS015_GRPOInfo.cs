@@ -8,7 +8,6 @@ using POSClient.Class;
 using System.Text.RegularExpressions;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using Field = POSClient.Class.Field;
 using DevExpress.XtraEditors.Controls;
 
 namespace POSClient.Form

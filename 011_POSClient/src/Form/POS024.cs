@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using POSClient.Class;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraReports.UI;
-using JobType = POSClient.Class.UltilEffect.JobType;
 using Formatting = Newtonsoft.Json.Formatting;
 using JsonConvert = Newtonsoft.Json.JsonConvert;
 using System.Data.SqlClient;
@@ -15,7 +14,6 @@ using BrataTra;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors.Repository;
 using System.Linq;
-using SetMoney = POSClient.Reports.RptPer.SetMoney;
 using Ionic.Zip;
 using DevExpress.XtraBars;
 namespace POSClient.Form

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using POSClient.Class;
 using DevExpress.XtraGrid.Views.Layout;
-using _GlobalConstants = POSClient.Class.GlobalConstants;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.BandedGrid;

@@ -11,7 +11,6 @@ namespace POSClient.Form
     using System.Windows.Forms;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using FormUtils = POSClient.Controller.FormUtils;
     using POSClient.Class;
 
     #endregion

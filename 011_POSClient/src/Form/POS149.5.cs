@@ -22,7 +22,6 @@ using System.Web;
 using System.ServiceModel.Channels;
 using DevExpress.XtraRichEdit;
 using Ionic.Zip;
-using DTO_ApprRearchModel = POSClient.DTO.DTO_ApprRearchModel;
 
 namespace POSClient.Form
 {
