@@ -346,7 +346,7 @@ namespace POSClient
         /// One row per unit needing screen protection. Type and isInput are copied as text from the
         /// server result.
         /// </summary>
-        private class DTO_DALRITRA_DMH
+        public class DTO_DALRITRA_DMH
         {
             public String ItemCode, ItemName, LineID, Imei, Type, isInput;
             public DTO_DALRITRA_DMH(String ItemCode, String ItemName, String LineID, String Imei, String Type, String isInput)

@@ -31,7 +31,7 @@ namespace POSClient.Form
         /// as no debt.
         /// </summary>
         private static bool HasRemainingDebt(DTO_NO_GRPO n) => n.SLNoConlai > 0;
-        private class DTO_PODetailTemp
+        internal class DTO_PODetailTemp
         {
             private double l_Price;
             public double Price
@@ -49,7 +49,7 @@ namespace POSClient.Form
         /// <summary>
         /// Constructor arguments fill the properties in declaration order, ending with SLDaTraNo.
         /// </summary>
-        private class DTO_NO_GRPO
+        internal class DTO_NO_GRPO
         {
             private string l_ItemCode;
             public string ItemCode { get { return l_ItemCode; } set { l_ItemCode = value; } }
