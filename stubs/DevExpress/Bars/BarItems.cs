@@ -122,7 +122,7 @@ namespace DevExpress.XtraBars
             this.info = info;
             View = view;
             view.Tag = this;
-            view.Click += delegate { if (!(view is ToolStripDropDownItem && ((ToolStripDropDownItem)view).HasDropDownItems)) Item.OnClick(this); };
+            view.Click += delegate { Item.OnClick(this); };
         }
 
         public BarItem Item { get; private set; }
@@ -395,6 +395,8 @@ namespace DevExpress.XtraBars
             editor.KeyDown += delegate(object sender, KeyEventArgs e) { edit.RaiseKeyDown(editor, e); };
             editor.KeyPress += delegate(object sender, KeyPressEventArgs e) { edit.RaiseKeyPress(editor, e); };
             editor.Click += delegate(object sender, EventArgs e) { edit.RaiseClick(editor, e); };
+            editor.Enter += delegate(object sender, EventArgs e) { edit.RaiseEnter(editor, e); };
+            editor.Leave += delegate(object sender, EventArgs e) { edit.RaiseLeave(editor, e); };
         }
 
         /// <summary>The text editor the link shows (null for a progress bar).</summary>

@@ -61,7 +61,6 @@ namespace DevExpress.XtraBars.Docking
 
         public DockPanel()
         {
-            Padding = new Padding(0, CaptionHeight, 0, 0);
             SetStyle(ControlStyles.ResizeRedraw, true);
         }
 
@@ -92,6 +91,12 @@ namespace DevExpress.XtraBars.Docking
                 visibility = value;
                 Visible = value != DockVisibility.Hidden;
             }
+        }
+
+        /// <summary>The area below the caption bar, where the container docks.</summary>
+        public override Rectangle DisplayRectangle
+        {
+            get { return new Rectangle(0, CaptionHeight, Width, Math.Max(0, Height - CaptionHeight)); }
         }
 
         protected override void OnTextChanged(EventArgs e)

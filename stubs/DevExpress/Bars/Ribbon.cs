@@ -42,7 +42,7 @@ namespace DevExpress.XtraBars.Ribbon
             items = new BarItemCollection(manager);
             pages = new RibbonPageCollection(this);
             strip.Dock = DockStyle.Fill;
-            strip.CanOverflow = true;
+            strip.LayoutStyle = ToolStripLayoutStyle.Flow;
             Controls.Add(strip);
             Dock = DockStyle.Top;
             pageHeaderItemLinks.Added += delegate { Rebuild(); };
@@ -75,10 +75,21 @@ namespace DevExpress.XtraBars.Ribbon
             set { applicationButtonDropDownControl = value; Rebuild(); }
         }
 
-        /// <summary>The ribbon keeps the height of its strip whatever size the designer gives it.</summary>
+        /// <summary>The ribbon takes the height its strip needs at its width (entries wrap to more rows), whatever the designer says.</summary>
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
         {
-            base.SetBoundsCore(x, y, width, strip.GetPreferredSize(Size.Empty).Height, specified);
+            base.SetBoundsCore(x, y, width, StripHeight(width), specified);
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            if (Height != StripHeight(Width)) Height = StripHeight(Width);
+        }
+
+        private int StripHeight(int width)
+        {
+            return strip.GetPreferredSize(new Size(Math.Max(width, 1), 0)).Height;
         }
 
         /// <summary>Builds the strip again from the pages, groups and links.</summary>
@@ -110,6 +121,7 @@ namespace DevExpress.XtraBars.Ribbon
             pageHeaderItemLinks.Fill(strip.Items, false);
             for (int i = first; i < strip.Items.Count; i++) strip.Items[i].Alignment = ToolStripItemAlignment.Right;
             strip.ResumeLayout();
+            Height = StripHeight(Width);
         }
 
         public void BeginInit()
@@ -286,6 +298,7 @@ namespace DevExpress.XtraBars.Ribbon
         {
             BarItemLink.Release(strip.Items);
             itemLinks.Fill(strip.Items, false);
+            Height = strip.GetPreferredSize(Size.Empty).Height;
         }
     }
 

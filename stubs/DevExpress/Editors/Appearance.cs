@@ -2,6 +2,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
@@ -54,6 +55,27 @@ namespace DevExpress.Utils
 
         /// <summary>Whether a font was set and is to be used.</summary>
         internal bool HasFont { get { return font != null && Options.UseFont; } }
+
+        /// <summary>Gives a control the font and colours this appearance sets.</summary>
+        internal void ApplyTo(Control control)
+        {
+            if (HasFont) control.Font = Font;
+            if (Options.UseForeColor && !ForeColor.IsEmpty) control.ForeColor = ForeColor;
+            if (Options.UseBackColor && !BackColor.IsEmpty && (BackColor.A == 255 || !(control is Form))) TrySetBackColor(control, BackColor);
+        }
+
+        private static void TrySetBackColor(Control control, Color color)
+        {
+            try { control.BackColor = color; }
+            catch (ArgumentException) { }
+        }
+
+        /// <summary>Applies this appearance to a control now and whenever it changes.</summary>
+        internal AppearanceObject AttachTo(Control control)
+        {
+            Changed += delegate { ApplyTo(control); control.Invalidate(); };
+            return this;
+        }
 
         /// <summary>Takes over every setting of another appearance.</summary>
         public void Assign(AppearanceObject source)

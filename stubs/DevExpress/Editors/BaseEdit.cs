@@ -78,7 +78,11 @@ namespace DevExpress.XtraEditors
         {
             if (showing > 0) return;
             if (!ChangeEditValue(value, true)) ShowValueSafely();
+            else OnUserModified();
         }
+
+        /// <summary>Called after the user changed the value.</summary>
+        internal virtual void OnUserModified() { }
 
         /// <summary>Changes the value; false when a handler cancelled the change.</summary>
         internal bool ChangeEditValue(object value, bool fromUser)
@@ -154,12 +158,14 @@ namespace DevExpress.XtraEditors
             ShowValueSafely();
         }
 
+        /// <summary>Gives the editor and its hosted control the font and colours of Properties.Appearance.</summary>
         private void ApplyAppearance()
         {
             AppearanceObject appearance = properties.Appearance;
-            if (appearance.HasFont) Font = appearance.Font;
-            if (appearance.Options.UseForeColor && !appearance.ForeColor.IsEmpty) ForeColor = appearance.ForeColor;
-            if (appearance.Options.UseBackColor && !appearance.BackColor.IsEmpty && appearance.BackColor.A == 255) BackColor = appearance.BackColor;
+            appearance.ApplyTo(this);
+            if (inner == null) return;
+            appearance.ApplyTo(inner);
+            if (inner is TextBoxBase && appearance.Options.UseBackColor && appearance.BackColor.A < 255) inner.BackColor = SystemColors.Window;
         }
 
         /// <summary>The hosted control.</summary>

@@ -143,16 +143,30 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>A choice of a radio group: the value it stands for and its text.</summary>
     public partial class RadioGroupItem
     {
+        private bool enabled = true;
+
         public RadioGroupItem(object value, string description)
         {
             Value = value;
             Description = description;
-            Enabled = true;
         }
+
+        /// <summary>Raised when Enabled changes, so the radio group redraws the choice.</summary>
+        internal event EventHandler Changed;
 
         public object Value { get; set; }
         public string Description { get; set; }
-        public bool Enabled { get; set; }
+
+        public bool Enabled
+        {
+            get { return enabled; }
+            set
+            {
+                enabled = value;
+                EventHandler handler = Changed;
+                if (handler != null) handler(this, EventArgs.Empty);
+            }
+        }
     }
 
     public partial class ChangingEventArgs

@@ -7,33 +7,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 
-namespace DevExpress.Utils
-{
-    public partial class AppearanceObject
-    {
-        /// <summary>Gives a control the font and colours this appearance sets.</summary>
-        internal void ApplyTo(Control control)
-        {
-            if (HasFont) control.Font = Font;
-            if (Options.UseForeColor && !ForeColor.IsEmpty) control.ForeColor = ForeColor;
-            if (Options.UseBackColor && !BackColor.IsEmpty && (BackColor.A == 255 || control is Form == false)) TrySetBackColor(control, BackColor);
-        }
-
-        private static void TrySetBackColor(Control control, Color color)
-        {
-            try { control.BackColor = color; }
-            catch (ArgumentException) { }
-        }
-
-        /// <summary>Applies this appearance to a control now and whenever it changes.</summary>
-        internal AppearanceObject AttachTo(Control control)
-        {
-            Changed += delegate { ApplyTo(control); control.Invalidate(); };
-            return this;
-        }
-    }
-}
-
 namespace DevExpress.XtraEditors
 {
     /// <summary>A form; the skin it names is kept, the look stays the WinForms one.</summary>
@@ -74,6 +47,7 @@ namespace DevExpress.XtraEditors
 
         public XtraScrollableControl()
         {
+            AutoScroll = true;
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
         }
 

@@ -44,8 +44,6 @@ namespace DevExpress.LookAndFeel
         {
             if (container != null) container.Add(this);
         }
-
-        public UserLookAndFeel LookAndFeel { get { return UserLookAndFeel.Default; } }
     }
 }
 

@@ -233,22 +233,11 @@ namespace DevExpress.XtraEditors
         public ListBoxControl()
         {
             Controls.Add(list);
-            list.SelectedIndexChanged += delegate { OnSelectedIndexChanged(EventArgs.Empty); };
         }
 
         public object DataSource { get { return list.DataSource; } set { list.DataSource = value; } }
         public string DisplayMember { get { return list.DisplayMember; } set { list.DisplayMember = value; } }
         public string ValueMember { get { return list.ValueMember; } set { list.ValueMember = value; } }
-        public object SelectedValue { get { return list.SelectedValue; } set { list.SelectedValue = value; } }
-        public int SelectedIndex { get { return list.SelectedIndex; } set { list.SelectedIndex = value; } }
-
-        public event EventHandler SelectedIndexChanged;
-
-        protected virtual void OnSelectedIndexChanged(EventArgs e)
-        {
-            EventHandler handler = SelectedIndexChanged;
-            if (handler != null) handler(this, e);
-        }
 
         public void BeginInit() { }
         public void EndInit() { }
@@ -435,7 +424,6 @@ namespace DevExpress.XtraEditors
         public int Id { get; set; }
         public bool IsLarge { get; set; }
         public string Name { get; set; }
-        public object Tag { get; set; }
 
         public string Text
         {

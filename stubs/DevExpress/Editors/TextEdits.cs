@@ -119,6 +119,7 @@ namespace DevExpress.XtraEditors
             {
                 RepositoryItemTextEdit p = Properties;
                 box.ReadOnly = p.ReadOnly || IsTextEditorDisabled;
+                if (!p.ReadOnly && IsTextEditorDisabled) box.BackColor = SystemColors.Window;
                 box.MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
                 box.UseSystemPasswordChar = p.UseSystemPasswordChar;
                 box.CharacterCasing = p.CharacterCasing;
@@ -215,58 +216,96 @@ namespace DevExpress.XtraEditors
             {
                 if (!ShowsButton(editorButton)) continue;
                 EditorButton current = editorButton;
-                Button button = new Button
-                {
-                    Text = ButtonText(current),
-                    Image = current.Image,
-                    Enabled = current.Enabled,
-                    Width = current.Width > 0 ? current.Width : (current.Caption.Length > 0 || current.Image != null ? 24 + 7 * current.Caption.Length : 20),
-                    Height = 20,
-                    Margin = Padding.Empty,
-                    FlatStyle = FlatStyle.Flat,
-                    TabStop = false,
-                    Tag = current
-                };
+                Button button = CreateStripButton(current.Kind, current.Caption, current.Image, current.Width);
+                button.Enabled = current.Enabled;
+                button.Tag = current;
                 button.Click += delegate { PressButton(current); };
                 if (!string.IsNullOrEmpty(current.ToolTip)) buttonTips.SetToolTip(button, current.ToolTip);
                 buttonStrip.Controls.Add(button);
             }
-            if (HasOwnDropDown) return;
+            foreach (ButtonPredefines kind in ExtraButtons())
+            {
+                ButtonPredefines current = kind;
+                Button extra = CreateStripButton(current, string.Empty, null, -1);
+                extra.Click += delegate { if (Enabled) OnButtonPressedDone(new EditorButton(current)); };
+                buttonStrip.Controls.Add(extra);
+            }
+        }
+
+        /// <summary>Buttons the editor shows besides Properties.Buttons: a popup editor's drop-down arrow when none is listed.</summary>
+        internal virtual ButtonPredefines[] ExtraButtons()
+        {
+            if (HasOwnDropDown || !(this is PopupBaseEdit)) return new ButtonPredefines[0];
             foreach (EditorButton editorButton in Properties.Buttons)
             {
-                if (editorButton.Kind == ButtonPredefines.Combo || editorButton.Kind == ButtonPredefines.Down) return;
+                if (editorButton.Kind == ButtonPredefines.Combo || editorButton.Kind == ButtonPredefines.Down) return new ButtonPredefines[0];
             }
-            if (this is PopupBaseEdit)
-            {
-                Button arrow = new Button { Text = "▾", Width = 20, Height = 20, Margin = Padding.Empty, FlatStyle = FlatStyle.Flat, TabStop = false };
-                arrow.Click += delegate { if (Enabled) OnButtonPressedDone(new EditorButton(ButtonPredefines.Combo)); };
-                buttonStrip.Controls.Add(arrow);
-            }
+            return new[] { ButtonPredefines.Combo };
         }
 
         /// <summary>Whether the hosted control has its own drop-down arrow (a combo box).</summary>
         internal bool HasOwnDropDown { get { return Inner is ComboBox; } }
 
-        private static string ButtonText(EditorButton button)
+        /// <summary>A flat button showing an editor button's caption, image or the mark of its kind.</summary>
+        private static Button CreateStripButton(ButtonPredefines kind, string caption, Image image, int width)
         {
-            if (!string.IsNullOrEmpty(button.Caption) || button.Image != null) return button.Caption;
-            switch (button.Kind)
+            string text = caption ?? string.Empty;
+            if (text.Length == 0 && image == null) text = KindText(kind);
+            Button button = new Button
             {
-                case ButtonPredefines.Ellipsis: return "…";
-                case ButtonPredefines.Combo:
-                case ButtonPredefines.Down: return "▾";
-                case ButtonPredefines.Up: return "▴";
-                case ButtonPredefines.Left: return "◂";
-                case ButtonPredefines.Right: return "▸";
+                Image = image,
+                Width = width > 0 ? width : Math.Max(22, text.Length > 1 ? 12 + 7 * text.Length : 22),
+                Height = 20,
+                Margin = Padding.Empty,
+                Padding = Padding.Empty,
+                FlatStyle = FlatStyle.Flat,
+                TabStop = false
+            };
+            if (text.Length == 0 && image == null && IsArrow(kind)) button.Paint += delegate (object s, PaintEventArgs e) { DrawArrow(e.Graphics, button.ClientRectangle, kind, button.Enabled); };
+            else if (text.Length > 0) button.Paint += delegate (object s, PaintEventArgs e)
+            {
+                Rectangle area = image == null ? button.ClientRectangle : new Rectangle(18, 0, Math.Max(0, button.Width - 18), button.Height);
+                TextRenderer.DrawText(e.Graphics, text, button.Font, area, button.Enabled ? button.ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
+            };
+            if (image != null) button.ImageAlign = text.Length > 0 ? ContentAlignment.MiddleLeft : ContentAlignment.MiddleCenter;
+            return button;
+        }
+
+        private static bool IsArrow(ButtonPredefines kind)
+        {
+            return kind == ButtonPredefines.Combo || kind == ButtonPredefines.Down || kind == ButtonPredefines.Up || kind == ButtonPredefines.Left || kind == ButtonPredefines.Right;
+        }
+
+        private static string KindText(ButtonPredefines kind)
+        {
+            switch (kind)
+            {
+                case ButtonPredefines.Ellipsis: return "...";
                 case ButtonPredefines.Plus: return "+";
-                case ButtonPredefines.Minus: return "−";
+                case ButtonPredefines.Minus: return "-";
                 case ButtonPredefines.Delete:
                 case ButtonPredefines.Clear:
-                case ButtonPredefines.Close: return "×";
-                case ButtonPredefines.OK: return "✓";
-                case ButtonPredefines.Search: return "🔍";
+                case ButtonPredefines.Close: return "X";
+                case ButtonPredefines.OK: return "OK";
+                case ButtonPredefines.Search: return "?";
                 default: return string.Empty;
             }
+        }
+
+        private static void DrawArrow(Graphics graphics, Rectangle bounds, ButtonPredefines kind, bool enabled)
+        {
+            int cx = bounds.Width / 2, cy = bounds.Height / 2;
+            Point[] points;
+            switch (kind)
+            {
+                case ButtonPredefines.Up: points = new[] { new Point(cx - 4, cy + 2), new Point(cx + 4, cy + 2), new Point(cx, cy - 2) }; break;
+                case ButtonPredefines.Left: points = new[] { new Point(cx + 2, cy - 4), new Point(cx + 2, cy + 4), new Point(cx - 2, cy) }; break;
+                case ButtonPredefines.Right: points = new[] { new Point(cx - 2, cy - 4), new Point(cx - 2, cy + 4), new Point(cx + 2, cy) }; break;
+                default: points = new[] { new Point(cx - 4, cy - 2), new Point(cx + 4, cy - 2), new Point(cx, cy + 2) }; break;
+            }
+            using (Brush brush = new SolidBrush(enabled ? SystemColors.ControlText : SystemColors.GrayText))
+                graphics.FillPolygon(brush, points);
         }
     }
 
@@ -304,10 +343,16 @@ namespace DevExpress.XtraEditors
     {
         public SpinEdit()
         {
-            Properties.Buttons.Add(new EditorButton(ButtonPredefines.Plus));
-            Properties.Buttons.Add(new EditorButton(ButtonPredefines.Minus));
             EditValue = 0m;
         }
+
+        /// <summary>The listed spin button is drawn as the up and down buttons.</summary>
+        internal override bool ShowsButton(EditorButton button)
+        {
+            return base.ShowsButton(button) && button.Kind != ButtonPredefines.Ellipsis && button.Kind != ButtonPredefines.Combo;
+        }
+
+        internal override ButtonPredefines[] ExtraButtons() { return new[] { ButtonPredefines.Up, ButtonPredefines.Down }; }
 
         public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)base.Properties; } }
 
@@ -364,12 +409,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemTimeEdit Properties { get { return (RepositoryItemTimeEdit)base.Properties; } }
 
         internal override RepositoryItem CreateProperties() { return new RepositoryItemTimeEdit(); }
-
-        public DateTime Time
-        {
-            get { return EditValue is DateTime ? (DateTime)EditValue : DateTime.MinValue; }
-            set { EditValue = value; }
-        }
 
         internal override object ParseText(string text)
         {

@@ -161,15 +161,6 @@ namespace DevExpress.Utils
         private readonly Dictionary<int, string> keys = new Dictionary<int, string>();
 
         public void SetKeyName(int index, string name) { keys[index] = name; }
-
-        public Image this[string key]
-        {
-            get
-            {
-                foreach (KeyValuePair<int, string> pair in keys) if (pair.Value == key && pair.Key < Count) return this[pair.Key];
-                return null;
-            }
-        }
     }
 
     /// <summary>The stored form of an ImageCollection's images (a resource value).</summary>
@@ -215,11 +206,6 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Drawing
 {
-    public partial class ObjectInfoArgs
-    {
-        public Rectangle Bounds { get; set; }
-    }
-
     /// <summary>What a row indicator cell shows; a CustomDrawRowIndicator handler sets DisplayText or ImageIndex.</summary>
     public partial class IndicatorObjectInfoArgs
     {
@@ -256,7 +242,6 @@ namespace DevExpress.Data
         public int GroupRowHandle { get; set; }
         /// <summary>The summary item being computed.</summary>
         public object Item { get; set; }
-        public int RowHandle { get; set; }
     }
 
     /// <summary>A callback passed to a locate call that completes at once.</summary>

@@ -497,7 +497,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public override void CloseEditor()
         {
-            if (IsShown) GridControl.Presenter.EndEdit();
+            if (IsShown) GridControl.Presenter.CommitEditor();
         }
 
         // ---- events raised by the grid ----

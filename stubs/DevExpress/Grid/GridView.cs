@@ -230,15 +230,15 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         // ---- editor and focus ----
 
-        /// <summary>Cells are edited with plain text boxes, so there is no editor object to hand out.</summary>
-        public BaseEdit ActiveEditor { get { return null; } }
+        /// <summary>The open cell editor (a plain TextEdit), null when no cell is being edited.</summary>
+        public BaseEdit ActiveEditor { get { return IsShown ? GridControl.Presenter.ActiveEditor : null; } }
 
         public bool IsEditing { get { return IsShown && GridControl.Presenter.IsEditing; } }
 
-        public void ShowEditor() { if (IsShown) GridControl.Presenter.BeginEdit(); }
-        public void PostEditor() { CloseEditor(); }
+        public void ShowEditor() { if (IsShown) GridControl.Presenter.ShowEditor(null); }
+        public void PostEditor() { if (IsShown) GridControl.Presenter.PostEditor(); }
         public void UpdateCurrentRow() { CloseEditor(); }
-        public void RefreshEditor(bool updateEditorValue) { if (IsShown) GridControl.Presenter.RefreshRow(FocusedRowHandle); }
+        public void RefreshEditor(bool updateEditorValue) { if (IsShown && updateEditorValue) GridControl.Presenter.RefreshEditor(); }
 
         public bool Focus()
         {
@@ -275,6 +275,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void ExportToRtf(string filePath) { GridExport.Rtf(this, filePath); }
 
         // ---- raised by the grid ----
+
+        /// <summary>Offers an edited value to ValidatingEditor; a refused value marks the column with the handler's error text.</summary>
+        internal bool RaiseValidatingEditor(GridColumn column, ref object value)
+        {
+            if (ValidatingEditor == null) return true;
+            BaseContainerValidateEditorEventArgs e = new BaseContainerValidateEditorEventArgs(value);
+            ValidatingEditor(this, e);
+            value = e.Value;
+            if (!e.Valid) SetColumnError(column, string.IsNullOrEmpty(e.ErrorText) ? "Invalid value" : e.ErrorText);
+            return e.Valid;
+        }
 
         internal void RaiseKeyUp(KeyEventArgs e) { if (KeyUp != null) KeyUp(this, e); }
         internal void RaiseMouseWheel(MouseEventArgs e) { if (MouseWheel != null) MouseWheel(this, e); }

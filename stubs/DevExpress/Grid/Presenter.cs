@@ -1,8 +1,10 @@
-// Stand-in for DevExpress XtraGrid's drawing (no registry serves it): a virtual-mode DataGridView inside the grid shows the main view's shown columns and rows and hands the user's clicks and edits back to the view.
+// Stand-in for DevExpress XtraGrid's drawing (no registry serves it): a virtual-mode DataGridView inside the grid shows the main view's shown columns and rows; the column's editor, put over a cell, edits it; clicks and edits go back to the view.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -15,12 +17,18 @@ namespace DevExpress.XtraGrid
         private readonly GridControl grid;
         private readonly DataGridView table;
         private List<GridColumn> shown = new List<GridColumn>();
-        private bool columnsDirty = true, posted, syncing, rowEdited;
+        private bool columnsDirty = true, posted, syncing, rowEdited, editing, movedByMouse;
+        private readonly Dictionary<object, InPlaceEditor> editors = new Dictionary<object, InPlaceEditor>();
+        private static readonly object TextKey = new object(), CheckKey = new object();
+        private InPlaceEditor editor;
+        private int editRow;
+        private GridColumn editColumn;
+        private object editOriginal;
 
         internal GridPresenter(GridControl grid)
         {
             this.grid = grid;
-            table = new DataGridView
+            table = new EditingTable(this)
             {
                 Dock = DockStyle.Fill,
                 VirtualMode = true,
@@ -32,15 +40,12 @@ namespace DevExpress.XtraGrid
                 RowHeadersWidth = 24,
                 BorderStyle = BorderStyle.None,
                 BackgroundColor = SystemColors.Window,
-                EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
+                EditMode = DataGridViewEditMode.EditProgrammatically,
             };
             grid.Controls.Add(table);
             table.CellValueNeeded += OnCellValueNeeded;
-            table.CellValuePushed += OnCellValuePushed;
-            table.CellBeginEdit += (s, e) => { if (View == null || !View.RaiseShowingEditor()) e.Cancel = true; };
-            table.EditingControlShowing += (s, e) => { if (View != null) View.RaiseShownEditor(); };
-            table.CellEndEdit += (s, e) => { if (View != null) View.RaiseHiddenEditor(); };
             table.CellClick += OnCellClick;
+            table.Scroll += (s, e) => CommitEditor();
             table.CurrentCellChanged += OnCurrentCellChanged;
             table.SelectionChanged += OnSelectionChanged;
             table.RowValidating += OnRowValidating;
@@ -55,9 +60,42 @@ namespace DevExpress.XtraGrid
             table.MouseWheel += (s, e) => { if (GridView != null) GridView.RaiseMouseWheel(e); };
             table.Click += (s, e) => { grid.ForwardClick(e); if (View != null) View.RaiseClick(e); };
             table.DoubleClick += (s, e) => { grid.ForwardDoubleClick(e); if (View != null) View.RaiseDoubleClick(e); };
-            table.KeyDown += (s, e) => { grid.RaiseProcessGridKey(e); if (View != null) View.RaiseKeyDown(e); grid.ForwardKeyDown(e); };
+            table.KeyDown += (s, e) =>
+            {
+                grid.RaiseProcessGridKey(e);
+                if (View != null) View.RaiseKeyDown(e);
+                grid.ForwardKeyDown(e);
+                if (e.KeyCode == Keys.F2 && !e.Handled) ShowEditor(null);
+            };
             table.KeyUp += (s, e) => { if (GridView != null) GridView.RaiseKeyUp(e); grid.ForwardKeyUp(e); };
-            table.KeyPress += (s, e) => grid.ForwardKeyPress(e);
+            table.KeyPress += (s, e) =>
+            {
+                grid.ForwardKeyPress(e);
+                if (!e.Handled && !char.IsControl(e.KeyChar)) { e.Handled = true; ShowEditor(e.KeyChar.ToString()); }
+            };
+        }
+
+        /// <summary>The table leaves the navigation keys to an open cell editor.</summary>
+        private sealed class EditingTable : DataGridView
+        {
+            private readonly GridPresenter owner;
+            internal EditingTable(GridPresenter owner) { this.owner = owner; }
+
+            protected override bool ProcessDialogKey(Keys keyData) { return !owner.EditorKeepsKey(keyData) && base.ProcessDialogKey(keyData); }
+            protected override bool ProcessCmdKey(ref Message msg, Keys keyData) { return !owner.EditorKeepsKey(keyData) && base.ProcessCmdKey(ref msg, keyData); }
+            protected override bool ProcessKeyPreview(ref Message m) { return !owner.editing && base.ProcessKeyPreview(ref m); }
+        }
+
+        private bool EditorKeepsKey(Keys keyData)
+        {
+            switch (keyData & Keys.KeyCode)
+            {
+                case Keys.Left: case Keys.Right: case Keys.Up: case Keys.Down: case Keys.Home: case Keys.End:
+                case Keys.PageUp: case Keys.PageDown: case Keys.Delete: case Keys.Back: case Keys.Space:
+                    return editing;
+                default:
+                    return false;
+            }
         }
 
         private ColumnView View { get { return grid.MainView as ColumnView; } }
@@ -77,17 +115,160 @@ namespace DevExpress.XtraGrid
 
         internal void ShowFocus() { if (!posted) ApplyFocus(); }
 
-        internal void EndEdit()
+        // ---- the cell editor: the column's editor over the focused cell ----
+
+        internal BaseEdit ActiveEditor { get { return editing ? editor.Editor : null; } }
+        internal bool IsEditing { get { return editing; } }
+
+        /// <summary>The editor of a column's repository item (a TextEdit or CheckEdit when it has none), made once per grid.</summary>
+        private InPlaceEditor EditorFor(GridColumn c)
         {
-            if (table.IsCurrentCellInEditMode) table.EndEdit();
+            object key = (object)c.ColumnEdit ?? (IsCheck(c) ? CheckKey : TextKey);
+            InPlaceEditor e;
+            if (editors.TryGetValue(key, out e)) return e;
+            e = new InPlaceEditor(c.ColumnEdit, IsCheck(c));
+            BaseEdit control = e.Editor;
+            control.Visible = false;
+            control.KeyDown += OnEditorKeyDown;
+            control.Leave += (s, a) => { PopupBaseEdit popup = control as PopupBaseEdit; if (popup == null || !popup.IsPopupOpen) CommitEditor(); };
+            table.Controls.Add(control);
+            editors[key] = e;
+            return e;
         }
 
-        internal void BeginEdit()
+        /// <summary>Opens the editor on the focused cell (with a typed character, when typing opened it; a check cell's editor toggles unseen); false when it stays closed.</summary>
+        internal bool ShowEditor(string typed)
         {
-            if (table.CurrentCell != null) table.BeginEdit(true);
+            ColumnView view = View;
+            if (view == null || editing || table.CurrentCell == null) return false;
+            int row = table.CurrentCell.RowIndex, column = table.CurrentCell.ColumnIndex;
+            GridColumn c = ColumnAt(column);
+            if (c == null || !Editable(view, c) || !view.RaiseShowingEditor()) return false;
+            editor = EditorFor(c);
+            editRow = row;
+            editColumn = c;
+            editOriginal = view.GetRowCellValue(row, c);
+            editor.LoadSettings();
+            BaseEdit control = editor.Editor;
+            editor.Quiet = true;
+            try { control.EditValue = editOriginal is DBNull ? null : editOriginal; }
+            finally { editor.Quiet = false; }
+            editing = true;
+            view.RaiseShownEditor();
+            if (IsCheck(c)) return true;
+            control.Bounds = table.GetCellDisplayRectangle(column, row, false);
+            control.Visible = true;
+            control.BringToFront();
+            control.PerformLayout();
+            control.Focus();
+            TextEdit text = control as TextEdit;
+            if (text != null && text.TextBox != null)
+            {
+                text.SelectAll();
+                if (typed != null) { text.TextBox.SelectedText = typed; text.TextBox.Select(text.TextBox.TextLength, 0); }
+            }
+            return true;
         }
 
-        internal bool IsEditing { get { return table.IsCurrentCellInEditMode; } }
+        /// <summary>Closes the editor, storing its value in the cell when it changed and the view accepts it.</summary>
+        internal void CommitEditor() { CloseEditor(true); }
+
+        /// <summary>Stores the editor's value in the cell and keeps the editor open.</summary>
+        internal void PostEditor()
+        {
+            if (!editing) return;
+            object value = editor.Editor.EditValue;
+            if (Store(value)) editOriginal = value;
+        }
+
+        internal void RefreshEditor()
+        {
+            if (!editing || View == null) return;
+            editOriginal = View.GetRowCellValue(editRow, editColumn);
+            editor.Quiet = true;
+            try { editor.Editor.EditValue = editOriginal is DBNull ? null : editOriginal; }
+            finally { editor.Quiet = false; }
+        }
+
+        /// <summary>Whether the mouse is over the part of a cell where its editor shows its buttons (about 24 pixels each, at the right).</summary>
+        private bool OnButtons(DataGridViewCellEventArgs e, RepositoryItemButtonEdit item)
+        {
+            int buttons = 0;
+            foreach (EditorButton b in item.Buttons) if (b.Visible) buttons++;
+            Rectangle cell = table.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+            return buttons > 0 && table.PointToClient(Control.MousePosition).X >= cell.Right - 24 * buttons;
+        }
+
+        /// <summary>A click on a button of an editor just opened by the click presses that button.</summary>
+        private bool PressButtonUnderMouse()
+        {
+            Control hit = editor.Editor;
+            for (Control child = hit.GetChildAtPoint(hit.PointToClient(Control.MousePosition)); child != null;
+                child = hit.GetChildAtPoint(hit.PointToClient(Control.MousePosition)))
+                hit = child;
+            Button button = hit as Button;
+            if (button == null) return false;
+            button.PerformClick();
+            return true;
+        }
+
+        private void CloseEditor(bool store)
+        {
+            if (!editing) return;
+            editing = false;
+            BaseEdit control = editor.Editor;
+            bool hadFocus = control.ContainsFocus;
+            control.Visible = false;
+            ColumnView view = View;
+            if (view == null) return;
+            if (store) Store(control.EditValue);
+            view.RaiseHiddenEditor();
+            if (hadFocus) table.Focus();
+        }
+
+        /// <summary>Stores an edited value that changed, can stand in the column and passes ValidatingEditor; false otherwise.</summary>
+        private bool Store(object value)
+        {
+            ColumnView view = View;
+            if (view == null || Same(value, editOriginal)) return false;
+            string text = value as string;
+            Type type = editColumn.ColumnType;
+            if (!string.IsNullOrEmpty(text) && type != typeof(string) && type != typeof(object) && ColumnView.Coerce(text, type) == null)
+            {
+                view.SetColumnError(editColumn, "Invalid value");
+                return false;
+            }
+            GridView gridView = view as GridView;
+            if (gridView != null && !gridView.RaiseValidatingEditor(editColumn, ref value)) return false;
+            rowEdited = true;
+            view.SetValueFromEditor(editRow, editColumn, value);
+            return true;
+        }
+
+        private static bool Same(object a, object b)
+        {
+            if (a is DBNull) a = null;
+            if (b is DBNull) b = null;
+            return Equals(a, b) || (a != null && b != null && a.ToString() == b.ToString());
+        }
+
+        private void OnEditorKeyDown(object sender, KeyEventArgs e)
+        {
+            int row = editRow;
+            switch (e.KeyCode)
+            {
+                case Keys.Enter: case Keys.Tab: CommitEditor(); break;
+                case Keys.Escape: CloseEditor(false); break;
+                case Keys.Up: case Keys.Down:
+                    if (editor.Editor is PopupBaseEdit) return;
+                    CommitEditor();
+                    int next = row + (e.KeyCode == Keys.Up ? -1 : 1);
+                    if (table.CurrentCell != null && next >= 0 && next < table.RowCount) table.CurrentCell = table[table.CurrentCell.ColumnIndex, next];
+                    break;
+                default: return;
+            }
+            e.Handled = true;
+        }
 
         private void Post()
         {
@@ -102,6 +283,7 @@ namespace DevExpress.XtraGrid
             posted = false;
             if (grid.IsDisposed) return;
             ColumnView view = View;
+            if (columnsDirty || (editing && (view == null || view.RowCount != table.RowCount))) CloseEditor(false);
             syncing = true;
             try
             {
@@ -190,27 +372,32 @@ namespace DevExpress.XtraGrid
             else e.Value = view.DisplayText(e.RowIndex, c);
         }
 
-        private void OnCellValuePushed(object sender, DataGridViewCellValueEventArgs e)
-        {
-            ColumnView view = View;
-            GridColumn c = ColumnAt(e.ColumnIndex);
-            if (view == null || c == null) return;
-            rowEdited = true;
-            view.SetValueFromEditor(e.RowIndex, c, e.Value);
-        }
-
-        /// <summary>A click on a check cell toggles its value; then the view raises its cell and row clicks.</summary>
+        /// <summary>
+        /// A click on a check cell toggles it through its editor; a click on the focused cell, or on a button of a button
+        /// column's editor, opens the editor; then the view raises its cell and row clicks.
+        /// </summary>
         private void OnCellClick(object sender, DataGridViewCellEventArgs e)
         {
             ColumnView view = View;
             GridColumn c = ColumnAt(e.ColumnIndex);
+            bool onFocused = !movedByMouse;
+            movedByMouse = false;
             if (view == null || e.RowIndex < 0) return;
-            if (c != null && IsCheck(c) && Editable(view, c) && view.RaiseShowingEditor())
+            if (c != null && IsCheck(c))
             {
-                object v = view.GetRowCellValue(e.RowIndex, c);
-                rowEdited = true;
-                view.SetValueFromEditor(e.RowIndex, c, !(v is bool && (bool)v));
+                if (ShowEditor(null))
+                {
+                    object v = editor.Editor.EditValue;
+                    editor.Editor.EditValue = !(v is bool && (bool)v);
+                    CommitEditor();
+                }
             }
+            else if (c != null && c.ColumnEdit is RepositoryItemButtonEdit && !(c.ColumnEdit is RepositoryItemPopupBase)
+                && (onFocused || OnButtons(e, (RepositoryItemButtonEdit)c.ColumnEdit)))
+            {
+                if (ShowEditor(null) && !PressButtonUnderMouse() && !onFocused) CloseEditor(false);
+            }
+            else if (c != null && onFocused) ShowEditor(null);
             if (GridView != null) GridView.RaiseRowClicks(e.RowIndex, c);
         }
 
@@ -218,6 +405,8 @@ namespace DevExpress.XtraGrid
         {
             ColumnView view = View;
             if (syncing || view == null || table.CurrentCell == null) return;
+            CommitEditor();
+            movedByMouse = Control.MouseButtons != MouseButtons.None;
             view.SetFocus(table.CurrentCell.RowIndex, false);
             GridColumn c = ColumnAt(table.CurrentCell.ColumnIndex);
             if (c != null) view.FocusedColumn = c;

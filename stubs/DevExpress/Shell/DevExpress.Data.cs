@@ -3,10 +3,10 @@
 namespace DevExpress.Data
 {
     public delegate void CustomSummaryEventHandler(object sender, global::DevExpress.Data.CustomSummaryEventArgs e);
-    public enum ColumnSortOrder { Ascending, Descending }
+    public enum ColumnSortOrder { None, Ascending, Descending }
     public enum CustomSummaryProcess { Calculate, Start }
-    public enum SummaryItemType { Count, Custom, None }
-    public enum UnboundColumnType { Boolean, Decimal, Integer }
+    public enum SummaryItemType { None, Count, Custom }
+    public enum UnboundColumnType { Bound, Boolean, Decimal, Integer }
     public partial class CustomSummaryEventArgs : global::System.EventArgs { }
     public partial class OperationCompleted { }
 }

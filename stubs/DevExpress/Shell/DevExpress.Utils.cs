@@ -4,18 +4,18 @@ namespace DevExpress.Utils
 {
     public delegate void ToolTipControllerGetActiveObjectInfoEventHandler(object sender, global::System.EventArgs e);
     public enum DefaultBoolean { Default, False, True }
-    public enum EditorShowMode { Click, MouseDown, MouseUp }
-    public enum FormatType { Custom, DateTime, None, Numeric }
+    public enum EditorShowMode { Default, Click, MouseDown, MouseUp }
+    public enum FormatType { None, Custom, DateTime, Numeric }
     public enum HKeyPrefix { Show }
-    public enum HorzAlignment { Center, Default, Far, Near }
-    public enum Locations { Right, Top }
+    public enum HorzAlignment { Default, Center, Far, Near }
+    public enum Locations { Default, Right, Top }
     public enum ToolTipIconSize { Small }
     public enum ToolTipIconType { Hand, Information }
     public enum ToolTipLocation { BottomLeft, LeftBottom, RightCenter, RightTop, TopCenter, TopLeft, TopRight }
     public enum ToolTipStyle { Office2007, Windows7 }
     public enum ToolTipType { SuperTip }
-    public enum VertAlignment { Center, Top }
-    public enum WordWrap { NoWrap, Wrap }
+    public enum VertAlignment { Default, Center, Top }
+    public enum WordWrap { Default, NoWrap, Wrap }
     public partial class AppearanceObject { }
     public partial class AppearanceOptions { }
     public partial class DXMouseEventArgs : global::System.Windows.Forms.MouseEventArgs { }

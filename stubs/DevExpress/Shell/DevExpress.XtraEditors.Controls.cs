@@ -15,11 +15,11 @@ namespace DevExpress.XtraEditors.Controls
     public enum CheckStyles { Standard }
     public enum EditValueChangedFiringMode { Default }
     public enum ExceptionMode { Ignore }
-    public enum PictureSizeMode { Squeeze, Stretch, StretchVertical }
+    public enum PictureSizeMode { Clip, Squeeze, Stretch, StretchVertical }
     public enum ProgressViewStyle { Solid }
     public enum ResizeMode { LiveResize }
     public enum StyleIndeterminate { Grayed, Inactive, Unchecked }
-    public enum TextEditStyles { Disable, DisableTextEditor, HideTextEditor, Standard }
+    public enum TextEditStyles { Standard, Disable, DisableTextEditor, HideTextEditor }
     public partial class BaseContainerValidateEditorEventArgs : global::System.EventArgs { }
     public partial class ButtonPressedEventArgs : global::System.EventArgs { }
     public partial class ChangingEventArgs : global::System.ComponentModel.CancelEventArgs { }

@@ -3,4 +3,5 @@
 namespace DevExpress.XtraSplashScreen
 {
     public partial class SplashScreenManager : global::System.ComponentModel.Component { }
+    public partial class SplashScreen : global::DevExpress.XtraEditors.XtraForm { }
 }

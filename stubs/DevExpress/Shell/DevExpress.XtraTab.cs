@@ -4,8 +4,8 @@ namespace DevExpress.XtraTab
 {
     public delegate void TabPageChangedEventHandler(object sender, global::DevExpress.XtraTab.TabPageChangedEventArgs e);
     public delegate void TabPageEventHandler(object sender, global::DevExpress.XtraTab.TabPageEventArgs e);
-    public enum ClosePageButtonShowMode { InAllTabPageHeaders }
-    public enum TabHeaderLocation { Bottom, Right }
+    public enum ClosePageButtonShowMode { Default, InAllTabPageHeaders }
+    public enum TabHeaderLocation { Top, Bottom, Left, Right }
     public partial class TabPageChangedEventArgs : global::System.EventArgs { }
     public partial class TabPageEventArgs : global::System.EventArgs { }
     public partial class XtraTabControl : global::System.Windows.Forms.Control { }
