@@ -58,6 +58,11 @@ namespace DevExpress.XtraBars.Alerter
         /// <summary>Shows a notice; tag comes back in AlertClick's Info.</summary>
         public void Show(Form owner, string caption, string text, string hotTrackedText, Image image, object tag)
         {
+            if (owner != null && owner.IsHandleCreated && owner.InvokeRequired)
+            {
+                owner.BeginInvoke((MethodInvoker)delegate { Show(owner, caption, text, hotTrackedText, image, tag); });
+                return;
+            }
             AlertInfo info = new AlertInfo(caption, text, hotTrackedText, image, tag);
             if (FormMaxCount > 0 && open.Count >= FormMaxCount) open[0].Close();
             AlertForm form = new AlertForm(this, info);
@@ -115,7 +120,8 @@ namespace DevExpress.XtraBars.Alerter
             StartPosition = FormStartPosition.Manual;
             ShowInTaskbar = false;
             TopMost = true;
-            BackColor = SystemColors.Info;
+            string skin = owner.LookAndFeel.SkinName ?? string.Empty;
+            BackColor = skin.Contains("Green") ? Color.FromArgb(200, 235, 200) : skin.Contains("Pink") ? Color.FromArgb(245, 205, 215) : SystemColors.Info;
             Padding = new Padding(8);
             Width = 300;
             OpacityLevel = 1;

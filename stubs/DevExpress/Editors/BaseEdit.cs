@@ -34,6 +34,7 @@ namespace DevExpress.XtraEditors
         public BaseEdit()
         {
             SetStyle(ControlStyles.Selectable, true);
+            base.TabStop = false;
             properties = CreateProperties();
             properties.PropertiesChanged += delegate { ApplyProperties(); };
             properties.Appearance.Changed += delegate { ApplyAppearance(); };
@@ -140,9 +141,10 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>Text is the value's display text; an empty value reads as an empty text (NullText is only shown).</summary>
         private void UpdateText()
         {
-            base.Text = GetDisplayText(editValue) ?? string.Empty;
+            base.Text = editValue == null || editValue is DBNull ? string.Empty : GetDisplayText(editValue) ?? string.Empty;
         }
 
         /// <summary>Puts the value into the hosted control.</summary>
@@ -202,6 +204,17 @@ namespace DevExpress.XtraEditors
         {
             base.OnGotFocus(e);
             if (inner != null && inner.CanFocus) inner.Focus();
+        }
+
+        /// <summary>Whether tabbing stops at the editor: the hosted control is the stop (the editor itself never is, so Shift+Tab does not loop).</summary>
+        public new bool TabStop
+        {
+            get { return inner == null || inner.TabStop; }
+            set
+            {
+                if (inner != null) inner.TabStop = value;
+                base.TabStop = false;
+            }
         }
 
         protected override void OnEnabledChanged(EventArgs e)

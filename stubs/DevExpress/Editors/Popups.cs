@@ -715,7 +715,7 @@ namespace DevExpress.XtraEditors
             return EditValue;
         }
 
-        internal override string EditText(object value) { return GetDisplayText(value); }
+        internal override string EditText(object value) { return value == null || value is DBNull ? string.Empty : GetDisplayText(value); }
 
         /// <summary>A date shows in the display format; without one, in the edit mask, else as a short date.</summary>
         internal override string GetDisplayText(object value)

@@ -66,6 +66,12 @@ namespace DevExpress.XtraWaitForm
         public virtual void SetDescription(string description) { }
 
         public virtual void ProcessCommand(Enum cmd, object arg) { }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid);
+        }
     }
 
     /// <summary>A busy marker with a caption and a description beside it.</summary>
@@ -120,8 +126,8 @@ namespace DevExpress.XtraWaitForm
             Color captionColor = captionLook.Options.UseForeColor && !captionLook.ForeColor.IsEmpty ? captionLook.ForeColor : ForeColor;
             Color descriptionColor = descriptionLook.Options.UseForeColor && !descriptionLook.ForeColor.IsEmpty ? descriptionLook.ForeColor : ForeColor;
             int half = Height / 2;
-            TextRenderer.DrawText(e.Graphics, caption, captionFont, new Rectangle(textLeft, 0, Width - textLeft, half), captionColor, TextFormatFlags.Bottom | TextFormatFlags.Left);
-            TextRenderer.DrawText(e.Graphics, description, descriptionFont, new Rectangle(textLeft, half, Width - textLeft, Height - half), descriptionColor, TextFormatFlags.Top | TextFormatFlags.Left);
+            TextRenderer.DrawText(e.Graphics, caption, captionFont, new Rectangle(textLeft, 0, Width - textLeft, half), captionColor, TextFormatFlags.Bottom | TextFormatFlags.Left | TextFormatFlags.SingleLine);
+            TextRenderer.DrawText(e.Graphics, description, descriptionFont, new Rectangle(textLeft, half, Width - textLeft, Height - half), descriptionColor, TextFormatFlags.Top | TextFormatFlags.Left | TextFormatFlags.SingleLine);
         }
     }
 }

@@ -65,7 +65,15 @@ namespace DevExpress.XtraEditors
             button.MouseEnter += delegate { OnMouseEnter(EventArgs.Empty); };
             button.MouseLeave += delegate { OnMouseLeave(EventArgs.Empty); };
             Controls.Add(button);
+            base.TabStop = false;
             Size = new Size(75, 23);
+        }
+
+        /// <summary>Whether tabbing stops at the button (the inner button is the stop, so Shift+Tab does not loop).</summary>
+        public new bool TabStop
+        {
+            get { return button.TabStop; }
+            set { button.TabStop = value; }
         }
 
         /// <summary>The dialog result the button gives its form when clicked.</summary>

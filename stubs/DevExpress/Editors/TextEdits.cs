@@ -27,6 +27,15 @@ namespace DevExpress.XtraEditors
         internal virtual void HookInput(Control control)
         {
             control.TextChanged += delegate { if (!Showing) SetEditValueFromUser(ParseText(control.Text)); };
+            control.KeyPress += delegate (object s, KeyPressEventArgs e) { if (!e.Handled && !AcceptsChar(e.KeyChar)) e.Handled = true; };
+        }
+
+        /// <summary>Whether a typed character fits the mask (a numeric mask takes digits, signs and separators only).</summary>
+        private bool AcceptsChar(char c)
+        {
+            if (char.IsControl(c) || Properties.Mask.MaskType != MaskType.Numeric) return true;
+            NumberFormatInfo format = CultureInfo.CurrentCulture.NumberFormat;
+            return char.IsDigit(c) || format.NumberDecimalSeparator.IndexOf(c) >= 0 || format.NumberGroupSeparator.IndexOf(c) >= 0 || format.NegativeSign.IndexOf(c) >= 0;
         }
 
         public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
@@ -100,7 +109,8 @@ namespace DevExpress.XtraEditors
         internal override void ShowValue(object value)
         {
             if (Inner == null) return;
-            string text = Inner.ContainsFocus ? EditText(value) : GetDisplayText(value);
+            bool typed = TextBox != null && !TextBox.ReadOnly;
+            string text = Inner.ContainsFocus || (typed && (value == null || value is DBNull)) ? EditText(value) : GetDisplayText(value);
             if (Inner.Text != text) Inner.Text = text;
         }
 
@@ -424,6 +434,6 @@ namespace DevExpress.XtraEditors
             return base.GetDisplayText(value);
         }
 
-        internal override string EditText(object value) { return GetDisplayText(value); }
+        internal override string EditText(object value) { return value == null || value is DBNull ? string.Empty : GetDisplayText(value); }
     }
 }

@@ -544,6 +544,35 @@ namespace DevExpress.XtraGrid.Views.Base
             catch (FormatException) { return null; }
         }
 
+        /// <summary>A column summary over the view's rows: Sum, Count, Min, Max or Average of its field (the column's when it names none); null for other kinds.</summary>
+        internal object SummaryValue(GridSummaryItem item, GridColumn column)
+        {
+            string field = string.IsNullOrEmpty(item.FieldName) ? column.FieldName : item.FieldName;
+            string kind = item.SummaryType.ToString();
+            if (kind == "Count") return RowCount;
+            decimal total = 0;
+            int count = 0;
+            object min = null, max = null;
+            for (int h = 0; h < RowCount; h++)
+            {
+                object v = GetRowCellValue(h, field);
+                if (v == null || v is DBNull) continue;
+                count++;
+                if (min == null || CompareValues(v, min) < 0) min = v;
+                if (max == null || CompareValues(v, max) > 0) max = v;
+                try { total += Convert.ToDecimal(v, CultureInfo.CurrentCulture); }
+                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException) { }
+            }
+            switch (kind)
+            {
+                case "Sum": return total;
+                case "Average": return count > 0 ? (object)(total / count) : null;
+                case "Min": return min;
+                case "Max": return max;
+                default: return null;
+            }
+        }
+
         internal int BestWidth(GridColumn column)
         {
             System.Drawing.Font font = Control.DefaultFont;

@@ -77,14 +77,14 @@ namespace DevExpress.XtraGrid.Columns
         }
         private RepositoryItem columnEdit;
 
-        private UnboundColumnType? unboundType;
-        /// <summary>Set when the column's values are not in the data source but held or supplied by the view.</summary>
+        private UnboundColumnType unboundType;
+        /// <summary>Other than Bound when the column's values are not in the data source but held or supplied by the view.</summary>
         public UnboundColumnType UnboundType
         {
-            get { return unboundType ?? default(UnboundColumnType); }
+            get { return unboundType; }
             set { unboundType = value; Changed(); }
         }
-        internal bool IsUnbound { get { return unboundType.HasValue; } }
+        internal bool IsUnbound { get { return unboundType != UnboundColumnType.Bound; } }
 
         /// <summary>The type of the column's values: the bound property's type, or the unbound type.</summary>
         public Type ColumnType
@@ -93,7 +93,7 @@ namespace DevExpress.XtraGrid.Columns
             {
                 if (IsUnbound)
                 {
-                    switch (unboundType.Value)
+                    switch (unboundType)
                     {
                         case UnboundColumnType.Boolean: return typeof(bool);
                         case UnboundColumnType.Decimal: return typeof(decimal);

@@ -21,6 +21,7 @@ namespace DevExpress.XtraGrid
         private readonly Dictionary<object, InPlaceEditor> editors = new Dictionary<object, InPlaceEditor>();
         private static readonly object TextKey = new object(), CheckKey = new object();
         private InPlaceEditor editor;
+        private Panel footer;
         private int editRow;
         private GridColumn editColumn;
         private object editOriginal;
@@ -291,6 +292,7 @@ namespace DevExpress.XtraGrid
                 int rows = view != null && table.ColumnCount > 0 ? view.RowCount : 0;
                 if (table.RowCount != rows) table.RowCount = rows;
                 table.Invalidate();
+                if (footer != null) footer.Invalidate();
             }
             finally { syncing = false; }
             ApplyFocus();
@@ -302,6 +304,7 @@ namespace DevExpress.XtraGrid
             table.Columns.Clear();
             shown = view != null ? view.Columns.Shown() : new List<GridColumn>();
             GridView gridView = view as GridView;
+            if (footer != null) footer.Visible = gridView != null && gridView.OptionsView.ShowFooter;
             if (gridView != null)
             {
                 table.ColumnHeadersVisible = gridView.OptionsView.ShowColumnHeaders;
@@ -309,6 +312,15 @@ namespace DevExpress.XtraGrid
                 table.MultiSelect = gridView.OptionsSelection.MultiSelect;
                 table.AutoSizeColumnsMode = gridView.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
                 if (gridView.RowHeight > 0) table.RowTemplate.Height = gridView.RowHeight;
+                if (gridView.OptionsView.ShowFooter && footer == null)
+                {
+                    footer = new Panel { Dock = DockStyle.Bottom, Height = 20 };
+                    footer.Paint += OnFooterPaint;
+                    grid.Controls.Add(footer);
+                    table.BringToFront();
+                    table.Scroll += (s, e) => footer.Invalidate();
+                    table.ColumnWidthChanged += (s, e) => footer.Invalidate();
+                }
             }
             foreach (GridColumn c in shown)
             {
@@ -343,6 +355,26 @@ namespace DevExpress.XtraGrid
             }
             catch (InvalidOperationException) { }
             finally { syncing = false; }
+        }
+
+        /// <summary>The footer shows each shown column's first summary under the column.</summary>
+        private void OnFooterPaint(object sender, PaintEventArgs e)
+        {
+            ColumnView view = View;
+            if (view == null) return;
+            for (int i = 0; i < shown.Count && i < table.ColumnCount; i++)
+            {
+                if (shown[i].Summary.Count == 0) continue;
+                Rectangle column = table.GetColumnDisplayRectangle(i, false);
+                GridSummaryItem item = shown[i].Summary[0];
+                object value = column.Width > 0 ? view.SummaryValue(item, shown[i]) : null;
+                if (value == null) continue;
+                string text;
+                try { text = string.Format(string.IsNullOrEmpty(item.DisplayFormat) ? "{0}" : item.DisplayFormat, value); }
+                catch (FormatException) { text = value.ToString(); }
+                TextRenderer.DrawText(e.Graphics, text, table.Font, new Rectangle(column.X + 2, 2, column.Width - 4, footer.Height - 4),
+                    SystemColors.ControlText, TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
+            }
         }
 
         // ---- cells ----
