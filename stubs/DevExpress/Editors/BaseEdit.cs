@@ -68,7 +68,7 @@ namespace DevExpress.XtraEditors
             set { EditValue = ParseText(value ?? string.Empty); }
         }
 
-        /// <summary>The value a text stands for (the text itself, or null for an empty text, unless the editor knows better).</summary>
+        /// <summary>The value a text stands for (the text itself, unless the editor knows better).</summary>
         internal virtual object ParseText(string text) { return text; }
 
         /// <summary>The text shown for the value.</summary>

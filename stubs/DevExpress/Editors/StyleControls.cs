@@ -202,7 +202,7 @@ namespace DevExpress.XtraEditors
 
         private void FitToText()
         {
-            if (autoSizeMode == LabelAutoSizeMode.None) return;
+            if (autoSizeMode == LabelAutoSizeMode.None || Dock == DockStyle.Fill) return;
             if (autoSizeMode == LabelAutoSizeMode.Vertical)
             {
                 Size wrapped = TextRenderer.MeasureText(Text ?? string.Empty, TextFont, new Size(Math.Max(1, Width), int.MaxValue), TextFormatFlags.WordBreak);
@@ -246,6 +246,9 @@ namespace DevExpress.XtraEditors
         public object DataSource { get { return list.DataSource; } set { list.DataSource = value; } }
         public string DisplayMember { get { return list.DisplayMember; } set { list.DisplayMember = value; } }
         public string ValueMember { get { return list.ValueMember; } set { list.ValueMember = value; } }
+
+        /// <summary>The index of the selected row (-1 for none).</summary>
+        public int SelectedIndex { get { return list.SelectedIndex; } set { list.SelectedIndex = value; } }
 
         public void BeginInit() { }
         public void EndInit() { }
@@ -355,15 +358,34 @@ namespace DevExpress.XtraEditors
                         FlatStyle = FlatStyle.Flat,
                         TextAlign = ContentAlignment.BottomLeft
                     };
-                    if (item.Appearance.Options.UseBackColor && !item.Appearance.BackColor.IsEmpty) tile.BackColor = item.Appearance.BackColor;
-                    else if (AppearanceItem.Normal.Options.UseBackColor && !AppearanceItem.Normal.BackColor.IsEmpty) tile.BackColor = AppearanceItem.Normal.BackColor;
-                    if (AppearanceItem.Normal.Options.UseForeColor && !AppearanceItem.Normal.ForeColor.IsEmpty) tile.ForeColor = AppearanceItem.Normal.ForeColor;
-                    if (AppearanceItem.Normal.HasFont) tile.Font = AppearanceItem.Normal.Font;
                     tile.Click += delegate { current.RaiseItemClick(); };
+                    item.Tile = tile;
+                    ApplyLook(item);
                     board.Controls.Add(tile);
                 }
             }
             board.ResumeLayout();
+        }
+
+        /// <summary>Colours a tile: its own appearance, else the control's normal one.</summary>
+        internal void ApplyLook(TileItem item)
+        {
+            Button tile = item.Tile;
+            if (tile == null) return;
+            AppearanceObject normal = AppearanceItem.Normal;
+            AppearanceObject own = item.Appearance;
+            AppearanceObject back = own.Options.UseBackColor && !own.BackColor.IsEmpty ? own : normal;
+            if (back.Options.UseBackColor && !back.BackColor.IsEmpty) tile.BackColor = back.BackColor;
+            if (own.Options.UseForeColor && !own.ForeColor.IsEmpty) tile.ForeColor = own.ForeColor;
+            else if (normal.Options.UseForeColor && !normal.ForeColor.IsEmpty) tile.ForeColor = normal.ForeColor;
+            if (own.HasFont) tile.Font = own.Font;
+            else if (normal.HasFont) tile.Font = normal.Font;
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            Rebuild();
         }
     }
 
@@ -387,7 +409,7 @@ namespace DevExpress.XtraEditors
         {
             base.Add(group);
             group.Owner = owner;
-            owner.Rebuild();
+            if (owner.IsHandleCreated) owner.Rebuild();
         }
     }
 
@@ -410,7 +432,8 @@ namespace DevExpress.XtraEditors
         public new void Add(TileItem item)
         {
             base.Add(item);
-            if (group.Owner != null) group.Owner.Rebuild();
+            item.Group = group;
+            if (group.Owner != null && group.Owner.IsHandleCreated) group.Owner.Rebuild();
         }
     }
 
@@ -423,7 +446,13 @@ namespace DevExpress.XtraEditors
         {
             Elements = new List<TileItemElement>();
             AppearanceItem = new TileItemAppearances();
+            appearance.Changed += delegate { if (Group != null && Group.Owner != null) Group.Owner.ApplyLook(this); };
         }
+
+        internal TileGroup Group { get; set; }
+
+        /// <summary>The button that shows the tile, once shown.</summary>
+        internal Button Tile { get; set; }
 
         public List<TileItemElement> Elements { get; private set; }
         public AppearanceObject Appearance { get { return appearance; } }

@@ -115,8 +115,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void SetDataSource(object source)
         {
-            IBindingList old = list as IBindingList;
-            if (old != null) old.ListChanged -= OnListChanged;
+            DetachList();
             dataSource = source;
             list = ToList(source);
             IBindingList bound = list as IBindingList;
@@ -127,8 +126,14 @@ namespace DevExpress.XtraGrid.Views.Base
             PopulateIfEmpty();
             orderDirty = true;
             if (DataSourceChanged != null) DataSourceChanged(this, EventArgs.Empty);
-            ClampFocus(true);
+            SetFocus(0, true);
             DataChanged();
+        }
+
+        internal void DetachList()
+        {
+            IBindingList bound = list as IBindingList;
+            if (bound != null) bound.ListChanged -= OnListChanged;
         }
 
         private static IList ToList(object source)
@@ -169,7 +174,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
                 properties = ListBindingHelper.GetListItemProperties(list);
             orderDirty = true;
-            ClampFocus(true);
+            ClampFocus();
             DataChanged();
         }
 
@@ -436,7 +441,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>After the rows changed: focus the first row of a list that got rows, keep the focus inside the rows.</summary>
-        private void ClampFocus(bool raise)
+        private void ClampFocus()
         {
             int count = RowCount;
             int wanted = focused;
@@ -466,7 +471,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void EndUpdateCore()
         {
-            if (updating > 0 && --updating == 0) { orderDirty = true; ClampFocus(true); DataChanged(); LayoutChanged(); }
+            if (updating > 0 && --updating == 0) { orderDirty = true; ClampFocus(); DataChanged(); LayoutChanged(); }
         }
 
         /// <summary>The rows changed: the shown grid reloads them.</summary>
@@ -491,7 +496,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (list != null && list != dataSource && !(dataSource is DataTable) && !(dataSource is DataSet)) list = ToList(dataSource);
             orderDirty = true;
-            ClampFocus(true);
+            ClampFocus();
             DataChanged();
         }
 

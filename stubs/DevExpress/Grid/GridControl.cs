@@ -116,6 +116,21 @@ namespace DevExpress.XtraGrid
             Presenter.ViewChanged();
         }
 
+        /// <summary>Focus given to the grid goes on to its table.</summary>
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            if (Presenter.Table.CanFocus) Presenter.Table.Focus();
+        }
+
+        /// <summary>A disposed grid's view stops following its list (a table may outlive the form).</summary>
+        protected override void Dispose(bool disposing)
+        {
+            ColumnView view = MainView as ColumnView;
+            if (disposing && view != null) view.DetachList();
+            base.Dispose(disposing);
+        }
+
         internal void RaiseProcessGridKey(KeyEventArgs e) { if (ProcessGridKey != null) ProcessGridKey(this, e); }
 
         // Mouse and key events of the hosted table are the grid's own.

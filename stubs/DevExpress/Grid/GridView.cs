@@ -287,6 +287,20 @@ namespace DevExpress.XtraGrid.Views.Grid
             return e.Valid;
         }
 
+        /// <summary>The repository item that edits a cell: the column's, or the one CustomRowCellEdit and CustomRowCellEditForEditing choose.</summary>
+        internal RepositoryItem CellEdit(int rowHandle, GridColumn column)
+        {
+            RepositoryItem item = column.ColumnEdit;
+            foreach (CustomRowCellEditEventHandler handler in new[] { CustomRowCellEdit, CustomRowCellEditForEditing })
+            {
+                if (handler == null) continue;
+                CustomRowCellEditEventArgs e = new CustomRowCellEditEventArgs(rowHandle, column, item);
+                handler(this, e);
+                item = e.RepositoryItem;
+            }
+            return item;
+        }
+
         internal void RaiseKeyUp(KeyEventArgs e) { if (KeyUp != null) KeyUp(this, e); }
         internal void RaiseMouseWheel(MouseEventArgs e) { if (MouseWheel != null) MouseWheel(this, e); }
 

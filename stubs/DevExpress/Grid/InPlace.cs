@@ -37,7 +37,7 @@ namespace DevExpress.XtraGrid
             return check ? (BaseEdit)new CheckEdit() : new TextEdit();
         }
 
-        /// <summary>Takes the item's current settings (values, lists, formats) into the editor's own.</summary>
+        /// <summary>Takes the item's current settings (values, lists, formats; an unset text keeps the editor's own) into the editor's own.</summary>
         internal void LoadSettings()
         {
             if (item == null) return;
@@ -54,6 +54,7 @@ namespace DevExpress.XtraGrid
                 try
                 {
                     object value = p.GetValue(from, null);
+                    if (value == null && p.PropertyType == typeof(string)) continue;
                     if (p.GetSetMethod() != null) { p.SetValue(to, value, null); continue; }
                     object target = p.GetValue(to, null);
                     if (value == null || target == null || ReferenceEquals(value, target)) continue;

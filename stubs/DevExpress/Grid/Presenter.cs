@@ -76,13 +76,23 @@ namespace DevExpress.XtraGrid
             };
         }
 
-        /// <summary>The table leaves the navigation keys to an open cell editor.</summary>
+        /// <summary>The table leaves the navigation keys to an open cell editor; Enter closes the editor, Escape drops its change.</summary>
         private sealed class EditingTable : DataGridView
         {
             private readonly GridPresenter owner;
             internal EditingTable(GridPresenter owner) { this.owner = owner; }
 
-            protected override bool ProcessDialogKey(Keys keyData) { return !owner.EditorKeepsKey(keyData) && base.ProcessDialogKey(keyData); }
+            protected override bool ProcessDialogKey(Keys keyData)
+            {
+                Keys key = keyData & Keys.KeyCode;
+                if (owner.editing && (key == Keys.Enter || key == Keys.Escape))
+                {
+                    owner.CloseEditor(key == Keys.Enter);
+                    return true;
+                }
+                return !owner.EditorKeepsKey(keyData) && base.ProcessDialogKey(keyData);
+            }
+
             protected override bool ProcessCmdKey(ref Message msg, Keys keyData) { return !owner.EditorKeepsKey(keyData) && base.ProcessCmdKey(ref msg, keyData); }
             protected override bool ProcessKeyPreview(ref Message m) { return !owner.editing && base.ProcessKeyPreview(ref m); }
         }
@@ -121,13 +131,13 @@ namespace DevExpress.XtraGrid
         internal BaseEdit ActiveEditor { get { return editing ? editor.Editor : null; } }
         internal bool IsEditing { get { return editing; } }
 
-        /// <summary>The editor of a column's repository item (a TextEdit or CheckEdit when it has none), made once per grid.</summary>
-        private InPlaceEditor EditorFor(GridColumn c)
+        /// <summary>The editor of a repository item (a TextEdit, or a CheckEdit for a check column, for none), made once per grid.</summary>
+        private InPlaceEditor EditorFor(GridColumn c, RepositoryItem item)
         {
-            object key = (object)c.ColumnEdit ?? (IsCheck(c) ? CheckKey : TextKey);
+            object key = (object)item ?? (IsCheck(c) ? CheckKey : TextKey);
             InPlaceEditor e;
             if (editors.TryGetValue(key, out e)) return e;
-            e = new InPlaceEditor(c.ColumnEdit, IsCheck(c));
+            e = new InPlaceEditor(item, IsCheck(c));
             BaseEdit control = e.Editor;
             control.Visible = false;
             control.KeyDown += OnEditorKeyDown;
@@ -145,7 +155,7 @@ namespace DevExpress.XtraGrid
             int row = table.CurrentCell.RowIndex, column = table.CurrentCell.ColumnIndex;
             GridColumn c = ColumnAt(column);
             if (c == null || !Editable(view, c) || !view.RaiseShowingEditor()) return false;
-            editor = EditorFor(c);
+            editor = EditorFor(c, GridView != null ? GridView.CellEdit(row, c) : c.ColumnEdit);
             editRow = row;
             editColumn = c;
             editOriginal = view.GetRowCellValue(row, c);

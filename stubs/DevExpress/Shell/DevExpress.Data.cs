@@ -4,8 +4,8 @@ namespace DevExpress.Data
 {
     public delegate void CustomSummaryEventHandler(object sender, global::DevExpress.Data.CustomSummaryEventArgs e);
     public enum ColumnSortOrder { None, Ascending, Descending }
-    public enum CustomSummaryProcess { Calculate, Start }
-    public enum SummaryItemType { None, Count, Custom }
+    public enum CustomSummaryProcess { Calculate, Finalize, Start }
+    public enum SummaryItemType { None, Count, Custom, Sum }
     public enum UnboundColumnType { Bound, Boolean, Decimal, Integer }
     public partial class CustomSummaryEventArgs : global::System.EventArgs { }
     public partial class OperationCompleted { }
