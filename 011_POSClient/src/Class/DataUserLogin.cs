@@ -86,43 +86,43 @@ namespace POSClient.Class
         /// <summary>
         /// Link API Gateway
         /// </summary>
-        static public readonly string s_LinkApiGateway = "https://apilb.posgateway.example/gateway/pos-rest-service/Service.svc";
+        static public readonly string s_LinkApiGateway = Properties.Settings.Default.LinkApiGateway;
         /// <summary>
-        /// Endpoints are readonly, so changing one means rebuilding.
+        /// Endpoints are read from the settings (App.config); the code's own address is the default.
         /// </summary>
-        static public readonly string s_LinkApiGateway_Login = "https://apilb.posgateway.example/gateway/api/v1/login";
-        static public readonly string s_LinkApiGateway_Logout = "https://apilb.posgateway.example/gateway/api/v1/logout";
+        static public readonly string s_LinkApiGateway_Login = Properties.Settings.Default.LinkApiGateway_Login;
+        static public readonly string s_LinkApiGateway_Logout = Properties.Settings.Default.LinkApiGateway_Logout;
         /// <summary>
         /// Link_API_Uservice: API Update Image, Create Ticket
         /// </summary>  
-        static public readonly string s_Link_APIUservice_UpImage = "http://internalapi.posgateway.example:5021/api/uservice/UService_AttachFile_Upload";
-        static public readonly string s_Link_APIUservice_TaoTicket = "http://internalapi.posgateway.example:5021/api/uservice/UService_Ticket_Create";
+        static public readonly string s_Link_APIUservice_UpImage = Properties.Settings.Default.Link_APIUservice_UpImage;
+        static public readonly string s_Link_APIUservice_TaoTicket = Properties.Settings.Default.Link_APIUservice_TaoTicket;
 
         /// <summary>
         /// Link Socket
         /// </summary>
-        static public readonly string s_LinkSocket = "http://pushnotification.posgateway.example:9010/";
+        static public readonly string s_LinkSocket = Properties.Settings.Default.LinkSocket;
         /// <summary>
         /// Uses the same host and port as s_LinkSocket. Change both together.
         /// </summary>
-        static public readonly string s_LinkSocket_Ping = "http://pushnotification.posgateway.example:9010/api/status/ping";
+        static public readonly string s_LinkSocket_Ping = Properties.Settings.Default.LinkSocket_Ping;
 
-        static public readonly string s_DownloadPath = "http://posapp.posgateway.example:8050/Download/";
+        static public readonly string s_DownloadPath = Properties.Settings.Default.DownloadPath;
 
         static public string s_EmailUser = "";
 
         /// <summary>
         /// Link Hướng dẫn sử dụng
         /// </summary>
-        static public readonly string s_LinkHDSD = "http://docs.posgateway.example/guide";
+        static public readonly string s_LinkHDSD = Properties.Settings.Default.LinkHDSD;
 
         /// <summary>
         /// The same connection is written in two syntaxes: OLE DB for OleDbConnection and SqlClient
         /// for SqlConnection. Edit both together. They are not readonly and can be replaced at run
         /// time.
         /// </summary>
-        public static string s_ConnectionString_MDM = "Provider=SQLOLEDB;Data Source=203.0.113.10,1433;Persist Security Info=True;User ID=sa;Password=<DB_PASSWORD>;Initial Catalog=POS_MDM";
-        public static string s_SQLConnectionString_MDM = "Server = 203.0.113.10,1433; Database = POS_MDM; Integrated Security = false; User ID = sa; Password = <DB_PASSWORD>";
+        public static string s_ConnectionString_MDM = Properties.Settings.Default.ConnectionString_MDM;
+        public static string s_SQLConnectionString_MDM = Properties.Settings.Default.SQLConnectionString_MDM;
         /// <summary>
         /// Null until assigned. POSBankDevice, by contrast, starts as an empty list, so it can be
         /// enumerated without a null check.
@@ -136,11 +136,11 @@ namespace POSClient.Class
         /// <summary>
         /// Link đăng nhập AD
         /// </summary>
-        static public readonly string s_AD_LoginUrl = "https://identity.posgateway.example/connect/token";
+        static public readonly string s_AD_LoginUrl = Properties.Settings.Default.AD_LoginUrl;
         /// <summary>
         /// Uses the same identity host as s_AD_LoginUrl. Keep the two in step.
         /// </summary>
-        static public readonly string s_AD_GetUserInfoUrl = "https://identity.posgateway.example/connect/userinfo";
+        static public readonly string s_AD_GetUserInfoUrl = Properties.Settings.Default.AD_GetUserInfoUrl;
         static public readonly string s_AD_clientSecret = "<CLIENT_SECRET>";
 
         /// <summary>

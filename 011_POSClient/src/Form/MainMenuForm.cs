@@ -93,11 +93,11 @@ namespace POSClient.Form
         {
             try
             {
-                f_DownloadFile("http://203.0.113.10:8050/Download/version.xml", AppDomain.CurrentDomain.BaseDirectory + "version.xml");
+                f_DownloadFile(Properties.Settings.Default.MainMenu_DownloadPath + "version.xml", AppDomain.CurrentDomain.BaseDirectory + "version.xml");
                 System.Threading.Thread.Sleep(500);
                 if (!System.IO.File.Exists("database.xml"))
                 {
-                    f_DownloadFile("http://203.0.113.10:8050/Download/database.xml", AppDomain.CurrentDomain.BaseDirectory + "database.xml");
+                    f_DownloadFile(Properties.Settings.Default.MainMenu_DownloadPath + "database.xml", AppDomain.CurrentDomain.BaseDirectory + "database.xml");
                     System.Threading.Thread.Sleep(500);
                 }
             }

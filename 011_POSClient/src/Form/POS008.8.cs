@@ -302,7 +302,7 @@ namespace POSClient.Form {
 					IEnumerable<DTO_Vietinbank_POSBankCardType> cardTypeProccess;
 					if(strVersion.Equals("1")) {
 						cardTypeProccess = g_listCardType_VTBPOSBank
-								.Where(cardCode => cardCode.ValueForPrimaryCard.ToString().Equals(responseJSONVTB.transInfo.cardType));
+								.Where(cardCode => cardCode.POSBankCardName.ToString().Equals(responseJSONVTB.transInfo.cardType));
 						if(cardTypeProccess.Any()) {
 							foreach(DTO_Vietinbank_POSBankCardType item in cardTypeProccess) {
 								strCardCode = item.SELLENOCreditCard.ToString();
@@ -318,7 +318,7 @@ namespace POSClient.Form {
 					}
 					if(strVersion.Equals("2")) {
 						cardTypeProccess = g_listCardType_VTBPOSBank
-								.Where(cardCode => cardCode.ValueForPrimaryCard.ToString().Equals(responseJSONVTB_v2.CARD_TYPE));
+								.Where(cardCode => cardCode.POSBankCardName.ToString().Equals(responseJSONVTB_v2.CARD_TYPE));
 						if(cardTypeProccess.Any()) {
 							foreach(DTO_Vietinbank_POSBankCardType item in cardTypeProccess) {
 								strCardCode = item.SELLENOCreditCard.ToString();

@@ -2476,7 +2476,7 @@ namespace POSClient.Form
                 {
 
 
-                    POSClient.Class.SenDo.SenDo l_senso = new POSClient.Class.SenDo.SenDo();
+                    POSClient.Class.SenDo l_senso = new POSClient.Class.SenDo();
                     // An empty document number is sent as 0. This runs after the success notice,
                     // and any exception here still reaches the catch below.
                     l_senso.f_GuiMailDonTTSenDo(0,

@@ -945,7 +945,7 @@ namespace POSClient.Form
         {
             if (e.CloseReason == CloseReason.UserClosing && g_UserClose == false)
             {
-                DialogResult DLR = ModDialog.ShowCustomizeDialog("Bạn có muốn thoát chương trình không", "", DialogBox.iMessageButton.YesNo, DialogBox.iMessageType.Error);
+                DialogResult DLR = ModDialog.ShowCustomizeDialog("Bạn có muốn thoát chương trình không", "", iMessageButton.YesNo, iMessageType.Error);
                 if (DLR == System.Windows.Forms.DialogResult.No)
                 {
                     e.Cancel = true;

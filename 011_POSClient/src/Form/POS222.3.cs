@@ -1,4 +1,6 @@
 using POSClient.Class;
+using DTO_NO_GRPO = POSClient.Form.POS231.DTO_NO_GRPO;
+using DTO_PODetailTemp = POSClient.Form.POS231.DTO_PODetailTemp;
 using POSClient.Form;
 using System;
 using System.Collections.Generic;
@@ -330,7 +332,7 @@ namespace POSClient.Form
                             // The debt-update button is enabled only when some row still has
                             // quantity owed or already returned. Otherwise it keeps whatever state
                             // it had before this point.
-                            if (g_ListNoPO.Where(o => o.SLConNo > 0 || o.SLDaTraNo > 0).Count() > 0)
+                            if (g_ListNoPO.Where(o => o.SLNoConlai > 0 || o.SLDaTraNo > 0).Count() > 0)
                                 this.btnCapNhatNo.Enabled = true;
                             EnableColumnGid(false);
                         }

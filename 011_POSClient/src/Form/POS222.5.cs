@@ -105,7 +105,7 @@ namespace POSClient.Form
                 {
                     var _TTcu = _listDetailPrint.Where(m => m.ItemCode == g_ListImeis[i].ItemCode).FirstOrDefault();
                     if (_TTcu != null) { _TTcu.InputQuantityR = g_ListNoPO_print[i].SLTraNo; }
-                    var _TTNo = _listDetailPrint.Where(m => m.DocEntry != g_ListNoPO_print[i].DocEntry && m.ItemCode == g_ListNoPO_print[i].MaMon
+                    var _TTNo = _listDetailPrint.Where(m => m.DocEntry != g_ListNoPO_print[i].DocEntry && m.ItemCode == g_ListNoPO_print[i].ItemCode
                     && m.InputQuantity == (decimal)g_ListNoPO_print[i].SL
                     ).FirstOrDefault();
                     if (_TTNo != null) _listDetailPrint.Remove(_TTNo);

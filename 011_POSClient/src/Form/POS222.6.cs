@@ -13,6 +13,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using POSClient.Class;
+using DTO_NO_GRPO = POSClient.Form.POS231.DTO_NO_GRPO;
 
 #endregion
 

@@ -9,6 +9,8 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using POSClient.Class;
+using DTO_NO_GRPO = POSClient.Form.POS231.DTO_NO_GRPO;
+using DTO_PODetailTemp = POSClient.Form.POS231.DTO_PODetailTemp;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Linq;

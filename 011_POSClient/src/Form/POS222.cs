@@ -7,6 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.Utils;
 
 using POSClient.Class;
+using DTO_NO_GRPO = POSClient.Form.POS231.DTO_NO_GRPO;
 
 
 namespace POSClient.Form

@@ -266,8 +266,8 @@ namespace POSClient.Form
             g_ListButtonMenu.Add(new DTO_ButtonMenu(this.mnTaoMaSP));
             this.NhomKhachHang.Visibility = BarItemVisibility.Always;
             g_ListButtonMenu.Add(new DTO_ButtonMenu(this.NhomKhachHang));
-            this.subVelmedor.Visibility = BarItemVisibility.Always;
-            g_ListSubMenu.Add(new DTO_SubMenu(this.subVelmedor));
+            this.subVinamilk.Visibility = BarItemVisibility.Always;
+            g_ListSubMenu.Add(new DTO_SubMenu(this.subVinamilk));
             this.btnCreateSO_ZENLARIX.Visibility = BarItemVisibility.Always;
             g_ListButtonMenu.Add(new DTO_ButtonMenu(this.btnCreateSO_ZENLARIX));
             this.mnSearchSO_ZENLARIX.Visibility = BarItemVisibility.Always;

@@ -82,5 +82,131 @@ namespace POSClient.Properties {
                 return ((string)(this["POSClient_KerryWebserviceNew_Service1"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://apilb.posgateway.example/gateway/pos-rest-service/Service.svc")]
+        public string LinkApiGateway {
+            get {
+                return ((string)(this["LinkApiGateway"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://apilb.posgateway.example/gateway/api/v1/login")]
+        public string LinkApiGateway_Login {
+            get {
+                return ((string)(this["LinkApiGateway_Login"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://apilb.posgateway.example/gateway/api/v1/logout")]
+        public string LinkApiGateway_Logout {
+            get {
+                return ((string)(this["LinkApiGateway_Logout"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://internalapi.posgateway.example:5021/api/uservice/UService_AttachFile_Upload")]
+        public string Link_APIUservice_UpImage {
+            get {
+                return ((string)(this["Link_APIUservice_UpImage"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://internalapi.posgateway.example:5021/api/uservice/UService_Ticket_Create")]
+        public string Link_APIUservice_TaoTicket {
+            get {
+                return ((string)(this["Link_APIUservice_TaoTicket"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://pushnotification.posgateway.example:9010/")]
+        public string LinkSocket {
+            get {
+                return ((string)(this["LinkSocket"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://pushnotification.posgateway.example:9010/api/status/ping")]
+        public string LinkSocket_Ping {
+            get {
+                return ((string)(this["LinkSocket_Ping"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://posapp.posgateway.example:8050/Download/")]
+        public string DownloadPath {
+            get {
+                return ((string)(this["DownloadPath"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://docs.posgateway.example/guide")]
+        public string LinkHDSD {
+            get {
+                return ((string)(this["LinkHDSD"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Provider=SQLOLEDB;Data Source=203.0.113.10,1433;Persist Security Info=True;User ID=sa;Password=<DB_PASSWORD>;Initial Catalog=POS_MDM")]
+        public string ConnectionString_MDM {
+            get {
+                return ((string)(this["ConnectionString_MDM"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Server = 203.0.113.10,1433; Database = POS_MDM; Integrated Security = false; User ID = sa; Password = <DB_PASSWORD>")]
+        public string SQLConnectionString_MDM {
+            get {
+                return ((string)(this["SQLConnectionString_MDM"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://identity.posgateway.example/connect/token")]
+        public string AD_LoginUrl {
+            get {
+                return ((string)(this["AD_LoginUrl"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://identity.posgateway.example/connect/userinfo")]
+        public string AD_GetUserInfoUrl {
+            get {
+                return ((string)(this["AD_GetUserInfoUrl"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://203.0.113.10:8050/Download/")]
+        public string MainMenu_DownloadPath {
+            get {
+                return ((string)(this["MainMenu_DownloadPath"]));
+            }
+        }
     }
 }

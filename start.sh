@@ -1,0 +1,26 @@
+#!/usr/bin/env bash
+# Starts a program against the stand-in back end (stubs/Backend), on this display or under xvfb-run where there is none.
+set -euo pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+case "${1:-}" in
+  crm)
+    project=007_CRMClient/CRMClient.csproj; dir=007_CRMClient/bin/Debug/net48; exe=CRMClient.exe
+    user="20001 / crm123 (one title) or 20002 / crm456 (two titles: the title picker opens); Code: any digits" ;;
+  pos)
+    project=011_POSClient/POSClient.csproj; dir=011_POSClient/bin/Debug/net48; exe=POSClient.exe
+    user="10001 / pos123 (one shop) or 10002 / pos456 (three shops: the shop picker opens); the OTP field may stay empty"
+    # The login dialog reads database.xml at once, while the start's own download of it may still run: put it there first.
+    installed=stubs/Backend/data/www/pos/Download/database.xml ;;
+  *) echo "usage: $0 crm|pos" >&2; exit 2 ;;
+esac
+dotnet build "$project" -nologo -v q -clp:ErrorsOnly
+dotnet build stubs/Backend/Backend.csproj -nologo -v q -clp:ErrorsOnly
+mono stubs/Backend/bin/Debug/net48/Backend.exe & BE=$!
+trap 'kill $BE 2>/dev/null' EXIT
+sleep 2
+echo "Log in as $user"
+# The program reads and writes its files (version.xml, data.xml, Notification.xml) in its own folder.
+if [ -n "${installed:-}" ]; then cp -n $installed "$dir/"; fi
+cd "$dir"
+if [ -n "${DISPLAY:-}" ]; then mono "$exe"; else xvfb-run -a mono "$exe"; fi
