@@ -235,7 +235,7 @@ namespace POSClient
                     {
                         // ToList takes a snapshot, so lines can be removed from g_ListSODetail
                         // while looping without breaking the enumeration.
-                        var l = g_ListSODetail.Where(x => x.ConfirmBook == true && x.Free01 == "0").ToList();
+                        var l = g_ListSODetail.Where(x => x.ConfirmBook > 0 && x.Free01 == "0").ToList();
                         foreach (DTO_SaleOrderDetail dto in l)
                         {
                             if (dto.Free01.Equals("1"))

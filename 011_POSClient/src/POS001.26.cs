@@ -59,7 +59,7 @@ namespace POSClient
           if (this.g_blIs_Xem_Form_In)
           {
             POS039 pos039 = new POS039();
-            pos039.f_FormShow_FromPOS001_3((XtraForm) this, this.g_DocEntry, this.g_DocType);
+            pos039.f_FormShow_FromPOS001_3(this, this.g_DocEntry, this.g_DocType);
             pos039.Show();
           }
           else
@@ -169,7 +169,7 @@ namespace POSClient
                 // characters makes Substring throw, which lands in the catch below.
                 foreach (DTO_SaleOrderDetail item in Enumerable.Where<DTO_SaleOrderDetail>((IEnumerable<DTO_SaleOrderDetail>) bindingList1, (Func<DTO_SaleOrderDetail, bool>) (p1 => p1.ItemCode.Substring(0, 4).Equals("1526") || p1.ItemCode.Substring(0, 4).Equals("1644"))))
                 {
-                  item.Quantity = (double) Enumerable.Count<DTO_SaleOrderDetail>(Enumerable.Where<DTO_SaleOrderDetail>((IEnumerable<DTO_SaleOrderDetail>) bindingList1, (Func<DTO_SaleOrderDetail, bool>) (p => p.ItemCode.Equals(item.ItemCode))));
+                  item.Quantity = Enumerable.Count<DTO_SaleOrderDetail>(Enumerable.Where<DTO_SaleOrderDetail>((IEnumerable<DTO_SaleOrderDetail>) bindingList1, (Func<DTO_SaleOrderDetail, bool>) (p => p.ItemCode.Equals(item.ItemCode))));
                   bool flag = true;
                   foreach (DTO_SaleOrderDetail DTOItem in Enumerable.ToList<DTO_SaleOrderDetail>(Enumerable.Where<DTO_SaleOrderDetail>((IEnumerable<DTO_SaleOrderDetail>) bindingList1, (Func<DTO_SaleOrderDetail, bool>) (p => p.ItemCode.Equals(item.ItemCode)))))
                   {
@@ -420,7 +420,7 @@ namespace POSClient
             // The invoice number and symbol come from the first completed invoice, falling back to
             // the bill fields. The snapshot is passed when it has rows, otherwise the live detail
             // list.
-            pos039.f_FormShow_FromPOS001((XtraForm) this, this.g_ListSODetail, 0.0, this.g_DocType, this.g_DocStatus, this.txtNameEx.Text, this.g_CusAddress, this.txtSONum.Text, str1, this.g_U_DocEntM.ToString(), this.g_ListInputInv_Done.Count > 0 ? this.g_ListInputInv_Done[0].InvoiceNum : this.txtNuBill.Text, this.txtRemark.Text, this.cboTransporter.Text, str2, str4, str3, str5, this.g_ExDate, this.cboDeliveryer.Text, this.txtReceiverPhone.Text, this.txtReceiverAddress.Text, this.g_ListInputInv_Done.Count > 0 ? this.g_ListInputInv_Done[0].InvoiceSymbol : this.txtSymbolBill.Text, this.txtEcomSONum.Text, double.Parse(this.g_DocEntry), DataUserLogin.s_CompanyPhone, DataUserLogin.s_CompanyTaxCode, this.g_CusTaxCode, this.g_ListImeis, this.g_CusPhone, this.chkSpiltSO.Checked, double.Parse(this.txtPriceAfterTax.Text), this.g_Default_Symbol_Inv, this.g_ListSalePaymentInfo, this.g_ListSplitSOTooLong, this.g_ListSODetailTemp.Count > 0 ? this.g_ListSODetailTemp : this.g_ListSODetail, this.g_ListInputInv_Done, this.g_ListSODetail_Promotion, this.rbSplitA5.Checked, this.txtNuBill.Text, this.g_ListDALRITRA, this.g_ListDMH, this.cboPrintType.SelectedValue.ToString().Equals("1"), this.cboPrintType.SelectedValue.ToString(), this.cboEmployeeName.Text, this.g_UpdateBy, this.txtTemplateInvoiceNum.Text, this.g_InCoSerial, this.g_CusCountry, this.g_CusPassport, this.g_IsCer, this.g_Type_ReturnSO, this.g_DocentrySplited, this.g_ThayDoiChiTiet_DatCoc, double.Parse(this.txtPriceHasTaken.Text).ToString("N0"), this.g_From_YCDC, out is_spt_po, int_TypeCT_NTG);
+            pos039.f_FormShow_FromPOS001(this, this.g_ListSODetail, 0.0, this.g_DocType, this.g_DocStatus, this.txtNameEx.Text, this.g_CusAddress, this.txtSONum.Text, str1, this.g_U_DocEntM.ToString(), this.g_ListInputInv_Done.Count > 0 ? this.g_ListInputInv_Done[0].InvoiceNum : this.txtNuBill.Text, this.txtRemark.Text, this.cboTransporter.Text, str2, str4, str3, str5, this.g_ExDate, this.cboDeliveryer.Text, this.txtReceiverPhone.Text, this.txtReceiverAddress.Text, this.g_ListInputInv_Done.Count > 0 ? this.g_ListInputInv_Done[0].InvoiceSymbol : this.txtSymbolBill.Text, this.txtEcomSONum.Text, double.Parse(this.g_DocEntry), DataUserLogin.s_CompanyPhone, DataUserLogin.s_CompanyTaxCode, this.g_CusTaxCode, this.g_ListImeis, this.g_CusPhone, this.chkSpiltSO.Checked, double.Parse(this.txtPriceAfterTax.Text), this.g_Default_Symbol_Inv, this.g_ListSalePaymentInfo, this.g_ListSplitSOTooLong, this.g_ListSODetailTemp.Count > 0 ? this.g_ListSODetailTemp : this.g_ListSODetail, this.g_ListInputInv_Done, this.g_ListSODetail_Promotion, this.rbSplitA5.Checked, this.txtNuBill.Text, this.g_ListDALRITRA, this.g_ListDMH, this.cboPrintType.SelectedValue.ToString().Equals("1"), this.cboPrintType.SelectedValue.ToString(), this.cboEmployeeName.Text, this.g_UpdateBy, this.txtTemplateInvoiceNum.Text, this.g_InCoSerial, this.g_CusCountry, this.g_CusPassport, this.g_IsCer, this.g_Type_ReturnSO, this.g_DocentrySplited, this.g_ThayDoiChiTiet_DatCoc, double.Parse(this.txtPriceHasTaken.Text).ToString("N0"), this.g_From_YCDC, out is_spt_po, int_TypeCT_NTG);
             // Status F never fills the snapshot, so rebuilding from it would empty the grid.
             // is_spt_po also keeps the grid as the print form left it.
             if (!is_spt_po && !this.g_DocStatus.Equals("F"))
@@ -457,8 +457,8 @@ namespace POSClient
             string g_ShopCode = this.g_ShopCode;
             string g_ShopName = this.g_ShopName;
             string g_TypeReturnSo = this.g_Type_ReturnSO;
-            string g_DatCocIphone13 = this.g_DatCoc_Iphone13;
-            pos039.f_FormShow_FromPOS001_2((XtraForm) this, this.txtCardName.Text, this.g_CusAddress, totalPrice, sT, docEntry, remark, gListSoDetailTemp, this.g_DocStatus, this.txtTakePrice.Text, now, this.g_DocType, this.chkSpiltSO.Checked, double.Parse(this.txtPriceAfterTax.Text), docEntryValue, payType, userTeleNum, companyTeleNum, s_CusTaxCode, dateTime, gListSalePaymentInfo, gListSplitSoTooLong, gListSoDetailTemp, gListInputInvDone, g_CusPhone, g_ShopCode, g_ShopName, g_TypeReturnSo, g_DatCocIphone13);
+            bool g_DatCocIphone13 = this.g_DatCoc_Iphone13;
+            pos039.f_FormShow_FromPOS001_2(this, this.txtCardName.Text, this.g_CusAddress, totalPrice, sT, docEntry, remark, gListSoDetailTemp, this.g_DocStatus, this.txtTakePrice.Text, now, this.g_DocType, this.chkSpiltSO.Checked, double.Parse(this.txtPriceAfterTax.Text), docEntryValue, payType, userTeleNum, companyTeleNum, s_CusTaxCode, dateTime, gListSalePaymentInfo, gListSplitSoTooLong, gListSoDetailTemp, gListInputInvDone, g_CusPhone, g_ShopCode, g_ShopName, g_TypeReturnSo, g_DatCocIphone13);
           }
         }
       }

@@ -62,8 +62,8 @@ namespace POSClient.Form
                         _json = Newtonsoft.Json.JsonConvert.SerializeObject(_requestChekGotit);
                         Dictionary<string, string> _headers = new Dictionary<string, string>();
                         _headers.Add("Content-Type", "application/json");
-                        _jsonRe = Commond.g_Client.WCF_CallAPI("http://203.0.113.62:5012/api/Gotit/Check-voucher", _headers, _json);
-                        f_log_API(g_DocEntry_ForVoucher.ToString(), "http://203.0.113.62:5012/api/Gotit/Check-voucher", _json, _jsonRe);
+                        _jsonRe = Commond.g_Client.WCF_CallAPI(global::POSClient.Properties.Settings.Default.VoucherCheckApiUrl, _headers, _json);
+                        f_log_API(g_DocEntry_ForVoucher.ToString(), global::POSClient.Properties.Settings.Default.VoucherCheckApiUrl, _json, _jsonRe);
 
                         try
                         {
@@ -95,7 +95,7 @@ namespace POSClient.Form
                                 UltilEffect.f_Notify("Đã xãy ra lỗi trong quá trình check voucher", false);
                             }
                             f_LogBook_Voucher_Gotit(FunctionBounus.Trim_SolteMex2(txtVoucherCode.Text), g_DocEntry_ForVoucher.ToString(), "2", "1", 0, _jsonRe);
-                            f_log_API(g_DocEntry_ForVoucher.ToString(), "http://203.0.113.62:5012/api/Gotit/Check-voucher", _json, ex.Message);
+                            f_log_API(g_DocEntry_ForVoucher.ToString(), global::POSClient.Properties.Settings.Default.VoucherCheckApiUrl, _json, ex.Message);
                             Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", _jsonRe);
                         }
 

@@ -30,16 +30,16 @@ namespace POSClient.Form
 			// beats "4", "4" beats "3", "3" beats "2", and "1" is kept only when none of them
 			// match.
 			this.g_ReturnType = "1";
-			// Criteria of lines matching jgk are unchecked before the Any checks below, so those
+			// Criteria of lines matching IsDetailUnchecked_Coupon are unchecked before the Any checks below, so those
 			// lines cannot influence the return type or the chi-tien flag.
-			foreach (DTO_SODetail_GoodsReturn item in this.g_ListSODetail_GR.Where(jgk))
+			foreach (DTO_SODetail_GoodsReturn item in this.g_ListSODetail_GR.Where(IsDetailUnchecked_Coupon))
 			{
 				foreach (DTO_CriteriaPrice cri in this.g_ListCriteriaPrice.Where(a => a.ItemCode == item.ItemCode))
 				{
 					cri.Check = false;
 				}
 			}
-			if (this.g_ListCriteriaPrice.Any(jgl))
+			if (this.g_ListCriteriaPrice.Any(IsCheckedReturnCoupon))
 			{
 				this.g_IsReturn = true;
 				this.g_ReturnType = "2";
@@ -48,7 +48,7 @@ namespace POSClient.Form
 			{
 				this.g_IsReturn = false;
 			}
-			if (this.g_ListCriteriaPrice.Any(jgm))
+			if (this.g_ListCriteriaPrice.Any(IsCheckedDALRITRACoupon))
 			{
 				ModDialog.ShowCustomizeDialog("Chỉ được đổi thân máy, giữ lại phụ kiện và vỏ hộp máy mới phải gửi về phòng bảo hành khi có lệnh luân chuyển", "Hệ thống", iMessageButton.OK, iMessageType.Warning);
 				// This resets every line, not only the checked ones: each line's fee becomes 0 and
@@ -73,28 +73,28 @@ namespace POSClient.Form
 			{
 				this.g_IsDALRITRA = false;
 			}
-			if (this.g_ListCriteriaPrice.Any(jgn))
+			if (this.g_ListCriteriaPrice.Any(IsCheckedIphoneCoupon))
 			{
 				this.g_ReturnType = "4";
 			}
             this.g_Is_ChiTien = "0";
-            if (this.g_ListCriteriaPrice.Any(jgo))
+            if (this.g_ListCriteriaPrice.Any(IsCheckedChiTienCoupon))
             {
                 this.g_Is_ChiTien = "1";
             }
-			if (this.g_ListCriteriaPrice.Any(jgp))
+			if (this.g_ListCriteriaPrice.Any(IsCheckedPromotionCoupon))
 			{
 				this.g_ReturnType = "5";
 			}
             
-            // itemnotcode holds item codes that have a jgr criterion and appear on a return line.
-            // itemcode holds jgs item codes on a return line that are not in itemnotcode. Only
+            // itemnotcode holds item codes that have a IsCheckedReturnCoupon_Green criterion and appear on a return line.
+            // itemcode holds IsUncheckedReturnCoupon_Red item codes on a return line that are not in itemnotcode. Only
             // itemcode is enforced below.
             List<string> itemcode = new List<string>();
             List<string> itemnotcode = new List<string>();
-            if (this.g_ListCriteriaPrice.Any(jgq))
+            if (this.g_ListCriteriaPrice.Any(IsCheckedReturnCoupon_BackGround))
             {
-                foreach (DTO_CriteriaPrice a in this.g_ListCriteriaPrice.Where(jgr))
+                foreach (DTO_CriteriaPrice a in this.g_ListCriteriaPrice.Where(IsCheckedReturnCoupon_Green))
                 {
                     if (this.g_ListSODetail_GR.Any(item => item.ItemCode == a.ItemCode))
                     {
@@ -105,7 +105,7 @@ namespace POSClient.Form
                     }
                 }
 
-                foreach (DTO_CriteriaPrice item in this.g_ListCriteriaPrice.Where(jgs))
+                foreach (DTO_CriteriaPrice item in this.g_ListCriteriaPrice.Where(IsUncheckedReturnCoupon_Red))
                 {
                     if (!itemnotcode.Any(item1 => item.ItemCode.Equals(item1)))
                     {
@@ -248,7 +248,7 @@ namespace POSClient.Form
 				UltilEffect.f_Notify("Ngày trả hàng thực tế phải lớn hơn ngày xuất SO", false);
 				return;
 			}
-			if (!this.g_ListSODetail_GR.Any(jgt))
+			if (!this.g_ListSODetail_GR.Any(IsLineChecked))
 			{
 				UltilEffect.f_Notify("Chưa chọn sản phẩm để trả hàng", false);
 				return;
@@ -266,7 +266,7 @@ namespace POSClient.Form
 			{
 				return;
 			}
-			// isReturnLine is 0 (whole SO) only on a first return where no line matches jgu. The
+			// isReturnLine is 0 (whole SO) only on a first return where no line matches IsLineUnchecked. The
 			// value is sent with every document below and picks the label shown at the end.
 			int isReturnLine = 0;
 
@@ -276,17 +276,17 @@ namespace POSClient.Form
 			}
 			else
 			{
-				if (this.g_ListSODetail_GR.Any(jgu))
+				if (this.g_ListSODetail_GR.Any(IsLineUnchecked))
 				{
 					isReturnLine = 1;
 				}
 			}
 			g_IsReturnLine = isReturnLine;
-			// When a jgv criterion exists, at most one jgw line may be returned per request.
-			if (this.g_ListCriteriaPrice.Any(jgv))
+			// When a IsCheckedReturnLineCoupon criterion exists, at most one IsDetailChecked_Save line may be returned per request.
+			if (this.g_ListCriteriaPrice.Any(IsCheckedReturnLineCoupon))
 			{
 				int lineCount = 0;
-				foreach (DTO_SODetail_GoodsReturn line in this.g_ListSODetail_GR.Where(jgw))
+				foreach (DTO_SODetail_GoodsReturn line in this.g_ListSODetail_GR.Where(IsDetailChecked_Save))
 				{
 					lineCount++;
 				}
@@ -302,11 +302,11 @@ namespace POSClient.Form
 				this.txtRemark.Focus();
 				return;
 			}
-			// Doc type "04" is exempt. For other types, each jgx line needs at least one criterion
+			// Doc type "04" is exempt. For other types, each IsCheckedNonPromotion line needs at least one criterion
 			// with the same item code.
 			if (!g_DocType.Equals("04"))
 			{
-				foreach (DTO_SODetail_GoodsReturn item in this.g_ListSODetail_GR.Where(jgx))
+				foreach (DTO_SODetail_GoodsReturn item in this.g_ListSODetail_GR.Where(IsCheckedNonPromotion))
 				{
 					if (!this.g_ListCriteriaPrice.Any(item1 => item1.ItemCode == item.ItemCode))
 					{
@@ -315,11 +315,11 @@ namespace POSClient.Form
 					}
 				}
 			}
-			if (this.g_ListSODetail_GR.Any(jgy))
+			if (this.g_ListSODetail_GR.Any(IsDetailChecked_Yes))
 			{
 				string l_LineIDs = "";
 				string l_Serials = "";
-				foreach (DTO_SODetail_GoodsReturn objSO_GR in this.g_ListSODetail_GR.Where(jgz))
+				foreach (DTO_SODetail_GoodsReturn objSO_GR in this.g_ListSODetail_GR.Where(IsDetailChecked_Coupon))
 				{
 					if (string.IsNullOrEmpty(l_LineIDs))
 					{
@@ -345,7 +345,7 @@ namespace POSClient.Form
 				// Only unchecked criteria are collected. A line with a serial contributes type "1"
 				// codes and skips types "2" and "3" through the continue. A line without a serial
 				// contributes types "2" and "3".
-				foreach (DTO_SODetail_GoodsReturn item3 in this.g_ListSODetail_GR.Where(jha))
+				foreach (DTO_SODetail_GoodsReturn item3 in this.g_ListSODetail_GR.Where(IsDetailChecked_NameA))
 				{
 					if (!item3.Serial.Equals(""))
 					{
@@ -535,7 +535,7 @@ namespace POSClient.Form
             // and symbol pair. A null table from either lookup passes. Only an empty table blocks.
             if (this.g_InvType == 1 && this.g_ReturnType.Equals("1"))
             {
-                if (this.g_ListSODetail_GR.Any(jhd))
+                if (this.g_ListSODetail_GR.Any(IsDetailUnchecked))
                 {
                     this.g_IsUpdateInvoice = true;
                     DataTable dt_RedInvoice = new DataTable();
@@ -561,7 +561,7 @@ namespace POSClient.Form
                 }
                 else
                 {
-                    // On a first return without a jhd line, the fields must equal the SO's own
+                    // On a first return without a IsDetailUnchecked line, the fields must equal the SO's own
                     // invoice number and symbol exactly. This compare is ordinal and does not
                     // trim.
                     if (g_FirstReturn == true)
@@ -599,7 +599,7 @@ namespace POSClient.Form
                 }
             }
 			
-			foreach (DTO_SODetail_GoodsReturn item in this.g_ListSODetail_GR.Where(jhe))
+			foreach (DTO_SODetail_GoodsReturn item in this.g_ListSODetail_GR.Where(IsCheckedWithSerial))
 			{
 				string l_CriCodes = "";
 				foreach (DTO_CriteriaPrice cri in this.g_ListCriteriaPrice.Where(a => a.LineID_Criteria == item.LineID && a.Check))
@@ -641,23 +641,23 @@ namespace POSClient.Form
 					}
 				}
 			}
-			if (this.g_ListSODetail_GR.Any(jhf))
+			if (this.g_ListSODetail_GR.Any(IsChangeWithoutImei))
 			{
 				UltilEffect.f_Notify("Chưa chọn Imei đổi máy", false);
 				return;
 			}
             // Each IMEI is followed by a comma, so "A,B," is sent for two lines.
             string ls_ImeiChange = "";
-            foreach (DTO_SODetail_GoodsReturn item in this.g_ListSODetail_GR.Where(jhg))
+            foreach (DTO_SODetail_GoodsReturn item in this.g_ListSODetail_GR.Where(IsChangeProduct))
             {
                 ls_ImeiChange += item.ImeiChange + ",";
             }
             bool ctl = false; // có tích cái này k 
             
-            // The stock check on replacement IMEIs is skipped when any jhh line has a criterion
+            // The stock check on replacement IMEIs is skipped when any IsCheckedWithSerial_Save line has a criterion
             // flagged SaiThongTin or XuatLaiGiamGia. The break leaves only the inner loop, but ctl
             // stays true.
-            foreach (DTO_SODetail_GoodsReturn check in this.g_ListSODetail_GR.Where(jhh))
+            foreach (DTO_SODetail_GoodsReturn check in this.g_ListSODetail_GR.Where(IsCheckedWithSerial_Save))
             {
                 foreach (DTO_CriteriaPrice itemCrite in this.g_ListCriteriaPrice.Where(a => a.LineID_Criteria == check.LineID))
                 {
@@ -692,7 +692,7 @@ namespace POSClient.Form
 			// ToList takes a snapshot first. Removing from a List while a Where over it is being
 			// enumerated throws InvalidOperationException. These removals happen before the
 			// approver lookup and are not undone if that lookup finds no one.
-			foreach (DTO_SODetail_GoodsReturn item in this.g_ListSODetail_GR.Where(jhi).ToList())
+			foreach (DTO_SODetail_GoodsReturn item in this.g_ListSODetail_GR.Where(IsDetailUnchecked_Save).ToList())
 			{
 				foreach (DTO_CriteriaPrice cri in this.g_ListCriteriaPrice.Where(a => a.LineID_Criteria == item.LineID).ToList())
 				{
@@ -701,11 +701,11 @@ namespace POSClient.Form
 				this.g_ListSODetail_GR.Remove(item);
 			}
 			this.gcSODetail.RefreshDataSource();
-			foreach (DTO_CriteriaPrice cri in this.g_ListCriteriaPrice.Where(jhj).ToList())
+			foreach (DTO_CriteriaPrice cri in this.g_ListCriteriaPrice.Where(IsCriteriaUnchecked).ToList())
 			{
 				this.g_ListCriteriaPrice.Remove(cri);
 			}
-			foreach (DTO_PK_KemTheo dto in this.g_list_PK_KemTheo.Where(jhk).ToList())
+			foreach (DTO_PK_KemTheo dto in this.g_list_PK_KemTheo.Where(IsKemTheoUnchecked).ToList())
 			{
 				this.g_list_PK_KemTheo.Remove(dto);
 			}
@@ -875,7 +875,7 @@ namespace POSClient.Form
 							{
 								return;
 							}
-							if (this.g_ListCriteriaPrice.Any(jhl))
+							if (this.g_ListCriteriaPrice.Any(IsCheckedSpecialCriteria))
 							{
 								string s_List_CriCode = "";
 								POS112 frm_Select = new POS112();
@@ -1240,7 +1240,7 @@ namespace POSClient.Form
 							}
 						}
 						
-						foreach (DTO_PK_KemTheo dtoPhi in this.g_list_PK_KemTheo.Where(jhm))
+						foreach (DTO_PK_KemTheo dtoPhi in this.g_list_PK_KemTheo.Where(IsKemTheoChecked))
 						{
 							// Only one of the two document fields is filled, depending on the path
 							// taken. The empty one is sent as "0".

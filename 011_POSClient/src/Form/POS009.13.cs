@@ -155,7 +155,7 @@ namespace POSClient.Form
                 // g_Is_ChiTien is independent of the return type chain and is reset to "0" on
                 // every save before being raised.
                 g_Is_ChiTien = "0";
-                if (g_ListCriteriaPrice.Any(r => r.Is_ChiTien))
+                if (g_ListCriteriaPrice.Any(r => r.Is_ChiTien == "1"))
                 {
                     g_Is_ChiTien = "1";
                 }

@@ -247,7 +247,7 @@ namespace POSClient.Form
                     a = "5";
                     // The remote name is only "GRSO", the document entry and ".zip", so a repeat
                     // upload for the same document targets the same remote file.
-                    client.UploadFile("ftp://203.0.113.35/Release/" + new FileInfo("GRSO" + txtDocEntryGRSO.Text + ".zip").Name, "STOR", "Temp" + "\\GRSO" + txtDocEntryGRSO.Text + ".zip");
+                    client.UploadFile("ftp://" + global::POSClient.Properties.Settings.Default.FileServer2_Host + "/Release/" + new FileInfo("GRSO" + txtDocEntryGRSO.Text + ".zip").Name, "STOR", "Temp" + "\\GRSO" + txtDocEntryGRSO.Text + ".zip");
                     a = "6";
 
                 }

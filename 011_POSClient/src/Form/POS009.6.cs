@@ -200,10 +200,7 @@ namespace POSClient.Form
             {
                 DataTable dataTable = Commond.g_Client.WCF_COMMOND_SearchSODetail(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_DocEntry.ToString(), "1");
                 string str = "<DATA><LineItem>";
-                // The filter delegate is created once and reused on later calls.
-                if (jcd == null)
-                    jcd = new Func<DTO_SODetail_GoodsReturn, bool>(jfz);
-                IEnumerator<DTO_SODetail_GoodsReturn> enumerator1 = this.g_ListSODetail_GR.Where(jcd).GetEnumerator();
+                IEnumerator<DTO_SODetail_GoodsReturn> enumerator1 = this.g_ListSODetail_GR.Where(IsCheckedChangeProduct).GetEnumerator();
                 double priceTotal;
                 try
                 {

@@ -18,7 +18,7 @@ namespace POSClient.Form
         /// </summary>
         private void btnFinish_Click(object sender, EventArgs e)
         {
-            if (ModDialog.ShowCustomizeDialog("Xác nhận hoàn tất ?", "Hệ thống", DevExpress.XtraEditors.HIC.iMessageButton.YesNo, DevExpress.XtraEditors.HIC.iMessageType.Warning) == System.Windows.Forms.DialogResult.No) return;
+            if (ModDialog.ShowCustomizeDialog("Xác nhận hoàn tất ?", "Hệ thống", iMessageButton.YesNo, iMessageType.Warning) == System.Windows.Forms.DialogResult.No) return;
             // Validation runs only after the user confirms.
             if (!f_Validate_ToFinish()) return;
             try
@@ -26,7 +26,7 @@ namespace POSClient.Form
                 // A zero price is only a warning, and the user may continue.
                 if (g_ListPODetail.Any(p => p.Price == 0))
                 {
-                    if (ModDialog.ShowCustomizeDialog("Yêu cầu nhập hàng đang có sản phẩm giá 0đ, bạn có muốn tiếp tục ?", "Cảnh báo", DevExpress.XtraEditors.HIC.iMessageButton.YesNo, DevExpress.XtraEditors.HIC.iMessageType.Warning) == System.Windows.Forms.DialogResult.No)
+                    if (ModDialog.ShowCustomizeDialog("Yêu cầu nhập hàng đang có sản phẩm giá 0đ, bạn có muốn tiếp tục ?", "Cảnh báo", iMessageButton.YesNo, iMessageType.Warning) == System.Windows.Forms.DialogResult.No)
                         return;
                 }
                 // Placed after both confirmation dialogs so the wait form never covers them.
@@ -90,7 +90,7 @@ namespace POSClient.Form
                                 else
                                     cstrIMEIS += ", " + dtbImeis.Rows[i]["U_IMei"].ToString();
                             }
-                            ModDialog.ShowCustomizeDialog("Trùng Imei trong hệ thống, shop gửi mail support@retail.example để xử lý cho shop.\nImei : " + cstrIMEIS, "Có Imei đã tồn tại trong hệ thống", DevExpress.XtraEditors.HIC.iMessageButton.OK, DevExpress.XtraEditors.HIC.iMessageType.Warning);
+                            ModDialog.ShowCustomizeDialog("Trùng Imei trong hệ thống, shop gửi mail support@retail.example để xử lý cho shop.\nImei : " + cstrIMEIS, "Có Imei đã tồn tại trong hệ thống", iMessageButton.OK, iMessageType.Warning);
                             return;
                         }
                     }
@@ -331,7 +331,7 @@ namespace POSClient.Form
         #region Duyệt yêu cầu nhập hàng 
         private void btnApprove_Click(object sender, EventArgs e)
         {
-            if (ModDialog.ShowCustomizeDialog("Xác nhận duyệt yêu cầu mua hàng ?", "Hệ thống", DevExpress.XtraEditors.HIC.iMessageButton.YesNo, DevExpress.XtraEditors.HIC.iMessageType.Warning) == System.Windows.Forms.DialogResult.No)
+            if (ModDialog.ShowCustomizeDialog("Xác nhận duyệt yêu cầu mua hàng ?", "Hệ thống", iMessageButton.YesNo, iMessageType.Warning) == System.Windows.Forms.DialogResult.No)
                 return;
             // An approve type other than "1" or "2" runs nothing, yet the button is still disabled
             // below.
@@ -387,7 +387,7 @@ namespace POSClient.Form
                 }
                 // Local serial numbers are cleared only after the server accepted the
                 // cancellation.
-                g_ListImeis = new BindingList<DTO.DTO_IMEIs>();
+                g_ListImeis = new BindingList<DTO_IMEIs>();
                 gcIMEIs.DataSource = null;
                 txtInvoiceNum.Text = "";
                 txtInvoiceSymbol.Text = "";

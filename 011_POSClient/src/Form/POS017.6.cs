@@ -205,7 +205,7 @@ namespace POSClient.Form
 				if (_gListDetailRequestTranfer_Promos!=null && _gListDetailRequestTranfer_Promos.Any()){
 					// Lines flagged U_Promos "Y" are grouped by item code. More than one distinct
 					// code rejects the request.
-					IEnumerable<DTO_Detail_RequestTranfer> _e=_gListDetailRequestTranfer.Where(p => !string.IsNullOrWhiteSpace(p.U_Promos) && p.U_Promos == "Y")
+					var _e=_gListDetailRequestTranfer.Where(p => !string.IsNullOrWhiteSpace(p.U_Promos) && p.U_Promos == "Y")
 						.GroupBy(p=>p.U_ItemCode)
 						.Select(p=>p);
 					

@@ -195,9 +195,9 @@ namespace POSClient.Form
                 }
             }
 
-            var Loai1DetailsOriginal = _gListDetailRequestTranfer.Where(i => i.U_OnHandRec >= i.U_Qutity && i.U_OnHandRec > 0 && i.Is5KM == "Y");
-            var Loai1DetailsOriginal1 = _gListDetailRequestTranfer.Where(i => i.U_Promos == "Y" && i.IsOver == "N" && i.Is5KM == "Y");
-            var Loai2DetailsPromotion1 = _gListDetailRequestTranfer.Where(i => i.IsOver == "Y");
+            var Loai1DetailsOriginal = _gListDetailRequestTranfer.Where(i => i.U_OnHandRec >= i.U_Qutity && i.U_OnHandRec > 0 && i.Is5KM == 1);
+            var Loai1DetailsOriginal1 = _gListDetailRequestTranfer.Where(i => i.U_Promos == "Y" && i.IsOver == 0 && i.Is5KM == 1);
+            var Loai2DetailsPromotion1 = _gListDetailRequestTranfer.Where(i => i.IsOver == 1);
             // The save is refused only when all three groups are present together. These are lines
             // that qualify for 5KM (receiving stock positive and at least the requested quantity),
             // promo-flagged lines not over, and lines flagged over. Any two groups on their own
@@ -218,10 +218,10 @@ namespace POSClient.Form
             {
                 int flag = 0;
 
-                // flag is 1 when any line has IsOver "N" and is passed as the last header
+                // flag is 1 when any line has IsOver 0 and is passed as the last header
                 // argument. It is taken before the exclusion check below, so it reflects IsOver as
                 // it was before that check rewrites it.
-                var check_loai1_co_kem_khuyen_mai = _gListDetailRequestTranfer.Where(i => i.IsOver == "N");
+                var check_loai1_co_kem_khuyen_mai = _gListDetailRequestTranfer.Where(i => i.IsOver == 0);
                 if (check_loai1_co_kem_khuyen_mai != null)
                 {
                     flag = check_loai1_co_kem_khuyen_mai.Any() ? 1 : 0;
@@ -282,7 +282,7 @@ namespace POSClient.Form
                         {
                             // A line is updated only when both DocEntry and item code match the
                             // returned row. A row that matches no line changes nothing.
-                            _gListDetailRequestTranfer.Where(i => i.DocEntry.ToString().Equals(r["DocEntry"].ToString()) && i.U_ItemCode.Equals(r["U_ItmCod"].ToString())).ToList().ForEach(c => c.IsOver = r["IsOver"].ToString());
+                            _gListDetailRequestTranfer.Where(i => i.DocEntry.ToString().Equals(r["DocEntry"].ToString()) && i.U_ItemCode.Equals(r["U_ItmCod"].ToString())).ToList().ForEach(c => c.IsOver = int.Parse(r["IsOver"].ToString()));
                         }
                     }
                 }
@@ -399,11 +399,11 @@ namespace POSClient.Form
             }
             else
             {
-                var Loai1Details = _gListDetailRequestTranfer.Where(i => i.U_OnHandRec >= i.U_Qutity && i.U_OnHandRec > 0 && i.Is5KM == "Y").GroupBy(i => i.U_ShpCodEx).Select(i => i);
+                var Loai1Details = _gListDetailRequestTranfer.Where(i => i.U_OnHandRec >= i.U_Qutity && i.U_OnHandRec > 0 && i.Is5KM == 1).GroupBy(i => i.U_ShpCodEx).Select(i => i);
                 int count = 0;
                 int flag = 0;
 
-                var check_loai1_co_ton = _gListDetailRequestTranfer.Where(i => i.IsOver == "N");
+                var check_loai1_co_ton = _gListDetailRequestTranfer.Where(i => i.IsOver == 0);
                 if (check_loai1_co_ton != null)
                 {
                     flag = check_loai1_co_ton.Any() ? 1 : 0;
@@ -464,7 +464,7 @@ namespace POSClient.Form
                     {
                         foreach (DataRow r in dtblCheckOverPromotion.Rows)
                         {
-                            _gListDetailRequestTranfer.Where(i => i.DocEntry.ToString().Equals(r["DocEntry"].ToString()) && i.U_ItemCode.Equals(r["U_ItmCod"].ToString())).ToList().ForEach(c => c.IsOver = r["IsOver"].ToString());
+                            _gListDetailRequestTranfer.Where(i => i.DocEntry.ToString().Equals(r["DocEntry"].ToString()) && i.U_ItemCode.Equals(r["U_ItmCod"].ToString())).ToList().ForEach(c => c.IsOver = int.Parse(r["IsOver"].ToString()));
                         }
                     }
                 }

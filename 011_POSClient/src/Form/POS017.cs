@@ -301,7 +301,7 @@ namespace POSClient.Form
                             // ToList() takes a snapshot so lines can be removed from the
                             // BindingList inside the loop; removing while enumerating the list
                             // directly would throw InvalidOperationException.
-                            foreach (var item in _gListDetailRequestTranfer.Where(item => item.Is5KM == "Y")
+                            foreach (var item in _gListDetailRequestTranfer.Where(item => item.Is5KM == 1)
                                 .ToList())
                             {
                                 tmpDetail_RqTrans = item;
@@ -395,7 +395,7 @@ namespace POSClient.Form
                         if (!( DataUserLogin.s_ShopCode ==
                             _gListDetailRequestTranfer.FirstOrDefault().U_ShpCodEx))
                         {
-                            foreach (var item in _gListDetailRequestTranfer.Where(item => item.Is5KM == "Y")
+                            foreach (var item in _gListDetailRequestTranfer.Where(item => item.Is5KM == 1)
                                 .ToList())
                             {
                                 var tmpDetail_RqTrans = item;
@@ -414,7 +414,7 @@ namespace POSClient.Form
                     // branch.
                     if (DataUserLogin.s_ShopCode == _gListDetailRequestTranfer.FirstOrDefault().g_ShpCodReq)
                     {
-                        foreach (var item in _gListDetailRequestTranfer.Where(item => item.Is5KM == "Y")
+                        foreach (var item in _gListDetailRequestTranfer.Where(item => item.Is5KM == 1)
                             .ToList())
                         {
                             var tmpDetail_RqTrans = item;

@@ -14,11 +14,11 @@ namespace POSClient.Form
 			{
 				get
 				{
-					return kfp;
+					return result;
 				}
 				set
 				{
-					kfp = value;
+					result = value;
 				}
 			}
 		}

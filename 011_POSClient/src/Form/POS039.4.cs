@@ -712,7 +712,7 @@ namespace POSClient.Form
                             // CardPrice are added. Example: a cash row of 300,000 and a card row
                             // of 700,000 give 300,000 before "F" and 1,000,000 at "F".
                             double _TienPhaiThu = 0;
-                            foreach (var item in g_ListSalePaymentInfo.Where(iw => iw.IsCash == "1" || iw.IsTransfer == "1"))
+                            foreach (var item in g_ListSalePaymentInfo.Where(iw => iw.IsCash || iw.IsTransfer))
                             {
                                 _TienPhaiThu += item.Cash + item.CardPrice;
                             }
@@ -1577,7 +1577,7 @@ namespace POSClient.Form
                                 // This sums CardPrice only for payments that are neither cash nor
                                 // transfer and whose bank code matches this row. Each bank row
                                 // therefore shows its own card amount.
-                                foreach (var item in g_ListSalePaymentInfo.Where(iw => iw.IsCash == "0" && iw.IsTransfer == "0" && (iw.BankCode == dt.Rows[i]["BankCode"].ToString())))
+                                foreach (var item in g_ListSalePaymentInfo.Where(iw => !iw.IsCash && !iw.IsTransfer && (iw.BankCode == dt.Rows[i]["BankCode"].ToString())))
                                 {
                                     _MoneyCC += item.CardPrice;
                                 }
@@ -1617,7 +1617,7 @@ namespace POSClient.Form
                                 double _MoneyCC = 0;
                                 // The bank code is fixed to "4" here, so every row of this table
                                 // shows the same card amount.
-                                foreach (var item in g_ListSalePaymentInfo.Where(iw => iw.IsCash == "0" && iw.IsTransfer == "0" && (iw.BankCode == "4")))
+                                foreach (var item in g_ListSalePaymentInfo.Where(iw => !iw.IsCash && !iw.IsTransfer && (iw.BankCode == "4")))
                                 {
                                     _MoneyCC += item.CardPrice;
                                 }

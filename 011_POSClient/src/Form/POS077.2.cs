@@ -37,7 +37,7 @@ namespace POSClient.Form
         public DataTable g_dt_Subsidy = new DataTable();
 
         //Config FTP
-        private string g_FTPLink = "203.0.113.10";
+        private string g_FTPLink = global::POSClient.Properties.Settings.Default.FileServer1_Host;
         private string g_FTP_User = "posupload";
         private string g_FTP_Pass = "<FTP_PASSWORD>";
         private int g_FTP_port = 2222;

@@ -491,7 +491,7 @@ namespace POSClient.Form
             }
         }
 
-        static string domain_api = "http://203.0.113.63:5095/pos_pharmacy";
+        static string domain_api = global::POSClient.Properties.Settings.Default.PharmacyApiDomain;
         public partial class List{
             private int code;
             private string name;

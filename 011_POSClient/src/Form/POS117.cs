@@ -1028,7 +1028,7 @@ namespace POSClient.Form
                                     continue;
                                 }
 
-                                string url = string.Format("{0}", "http://203.0.113.10:8050/Upload/GRSO" + g_GRSODocEntry + "/" + dt.Rows[i]["Path"]);
+                                string url = string.Format("{0}", global::POSClient.Properties.Settings.Default.UploadPath + "GRSO" + g_GRSODocEntry + "/" + dt.Rows[i]["Path"]);
 
                                 // An existing file is kept as "<name>.old". Any earlier .old copy
                                 // is deleted first because File.Move throws when the target

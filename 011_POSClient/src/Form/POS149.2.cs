@@ -36,7 +36,7 @@ namespace POSClient.Form
                         UltilEffect.f_Notify("Vui lòng chọn User cần gửi YC Duyệt!", false);
                         return;
                     }
-                    if (g_listDTO_InOutDetail.Count(p => p.SoDHGoc == "") > 0)
+                    if (g_listDTO_InOutDetail.Count(p => p.SoDHGoc == 0) > 0)
                     {
                         UltilEffect.f_Notify("Bắt buộc phải nhập số đơn hàng gốc", false);
                         return;

@@ -19,7 +19,6 @@ using DevExpress.XtraGrid.Columns;
 using GridView = DevExpress.XtraGrid.Views.Grid.GridView;
 using DevExpress.XtraRichEdit;
 using System.Diagnostics;
-using Microsoft.VisualBasic.CompilerServices;
 using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.Office.Interop.Excel;
 using System.Reflection;
@@ -275,7 +274,7 @@ namespace POSClient.Form
 
             private string _ReceipIDDetail;
 
-            private string _ItemCode;
+            internal string _ItemCode;
 
             private string _ItemName;
 

@@ -293,9 +293,9 @@ namespace POSClient.Form
                 }
                 if (Type != "1")
                 {
-                    // A blank serial row is added only when none with an empty serial and an empty
+                    // A blank serial row is added only when none with an empty serial and the default
                     // quantity exists. Repeated calls therefore never stack several blank rows.
-                    if (g_listDTO_ImeiDetail.Count(r => r.Imei_Detail == "" && r.Quantity == "") < 1)
+                    if (g_listDTO_ImeiDetail.Count(r => r.Imei_Detail == "" && r.Quantity == 1) < 1)
                     {
                         g_listDTO_ImeiDetail.Add(new DTO_ImeiDetail());
                     }

@@ -37,7 +37,7 @@ namespace POSClient.Form
             f_FixLineNum();
             // Detail rows belong to a page through HeaderCode, which holds the zero-based page
             // index. The query is lazy, so each refresh reads the list as it is then.
-            gcSanPhamChinh.DataSource = g_list_SanPhamChinh_Detail.Where(x => x.HeaderCode == g_CurrentPage);
+            gcSanPhamChinh.DataSource = g_list_SanPhamChinh_Detail.Where(x => x.HeaderCode_Temp == g_CurrentPage);
             gcSanPhamChinh.RefreshDataSource();
         }
         #endregion
@@ -130,7 +130,7 @@ namespace POSClient.Form
             #region  Delete Product
             // Snapshot of the current page's products, because the loop removes from the same
             // list.
-            foreach (var item in g_list_SanPhamChinh_Detail.Where(x => x.HeaderCode == g_CurrentPage).ToList())
+            foreach (var item in g_list_SanPhamChinh_Detail.Where(x => x.HeaderCode_Temp == g_CurrentPage).ToList())
             {
                 foreach (var item_Extend in g_list_SanPhamChinh_Detail_Ex.Where(x => x.LineNum == item.LineNum).ToList())
                 { g_list_SanPhamChinh_Detail_Ex.Remove(item_Extend); }

@@ -171,16 +171,16 @@ namespace POSClient.Form
                 }
             }
 
-            // LineNum is text, and null, empty or "0" all mean the row has no line number. This
+            // LineNum 0 means the row has no line number. This
             // check runs after the duplicate checks, so a duplicate message can appear first.
-            if(g_list_SanPhamChinh_Detail.Any(r=>r.LineNum=="0" || r.LineNum=="" || r.LineNum==null)==true)
+            if(g_list_SanPhamChinh_Detail.Any(r=>r.LineNum==0)==true)
             {
                 UltilEffect.f_Notify("Đến giá trị không hợp lệ", false);
                 return;
             }
 
 
-            if (g_list_SanPhamChinh_Detail_Ex.Any(r => r.LineNum == "0" || r.LineNum == "" || r.LineNum == null) == true)
+            if (g_list_SanPhamChinh_Detail_Ex.Any(r => r.LineNum == 0) == true)
             {
                 UltilEffect.f_Notify("Đến giá trị sản phẩm thay thế không hợp lệ", false);
                 return;

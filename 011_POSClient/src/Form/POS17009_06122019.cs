@@ -41,27 +41,27 @@ namespace POSClient.Form
                 return;
             }
             // A condition fails when Value is blank and either Compare is blank or it is a
-            // ShopCode condition with blank Properties.
-            if (g_list_CTKM_Condition.Any(x=>x.Value=="" && (x.Compare == "" || (x.PropertiesName=="ShopCode" && x.Properties == ""))))
+            // ShopCode condition with Properties 0.
+            if (g_list_CTKM_Condition.Any(x=>x.Value=="" && (x.Compare == 0 || (x.PropertiesName=="ShopCode" && x.Properties == 0))))
             {
                 POSClient.Class.UltilEffect.f_Notify("Chi tiết điều kiện thêm phải có thông tin", false);
                 return;
             }
-            if (g_list_CTKM_Condition_Ex.Any(x => x.Value == "" && (x.Compare == "" || (x.PropertiesName == "ShopCode" && x.Properties == ""))))
+            if (g_list_CTKM_Condition_Ex.Any(x => x.Value == "" && (x.Compare == 0 || (x.PropertiesName == "ShopCode" && x.Properties == 0))))
             {
                 POSClient.Class.UltilEffect.f_Notify("Chi tiết điều kiện thêm thay thế phải có thông tin", false);
                 return;
             }
             double l_temp2 = 0;
-            // For property "049" with ">", a non-blank Value must parse as a double. A blank value
+            // For property 49 with ">", a non-blank Value must parse as a double. A blank value
             // passes, and l_temp2 only receives the parse result.
-            if (g_list_CTKM_Condition.Any(x=>x.Compare ==">" && x.Properties == "049" && x.Value.Trim() != "" && !double.TryParse(x.Value ,out l_temp2)))
+            if (g_list_CTKM_Condition.Any(x=>x.Compare.ToString() ==">" && x.Properties == 49 && x.Value.Trim() != "" && !double.TryParse(x.Value ,out l_temp2)))
             {
                 POSClient.Class.UltilEffect.f_Notify("Điều kiện thêm loại giá trị đơn hàng phải nhập số", false);
                 return;
             }
             // The same numeric rule applies when Compare is blank.
-            if (g_list_CTKM_Condition.Any(x => x.Compare == "" && x.Properties == "049" && x.Value.Trim() != "" && !double.TryParse(x.Value, out l_temp2)))
+            if (g_list_CTKM_Condition.Any(x => x.Compare == 0 && x.Properties == 49 && x.Value.Trim() != "" && !double.TryParse(x.Value, out l_temp2)))
             {
                 POSClient.Class.UltilEffect.f_Notify("Điều kiện thêm loại giá trị đơn hàng phải nhập số", false);
                 return;
@@ -108,10 +108,10 @@ namespace POSClient.Form
                     if ((g_list_SanPhamChinh_Detail[i].GiamGia > 0 || g_list_SanPhamChinh_Detail[i].SoTienPhaiGiam > 0 || g_list_SanPhamChinh_Detail[i].GiaCoDinh > 0)
                         && !g_list_CTKM_Condition.Any(x => x.CTKM_structure_DocEntry == g_list_SanPhamChinh_Detail[i].HeaderCode_Temp
                          && x.PropertiesName == "ShopCode"
-                         && x.Properties == txtMaChiNhanh.Text))
+                         && x.Properties.ToString() == txtMaChiNhanh.Text))
                     {
                         int l_number = 0;
-                        g_list_CTKM_Condition.Add(new POSClient.Entity.DTO_CTKM_Condition(int.TryParse(g_list_SanPhamChinh_Detail[i].HeaderCode_Temp.ToString(),out l_number ) ? l_number :0 ,
+                        g_list_CTKM_Condition.Add(new DTO_CTKM_Condition(int.TryParse(g_list_SanPhamChinh_Detail[i].HeaderCode_Temp.ToString(),out l_number ) ? l_number :0 ,
                             g_list_CTKM_Condition.Count ,
                             int.TryParse(txtCTKM_Code.Text , out l_number ) ? l_number : 0,
                             g_list_SanPhamChinh_Detail[i].HeaderCode_Temp ,

@@ -85,15 +85,15 @@ namespace POSClient.Form
 
             double l_temp2 = 0;
 
-            // Conditions with Object "007" or "008" must have a numeric Value. Both cases show the
+            // Conditions with Object 7 or 8 must have a numeric Value. Both cases show the
             // same message.
-            if (g_list_CTKM_Condition.Any(c => c.Object == "007" && !UltilEffect.double2double(c.Value, out l_temp2)))
+            if (g_list_CTKM_Condition.Any(c => c.Object == 7 && !UltilEffect.double2double(c.Value, out l_temp2)))
             {
                 UltilEffect.f_Notify("Điều kiện thêm loại giá trị đơn hàng phải nhập số", false);
                 return;
             }
 
-            if (g_list_CTKM_Condition.Any(c => c.Object == "008" && !UltilEffect.double2double(c.Value, out l_temp2)))
+            if (g_list_CTKM_Condition.Any(c => c.Object == 8 && !UltilEffect.double2double(c.Value, out l_temp2)))
             {
                 UltilEffect.f_Notify("Điều kiện thêm loại giá trị đơn hàng phải nhập số", false);
                 return;
@@ -148,11 +148,11 @@ namespace POSClient.Form
                             || g_list_SanPhamChinh_Detail[i].GiaCoDinh > 0)
                     {
                         // An existing condition with Value equal to this structure code, Object
-                        // "005" and Properties "001" satisfies the rule, and the empty statement
+                        // 5 and Properties 1 satisfies the rule, and the empty statement
                         // after the if adds nothing. Otherwise one condition row is added below.
-                        if (g_list_CTKM_Condition.Any(c => c.Value.ToString() == g_list_SanPhamChinh_Detail[i].HeaderCode_Temp
-                                                        && c.Object == "005"
-                                                        && c.Properties == "001")) ;
+                        if (g_list_CTKM_Condition.Any(c => c.Value.ToString() == g_list_SanPhamChinh_Detail[i].HeaderCode_Temp.ToString()
+                                                        && c.Object == 5
+                                                        && c.Properties == 1)) ;
                         else
                         {
                             int l_temp = 0;

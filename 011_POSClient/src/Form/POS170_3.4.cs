@@ -131,16 +131,16 @@ namespace POSClient.Form
                 l_HeaderCode_Temp = int.TryParse(this.txtMaCoCau.Text, out l_HeaderCode_Temp) ? l_HeaderCode_Temp : 0;
 
                 //-Xóa list Info Item
-                foreach (POS170_3.DTO_SanPhamChinh_Detail_Ex item in this.g_list_SanPhamChinh_Detail_Ex.Where(item => (item.HeaderCode_Temp == l_HeaderCode_Temp && item.LineNum == int.Parse(l_line.ToString()))).ToList<POS170_3.DTO_SanPhamChinh_Detail_Ex>())
+                foreach (DTO_SanPhamChinh_Detail_Ex item in this.g_list_SanPhamChinh_Detail_Ex.Where(item => (item.HeaderCode_Temp == l_HeaderCode_Temp && item.LineNum == int.Parse(l_line.ToString()))).ToList<DTO_SanPhamChinh_Detail_Ex>())
                 {
                     this.g_list_SanPhamChinh_Detail_Ex.Remove(item);
                 }
 
                 //-Xóa list quà tặng
-                foreach (POS170_3.DTO_CTKM_Gift item in this.g_list_CTKM_Gift.Where(item => (item.HeaderCode_Temp == l_HeaderCode_Temp && item.BaseLineNum == int.Parse(l_line.ToString()))).ToList<POS170_3.DTO_CTKM_Gift>())
+                foreach (DTO_CTKM_Gift item in this.g_list_CTKM_Gift.Where(item => (item.HeaderCode_Temp == l_HeaderCode_Temp && item.BaseLineNum == int.Parse(l_line.ToString()))).ToList<DTO_CTKM_Gift>())
                 {
                     //-Xóa Info quà tặng
-                    foreach (POS170_3.DTO_CTKM_Gift_Ex item_Ex in this.g_list_CTKM_Gift_Ex.Where(gift_Ex => (gift_Ex.HeaderCode_Temp == l_HeaderCode_Temp && gift_Ex.HeaderCode == item.HeaderCode && gift_Ex.BaseLineNum_Ex == item.BaseLineNum_Ex && gift_Ex.LineNum_Ex == item.LineNum_Ex && gift_Ex.GiftCode != item.GiftCode && gift_Ex.GiftLine != item.GiftLine)).ToList<POS170_3.DTO_CTKM_Gift_Ex>())
+                    foreach (DTO_CTKM_Gift_Ex item_Ex in this.g_list_CTKM_Gift_Ex.Where(gift_Ex => (gift_Ex.HeaderCode_Temp == l_HeaderCode_Temp && gift_Ex.HeaderCode == item.HeaderCode && gift_Ex.BaseLineNum_Ex == item.BaseLineNum_Ex && gift_Ex.LineNum_Ex == item.LineNum_Ex && gift_Ex.GiftCode != item.GiftCode && gift_Ex.GiftLine != item.GiftLine)).ToList<DTO_CTKM_Gift_Ex>())
                     {
                         this.g_list_CTKM_Gift_Ex.Remove(item_Ex);
                     }
@@ -151,7 +151,7 @@ namespace POSClient.Form
                 }
 
                 //-Xóa sản phẩm chính
-                foreach (POS170_3.DTO_SanPhamChinh_Detail item in this.g_list_SanPhamChinh_Detail.Where(item => (item.LineNum == l_line)).ToList<POS170_3.DTO_SanPhamChinh_Detail>())
+                foreach (DTO_SanPhamChinh_Detail item in this.g_list_SanPhamChinh_Detail.Where(item => (item.LineNum == l_line)).ToList<DTO_SanPhamChinh_Detail>())
                 {
                     this.g_list_SanPhamChinh_Detail.Remove(item);
                     break;
@@ -167,8 +167,8 @@ namespace POSClient.Form
             if (this.gvSanPhamChinh.FocusedRowHandle > -1)
             {
                 //-Mở giao diện nhập quà tặng
-                BindingList<POSClient.Form.POS170_3.DTO_CTKM_Gift> l_list_CTKM_Gift = new BindingList<POSClient.Form.POS170_3.DTO_CTKM_Gift>();
-                BindingList<POS170_3.DTO_CostAllocation_CTKM> l_list_CostAllocation_CTKM = new BindingList<DTO_CostAllocation_CTKM>();
+                BindingList<DTO_CTKM_Gift> l_list_CTKM_Gift = new BindingList<DTO_CTKM_Gift>();
+                BindingList<DTO_CostAllocation_CTKM> l_list_CostAllocation_CTKM = new BindingList<DTO_CostAllocation_CTKM>();
                 bool l_Result = false;
                 POSClient.Form.POS171 frm = new POSClient.Form.POS171();
                 // The shared gift lists go to the dialog by reference. Codes that fail to parse
@@ -192,7 +192,7 @@ namespace POSClient.Form
         {
             if (this.gvSanPhamChinh.FocusedRowHandle > -1)
             {
-                BindingList<POSClient.Form.POS170_3.DTO_SanPhamChinh_Detail_Ex> l_list_SanPhamChinh_Detail_Ex = new BindingList<POSClient.Form.POS170_3.DTO_SanPhamChinh_Detail_Ex>();
+                BindingList<DTO_SanPhamChinh_Detail_Ex> l_list_SanPhamChinh_Detail_Ex = new BindingList<DTO_SanPhamChinh_Detail_Ex>();
                 bool l_Result = false;
                 int l_DocEntry = 0;
                 int l_LineNum = int.Parse(this.gvSanPhamChinh.GetRowCellValue(this.gvSanPhamChinh.FocusedRowHandle, "LineNum").ToString());
@@ -214,7 +214,7 @@ namespace POSClient.Form
                 // and only the first matching line is updated.
                 if (this.g_list_SanPhamChinh_Detail_Ex.Any(item => (item.LineNum == l_LineNum)))
                 {
-                    foreach (POS170_3.DTO_SanPhamChinh_Detail item in this.g_list_SanPhamChinh_Detail.Where(item => (item.LineNum == l_LineNum)))
+                    foreach (DTO_SanPhamChinh_Detail item in this.g_list_SanPhamChinh_Detail.Where(item => (item.LineNum == l_LineNum)))
                     {
                         item.SPThayThe = "Y";
                         break;
@@ -224,7 +224,7 @@ namespace POSClient.Form
                 }
                 else
                 {
-                    foreach (POS170_3.DTO_SanPhamChinh_Detail item in this.g_list_SanPhamChinh_Detail.Where(item => (item.LineNum == l_LineNum)))
+                    foreach (DTO_SanPhamChinh_Detail item in this.g_list_SanPhamChinh_Detail.Where(item => (item.LineNum == l_LineNum)))
                     {
                         item.SPThayThe = "N";
                         break;
@@ -258,7 +258,7 @@ namespace POSClient.Form
                 if (isFirstProductCode)
                 {
                     //Nếu là sản phẩm thứ 1 thì sẽ add thêm vào dòng đã mở
-                    foreach (POSClient.Form.POS170_3.DTO_SanPhamChinh_Detail item_Detail in this.g_list_SanPhamChinh_Detail.Where(item => (item.LineNum == l_line)))
+                    foreach (DTO_SanPhamChinh_Detail item_Detail in this.g_list_SanPhamChinh_Detail.Where(item => (item.LineNum == l_line)))
                     {
                         item_Detail.MaHang = item_Product.ItemCode;
                         break;
@@ -272,7 +272,7 @@ namespace POSClient.Form
                 {
                     // Lấy thứ tự dòng và insert thêm sản phẩm mới
                     int l_lineNum = 0;
-                    foreach (POSClient.Form.POS170_3.DTO_SanPhamChinh_Detail item_Detail in this.g_list_SanPhamChinh_Detail)
+                    foreach (DTO_SanPhamChinh_Detail item_Detail in this.g_list_SanPhamChinh_Detail)
                     {
                         if (item_Detail.LineNum > l_lineNum)
                         {
@@ -284,7 +284,7 @@ namespace POSClient.Form
                     // New lines copy the structure, category, value range, discount, dates and
                     // display settings from the focused row. They get their own item code and
                     // name, a HeaderCode of 0 and a substitute flag of "N".
-                    this.g_list_SanPhamChinh_Detail.Add(new POSClient.Form.POS170_3.DTO_SanPhamChinh_Detail("",
+                    this.g_list_SanPhamChinh_Detail.Add(new DTO_SanPhamChinh_Detail("",
                         0,
                         this.gvSanPhamChinh.GetRowCellValue(this.gvSanPhamChinh.FocusedRowHandle, "MaCoCau").ToString(),
                         this.gvSanPhamChinh.GetRowCellValue(this.gvSanPhamChinh.FocusedRowHandle, "TenCoCau").ToString(),
@@ -342,7 +342,7 @@ namespace POSClient.Form
                                     // HeaderCode_Temp and LineNum, even when the chosen product
                                     // went onto a new appended line. The sequence value is the
                                     // list count before the add, so it starts at 0.
-                                    this.g_list_SanPhamChinh_Detail_Ex.Add(new POSClient.Form.POS170_3.DTO_SanPhamChinh_Detail_Ex("",
+                                    this.g_list_SanPhamChinh_Detail_Ex.Add(new DTO_SanPhamChinh_Detail_Ex("",
                                         int.Parse(this.gvSanPhamChinh.GetRowCellValue(this.gvSanPhamChinh.FocusedRowHandle, "HeaderCode_Temp").ToString()),
                                         this.g_list_SanPhamChinh_Detail_Ex.Count,
                                         int.Parse(this.gvSanPhamChinh.GetRowCellValue(this.gvSanPhamChinh.FocusedRowHandle, "LineNum").ToString()),
@@ -357,7 +357,7 @@ namespace POSClient.Form
                 //-Kiểm tra trong list list sản phẩm chính tồn tại sản phẩm thay thế hay không, nếu tồn tại thì update lại
                 if (this.g_list_SanPhamChinh_Detail_Ex.Any(item => (item.HeaderCode_Temp == int.Parse(this.gvSanPhamChinh.GetRowCellValue(this.gvSanPhamChinh.FocusedRowHandle, "HeaderCode_Temp").ToString()) && item.LineNum == int.Parse(this.gvSanPhamChinh.GetRowCellValue(this.gvSanPhamChinh.FocusedRowHandle, "LineNum").ToString()))))
                 {
-                    foreach (POSClient.Form.POS170_3.DTO_SanPhamChinh_Detail item_Detail in this.g_list_SanPhamChinh_Detail.Where(item => (item.LineNum == l_line)))
+                    foreach (DTO_SanPhamChinh_Detail item_Detail in this.g_list_SanPhamChinh_Detail.Where(item => (item.LineNum == l_line)))
                     {
                         item_Detail.SPThayThe = "Y";
                         break;

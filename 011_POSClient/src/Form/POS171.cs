@@ -229,7 +229,7 @@ namespace POSClient.Form
         private void Rib_MaSanPham_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             var l_list_Product = new List<DTO_Product>();
-            POS178.POS178 l_POS178 = new POS178.POS178();
+            POS178 l_POS178 = new POS178();
             l_POS178.f_formShow_FromPOS171(this, out l_list_Product);
 
             // Read after the picker closes, so a row must still be focused. An empty selection
@@ -301,7 +301,7 @@ namespace POSClient.Form
         private void btn_NganhHang_InLine_ButtonPressed(object sender, ButtonPressedEventArgs e)
         {
             int l_line = int.Parse((gvDanhSachHangKhuyenMai.GetRowCellValue(gvDanhSachHangKhuyenMai.FocusedRowHandle, "LineNum")).ToString());
-            POS179.POS179 l_POS179 = new POS179.POS179("1");
+            POS179 l_POS179 = new POS179("1");
             l_POS179.ShowDialog();
             // The code goes into the list rows and the display name into the grid cell. Finishing
             // checks the code, not the name.
@@ -319,7 +319,7 @@ namespace POSClient.Form
         private void btn_NhanHang_InLine_ButtonPressed(object sender, ButtonPressedEventArgs e)
         {
             int l_line = int.Parse((gvDanhSachHangKhuyenMai.GetRowCellValue(gvDanhSachHangKhuyenMai.FocusedRowHandle, "LineNum")).ToString());
-            POS179.POS179 l_POS179 = new POS179.POS179("4");
+            POS179 l_POS179 = new POS179("4");
             l_POS179.ShowDialog();
             // Same as the category picker: the code goes to AccDim2 and the name to the grid cell.
             foreach (DTO_CTKM_Gift item in g_list_CTKM_Gift.Where(x => x.LineNum == l_line))

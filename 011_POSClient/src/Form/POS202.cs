@@ -32,7 +32,7 @@ namespace POSClient.Form
         bool g_File_MtCMND_Upload_Success_BIDV = false;
         bool g_STT_File_MsCMND_Success_BIDV = false;
         bool g_STT_File_Customer_Success = false;
-        string g_FTPLink = "203.0.113.10";
+        string g_FTPLink = global::POSClient.Properties.Settings.Default.FileServer1_Host;
         string g_FTP_User = "upload_user";
         string g_FTP_Pass = "<FTP_PASSWORD>";
         int g_FTP_port = 2222;

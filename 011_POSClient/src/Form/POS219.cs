@@ -101,7 +101,7 @@ namespace POSClient.Form
                                     Directory.CreateDirectory(v_Path_File);
                                 }
 
-                                string host = "203.0.113.10";
+                                string host = global::POSClient.Properties.Settings.Default.FileServer1_Host;
                                 string userName = "<SFTP_USER>";
                                 string password = "<SFTP_PASSWORD>";
 

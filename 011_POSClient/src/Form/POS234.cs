@@ -290,7 +290,7 @@ namespace POSClient.Form
         }
 
 
-        private string g_FTPLink = "203.0.113.35";
+        private string g_FTPLink = global::POSClient.Properties.Settings.Default.FileServer2_Host;
         private string g_FTP_User = "<SFTP_USER>";
         private string g_FTP_Pass = "<SFTP_PASSWORD>";
         private int g_FTP_port = 2222;

@@ -130,7 +130,7 @@ namespace POSClient.Form
                 gcGo.DataSource = null;
             }
             // This query is deferred and is re-run on every Any() call below. It filters only on
-            // Field and TypeOne, so it also returns the TypeTwo "-1" rows. Any() is therefore true
+            // Field and TypeOne, so it also returns the TypeTwo -1 rows. Any() is therefore true
             // whenever the chosen Type1 has any tool row at all.
             IEnumerable<DTO_FRIDAY_DefineTools> enuTypeTwo = from a in clsTools
                                               where a.Field == intField && a.TypeOne == intTypeOne
@@ -157,13 +157,13 @@ namespace POSClient.Form
                         sueCheckTypeTwo.Properties.DataSource = enuTypeTwo.ToList();
                         sueCheckTypeTwo.Properties.ValueMember = "TypeTwo";
                         sueCheckTypeTwo.Properties.DisplayMember = "TypeTwoName";
-                        // "-1" is a string because ValueMember TypeTwo holds strings.
+                        // EditValue "-1" is text; TypeTwo holds ints, and the TryParse below reads it as -1.
                         sueCheckTypeTwo.EditValue = "-1";
                         //預設型別轉換
                         intTypeTwo = (int.TryParse(sueCheckTypeTwo.EditValue.ToString(), out intCheck)) ? intCheck : 0;
-                        // Expects the list to hold a row whose TypeTwo is "-1". Before a Type2 is
+                        // Expects the list to hold a row whose TypeTwo is -1. Before a Type2 is
                         // chosen, the note shows that row's Type1 description.
-                        this.mmCheckNote.Text = (sueCheckTypeTwo.Properties.DataSource as List<DTO_FRIDAY_DefineTools>).Where(m => m.TypeTwo == "-1").FirstOrDefault().TypeOneDescription;
+                        this.mmCheckNote.Text = (sueCheckTypeTwo.Properties.DataSource as List<DTO_FRIDAY_DefineTools>).Where(m => m.TypeTwo == -1).FirstOrDefault().TypeOneDescription;
                         intIsSearchBefore = 0;
                         break;
                     case 2://更新
@@ -173,7 +173,7 @@ namespace POSClient.Form
                         sueUpdateTypeTwo.EditValue = "-1";
                         //預設型別轉換
                         intTypeTwo = (int.TryParse(sueUpdateTypeTwo.EditValue.ToString(), out intCheck)) ? intCheck : 0;
-                        this.mmUpdateNote.Text = (sueUpdateTypeTwo.Properties.DataSource as List<DTO_FRIDAY_DefineTools>).Where(m => m.TypeTwo == "-1").FirstOrDefault().TypeOneDescription;
+                        this.mmUpdateNote.Text = (sueUpdateTypeTwo.Properties.DataSource as List<DTO_FRIDAY_DefineTools>).Where(m => m.TypeTwo == -1).FirstOrDefault().TypeOneDescription;
                         intIsSearchBefore = 0;
                         break;
                     case 3://開票品類
@@ -183,7 +183,7 @@ namespace POSClient.Form
                         sueOpenTypeTwo.EditValue = "-1";
                         //預設型別轉換
                         intTypeTwo = (int.TryParse(sueOpenTypeTwo.EditValue.ToString(), out intCheck)) ? intCheck : 0;
-                        this.mmOpenNote.Text = (sueOpenTypeTwo.Properties.DataSource as List<DTO_FRIDAY_DefineTools>).Where(m => m.TypeTwo == "-1").FirstOrDefault().TypeOneDescription;
+                        this.mmOpenNote.Text = (sueOpenTypeTwo.Properties.DataSource as List<DTO_FRIDAY_DefineTools>).Where(m => m.TypeTwo == -1).FirstOrDefault().TypeOneDescription;
                         intIsSearchBefore = 0;
                         break;
                     case 4://定義選單
@@ -193,7 +193,7 @@ namespace POSClient.Form
                         sueDefineTypeTwo.EditValue = "-1";
                         //預設型別轉換
                         intTypeTwo = (int.TryParse(sueDefineTypeTwo.EditValue.ToString(), out intCheck)) ? intCheck : 0;
-                        this.mmDefineNote.Text = (sueDefineTypeTwo.Properties.DataSource as List<DTO_FRIDAY_DefineTools>).Where(m => m.TypeTwo == "-1").FirstOrDefault().TypeOneDescription;
+                        this.mmDefineNote.Text = (sueDefineTypeTwo.Properties.DataSource as List<DTO_FRIDAY_DefineTools>).Where(m => m.TypeTwo == -1).FirstOrDefault().TypeOneDescription;
                         intIsSearchBefore = 0;
                         break;
                 }
@@ -207,20 +207,20 @@ namespace POSClient.Form
                     case 1://檢查
                         // Expects exactly one row per Type2 value. The note and IsSearchBefore
                         // come from the first row matching the chosen value.
-                        this.mmCheckNote.Text = enuTypeTwo.Where(m => m.TypeTwo == intTypeTwo.ToString()).FirstOrDefault().TypeTwoDescription;
-                        intIsSearchBefore = enuTypeTwo.Where(m => m.TypeTwo == intTypeTwo.ToString()).FirstOrDefault().TypeTwoIsSearchBefore;
+                        this.mmCheckNote.Text = enuTypeTwo.Where(m => m.TypeTwo == intTypeTwo).FirstOrDefault().TypeTwoDescription;
+                        intIsSearchBefore = enuTypeTwo.Where(m => m.TypeTwo == intTypeTwo).FirstOrDefault().TypeTwoIsSearchBefore;
                         break;
                     case 2://更新
-                        this.mmUpdateNote.Text = enuTypeTwo.Where(m => m.TypeTwo == intTypeTwo.ToString()).FirstOrDefault().TypeTwoDescription;
-                        intIsSearchBefore = enuTypeTwo.Where(m => m.TypeTwo == intTypeTwo.ToString()).FirstOrDefault().TypeTwoIsSearchBefore;
+                        this.mmUpdateNote.Text = enuTypeTwo.Where(m => m.TypeTwo == intTypeTwo).FirstOrDefault().TypeTwoDescription;
+                        intIsSearchBefore = enuTypeTwo.Where(m => m.TypeTwo == intTypeTwo).FirstOrDefault().TypeTwoIsSearchBefore;
                         break;
                     case 3://開票品類
-                        this.mmOpenNote.Text = enuTypeTwo.Where(m => m.TypeTwo == intTypeTwo.ToString()).FirstOrDefault().TypeTwoDescription;
-                        intIsSearchBefore = enuTypeTwo.Where(m => m.TypeTwo == intTypeTwo.ToString()).FirstOrDefault().TypeTwoIsSearchBefore;
+                        this.mmOpenNote.Text = enuTypeTwo.Where(m => m.TypeTwo == intTypeTwo).FirstOrDefault().TypeTwoDescription;
+                        intIsSearchBefore = enuTypeTwo.Where(m => m.TypeTwo == intTypeTwo).FirstOrDefault().TypeTwoIsSearchBefore;
                         break;
                     case 4://定義選單
-                        this.mmDefineNote.Text = enuTypeTwo.Where(m => m.TypeTwo == intTypeTwo.ToString()).FirstOrDefault().TypeTwoDescription;
-                        intIsSearchBefore = enuTypeTwo.Where(m => m.TypeTwo == intTypeTwo.ToString()).FirstOrDefault().TypeTwoIsSearchBefore;
+                        this.mmDefineNote.Text = enuTypeTwo.Where(m => m.TypeTwo == intTypeTwo).FirstOrDefault().TypeTwoDescription;
+                        intIsSearchBefore = enuTypeTwo.Where(m => m.TypeTwo == intTypeTwo).FirstOrDefault().TypeTwoIsSearchBefore;
                         break;
                 }
                 #endregion
@@ -258,11 +258,11 @@ namespace POSClient.Form
             }
             #endregion
 
-            // Takes the shared "-1" rows plus the rows of the chosen Type2. For example,
-            // intTypeTwo 3 matches TypeTwo "-1" and "3". These rows are a subset of enuTypeTwo, so
+            // Takes the shared -1 rows plus the rows of the chosen Type2. For example,
+            // intTypeTwo 3 matches TypeTwo -1 and 3. These rows are a subset of enuTypeTwo, so
             // this can only have rows when enuTypeTwo does.
             IEnumerable<DTO_FRIDAY_DefineTools> enuClsTools = from a in clsTools
-                                                              where a.Field == intField && a.TypeOne == intTypeOne && (a.TypeTwo == "-1" || a.TypeTwo.ToString() == intTypeTwo.ToString())
+                                                              where a.Field == intField && a.TypeOne == intTypeOne && (a.TypeTwo == -1 || a.TypeTwo.ToString() == intTypeTwo.ToString())
                                                               select a;
 
             // The compare tab (1) enables the parameter grid whenever rows exist. Tabs 2 to 4
@@ -296,10 +296,10 @@ namespace POSClient.Form
             else
             {
                 gcPara.DataSource = null;
-                // With no positive Type2 chosen, the run grid gets only the Type1-wide "-1" rows.
+                // With no positive Type2 chosen, the run grid gets only the Type1-wide -1 rows.
                 // If there are none, or gcGo is absent, it keeps the null set at the top of this
                 // method.
-                IEnumerable<DTO_FRIDAY_DefineTools> enuClsToolsSearch = clsTools.Where(m => m.Field == intField && m.TypeOne == intTypeOne && (m.TypeTwo == "-1"));
+                IEnumerable<DTO_FRIDAY_DefineTools> enuClsToolsSearch = clsTools.Where(m => m.Field == intField && m.TypeOne == intTypeOne && (m.TypeTwo == -1));
                 if(enuClsToolsSearch.Any () && gcGo != null)
                     gcGo.DataSource = enuClsToolsSearch;
             }

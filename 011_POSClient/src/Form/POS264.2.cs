@@ -327,12 +327,12 @@ namespace POSClient.Form
         private void gv_Data1_MasterRowGetChildList(object sender, MasterRowGetChildListEventArgs e)
         {
             // A detail row belongs to a master row only when the system name matches and its
-            // NgayGiaoDich string equals the master date formatted as "dd/MM/yyyy", so both DTOs
-            // must keep dates in that exact text form. e.RowHandle is used directly as an index
+            // NgayGiaoDich falls on the master date (both compared as "dd/MM/yyyy" text, so the
+            // time of day is ignored). e.RowHandle is used directly as an index
             // into the group list.
             var result = g_list_BaoCaoQuyTongHop.Where(lvw =>
                   lvw.HeThong == g_list_BaoCaoQuyTongHop_Group[e.RowHandle].HeThong
-                  && lvw.NgayGiaoDich == Convert.ToDateTime(g_list_BaoCaoQuyTongHop_Group[e.RowHandle].NgayGiaoDich).ToString("dd/MM/yyyy"));
+                  && lvw.NgayGiaoDich.ToString("dd/MM/yyyy") == Convert.ToDateTime(g_list_BaoCaoQuyTongHop_Group[e.RowHandle].NgayGiaoDich).ToString("dd/MM/yyyy"));
             e.ChildList = result.ToList();
         }
 

@@ -60,8 +60,8 @@ namespace POSClient.Form
         }
         private void f_AddLine_ChiTienPhiDatCoc()
         {
-            // A row counts as blank when it is unselected and has no HoTenKhachHang.
-            foreach (DTO_ChiTienPhiDatCoc f in (from f in g_list_ChiTien_PhiDatCoc where f.IsSelected == false && string.IsNullOrEmpty(f.HoTenKhachHang) select f).ToList())
+            // A row counts as blank when it is unselected and has no HoTenKH.
+            foreach (DTO_ChiTienPhiDatCoc f in (from f in g_list_ChiTien_PhiDatCoc where f.IsSelected == false && string.IsNullOrEmpty(f.HoTenKH) select f).ToList())
             {
 
                 g_list_ChiTien_PhiDatCoc.Remove(f);

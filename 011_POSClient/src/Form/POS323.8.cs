@@ -395,6 +395,7 @@ namespace POSClient.Form
     /// </summary>
     public class DTO_HoanUng
     {
+        public bool IsSelected { get; set; }
         private int _LineNum;
 
         public int LineNum
@@ -446,6 +447,7 @@ namespace POSClient.Form
     /// </summary>
     public class DTO_ChiTienTTDu
     {
+        public bool IsSelected { get; set; }
         private int _LineNum;
 
         public int LineNum

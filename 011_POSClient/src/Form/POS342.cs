@@ -15,6 +15,7 @@ namespace POSClient.Form
         public string ReturnMaDichVu { get; set; }
         public int ReturnPrioritize { get; set; }
         public string ReturnDocStatus { get; set; }
+        public string ReturnHTTT { get; set; }
         int p_iSoCTVanChuyen = 0;
         string p_sShopXuat = "";
         string p_sShopNhan = "";
@@ -47,6 +48,7 @@ namespace POSClient.Form
                 {
                     ReturnMaNVC = dr["MaNhaVanChuyenPOS"].ToString();
                     ReturnMaDichVu = dr["MaDichVuPOS"].ToString();
+                    ReturnHTTT = dr.Table.Columns.Contains("HinhThucThanhToan") ? dr["HinhThucThanhToan"].ToString() : "";
                     // A non-numeric stt throws here. Only values above 1 need confirmation and an
                     // approval request.
                     ReturnPrioritize = int.Parse(dr["stt"].ToString());

@@ -60,7 +60,7 @@ namespace POSClient.Form
                     string url_baoluu = domain_rebate + "/" + "Rebate" + "/" + txt_MaCTrinh_Duyet.Text.Trim();
                     Dictionary<string, string> param = new Dictionary<string, string>();
                     param.Add("*apiMethod", "GET");
-                    string json_result = POSClient.Class.Commond.g_Client.WCF_CallAPI(url_baoluu, param);
+                    string json_result = POSClient.Class.Commond.g_Client.WCF_CallAPI(url_baoluu, param, "");
                     json_result.Replace("null", "");
                     // A reply counts as failed when its text contains "error" or "Bad Request"
                     // anywhere. On failure the grid keeps its previous rows and no message is
@@ -212,7 +212,7 @@ namespace POSClient.Form
                         url_baoluu = url_baoluu + "&yearOfStep=" + Convert.ToString(cbo_namghinhan_duyet.EditValue);
                     }
 
-                    string json_result = POSClient.Class.Commond.g_Client.WCF_CallAPI(url_baoluu, param);
+                    string json_result = POSClient.Class.Commond.g_Client.WCF_CallAPI(url_baoluu, param, "");
                     bool error = json_result.Contains("error");
                     bool badRequest = json_result.Contains("Bad Request");
 
@@ -350,9 +350,9 @@ namespace POSClient.Form
                             foreach (DTO_Rebate_duyet lst in g_DTO_ListRebateDuyet.ToList())
                             {
                                 bool x = false;
-                                // rebateHeaderId is a string, so the program id is compared in its
-                                // ToString form.
-                                foreach (var i in func.Where(y => y.rebateHeaderId == lst.id.ToString()).ToList())
+                                // Both ids are int?, so a null id matches only a null
+                                // rebateHeaderId.
+                                foreach (var i in func.Where(y => y.rebateHeaderId == lst.id).ToList())
                                 {
                                     x = true;
                                 }

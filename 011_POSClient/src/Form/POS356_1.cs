@@ -65,7 +65,7 @@ namespace POSClient.Form {
         }
 
         #region Khai báo biến 
-        string domain_rebate = "http://10.96.100.64:5006/v1";
+        string domain_rebate = global::POSClient.Properties.Settings.Default.RebateApiDomain;
 
         BindingList<Item_Dinhnghia> l_DTO_Rebate_Item = new BindingList<Item_Dinhnghia>();
         BindingList<ItemExclusion_Dinhnghia> l_DTO_Rebate_ItemExclusion = new BindingList<ItemExclusion_Dinhnghia>();

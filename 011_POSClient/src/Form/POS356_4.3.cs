@@ -12,7 +12,7 @@ namespace POSClient.Form
 	public partial class POS356_4 : XtraForm
 	{
 
-		private string domain_rebate = "http://10.96.100.64:5006/v1";
+		private string domain_rebate = global::POSClient.Properties.Settings.Default.RebateApiDomain;
 
 		private string link_api_uphinh = "http://mposapibeta.shop.example:2017/api/upload/file";
 

@@ -45,7 +45,7 @@ namespace POSClient.Form
                 Dictionary<string, string> parameters = new Dictionary<string, string>();
                 parameters.Add("*apiMethod", "GET");
 
-                string result = Class.Commond.g_Client.WCF_CallAPI(url, parameters);
+                string result = Class.Commond.g_Client.WCF_CallAPI(url, parameters, "");
 
                 // A reply that contains "error" or "Bad Request" anywhere in its text is treated
                 // as a failed call, even when that text appears inside a field value.

@@ -242,17 +242,7 @@ namespace POSClient.Form
                 {
                     List<tab_KQDK> tab_KQDKs = new List<tab_KQDK>();
 
-                    // DBNull values become null, so blank amounts and dates stay empty instead of
-                    // turning into zero or a minimum date.
-                    tab_KQDKs = dt_rpr.Rows.Cast<DataRow>().Select(idm => new tab_KQDK
-                    {
-                        kqThucHien = idm["kqThucHien"] is DBNull ? default(decimal?) : Convert.ToDecimal(idm["kqThucHien"]),
-                        RebateHT = idm["RebateHT"] is DBNull ? default(decimal?) : Convert.ToDecimal(idm["RebateHT"]),
-                        MTD_RebateVat = idm["MTD_RebateVat"] is DBNull ? default(decimal?) : Convert.ToDecimal(idm["MTD_RebateVat"]),
-                        Xacnhan = idm["Xacnhan"] is DBNull ? default(decimal?) : Convert.ToDecimal(idm["Xacnhan"]),
-                        FromTime = idm["FromTime"] is DBNull ? default(DateTime?) : Convert.ToDateTime(idm["FromTime"]),
-                        ToTime = idm["ToTime"] is DBNull ? default(DateTime?) : Convert.ToDateTime(idm["ToTime"]),
-                    }).ToList();
+                    tab_KQDKs = dt_rpr.Rows.Cast<DataRow>().Select(ToKetQuaDuKien).ToList();
 
 
 

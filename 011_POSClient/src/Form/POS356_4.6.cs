@@ -411,9 +411,7 @@ namespace POSClient.Form
                 _POS357_2.f_FormPOS356_4(this, out _lstParentRebateUpdate);
 
                 var rebateUpdate_AddNewItem = _lstParentRebateUpdate;
-                // The filter delegate is created once and reused on later calls.
-                if (idn == null) idn = new Func<POS356_5.Rebate_Phanbo, bool>(idq);
-                foreach (var items in rebateUpdate_AddNewItem.Where(idn))
+                foreach (var items in rebateUpdate_AddNewItem.Where(IsChecked))
                 {
                     g_ListRebateUpdate.Add(items);
                 }

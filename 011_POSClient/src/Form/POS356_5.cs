@@ -48,14 +48,14 @@ namespace POSClient.Form
                         }
                     }
 
-                    DataTable dt = new ServiceAll().DataParameter();
-                    dt.Rows.Add("@type", 12);
-                    dt.Rows.Add("@code", txt_MaGDdaChon.Text);
-                    dt.Rows.Add("@name", "");
-                    dt.Rows.Add("@user", DataUserLogin.s_Username);
-                    string p_RetStr = Commond.g_Client.WCF_AIO_ToDataSet("sp_loadcombobox_rebate", JsonConvert.SerializeObject(dt));
+                    DataTable dt1 = new ServiceAll().DataParameter();
+                    dt1.Rows.Add("@type", 12);
+                    dt1.Rows.Add("@code", txt_MaGDdaChon.Text);
+                    dt1.Rows.Add("@name", "");
+                    dt1.Rows.Add("@user", DataUserLogin.s_Username);
+                    string p_RetStr1 = Commond.g_Client.WCF_AIO_ToDataSet("sp_loadcombobox_rebate", JsonConvert.SerializeObject(dt1));
 
-                    DataSet rs = JsonConvert.DeserializeObject<DataSet>(p_RetStr);
+                    DataSet rs = JsonConvert.DeserializeObject<DataSet>(p_RetStr1);
                     if (rs.Tables.Count > 0)
                     {
                         if (rs.Tables[1].Rows.Count > 0)

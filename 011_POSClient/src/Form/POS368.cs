@@ -918,9 +918,9 @@ namespace POSClient.Form
                                 // the service receives.
                                 string _json2 = JsonConvert.SerializeObject(data_header);
 
-                                // The endpoint is fixed in code, so every approval goes to the
+                                // The endpoint is the TopupApiUrl setting, so every approval goes to the
                                 // same address.
-                                string _url = "http://203.0.113.54/api/legacy/v1/topup-company";
+                                string _url = global::POSClient.Properties.Settings.Default.TopupApiUrl;
 
                                 System.Collections.Generic.Dictionary<string, string> _headers = new System.Collections.Generic.Dictionary<string, string>();
                                 _headers.Add("Content-Type", "application/json");

@@ -10,14 +10,14 @@ namespace POSClient.Form
             /// </summary>
             public string Tk_Name
             {
-                get { return czy; }
-                set { czy = value; }
+                get { return _Tk_Name; }
+                set { _Tk_Name = value; }
             }
 
             public string BankName
             {
-                get { return czz; }
-                set { czz = value; }
+                get { return _Bank_Name; }
+                set { _Bank_Name = value; }
             }
 
             /// <summary>
@@ -25,26 +25,26 @@ namespace POSClient.Form
             /// </summary>
             public double BankMoney
             {
-                get { return daa; }
-                set { daa = value; }
+                get;
+                set;
             }
 
             public string TenCty
             {
-                get { return dab; }
-                set { dab = value; }
+                get;
+                set;
             }
 
             public string NguoiTao
             {
-                get { return dac; }
-                set { dac = value; }
+                get;
+                set;
             }
 
             public string Next_step
             {
-                get { return dad; }
-                set { dad = value; }
+                get;
+                set;
             }
 
             /// <summary>

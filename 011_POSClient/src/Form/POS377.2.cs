@@ -290,7 +290,7 @@ namespace POSClient.Form
 
                 // Copying only fills the editor and never adds a definition; the user still has to
                 // press add. If several loaded rows share the Docentry, the last one wins.
-                foreach (DTO_Tyle_Giamaycu_timkiem dr in g_list_Tyle_Timkiem.Where(p => p.Docentry == Docentry).ToList())
+                foreach (DTO_Tyle_Giamaycu_timkiem dr in g_list_Tyle_Timkiem.Where(p => p.Docentry == Docentry.ToString()).ToList())
                 {
                     txt_Content_dinhnghia.Text = dr.Content;
                     date_fromdate_dinhnghia.DateTime = DateTime.Parse( dr.Fromdate);

@@ -208,5 +208,33 @@ namespace POSClient.Properties {
                 return ((string)(this["MainMenu_DownloadPath"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("203.0.113.10")]
+        public string FileServer1_Host => (string)this["FileServer1_Host"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("203.0.113.35")]
+        public string FileServer2_Host => (string)this["FileServer2_Host"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://203.0.113.10:8050/Upload/")]
+        public string UploadPath => (string)this["UploadPath"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://203.0.113.54/api/legacy/v1/topup-company")]
+        public string TopupApiUrl => (string)this["TopupApiUrl"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://203.0.113.62:5012/api/Gotit/Check-voucher")]
+        public string VoucherCheckApiUrl => (string)this["VoucherCheckApiUrl"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://203.0.113.63:5095/pos_pharmacy")]
+        public string PharmacyApiDomain => (string)this["PharmacyApiDomain"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://10.96.100.64:5006/v1")]
+        public string RebateApiDomain => (string)this["RebateApiDomain"];
     }
 }

@@ -1,0 +1,167 @@
+namespace POSClient.Form
+{
+    partial class POS147
+    {
+        private System.ComponentModel.IContainer components = null;
+        private DevExpress.XtraEditors.PanelControl pnTop;
+        private DevExpress.XtraEditors.LabelControl lblDocEntry;
+        private DevExpress.XtraEditors.TextEdit txtDocEntry;
+        private DevExpress.XtraEditors.LabelControl lblImei;
+        private DevExpress.XtraEditors.TextEdit txtImei;
+        private DevExpress.XtraEditors.LabelControl lblFromDate;
+        private DevExpress.XtraEditors.DateEdit dteFromDate;
+        private DevExpress.XtraEditors.LabelControl lblToDate;
+        private DevExpress.XtraEditors.DateEdit dteToDate;
+        private DevExpress.XtraEditors.SimpleButton btnSearch;
+        private DevExpress.XtraGrid.GridControl gcMain;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvMain;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.pnTop = new DevExpress.XtraEditors.PanelControl();
+            this.lblDocEntry = new DevExpress.XtraEditors.LabelControl();
+            this.txtDocEntry = new DevExpress.XtraEditors.TextEdit();
+            this.lblImei = new DevExpress.XtraEditors.LabelControl();
+            this.txtImei = new DevExpress.XtraEditors.TextEdit();
+            this.lblFromDate = new DevExpress.XtraEditors.LabelControl();
+            this.dteFromDate = new DevExpress.XtraEditors.DateEdit();
+            this.lblToDate = new DevExpress.XtraEditors.LabelControl();
+            this.dteToDate = new DevExpress.XtraEditors.DateEdit();
+            this.btnSearch = new DevExpress.XtraEditors.SimpleButton();
+            this.gcMain = new DevExpress.XtraGrid.GridControl();
+            this.gvMain = new DevExpress.XtraGrid.Views.Grid.GridView();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDocEntry.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtImei.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dteFromDate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dteToDate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcMain)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvMain)).BeginInit();
+            this.pnTop.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // lblDocEntry
+            // 
+            this.lblDocEntry.Location = new System.Drawing.Point(12, 15);
+            this.lblDocEntry.Name = "lblDocEntry";
+            this.lblDocEntry.Text = "Số chứng từ";
+            // 
+            // txtDocEntry
+            // 
+            this.txtDocEntry.Location = new System.Drawing.Point(150, 12);
+            this.txtDocEntry.Name = "txtDocEntry";
+            this.txtDocEntry.Size = new System.Drawing.Size(220, 20);
+            this.txtDocEntry.TabIndex = 0;
+            // 
+            // lblImei
+            // 
+            this.lblImei.Location = new System.Drawing.Point(12, 43);
+            this.lblImei.Name = "lblImei";
+            this.lblImei.Text = "Imei";
+            // 
+            // txtImei
+            // 
+            this.txtImei.Location = new System.Drawing.Point(150, 40);
+            this.txtImei.Name = "txtImei";
+            this.txtImei.Size = new System.Drawing.Size(220, 20);
+            this.txtImei.TabIndex = 1;
+            // 
+            // lblFromDate
+            // 
+            this.lblFromDate.Location = new System.Drawing.Point(12, 71);
+            this.lblFromDate.Name = "lblFromDate";
+            this.lblFromDate.Text = "Từ ngày";
+            // 
+            // dteFromDate
+            // 
+            this.dteFromDate.Location = new System.Drawing.Point(150, 68);
+            this.dteFromDate.Name = "dteFromDate";
+            this.dteFromDate.Size = new System.Drawing.Size(220, 20);
+            this.dteFromDate.TabIndex = 2;
+            this.dteFromDate.EditValue = System.DateTime.Today;
+            // 
+            // lblToDate
+            // 
+            this.lblToDate.Location = new System.Drawing.Point(12, 99);
+            this.lblToDate.Name = "lblToDate";
+            this.lblToDate.Text = "Đến ngày";
+            // 
+            // dteToDate
+            // 
+            this.dteToDate.Location = new System.Drawing.Point(150, 96);
+            this.dteToDate.Name = "dteToDate";
+            this.dteToDate.Size = new System.Drawing.Size(220, 20);
+            this.dteToDate.TabIndex = 3;
+            this.dteToDate.EditValue = System.DateTime.Today;
+            // 
+            // btnSearch
+            // 
+            this.btnSearch.Location = new System.Drawing.Point(150, 124);
+            this.btnSearch.Name = "btnSearch";
+            this.btnSearch.Size = new System.Drawing.Size(100, 28);
+            this.btnSearch.TabIndex = 4;
+            this.btnSearch.Text = "Tìm kiếm";
+            this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
+            // 
+            // pnTop
+            // 
+            this.pnTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnTop.Name = "pnTop";
+            this.pnTop.Size = new System.Drawing.Size(900, 164);
+            this.pnTop.Controls.Add(this.lblDocEntry);
+            this.pnTop.Controls.Add(this.txtDocEntry);
+            this.pnTop.Controls.Add(this.lblImei);
+            this.pnTop.Controls.Add(this.txtImei);
+            this.pnTop.Controls.Add(this.lblFromDate);
+            this.pnTop.Controls.Add(this.dteFromDate);
+            this.pnTop.Controls.Add(this.lblToDate);
+            this.pnTop.Controls.Add(this.dteToDate);
+            this.pnTop.Controls.Add(this.btnSearch);
+            // 
+            // gcMain
+            // 
+            this.gcMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcMain.MainView = this.gvMain;
+            this.gcMain.Name = "gcMain";
+            this.gcMain.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gvMain });
+            // 
+            // gvMain
+            // 
+            this.gvMain.GridControl = this.gcMain;
+            this.gvMain.Name = "gvMain";
+            this.gvMain.OptionsBehavior.Editable = false;
+            this.gvMain.OptionsView.ShowGroupPanel = false;
+            // 
+            // POS147
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(900, 520);
+            this.Controls.Add(this.gcMain);
+            this.Controls.Add(this.pnTop);
+            this.Name = "POS147";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Tìm kiếm KCXL";
+            ((System.ComponentModel.ISupportInitialize)(this.txtDocEntry.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtImei.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dteFromDate.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dteToDate.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcMain)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvMain)).EndInit();
+            this.pnTop.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}

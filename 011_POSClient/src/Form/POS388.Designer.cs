@@ -1,0 +1,88 @@
+namespace POSClient.Form
+{
+    partial class POS388
+    {
+        private System.ComponentModel.IContainer components = null;
+        private DevExpress.XtraEditors.PanelControl pnTop;
+        private DevExpress.XtraEditors.LabelControl lblItemCode;
+        private DevExpress.XtraEditors.TextEdit txtItemCode;
+        private DevExpress.XtraEditors.LabelControl lblItemName;
+        private DevExpress.XtraEditors.TextEdit txtItemName;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.pnTop = new DevExpress.XtraEditors.PanelControl();
+            this.lblItemCode = new DevExpress.XtraEditors.LabelControl();
+            this.txtItemCode = new DevExpress.XtraEditors.TextEdit();
+            this.lblItemName = new DevExpress.XtraEditors.LabelControl();
+            this.txtItemName = new DevExpress.XtraEditors.TextEdit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtItemCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtItemName.Properties)).BeginInit();
+            this.pnTop.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // lblItemCode
+            // 
+            this.lblItemCode.Location = new System.Drawing.Point(12, 15);
+            this.lblItemCode.Name = "lblItemCode";
+            this.lblItemCode.Text = "Mã sản phẩm";
+            // 
+            // txtItemCode
+            // 
+            this.txtItemCode.Location = new System.Drawing.Point(150, 12);
+            this.txtItemCode.Name = "txtItemCode";
+            this.txtItemCode.Size = new System.Drawing.Size(220, 20);
+            this.txtItemCode.TabIndex = 0;
+            // 
+            // lblItemName
+            // 
+            this.lblItemName.Location = new System.Drawing.Point(12, 43);
+            this.lblItemName.Name = "lblItemName";
+            this.lblItemName.Text = "Tên sản phẩm";
+            // 
+            // txtItemName
+            // 
+            this.txtItemName.Location = new System.Drawing.Point(150, 40);
+            this.txtItemName.Name = "txtItemName";
+            this.txtItemName.Size = new System.Drawing.Size(220, 20);
+            this.txtItemName.TabIndex = 1;
+            // 
+            // pnTop
+            // 
+            this.pnTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnTop.Name = "pnTop";
+            this.pnTop.Size = new System.Drawing.Size(420, 72);
+            this.pnTop.Controls.Add(this.lblItemCode);
+            this.pnTop.Controls.Add(this.txtItemCode);
+            this.pnTop.Controls.Add(this.lblItemName);
+            this.pnTop.Controls.Add(this.txtItemName);
+            // 
+            // POS388
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(420, 76);
+            this.Controls.Add(this.pnTop);
+            this.Name = "POS388";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Tìm sản phẩm";
+            ((System.ComponentModel.ISupportInitialize)(this.txtItemCode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtItemName.Properties)).EndInit();
+            this.pnTop.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}
