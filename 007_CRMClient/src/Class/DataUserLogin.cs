@@ -38,7 +38,7 @@ namespace CRMClient.Class
         public static BindingList<DTO_WarBank> WarBankDevice = new BindingList<DTO_WarBank>();
         public static string s_VungMien;
         public static readonly string s_KeyCertify_Service = ("YOUR_SERVICE_KEY");
-        public static readonly string s_DownloadPath = "http://warrantyapp.example:7570/Download/";
+        public static readonly string s_DownloadPath = System.Configuration.ConfigurationManager.AppSettings["DownloadPath"] ?? "http://warrantyapp.example:7570/Download/";
         public static string s_KhuVuc;
         public static string S_Tinh;
         public static string s_LoaiShop;
@@ -51,7 +51,7 @@ namespace CRMClient.Class
         public static string s_Password;
         public static string p_Code;
         public static string s_LoginGatewayToken;
-        public static string linkAPI_LoginAD = "https://identity.example/connect/";
+        public static string linkAPI_LoginAD = System.Configuration.ConfigurationManager.AppSettings["linkAPI_LoginAD"] ?? "https://identity.example/connect/";
         public static string s_VungMienBH_MaGoc;
         public static string s_VungMienBH_TenGoc;
         public static string s_JobtitleGoc;

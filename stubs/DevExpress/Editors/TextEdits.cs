@@ -67,6 +67,11 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        public void Select(int start, int length)
+        {
+            if (TextBox != null) TextBox.Select(start, length);
+        }
+
         public void SelectAll()
         {
             if (TextBox != null) TextBox.SelectAll();

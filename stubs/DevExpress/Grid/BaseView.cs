@@ -398,6 +398,12 @@ namespace DevExpress.XtraGrid.Views.Base
             return GridControl.InvalidRowHandle;
         }
 
+        /// <summary>The same search; the rows are all at hand, so there is nothing to wait for.</summary>
+        public int LocateByValue(string fieldName, object value, params DevExpress.Data.OperationCompleted[] completed)
+        {
+            return LocateByValue(fieldName, value);
+        }
+
         /// <summary>Marks a column of the focused row with an error text (null or empty clears it).</summary>
         public void SetColumnError(GridColumn column, string errorText) { SetColumnError(column, errorText, ErrorType.Warning); }
 

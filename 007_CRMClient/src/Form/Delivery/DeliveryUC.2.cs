@@ -56,8 +56,8 @@ namespace CRMClient.Form.Delivery {
             // loads sample rows. Picking the step already recorded keeps the list, so the branch
             // rebinds it and btnTamLuu is disabled instead. Nothing in this method sets
             // btnTamLuu.Enabled back to true.
-            if (!((int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == this.G_BuocXuLy)) {
-                this.G_listLuuTamPhai = new System.Collections.Generic.List<CRMClient.Class.ListDelivery>();
+            if (!((int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == G_BuocXuLy)) {
+                G_listLuuTamPhai = new System.Collections.Generic.List<CRMClient.Class.ListDelivery>();
             } else ((System.Windows.Forms.Control)this.btnTamLuu).Enabled = false;
             // Every step except 5 shows the left panel and restores the numbered three-button
             // captions. Step 5 hides the left side and renumbers the buttons in its own branch.
@@ -125,7 +125,7 @@ namespace CRMClient.Form.Delivery {
                         // G_listLuuTamPhai must not be null here, because Enumerable.Count throws
                         // ArgumentNullException on null. A count of zero means either a fresh step
                         // or a saved list that was emptied; both load the sample rows.
-                        if (System.Linq.Enumerable.Count<CRMClient.Class.ListDelivery>(this.G_listLuuTamPhai) == 0) {
+                        if (System.Linq.Enumerable.Count<CRMClient.Class.ListDelivery>(G_listLuuTamPhai) == 0) {
                             // A new sample list is built on every visit. Edits made to these rows
                             // are therefore lost at the next step change, unless the rows were
                             // kept in the saved lists.
@@ -334,11 +334,11 @@ namespace CRMClient.Form.Delivery {
                             // to the empty list set at the top of the method.
                             this.gridControlTrai.DataSource = source;
                         } else {
-                            ((System.Windows.Forms.Control)this.txtBienNhan).Text = this.G_SoBienNhan;
+                            ((System.Windows.Forms.Control)this.txtBienNhan).Text = G_SoBienNhan;
                             // Both lueUser values restore the left grid from the same
                             // G_listLuuTamTrai. Only the right-hand list differs between them.
-                            this.gridControlTrai.DataSource = this.G_listLuuTamTrai;
-                            this.gridControlPhai.DataSource = this.G_listLuuTamPhai;
+                            this.gridControlTrai.DataSource = G_listLuuTamTrai;
+                            this.gridControlPhai.DataSource = G_listLuuTamPhai;
                             // The right grid's column caption is set only on the restore path. On
                             // the sample path it keeps whatever it had before.
                             this.gridviewPhai_gcRecivie.Caption = "Nơi Nhận";
@@ -358,7 +358,7 @@ namespace CRMClient.Form.Delivery {
                         // Only G_listLuuTamPhai is replaced at the top of this method;
                         // G_listLuuTamPhai_2 keeps whatever it held. So when lueUser is "2", a
                         // non-empty list is restored here even straight after a step change.
-                        if (System.Linq.Enumerable.Count<CRMClient.Class.ListDelivery>(this.G_listLuuTamPhai_2) == 0) {
+                        if (System.Linq.Enumerable.Count<CRMClient.Class.ListDelivery>(G_listLuuTamPhai_2) == 0) {
                             System.Collections.Generic.List<CRMClient.Class.ListDelivery> source2 = new System.Collections.Generic.List<CRMClient.Class.ListDelivery>();
                             source2.Add(new CRMClient.Class.ListDelivery {
                                 SanPham = "Galaxy S6",
@@ -562,12 +562,12 @@ namespace CRMClient.Form.Delivery {
                             });
                             this.gridControlTrai.DataSource = source2;
                         } else {
-                            ((System.Windows.Forms.Control)this.txtBienNhan).Text = this.G_SoBienNhan;
-                            this.gridControlTrai.DataSource = this.G_listLuuTamTrai;
+                            ((System.Windows.Forms.Control)this.txtBienNhan).Text = G_SoBienNhan;
+                            this.gridControlTrai.DataSource = G_listLuuTamTrai;
                             // The lueUser "2" counterpart of the restore above. It uses
                             // G_listLuuTamPhai_2 for the right grid, and this list is not cleared
                             // on step changes.
-                            this.gridControlPhai.DataSource = this.G_listLuuTamPhai_2;
+                            this.gridControlPhai.DataSource = G_listLuuTamPhai_2;
                             this.gridviewPhai_gcRecivie.Caption = "Nơi Nhận";
                             // Same selection restore as for lueUser "1": every restored row is
                             // selected again by imei.
@@ -582,7 +582,7 @@ namespace CRMClient.Form.Delivery {
                 // of the method, so that both compare against the previous step. If it moved above
                 // them, every change would look like a return to the same step, and the right-hand
                 // saved list would never be discarded.
-                this.G_BuocXuLy = 1;
+                G_BuocXuLy = 1;
                 ((System.Windows.Forms.Control)this.btnInVanDon).Visible = true;
                 ((System.Windows.Forms.Control)this.btnInVanDon).Enabled = false;
                 ((System.Windows.Forms.Control)this.btnPrint).Visible = true;
@@ -610,7 +610,7 @@ namespace CRMClient.Form.Delivery {
                 this.gridviewTrai_gcRecivie.Caption = "Nơi Giao";
                 // With no saved selection, the left grid gets a fixed sample list and the right
                 // grid stays empty.
-                if (System.Linq.Enumerable.Count<CRMClient.Class.ListDelivery>(this.G_listLuuTamPhai) == 0) {
+                if (System.Linq.Enumerable.Count<CRMClient.Class.ListDelivery>(G_listLuuTamPhai) == 0) {
                     System.Collections.Generic.List<CRMClient.Class.ListDelivery> source3 = new System.Collections.Generic.List<CRMClient.Class.ListDelivery>();
                     source3.Add(new CRMClient.Class.ListDelivery {
                         SanPham = "Galaxy S6",
@@ -798,9 +798,9 @@ namespace CRMClient.Form.Delivery {
                     });
                     this.gridControlTrai.DataSource = source3;
                 } else {
-                    ((System.Windows.Forms.Control)this.txtBienNhan).Text = this.G_SoBienNhan;
-                    this.gridControlTrai.DataSource = this.G_listLuuTamTrai;
-                    this.gridControlPhai.DataSource = this.G_listLuuTamPhai;
+                    ((System.Windows.Forms.Control)this.txtBienNhan).Text = G_SoBienNhan;
+                    this.gridControlTrai.DataSource = G_listLuuTamTrai;
+                    this.gridControlPhai.DataSource = G_listLuuTamPhai;
                     this.gridviewPhai_gcRecivie.Caption = "Nơi Giao";
                     // Reselects every restored right-hand row by imei, as in the other steps.
                     for (int k = 0; k < ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewPhai).RowCount; k++) {
@@ -810,7 +810,7 @@ namespace CRMClient.Form.Delivery {
                 }
                 // Recorded last so that the check at the top of the method compares the next
                 // change against step 2.
-                this.G_BuocXuLy = 2;
+                G_BuocXuLy = 2;
                 ((System.Windows.Forms.Control)this.btnInVanDon).Visible = true;
                 ((System.Windows.Forms.Control)this.btnInVanDon).Enabled = false;
                 ((System.Windows.Forms.Control)this.btnPrint).Visible = true;
@@ -872,7 +872,7 @@ namespace CRMClient.Form.Delivery {
                 this.gridviewTrai_gcRecivie.Caption = "Nơi Giao";
                 // A saved selection is restored only when the user comes back to step 3 without
                 // picking another step in between.
-                if (System.Linq.Enumerable.Count<CRMClient.Class.ListDelivery>(this.G_listLuuTamPhai) == 0) {
+                if (System.Linq.Enumerable.Count<CRMClient.Class.ListDelivery>(G_listLuuTamPhai) == 0) {
                     System.Collections.Generic.List<CRMClient.Class.ListDelivery> source4 = new System.Collections.Generic.List<CRMClient.Class.ListDelivery>();
                     source4.Add(new CRMClient.Class.ListDelivery {
                         SanPham = "Galaxy S6",
@@ -1014,9 +1014,9 @@ namespace CRMClient.Form.Delivery {
                     });
                     this.gridControlTrai.DataSource = source4;
                 } else {
-                    ((System.Windows.Forms.Control)this.txtBienNhan).Text = this.G_SoBienNhan;
-                    this.gridControlTrai.DataSource = this.G_listLuuTamTrai;
-                    this.gridControlPhai.DataSource = this.G_listLuuTamPhai;
+                    ((System.Windows.Forms.Control)this.txtBienNhan).Text = G_SoBienNhan;
+                    this.gridControlTrai.DataSource = G_listLuuTamTrai;
+                    this.gridControlPhai.DataSource = G_listLuuTamPhai;
                     this.gridviewPhai_gcRecivie.Caption = "Nơi Giao";
                     // Reselects every restored right-hand row by imei.
                     for (int l = 0; l < ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewPhai).RowCount; l++) {
@@ -1026,7 +1026,7 @@ namespace CRMClient.Form.Delivery {
                 }
                 // From here on, both print buttons show but stay disabled. This overrides the
                 // hiding done earlier in this branch.
-                this.G_BuocXuLy = 3;
+                G_BuocXuLy = 3;
                 ((System.Windows.Forms.Control)this.btnInVanDon).Visible = true;
                 ((System.Windows.Forms.Control)this.btnInVanDon).Enabled = false;
                 ((System.Windows.Forms.Control)this.btnPrint).Visible = true;
@@ -1093,7 +1093,7 @@ namespace CRMClient.Form.Delivery {
                 this.gridviewTrai_gcRecivie.Caption = "Nơi Giao";
                 // Step 5 still checks G_listLuuTamPhai, the same list the other steps use, so a
                 // saved selection from a repeated step 5 is restored through the same path.
-                if (System.Linq.Enumerable.Count<CRMClient.Class.ListDelivery>(this.G_listLuuTamPhai) == 0) {
+                if (System.Linq.Enumerable.Count<CRMClient.Class.ListDelivery>(G_listLuuTamPhai) == 0) {
                     this.listReceived.Add(new CRMClient.Class.ListDelivery {
                         SanPham = "Iphone 4",
                         Hang = "Apple",
@@ -1275,9 +1275,9 @@ namespace CRMClient.Form.Delivery {
                     // each pass through here with no saved list adds another eight rows to it.
                     this.gridControlTrai.DataSource = new System.Collections.Generic.List<CRMClient.Class.ListDelivery>();
                 } else {
-                    ((System.Windows.Forms.Control)this.txtBienNhan).Text = this.G_SoBienNhan;
-                    this.gridControlTrai.DataSource = this.G_listLuuTamTrai;
-                    this.gridControlPhai.DataSource = this.G_listLuuTamPhai;
+                    ((System.Windows.Forms.Control)this.txtBienNhan).Text = G_SoBienNhan;
+                    this.gridControlTrai.DataSource = G_listLuuTamTrai;
+                    this.gridControlPhai.DataSource = G_listLuuTamPhai;
                     this.gridviewPhai_gcRecivie.Caption = "Nơi Giao";
                     // Reselects every restored right-hand row by imei, as in the other steps.
                     for (int m = 0; m < ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewPhai).RowCount; m++) {
@@ -1288,7 +1288,7 @@ namespace CRMClient.Form.Delivery {
                 // Recorded last so that the next change is compared against step 5. Both print
                 // buttons become visible but disabled, overriding the hiding earlier in this
                 // branch.
-                this.G_BuocXuLy = 5;
+                G_BuocXuLy = 5;
                 ((System.Windows.Forms.Control)this.btnInVanDon).Visible = true;
                 ((System.Windows.Forms.Control)this.btnInVanDon).Enabled = false;
                 ((System.Windows.Forms.Control)this.btnPrint).Visible = true;
@@ -1340,7 +1340,7 @@ namespace CRMClient.Form.Delivery {
                 this.gridviewTrai_gcRecivie.Caption = "Nơi Nhận";
                 // Step 6 sample rows leave Shop, MoTaLoi and HThucBH unset, so those columns show
                 // the class defaults.
-                if (System.Linq.Enumerable.Count<CRMClient.Class.ListDelivery>(this.G_listLuuTamPhai) == 0) {
+                if (System.Linq.Enumerable.Count<CRMClient.Class.ListDelivery>(G_listLuuTamPhai) == 0) {
                     System.Collections.Generic.List<CRMClient.Class.ListDelivery> source5 = new System.Collections.Generic.List<CRMClient.Class.ListDelivery>();
                     source5.Add(new CRMClient.Class.ListDelivery {
                         SanPham = "Galaxy S6",
@@ -1464,9 +1464,9 @@ namespace CRMClient.Form.Delivery {
                     });
                     this.gridControlTrai.DataSource = source5;
                 } else {
-                    ((System.Windows.Forms.Control)this.txtBienNhan).Text = this.G_SoBienNhan;
-                    this.gridControlTrai.DataSource = this.G_listLuuTamTrai;
-                    this.gridControlPhai.DataSource = this.G_listLuuTamPhai;
+                    ((System.Windows.Forms.Control)this.txtBienNhan).Text = G_SoBienNhan;
+                    this.gridControlTrai.DataSource = G_listLuuTamTrai;
+                    this.gridControlPhai.DataSource = G_listLuuTamPhai;
                     this.gridviewPhai_gcRecivie.Caption = "Nơi Nhận";
                     // Reselects every restored right-hand row by imei.
                     for (int n = 0; n < ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewPhai).RowCount; n++) {
@@ -1475,7 +1475,7 @@ namespace CRMClient.Form.Delivery {
                     }
                 }
                 // Recorded last so that the next change is compared against step 6.
-                this.G_BuocXuLy = 6;
+                G_BuocXuLy = 6;
                 ((System.Windows.Forms.Control)this.btnInVanDon).Visible = true;
                 ((System.Windows.Forms.Control)this.btnInVanDon).Enabled = false;
                 ((System.Windows.Forms.Control)this.btnPrint).Visible = true;
@@ -1540,7 +1540,7 @@ namespace CRMClient.Form.Delivery {
                 this.gridviewTrai_gcRecivie.Caption = "Nơi Nhận";
                 // The sample rows are used unless the user came straight back to step 4 with a
                 // saved selection.
-                if (System.Linq.Enumerable.Count<CRMClient.Class.ListDelivery>(this.G_listLuuTamPhai) == 0) {
+                if (System.Linq.Enumerable.Count<CRMClient.Class.ListDelivery>(G_listLuuTamPhai) == 0) {
                     System.Collections.Generic.List<CRMClient.Class.ListDelivery> source6 = new System.Collections.Generic.List<CRMClient.Class.ListDelivery>();
                     source6.Add(new CRMClient.Class.ListDelivery {
                         SanPham = "Galaxy S6",
@@ -1664,9 +1664,9 @@ namespace CRMClient.Form.Delivery {
                     });
                     this.gridControlTrai.DataSource = source6;
                 } else {
-                    ((System.Windows.Forms.Control)this.txtBienNhan).Text = this.G_SoBienNhan;
-                    this.gridControlTrai.DataSource = this.G_listLuuTamTrai;
-                    this.gridControlPhai.DataSource = this.G_listLuuTamPhai;
+                    ((System.Windows.Forms.Control)this.txtBienNhan).Text = G_SoBienNhan;
+                    this.gridControlTrai.DataSource = G_listLuuTamTrai;
+                    this.gridControlPhai.DataSource = G_listLuuTamPhai;
                     this.gridviewPhai_gcRecivie.Caption = "Nơi Nhận";
                     // Reselects every restored right-hand row by imei.
                     for (int num = 0; num < ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewPhai).RowCount; num++) {
@@ -1675,7 +1675,7 @@ namespace CRMClient.Form.Delivery {
                     }
                 }
                 // Recorded last so that the next change is compared against step 4.
-                this.G_BuocXuLy = 4;
+                G_BuocXuLy = 4;
                 ((System.Windows.Forms.Control)this.btnInVanDon).Visible = true;
                 ((System.Windows.Forms.Control)this.btnInVanDon).Enabled = false;
                 ((System.Windows.Forms.Control)this.btnPrint).Visible = true;

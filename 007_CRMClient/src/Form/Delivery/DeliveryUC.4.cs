@@ -32,7 +32,7 @@ namespace CRMClient.Form.Delivery
             {
                 // Rebuilt from scratch on each click, so rows from an earlier save are not carried
                 // over.
-                this.G_listLuuTamPhai.Clear();
+                G_listLuuTamPhai.Clear();
                 for (int i = 0; i < gridviewPhai.RowCount; i++)
                 {
                     // Convert.ToBoolean turns a null cell into false, so rows whose mark was never
@@ -112,7 +112,7 @@ namespace CRMClient.Form.Delivery
                             // Copied for every process type, so a null NgayTao throws here. It
                             // also sets the display order of the saved rows below.
                             item.NgayTao = (DateTime)gridviewPhai.GetRowCellValue(i, "NgayTao");
-                            this.G_listLuuTamPhai.Add(item);
+                            G_listLuuTamPhai.Add(item);
                         }
                 }
 
@@ -254,7 +254,7 @@ namespace CRMClient.Form.Delivery
                                 item.Shop = gridviewPhai.GetRowCellValue(i, "Shop") != null ? gridviewPhai.GetRowCellValue(i, "Shop").ToString() : "";
                             }
                             item.NgayTao = (DateTime)gridviewPhai.GetRowCellValue(i, "NgayTao");
-                            this.G_listLuuTamPhai_2.Add(item);
+                            G_listLuuTamPhai_2.Add(item);
                         }
                 }
                 #region Xử lý dữ liệu khung PHẢI

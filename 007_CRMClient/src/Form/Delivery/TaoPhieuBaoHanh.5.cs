@@ -5,6 +5,7 @@ using System.ServiceModel;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using CRMClient.Class;
+using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;

@@ -88,7 +88,7 @@ namespace CRMClient.Form.Delivery
                                 {
                                     // The package number is parsed to int before formatting, so
                                     // the filter compares numbers and needs no quotes.
-                                    DataRow[] rowsKien = this.dt_LayDuLieu.Select(string.Format("SoKien = {0}", this.EParseToInt(this.grvChiTiet.GetRowCellValue(i, "SoKien").ToString())));
+                                    DataRow[] rowsKien = dt_LayDuLieu.Select(string.Format("SoKien = {0}", this.EParseToInt(this.grvChiTiet.GetRowCellValue(i, "SoKien").ToString())));
                                     foreach (DataRow rowKien in rowsKien)
                                     {
                                         // Builds a pipe-terminated list such as "101|102|"
@@ -219,7 +219,7 @@ namespace CRMClient.Form.Delivery
                                         // message.
                                         if (trangThaiKien.Equals("Chưa nhận"))
                                         {
-                                            DataRow[] rowsPhieuKien = this.dt_LayDuLieu.Select(string.Format("SoKien = {0}", this.EParseToInt(this.grvChiTiet.GetRowCellValue(m, "SoKien").ToString())));
+                                            DataRow[] rowsPhieuKien = dt_LayDuLieu.Select(string.Format("SoKien = {0}", this.EParseToInt(this.grvChiTiet.GetRowCellValue(m, "SoKien").ToString())));
                                             foreach (DataRow rowChiTiet in rowsPhieuKien)
                                             {
                                                 // At g_Buoc_ShopNhanMayVe a ticket needs both the
@@ -430,7 +430,7 @@ namespace CRMClient.Form.Delivery
                                                 this.gridControl1.BeginUpdate();
                                                 this.gridControl1.DataSource = new List<UC_NhanVao.LuoiChon>();
                                                 this.gridControl1.EndUpdate();
-                                                this.dt_LayDuLieu = new DataTable();
+                                                dt_LayDuLieu = new DataTable();
                                                 this.LaySoPhieuPending();
                                                 this.btnHienThi_Click(null, null);
                                                 if (phieuSaiTrangThai != "" || phieuSaiHTBG != "")
@@ -457,7 +457,7 @@ namespace CRMClient.Form.Delivery
                                                 this.gridControl1.BeginUpdate();
                                                 this.gridControl1.DataSource = new List<UC_NhanVao.LuoiChon>();
                                                 this.gridControl1.EndUpdate();
-                                                this.dt_LayDuLieu = new DataTable();
+                                                dt_LayDuLieu = new DataTable();
                                                 this.LaySoPhieuPending();
                                                 this.btnHienThi_Click(null, null);
                                                 if (phieuSaiTrangThai != "" || phieuSaiHTBG != "")
@@ -763,7 +763,7 @@ namespace CRMClient.Form.Delivery
                                                 this.gridControl1.BeginUpdate();
                                                 this.gridControl1.DataSource = new List<UC_NhanVao.LuoiChon>();
                                                 this.gridControl1.EndUpdate();
-                                                this.dt_LayDuLieu = new DataTable();
+                                                dt_LayDuLieu = new DataTable();
                                                 this.LaySoPhieuPending();
                                                 if (phieuSaiTrangThai != "" || phieuSaiHTBG != "")
                                                 {
@@ -780,7 +780,7 @@ namespace CRMClient.Form.Delivery
                                                     this.gridControl1.BeginUpdate();
                                                     this.gridControl1.DataSource = new List<UC_NhanVao.LuoiChon>();
                                                     this.gridControl1.EndUpdate();
-                                                    this.dt_LayDuLieu = new DataTable();
+                                                    dt_LayDuLieu = new DataTable();
                                                     this.LaySoPhieuPending();
                                                     if (phieuSaiTrangThai != "" || phieuSaiHTBG != "")
                                                     {
@@ -815,7 +815,7 @@ namespace CRMClient.Form.Delivery
                                                     this.gridControl1.BeginUpdate();
                                                     this.gridControl1.DataSource = new List<UC_NhanVao.LuoiChon>();
                                                     this.gridControl1.EndUpdate();
-                                                    this.dt_LayDuLieu = new DataTable();
+                                                    dt_LayDuLieu = new DataTable();
                                                     this.LaySoPhieuPending();
                                                     if (phieuSaiTrangThai != "" || phieuSaiHTBG != "")
                                                     {

@@ -7,6 +7,7 @@ using System.Drawing.Printing;
 using System.Reflection;
 using CRMClient.Class;
 using CRMClient.Form.Print.Invoice;
+using CRMClient.Form.Report;
 using DevExpress.XtraPrinting;
 
 namespace CRMClient.Form.Delivery

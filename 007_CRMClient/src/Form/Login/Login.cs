@@ -422,7 +422,7 @@ namespace CRMClient.Form.Login
                     if (lst_username[0].ChildNodes.Count > 0)
                     {
                         txtUsername.Text = lst_username[0].ChildNodes.Item(0).InnerText.Trim();
-                        if (!(FunctionBounus.Trim_DangVM2(txtUsername.Text).Equals("")))
+                        if (!(FunctionBounus.Trim_SolteMex2(txtUsername.Text).Equals("")))
                         {
                             // The box is hidden, so only a saved name can check it.
                             // f_WriteRememberUser keeps the name only while the box is checked.
@@ -460,7 +460,7 @@ namespace CRMClient.Form.Login
                 {
                     if (ceLuuMatKhau.Checked)
                     {
-                        ele_username.InnerText = FunctionBounus.Trim_DangVM2(txtUsername.Text);
+                        ele_username.InnerText = FunctionBounus.Trim_SolteMex2(txtUsername.Text);
                         ele_language.InnerText = "VN";
                     }
                     else

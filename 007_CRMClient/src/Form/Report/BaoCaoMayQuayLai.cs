@@ -56,7 +56,7 @@ namespace CRMClient.Form.Report
                 popupContainerControl3.Size = new Size(400, 300);
 
                 tlVungMien.DataSource =
-                    Commond.g_Client.f_COMMOND_GetShop_GetByUser(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, (int)DataUserLogin.p_Code
+                    Commond.g_Client.f_COMMOND_GetShop_GetByUser(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code
                          , DataUserLogin.s_EmployeeCode, 3);
 
                 if (tlVungMien.DataSource != null)
@@ -83,7 +83,7 @@ namespace CRMClient.Form.Report
         {
             try
             {
-                var dtShop = Commond.g_Client.f_LoadMasterCuaHangTheoVungMien_NhanVien_NULL(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, (int)DataUserLogin.p_Code, DataUserLogin.s_EmployeeCode, "");
+                var dtShop = Commond.g_Client.f_LoadMasterCuaHangTheoVungMien_NhanVien_NULL(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, DataUserLogin.s_EmployeeCode, "");
                 if (dtShop != null && dtShop.Rows.Count > 0)
                 {
                     // The empty check comes first because RemoveAt(0) throws on an empty table.
@@ -267,7 +267,7 @@ namespace CRMClient.Form.Report
             // "".
             idParten = tlVungMien.FocusedNode[tlVungMien.Columns["ID"]].ToString();
 
-            var dtShop = Commond.g_Client.f_LoadMasterCuaHangTheoVungMien_NhanVien_NULL(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, (int)DataUserLogin.p_Code, DataUserLogin.s_EmployeeCode, idParten);
+            var dtShop = Commond.g_Client.f_LoadMasterCuaHangTheoVungMien_NhanVien_NULL(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, DataUserLogin.s_EmployeeCode, idParten);
             if (dtShop != null && dtShop.Rows.Count > 0)
             {
                 dtShop.Rows.RemoveAt(0);
@@ -347,7 +347,7 @@ namespace CRMClient.Form.Report
 
 
                     var dt = Commond.g_Client.f_BaoCaoMayQuayLai(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
-                         (int)DataUserLogin.p_Code, sTienDoSELLENO, sLoaiBH, sHTBG, sHTBaoHanh, sTrangThai, Commond.EParseToInt(sXemTheoNgay), dTuNgay, dDenNgay, iMaPhieuBH
+                         DataUserLogin.p_Code, sTienDoSELLENO, sLoaiBH, sHTBG, sHTBaoHanh, sTrangThai, Commond.EParseToInt(sXemTheoNgay), dTuNgay, dDenNgay, iMaPhieuBH
                         );
                     // Export is enabled only while the grid holds at least one row.
                     if (dt != null && dt.Rows.Count > 0)

@@ -1,0 +1,985 @@
+namespace CRMClient.Form.Admin
+{
+    partial class FrmTaoTtbhDinhNghiaHuongDi
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.dockManager1 = new DevExpress.XtraBars.Docking.DockManager(this.components);
+            this.panelBackground = new DevExpress.XtraEditors.PanelControl();
+            this.dockPanel1 = new DevExpress.XtraBars.Docking.DockPanel();
+            this.xtpCacBuocDinhNghia = new DevExpress.XtraTab.XtraTabControl();
+            this.xtpTTBH = new DevExpress.XtraTab.XtraTabPage();
+            this.xtpTTBHHangNhomhang = new DevExpress.XtraTab.XtraTabPage();
+            this.xtpDinhNghiaHuongDi = new DevExpress.XtraTab.XtraTabPage();
+            this.picBuoc1 = new DevExpress.XtraEditors.PictureEdit();
+            this.picBuoc2 = new DevExpress.XtraEditors.PictureEdit();
+            this.picBuoc3 = new DevExpress.XtraEditors.PictureEdit();
+            this.dockPanel3_Container = new DevExpress.XtraBars.Docking.ControlContainer();
+            this.txtTenTTBH = new DevExpress.XtraEditors.TextEdit();
+            this.cboTTBHFRT = new DevExpress.XtraEditors.LookUpEdit();
+            this.lblMaTTBHHang = new DevExpress.XtraEditors.LabelControl();
+            this.txtDiaChiTTBH = new DevExpress.XtraEditors.TextEdit();
+            this.cboQuanHuyen = new DevExpress.XtraEditors.LookUpEdit();
+            this.txtTenHienThiWeb = new DevExpress.XtraEditors.TextEdit();
+            this.txtDienThoai = new DevExpress.XtraEditors.TextEdit();
+            this.groupControl3 = new DevExpress.XtraEditors.GroupControl();
+            this.gcTTBHHang_NhomHang = new DevExpress.XtraGrid.GridControl();
+            this.gvTTBHHang_NhomHang = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.ID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.MaTTBH = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.TenTTBH = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.MaHang = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.TenHang = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.MaNhomHangCRM = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.TenNhomHangCRM = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.MaTTBHFRT = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.TenTTBHFRT = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.DoUuTien = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ckDoUuTien = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.gridView5 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
+            this.chkHienThiWeb = new DevExpress.XtraEditors.CheckEdit();
+            this.checkCbeNhomHangBH = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+            this.checkCbeHang = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+            this.btnTaoMoi = new DevExpress.XtraEditors.SimpleButton();
+            this.lblTenTTBH = new DevExpress.XtraEditors.LabelControl();
+            this.ckeDoUuTien = new DevExpress.XtraEditors.CheckEdit();
+            this.groupControl4 = new DevExpress.XtraEditors.GroupControl();
+            this.btnQuayLai = new DevExpress.XtraEditors.SimpleButton();
+            this.btnNext = new DevExpress.XtraEditors.SimpleButton();
+            this.slueTinhThanhPho = new DevExpress.XtraEditors.SearchLookUpEdit();
+            this.searchLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcTTBHHang = new DevExpress.XtraGrid.GridControl();
+            this.gvTTBHHang = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.TenHienThiWeb = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.MaTinh = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.TenTinh = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.MaQuan = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.TenQuan = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.DiaChiTTBH = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.SoDienThoai = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.checkCbeHinhThucBH = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+            this.repositoryItemButtonEdit3 = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.splitContainerControl2 = new DevExpress.XtraEditors.SplitContainerControl();
+            this.gcHangNhomHang_Tab3 = new DevExpress.XtraGrid.GridControl();
+            this.gvHangNhomHang_Tab3 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.btnChon = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.repositoryItemButtonEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.gridView4 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcPhanCongPhuTrach = new DevExpress.XtraGrid.GridControl();
+            this.gvPhanCongPhuTrach = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colID_Update = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTinhPhuTrach = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rep_lueTinhPhuTrach = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.colQuan = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rep_lueQuan = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.colLoaiShop = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rep_lueLoaiShop = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.colHang = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rep_lueHang = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.colNhomHangBH = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rep_lueNhomHang = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.colTTBHHang = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rep_slueTTBHHang = new DevExpress.XtraEditors.Repository.RepositoryItemSearchLookUpEdit();
+            this.repositoryItemSearchLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colTTBHFRT = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rep_lueTTBHFRT = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.colDoUuTien = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rep_checkEdit = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.colFromDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rep_dateEdit = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.colToDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colHinhThucBG = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rep_lueHTBG = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.colUserID_NguoiTao = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNguoiTao = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNgayTao = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.MemoEditNgay = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit();
+            this.colUserID_NguoiCapNhat = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNguoiCapNhat = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNgayCapNhat = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.rep_lueHTBH = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.repositoryItemButtonEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.rep_cbeHinhThucBH = new DevExpress.XtraEditors.Repository.RepositoryItemCheckedComboBoxEdit();
+            this.gridView3 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridControl3 = new DevExpress.XtraGrid.GridControl();
+            this.gridView2 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.lblTTBHHang_Tab3 = new DevExpress.XtraEditors.LabelControl();
+            this.btnRefresh = new DevExpress.XtraEditors.SimpleButton();
+            this.btnXoa_DinhNghiaHuongDi = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.colXoa = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.btnXoa_HangNhomhang = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.lblsucceed = new DevExpress.XtraEditors.LabelControl();
+            this.rchkKhongDuocGiaoQuaPBH = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.rchkUuTienHTBG = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.btnExcel = new DevExpress.XtraEditors.SimpleButton();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.ckbKhongGiaoPBH = new System.Windows.Forms.CheckBox();
+            this.ckbUuTienHTBG = new System.Windows.Forms.CheckBox();
+            this.ckbDoUuTien = new System.Windows.Forms.CheckBox();
+            // 
+            // dockManager1
+            // 
+            this.dockManager1.Form = this;
+            // 
+            // panelBackground
+            // 
+            this.panelBackground.Location = new System.Drawing.Point(8, 8);
+            this.panelBackground.Name = "panelBackground";
+            this.panelBackground.Size = new System.Drawing.Size(1184, 40);
+            this.panelBackground.Paint += new System.Windows.Forms.PaintEventHandler(this.panelBackground_Paint);
+            // 
+            // dockPanel1
+            // 
+            this.dockPanel1.Location = new System.Drawing.Point(8, 54);
+            this.dockPanel1.Name = "dockPanel1";
+            this.dockPanel1.Size = new System.Drawing.Size(1184, 40);
+            this.dockPanel1.Dock = DevExpress.XtraBars.Docking.DockingStyle.Top;
+            this.dockPanel1.Text = "dock Panel1";
+            // 
+            // xtpCacBuocDinhNghia
+            // 
+            this.xtpCacBuocDinhNghia.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.xtpTTBH,
+            this.xtpTTBHHangNhomhang,
+            this.xtpDinhNghiaHuongDi});
+            this.xtpCacBuocDinhNghia.Location = new System.Drawing.Point(8, 100);
+            this.xtpCacBuocDinhNghia.Name = "xtpCacBuocDinhNghia";
+            this.xtpCacBuocDinhNghia.Size = new System.Drawing.Size(1184, 1114);
+            // 
+            // xtpTTBH
+            // 
+            this.xtpTTBH.Controls.Add(this.dockPanel3_Container);
+            this.xtpTTBH.Controls.Add(this.groupControl2);
+            this.xtpTTBH.Controls.Add(this.groupControl4);
+            this.xtpTTBH.Name = "xtpTTBH";
+            this.xtpTTBH.Size = new System.Drawing.Size(1176, 1084);
+            this.xtpTTBH.Text = "TTBH";
+            // 
+            // xtpTTBHHangNhomhang
+            // 
+            this.xtpTTBHHangNhomhang.Controls.Add(this.groupControl3);
+            this.xtpTTBHHangNhomhang.Name = "xtpTTBHHangNhomhang";
+            this.xtpTTBHHangNhomhang.Size = new System.Drawing.Size(1176, 1084);
+            this.xtpTTBHHangNhomhang.Text = "TTBHHang Nhomhang";
+            // 
+            // xtpDinhNghiaHuongDi
+            // 
+            this.xtpDinhNghiaHuongDi.Controls.Add(this.picBuoc1);
+            this.xtpDinhNghiaHuongDi.Controls.Add(this.picBuoc2);
+            this.xtpDinhNghiaHuongDi.Controls.Add(this.picBuoc3);
+            this.xtpDinhNghiaHuongDi.Controls.Add(this.splitContainerControl2);
+            this.xtpDinhNghiaHuongDi.Controls.Add(this.panel1);
+            this.xtpDinhNghiaHuongDi.Name = "xtpDinhNghiaHuongDi";
+            this.xtpDinhNghiaHuongDi.Size = new System.Drawing.Size(1176, 1084);
+            this.xtpDinhNghiaHuongDi.Text = "Dinh Nghia Huong Di";
+            // 
+            // picBuoc1
+            // 
+            this.picBuoc1.Location = new System.Drawing.Point(8, 8);
+            this.picBuoc1.Name = "picBuoc1";
+            this.picBuoc1.Size = new System.Drawing.Size(48, 48);
+            // 
+            // picBuoc2
+            // 
+            this.picBuoc2.Location = new System.Drawing.Point(64, 8);
+            this.picBuoc2.Name = "picBuoc2";
+            this.picBuoc2.Size = new System.Drawing.Size(48, 48);
+            // 
+            // picBuoc3
+            // 
+            this.picBuoc3.Location = new System.Drawing.Point(120, 8);
+            this.picBuoc3.Name = "picBuoc3";
+            this.picBuoc3.Size = new System.Drawing.Size(48, 48);
+            // 
+            // dockPanel3_Container
+            // 
+            this.dockPanel3_Container.Controls.Add(this.txtTenTTBH);
+            this.dockPanel3_Container.Controls.Add(this.cboTTBHFRT);
+            this.dockPanel3_Container.Controls.Add(this.lblMaTTBHHang);
+            this.dockPanel3_Container.Controls.Add(this.txtDiaChiTTBH);
+            this.dockPanel3_Container.Controls.Add(this.cboQuanHuyen);
+            this.dockPanel3_Container.Controls.Add(this.txtTenHienThiWeb);
+            this.dockPanel3_Container.Controls.Add(this.txtDienThoai);
+            this.dockPanel3_Container.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dockPanel3_Container.Name = "dockPanel3_Container";
+            this.dockPanel3_Container.Size = new System.Drawing.Size(1160, 62);
+            // 
+            // txtTenTTBH
+            // 
+            this.txtTenTTBH.Location = new System.Drawing.Point(8, 8);
+            this.txtTenTTBH.Name = "txtTenTTBH";
+            this.txtTenTTBH.Size = new System.Drawing.Size(170, 20);
+            // 
+            // cboTTBHFRT
+            // 
+            this.cboTTBHFRT.Location = new System.Drawing.Point(186, 8);
+            this.cboTTBHFRT.Name = "cboTTBHFRT";
+            this.cboTTBHFRT.Size = new System.Drawing.Size(170, 20);
+            // 
+            // lblMaTTBHHang
+            // 
+            this.lblMaTTBHHang.Location = new System.Drawing.Point(364, 8);
+            this.lblMaTTBHHang.Name = "lblMaTTBHHang";
+            this.lblMaTTBHHang.Size = new System.Drawing.Size(120, 20);
+            this.lblMaTTBHHang.Text = "Ma TTBHHang";
+            // 
+            // txtDiaChiTTBH
+            // 
+            this.txtDiaChiTTBH.Location = new System.Drawing.Point(492, 8);
+            this.txtDiaChiTTBH.Name = "txtDiaChiTTBH";
+            this.txtDiaChiTTBH.Size = new System.Drawing.Size(170, 20);
+            // 
+            // cboQuanHuyen
+            // 
+            this.cboQuanHuyen.Location = new System.Drawing.Point(670, 8);
+            this.cboQuanHuyen.Name = "cboQuanHuyen";
+            this.cboQuanHuyen.Size = new System.Drawing.Size(170, 20);
+            // 
+            // txtTenHienThiWeb
+            // 
+            this.txtTenHienThiWeb.Location = new System.Drawing.Point(848, 8);
+            this.txtTenHienThiWeb.Name = "txtTenHienThiWeb";
+            this.txtTenHienThiWeb.Size = new System.Drawing.Size(170, 20);
+            // 
+            // txtDienThoai
+            // 
+            this.txtDienThoai.Location = new System.Drawing.Point(8, 34);
+            this.txtDienThoai.Name = "txtDienThoai";
+            this.txtDienThoai.Size = new System.Drawing.Size(170, 20);
+            // 
+            // groupControl3
+            // 
+            this.groupControl3.Controls.Add(this.gcTTBHHang_NhomHang);
+            this.groupControl3.Location = new System.Drawing.Point(8, 8);
+            this.groupControl3.Name = "groupControl3";
+            this.groupControl3.Size = new System.Drawing.Size(1160, 338);
+            // 
+            // gcTTBHHang_NhomHang
+            // 
+            this.gcTTBHHang_NhomHang.MainView = this.gvTTBHHang_NhomHang;
+            this.gcTTBHHang_NhomHang.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.ckDoUuTien});
+            this.gcTTBHHang_NhomHang.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvTTBHHang_NhomHang});
+            this.gcTTBHHang_NhomHang.Location = new System.Drawing.Point(8, 24);
+            this.gcTTBHHang_NhomHang.Name = "gcTTBHHang_NhomHang";
+            this.gcTTBHHang_NhomHang.Size = new System.Drawing.Size(1144, 300);
+            this.gcTTBHHang_NhomHang.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gcTTBHHang_NhomHang_KeyDown);
+            // 
+            // gvTTBHHang_NhomHang
+            // 
+            this.gvTTBHHang_NhomHang.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.ID,
+            this.MaTTBH,
+            this.TenTTBH,
+            this.MaHang,
+            this.TenHang,
+            this.MaNhomHangCRM,
+            this.TenNhomHangCRM,
+            this.MaTTBHFRT,
+            this.TenTTBHFRT,
+            this.DoUuTien});
+            this.gvTTBHHang_NhomHang.GridControl = this.gcTTBHHang_NhomHang;
+            this.gvTTBHHang_NhomHang.Name = "gvTTBHHang_NhomHang";
+            this.gvTTBHHang_NhomHang.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.gvTTBHHang_NhomHang_RowCellClick);
+            // 
+            // ID
+            // 
+            this.ID.Caption = "ID";
+            this.ID.FieldName = "ID";
+            this.ID.Name = "ID";
+            this.ID.Visible = true;
+            this.ID.VisibleIndex = 0;
+            // 
+            // MaTTBH
+            // 
+            this.MaTTBH.Caption = "Ma TTBH";
+            this.MaTTBH.FieldName = "MaTTBH";
+            this.MaTTBH.Name = "MaTTBH";
+            this.MaTTBH.Visible = true;
+            this.MaTTBH.VisibleIndex = 1;
+            // 
+            // TenTTBH
+            // 
+            this.TenTTBH.Caption = "Ten TTBH";
+            this.TenTTBH.FieldName = "TenTTBH";
+            this.TenTTBH.Name = "TenTTBH";
+            this.TenTTBH.Visible = true;
+            this.TenTTBH.VisibleIndex = 2;
+            // 
+            // MaHang
+            // 
+            this.MaHang.Caption = "Ma Hang";
+            this.MaHang.FieldName = "MaHang";
+            this.MaHang.Name = "MaHang";
+            this.MaHang.Visible = true;
+            this.MaHang.VisibleIndex = 3;
+            // 
+            // TenHang
+            // 
+            this.TenHang.Caption = "Ten Hang";
+            this.TenHang.FieldName = "TenHang";
+            this.TenHang.Name = "TenHang";
+            this.TenHang.Visible = true;
+            this.TenHang.VisibleIndex = 4;
+            // 
+            // MaNhomHangCRM
+            // 
+            this.MaNhomHangCRM.Caption = "Ma Nhom Hang CRM";
+            this.MaNhomHangCRM.FieldName = "MaNhomHangCRM";
+            this.MaNhomHangCRM.Name = "MaNhomHangCRM";
+            this.MaNhomHangCRM.Visible = true;
+            this.MaNhomHangCRM.VisibleIndex = 5;
+            // 
+            // TenNhomHangCRM
+            // 
+            this.TenNhomHangCRM.Caption = "Ten Nhom Hang CRM";
+            this.TenNhomHangCRM.FieldName = "TenNhomHangCRM";
+            this.TenNhomHangCRM.Name = "TenNhomHangCRM";
+            this.TenNhomHangCRM.Visible = true;
+            this.TenNhomHangCRM.VisibleIndex = 6;
+            // 
+            // MaTTBHFRT
+            // 
+            this.MaTTBHFRT.Caption = "Ma TTBHFRT";
+            this.MaTTBHFRT.FieldName = "MaTTBHFRT";
+            this.MaTTBHFRT.Name = "MaTTBHFRT";
+            this.MaTTBHFRT.Visible = true;
+            this.MaTTBHFRT.VisibleIndex = 7;
+            // 
+            // TenTTBHFRT
+            // 
+            this.TenTTBHFRT.Caption = "Ten TTBHFRT";
+            this.TenTTBHFRT.FieldName = "TenTTBHFRT";
+            this.TenTTBHFRT.Name = "TenTTBHFRT";
+            this.TenTTBHFRT.Visible = true;
+            this.TenTTBHFRT.VisibleIndex = 8;
+            // 
+            // DoUuTien
+            // 
+            this.DoUuTien.Caption = "Do Uu Tien";
+            this.DoUuTien.FieldName = "DoUuTien";
+            this.DoUuTien.Name = "DoUuTien";
+            this.DoUuTien.ColumnEdit = this.ckDoUuTien;
+            this.DoUuTien.Visible = true;
+            this.DoUuTien.VisibleIndex = 9;
+            // 
+            // ckDoUuTien
+            // 
+            this.ckDoUuTien.Name = "ckDoUuTien";
+            // 
+            // gridView5
+            // 
+            this.gridView5.Name = "gridView5";
+            // 
+            // groupControl2
+            // 
+            this.groupControl2.Controls.Add(this.chkHienThiWeb);
+            this.groupControl2.Controls.Add(this.checkCbeNhomHangBH);
+            this.groupControl2.Controls.Add(this.checkCbeHang);
+            this.groupControl2.Controls.Add(this.btnTaoMoi);
+            this.groupControl2.Controls.Add(this.lblTenTTBH);
+            this.groupControl2.Controls.Add(this.ckeDoUuTien);
+            this.groupControl2.Location = new System.Drawing.Point(8, 8);
+            this.groupControl2.Name = "groupControl2";
+            this.groupControl2.Size = new System.Drawing.Size(1160, 60);
+            // 
+            // chkHienThiWeb
+            // 
+            this.chkHienThiWeb.Location = new System.Drawing.Point(8, 24);
+            this.chkHienThiWeb.Name = "chkHienThiWeb";
+            this.chkHienThiWeb.Size = new System.Drawing.Size(150, 20);
+            this.chkHienThiWeb.Text = "Hien Thi Web";
+            // 
+            // checkCbeNhomHangBH
+            // 
+            this.checkCbeNhomHangBH.Location = new System.Drawing.Point(166, 24);
+            this.checkCbeNhomHangBH.Name = "checkCbeNhomHangBH";
+            this.checkCbeNhomHangBH.Size = new System.Drawing.Size(170, 20);
+            // 
+            // checkCbeHang
+            // 
+            this.checkCbeHang.Location = new System.Drawing.Point(344, 24);
+            this.checkCbeHang.Name = "checkCbeHang";
+            this.checkCbeHang.Size = new System.Drawing.Size(170, 20);
+            this.checkCbeHang.EditValueChanged += new System.EventHandler(this.checkCbeHang_EditValueChanged);
+            // 
+            // btnTaoMoi
+            // 
+            this.btnTaoMoi.Location = new System.Drawing.Point(522, 24);
+            this.btnTaoMoi.Name = "btnTaoMoi";
+            this.btnTaoMoi.Size = new System.Drawing.Size(110, 28);
+            this.btnTaoMoi.Text = "Tao Moi";
+            this.btnTaoMoi.Click += new System.EventHandler(this.btnTaoMoi_Click);
+            // 
+            // lblTenTTBH
+            // 
+            this.lblTenTTBH.Location = new System.Drawing.Point(640, 24);
+            this.lblTenTTBH.Name = "lblTenTTBH";
+            this.lblTenTTBH.Size = new System.Drawing.Size(120, 20);
+            this.lblTenTTBH.Text = "Ten TTBH";
+            // 
+            // ckeDoUuTien
+            // 
+            this.ckeDoUuTien.Location = new System.Drawing.Point(768, 24);
+            this.ckeDoUuTien.Name = "ckeDoUuTien";
+            this.ckeDoUuTien.Size = new System.Drawing.Size(150, 20);
+            this.ckeDoUuTien.Text = "cke Do Uu Tien";
+            // 
+            // groupControl4
+            // 
+            this.groupControl4.Controls.Add(this.btnQuayLai);
+            this.groupControl4.Controls.Add(this.btnNext);
+            this.groupControl4.Controls.Add(this.slueTinhThanhPho);
+            this.groupControl4.Controls.Add(this.gcTTBHHang);
+            this.groupControl4.Controls.Add(this.checkCbeHinhThucBH);
+            this.groupControl4.Location = new System.Drawing.Point(8, 74);
+            this.groupControl4.Name = "groupControl4";
+            this.groupControl4.Size = new System.Drawing.Size(1160, 392);
+            // 
+            // btnQuayLai
+            // 
+            this.btnQuayLai.Location = new System.Drawing.Point(8, 24);
+            this.btnQuayLai.Name = "btnQuayLai";
+            this.btnQuayLai.Size = new System.Drawing.Size(110, 28);
+            this.btnQuayLai.Text = "Quay Lai";
+            this.btnQuayLai.Click += new System.EventHandler(this.btnQuayLai_Click);
+            // 
+            // btnNext
+            // 
+            this.btnNext.Location = new System.Drawing.Point(126, 24);
+            this.btnNext.Name = "btnNext";
+            this.btnNext.Size = new System.Drawing.Size(110, 28);
+            this.btnNext.Text = "Next";
+            this.btnNext.Click += new System.EventHandler(this.btnNext_Click);
+            // 
+            // slueTinhThanhPho
+            // 
+            this.slueTinhThanhPho.Location = new System.Drawing.Point(244, 24);
+            this.slueTinhThanhPho.Name = "slueTinhThanhPho";
+            this.slueTinhThanhPho.Size = new System.Drawing.Size(170, 20);
+            this.slueTinhThanhPho.EditValueChanged += new System.EventHandler(this.slueTinhThanhPho_EditValueChanged);
+            // 
+            // searchLookUpEdit1View
+            // 
+            this.searchLookUpEdit1View.Name = "searchLookUpEdit1View";
+            // 
+            // gcTTBHHang
+            // 
+            this.gcTTBHHang.MainView = this.gvTTBHHang;
+            this.gcTTBHHang.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemButtonEdit3});
+            this.gcTTBHHang.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvTTBHHang});
+            this.gcTTBHHang.Location = new System.Drawing.Point(8, 58);
+            this.gcTTBHHang.Name = "gcTTBHHang";
+            this.gcTTBHHang.Size = new System.Drawing.Size(1144, 300);
+            // 
+            // gvTTBHHang
+            // 
+            this.gvTTBHHang.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.TenHienThiWeb,
+            this.MaTinh,
+            this.TenTinh,
+            this.MaQuan,
+            this.TenQuan,
+            this.DiaChiTTBH,
+            this.SoDienThoai});
+            this.gvTTBHHang.GridControl = this.gcTTBHHang;
+            this.gvTTBHHang.Name = "gvTTBHHang";
+            this.gvTTBHHang.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.gvTTBHHang_RowCellClick);
+            // 
+            // TenHienThiWeb
+            // 
+            this.TenHienThiWeb.Caption = "Ten Hien Thi Web";
+            this.TenHienThiWeb.FieldName = "TenHienThiWeb";
+            this.TenHienThiWeb.Name = "TenHienThiWeb";
+            this.TenHienThiWeb.Visible = true;
+            this.TenHienThiWeb.VisibleIndex = 0;
+            // 
+            // MaTinh
+            // 
+            this.MaTinh.Caption = "Ma Tinh";
+            this.MaTinh.FieldName = "MaTinh";
+            this.MaTinh.Name = "MaTinh";
+            this.MaTinh.Visible = true;
+            this.MaTinh.VisibleIndex = 1;
+            // 
+            // TenTinh
+            // 
+            this.TenTinh.Caption = "Ten Tinh";
+            this.TenTinh.FieldName = "TenTinh";
+            this.TenTinh.Name = "TenTinh";
+            this.TenTinh.Visible = true;
+            this.TenTinh.VisibleIndex = 2;
+            // 
+            // MaQuan
+            // 
+            this.MaQuan.Caption = "Ma Quan";
+            this.MaQuan.FieldName = "MaQuan";
+            this.MaQuan.Name = "MaQuan";
+            this.MaQuan.Visible = true;
+            this.MaQuan.VisibleIndex = 3;
+            // 
+            // TenQuan
+            // 
+            this.TenQuan.Caption = "Ten Quan";
+            this.TenQuan.FieldName = "TenQuan";
+            this.TenQuan.Name = "TenQuan";
+            this.TenQuan.Visible = true;
+            this.TenQuan.VisibleIndex = 4;
+            // 
+            // DiaChiTTBH
+            // 
+            this.DiaChiTTBH.Caption = "Dia Chi TTBH";
+            this.DiaChiTTBH.FieldName = "DiaChiTTBH";
+            this.DiaChiTTBH.Name = "DiaChiTTBH";
+            this.DiaChiTTBH.Visible = true;
+            this.DiaChiTTBH.VisibleIndex = 5;
+            // 
+            // SoDienThoai
+            // 
+            this.SoDienThoai.Caption = "So Dien Thoai";
+            this.SoDienThoai.FieldName = "SoDienThoai";
+            this.SoDienThoai.Name = "SoDienThoai";
+            this.SoDienThoai.Visible = true;
+            this.SoDienThoai.VisibleIndex = 6;
+            // 
+            // checkCbeHinhThucBH
+            // 
+            this.checkCbeHinhThucBH.Location = new System.Drawing.Point(8, 364);
+            this.checkCbeHinhThucBH.Name = "checkCbeHinhThucBH";
+            this.checkCbeHinhThucBH.Size = new System.Drawing.Size(170, 20);
+            // 
+            // repositoryItemButtonEdit3
+            // 
+            this.repositoryItemButtonEdit3.Name = "repositoryItemButtonEdit3";
+            // 
+            // splitContainerControl2
+            // 
+            this.splitContainerControl2.Panel1.Controls.Add(this.gcHangNhomHang_Tab3);
+            this.splitContainerControl2.Panel1.Controls.Add(this.gcPhanCongPhuTrach);
+            this.splitContainerControl2.Panel1.Controls.Add(this.gridControl3);
+            this.splitContainerControl2.Panel1.Controls.Add(this.lblTTBHHang_Tab3);
+            this.splitContainerControl2.Panel1.Controls.Add(this.btnRefresh);
+            this.splitContainerControl2.Panel1.Controls.Add(this.lblsucceed);
+            this.splitContainerControl2.Panel1.Controls.Add(this.btnExcel);
+            this.splitContainerControl2.Location = new System.Drawing.Point(8, 62);
+            this.splitContainerControl2.Name = "splitContainerControl2";
+            this.splitContainerControl2.Size = new System.Drawing.Size(1160, 962);
+            // 
+            // gcHangNhomHang_Tab3
+            // 
+            this.gcHangNhomHang_Tab3.MainView = this.gvHangNhomHang_Tab3;
+            this.gcHangNhomHang_Tab3.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.btnChon,
+            this.repositoryItemButtonEdit1});
+            this.gcHangNhomHang_Tab3.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvHangNhomHang_Tab3});
+            this.gcHangNhomHang_Tab3.Location = new System.Drawing.Point(8, 8);
+            this.gcHangNhomHang_Tab3.Name = "gcHangNhomHang_Tab3";
+            this.gcHangNhomHang_Tab3.Size = new System.Drawing.Size(1144, 300);
+            // 
+            // gvHangNhomHang_Tab3
+            // 
+            this.gvHangNhomHang_Tab3.GridControl = this.gcHangNhomHang_Tab3;
+            this.gvHangNhomHang_Tab3.Name = "gvHangNhomHang_Tab3";
+            // 
+            // btnChon
+            // 
+            this.btnChon.Name = "btnChon";
+            // 
+            // repositoryItemButtonEdit1
+            // 
+            this.repositoryItemButtonEdit1.Name = "repositoryItemButtonEdit1";
+            // 
+            // gridView4
+            // 
+            this.gridView4.Name = "gridView4";
+            // 
+            // gcPhanCongPhuTrach
+            // 
+            this.gcPhanCongPhuTrach.MainView = this.gvPhanCongPhuTrach;
+            this.gcPhanCongPhuTrach.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.rep_lueTinhPhuTrach,
+            this.rep_lueQuan,
+            this.rep_lueLoaiShop,
+            this.rep_lueHang,
+            this.rep_lueNhomHang,
+            this.rep_slueTTBHHang,
+            this.rep_lueTTBHFRT,
+            this.rep_checkEdit,
+            this.rep_dateEdit,
+            this.rep_lueHTBG,
+            this.MemoEditNgay,
+            this.rep_lueHTBH,
+            this.repositoryItemButtonEdit2,
+            this.rep_cbeHinhThucBH});
+            this.gcPhanCongPhuTrach.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvPhanCongPhuTrach});
+            this.gcPhanCongPhuTrach.Location = new System.Drawing.Point(8, 314);
+            this.gcPhanCongPhuTrach.Name = "gcPhanCongPhuTrach";
+            this.gcPhanCongPhuTrach.Size = new System.Drawing.Size(1144, 300);
+            this.gcPhanCongPhuTrach.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gcPhanCongPhuTrach_KeyDown);
+            // 
+            // gvPhanCongPhuTrach
+            // 
+            this.gvPhanCongPhuTrach.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colID_Update,
+            this.colTinhPhuTrach,
+            this.colQuan,
+            this.colLoaiShop,
+            this.colHang,
+            this.colNhomHangBH,
+            this.colTTBHHang});
+            this.gvPhanCongPhuTrach.GridControl = this.gcPhanCongPhuTrach;
+            this.gvPhanCongPhuTrach.Name = "gvPhanCongPhuTrach";
+            // 
+            // colID_Update
+            // 
+            this.colID_Update.Caption = "ID Update";
+            this.colID_Update.FieldName = "ID_Update";
+            this.colID_Update.Name = "colID_Update";
+            this.colID_Update.Visible = true;
+            this.colID_Update.VisibleIndex = 0;
+            // 
+            // colTinhPhuTrach
+            // 
+            this.colTinhPhuTrach.Caption = "Tinh Phu Trach";
+            this.colTinhPhuTrach.FieldName = "TinhPhuTrach";
+            this.colTinhPhuTrach.Name = "colTinhPhuTrach";
+            this.colTinhPhuTrach.ColumnEdit = this.rep_lueTinhPhuTrach;
+            this.colTinhPhuTrach.Visible = true;
+            this.colTinhPhuTrach.VisibleIndex = 1;
+            // 
+            // rep_lueTinhPhuTrach
+            // 
+            this.rep_lueTinhPhuTrach.Name = "rep_lueTinhPhuTrach";
+            // 
+            // colQuan
+            // 
+            this.colQuan.Caption = "Quan";
+            this.colQuan.FieldName = "Quan";
+            this.colQuan.Name = "colQuan";
+            this.colQuan.ColumnEdit = this.rep_lueQuan;
+            this.colQuan.Visible = true;
+            this.colQuan.VisibleIndex = 2;
+            // 
+            // rep_lueQuan
+            // 
+            this.rep_lueQuan.Name = "rep_lueQuan";
+            // 
+            // colLoaiShop
+            // 
+            this.colLoaiShop.Caption = "Loai Shop";
+            this.colLoaiShop.FieldName = "LoaiShop";
+            this.colLoaiShop.Name = "colLoaiShop";
+            this.colLoaiShop.ColumnEdit = this.rep_lueLoaiShop;
+            this.colLoaiShop.Visible = true;
+            this.colLoaiShop.VisibleIndex = 3;
+            // 
+            // rep_lueLoaiShop
+            // 
+            this.rep_lueLoaiShop.Name = "rep_lueLoaiShop";
+            // 
+            // colHang
+            // 
+            this.colHang.Caption = "Hang";
+            this.colHang.FieldName = "Hang";
+            this.colHang.Name = "colHang";
+            this.colHang.ColumnEdit = this.rep_lueHang;
+            this.colHang.Visible = true;
+            this.colHang.VisibleIndex = 4;
+            // 
+            // rep_lueHang
+            // 
+            this.rep_lueHang.Name = "rep_lueHang";
+            // 
+            // colNhomHangBH
+            // 
+            this.colNhomHangBH.Caption = "Nhom Hang BH";
+            this.colNhomHangBH.FieldName = "NhomHangBH";
+            this.colNhomHangBH.Name = "colNhomHangBH";
+            this.colNhomHangBH.Visible = true;
+            this.colNhomHangBH.VisibleIndex = 5;
+            // 
+            // rep_lueNhomHang
+            // 
+            this.rep_lueNhomHang.Name = "rep_lueNhomHang";
+            // 
+            // colTTBHHang
+            // 
+            this.colTTBHHang.Caption = "TTBHHang";
+            this.colTTBHHang.FieldName = "TTBHHang";
+            this.colTTBHHang.Name = "colTTBHHang";
+            this.colTTBHHang.ColumnEdit = this.rep_slueTTBHHang;
+            this.colTTBHHang.Visible = true;
+            this.colTTBHHang.VisibleIndex = 6;
+            // 
+            // rep_slueTTBHHang
+            // 
+            this.rep_slueTTBHHang.Name = "rep_slueTTBHHang";
+            // 
+            // repositoryItemSearchLookUpEdit1View
+            // 
+            this.repositoryItemSearchLookUpEdit1View.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colTTBHFRT,
+            this.colDoUuTien,
+            this.colFromDate,
+            this.colToDate,
+            this.colHinhThucBG,
+            this.colUserID_NguoiTao,
+            this.colNguoiTao,
+            this.colNgayTao,
+            this.colUserID_NguoiCapNhat,
+            this.colNguoiCapNhat,
+            this.colNgayCapNhat});
+            this.repositoryItemSearchLookUpEdit1View.Name = "repositoryItemSearchLookUpEdit1View";
+            // 
+            // colTTBHFRT
+            // 
+            this.colTTBHFRT.Caption = "TTBHFRT";
+            this.colTTBHFRT.FieldName = "TTBHFRT";
+            this.colTTBHFRT.Name = "colTTBHFRT";
+            this.colTTBHFRT.Visible = true;
+            this.colTTBHFRT.VisibleIndex = 0;
+            // 
+            // rep_lueTTBHFRT
+            // 
+            this.rep_lueTTBHFRT.Name = "rep_lueTTBHFRT";
+            // 
+            // colDoUuTien
+            // 
+            this.colDoUuTien.Caption = "Do Uu Tien";
+            this.colDoUuTien.FieldName = "DoUuTien";
+            this.colDoUuTien.Name = "colDoUuTien";
+            this.colDoUuTien.Visible = true;
+            this.colDoUuTien.VisibleIndex = 1;
+            // 
+            // rep_checkEdit
+            // 
+            this.rep_checkEdit.Name = "rep_checkEdit";
+            // 
+            // colFromDate
+            // 
+            this.colFromDate.Caption = "From Date";
+            this.colFromDate.FieldName = "FromDate";
+            this.colFromDate.Name = "colFromDate";
+            this.colFromDate.Visible = true;
+            this.colFromDate.VisibleIndex = 2;
+            // 
+            // rep_dateEdit
+            // 
+            this.rep_dateEdit.Name = "rep_dateEdit";
+            // 
+            // colToDate
+            // 
+            this.colToDate.Caption = "Todate";
+            this.colToDate.FieldName = "Todate";
+            this.colToDate.Name = "colToDate";
+            this.colToDate.Visible = true;
+            this.colToDate.VisibleIndex = 3;
+            // 
+            // colHinhThucBG
+            // 
+            this.colHinhThucBG.Caption = "Hinh Thuc BG";
+            this.colHinhThucBG.FieldName = "HinhThucBG";
+            this.colHinhThucBG.Name = "colHinhThucBG";
+            this.colHinhThucBG.Visible = true;
+            this.colHinhThucBG.VisibleIndex = 4;
+            // 
+            // rep_lueHTBG
+            // 
+            this.rep_lueHTBG.Name = "rep_lueHTBG";
+            // 
+            // colUserID_NguoiTao
+            // 
+            this.colUserID_NguoiTao.Caption = "User ID Nguoi Tao";
+            this.colUserID_NguoiTao.FieldName = "UserID_NguoiTao";
+            this.colUserID_NguoiTao.Name = "colUserID_NguoiTao";
+            this.colUserID_NguoiTao.Visible = true;
+            this.colUserID_NguoiTao.VisibleIndex = 5;
+            // 
+            // colNguoiTao
+            // 
+            this.colNguoiTao.Caption = "Nguoi Tao";
+            this.colNguoiTao.FieldName = "NguoiTao";
+            this.colNguoiTao.Name = "colNguoiTao";
+            this.colNguoiTao.Visible = true;
+            this.colNguoiTao.VisibleIndex = 6;
+            // 
+            // colNgayTao
+            // 
+            this.colNgayTao.Caption = "Ngay Tao";
+            this.colNgayTao.FieldName = "NgayTao";
+            this.colNgayTao.Name = "colNgayTao";
+            this.colNgayTao.Visible = true;
+            this.colNgayTao.VisibleIndex = 7;
+            // 
+            // MemoEditNgay
+            // 
+            this.MemoEditNgay.Name = "MemoEditNgay";
+            // 
+            // colUserID_NguoiCapNhat
+            // 
+            this.colUserID_NguoiCapNhat.Caption = "User ID Nguoi Cap Nhat";
+            this.colUserID_NguoiCapNhat.FieldName = "UserID_NguoiCapNhat";
+            this.colUserID_NguoiCapNhat.Name = "colUserID_NguoiCapNhat";
+            this.colUserID_NguoiCapNhat.Visible = true;
+            this.colUserID_NguoiCapNhat.VisibleIndex = 8;
+            // 
+            // colNguoiCapNhat
+            // 
+            this.colNguoiCapNhat.Caption = "Nguoi Cap Nhat";
+            this.colNguoiCapNhat.FieldName = "NguoiCapNhat";
+            this.colNguoiCapNhat.Name = "colNguoiCapNhat";
+            this.colNguoiCapNhat.Visible = true;
+            this.colNguoiCapNhat.VisibleIndex = 9;
+            // 
+            // colNgayCapNhat
+            // 
+            this.colNgayCapNhat.Caption = "Ngay Cap Nhat";
+            this.colNgayCapNhat.FieldName = "NgayCapNhat";
+            this.colNgayCapNhat.Name = "colNgayCapNhat";
+            this.colNgayCapNhat.Visible = true;
+            this.colNgayCapNhat.VisibleIndex = 10;
+            // 
+            // rep_lueHTBH
+            // 
+            this.rep_lueHTBH.Name = "rep_lueHTBH";
+            // 
+            // repositoryItemButtonEdit2
+            // 
+            this.repositoryItemButtonEdit2.Name = "repositoryItemButtonEdit2";
+            // 
+            // rep_cbeHinhThucBH
+            // 
+            this.rep_cbeHinhThucBH.Name = "rep_cbeHinhThucBH";
+            // 
+            // gridView3
+            // 
+            this.gridView3.GridControl = this.gridControl3;
+            this.gridView3.Name = "gridView3";
+            // 
+            // gridControl3
+            // 
+            this.gridControl3.MainView = this.gridView3;
+            this.gridControl3.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.btnXoa_DinhNghiaHuongDi,
+            this.btnXoa_HangNhomhang,
+            this.rchkKhongDuocGiaoQuaPBH,
+            this.rchkUuTienHTBG});
+            this.gridControl3.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView3});
+            this.gridControl3.Location = new System.Drawing.Point(8, 620);
+            this.gridControl3.Name = "gridControl3";
+            this.gridControl3.Size = new System.Drawing.Size(1144, 300);
+            // 
+            // gridView2
+            // 
+            this.gridView2.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colXoa});
+            this.gridView2.Name = "gridView2";
+            // 
+            // lblTTBHHang_Tab3
+            // 
+            this.lblTTBHHang_Tab3.Location = new System.Drawing.Point(8, 926);
+            this.lblTTBHHang_Tab3.Name = "lblTTBHHang_Tab3";
+            this.lblTTBHHang_Tab3.Size = new System.Drawing.Size(120, 20);
+            this.lblTTBHHang_Tab3.Text = "TTBHHang Tab3";
+            // 
+            // btnRefresh
+            // 
+            this.btnRefresh.Location = new System.Drawing.Point(136, 926);
+            this.btnRefresh.Name = "btnRefresh";
+            this.btnRefresh.Size = new System.Drawing.Size(110, 28);
+            this.btnRefresh.Text = "Refresh";
+            this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);
+            // 
+            // btnXoa_DinhNghiaHuongDi
+            // 
+            this.btnXoa_DinhNghiaHuongDi.Name = "btnXoa_DinhNghiaHuongDi";
+            // 
+            // colXoa
+            // 
+            this.colXoa.Caption = "Xoa";
+            this.colXoa.FieldName = "Xoa";
+            this.colXoa.Name = "colXoa";
+            this.colXoa.Visible = true;
+            this.colXoa.VisibleIndex = 0;
+            // 
+            // btnXoa_HangNhomhang
+            // 
+            this.btnXoa_HangNhomhang.Name = "btnXoa_HangNhomhang";
+            this.btnXoa_HangNhomhang.Click += new System.EventHandler(this.btnXoa_HangNhomhang_Click);
+            // 
+            // lblsucceed
+            // 
+            this.lblsucceed.Location = new System.Drawing.Point(254, 926);
+            this.lblsucceed.Name = "lblsucceed";
+            this.lblsucceed.Size = new System.Drawing.Size(120, 20);
+            this.lblsucceed.Text = "succeed";
+            // 
+            // rchkKhongDuocGiaoQuaPBH
+            // 
+            this.rchkKhongDuocGiaoQuaPBH.Name = "rchkKhongDuocGiaoQuaPBH";
+            // 
+            // rchkUuTienHTBG
+            // 
+            this.rchkUuTienHTBG.Name = "rchkUuTienHTBG";
+            // 
+            // btnExcel
+            // 
+            this.btnExcel.Location = new System.Drawing.Point(382, 926);
+            this.btnExcel.Name = "btnExcel";
+            this.btnExcel.Size = new System.Drawing.Size(110, 28);
+            this.btnExcel.Text = "Excel";
+            this.btnExcel.Click += new System.EventHandler(this.btnExcel_Click);
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.ckbKhongGiaoPBH);
+            this.panel1.Controls.Add(this.ckbUuTienHTBG);
+            this.panel1.Controls.Add(this.ckbDoUuTien);
+            this.panel1.Location = new System.Drawing.Point(8, 1030);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(1160, 40);
+            // 
+            // ckbKhongGiaoPBH
+            // 
+            this.ckbKhongGiaoPBH.Location = new System.Drawing.Point(8, 8);
+            this.ckbKhongGiaoPBH.Name = "ckbKhongGiaoPBH";
+            this.ckbKhongGiaoPBH.Size = new System.Drawing.Size(150, 20);
+            this.ckbKhongGiaoPBH.Text = "ckb Khong Giao PBH";
+            this.ckbKhongGiaoPBH.CheckedChanged += new System.EventHandler(this.ckbKhongGiaoPBH_CheckedChanged);
+            // 
+            // ckbUuTienHTBG
+            // 
+            this.ckbUuTienHTBG.Location = new System.Drawing.Point(166, 8);
+            this.ckbUuTienHTBG.Name = "ckbUuTienHTBG";
+            this.ckbUuTienHTBG.Size = new System.Drawing.Size(150, 20);
+            this.ckbUuTienHTBG.Text = "ckb Uu Tien HTBG";
+            this.ckbUuTienHTBG.CheckedChanged += new System.EventHandler(this.ckbUuTienHTBG_CheckedChanged);
+            // 
+            // ckbDoUuTien
+            // 
+            this.ckbDoUuTien.Location = new System.Drawing.Point(324, 8);
+            this.ckbDoUuTien.Name = "ckbDoUuTien";
+            this.ckbDoUuTien.Size = new System.Drawing.Size(150, 20);
+            this.ckbDoUuTien.Text = "ckb Do Uu Tien";
+            this.ckbDoUuTien.CheckedChanged += new System.EventHandler(this.ckbDoUuTien_CheckedChanged);
+            // 
+            // FrmTaoTtbhDinhNghiaHuongDi
+            // 
+            this.Controls.Add(this.panelBackground);
+            this.Controls.Add(this.dockPanel1);
+            this.Controls.Add(this.xtpCacBuocDinhNghia);
+            this.Load += new System.EventHandler(this.frmTaoTTBH_DinhNghiaHuongDi_Load);
+            this.AutoScroll = true;
+            this.Name = "FrmTaoTtbhDinhNghiaHuongDi";
+            this.Size = new System.Drawing.Size(1200, 1228);
+        }
+    }
+}

@@ -1,0 +1,173 @@
+namespace CRMClient.Form.Admin
+{
+    partial class frmImportInstalledTool
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.pnlTieuChi = new DevExpress.XtraEditors.PanelControl();
+            this.lblFile = new DevExpress.XtraEditors.LabelControl();
+            this.txtFile = new DevExpress.XtraEditors.TextEdit();
+            this.btnChonFile = new DevExpress.XtraEditors.SimpleButton();
+            this.btnImport = new DevExpress.XtraEditors.SimpleButton();
+            this.lblTuNgay = new DevExpress.XtraEditors.LabelControl();
+            this.dteTuNgay = new DevExpress.XtraEditors.DateEdit();
+            this.lblDenNgay = new DevExpress.XtraEditors.LabelControl();
+            this.dteDenNgay = new DevExpress.XtraEditors.DateEdit();
+            this.btnTim = new DevExpress.XtraEditors.SimpleButton();
+            this.gcKetQua = new DevExpress.XtraGrid.GridControl();
+            this.gvKetQua = new DevExpress.XtraGrid.Views.Grid.GridView();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFile)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dteTuNgay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dteDenNgay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).BeginInit();
+            this.pnlTieuChi.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnlTieuChi
+            // 
+            this.pnlTieuChi.Controls.Add(this.lblFile);
+            this.pnlTieuChi.Controls.Add(this.txtFile);
+            this.pnlTieuChi.Controls.Add(this.btnChonFile);
+            this.pnlTieuChi.Controls.Add(this.btnImport);
+            this.pnlTieuChi.Controls.Add(this.lblTuNgay);
+            this.pnlTieuChi.Controls.Add(this.dteTuNgay);
+            this.pnlTieuChi.Controls.Add(this.lblDenNgay);
+            this.pnlTieuChi.Controls.Add(this.dteDenNgay);
+            this.pnlTieuChi.Controls.Add(this.btnTim);
+            this.pnlTieuChi.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlTieuChi.Location = new System.Drawing.Point(0, 0);
+            this.pnlTieuChi.Name = "pnlTieuChi";
+            this.pnlTieuChi.Size = new System.Drawing.Size(900, 70);
+            // 
+            // lblFile
+            // 
+            this.lblFile.Location = new System.Drawing.Point(8, 8);
+            this.lblFile.Size = new System.Drawing.Size(110, 20);
+            this.lblFile.Name = "lblFile";
+            this.lblFile.Text = "File Excel";
+            // 
+            // txtFile
+            // 
+            this.txtFile.Location = new System.Drawing.Point(126, 8);
+            this.txtFile.Size = new System.Drawing.Size(320, 20);
+            this.txtFile.Name = "txtFile";
+            // 
+            // btnChonFile
+            // 
+            this.btnChonFile.Location = new System.Drawing.Point(454, 8);
+            this.btnChonFile.Size = new System.Drawing.Size(110, 24);
+            this.btnChonFile.Name = "btnChonFile";
+            this.btnChonFile.Text = "Chọn file";
+            this.btnChonFile.Click += new System.EventHandler(this.btnChonFile_Click);
+            // 
+            // btnImport
+            // 
+            this.btnImport.Location = new System.Drawing.Point(572, 8);
+            this.btnImport.Size = new System.Drawing.Size(110, 24);
+            this.btnImport.Name = "btnImport";
+            this.btnImport.Text = "Import";
+            this.btnImport.Click += new System.EventHandler(this.btnImport_Click);
+            // 
+            // lblTuNgay
+            // 
+            this.lblTuNgay.Location = new System.Drawing.Point(690, 8);
+            this.lblTuNgay.Size = new System.Drawing.Size(110, 20);
+            this.lblTuNgay.Name = "lblTuNgay";
+            this.lblTuNgay.Text = "Từ ngày";
+            // 
+            // dteTuNgay
+            // 
+            this.dteTuNgay.Location = new System.Drawing.Point(8, 38);
+            this.dteTuNgay.Size = new System.Drawing.Size(170, 20);
+            this.dteTuNgay.Name = "dteTuNgay";
+            this.dteTuNgay.Properties.DisplayFormat.FormatString = "dd/MM/yyyy";
+            // 
+            // lblDenNgay
+            // 
+            this.lblDenNgay.Location = new System.Drawing.Point(186, 38);
+            this.lblDenNgay.Size = new System.Drawing.Size(110, 20);
+            this.lblDenNgay.Name = "lblDenNgay";
+            this.lblDenNgay.Text = "Đến ngày";
+            // 
+            // dteDenNgay
+            // 
+            this.dteDenNgay.Location = new System.Drawing.Point(304, 38);
+            this.dteDenNgay.Size = new System.Drawing.Size(170, 20);
+            this.dteDenNgay.Name = "dteDenNgay";
+            this.dteDenNgay.Properties.DisplayFormat.FormatString = "dd/MM/yyyy";
+            // 
+            // btnTim
+            // 
+            this.btnTim.Location = new System.Drawing.Point(482, 38);
+            this.btnTim.Size = new System.Drawing.Size(110, 24);
+            this.btnTim.Name = "btnTim";
+            this.btnTim.Text = "Tìm";
+            this.btnTim.Click += new System.EventHandler(this.btnTim_Click);
+            // 
+            // gcKetQua
+            // 
+            this.gcKetQua.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcKetQua.MainView = this.gvKetQua;
+            this.gcKetQua.Name = "gcKetQua";
+            this.gcKetQua.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvKetQua});
+            // 
+            // gvKetQua
+            // 
+            this.gvKetQua.GridControl = this.gcKetQua;
+            this.gvKetQua.Name = "gvKetQua";
+            this.gvKetQua.OptionsBehavior.Editable = false;
+            this.gvKetQua.OptionsView.ShowGroupPanel = false;
+            // 
+            // frmImportInstalledTool
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(900, 470);
+            this.Controls.Add(this.gcKetQua);
+            this.Controls.Add(this.pnlTieuChi);
+            this.Name = "frmImportInstalledTool";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Import Imei Cài Tool";
+            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFile)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dteTuNgay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dteDenNgay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).EndInit();
+            this.pnlTieuChi.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraEditors.PanelControl pnlTieuChi;
+        private DevExpress.XtraEditors.LabelControl lblFile;
+        private DevExpress.XtraEditors.TextEdit txtFile;
+        private DevExpress.XtraEditors.SimpleButton btnChonFile;
+        private DevExpress.XtraEditors.SimpleButton btnImport;
+        private DevExpress.XtraEditors.LabelControl lblTuNgay;
+        private DevExpress.XtraEditors.DateEdit dteTuNgay;
+        private DevExpress.XtraEditors.LabelControl lblDenNgay;
+        private DevExpress.XtraEditors.DateEdit dteDenNgay;
+        private DevExpress.XtraEditors.SimpleButton btnTim;
+        private DevExpress.XtraGrid.GridControl gcKetQua;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvKetQua;
+    }
+}

@@ -1,0 +1,102 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using CRMClient.Class;
+using DevExpress.XtraEditors;
+using System.Data.OleDb;
+
+namespace CRMClient.Form.Admin
+{
+    /// <summary>
+    /// Imports the IMEIs on which the tool was installed: the first sheet of an Excel file is sent as XML to
+    /// WCF_Luu_Import_Installed_Tool; the imported lists of a date span are shown by WCF_Load_Import_Installed_Tool.
+    /// </summary>
+    public partial class frmImportInstalledTool : XtraForm
+    {
+        private DataTable g_dt;
+
+        public frmImportInstalledTool()
+        {
+            InitializeComponent();
+            dteTuNgay.EditValue = DateTime.Today.AddDays(-30);
+            dteDenNgay.EditValue = DateTime.Today;
+        }
+
+        private void btnChonFile_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog open = new OpenFileDialog() { Filter = "Excel Workbook|*.xlsx|Excel 97 - 2003 Workbook|*.xls" };
+            if (open.ShowDialog() != DialogResult.OK)
+                return;
+            try
+            {
+                string strConn = "Provider = Microsoft.Ace.OLEDB.12.0; Data source = " + open.FileName + "; Extended Properties = 'Excel 8.0; HDR=Yes'";
+                using (OleDbConnection conn = new OleDbConnection(strConn))
+                {
+                    g_dt = new DataTable();
+                    new OleDbDataAdapter(new OleDbCommand("SELECT * FROM [Sheet1$]", conn)).Fill(g_dt);
+                }
+                txtFile.Text = open.FileName;
+                gcKetQua.DataSource = g_dt;
+            }
+            catch (Exception ex)
+            {
+                Commond.ghiNhanLoi(Name + " - btnChonFile_Click - " + ex.Message);
+                UltilEffect.f_Notify("File không đúng định dạng (sheet Sheet1).", false);
+            }
+        }
+
+        private void btnImport_Click(object sender, EventArgs e)
+        {
+            if (g_dt == null || g_dt.Rows.Count == 0)
+            {
+                UltilEffect.f_Notify("Chưa chọn file import.", false);
+                return;
+            }
+            try
+            {
+                UltilEffect.f_Show_WaitForm();
+                DataTable dt = Commond.g_Client.WCF_Luu_Import_Installed_Tool(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, 1, LayXml());
+                gcKetQua.DataSource = dt;
+                UltilEffect.f_Notify(dt != null && dt.Rows.Count > 0 && dt.Columns.Count > 0 ? dt.Rows[0][0].ToString() : "Import thành công.", true);
+            }
+            catch (Exception ex)
+            {
+                Commond.ghiNhanLoi(Name + " - btnImport_Click - " + ex.Message);
+                UltilEffect.f_Notify("Lỗi cập nhật.", false);
+            }
+            finally
+            {
+                UltilEffect.f_Close_WaitForm();
+            }
+        }
+
+        private void btnTim_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                UltilEffect.f_Show_WaitForm();
+                DataTable dt = Commond.g_Client.WCF_Load_Import_Installed_Tool(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, 0, 0, Convert.ToDateTime(dteTuNgay.EditValue).ToString("dd/MM/yyyy"), Convert.ToDateTime(dteDenNgay.EditValue).ToString("dd/MM/yyyy"));
+                gcKetQua.DataSource = dt;
+                if (dt == null || dt.Rows.Count == 0)
+                    UltilEffect.f_Notify("Không tìm thấy dữ liệu.", false);
+            }
+            catch (Exception ex)
+            {
+                Commond.ghiNhanLoi(Name + " - btnTim_Click - " + ex.Message);
+                UltilEffect.f_Notify("Lỗi tìm kiếm.", false);
+            }
+            finally
+            {
+                UltilEffect.f_Close_WaitForm();
+            }
+        }
+
+        private string LayXml()
+        {
+            g_dt.TableName = "InstalledTool";
+            System.IO.StringWriter sw = new System.IO.StringWriter();
+            g_dt.WriteXml(sw);
+            return sw.ToString();
+        }
+    }
+}

@@ -1,0 +1,107 @@
+namespace CRMClient.Form.Coordinator
+{
+    partial class FormInHoaDon
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.pnlTieuChi = new DevExpress.XtraEditors.PanelControl();
+            this.lblGiaTri = new DevExpress.XtraEditors.LabelControl();
+            this.txtGiaTri = new DevExpress.XtraEditors.TextEdit();
+            this.btnTim = new DevExpress.XtraEditors.SimpleButton();
+            this.gcKetQua = new DevExpress.XtraGrid.GridControl();
+            this.gvKetQua = new DevExpress.XtraGrid.Views.Grid.GridView();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGiaTri)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).BeginInit();
+            this.pnlTieuChi.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnlTieuChi
+            // 
+            this.pnlTieuChi.Controls.Add(this.lblGiaTri);
+            this.pnlTieuChi.Controls.Add(this.txtGiaTri);
+            this.pnlTieuChi.Controls.Add(this.btnTim);
+            this.pnlTieuChi.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlTieuChi.Location = new System.Drawing.Point(0, 0);
+            this.pnlTieuChi.Name = "pnlTieuChi";
+            this.pnlTieuChi.Size = new System.Drawing.Size(900, 40);
+            // 
+            // lblGiaTri
+            // 
+            this.lblGiaTri.Location = new System.Drawing.Point(8, 8);
+            this.lblGiaTri.Size = new System.Drawing.Size(110, 20);
+            this.lblGiaTri.Name = "lblGiaTri";
+            this.lblGiaTri.Text = "Số đơn hàng / Imei";
+            // 
+            // txtGiaTri
+            // 
+            this.txtGiaTri.Location = new System.Drawing.Point(126, 8);
+            this.txtGiaTri.Size = new System.Drawing.Size(170, 20);
+            this.txtGiaTri.Name = "txtGiaTri";
+            // 
+            // btnTim
+            // 
+            this.btnTim.Location = new System.Drawing.Point(304, 8);
+            this.btnTim.Size = new System.Drawing.Size(110, 24);
+            this.btnTim.Name = "btnTim";
+            this.btnTim.Text = "Tìm";
+            this.btnTim.Click += new System.EventHandler(this.btnTim_Click);
+            // 
+            // gcKetQua
+            // 
+            this.gcKetQua.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcKetQua.MainView = this.gvKetQua;
+            this.gcKetQua.Name = "gcKetQua";
+            this.gcKetQua.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvKetQua});
+            // 
+            // gvKetQua
+            // 
+            this.gvKetQua.GridControl = this.gcKetQua;
+            this.gvKetQua.Name = "gvKetQua";
+            this.gvKetQua.OptionsBehavior.Editable = false;
+            this.gvKetQua.OptionsView.ShowGroupPanel = false;
+            // 
+            // FormInHoaDon
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(900, 440);
+            this.Controls.Add(this.gcKetQua);
+            this.Controls.Add(this.pnlTieuChi);
+            this.Name = "FormInHoaDon";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Tìm Hóa Đơn";
+            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtGiaTri)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).EndInit();
+            this.pnlTieuChi.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraEditors.PanelControl pnlTieuChi;
+        private DevExpress.XtraEditors.LabelControl lblGiaTri;
+        private DevExpress.XtraEditors.TextEdit txtGiaTri;
+        private DevExpress.XtraEditors.SimpleButton btnTim;
+        private DevExpress.XtraGrid.GridControl gcKetQua;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvKetQua;
+    }
+}

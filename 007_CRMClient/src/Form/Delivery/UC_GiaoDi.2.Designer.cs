@@ -1,0 +1,922 @@
+namespace CRMClient.Form.Delivery
+{
+    partial class UC_GiaoDi
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.panelHeader = new DevExpress.XtraEditors.PanelControl();
+            this.txtSoVanDon = new DevExpress.XtraEditors.TextEdit();
+            this.lbtrongluong = new DevExpress.XtraEditors.LabelControl();
+            this.cboBuocXuLy = new DevExpress.XtraEditors.LookUpEdit();
+            this.gcBenGiaoNhan = new DevExpress.XtraEditors.GroupControl();
+            this.cboDonViGiaoNhan = new DevExpress.XtraEditors.LookUpEdit();
+            this.txtMatKhau = new DevExpress.XtraEditors.TextEdit();
+            this.txtNguoiNhan = new DevExpress.XtraEditors.TextEdit();
+            this.gcBenGiao = new DevExpress.XtraEditors.GroupControl();
+            this.dtpNgayGiao = new DevExpress.XtraEditors.DateEdit();
+            this.txtNguoiGiao = new DevExpress.XtraEditors.TextEdit();
+            this.gcDsBanGiao = new DevExpress.XtraEditors.GroupControl();
+            this.btnQuaTrai = new DevExpress.XtraEditors.SimpleButton();
+            this.btnQuaPhai = new DevExpress.XtraEditors.SimpleButton();
+            this.btnDinhKemFile = new DevExpress.XtraEditors.SimpleButton();
+            this.btnGiaoNhanXN = new DevExpress.XtraEditors.SimpleButton();
+            this.btnDongKien = new DevExpress.XtraEditors.SimpleButton();
+            this.btnInVanDon = new DevExpress.XtraEditors.SimpleButton();
+            this.btnInBBBG = new DevExpress.XtraEditors.SimpleButton();
+            this.btnHienThi = new DevExpress.XtraEditors.SimpleButton();
+            this.gridControlTrai = new DevExpress.XtraGrid.GridControl();
+            this.gridviewTrai = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridviewTrai_colGroupBienNhan = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewTrai_gcRecivie = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewTrai_colSoPhieuBH = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewTrai_colSoImei = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewTrai_colSoImei2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewTrai_colSoImeiMoi = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewTrai_colSP = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewTrai_colMauSac = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewTrai_colHTBH = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewTrai_colGroupManu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewTrai_colShop = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.btnSac = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
+            this.btnKT = new DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit();
+            this.btnBaoMat = new DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit();
+            this.gridviewTrai_colNgayNhanBH = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewTrai_colMoTaLoi = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.btnKiemTraNgoaiQuan = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.repositoryItemHyperLinkEdit3 = new DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit();
+            this.gridControlPhai = new DevExpress.XtraGrid.GridControl();
+            this.gridviewPhai = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridviewPhai_colGroupBienNhan = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewPhai_gcRecivie = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewPhai_colIcon = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemHyperLinkEdit4 = new DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit();
+            this.gridviewPhai_colSoPhieuBH = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewPhai_colSoImei = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewPhai_colSoImei2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewPhai_colSoImeiMoi = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewPhai_colSP = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewPhai_colMauSac = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewPhai_colHTBH = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewPhai_colGroupManu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewPhai_colShop = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewPhai_colDienGiai = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewPhai_colMoTaLoi = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.btnChonHang = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.txtNoiGiao = new DevExpress.XtraEditors.TextEdit();
+            this.repositoryItemHyperLinkEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit();
+            this.pnBenGiao = new System.Windows.Forms.Panel();
+            this.pnLuoiTrai = new System.Windows.Forms.Panel();
+            this.panel7 = new System.Windows.Forms.Panel();
+            this.textEdit1 = new DevExpress.XtraEditors.TextEdit();
+            this.pnButton = new System.Windows.Forms.Panel();
+            this.txtTenNguoiNhan = new DevExpress.XtraEditors.TextEdit();
+            this.rbDaGiaoDi = new System.Windows.Forms.RadioButton();
+            this.rbDaDongKien = new System.Windows.Forms.RadioButton();
+            this.rbTatCa = new System.Windows.Forms.RadioButton();
+            this.rbChuaDongKien = new System.Windows.Forms.RadioButton();
+            this.lbDichVu = new DevExpress.XtraEditors.LabelControl();
+            this.lbHinhThuc = new DevExpress.XtraEditors.LabelControl();
+            this.lueDichVu = new DevExpress.XtraEditors.LookUpEdit();
+            this.lueHinhThuc = new DevExpress.XtraEditors.LookUpEdit();
+            this.txtSoLuongKien = new DevExpress.XtraEditors.TextEdit();
+            this.lbkien = new DevExpress.XtraEditors.LabelControl();
+            this.txtTrongLuong = new DevExpress.XtraEditors.TextEdit();
+            this.chkIN = new System.Windows.Forms.CheckBox();
+            this.lbkg = new System.Windows.Forms.Label();
+            this.txtTrongLuongGoiY = new DevExpress.XtraEditors.TextEdit();
+            this.lbTrongLuongGoiY = new System.Windows.Forms.Label();
+            this.cMaSanPhamBH = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.cMaNhomHangCRM = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.btnTaoBill = new DevExpress.XtraEditors.SimpleButton();
+            this.gridviewPhai_colNgayTao = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewPhai_colTinhTrangLuu = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.MaNoiNhan1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewPhai_col_HinhThucBanGiao_Ma = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colSoVanDon = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.cNVPC = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.ChonHang = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.MaNoiNhan = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.KTPhuKien = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.TenHang = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.MaNhomHangCRM = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.TenNhomHangCRM = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.MaHinhThucBH = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridviewPhai_colTinh = new DevExpress.XtraGrid.Columns.GridColumn();
+            // 
+            // panelHeader
+            // 
+            this.panelHeader.Controls.Add(this.txtSoVanDon);
+            this.panelHeader.Controls.Add(this.lbtrongluong);
+            this.panelHeader.Controls.Add(this.cboBuocXuLy);
+            this.panelHeader.Location = new System.Drawing.Point(8, 8);
+            this.panelHeader.Name = "panelHeader";
+            this.panelHeader.Size = new System.Drawing.Size(1184, 40);
+            this.panelHeader.SizeChanged += new System.EventHandler(this.panelHeader_SizeChanged);
+            // 
+            // txtSoVanDon
+            // 
+            this.txtSoVanDon.Location = new System.Drawing.Point(8, 8);
+            this.txtSoVanDon.Name = "txtSoVanDon";
+            this.txtSoVanDon.Size = new System.Drawing.Size(170, 20);
+            // 
+            // lbtrongluong
+            // 
+            this.lbtrongluong.Location = new System.Drawing.Point(186, 8);
+            this.lbtrongluong.Name = "lbtrongluong";
+            this.lbtrongluong.Size = new System.Drawing.Size(120, 20);
+            this.lbtrongluong.Text = "lbtrongluong";
+            // 
+            // cboBuocXuLy
+            // 
+            this.cboBuocXuLy.Location = new System.Drawing.Point(314, 8);
+            this.cboBuocXuLy.Name = "cboBuocXuLy";
+            this.cboBuocXuLy.Size = new System.Drawing.Size(170, 20);
+            this.cboBuocXuLy.EditValueChanged += new System.EventHandler(this.cboBuocXuLy_EditValueChanged);
+            // 
+            // gcBenGiaoNhan
+            // 
+            this.gcBenGiaoNhan.Controls.Add(this.cboDonViGiaoNhan);
+            this.gcBenGiaoNhan.Controls.Add(this.txtMatKhau);
+            this.gcBenGiaoNhan.Controls.Add(this.txtNguoiNhan);
+            this.gcBenGiaoNhan.Location = new System.Drawing.Point(8, 54);
+            this.gcBenGiaoNhan.Name = "gcBenGiaoNhan";
+            this.gcBenGiaoNhan.Size = new System.Drawing.Size(1184, 52);
+            this.gcBenGiaoNhan.Text = "Ben Giao Nhan";
+            // 
+            // cboDonViGiaoNhan
+            // 
+            this.cboDonViGiaoNhan.Location = new System.Drawing.Point(8, 24);
+            this.cboDonViGiaoNhan.Name = "cboDonViGiaoNhan";
+            this.cboDonViGiaoNhan.Size = new System.Drawing.Size(170, 20);
+            this.cboDonViGiaoNhan.EditValueChanged += new System.EventHandler(this.cboDonViGiaoNhan_EditValueChanged);
+            // 
+            // txtMatKhau
+            // 
+            this.txtMatKhau.Location = new System.Drawing.Point(186, 24);
+            this.txtMatKhau.Name = "txtMatKhau";
+            this.txtMatKhau.Size = new System.Drawing.Size(170, 20);
+            // 
+            // txtNguoiNhan
+            // 
+            this.txtNguoiNhan.Location = new System.Drawing.Point(364, 24);
+            this.txtNguoiNhan.Name = "txtNguoiNhan";
+            this.txtNguoiNhan.Size = new System.Drawing.Size(170, 20);
+            this.txtNguoiNhan.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNguoiNhan_KeyDown);
+            // 
+            // gcBenGiao
+            // 
+            this.gcBenGiao.Controls.Add(this.dtpNgayGiao);
+            this.gcBenGiao.Controls.Add(this.txtNguoiGiao);
+            this.gcBenGiao.Location = new System.Drawing.Point(8, 112);
+            this.gcBenGiao.Name = "gcBenGiao";
+            this.gcBenGiao.Size = new System.Drawing.Size(1184, 52);
+            this.gcBenGiao.Text = "Ben Giao";
+            // 
+            // dtpNgayGiao
+            // 
+            this.dtpNgayGiao.Location = new System.Drawing.Point(8, 24);
+            this.dtpNgayGiao.Name = "dtpNgayGiao";
+            this.dtpNgayGiao.Size = new System.Drawing.Size(170, 20);
+            // 
+            // txtNguoiGiao
+            // 
+            this.txtNguoiGiao.Location = new System.Drawing.Point(186, 24);
+            this.txtNguoiGiao.Name = "txtNguoiGiao";
+            this.txtNguoiGiao.Size = new System.Drawing.Size(170, 20);
+            // 
+            // gcDsBanGiao
+            // 
+            this.gcDsBanGiao.Controls.Add(this.btnQuaTrai);
+            this.gcDsBanGiao.Controls.Add(this.btnQuaPhai);
+            this.gcDsBanGiao.Controls.Add(this.btnDinhKemFile);
+            this.gcDsBanGiao.Controls.Add(this.btnGiaoNhanXN);
+            this.gcDsBanGiao.Controls.Add(this.btnDongKien);
+            this.gcDsBanGiao.Controls.Add(this.btnInVanDon);
+            this.gcDsBanGiao.Controls.Add(this.btnInBBBG);
+            this.gcDsBanGiao.Controls.Add(this.btnHienThi);
+            this.gcDsBanGiao.Controls.Add(this.gridControlTrai);
+            this.gcDsBanGiao.Controls.Add(this.gridControlPhai);
+            this.gcDsBanGiao.Controls.Add(this.txtNoiGiao);
+            this.gcDsBanGiao.Location = new System.Drawing.Point(8, 170);
+            this.gcDsBanGiao.Name = "gcDsBanGiao";
+            this.gcDsBanGiao.Size = new System.Drawing.Size(1184, 698);
+            this.gcDsBanGiao.Text = "Ds Ban Giao";
+            // 
+            // btnQuaTrai
+            // 
+            this.btnQuaTrai.Location = new System.Drawing.Point(8, 24);
+            this.btnQuaTrai.Name = "btnQuaTrai";
+            this.btnQuaTrai.Size = new System.Drawing.Size(110, 28);
+            this.btnQuaTrai.Text = "Qua Trai";
+            this.btnQuaTrai.Click += new System.EventHandler(this.btnQuaTrai_Click);
+            // 
+            // btnQuaPhai
+            // 
+            this.btnQuaPhai.Location = new System.Drawing.Point(126, 24);
+            this.btnQuaPhai.Name = "btnQuaPhai";
+            this.btnQuaPhai.Size = new System.Drawing.Size(110, 28);
+            this.btnQuaPhai.Text = "Qua Phai";
+            this.btnQuaPhai.Click += new System.EventHandler(this.btnQuaPhai_Click);
+            // 
+            // btnDinhKemFile
+            // 
+            this.btnDinhKemFile.Location = new System.Drawing.Point(244, 24);
+            this.btnDinhKemFile.Name = "btnDinhKemFile";
+            this.btnDinhKemFile.Size = new System.Drawing.Size(110, 28);
+            this.btnDinhKemFile.Text = "Dinh Kem File";
+            this.btnDinhKemFile.Click += new System.EventHandler(this.btnDinhKemFile_Click);
+            // 
+            // btnGiaoNhanXN
+            // 
+            this.btnGiaoNhanXN.Location = new System.Drawing.Point(362, 24);
+            this.btnGiaoNhanXN.Name = "btnGiaoNhanXN";
+            this.btnGiaoNhanXN.Size = new System.Drawing.Size(110, 28);
+            this.btnGiaoNhanXN.Text = "Giao Nhan XN";
+            this.btnGiaoNhanXN.Click += new System.EventHandler(this.btnGiaoNhanXN_Click);
+            // 
+            // btnDongKien
+            // 
+            this.btnDongKien.Location = new System.Drawing.Point(480, 24);
+            this.btnDongKien.Name = "btnDongKien";
+            this.btnDongKien.Size = new System.Drawing.Size(110, 28);
+            this.btnDongKien.Text = "Dong Kien";
+            this.btnDongKien.Click += new System.EventHandler(this.btnDongKien_Click);
+            // 
+            // btnInVanDon
+            // 
+            this.btnInVanDon.Location = new System.Drawing.Point(598, 24);
+            this.btnInVanDon.Name = "btnInVanDon";
+            this.btnInVanDon.Size = new System.Drawing.Size(110, 28);
+            this.btnInVanDon.Text = "In Van Don";
+            this.btnInVanDon.Click += new System.EventHandler(this.btnInVanDon1_Click);
+            // 
+            // btnInBBBG
+            // 
+            this.btnInBBBG.Location = new System.Drawing.Point(716, 24);
+            this.btnInBBBG.Name = "btnInBBBG";
+            this.btnInBBBG.Size = new System.Drawing.Size(110, 28);
+            this.btnInBBBG.Text = "In BBBG";
+            this.btnInBBBG.Click += new System.EventHandler(this.btnInBBBBG1_Click);
+            // 
+            // btnHienThi
+            // 
+            this.btnHienThi.Location = new System.Drawing.Point(834, 24);
+            this.btnHienThi.Name = "btnHienThi";
+            this.btnHienThi.Size = new System.Drawing.Size(110, 28);
+            this.btnHienThi.Text = "Hien Thi";
+            this.btnHienThi.Click += new System.EventHandler(this.btnHienThi_Click);
+            // 
+            // gridControlTrai
+            // 
+            this.gridControlTrai.MainView = this.gridviewTrai;
+            this.gridControlTrai.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.btnSac,
+            this.btnKT,
+            this.btnBaoMat,
+            this.btnKiemTraNgoaiQuan,
+            this.repositoryItemHyperLinkEdit3});
+            this.gridControlTrai.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridviewTrai});
+            this.gridControlTrai.Location = new System.Drawing.Point(8, 58);
+            this.gridControlTrai.Name = "gridControlTrai";
+            this.gridControlTrai.Size = new System.Drawing.Size(1168, 300);
+            // 
+            // gridviewTrai
+            // 
+            this.gridviewTrai.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridviewTrai_colGroupBienNhan,
+            this.gridviewTrai_gcRecivie,
+            this.gridviewTrai_colSoPhieuBH,
+            this.gridviewTrai_colSoImei,
+            this.gridviewTrai_colSoImei2,
+            this.gridviewTrai_colSoImeiMoi,
+            this.gridviewTrai_colSP,
+            this.gridviewTrai_colMauSac,
+            this.gridviewTrai_colHTBH,
+            this.gridviewTrai_colGroupManu,
+            this.gridviewTrai_colShop,
+            this.gridviewTrai_colNgayNhanBH,
+            this.gridviewTrai_colMoTaLoi});
+            this.gridviewTrai.GridControl = this.gridControlTrai;
+            this.gridviewTrai.Name = "gridviewTrai";
+            this.gridviewTrai.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.gridviewTrai_CustomDrawRowIndicator);
+            this.gridviewTrai.CustomDrawFooterCell += new DevExpress.XtraGrid.Views.Grid.FooterCellCustomDrawEventHandler(this.gridviewTrai_CustomDrawFooterCell);
+            this.gridviewTrai.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.gridviewTrai_RowCellClick);
+            // 
+            // gridviewTrai_colGroupBienNhan
+            // 
+            this.gridviewTrai_colGroupBienNhan.Caption = "Group Bien Nhan";
+            this.gridviewTrai_colGroupBienNhan.FieldName = "GroupBienNhan";
+            this.gridviewTrai_colGroupBienNhan.Name = "gridviewTrai_colGroupBienNhan";
+            this.gridviewTrai_colGroupBienNhan.Visible = true;
+            this.gridviewTrai_colGroupBienNhan.VisibleIndex = 0;
+            // 
+            // gridviewTrai_gcRecivie
+            // 
+            this.gridviewTrai_gcRecivie.Caption = "Recivie";
+            this.gridviewTrai_gcRecivie.FieldName = "Recivie";
+            this.gridviewTrai_gcRecivie.Name = "gridviewTrai_gcRecivie";
+            this.gridviewTrai_gcRecivie.Visible = true;
+            this.gridviewTrai_gcRecivie.VisibleIndex = 1;
+            // 
+            // gridviewTrai_colSoPhieuBH
+            // 
+            this.gridviewTrai_colSoPhieuBH.Caption = "So Phieu BH";
+            this.gridviewTrai_colSoPhieuBH.FieldName = "SoPhieuBH";
+            this.gridviewTrai_colSoPhieuBH.Name = "gridviewTrai_colSoPhieuBH";
+            this.gridviewTrai_colSoPhieuBH.Visible = true;
+            this.gridviewTrai_colSoPhieuBH.VisibleIndex = 2;
+            // 
+            // gridviewTrai_colSoImei
+            // 
+            this.gridviewTrai_colSoImei.Caption = "So Imei";
+            this.gridviewTrai_colSoImei.FieldName = "SoImei";
+            this.gridviewTrai_colSoImei.Name = "gridviewTrai_colSoImei";
+            this.gridviewTrai_colSoImei.Visible = true;
+            this.gridviewTrai_colSoImei.VisibleIndex = 3;
+            // 
+            // gridviewTrai_colSoImei2
+            // 
+            this.gridviewTrai_colSoImei2.Caption = "Soimei2";
+            this.gridviewTrai_colSoImei2.FieldName = "Soimei2";
+            this.gridviewTrai_colSoImei2.Name = "gridviewTrai_colSoImei2";
+            this.gridviewTrai_colSoImei2.Visible = true;
+            this.gridviewTrai_colSoImei2.VisibleIndex = 4;
+            // 
+            // gridviewTrai_colSoImeiMoi
+            // 
+            this.gridviewTrai_colSoImeiMoi.Caption = "So Imei Moi";
+            this.gridviewTrai_colSoImeiMoi.FieldName = "SoImeiMoi";
+            this.gridviewTrai_colSoImeiMoi.Name = "gridviewTrai_colSoImeiMoi";
+            this.gridviewTrai_colSoImeiMoi.Visible = true;
+            this.gridviewTrai_colSoImeiMoi.VisibleIndex = 5;
+            // 
+            // gridviewTrai_colSP
+            // 
+            this.gridviewTrai_colSP.Caption = "SP";
+            this.gridviewTrai_colSP.FieldName = "SP";
+            this.gridviewTrai_colSP.Name = "gridviewTrai_colSP";
+            this.gridviewTrai_colSP.Visible = true;
+            this.gridviewTrai_colSP.VisibleIndex = 6;
+            // 
+            // gridviewTrai_colMauSac
+            // 
+            this.gridviewTrai_colMauSac.Caption = "mausac";
+            this.gridviewTrai_colMauSac.FieldName = "mausac";
+            this.gridviewTrai_colMauSac.Name = "gridviewTrai_colMauSac";
+            this.gridviewTrai_colMauSac.Visible = true;
+            this.gridviewTrai_colMauSac.VisibleIndex = 7;
+            // 
+            // gridviewTrai_colHTBH
+            // 
+            this.gridviewTrai_colHTBH.Caption = "HTBH";
+            this.gridviewTrai_colHTBH.FieldName = "HTBH";
+            this.gridviewTrai_colHTBH.Name = "gridviewTrai_colHTBH";
+            this.gridviewTrai_colHTBH.Visible = true;
+            this.gridviewTrai_colHTBH.VisibleIndex = 8;
+            // 
+            // gridviewTrai_colGroupManu
+            // 
+            this.gridviewTrai_colGroupManu.Caption = "Group Manu";
+            this.gridviewTrai_colGroupManu.FieldName = "GroupManu";
+            this.gridviewTrai_colGroupManu.Name = "gridviewTrai_colGroupManu";
+            this.gridviewTrai_colGroupManu.Visible = true;
+            this.gridviewTrai_colGroupManu.VisibleIndex = 9;
+            // 
+            // gridviewTrai_colShop
+            // 
+            this.gridviewTrai_colShop.Caption = "Shop";
+            this.gridviewTrai_colShop.FieldName = "Shop";
+            this.gridviewTrai_colShop.Name = "gridviewTrai_colShop";
+            this.gridviewTrai_colShop.Visible = true;
+            this.gridviewTrai_colShop.VisibleIndex = 10;
+            // 
+            // btnSac
+            // 
+            this.btnSac.Name = "btnSac";
+            // 
+            // btnKT
+            // 
+            this.btnKT.Name = "btnKT";
+            // 
+            // btnBaoMat
+            // 
+            this.btnBaoMat.Name = "btnBaoMat";
+            // 
+            // gridviewTrai_colNgayNhanBH
+            // 
+            this.gridviewTrai_colNgayNhanBH.Caption = "Ngay Nhan BH";
+            this.gridviewTrai_colNgayNhanBH.FieldName = "NgayNhanBH";
+            this.gridviewTrai_colNgayNhanBH.Name = "gridviewTrai_colNgayNhanBH";
+            this.gridviewTrai_colNgayNhanBH.Visible = true;
+            this.gridviewTrai_colNgayNhanBH.VisibleIndex = 11;
+            // 
+            // gridviewTrai_colMoTaLoi
+            // 
+            this.gridviewTrai_colMoTaLoi.Caption = "Mo Ta Loi";
+            this.gridviewTrai_colMoTaLoi.FieldName = "MoTaLoi";
+            this.gridviewTrai_colMoTaLoi.Name = "gridviewTrai_colMoTaLoi";
+            this.gridviewTrai_colMoTaLoi.Visible = true;
+            this.gridviewTrai_colMoTaLoi.VisibleIndex = 12;
+            // 
+            // btnKiemTraNgoaiQuan
+            // 
+            this.btnKiemTraNgoaiQuan.Name = "btnKiemTraNgoaiQuan";
+            // 
+            // repositoryItemHyperLinkEdit3
+            // 
+            this.repositoryItemHyperLinkEdit3.Name = "repositoryItemHyperLinkEdit3";
+            // 
+            // gridControlPhai
+            // 
+            this.gridControlPhai.MainView = this.gridviewPhai;
+            this.gridControlPhai.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemHyperLinkEdit4,
+            this.btnChonHang,
+            this.repositoryItemHyperLinkEdit1});
+            this.gridControlPhai.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridviewPhai});
+            this.gridControlPhai.Location = new System.Drawing.Point(8, 364);
+            this.gridControlPhai.Name = "gridControlPhai";
+            this.gridControlPhai.Size = new System.Drawing.Size(1168, 300);
+            // 
+            // gridviewPhai
+            // 
+            this.gridviewPhai.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridviewPhai_colGroupBienNhan,
+            this.gridviewPhai_gcRecivie,
+            this.gridviewPhai_colIcon,
+            this.gridviewPhai_colSoPhieuBH,
+            this.gridviewPhai_colSoImei,
+            this.gridviewPhai_colSoImei2,
+            this.gridviewPhai_colSoImeiMoi,
+            this.gridviewPhai_colSP,
+            this.gridviewPhai_colMauSac,
+            this.gridviewPhai_colHTBH,
+            this.gridviewPhai_colGroupManu,
+            this.gridviewPhai_colShop,
+            this.gridviewPhai_colDienGiai,
+            this.gridviewPhai_colMoTaLoi,
+            this.cMaSanPhamBH,
+            this.cMaNhomHangCRM,
+            this.gridviewPhai_colNgayTao,
+            this.gridviewPhai_colTinhTrangLuu,
+            this.MaNoiNhan1,
+            this.gridviewPhai_col_HinhThucBanGiao_Ma,
+            this.colSoVanDon,
+            this.cNVPC,
+            this.ChonHang,
+            this.MaNoiNhan,
+            this.KTPhuKien,
+            this.TenHang,
+            this.MaNhomHangCRM,
+            this.TenNhomHangCRM,
+            this.MaHinhThucBH,
+            this.gridviewPhai_colTinh});
+            this.gridviewPhai.GridControl = this.gridControlPhai;
+            this.gridviewPhai.Name = "gridviewPhai";
+            this.gridviewPhai.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.gridviewPhai_CustomDrawRowIndicator);
+            this.gridviewPhai.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gridviewPhai_RowCellStyle);
+            // 
+            // gridviewPhai_colGroupBienNhan
+            // 
+            this.gridviewPhai_colGroupBienNhan.Caption = "Group Bien Nhan";
+            this.gridviewPhai_colGroupBienNhan.FieldName = "GroupBienNhan";
+            this.gridviewPhai_colGroupBienNhan.Name = "gridviewPhai_colGroupBienNhan";
+            this.gridviewPhai_colGroupBienNhan.Visible = true;
+            this.gridviewPhai_colGroupBienNhan.VisibleIndex = 0;
+            // 
+            // gridviewPhai_gcRecivie
+            // 
+            this.gridviewPhai_gcRecivie.Caption = "Recivie";
+            this.gridviewPhai_gcRecivie.FieldName = "Recivie";
+            this.gridviewPhai_gcRecivie.Name = "gridviewPhai_gcRecivie";
+            this.gridviewPhai_gcRecivie.Visible = true;
+            this.gridviewPhai_gcRecivie.VisibleIndex = 1;
+            // 
+            // gridviewPhai_colIcon
+            // 
+            this.gridviewPhai_colIcon.Caption = "Icon";
+            this.gridviewPhai_colIcon.FieldName = "Icon";
+            this.gridviewPhai_colIcon.Name = "gridviewPhai_colIcon";
+            this.gridviewPhai_colIcon.Visible = true;
+            this.gridviewPhai_colIcon.VisibleIndex = 2;
+            // 
+            // repositoryItemHyperLinkEdit4
+            // 
+            this.repositoryItemHyperLinkEdit4.Name = "repositoryItemHyperLinkEdit4";
+            // 
+            // gridviewPhai_colSoPhieuBH
+            // 
+            this.gridviewPhai_colSoPhieuBH.Caption = "So Phieu BH";
+            this.gridviewPhai_colSoPhieuBH.FieldName = "SoPhieuBH";
+            this.gridviewPhai_colSoPhieuBH.Name = "gridviewPhai_colSoPhieuBH";
+            this.gridviewPhai_colSoPhieuBH.Visible = true;
+            this.gridviewPhai_colSoPhieuBH.VisibleIndex = 3;
+            // 
+            // gridviewPhai_colSoImei
+            // 
+            this.gridviewPhai_colSoImei.Caption = "So Imei";
+            this.gridviewPhai_colSoImei.FieldName = "SoImei";
+            this.gridviewPhai_colSoImei.Name = "gridviewPhai_colSoImei";
+            this.gridviewPhai_colSoImei.Visible = true;
+            this.gridviewPhai_colSoImei.VisibleIndex = 4;
+            // 
+            // gridviewPhai_colSoImei2
+            // 
+            this.gridviewPhai_colSoImei2.Caption = "Soimei2";
+            this.gridviewPhai_colSoImei2.FieldName = "Soimei2";
+            this.gridviewPhai_colSoImei2.Name = "gridviewPhai_colSoImei2";
+            this.gridviewPhai_colSoImei2.Visible = true;
+            this.gridviewPhai_colSoImei2.VisibleIndex = 5;
+            // 
+            // gridviewPhai_colSoImeiMoi
+            // 
+            this.gridviewPhai_colSoImeiMoi.Caption = "So Imei Moi";
+            this.gridviewPhai_colSoImeiMoi.FieldName = "SoImeiMoi";
+            this.gridviewPhai_colSoImeiMoi.Name = "gridviewPhai_colSoImeiMoi";
+            this.gridviewPhai_colSoImeiMoi.Visible = true;
+            this.gridviewPhai_colSoImeiMoi.VisibleIndex = 6;
+            // 
+            // gridviewPhai_colSP
+            // 
+            this.gridviewPhai_colSP.Caption = "SP";
+            this.gridviewPhai_colSP.FieldName = "SP";
+            this.gridviewPhai_colSP.Name = "gridviewPhai_colSP";
+            this.gridviewPhai_colSP.Visible = true;
+            this.gridviewPhai_colSP.VisibleIndex = 7;
+            // 
+            // gridviewPhai_colMauSac
+            // 
+            this.gridviewPhai_colMauSac.Caption = "mausac";
+            this.gridviewPhai_colMauSac.FieldName = "mausac";
+            this.gridviewPhai_colMauSac.Name = "gridviewPhai_colMauSac";
+            this.gridviewPhai_colMauSac.Visible = true;
+            this.gridviewPhai_colMauSac.VisibleIndex = 8;
+            // 
+            // gridviewPhai_colHTBH
+            // 
+            this.gridviewPhai_colHTBH.Caption = "HTBH";
+            this.gridviewPhai_colHTBH.FieldName = "HTBH";
+            this.gridviewPhai_colHTBH.Name = "gridviewPhai_colHTBH";
+            this.gridviewPhai_colHTBH.Visible = true;
+            this.gridviewPhai_colHTBH.VisibleIndex = 9;
+            // 
+            // gridviewPhai_colGroupManu
+            // 
+            this.gridviewPhai_colGroupManu.Caption = "Group Manu";
+            this.gridviewPhai_colGroupManu.FieldName = "GroupManu";
+            this.gridviewPhai_colGroupManu.Name = "gridviewPhai_colGroupManu";
+            this.gridviewPhai_colGroupManu.Visible = true;
+            this.gridviewPhai_colGroupManu.VisibleIndex = 10;
+            // 
+            // gridviewPhai_colShop
+            // 
+            this.gridviewPhai_colShop.Caption = "Shop";
+            this.gridviewPhai_colShop.FieldName = "Shop";
+            this.gridviewPhai_colShop.Name = "gridviewPhai_colShop";
+            this.gridviewPhai_colShop.Visible = true;
+            this.gridviewPhai_colShop.VisibleIndex = 11;
+            // 
+            // gridviewPhai_colDienGiai
+            // 
+            this.gridviewPhai_colDienGiai.Caption = "Dien Giai";
+            this.gridviewPhai_colDienGiai.FieldName = "DienGiai";
+            this.gridviewPhai_colDienGiai.Name = "gridviewPhai_colDienGiai";
+            this.gridviewPhai_colDienGiai.Visible = true;
+            this.gridviewPhai_colDienGiai.VisibleIndex = 12;
+            // 
+            // gridviewPhai_colMoTaLoi
+            // 
+            this.gridviewPhai_colMoTaLoi.Caption = "Mo Ta Loi";
+            this.gridviewPhai_colMoTaLoi.FieldName = "MoTaLoi";
+            this.gridviewPhai_colMoTaLoi.Name = "gridviewPhai_colMoTaLoi";
+            this.gridviewPhai_colMoTaLoi.Visible = true;
+            this.gridviewPhai_colMoTaLoi.VisibleIndex = 13;
+            // 
+            // btnChonHang
+            // 
+            this.btnChonHang.Name = "btnChonHang";
+            // 
+            // txtNoiGiao
+            // 
+            this.txtNoiGiao.Location = new System.Drawing.Point(8, 670);
+            this.txtNoiGiao.Name = "txtNoiGiao";
+            this.txtNoiGiao.Size = new System.Drawing.Size(170, 20);
+            // 
+            // repositoryItemHyperLinkEdit1
+            // 
+            this.repositoryItemHyperLinkEdit1.Name = "repositoryItemHyperLinkEdit1";
+            // 
+            // pnBenGiao
+            // 
+            this.pnBenGiao.Location = new System.Drawing.Point(8, 874);
+            this.pnBenGiao.Name = "pnBenGiao";
+            this.pnBenGiao.Size = new System.Drawing.Size(1184, 40);
+            // 
+            // pnLuoiTrai
+            // 
+            this.pnLuoiTrai.Location = new System.Drawing.Point(8, 920);
+            this.pnLuoiTrai.Name = "pnLuoiTrai";
+            this.pnLuoiTrai.Size = new System.Drawing.Size(1184, 40);
+            // 
+            // panel7
+            // 
+            this.panel7.Controls.Add(this.textEdit1);
+            this.panel7.Location = new System.Drawing.Point(8, 966);
+            this.panel7.Name = "panel7";
+            this.panel7.Size = new System.Drawing.Size(1184, 40);
+            // 
+            // textEdit1
+            // 
+            this.textEdit1.Location = new System.Drawing.Point(8, 8);
+            this.textEdit1.Name = "textEdit1";
+            this.textEdit1.Size = new System.Drawing.Size(170, 20);
+            // 
+            // pnButton
+            // 
+            this.pnButton.Controls.Add(this.txtTenNguoiNhan);
+            this.pnButton.Controls.Add(this.rbDaGiaoDi);
+            this.pnButton.Controls.Add(this.rbDaDongKien);
+            this.pnButton.Controls.Add(this.rbTatCa);
+            this.pnButton.Controls.Add(this.rbChuaDongKien);
+            this.pnButton.Controls.Add(this.lbDichVu);
+            this.pnButton.Controls.Add(this.lbHinhThuc);
+            this.pnButton.Controls.Add(this.lueDichVu);
+            this.pnButton.Controls.Add(this.lueHinhThuc);
+            this.pnButton.Controls.Add(this.txtSoLuongKien);
+            this.pnButton.Controls.Add(this.lbkien);
+            this.pnButton.Controls.Add(this.txtTrongLuong);
+            this.pnButton.Controls.Add(this.chkIN);
+            this.pnButton.Controls.Add(this.lbkg);
+            this.pnButton.Controls.Add(this.txtTrongLuongGoiY);
+            this.pnButton.Controls.Add(this.lbTrongLuongGoiY);
+            this.pnButton.Controls.Add(this.btnTaoBill);
+            this.pnButton.Location = new System.Drawing.Point(8, 1012);
+            this.pnButton.Name = "pnButton";
+            this.pnButton.Size = new System.Drawing.Size(1184, 96);
+            // 
+            // txtTenNguoiNhan
+            // 
+            this.txtTenNguoiNhan.Location = new System.Drawing.Point(8, 8);
+            this.txtTenNguoiNhan.Name = "txtTenNguoiNhan";
+            this.txtTenNguoiNhan.Size = new System.Drawing.Size(170, 20);
+            // 
+            // rbDaGiaoDi
+            // 
+            this.rbDaGiaoDi.Location = new System.Drawing.Point(186, 8);
+            this.rbDaGiaoDi.Name = "rbDaGiaoDi";
+            this.rbDaGiaoDi.Size = new System.Drawing.Size(150, 20);
+            this.rbDaGiaoDi.Text = "Da Giao Di";
+            // 
+            // rbDaDongKien
+            // 
+            this.rbDaDongKien.Location = new System.Drawing.Point(344, 8);
+            this.rbDaDongKien.Name = "rbDaDongKien";
+            this.rbDaDongKien.Size = new System.Drawing.Size(150, 20);
+            this.rbDaDongKien.Text = "Da Dong Kien";
+            this.rbDaDongKien.CheckedChanged += new System.EventHandler(this.rbDaDongKien_CheckedChanged);
+            // 
+            // rbTatCa
+            // 
+            this.rbTatCa.Location = new System.Drawing.Point(502, 8);
+            this.rbTatCa.Name = "rbTatCa";
+            this.rbTatCa.Size = new System.Drawing.Size(150, 20);
+            this.rbTatCa.Text = "Tat Ca";
+            this.rbTatCa.CheckedChanged += new System.EventHandler(this.rbTatCa_CheckedChanged);
+            // 
+            // rbChuaDongKien
+            // 
+            this.rbChuaDongKien.Location = new System.Drawing.Point(660, 8);
+            this.rbChuaDongKien.Name = "rbChuaDongKien";
+            this.rbChuaDongKien.Size = new System.Drawing.Size(150, 20);
+            this.rbChuaDongKien.Text = "Chua Dong Kien";
+            this.rbChuaDongKien.CheckedChanged += new System.EventHandler(this.rbChuaDongKien_CheckedChanged);
+            // 
+            // lbDichVu
+            // 
+            this.lbDichVu.Location = new System.Drawing.Point(818, 8);
+            this.lbDichVu.Name = "lbDichVu";
+            this.lbDichVu.Size = new System.Drawing.Size(120, 20);
+            this.lbDichVu.Text = "lb Dich Vu";
+            // 
+            // lbHinhThuc
+            // 
+            this.lbHinhThuc.Location = new System.Drawing.Point(946, 8);
+            this.lbHinhThuc.Name = "lbHinhThuc";
+            this.lbHinhThuc.Size = new System.Drawing.Size(120, 20);
+            this.lbHinhThuc.Text = "lb Hinh Thuc";
+            // 
+            // lueDichVu
+            // 
+            this.lueDichVu.Location = new System.Drawing.Point(8, 34);
+            this.lueDichVu.Name = "lueDichVu";
+            this.lueDichVu.Size = new System.Drawing.Size(170, 20);
+            // 
+            // lueHinhThuc
+            // 
+            this.lueHinhThuc.Location = new System.Drawing.Point(186, 34);
+            this.lueHinhThuc.Name = "lueHinhThuc";
+            this.lueHinhThuc.Size = new System.Drawing.Size(170, 20);
+            // 
+            // txtSoLuongKien
+            // 
+            this.txtSoLuongKien.Location = new System.Drawing.Point(364, 34);
+            this.txtSoLuongKien.Name = "txtSoLuongKien";
+            this.txtSoLuongKien.Size = new System.Drawing.Size(170, 20);
+            // 
+            // lbkien
+            // 
+            this.lbkien.Location = new System.Drawing.Point(542, 34);
+            this.lbkien.Name = "lbkien";
+            this.lbkien.Size = new System.Drawing.Size(120, 20);
+            this.lbkien.Text = "lbkien";
+            // 
+            // txtTrongLuong
+            // 
+            this.txtTrongLuong.Location = new System.Drawing.Point(670, 34);
+            this.txtTrongLuong.Name = "txtTrongLuong";
+            this.txtTrongLuong.Size = new System.Drawing.Size(170, 20);
+            // 
+            // chkIN
+            // 
+            this.chkIN.Location = new System.Drawing.Point(848, 34);
+            this.chkIN.Name = "chkIN";
+            this.chkIN.Size = new System.Drawing.Size(150, 20);
+            this.chkIN.Text = "IN";
+            // 
+            // lbkg
+            // 
+            this.lbkg.Location = new System.Drawing.Point(1006, 34);
+            this.lbkg.Name = "lbkg";
+            this.lbkg.Size = new System.Drawing.Size(120, 20);
+            this.lbkg.Text = "lbkg";
+            // 
+            // txtTrongLuongGoiY
+            // 
+            this.txtTrongLuongGoiY.Location = new System.Drawing.Point(8, 60);
+            this.txtTrongLuongGoiY.Name = "txtTrongLuongGoiY";
+            this.txtTrongLuongGoiY.Size = new System.Drawing.Size(170, 20);
+            // 
+            // lbTrongLuongGoiY
+            // 
+            this.lbTrongLuongGoiY.Location = new System.Drawing.Point(186, 60);
+            this.lbTrongLuongGoiY.Name = "lbTrongLuongGoiY";
+            this.lbTrongLuongGoiY.Size = new System.Drawing.Size(120, 20);
+            this.lbTrongLuongGoiY.Text = "lb Trong Luong Goi Y";
+            // 
+            // cMaSanPhamBH
+            // 
+            this.cMaSanPhamBH.Caption = "Ma San Pham BH";
+            this.cMaSanPhamBH.FieldName = "MaSanPhamBH";
+            this.cMaSanPhamBH.Name = "cMaSanPhamBH";
+            this.cMaSanPhamBH.Visible = true;
+            this.cMaSanPhamBH.VisibleIndex = 14;
+            // 
+            // cMaNhomHangCRM
+            // 
+            this.cMaNhomHangCRM.Caption = "Ma Nhom Hang CRM";
+            this.cMaNhomHangCRM.FieldName = "MaNhomHangCRM";
+            this.cMaNhomHangCRM.Name = "cMaNhomHangCRM";
+            this.cMaNhomHangCRM.Visible = true;
+            this.cMaNhomHangCRM.VisibleIndex = 15;
+            // 
+            // btnTaoBill
+            // 
+            this.btnTaoBill.Location = new System.Drawing.Point(314, 60);
+            this.btnTaoBill.Name = "btnTaoBill";
+            this.btnTaoBill.Size = new System.Drawing.Size(110, 28);
+            this.btnTaoBill.Text = "Tao Bill";
+            this.btnTaoBill.Click += new System.EventHandler(this.btnTaoBill_Click);
+            // 
+            // gridviewPhai_colNgayTao
+            // 
+            this.gridviewPhai_colNgayTao.Caption = "Ngay Tao";
+            this.gridviewPhai_colNgayTao.FieldName = "NgayTao";
+            this.gridviewPhai_colNgayTao.Name = "gridviewPhai_colNgayTao";
+            this.gridviewPhai_colNgayTao.Visible = true;
+            this.gridviewPhai_colNgayTao.VisibleIndex = 16;
+            // 
+            // gridviewPhai_colTinhTrangLuu
+            // 
+            this.gridviewPhai_colTinhTrangLuu.Caption = "Tinh Trang Luu";
+            this.gridviewPhai_colTinhTrangLuu.FieldName = "TinhTrangLuu";
+            this.gridviewPhai_colTinhTrangLuu.Name = "gridviewPhai_colTinhTrangLuu";
+            this.gridviewPhai_colTinhTrangLuu.Visible = true;
+            this.gridviewPhai_colTinhTrangLuu.VisibleIndex = 17;
+            // 
+            // MaNoiNhan1
+            // 
+            this.MaNoiNhan1.Caption = "Ma Noi Nhan1";
+            this.MaNoiNhan1.FieldName = "MaNoiNhan1";
+            this.MaNoiNhan1.Name = "MaNoiNhan1";
+            this.MaNoiNhan1.Visible = true;
+            this.MaNoiNhan1.VisibleIndex = 18;
+            // 
+            // gridviewPhai_col_HinhThucBanGiao_Ma
+            // 
+            this.gridviewPhai_col_HinhThucBanGiao_Ma.Caption = "Hinh Thuc Ban Giao Ma";
+            this.gridviewPhai_col_HinhThucBanGiao_Ma.FieldName = "HinhThucBanGiao_Ma";
+            this.gridviewPhai_col_HinhThucBanGiao_Ma.Name = "gridviewPhai_col_HinhThucBanGiao_Ma";
+            this.gridviewPhai_col_HinhThucBanGiao_Ma.Visible = true;
+            this.gridviewPhai_col_HinhThucBanGiao_Ma.VisibleIndex = 19;
+            // 
+            // colSoVanDon
+            // 
+            this.colSoVanDon.Caption = "So Van Don";
+            this.colSoVanDon.FieldName = "SoVanDon";
+            this.colSoVanDon.Name = "colSoVanDon";
+            this.colSoVanDon.Visible = true;
+            this.colSoVanDon.VisibleIndex = 20;
+            // 
+            // cNVPC
+            // 
+            this.cNVPC.Caption = "NVPC";
+            this.cNVPC.FieldName = "NVPC";
+            this.cNVPC.Name = "cNVPC";
+            this.cNVPC.Visible = true;
+            this.cNVPC.VisibleIndex = 21;
+            // 
+            // ChonHang
+            // 
+            this.ChonHang.Caption = "Chon Hang";
+            this.ChonHang.FieldName = "ChonHang";
+            this.ChonHang.Name = "ChonHang";
+            this.ChonHang.ColumnEdit = this.btnChonHang;
+            this.ChonHang.Visible = true;
+            this.ChonHang.VisibleIndex = 22;
+            // 
+            // MaNoiNhan
+            // 
+            this.MaNoiNhan.Caption = "Ma Noi Nhan";
+            this.MaNoiNhan.FieldName = "MaNoiNhan";
+            this.MaNoiNhan.Name = "MaNoiNhan";
+            this.MaNoiNhan.Visible = true;
+            this.MaNoiNhan.VisibleIndex = 23;
+            // 
+            // KTPhuKien
+            // 
+            this.KTPhuKien.Caption = "KTPhu Kien";
+            this.KTPhuKien.FieldName = "KTPhuKien";
+            this.KTPhuKien.Name = "KTPhuKien";
+            this.KTPhuKien.Visible = true;
+            this.KTPhuKien.VisibleIndex = 24;
+            // 
+            // TenHang
+            // 
+            this.TenHang.Caption = "Ten Hang";
+            this.TenHang.FieldName = "TenHang";
+            this.TenHang.Name = "TenHang";
+            this.TenHang.Visible = true;
+            this.TenHang.VisibleIndex = 25;
+            // 
+            // MaNhomHangCRM
+            // 
+            this.MaNhomHangCRM.Caption = "Ma Nhom Hang CRM";
+            this.MaNhomHangCRM.FieldName = "MaNhomHangCRM";
+            this.MaNhomHangCRM.Name = "MaNhomHangCRM";
+            this.MaNhomHangCRM.Visible = true;
+            this.MaNhomHangCRM.VisibleIndex = 26;
+            // 
+            // TenNhomHangCRM
+            // 
+            this.TenNhomHangCRM.Caption = "Ten Nhom Hang CRM";
+            this.TenNhomHangCRM.FieldName = "TenNhomHangCRM";
+            this.TenNhomHangCRM.Name = "TenNhomHangCRM";
+            this.TenNhomHangCRM.Visible = true;
+            this.TenNhomHangCRM.VisibleIndex = 27;
+            // 
+            // MaHinhThucBH
+            // 
+            this.MaHinhThucBH.Caption = "Ma Hinh Thuc BH";
+            this.MaHinhThucBH.FieldName = "MaHinhThucBH";
+            this.MaHinhThucBH.Name = "MaHinhThucBH";
+            this.MaHinhThucBH.Visible = true;
+            this.MaHinhThucBH.VisibleIndex = 28;
+            // 
+            // gridviewPhai_colTinh
+            // 
+            this.gridviewPhai_colTinh.Caption = "Tinh";
+            this.gridviewPhai_colTinh.FieldName = "Tinh";
+            this.gridviewPhai_colTinh.Name = "gridviewPhai_colTinh";
+            this.gridviewPhai_colTinh.Visible = true;
+            this.gridviewPhai_colTinh.VisibleIndex = 29;
+            // 
+            // UC_GiaoDi
+            // 
+            this.Controls.Add(this.panelHeader);
+            this.Controls.Add(this.gcBenGiaoNhan);
+            this.Controls.Add(this.gcBenGiao);
+            this.Controls.Add(this.gcDsBanGiao);
+            this.Controls.Add(this.pnBenGiao);
+            this.Controls.Add(this.pnLuoiTrai);
+            this.Controls.Add(this.panel7);
+            this.Controls.Add(this.pnButton);
+            this.Load += new System.EventHandler(this.UC_GiaoDi_Load);
+            this.AutoScroll = true;
+            this.Name = "UC_GiaoDi";
+            this.Size = new System.Drawing.Size(1200, 1122);
+        }
+    }
+}

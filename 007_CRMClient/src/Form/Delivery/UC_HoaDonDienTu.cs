@@ -1,0 +1,40 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using CRMClient.Class;
+using DevExpress.XtraEditors;
+
+namespace CRMClient.Form.Delivery
+{
+    /// <summary>
+    /// Looks up e-invoices (WCF_Search_EInv) by bill number or phone.
+    /// </summary>
+    public partial class UC_HoaDonDienTu : XtraUserControl
+    {
+        public UC_HoaDonDienTu()
+        {
+            InitializeComponent();
+        }
+
+        private void btnTim_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                UltilEffect.f_Show_WaitForm();
+                DataTable dt = Commond.g_Client.WCF_Search_EInv(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, txtSoBill.Text, txtSDT.Text);
+                gcKetQua.DataSource = dt;
+                if (dt == null || dt.Rows.Count == 0)
+                    UltilEffect.f_Notify("Không tìm thấy dữ liệu.", false);
+            }
+            catch (Exception ex)
+            {
+                Commond.ghiNhanLoi(Name + " - btnTim_Click - " + ex.Message);
+                UltilEffect.f_Notify("Lỗi tìm kiếm.", false);
+            }
+            finally
+            {
+                UltilEffect.f_Close_WaitForm();
+            }
+        }
+    }
+}

@@ -1,0 +1,84 @@
+namespace CRMClient.Form.Delivery
+{
+    partial class frmCheckThuVoHopVaPhuKien
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.pnlTieuChi = new DevExpress.XtraEditors.PanelControl();
+            this.lblThongBao = new DevExpress.XtraEditors.LabelControl();
+            this.chkThuHopPK = new DevExpress.XtraEditors.CheckEdit();
+            this.btnDongY = new DevExpress.XtraEditors.SimpleButton();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkThuHopPK)).BeginInit();
+            this.pnlTieuChi.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // pnlTieuChi
+            // 
+            this.pnlTieuChi.Controls.Add(this.lblThongBao);
+            this.pnlTieuChi.Controls.Add(this.chkThuHopPK);
+            this.pnlTieuChi.Controls.Add(this.btnDongY);
+            this.pnlTieuChi.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlTieuChi.Location = new System.Drawing.Point(0, 0);
+            this.pnlTieuChi.Name = "pnlTieuChi";
+            this.pnlTieuChi.Size = new System.Drawing.Size(460, 66);
+            // 
+            // lblThongBao
+            // 
+            this.lblThongBao.Location = new System.Drawing.Point(8, 8);
+            this.lblThongBao.Size = new System.Drawing.Size(420, 20);
+            this.lblThongBao.Name = "lblThongBao";
+            this.lblThongBao.Text = "";
+            // 
+            // chkThuHopPK
+            // 
+            this.chkThuHopPK.Location = new System.Drawing.Point(8, 34);
+            this.chkThuHopPK.Size = new System.Drawing.Size(300, 20);
+            this.chkThuHopPK.Name = "chkThuHopPK";
+            this.chkThuHopPK.Properties.Caption = "Đã thu vỏ hộp và phụ kiện";
+            // 
+            // btnDongY
+            // 
+            this.btnDongY.Location = new System.Drawing.Point(316, 34);
+            this.btnDongY.Size = new System.Drawing.Size(110, 24);
+            this.btnDongY.Name = "btnDongY";
+            this.btnDongY.Text = "Đồng ý";
+            this.btnDongY.Click += new System.EventHandler(this.btnDongY_Click);
+            // 
+            // frmCheckThuVoHopVaPhuKien
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(460, 66);
+            this.Controls.Add(this.pnlTieuChi);
+            this.Name = "frmCheckThuVoHopVaPhuKien";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Kiểm Tra Thu Vỏ Hộp Và Phụ Kiện";
+            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkThuHopPK)).EndInit();
+            this.pnlTieuChi.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private DevExpress.XtraEditors.PanelControl pnlTieuChi;
+        private DevExpress.XtraEditors.LabelControl lblThongBao;
+        private DevExpress.XtraEditors.CheckEdit chkThuHopPK;
+        private DevExpress.XtraEditors.SimpleButton btnDongY;
+    }
+}

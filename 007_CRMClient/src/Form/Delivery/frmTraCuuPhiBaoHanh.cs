@@ -1,0 +1,42 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using CRMClient.Class;
+using DevExpress.XtraEditors;
+
+namespace CRMClient.Form.Delivery
+{
+    /// <summary>
+    /// Looks up warranty fees (WCF_TraCuuPhiBH) by ticket and date span.
+    /// </summary>
+    public partial class frmTraCuuPhiBaoHanh : XtraForm
+    {
+        public frmTraCuuPhiBaoHanh()
+        {
+            InitializeComponent();
+            dteTuNgay.EditValue = DateTime.Today.AddDays(-30);
+            dteDenNgay.EditValue = DateTime.Today;
+        }
+
+        private void btnTim_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                UltilEffect.f_Show_WaitForm();
+                DataTable dt = Commond.g_Client.WCF_TraCuuPhiBH(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, Commond.EParseToInt(txtSoPhieuBH.Text), 0, Convert.ToDateTime(dteTuNgay.EditValue).ToString("dd/MM/yyyy"), Convert.ToDateTime(dteDenNgay.EditValue).ToString("dd/MM/yyyy"));
+                gcKetQua.DataSource = dt;
+                if (dt == null || dt.Rows.Count == 0)
+                    UltilEffect.f_Notify("Không tìm thấy dữ liệu.", false);
+            }
+            catch (Exception ex)
+            {
+                Commond.ghiNhanLoi(Name + " - btnTim_Click - " + ex.Message);
+                UltilEffect.f_Notify("Lỗi tìm kiếm.", false);
+            }
+            finally
+            {
+                UltilEffect.f_Close_WaitForm();
+            }
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using CRMClient.Class;
+using DevExpress.XtraEditors;
+
+namespace CRMClient.Form.Report
+{
+    /// <summary>
+    /// Warranty exchange/return report (WCF_BaoCaoDoiTraBH_TimKiem) by centre, shop, status group, view-by-date,
+    /// warranty form, brand and date span.
+    /// </summary>
+    public partial class BaoCaoDoiTraBH : XtraUserControl
+    {
+        public BaoCaoDoiTraBH()
+        {
+            InitializeComponent();
+            try
+            {
+                lkeTTBHFRT.Properties.DataSource = Commond.LayTTBHFRT_NULL();
+                lkeTTBHFRT.Properties.DisplayMember = "TenTTBHFRT";
+                lkeTTBHFRT.Properties.ValueMember = "MaTTBHFRT";
+                lkeTrangThaiTong.Properties.DataSource = Commond.LayTrangThaiTong();
+                lkeTrangThaiTong.Properties.DisplayMember = "TenTrangThaiTong";
+                lkeTrangThaiTong.Properties.ValueMember = "MaTrangThaiTong";
+                lkeXemTheoNgay.Properties.DataSource = Commond.g_Client.WCF_BaoCaoDoiTraBaoHanh_LoadXemTheoNgay(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code);
+                lkeXemTheoNgay.Properties.DisplayMember = "TenXemTheoNgay";
+                lkeXemTheoNgay.Properties.ValueMember = "MaXemTheoNgay";
+                lkeHinhThucBH.Properties.DataSource = Commond.LayHinhThucBaoHanh();
+                lkeHinhThucBH.Properties.DisplayMember = "TenHinhThuc";
+                lkeHinhThucBH.Properties.ValueMember = "MaHinhThuc";
+                lkeNhanHang.Properties.DataSource = Commond.LayTatCaTenHang();
+                lkeNhanHang.Properties.DisplayMember = "TenHang_BH";
+                lkeNhanHang.Properties.ValueMember = "MaHang_BH";
+            }
+            catch (Exception ex)
+            {
+                Commond.ghiNhanLoi(Name + " - LoadData - " + ex.Message);
+            }
+            dteTuNgay.EditValue = DateTime.Today.AddDays(-30);
+            dteDenNgay.EditValue = DateTime.Today;
+        }
+
+        private void btnTim_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                UltilEffect.f_Show_WaitForm();
+                DataTable dt = Commond.g_Client.WCF_BaoCaoDoiTraBH_TimKiem(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, (lkeTTBHFRT.EditValue == null ? "" : lkeTTBHFRT.EditValue.ToString()), txtCuaHang.Text, (lkeTrangThaiTong.EditValue == null ? 0 : Commond.EParseToInt(lkeTrangThaiTong.EditValue.ToString())), (lkeXemTheoNgay.EditValue == null ? 0 : Commond.EParseToInt(lkeXemTheoNgay.EditValue.ToString())), "", (lkeHinhThucBH.EditValue == null ? "" : lkeHinhThucBH.EditValue.ToString()), (lkeNhanHang.EditValue == null ? "" : lkeNhanHang.EditValue.ToString()), Convert.ToDateTime(dteTuNgay.EditValue).ToString("dd/MM/yyyy"), Convert.ToDateTime(dteDenNgay.EditValue).ToString("dd/MM/yyyy"));
+                gcKetQua.DataSource = dt;
+                if (dt == null || dt.Rows.Count == 0)
+                    UltilEffect.f_Notify("Không tìm thấy dữ liệu.", false);
+            }
+            catch (Exception ex)
+            {
+                Commond.ghiNhanLoi(Name + " - btnTim_Click - " + ex.Message);
+                UltilEffect.f_Notify("Lỗi tìm kiếm.", false);
+            }
+            finally
+            {
+                UltilEffect.f_Close_WaitForm();
+            }
+        }
+
+        private void btnXuatExcel_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog save = new SaveFileDialog() { Filter = "Excel Workbook|*.xlsx", FileName = "Báo cáo đổi trả bảo hành" };
+            if (save.ShowDialog() == DialogResult.OK)
+                gcKetQua.ExportToXlsx(save.FileName);
+        }
+    }
+}

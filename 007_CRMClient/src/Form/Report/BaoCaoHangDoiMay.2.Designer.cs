@@ -1,0 +1,939 @@
+namespace CRMClient.Form.Report
+{
+    partial class BaoCaoHangDoiMay
+    {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.dockManager1 = new DevExpress.XtraBars.Docking.DockManager(this.components);
+            this.dockPanel1 = new DevExpress.XtraBars.Docking.DockPanel();
+            this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
+            this.btnTim = new DevExpress.XtraEditors.SimpleButton();
+            this.cboNhanHang = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+            this.lueSELLENO = new DevExpress.XtraEditors.LookUpEdit();
+            this.dtpDenNgay = new System.Windows.Forms.DateTimePicker();
+            this.dtpTuNgay = new System.Windows.Forms.DateTimePicker();
+            this.cboTrangThaiTong = new DevExpress.XtraEditors.LookUpEdit();
+            this.cboHinhThucBH = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+            this.cboTrangThaiPhieu = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.gcResult = new DevExpress.XtraGrid.GridControl();
+            this.gvResult = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridView();
+            this.colID = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.repositoryItemMemoEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit();
+            this.colTTBHFRT = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colSoPhieu = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colHinhThucBG = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colCuaHang = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colTrangThaiPhieuBH = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colTrangThaiMayBHCuaKH = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colTrangThaiHoangTatSELLENO = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colKetQuaLoi = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNgayCapNhatKQLoi = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNguoiCapNhatKQLoi = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colSoNgayCamKetTraKH = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNgayDenHanTraKH = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNgayGiaHanBH = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNguoiNhan_ShopNhanBHCuaKhach = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNgayNhan_ShopNhanBHCuaKhach = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNguoiNhan_ThuKhoNhanHang = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNgayNhan_ThuKhoNhanHang = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colMaSanPham = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colTenSanPham = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNhomHang = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNhanHang = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colSoNgayCamKetHang = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colSerial = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colSerial2 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colImeiDoiMayCuaKhach = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colImeiDoiMayCuaHang = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPhieuThu = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNgayCapNhatPhieuThu = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colHuongXuLyLCuaTTBH = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colPhiHangBao = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colSoNgayBHThucTe = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colTenKhachHangDiBH = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colSDTKhachHangDiBH = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colSanPhamBH = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colLoaiBH = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colHinhThucBH = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNgayTraHangKhach = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNhanVienTraHang = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNgayMuaHang = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNgayHetHanBH = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colHuongXuLyChoKhach = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colHuongXuLyChoKhach_Ngay = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colLyDoDoiMay = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colSoLanBH = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colMaSPMayMoi = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colImeiMayMoi = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNguoiGiaoHangLan_1 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNgayGiaoHangLan_1 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colLoaiDichVuBH = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colMaSanPhamTuongDuong = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colTenSanPhamTuongDuong = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colImeiTuongDuong = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colHanBaoHanh = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colSoYCDC = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colTenCuaHangCoMay = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colThoiGianXuLyMay = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.cboShop = new DevExpress.XtraEditors.SearchLookUpEdit();
+            this.searchLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colMaCuaHang = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTenCuaHang = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.pceVungMien = new DevExpress.XtraEditors.PopupContainerEdit();
+            this.popupContainerControl3 = new DevExpress.XtraEditors.PopupContainerControl();
+            this.gcShop = new DevExpress.XtraEditors.GroupControl();
+            this.tlVungMien = new DevExpress.XtraTreeList.TreeList();
+            this.lueXemTheoNgay = new DevExpress.XtraEditors.LookUpEdit();
+            this.btnTaoMoi = new DevExpress.XtraEditors.SimpleButton();
+            this.btnXuatExcel = new DevExpress.XtraEditors.SimpleButton();
+            this.colBaoMat = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.lueLoaiHXL = new DevExpress.XtraEditors.LookUpEdit();
+            this.colNgayTaoPhieu = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colImeiHangDoiMay = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colThongTinXLDPH = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNgayDPCapNhat = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colTenDPCapNhat = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colThongTinXLNhanTra = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colTenNhanTra = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.colNgayNhanTra = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.gcHuongXuLyTTBH = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.TenDPCapNhat = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.ThongTinXuLyNhanTra = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.TenNhanTraCapNhat = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.NgayNhanTra = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            // 
+            // dockManager1
+            // 
+            this.dockManager1.Form = this;
+            // 
+            // dockPanel1
+            // 
+            this.dockPanel1.Location = new System.Drawing.Point(8, 8);
+            this.dockPanel1.Name = "dockPanel1";
+            this.dockPanel1.Size = new System.Drawing.Size(1184, 40);
+            this.dockPanel1.Dock = DevExpress.XtraBars.Docking.DockingStyle.Top;
+            this.dockPanel1.Text = "dock Panel1";
+            // 
+            // groupControl2
+            // 
+            this.groupControl2.Controls.Add(this.btnTim);
+            this.groupControl2.Controls.Add(this.cboNhanHang);
+            this.groupControl2.Controls.Add(this.lueSELLENO);
+            this.groupControl2.Controls.Add(this.dtpDenNgay);
+            this.groupControl2.Controls.Add(this.dtpTuNgay);
+            this.groupControl2.Controls.Add(this.cboTrangThaiTong);
+            this.groupControl2.Controls.Add(this.cboHinhThucBH);
+            this.groupControl2.Controls.Add(this.cboTrangThaiPhieu);
+            this.groupControl2.Location = new System.Drawing.Point(8, 54);
+            this.groupControl2.Name = "groupControl2";
+            this.groupControl2.Size = new System.Drawing.Size(1184, 86);
+            // 
+            // btnTim
+            // 
+            this.btnTim.Location = new System.Drawing.Point(8, 24);
+            this.btnTim.Name = "btnTim";
+            this.btnTim.Size = new System.Drawing.Size(110, 28);
+            this.btnTim.Text = "Tim";
+            this.btnTim.Click += new System.EventHandler(this.btnTim_Click);
+            // 
+            // cboNhanHang
+            // 
+            this.cboNhanHang.Location = new System.Drawing.Point(126, 24);
+            this.cboNhanHang.Name = "cboNhanHang";
+            this.cboNhanHang.Size = new System.Drawing.Size(170, 20);
+            this.cboNhanHang.CustomDisplayText += new DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler(this.cboNhanHang_CustomDisplayText);
+            // 
+            // lueSELLENO
+            // 
+            this.lueSELLENO.Location = new System.Drawing.Point(304, 24);
+            this.lueSELLENO.Name = "lueSELLENO";
+            this.lueSELLENO.Size = new System.Drawing.Size(170, 20);
+            // 
+            // dtpDenNgay
+            // 
+            this.dtpDenNgay.Location = new System.Drawing.Point(482, 24);
+            this.dtpDenNgay.Name = "dtpDenNgay";
+            this.dtpDenNgay.Size = new System.Drawing.Size(170, 20);
+            // 
+            // dtpTuNgay
+            // 
+            this.dtpTuNgay.Location = new System.Drawing.Point(660, 24);
+            this.dtpTuNgay.Name = "dtpTuNgay";
+            this.dtpTuNgay.Size = new System.Drawing.Size(170, 20);
+            // 
+            // cboTrangThaiTong
+            // 
+            this.cboTrangThaiTong.Location = new System.Drawing.Point(838, 24);
+            this.cboTrangThaiTong.Name = "cboTrangThaiTong";
+            this.cboTrangThaiTong.Size = new System.Drawing.Size(170, 20);
+            this.cboTrangThaiTong.EditValueChanged += new System.EventHandler(this.cboTrangThaiTong_EditValueChanged);
+            // 
+            // cboHinhThucBH
+            // 
+            this.cboHinhThucBH.Location = new System.Drawing.Point(8, 58);
+            this.cboHinhThucBH.Name = "cboHinhThucBH";
+            this.cboHinhThucBH.Size = new System.Drawing.Size(170, 20);
+            // 
+            // cboTrangThaiPhieu
+            // 
+            this.cboTrangThaiPhieu.Location = new System.Drawing.Point(186, 58);
+            this.cboTrangThaiPhieu.Name = "cboTrangThaiPhieu";
+            this.cboTrangThaiPhieu.Size = new System.Drawing.Size(170, 20);
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Controls.Add(this.gcResult);
+            this.panelControl1.Controls.Add(this.cboShop);
+            this.panelControl1.Controls.Add(this.pceVungMien);
+            this.panelControl1.Location = new System.Drawing.Point(8, 146);
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Size = new System.Drawing.Size(1184, 342);
+            // 
+            // gcResult
+            // 
+            this.gcResult.MainView = this.gvResult;
+            this.gcResult.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryItemMemoEdit2});
+            this.gcResult.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvResult});
+            this.gcResult.Location = new System.Drawing.Point(8, 8);
+            this.gcResult.Name = "gcResult";
+            this.gcResult.Size = new System.Drawing.Size(1168, 300);
+            // 
+            // gvResult
+            // 
+            this.gvResult.Bands.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
+            this.gcHuongXuLyTTBH,
+            this.TenDPCapNhat,
+            this.ThongTinXuLyNhanTra,
+            this.TenNhanTraCapNhat,
+            this.NgayNhanTra});
+            this.gvResult.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] {
+            this.colID,
+            this.colTTBHFRT,
+            this.colSoPhieu,
+            this.colHinhThucBG,
+            this.colCuaHang,
+            this.colTrangThaiPhieuBH,
+            this.colTrangThaiMayBHCuaKH,
+            this.colTrangThaiHoangTatSELLENO,
+            this.colKetQuaLoi,
+            this.colNgayCapNhatKQLoi,
+            this.colNguoiCapNhatKQLoi,
+            this.colSoNgayCamKetTraKH,
+            this.colNgayDenHanTraKH,
+            this.colNgayGiaHanBH,
+            this.colNguoiNhan_ShopNhanBHCuaKhach,
+            this.colNgayNhan_ShopNhanBHCuaKhach,
+            this.colNguoiNhan_ThuKhoNhanHang,
+            this.colNgayNhan_ThuKhoNhanHang,
+            this.colMaSanPham,
+            this.colTenSanPham,
+            this.colNhomHang,
+            this.colNhanHang,
+            this.colSoNgayCamKetHang,
+            this.colSerial,
+            this.colSerial2,
+            this.colImeiDoiMayCuaKhach,
+            this.colImeiDoiMayCuaHang,
+            this.colPhieuThu,
+            this.colNgayCapNhatPhieuThu,
+            this.colHuongXuLyLCuaTTBH,
+            this.colPhiHangBao,
+            this.colSoNgayBHThucTe,
+            this.colTenKhachHangDiBH,
+            this.colSDTKhachHangDiBH,
+            this.colSanPhamBH,
+            this.colLoaiBH,
+            this.colHinhThucBH,
+            this.colNgayTraHangKhach,
+            this.colNhanVienTraHang,
+            this.colNgayMuaHang,
+            this.colNgayHetHanBH,
+            this.colHuongXuLyChoKhach,
+            this.colHuongXuLyChoKhach_Ngay,
+            this.colLyDoDoiMay,
+            this.colSoLanBH,
+            this.colMaSPMayMoi,
+            this.colImeiMayMoi,
+            this.colNguoiGiaoHangLan_1,
+            this.colNgayGiaoHangLan_1,
+            this.colLoaiDichVuBH,
+            this.colMaSanPhamTuongDuong,
+            this.colTenSanPhamTuongDuong,
+            this.colImeiTuongDuong,
+            this.colHanBaoHanh,
+            this.colSoYCDC,
+            this.colTenCuaHangCoMay,
+            this.colThoiGianXuLyMay});
+            this.gvResult.GridControl = this.gcResult;
+            this.gvResult.Name = "gvResult";
+            // 
+            // colID
+            // 
+            this.colID.Caption = "ID";
+            this.colID.FieldName = "ID";
+            this.colID.Name = "colID";
+            this.colID.Visible = true;
+            this.colID.VisibleIndex = 0;
+            // 
+            // repositoryItemMemoEdit2
+            // 
+            this.repositoryItemMemoEdit2.Name = "repositoryItemMemoEdit2";
+            // 
+            // colTTBHFRT
+            // 
+            this.colTTBHFRT.Caption = "TTBHFRT";
+            this.colTTBHFRT.FieldName = "TTBHFRT";
+            this.colTTBHFRT.Name = "colTTBHFRT";
+            this.colTTBHFRT.Visible = true;
+            this.colTTBHFRT.VisibleIndex = 1;
+            // 
+            // colSoPhieu
+            // 
+            this.colSoPhieu.Caption = "So Phieu";
+            this.colSoPhieu.FieldName = "SoPhieu";
+            this.colSoPhieu.Name = "colSoPhieu";
+            this.colSoPhieu.Visible = true;
+            this.colSoPhieu.VisibleIndex = 2;
+            // 
+            // colHinhThucBG
+            // 
+            this.colHinhThucBG.Caption = "Hinh Thuc BG";
+            this.colHinhThucBG.FieldName = "HinhThucBG";
+            this.colHinhThucBG.Name = "colHinhThucBG";
+            this.colHinhThucBG.Visible = true;
+            this.colHinhThucBG.VisibleIndex = 3;
+            // 
+            // colCuaHang
+            // 
+            this.colCuaHang.Caption = "Cua Hang";
+            this.colCuaHang.FieldName = "CuaHang";
+            this.colCuaHang.Name = "colCuaHang";
+            this.colCuaHang.Visible = true;
+            this.colCuaHang.VisibleIndex = 4;
+            // 
+            // colTrangThaiPhieuBH
+            // 
+            this.colTrangThaiPhieuBH.Caption = "Trang Thai Phieu BH";
+            this.colTrangThaiPhieuBH.FieldName = "TrangThaiPhieuBH";
+            this.colTrangThaiPhieuBH.Name = "colTrangThaiPhieuBH";
+            this.colTrangThaiPhieuBH.Visible = true;
+            this.colTrangThaiPhieuBH.VisibleIndex = 5;
+            // 
+            // colTrangThaiMayBHCuaKH
+            // 
+            this.colTrangThaiMayBHCuaKH.Caption = "Trang Thai May BHCua KH";
+            this.colTrangThaiMayBHCuaKH.FieldName = "TrangThaiMayBHCuaKH";
+            this.colTrangThaiMayBHCuaKH.Name = "colTrangThaiMayBHCuaKH";
+            this.colTrangThaiMayBHCuaKH.Visible = true;
+            this.colTrangThaiMayBHCuaKH.VisibleIndex = 6;
+            // 
+            // colTrangThaiHoangTatSELLENO
+            // 
+            this.colTrangThaiHoangTatSELLENO.Caption = "Trang Thai Hoang Tat SELLENO";
+            this.colTrangThaiHoangTatSELLENO.FieldName = "TrangThaiHoangTatSELLENO";
+            this.colTrangThaiHoangTatSELLENO.Name = "colTrangThaiHoangTatSELLENO";
+            this.colTrangThaiHoangTatSELLENO.Visible = true;
+            this.colTrangThaiHoangTatSELLENO.VisibleIndex = 7;
+            // 
+            // colKetQuaLoi
+            // 
+            this.colKetQuaLoi.Caption = "Ket Qua Loi";
+            this.colKetQuaLoi.FieldName = "KetQuaLoi";
+            this.colKetQuaLoi.Name = "colKetQuaLoi";
+            this.colKetQuaLoi.Visible = true;
+            this.colKetQuaLoi.VisibleIndex = 8;
+            // 
+            // colNgayCapNhatKQLoi
+            // 
+            this.colNgayCapNhatKQLoi.Caption = "Ngay Cap Nhat KQLoi";
+            this.colNgayCapNhatKQLoi.FieldName = "NgayCapNhatKQLoi";
+            this.colNgayCapNhatKQLoi.Name = "colNgayCapNhatKQLoi";
+            this.colNgayCapNhatKQLoi.Visible = true;
+            this.colNgayCapNhatKQLoi.VisibleIndex = 9;
+            // 
+            // colNguoiCapNhatKQLoi
+            // 
+            this.colNguoiCapNhatKQLoi.Caption = "Nguoi Cap Nhat KQLoi";
+            this.colNguoiCapNhatKQLoi.FieldName = "NguoiCapNhatKQLoi";
+            this.colNguoiCapNhatKQLoi.Name = "colNguoiCapNhatKQLoi";
+            this.colNguoiCapNhatKQLoi.Visible = true;
+            this.colNguoiCapNhatKQLoi.VisibleIndex = 10;
+            // 
+            // colSoNgayCamKetTraKH
+            // 
+            this.colSoNgayCamKetTraKH.Caption = "So Ngay Cam Ket Tra KH";
+            this.colSoNgayCamKetTraKH.FieldName = "SoNgayCamKetTraKH";
+            this.colSoNgayCamKetTraKH.Name = "colSoNgayCamKetTraKH";
+            this.colSoNgayCamKetTraKH.Visible = true;
+            this.colSoNgayCamKetTraKH.VisibleIndex = 11;
+            // 
+            // colNgayDenHanTraKH
+            // 
+            this.colNgayDenHanTraKH.Caption = "Ngay Den Han Tra KH";
+            this.colNgayDenHanTraKH.FieldName = "NgayDenHanTraKH";
+            this.colNgayDenHanTraKH.Name = "colNgayDenHanTraKH";
+            this.colNgayDenHanTraKH.Visible = true;
+            this.colNgayDenHanTraKH.VisibleIndex = 12;
+            // 
+            // colNgayGiaHanBH
+            // 
+            this.colNgayGiaHanBH.Caption = "Ngay Gia Han BH";
+            this.colNgayGiaHanBH.FieldName = "NgayGiaHanBH";
+            this.colNgayGiaHanBH.Name = "colNgayGiaHanBH";
+            this.colNgayGiaHanBH.Visible = true;
+            this.colNgayGiaHanBH.VisibleIndex = 13;
+            // 
+            // colNguoiNhan_ShopNhanBHCuaKhach
+            // 
+            this.colNguoiNhan_ShopNhanBHCuaKhach.Caption = "Nguoi Nhan Shop Nhan BHCua Khach";
+            this.colNguoiNhan_ShopNhanBHCuaKhach.FieldName = "NguoiNhan_ShopNhanBHCuaKhach";
+            this.colNguoiNhan_ShopNhanBHCuaKhach.Name = "colNguoiNhan_ShopNhanBHCuaKhach";
+            this.colNguoiNhan_ShopNhanBHCuaKhach.Visible = true;
+            this.colNguoiNhan_ShopNhanBHCuaKhach.VisibleIndex = 14;
+            // 
+            // colNgayNhan_ShopNhanBHCuaKhach
+            // 
+            this.colNgayNhan_ShopNhanBHCuaKhach.Caption = "Ngay Nhan Shop Nhan BHCua Khach";
+            this.colNgayNhan_ShopNhanBHCuaKhach.FieldName = "NgayNhan_ShopNhanBHCuaKhach";
+            this.colNgayNhan_ShopNhanBHCuaKhach.Name = "colNgayNhan_ShopNhanBHCuaKhach";
+            this.colNgayNhan_ShopNhanBHCuaKhach.Visible = true;
+            this.colNgayNhan_ShopNhanBHCuaKhach.VisibleIndex = 15;
+            // 
+            // colNguoiNhan_ThuKhoNhanHang
+            // 
+            this.colNguoiNhan_ThuKhoNhanHang.Caption = "Nguoi Nhan Thu Kho Nhan Hang";
+            this.colNguoiNhan_ThuKhoNhanHang.FieldName = "NguoiNhan_ThuKhoNhanHang";
+            this.colNguoiNhan_ThuKhoNhanHang.Name = "colNguoiNhan_ThuKhoNhanHang";
+            this.colNguoiNhan_ThuKhoNhanHang.Visible = true;
+            this.colNguoiNhan_ThuKhoNhanHang.VisibleIndex = 16;
+            // 
+            // colNgayNhan_ThuKhoNhanHang
+            // 
+            this.colNgayNhan_ThuKhoNhanHang.Caption = "Ngay Nhan Thu Kho Nhan Hang";
+            this.colNgayNhan_ThuKhoNhanHang.FieldName = "NgayNhan_ThuKhoNhanHang";
+            this.colNgayNhan_ThuKhoNhanHang.Name = "colNgayNhan_ThuKhoNhanHang";
+            this.colNgayNhan_ThuKhoNhanHang.Visible = true;
+            this.colNgayNhan_ThuKhoNhanHang.VisibleIndex = 17;
+            // 
+            // colMaSanPham
+            // 
+            this.colMaSanPham.Caption = "Ma San Pham";
+            this.colMaSanPham.FieldName = "MaSanPham";
+            this.colMaSanPham.Name = "colMaSanPham";
+            this.colMaSanPham.Visible = true;
+            this.colMaSanPham.VisibleIndex = 18;
+            // 
+            // colTenSanPham
+            // 
+            this.colTenSanPham.Caption = "Ten San Pham";
+            this.colTenSanPham.FieldName = "TenSanPham";
+            this.colTenSanPham.Name = "colTenSanPham";
+            this.colTenSanPham.Visible = true;
+            this.colTenSanPham.VisibleIndex = 19;
+            // 
+            // colNhomHang
+            // 
+            this.colNhomHang.Caption = "Nhom Hang";
+            this.colNhomHang.FieldName = "NhomHang";
+            this.colNhomHang.Name = "colNhomHang";
+            this.colNhomHang.Visible = true;
+            this.colNhomHang.VisibleIndex = 20;
+            // 
+            // colNhanHang
+            // 
+            this.colNhanHang.Caption = "Nhan Hang";
+            this.colNhanHang.FieldName = "NhanHang";
+            this.colNhanHang.Name = "colNhanHang";
+            this.colNhanHang.Visible = true;
+            this.colNhanHang.VisibleIndex = 21;
+            // 
+            // colSoNgayCamKetHang
+            // 
+            this.colSoNgayCamKetHang.Caption = "So Ngay Cam Ket Hang";
+            this.colSoNgayCamKetHang.FieldName = "SoNgayCamKetHang";
+            this.colSoNgayCamKetHang.Name = "colSoNgayCamKetHang";
+            this.colSoNgayCamKetHang.Visible = true;
+            this.colSoNgayCamKetHang.VisibleIndex = 22;
+            // 
+            // colSerial
+            // 
+            this.colSerial.Caption = "Serial";
+            this.colSerial.FieldName = "Serial";
+            this.colSerial.Name = "colSerial";
+            this.colSerial.Visible = true;
+            this.colSerial.VisibleIndex = 23;
+            // 
+            // colSerial2
+            // 
+            this.colSerial2.Caption = "Serial2";
+            this.colSerial2.FieldName = "Serial2";
+            this.colSerial2.Name = "colSerial2";
+            this.colSerial2.Visible = true;
+            this.colSerial2.VisibleIndex = 24;
+            // 
+            // colImeiDoiMayCuaKhach
+            // 
+            this.colImeiDoiMayCuaKhach.Caption = "Imei Doi May Cua Khach";
+            this.colImeiDoiMayCuaKhach.FieldName = "ImeiDoiMayCuaKhach";
+            this.colImeiDoiMayCuaKhach.Name = "colImeiDoiMayCuaKhach";
+            this.colImeiDoiMayCuaKhach.Visible = true;
+            this.colImeiDoiMayCuaKhach.VisibleIndex = 25;
+            // 
+            // colImeiDoiMayCuaHang
+            // 
+            this.colImeiDoiMayCuaHang.Caption = "Imei Doi May Cua Hang";
+            this.colImeiDoiMayCuaHang.FieldName = "ImeiDoiMayCuaHang";
+            this.colImeiDoiMayCuaHang.Name = "colImeiDoiMayCuaHang";
+            this.colImeiDoiMayCuaHang.Visible = true;
+            this.colImeiDoiMayCuaHang.VisibleIndex = 26;
+            // 
+            // colPhieuThu
+            // 
+            this.colPhieuThu.Caption = "Phieu Thu";
+            this.colPhieuThu.FieldName = "PhieuThu";
+            this.colPhieuThu.Name = "colPhieuThu";
+            this.colPhieuThu.Visible = true;
+            this.colPhieuThu.VisibleIndex = 27;
+            // 
+            // colNgayCapNhatPhieuThu
+            // 
+            this.colNgayCapNhatPhieuThu.Caption = "Ngay Cap Nhat Phieu Thu";
+            this.colNgayCapNhatPhieuThu.FieldName = "NgayCapNhatPhieuThu";
+            this.colNgayCapNhatPhieuThu.Name = "colNgayCapNhatPhieuThu";
+            this.colNgayCapNhatPhieuThu.Visible = true;
+            this.colNgayCapNhatPhieuThu.VisibleIndex = 28;
+            // 
+            // colHuongXuLyLCuaTTBH
+            // 
+            this.colHuongXuLyLCuaTTBH.Caption = "Huong Xu Ly LCua TTBH";
+            this.colHuongXuLyLCuaTTBH.FieldName = "HuongXuLyLCuaTTBH";
+            this.colHuongXuLyLCuaTTBH.Name = "colHuongXuLyLCuaTTBH";
+            this.colHuongXuLyLCuaTTBH.Visible = true;
+            this.colHuongXuLyLCuaTTBH.VisibleIndex = 29;
+            // 
+            // colPhiHangBao
+            // 
+            this.colPhiHangBao.Caption = "Phi Hang Bao";
+            this.colPhiHangBao.FieldName = "PhiHangBao";
+            this.colPhiHangBao.Name = "colPhiHangBao";
+            this.colPhiHangBao.Visible = true;
+            this.colPhiHangBao.VisibleIndex = 30;
+            // 
+            // colSoNgayBHThucTe
+            // 
+            this.colSoNgayBHThucTe.Caption = "So Ngay BHThuc Te";
+            this.colSoNgayBHThucTe.FieldName = "SoNgayBHThucTe";
+            this.colSoNgayBHThucTe.Name = "colSoNgayBHThucTe";
+            this.colSoNgayBHThucTe.Visible = true;
+            this.colSoNgayBHThucTe.VisibleIndex = 31;
+            // 
+            // colTenKhachHangDiBH
+            // 
+            this.colTenKhachHangDiBH.Caption = "Ten Khach Hang Di BH";
+            this.colTenKhachHangDiBH.FieldName = "TenKhachHangDiBH";
+            this.colTenKhachHangDiBH.Name = "colTenKhachHangDiBH";
+            this.colTenKhachHangDiBH.Visible = true;
+            this.colTenKhachHangDiBH.VisibleIndex = 32;
+            // 
+            // colSDTKhachHangDiBH
+            // 
+            this.colSDTKhachHangDiBH.Caption = "SDTKhach Hang Di BH";
+            this.colSDTKhachHangDiBH.FieldName = "SDTKhachHangDiBH";
+            this.colSDTKhachHangDiBH.Name = "colSDTKhachHangDiBH";
+            this.colSDTKhachHangDiBH.Visible = true;
+            this.colSDTKhachHangDiBH.VisibleIndex = 33;
+            // 
+            // colSanPhamBH
+            // 
+            this.colSanPhamBH.Caption = "San Pham BH";
+            this.colSanPhamBH.FieldName = "SanPhamBH";
+            this.colSanPhamBH.Name = "colSanPhamBH";
+            this.colSanPhamBH.Visible = true;
+            this.colSanPhamBH.VisibleIndex = 34;
+            // 
+            // colLoaiBH
+            // 
+            this.colLoaiBH.Caption = "Loai BH";
+            this.colLoaiBH.FieldName = "LoaiBH";
+            this.colLoaiBH.Name = "colLoaiBH";
+            this.colLoaiBH.Visible = true;
+            this.colLoaiBH.VisibleIndex = 35;
+            // 
+            // colHinhThucBH
+            // 
+            this.colHinhThucBH.Caption = "Hinh Thuc BH";
+            this.colHinhThucBH.FieldName = "HinhThucBH";
+            this.colHinhThucBH.Name = "colHinhThucBH";
+            this.colHinhThucBH.Visible = true;
+            this.colHinhThucBH.VisibleIndex = 36;
+            // 
+            // colNgayTraHangKhach
+            // 
+            this.colNgayTraHangKhach.Caption = "Ngay Tra Hang Khach";
+            this.colNgayTraHangKhach.FieldName = "NgayTraHangKhach";
+            this.colNgayTraHangKhach.Name = "colNgayTraHangKhach";
+            this.colNgayTraHangKhach.Visible = true;
+            this.colNgayTraHangKhach.VisibleIndex = 37;
+            // 
+            // colNhanVienTraHang
+            // 
+            this.colNhanVienTraHang.Caption = "Nhan Vien Tra Hang";
+            this.colNhanVienTraHang.FieldName = "NhanVienTraHang";
+            this.colNhanVienTraHang.Name = "colNhanVienTraHang";
+            this.colNhanVienTraHang.Visible = true;
+            this.colNhanVienTraHang.VisibleIndex = 38;
+            // 
+            // colNgayMuaHang
+            // 
+            this.colNgayMuaHang.Caption = "Ngay Mua Hang";
+            this.colNgayMuaHang.FieldName = "NgayMuaHang";
+            this.colNgayMuaHang.Name = "colNgayMuaHang";
+            this.colNgayMuaHang.Visible = true;
+            this.colNgayMuaHang.VisibleIndex = 39;
+            // 
+            // colNgayHetHanBH
+            // 
+            this.colNgayHetHanBH.Caption = "Ngay Het Han BH";
+            this.colNgayHetHanBH.FieldName = "NgayHetHanBH";
+            this.colNgayHetHanBH.Name = "colNgayHetHanBH";
+            this.colNgayHetHanBH.Visible = true;
+            this.colNgayHetHanBH.VisibleIndex = 40;
+            // 
+            // colHuongXuLyChoKhach
+            // 
+            this.colHuongXuLyChoKhach.Caption = "Huong Xu Ly Cho Khach";
+            this.colHuongXuLyChoKhach.FieldName = "HuongXuLyChoKhach";
+            this.colHuongXuLyChoKhach.Name = "colHuongXuLyChoKhach";
+            this.colHuongXuLyChoKhach.Visible = true;
+            this.colHuongXuLyChoKhach.VisibleIndex = 41;
+            // 
+            // colHuongXuLyChoKhach_Ngay
+            // 
+            this.colHuongXuLyChoKhach_Ngay.Caption = "Huong Xu Ly Cho Khach Ngay";
+            this.colHuongXuLyChoKhach_Ngay.FieldName = "HuongXuLyChoKhach_Ngay";
+            this.colHuongXuLyChoKhach_Ngay.Name = "colHuongXuLyChoKhach_Ngay";
+            this.colHuongXuLyChoKhach_Ngay.Visible = true;
+            this.colHuongXuLyChoKhach_Ngay.VisibleIndex = 42;
+            // 
+            // colLyDoDoiMay
+            // 
+            this.colLyDoDoiMay.Caption = "Ly Do Doi May";
+            this.colLyDoDoiMay.FieldName = "LyDoDoiMay";
+            this.colLyDoDoiMay.Name = "colLyDoDoiMay";
+            this.colLyDoDoiMay.Visible = true;
+            this.colLyDoDoiMay.VisibleIndex = 43;
+            // 
+            // colSoLanBH
+            // 
+            this.colSoLanBH.Caption = "So Lan BH";
+            this.colSoLanBH.FieldName = "SoLanBH";
+            this.colSoLanBH.Name = "colSoLanBH";
+            this.colSoLanBH.Visible = true;
+            this.colSoLanBH.VisibleIndex = 44;
+            // 
+            // colMaSPMayMoi
+            // 
+            this.colMaSPMayMoi.Caption = "Ma SPMay Moi";
+            this.colMaSPMayMoi.FieldName = "MaSPMayMoi";
+            this.colMaSPMayMoi.Name = "colMaSPMayMoi";
+            this.colMaSPMayMoi.Visible = true;
+            this.colMaSPMayMoi.VisibleIndex = 45;
+            // 
+            // colImeiMayMoi
+            // 
+            this.colImeiMayMoi.Caption = "Imei May Moi";
+            this.colImeiMayMoi.FieldName = "ImeiMayMoi";
+            this.colImeiMayMoi.Name = "colImeiMayMoi";
+            this.colImeiMayMoi.Visible = true;
+            this.colImeiMayMoi.VisibleIndex = 46;
+            // 
+            // colNguoiGiaoHangLan_1
+            // 
+            this.colNguoiGiaoHangLan_1.Caption = "Nguoi Giao Hang Lan 1";
+            this.colNguoiGiaoHangLan_1.FieldName = "NguoiGiaoHangLan_1";
+            this.colNguoiGiaoHangLan_1.Name = "colNguoiGiaoHangLan_1";
+            this.colNguoiGiaoHangLan_1.Visible = true;
+            this.colNguoiGiaoHangLan_1.VisibleIndex = 47;
+            // 
+            // colNgayGiaoHangLan_1
+            // 
+            this.colNgayGiaoHangLan_1.Caption = "Ngay Giao Hang Lan 1";
+            this.colNgayGiaoHangLan_1.FieldName = "NgayGiaoHangLan_1";
+            this.colNgayGiaoHangLan_1.Name = "colNgayGiaoHangLan_1";
+            this.colNgayGiaoHangLan_1.Visible = true;
+            this.colNgayGiaoHangLan_1.VisibleIndex = 48;
+            // 
+            // colLoaiDichVuBH
+            // 
+            this.colLoaiDichVuBH.Caption = "Loai Dich Vu BH";
+            this.colLoaiDichVuBH.FieldName = "LoaiDichVuBH";
+            this.colLoaiDichVuBH.Name = "colLoaiDichVuBH";
+            this.colLoaiDichVuBH.Visible = true;
+            this.colLoaiDichVuBH.VisibleIndex = 49;
+            // 
+            // colMaSanPhamTuongDuong
+            // 
+            this.colMaSanPhamTuongDuong.Caption = "Ma San Pham Tuong Duong";
+            this.colMaSanPhamTuongDuong.FieldName = "MaSanPhamTuongDuong";
+            this.colMaSanPhamTuongDuong.Name = "colMaSanPhamTuongDuong";
+            this.colMaSanPhamTuongDuong.Visible = true;
+            this.colMaSanPhamTuongDuong.VisibleIndex = 50;
+            // 
+            // colTenSanPhamTuongDuong
+            // 
+            this.colTenSanPhamTuongDuong.Caption = "Ten San Pham Tuong Duong";
+            this.colTenSanPhamTuongDuong.FieldName = "TenSanPhamTuongDuong";
+            this.colTenSanPhamTuongDuong.Name = "colTenSanPhamTuongDuong";
+            this.colTenSanPhamTuongDuong.Visible = true;
+            this.colTenSanPhamTuongDuong.VisibleIndex = 51;
+            // 
+            // colImeiTuongDuong
+            // 
+            this.colImeiTuongDuong.Caption = "Imei Tuong Duong";
+            this.colImeiTuongDuong.FieldName = "ImeiTuongDuong";
+            this.colImeiTuongDuong.Name = "colImeiTuongDuong";
+            this.colImeiTuongDuong.Visible = true;
+            this.colImeiTuongDuong.VisibleIndex = 52;
+            // 
+            // colHanBaoHanh
+            // 
+            this.colHanBaoHanh.Caption = "Han Bao Hanh";
+            this.colHanBaoHanh.FieldName = "HanBaoHanh";
+            this.colHanBaoHanh.Name = "colHanBaoHanh";
+            this.colHanBaoHanh.Visible = true;
+            this.colHanBaoHanh.VisibleIndex = 53;
+            // 
+            // colSoYCDC
+            // 
+            this.colSoYCDC.Caption = "So YCDC";
+            this.colSoYCDC.FieldName = "SoYCDC";
+            this.colSoYCDC.Name = "colSoYCDC";
+            this.colSoYCDC.Visible = true;
+            this.colSoYCDC.VisibleIndex = 54;
+            // 
+            // colTenCuaHangCoMay
+            // 
+            this.colTenCuaHangCoMay.Caption = "Ten Cua Hang Co May";
+            this.colTenCuaHangCoMay.FieldName = "TenCuaHangCoMay";
+            this.colTenCuaHangCoMay.Name = "colTenCuaHangCoMay";
+            this.colTenCuaHangCoMay.Visible = true;
+            this.colTenCuaHangCoMay.VisibleIndex = 55;
+            // 
+            // colThoiGianXuLyMay
+            // 
+            this.colThoiGianXuLyMay.Caption = "Thoi Gian Xu Ly May";
+            this.colThoiGianXuLyMay.FieldName = "ThoiGianXuLyMay";
+            this.colThoiGianXuLyMay.Name = "colThoiGianXuLyMay";
+            this.colThoiGianXuLyMay.Visible = true;
+            this.colThoiGianXuLyMay.VisibleIndex = 56;
+            // 
+            // cboShop
+            // 
+            this.cboShop.Location = new System.Drawing.Point(8, 314);
+            this.cboShop.Name = "cboShop";
+            this.cboShop.Size = new System.Drawing.Size(170, 20);
+            // 
+            // searchLookUpEdit1View
+            // 
+            this.searchLookUpEdit1View.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colMaCuaHang,
+            this.colTenCuaHang,
+            this.colBaoMat,
+            this.colNgayTaoPhieu,
+            this.colImeiHangDoiMay,
+            this.colThongTinXLDPH,
+            this.colNgayDPCapNhat,
+            this.colTenDPCapNhat,
+            this.colThongTinXLNhanTra,
+            this.colTenNhanTra,
+            this.colNgayNhanTra});
+            this.searchLookUpEdit1View.Name = "searchLookUpEdit1View";
+            // 
+            // colMaCuaHang
+            // 
+            this.colMaCuaHang.Caption = "Ma Cua Hang";
+            this.colMaCuaHang.FieldName = "MaCuaHang";
+            this.colMaCuaHang.Name = "colMaCuaHang";
+            this.colMaCuaHang.Visible = true;
+            this.colMaCuaHang.VisibleIndex = 0;
+            // 
+            // colTenCuaHang
+            // 
+            this.colTenCuaHang.Caption = "Ten Cua Hang";
+            this.colTenCuaHang.FieldName = "TenCuaHang";
+            this.colTenCuaHang.Name = "colTenCuaHang";
+            this.colTenCuaHang.Visible = true;
+            this.colTenCuaHang.VisibleIndex = 1;
+            // 
+            // pceVungMien
+            // 
+            this.pceVungMien.Location = new System.Drawing.Point(186, 314);
+            this.pceVungMien.Name = "pceVungMien";
+            this.pceVungMien.Size = new System.Drawing.Size(170, 20);
+            this.pceVungMien.EditValueChanged += new System.EventHandler(this.pceVungMien_EditValueChanged);
+            // 
+            // popupContainerControl3
+            // 
+            this.popupContainerControl3.Name = "popupContainerControl3";
+            this.popupContainerControl3.Size = new System.Drawing.Size(320, 60);
+            // 
+            // gcShop
+            // 
+            this.gcShop.Controls.Add(this.tlVungMien);
+            this.gcShop.Controls.Add(this.lueXemTheoNgay);
+            this.gcShop.Controls.Add(this.btnTaoMoi);
+            this.gcShop.Controls.Add(this.btnXuatExcel);
+            this.gcShop.Controls.Add(this.lueLoaiHXL);
+            this.gcShop.Location = new System.Drawing.Point(8, 494);
+            this.gcShop.Name = "gcShop";
+            this.gcShop.Size = new System.Drawing.Size(1184, 182);
+            this.gcShop.Text = "Shop";
+            // 
+            // tlVungMien
+            // 
+            this.tlVungMien.Location = new System.Drawing.Point(8, 24);
+            this.tlVungMien.Name = "tlVungMien";
+            this.tlVungMien.Size = new System.Drawing.Size(300, 150);
+            // 
+            // lueXemTheoNgay
+            // 
+            this.lueXemTheoNgay.Location = new System.Drawing.Point(316, 24);
+            this.lueXemTheoNgay.Name = "lueXemTheoNgay";
+            this.lueXemTheoNgay.Size = new System.Drawing.Size(170, 20);
+            this.lueXemTheoNgay.EditValueChanged += new System.EventHandler(this.lueXemTheoNgay_EditValueChanged);
+            // 
+            // btnTaoMoi
+            // 
+            this.btnTaoMoi.Location = new System.Drawing.Point(494, 24);
+            this.btnTaoMoi.Name = "btnTaoMoi";
+            this.btnTaoMoi.Size = new System.Drawing.Size(110, 28);
+            this.btnTaoMoi.Text = "Tao Moi";
+            this.btnTaoMoi.Click += new System.EventHandler(this.btnTaoMoi_Click);
+            // 
+            // btnXuatExcel
+            // 
+            this.btnXuatExcel.Location = new System.Drawing.Point(612, 24);
+            this.btnXuatExcel.Name = "btnXuatExcel";
+            this.btnXuatExcel.Size = new System.Drawing.Size(110, 28);
+            this.btnXuatExcel.Text = "Xuat Excel";
+            this.btnXuatExcel.Click += new System.EventHandler(this.btnXuatExcel_Click);
+            // 
+            // colBaoMat
+            // 
+            this.colBaoMat.Caption = "Bao Mat";
+            this.colBaoMat.FieldName = "BaoMat";
+            this.colBaoMat.Name = "colBaoMat";
+            this.colBaoMat.Visible = true;
+            this.colBaoMat.VisibleIndex = 2;
+            // 
+            // lueLoaiHXL
+            // 
+            this.lueLoaiHXL.Location = new System.Drawing.Point(730, 24);
+            this.lueLoaiHXL.Name = "lueLoaiHXL";
+            this.lueLoaiHXL.Size = new System.Drawing.Size(170, 20);
+            // 
+            // colNgayTaoPhieu
+            // 
+            this.colNgayTaoPhieu.Caption = "Ngay Tao Phieu";
+            this.colNgayTaoPhieu.FieldName = "NgayTaoPhieu";
+            this.colNgayTaoPhieu.Name = "colNgayTaoPhieu";
+            this.colNgayTaoPhieu.Visible = true;
+            this.colNgayTaoPhieu.VisibleIndex = 3;
+            // 
+            // colImeiHangDoiMay
+            // 
+            this.colImeiHangDoiMay.Caption = "Imei Hang Doi May";
+            this.colImeiHangDoiMay.FieldName = "ImeiHangDoiMay";
+            this.colImeiHangDoiMay.Name = "colImeiHangDoiMay";
+            this.colImeiHangDoiMay.Visible = true;
+            this.colImeiHangDoiMay.VisibleIndex = 4;
+            // 
+            // colThongTinXLDPH
+            // 
+            this.colThongTinXLDPH.Caption = "Thong Tin XLDPH";
+            this.colThongTinXLDPH.FieldName = "ThongTinXLDPH";
+            this.colThongTinXLDPH.Name = "colThongTinXLDPH";
+            this.colThongTinXLDPH.Visible = true;
+            this.colThongTinXLDPH.VisibleIndex = 5;
+            // 
+            // colNgayDPCapNhat
+            // 
+            this.colNgayDPCapNhat.Caption = "Ngay DPCap Nhat";
+            this.colNgayDPCapNhat.FieldName = "NgayDPCapNhat";
+            this.colNgayDPCapNhat.Name = "colNgayDPCapNhat";
+            this.colNgayDPCapNhat.Visible = true;
+            this.colNgayDPCapNhat.VisibleIndex = 6;
+            // 
+            // colTenDPCapNhat
+            // 
+            this.colTenDPCapNhat.Caption = "Ten DPCap Nhat";
+            this.colTenDPCapNhat.FieldName = "TenDPCapNhat";
+            this.colTenDPCapNhat.Name = "colTenDPCapNhat";
+            this.colTenDPCapNhat.Visible = true;
+            this.colTenDPCapNhat.VisibleIndex = 7;
+            // 
+            // colThongTinXLNhanTra
+            // 
+            this.colThongTinXLNhanTra.Caption = "Thong Tin XLNhan Tra";
+            this.colThongTinXLNhanTra.FieldName = "ThongTinXLNhanTra";
+            this.colThongTinXLNhanTra.Name = "colThongTinXLNhanTra";
+            this.colThongTinXLNhanTra.Visible = true;
+            this.colThongTinXLNhanTra.VisibleIndex = 8;
+            // 
+            // colTenNhanTra
+            // 
+            this.colTenNhanTra.Caption = "Ten Nhan Tra";
+            this.colTenNhanTra.FieldName = "TenNhanTra";
+            this.colTenNhanTra.Name = "colTenNhanTra";
+            this.colTenNhanTra.Visible = true;
+            this.colTenNhanTra.VisibleIndex = 9;
+            // 
+            // colNgayNhanTra
+            // 
+            this.colNgayNhanTra.Caption = "Ngay Nhan Tra";
+            this.colNgayNhanTra.FieldName = "NgayNhanTra";
+            this.colNgayNhanTra.Name = "colNgayNhanTra";
+            this.colNgayNhanTra.Visible = true;
+            this.colNgayNhanTra.VisibleIndex = 10;
+            // 
+            // gcHuongXuLyTTBH
+            // 
+            this.gcHuongXuLyTTBH.Caption = "Huong Xu Ly TTBH";
+            this.gcHuongXuLyTTBH.Name = "gcHuongXuLyTTBH";
+            // 
+            // TenDPCapNhat
+            // 
+            this.TenDPCapNhat.Caption = "Ten DPCap Nhat";
+            this.TenDPCapNhat.Name = "TenDPCapNhat";
+            // 
+            // ThongTinXuLyNhanTra
+            // 
+            this.ThongTinXuLyNhanTra.Caption = "Thong Tin Xu Ly Nhan Tra";
+            this.ThongTinXuLyNhanTra.Name = "ThongTinXuLyNhanTra";
+            // 
+            // TenNhanTraCapNhat
+            // 
+            this.TenNhanTraCapNhat.Caption = "Ten Nhan Tra Cap Nhat";
+            this.TenNhanTraCapNhat.Name = "TenNhanTraCapNhat";
+            // 
+            // NgayNhanTra
+            // 
+            this.NgayNhanTra.Caption = "Ngay Nhan Tra";
+            this.NgayNhanTra.Name = "NgayNhanTra";
+            // 
+            // BaoCaoHangDoiMay
+            // 
+            this.Controls.Add(this.dockPanel1);
+            this.Controls.Add(this.groupControl2);
+            this.Controls.Add(this.panelControl1);
+            this.Controls.Add(this.gcShop);
+            this.AutoScroll = true;
+            this.Name = "BaoCaoHangDoiMay";
+            this.Size = new System.Drawing.Size(1200, 690);
+        }
+    }
+}
