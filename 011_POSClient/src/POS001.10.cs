@@ -124,10 +124,10 @@ namespace POSClient
                     {
                         for (int i = 0; i < l_dt_checkImei.Rows.Count; i++)
                         {
-                            // Lines are picked by LineNum equal to the row position i. The row's
+                            // Lines are picked by LineID equal to the row position i. The row's
                             // own columns are not read. Because of the break, at most one line is
                             // marked for each row.
-                            foreach (DTO_SaleOrderDetail sod in g_ListSODetail.Where(s => s.LineNum == i).ToList())
+                            foreach (DTO_SaleOrderDetail sod in g_ListSODetail.Where(s => s.LineID == i).ToList())
                             {
                                 //Thêm cột ghi nhớ khi kiểm tra ko tồn tại ở kho
                                 sod.Warranty = sod.Warranty.Replace(" - Không đổi trả", "") + " - Không đổi trả";
@@ -142,7 +142,7 @@ namespace POSClient
                     {
                         for (int i = 0; i < l_dt_checkWhs.Rows.Count; i++)
                         {
-                            foreach (DTO_SaleOrderDetail sod in g_ListSODetail.Where(s => s.LineNum == i).ToList())
+                            foreach (DTO_SaleOrderDetail sod in g_ListSODetail.Where(s => s.LineID == i).ToList())
                             {
                                 //Thêm cột ghi nhớ khi kiểm tra ko tồn tại ở kho
                                 sod.Warranty = sod.Warranty.Replace(" - Không đổi trả", "") + " - Không đổi trả";

@@ -215,7 +215,7 @@ namespace POSClient
                 // The copy made by ToList lets the loop remove items from g_ListSODetail while it
                 // enumerates them. Promotion lines are removed so a recalculation does not stack
                 // new promotion lines on old ones.
-                List<DTO_SaleOrderDetail> _ListPromotion = g_ListSODetail.Where(o => o.IsPromotion == "Y").ToList();
+                List<DTO_SaleOrderDetail> _ListPromotion = g_ListSODetail.Where(o => o.IsPromotion).ToList();
                 foreach (DTO_SaleOrderDetail item in _ListPromotion)
                 {
                     g_ListSODetail.Remove(item);
@@ -231,7 +231,7 @@ namespace POSClient
                     // 1,100,000.
                     if ((string.IsNullOrEmpty(g_ListPromotion[i].ItemPromotionCode)))// KM giam tien
                     {
-                        foreach (DTO_SaleOrderDetail item in g_ListSODetail.Where(o => o.IsPromotion == "N"))
+                        foreach (DTO_SaleOrderDetail item in g_ListSODetail.Where(o => !o.IsPromotion))
                         {
                             item.TotalPrice += Double.Parse(g_ListPromotion[i].DiscountPrice.ToString()); // Ko = 0 vi se khac gtri so truoc.
                         }

@@ -203,7 +203,7 @@ namespace POSClient
                         // Quantity becomes the count of source rows for this item and location,
                         // one barcode each. Three rows of item A at location L give one line with
                         // qty 3 and three barcodes.
-                        var barcode = g_ListSODetail.Where(x => x.ItemCode == item.ItemCode && x.LocationCode == whsto).Select(x => x.BarCode).ToArray();
+                        var barcode = g_ListSODetail.Where(x => x.ItemCode == item.ItemCode && x.LocationCode == whsto).Select(x => x.Barcode).ToArray();
                         if (barcode.Any())
                         {
                             qty = barcode.Count();

@@ -79,11 +79,11 @@ namespace POSClient
             }
             // Runs after the snapshot, so the snapshot holds the list as it was before this call.
             this.f_SplitEmptyPromotion(this.g_ListSODetail, this.g_DocType, this.g_DocStatus);
-            // If any Model_Name exceeds 40 characters, pages are made one per U_PhieuBH group
+            // If any Model_Name exceeds 40 characters, pages are made one per SoPhieu_BH group
             // instead, and no lines are counted.
             if (Enumerable.Any<DTO_SaleOrderDetail>((IEnumerable<DTO_SaleOrderDetail>) this.g_ListSODetail, (Func<DTO_SaleOrderDetail, bool>) (p => p.Model_Name.Length > 40)))
             {
-              foreach (IGrouping<string, DTO_SaleOrderDetail> grouping in Enumerable.Select<IGrouping<string, DTO_SaleOrderDetail>, IGrouping<string, DTO_SaleOrderDetail>>(Enumerable.GroupBy<DTO_SaleOrderDetail, string>((IEnumerable<DTO_SaleOrderDetail>) this.g_ListSODetail, (Func<DTO_SaleOrderDetail, string>) (p => p.U_PhieuBH)), (Func<IGrouping<string, DTO_SaleOrderDetail>, IGrouping<string, DTO_SaleOrderDetail>>) (p => p)))
+              foreach (IGrouping<string, DTO_SaleOrderDetail> grouping in Enumerable.Select<IGrouping<string, DTO_SaleOrderDetail>, IGrouping<string, DTO_SaleOrderDetail>>(Enumerable.GroupBy<DTO_SaleOrderDetail, string>((IEnumerable<DTO_SaleOrderDetail>) this.g_ListSODetail, (Func<DTO_SaleOrderDetail, string>) (p => p.SoPhieu_BH)), (Func<IGrouping<string, DTO_SaleOrderDetail>, IGrouping<string, DTO_SaleOrderDetail>>) (p => p)))
               {
                 BindingList<DTO_SaleOrderDetail> bindingList1 = new BindingList<DTO_SaleOrderDetail>();
                 foreach (DTO_SaleOrderDetail dtoSaleOrderDetail in (IEnumerable<DTO_SaleOrderDetail>) grouping)

@@ -141,7 +141,7 @@ namespace POSClient
             }
 
             // Any line with a positive discount needs a non-blank reason code.
-            if (g_ListSODetail.Any(t1 => t1.Discount > 0 && FunctionBounus.Trim_SolteMex2(t1.DiscountReasonCode).Equals("")))
+            if (g_ListSODetail.Any(t1 => t1.Discount > 0 && FunctionBounus.Trim_SolteMex2(t1.DiscountReason).Equals("")))
             {
                 UltilEffect.f_Notify("Phải nhập lý do chiết khấu", false);
                 return false;

@@ -184,14 +184,14 @@ namespace POSClient
             // GroupBy reads the whole source when the loop starts, so removing lines from
             // a_ListSODetail inside the loop does not break the enumeration.
             var groups = from n in a_ListSODetail
-                         where n.IsPromotion == "N"
+                         where !n.IsPromotion
                          group n by n.ItemCode into g
                          select g;
 
             bool c_DataNo = true;
             foreach (var groupd in groups)
             {
-                if (!a_ListSODetail.Where(p => p.IsPromotion == "N").Any() && c_DataNo)
+                if (!a_ListSODetail.Where(p => !p.IsPromotion).Any() && c_DataNo)
                 {
                     c_DataNo = false;
                     continue;

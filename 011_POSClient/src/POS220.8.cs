@@ -221,7 +221,7 @@ namespace POSClient
         //Insert detail
         private void f_InsertSODetail()
         {
-            if (g_CheckProvideSONum && g_ListSODetail.Where(delegate(DTO_SaleOrderDetail p) { return p.FREE01 == AppConstants.BOOL_NO; }).Count() > 0)
+            if (g_CheckProvideSONum && g_ListSODetail.Where(delegate(DTO_SaleOrderDetail p) { return p.Free01 == AppConstants.BOOL_NO; }).Count() > 0)
             {
                 // Rows are added by position, so the column order here must stay in step with the
                 // argument order of Rows.Add below. Inserting or moving one column shifts every
@@ -277,7 +277,7 @@ namespace POSClient
                 {
                     g_ListSODetail[i].LineID = i;
                 }
-                foreach (DTO_SaleOrderDetail item in g_ListSODetail.Where(delegate(DTO_SaleOrderDetail p) { return p.FREE01 == AppConstants.BOOL_YES; }))
+                foreach (DTO_SaleOrderDetail item in g_ListSODetail.Where(delegate(DTO_SaleOrderDetail p) { return p.Free01 == AppConstants.BOOL_YES; }))
                 {
                     l_Package.Rows.Add(item.LineID
                                      , item.ItemCode

@@ -553,7 +553,7 @@ namespace POSClient
 
             #region--Kiểm tra Sản phẩm có serial đã được nhập--
             // Serials are enforced only while the order is in status "D".
-            if (g_ListSODetail.Where(row => row.ManageSerial == "Y" && row.Serial == "").Any() && g_DocStatus.Equals("D"))
+            if (g_ListSODetail.Where(row => row.HasSerial == "Y" && row.Serial == "").Any() && g_DocStatus.Equals("D"))
             {
                 UltilEffect.f_Notify(("Tồn tại sản phẩm KM có quản lý Serial nhưng chưa nhập"), false);
                 return false;

@@ -4,7 +4,7 @@ namespace POSClient.Class
     /// One line of a sale order. It has no parameterless constructor, so every instance goes
     /// through the long constructor below.
     /// </summary>
-    public class DTO_SaleOrderDetail
+    public partial class DTO_SaleOrderDetail
     {
         //detail
         private string l_ItemCode;

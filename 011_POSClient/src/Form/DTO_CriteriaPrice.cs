@@ -5,7 +5,7 @@ namespace POSClient.Form
     /// so any combination can be stored, including null strings, and keeping the fields consistent
     /// is up to the callers.
     /// </summary>
-    public class DTO_CriteriaPrice
+    public partial class DTO_CriteriaPrice
     {
         int l_ID;
         string l_CriteriaCode;

@@ -45,7 +45,7 @@ namespace POSClient.Form
                         // throws and ends in the catch below. Rows for item 78880 never update an
                         // existing entry.
                         foreach (DTO_CriteriaPrice item in g_ListCriteriaPrice.Where(x => l_dt.Rows[i]["ItemCode"].ToString() == x.ItemCode
-                                                                                                        && int.Parse(l_dt.Rows[i]["LineID"].ToString()) == x.LineId
+                                                                                                        && int.Parse(l_dt.Rows[i]["LineID"].ToString()) == x.LineID
                                                                                                         && int.Parse(l_dt.Rows[i]["ItemCode"].ToString()) != 78880))
                         {
                             DTO_CriteriaPrice l_Row = (DTO_CriteriaPrice)item;

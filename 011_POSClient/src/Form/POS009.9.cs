@@ -53,7 +53,7 @@ namespace POSClient.Form
 
             // Only the first chosen criterion's ParentCriteria is kept. With none chosen, TieuChi
             // keeps its earlier value.
-            foreach (DTO_CriteriaPrice item in g_ListCriteriaPrice.Where(p => p.IsChoose))
+            foreach (DTO_CriteriaPrice item in g_ListCriteriaPrice.Where(p => p.Check))
             {
                 g_ListSODetail_GR[gvSODetail.FocusedRowHandle].TieuChi = item.ParentCriteria;
                 break;
@@ -69,7 +69,7 @@ namespace POSClient.Form
             foreach (DTO_SODetail_GoodsReturn item in g_ListSODetail_GR.Where(p => p.TraHang == true))
             {
                 //Load lại giá chê theo imei
-                foreach (DTO_CriteriaPrice item1 in g_ListCriteriaPrice.Where(p => p.IsChoose))
+                foreach (DTO_CriteriaPrice item1 in g_ListCriteriaPrice.Where(p => p.Check))
                 {
                     // This loop runs at most once because of the break after the try, so it works
                     // as a check that any criterion is chosen. With no criterion chosen, no
@@ -166,7 +166,7 @@ namespace POSClient.Form
                         txtApproveStatus.Text = Commond.f_ApprovalStatus("C");
                         #region Gửi callog cho CSKH khi duyệt
                         // The callog is attempted only when no fee criterion is chosen.
-                        if (!g_ListCriteriaPrice.Any(p => p.IsChoose))
+                        if (!g_ListCriteriaPrice.Any(p => p.Check))
                         {
                             // The first call, with mode 1, only checks whether the fee changed.
                             // The send, with mode 2, happens only after the user confirms and

@@ -102,7 +102,7 @@ namespace POSClient.Form
                 {
                     // The splash is closed in the finally below, so it does not stay open when a
                     // call throws.
-                    DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(typeof(POSClient.Form.WaitForm1));
+                    DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(typeof(POSClient.WaitForm1));
 
                     //Duyệt nhiều yêu cầu
                     foreach (DTO_Approval l_App in this.g_ListApproval)

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using DevExpress.XtraEditors;
+using POSClient.Class;
 
 namespace POSClient.Form
 {

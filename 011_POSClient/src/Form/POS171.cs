@@ -228,7 +228,7 @@ namespace POSClient.Form
 
         private void Rib_MaSanPham_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            var l_list_Product = new List<DTO_Product>();
+            var l_list_Product = new List<POS178.DTO_Product>();
             POS178 l_POS178 = new POS178();
             l_POS178.f_formShow_FromPOS171(this, out l_list_Product);
 
@@ -240,7 +240,7 @@ namespace POSClient.Form
             // The first chosen product fills the focused row, and each further product is added as
             // a new row. Substitutes found for every chosen product, including those on new rows,
             // are keyed to the focused row's DocEntry and LineNum.
-            foreach (DTO_Product item in l_list_Product)
+            foreach (POS178.DTO_Product item in l_list_Product)
             {
                 if (l_check)
                 {

@@ -587,10 +587,10 @@ namespace POSClient.Form
                 {
                     riSearchLookUpEdit.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
 
-                    // The list choices come from the tools matching the form's current intField,
-                    // intTypeOne and intTypeTwo, one row per tool. Duplicates are kept, and the
+                    // The list choices come from the tools matching the form's current fIntField,
+                    // fIntTypeOne and fIntTypeTwo, one row per tool. Duplicates are kept, and the
                     // table is rebuilt each time a list cell is handled.
-                    var dtoListTools = from n in clsTools where n.Field.Equals(intField) && n.TypeOne.Equals(intTypeOne) && n.TypeTwo.Equals(intTypeTwo) select n;
+                    var dtoListTools = from n in clsTools where n.Field.Equals(fIntField) && n.TypeOne.Equals(fIntTypeOne) && n.TypeTwo.Equals(fIntTypeTwo) select n;
 
                     DataTable dtbSearchLookupEditDataSource = new DataTable("tblSearchLookupEditDataSource");
                     dtbSearchLookupEditDataSource.Columns.Add("ParaKeyListValue", typeof(string));

@@ -25,7 +25,7 @@ namespace POSClient.Form
         {
             try
             {
-                gcMain.DataSource = Commond.g_Client.WCF_LoadCancelSOEcomReasons(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, a_IsOnlinePayment, a_IsChuyenCoc);
+                gcMain.DataSource = Commond.g_Client.WCF_LoadCancelSOEcomReasons(a_IsOnlinePayment, a_IsChuyenCoc);
                 this.ShowDialog(a_Form);
             }
             catch (Exception ex)

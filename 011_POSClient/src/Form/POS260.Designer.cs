@@ -1,0 +1,102 @@
+namespace POSClient.Form
+{
+    partial class POS260
+    {
+        private System.ComponentModel.IContainer components = null;
+        private DevExpress.XtraEditors.PanelControl pnTop;
+        private DevExpress.XtraEditors.LabelControl lblItemCode;
+        private DevExpress.XtraEditors.TextEdit txtItemCode;
+        private DevExpress.XtraEditors.SimpleButton btnChoose;
+        private DevExpress.XtraGrid.GridControl gcMain;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvMain;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.pnTop = new DevExpress.XtraEditors.PanelControl();
+            this.lblItemCode = new DevExpress.XtraEditors.LabelControl();
+            this.txtItemCode = new DevExpress.XtraEditors.TextEdit();
+            this.btnChoose = new DevExpress.XtraEditors.SimpleButton();
+            this.gcMain = new DevExpress.XtraGrid.GridControl();
+            this.gvMain = new DevExpress.XtraGrid.Views.Grid.GridView();
+            ((System.ComponentModel.ISupportInitialize)(this.txtItemCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcMain)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvMain)).BeginInit();
+            this.pnTop.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // lblItemCode
+            // 
+            this.lblItemCode.Location = new System.Drawing.Point(12, 15);
+            this.lblItemCode.Name = "lblItemCode";
+            this.lblItemCode.Text = "Mã sản phẩm";
+            // 
+            // txtItemCode
+            // 
+            this.txtItemCode.Location = new System.Drawing.Point(150, 12);
+            this.txtItemCode.Name = "txtItemCode";
+            this.txtItemCode.Size = new System.Drawing.Size(220, 20);
+            this.txtItemCode.TabIndex = 0;
+            // 
+            // btnChoose
+            // 
+            this.btnChoose.Location = new System.Drawing.Point(150, 40);
+            this.btnChoose.Name = "btnChoose";
+            this.btnChoose.Size = new System.Drawing.Size(100, 28);
+            this.btnChoose.TabIndex = 1;
+            this.btnChoose.Text = "Chọn";
+            this.btnChoose.Click += new System.EventHandler(this.btnChoose_Click);
+            // 
+            // pnTop
+            // 
+            this.pnTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnTop.Name = "pnTop";
+            this.pnTop.Size = new System.Drawing.Size(700, 80);
+            this.pnTop.Controls.Add(this.lblItemCode);
+            this.pnTop.Controls.Add(this.txtItemCode);
+            this.pnTop.Controls.Add(this.btnChoose);
+            // 
+            // gcMain
+            // 
+            this.gcMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcMain.MainView = this.gvMain;
+            this.gcMain.Name = "gcMain";
+            this.gcMain.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gvMain });
+            // 
+            // gvMain
+            // 
+            this.gvMain.GridControl = this.gcMain;
+            this.gvMain.Name = "gvMain";
+            this.gvMain.OptionsBehavior.Editable = false;
+            this.gvMain.OptionsView.ShowGroupPanel = false;
+            // 
+            // POS260
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(700, 400);
+            this.Controls.Add(this.gcMain);
+            this.Controls.Add(this.pnTop);
+            this.Name = "POS260";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Chọn hình ảnh";
+            ((System.ComponentModel.ISupportInitialize)(this.txtItemCode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gcMain)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvMain)).EndInit();
+            this.pnTop.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}
