@@ -91,9 +91,9 @@ namespace POSClient.Class
         /// If no alert controls have been registered, nothing pops up, but the notice is still
         /// written to the history.
         /// </summary>
-        public static void f_Notify(string a_Text, bool a_IsSuccess)
+        public static void f_Notify(string a_Text, bool isShow = false)
         {
-            if (a_IsSuccess)
+            if (isShow)
             {
                 if (g_AlertNotify != null)
                 {
@@ -119,7 +119,7 @@ namespace POSClient.Class
                 }
             }
 
-            Commond.f_Write_History_Notify(a_Text, a_IsSuccess);
+            Commond.f_Write_History_Notify(a_Text, isShow);
         }
          
         private static void g_TimerNotify_Tick(object sender, EventArgs e)
