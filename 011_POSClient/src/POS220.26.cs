@@ -1029,7 +1029,7 @@ namespace POSClient
                             // Only the first payment row for this order is changed. Each method
                             // already used is set to the full after-tax total, and unused methods
                             // are set to 0.
-                            foreach (DTO_SalePaymentInfomation p in g_ListSalePaymentInfo.Where(s => s.SONumber == this.g_DocEntry))
+                            foreach (DTO_SalePaymentInfomation p in g_ListSalePaymentInfo.Where(s => s.DocEntry == this.g_DocEntry))
                             {
                                 p.Cash = p.Cash > 0 ? double.Parse(txtPriceAfterTax.Text) : 0;
                                 p.CardPrice = p.CardPrice > 0 ? double.Parse(txtPriceAfterTax.Text) : 0;

@@ -5,7 +5,7 @@ namespace POSClient.Class
     /// IsCash, IsCard, IsTransfer and IsVoucher flags are independent, so nothing here stops
     /// several being true or all of them false.
     /// </summary>
-    public class DTO_SalePaymentInfomation
+    public partial class DTO_SalePaymentInfomation
     {
         #region Các thuộc tính
         private string l_SalePaymentCode;

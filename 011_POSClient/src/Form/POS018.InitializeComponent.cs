@@ -60,6 +60,8 @@ namespace POSClient.Form
             this.WhsMidN = new DevExpress.XtraGrid.Columns.GridColumn();
             this.ddbXuatExcel = new DevExpress.XtraEditors.DropDownButton();
             this.pumXuatExcel = new DevExpress.XtraBars.PopupMenu();
+            this.bbiXuatEcelSanPham = new DevExpress.XtraBars.BarButtonItem();
+            this.bbiXuatExcelIMEI = new DevExpress.XtraBars.BarButtonItem();
             this.bmXuatExcel = new DevExpress.XtraBars.BarManager();
             this.bar3 = new DevExpress.XtraBars.Bar();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
@@ -450,6 +452,13 @@ namespace POSClient.Form
             this.U_TonKhoNhan.Caption = "U_TonKhoNhan";
             this.U_TonKhoNhan.Name = "U_TonKhoNhan";
             this.U_TonKhoNhan.Visible = true;
+            this.bmXuatExcel.Items.Add(this.bbiXuatEcelSanPham);
+            this.bbiXuatEcelSanPham.Caption = "bbiXuatEcelSanPham";
+            this.bmXuatExcel.Items.Add(this.bbiXuatExcelIMEI);
+            this.bbiXuatExcelIMEI.Caption = "bbiXuatExcelIMEI";
+            this.pumXuatExcel.Manager = this.bmXuatExcel;
+            this.pumXuatExcel.LinksPersistInfo.Add(this.bbiXuatEcelSanPham);
+            this.pumXuatExcel.LinksPersistInfo.Add(this.bbiXuatExcelIMEI);
             this.btnXuatKho.Click += this.btnXuatKho_Click;
             this.btnNhapKho.Click += this.btnNhapKho_Click;
             this.btnXuatExcel.Click += this.btnXuatExcel_Click;
@@ -469,6 +478,8 @@ namespace POSClient.Form
             this.repositoryItemTextEdit1.EditValueChanged += this.repositoryItemTextEdit1_EditValueChanged;
             this.repositoryItemButtonEdit1.EditValueChanged += this.repositoryItemButtonEdit1_EditValueChanged;
             this.repositoryItemButtonEdit2.EditValueChanged += this.repositoryItemButtonEdit2_EditValueChanged;
+            this.bbiXuatExcelIMEI.ItemClick += this.bbiXuatExcelIMEI_ItemClick;
+            this.bbiXuatEcelSanPham.ItemClick += this.bbiXuatEcelSanPham_ItemClick;
             this.repositoryItemButtonEdit3_TTMAY.ButtonPressed += this.repositoryItemButtonEdit3_TTMAY_ButtonPressed;
             this.btnWarantyInfo.ButtonClick += this.btnWarantyInfo_ButtonClick;
             this.btnTaoCTVanChuyen.Click += this.btnTaoCTVanChuyen_Click;

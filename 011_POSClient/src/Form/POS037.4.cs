@@ -188,7 +188,7 @@ namespace POSClient.Form
                 txtTakePrice.Text = (double.Parse(txtTakePrice.Text) + g_ListSOHeader[gvSOHeader.FocusedRowHandle].LackPrice).ToString();
                 txtCash.Text = g_ListSOHeader[gvSOHeader.FocusedRowHandle].LackPrice.ToString();
                 chkCashPrice.Checked = true;
-                // This entry with an empty CardNo is the cash entry that the recalc methods find
+                // This entry with an empty CardNum is the cash entry that the recalc methods find
                 // with Single and that unticking removes.
                 g_ListSalePaymentInfo_HasInput.Add(new DTO_SalePaymentInfomation("", g_ListSOHeader[gvSOHeader.FocusedRowHandle].DocEntry, g_ListSOHeader[gvSOHeader.FocusedRowHandle].LackPrice,
                                                                                   "", "", "", "", "", "", 0, DateTime.Now.ToShortDateString(), "", "", "", 0, DateTime.Now.ToShortDateString(), "", "", 0, 0, "",
@@ -210,9 +210,9 @@ namespace POSClient.Form
                 txtTransferPrice.Text = "0";
                 txtVoucher.Text = "0";
 
-                // Only entries with an empty CardNo for this order are dropped, so card entries
+                // Only entries with an empty CardNum for this order are dropped, so card entries
                 // that have a number stay in the list.
-                var filterSalePayment = g_ListSalePaymentInfo_HasInput.Where(c => (c.CardNo == "" && c.DocEntry == g_ListSOHeader[gvSOHeader.FocusedRowHandle].DocEntry)).ToList();
+                var filterSalePayment = g_ListSalePaymentInfo_HasInput.Where(c => (c.CardNum == "" && c.DocEntry == g_ListSOHeader[gvSOHeader.FocusedRowHandle].DocEntry)).ToList();
 
                 foreach (var item in filterSalePayment)
                 {
@@ -271,9 +271,9 @@ namespace POSClient.Form
                 // Cash is whatever the other methods leave uncovered. For example, LackPrice 1000,
                 // card 300, transfer 200 and voucher 0 give cash 500.
                 txtCash.Text = (g_ListSOHeader[gvSOHeader.FocusedRowHandle].LackPrice - (double.Parse(txtCardPrice.Text) + double.Parse(txtTransferPrice.Text) + double.Parse(txtVoucher.Text))).ToString();
-                // Single throws unless exactly one entry with an empty CardNo exists for this
+                // Single throws unless exactly one entry with an empty CardNum exists for this
                 // DocEntry; the entry added when the row is ticked is that one.
-                var filter = g_ListSalePaymentInfo_HasInput.Single(c => (c.CardNo == "" && c.DocEntry == g_ListSOHeader[gvSOHeader.FocusedRowHandle].DocEntry));
+                var filter = g_ListSalePaymentInfo_HasInput.Single(c => (c.CardNum == "" && c.DocEntry == g_ListSOHeader[gvSOHeader.FocusedRowHandle].DocEntry));
                 filter.Cash = double.Parse(txtCash.Text);
             }
         }
@@ -286,9 +286,9 @@ namespace POSClient.Form
                 // Same rule as the sales-order tab, but the base is CRMPrice. For example,
                 // CRMPrice 800 with card 800 gives cash 0.
                 txtCash_Tab2.Text = (g_listThuChiCRM[gvThuTienCRM.FocusedRowHandle].CRMPrice - (double.Parse(txtCard_Tab2.Text) + double.Parse(txtTransfer_Tab2.Text) + double.Parse(txtVoucher_Tab2.Text))).ToString();
-                // Single throws unless exactly one entry with an empty CardNo exists for this
+                // Single throws unless exactly one entry with an empty CardNum exists for this
                 // row's DocEntry.
-                var filter = g_ListSalePaymentInfo_HasInput_ThuchiCRM.Single(c => (c.CardNo == "" && c.DocEntry == g_listThuChiCRM[gvThuTienCRM.FocusedRowHandle].DocEntry));
+                var filter = g_ListSalePaymentInfo_HasInput_ThuchiCRM.Single(c => (c.CardNum == "" && c.DocEntry == g_listThuChiCRM[gvThuTienCRM.FocusedRowHandle].DocEntry));
                 filter.Cash = double.Parse(txtCash_Tab2.Text);
             }
         }

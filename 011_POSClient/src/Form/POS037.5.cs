@@ -279,7 +279,7 @@ namespace POSClient.Form
                         {
                             // Receipts that belong to an order the user unchecked are left
                             // unposted.
-                            if(g_ListSOHeader.Where(x=>x.Check == false && x.DocEntry == g_ListSalePaymentInfo_HasInput[i].DocSO).Any())
+                            if(g_ListSOHeader.Where(x=>x.Check == false && x.DocEntry == g_ListSalePaymentInfo_HasInput[i].DocEntry).Any())
                             {
                             }
                             else
@@ -421,7 +421,7 @@ namespace POSClient.Form
             {
                 double a_Count = 0;
                 // Receipts are matched to orders by DocSO equal to DocEntry.
-                foreach (var dtp in g_ListSalePaymentInfo_HasInput.Where(x => x.DocSO == itemDetail.DocEntry).ToList())
+                foreach (var dtp in g_ListSalePaymentInfo_HasInput.Where(x => x.DocEntry == itemDetail.DocEntry).ToList())
                 {
                     a_Count += (dtp.Cash + dtp.CardPrice + dtp.TransferPrice + dtp.VoucherPrice);
                 }

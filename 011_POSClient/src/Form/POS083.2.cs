@@ -93,7 +93,7 @@ namespace POSClient.Form
                     {
                         double l_TotalInputProcess = 0;
                         var l_query = (from aa in g_ListSalePaymentInfo
-                                       where aa.DocEntrySO.Equals(g_ListInputInv[i].DocEntrySO)
+                                       where aa.DocEntry.Equals(g_ListInputInv[i].DocEntrySO)
                                        select aa).ToList();
                         foreach (var item in l_query)
                         {
@@ -117,7 +117,7 @@ namespace POSClient.Form
                         {
                             double l_TotalInputProcess = 0;
                             var l_query = (from aa in g_ListSalePaymentInfo
-                                           where aa.DocEntrySO.Equals(g_ListInputInv[i].DocEntrySO)
+                                           where aa.DocEntry.Equals(g_ListInputInv[i].DocEntrySO)
                                            select aa).ToList();
                             foreach (var item in l_query)
                             {
@@ -231,7 +231,7 @@ namespace POSClient.Form
                     {
                         double l_TotalInputProcess = 0;
                         var l_query = (from aa in g_ListSalePaymentInfo
-                                       where aa.DocEntrySO.Equals(g_ListInputInv[i].DocEntrySO)
+                                       where aa.DocEntry.Equals(g_ListInputInv[i].DocEntrySO)
                                        select aa).ToList();
                         foreach (var item in l_query)
                         {
@@ -273,7 +273,7 @@ namespace POSClient.Form
                     {
                         double l_TotalInputProcess = 0;
                         var l_query = (from aa in g_ListSalePaymentInfo
-                                       where aa.DocEntrySO.Equals(g_ListInputInv[i].DocEntrySO)
+                                       where aa.DocEntry.Equals(g_ListInputInv[i].DocEntrySO)
                                        select aa).ToList();
                         foreach (var item in l_query)
                         {
@@ -305,7 +305,7 @@ namespace POSClient.Form
 
                             double l_TotalInputProcess2 = 0;
                             var l_query2 = (from aa in g_ListSalePaymentInfo
-                                            where aa.DocEntrySO.Equals(g_ListInputInv[i].DocEntrySO)
+                                            where aa.DocEntry.Equals(g_ListInputInv[i].DocEntrySO)
                                             select aa).ToList();
                             foreach (var item in l_query2)
                             {
@@ -350,7 +350,7 @@ namespace POSClient.Form
                     {
                         double l_TotalInputProcess = 0;
                         var l_query = (from aa in g_ListSalePaymentInfo
-                                       where aa.DocEntrySO.Equals(g_ListInputInv[i].DocEntrySO)
+                                       where aa.DocEntry.Equals(g_ListInputInv[i].DocEntrySO)
                                        select aa).ToList();
                         foreach (var item in l_query)
                         {

@@ -236,7 +236,7 @@ namespace POSClient.Form
             double l_Sum = 0;
             // Card, transfer and voucher amounts on used "pay by voucher" entries add up to l_Sum,
             // which is later taken off the cash due.
-            List<DTO_SalePaymentInfomation> lst = g_ListSalePaymentInfo.Where(item => item.Used == "Y" && item.voucherType == "Thanh toán bằng voucher").ToList();
+            List<DTO_SalePaymentInfomation> lst = g_ListSalePaymentInfo.Where(item => item.Used == "Y" && item.VoucherType == "Thanh toán bằng voucher").ToList();
             foreach (DTO_SalePaymentInfomation item in lst)
             {
                 l_Sum += item.CardPrice + item.TransferPrice + item.VoucherPrice;

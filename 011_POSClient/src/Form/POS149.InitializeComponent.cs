@@ -2,6 +2,8 @@ namespace POSClient.Form
 {
     partial class POS149
     {
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit_Quantity;
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -94,6 +96,19 @@ namespace POSClient.Form
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.mn_banke = new DevExpress.XtraBars.BarButtonItem();
+            this.mnxacnhanCA = new DevExpress.XtraBars.BarButtonItem();
+            this.mnmatcap = new DevExpress.XtraBars.BarButtonItem();
+            this.mn_sucokhac = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem2 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem3 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem4 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem5 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem6 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem7 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem8 = new DevExpress.XtraBars.BarButtonItem();
+            this.repositoryItemTextEdit_Quantity = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             this.panelControl1.Location = new System.Drawing.Point(8, 8);
             this.panelControl1.Name = "panelControl1";
             this.panelControl1.Size = new System.Drawing.Size(190, 22);
@@ -322,7 +337,7 @@ namespace POSClient.Form
             this.repositoryItemCalcEdit_SoDHGoc.Name = "repositoryItemCalcEdit_SoDHGoc";
             this.gridControl_file.MainView = this.gv_file;
             this.gridControl_file.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gv_file });
-            this.gridControl_file.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemButtonEdit_file, this.repositoryItemHyperLinkEdit1, this.repositoryItemLookUpEdit1_Claim });
+            this.gridControl_file.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemButtonEdit_file, this.repositoryItemHyperLinkEdit1, this.repositoryItemLookUpEdit1_Claim, this.repositoryItemTextEdit_Quantity });
             this.gridControl_file.Location = new System.Drawing.Point(8, 732);
             this.gridControl_file.Name = "gridControl_file";
             this.gridControl_file.Size = new System.Drawing.Size(980, 220);
@@ -349,9 +364,50 @@ namespace POSClient.Form
             this.gridColumn8.Caption = "gridColumn8";
             this.gridColumn8.Name = "gridColumn8";
             this.gridColumn8.Visible = true;
+            this.repositoryItemTextEdit_Quantity.Name = "repositoryItemTextEdit_Quantity";
+            this.bar_claim.Items.Add(this.mn_banke);
+            this.mn_banke.Caption = "mn_banke";
+            this.bar_claim.Items.Add(this.mnxacnhanCA);
+            this.mnxacnhanCA.Caption = "mnxacnhanCA";
+            this.bar_claim.Items.Add(this.mnmatcap);
+            this.mnmatcap.Caption = "mnmatcap";
+            this.bar_claim.Items.Add(this.mn_sucokhac);
+            this.mn_sucokhac.Caption = "mn_sucokhac";
+            this.bar_claim.Items.Add(this.barButtonItem1);
+            this.barButtonItem1.Caption = "barButtonItem1";
+            this.bar_claim.Items.Add(this.barButtonItem2);
+            this.barButtonItem2.Caption = "barButtonItem2";
+            this.bar_claim.Items.Add(this.barButtonItem3);
+            this.barButtonItem3.Caption = "barButtonItem3";
+            this.bar_claim.Items.Add(this.barButtonItem4);
+            this.barButtonItem4.Caption = "barButtonItem4";
+            this.bar_claim.Items.Add(this.barButtonItem5);
+            this.barButtonItem5.Caption = "barButtonItem5";
+            this.bar_claim.Items.Add(this.barButtonItem6);
+            this.barButtonItem6.Caption = "barButtonItem6";
+            this.bar_claim.Items.Add(this.barButtonItem7);
+            this.barButtonItem7.Caption = "barButtonItem7";
+            this.bar_claim.Items.Add(this.barButtonItem8);
+            this.barButtonItem8.Caption = "barButtonItem8";
+            this.popup_claim.Manager = this.bar_claim;
+            this.popup_claim.LinksPersistInfo.Add(this.mn_banke);
+            this.popup_claim.LinksPersistInfo.Add(this.mnxacnhanCA);
+            this.popup_claim.LinksPersistInfo.Add(this.mnmatcap);
+            this.popup_claim.LinksPersistInfo.Add(this.mn_sucokhac);
+            this.popup_claim.LinksPersistInfo.Add(this.barButtonItem1);
+            this.popup_claim.LinksPersistInfo.Add(this.barButtonItem2);
+            this.popup_claim.LinksPersistInfo.Add(this.barButtonItem3);
+            this.popup_claim.LinksPersistInfo.Add(this.barButtonItem4);
+            this.popup_claim.LinksPersistInfo.Add(this.barButtonItem5);
+            this.popup_claim.LinksPersistInfo.Add(this.barButtonItem6);
+            this.popup_claim.LinksPersistInfo.Add(this.barButtonItem7);
+            this.popup_claim.LinksPersistInfo.Add(this.barButtonItem8);
             this.btn_save.Click += this.btn_save_Click;
             this.btn_cancel.Click += this.btn_cancel_Click;
             this.btn_finish.Click += this.btn_finish_Click;
+            this.btn_Send.Click += this.btn_Send_Click;
+            this.repositoryItemTextEdit_Quantity.KeyDown += this.repositoryItemTextEdit_Quantity_KeyDown;
+            this.repositoryItemButtonEdit_Del.ButtonPressed += this.repositoryItemButtonEdit_Del_ButtonPressed;
             this.repositoryItemButtonEdit_MaSP.ButtonPressed += this.repositoryItemButtonEdit_MaSP_ButtonPressed;
             this.repositoryItemButtonEdit_MaSP.KeyDown += this.repositoryItemButtonEdit_MaSP_KeyDown;
             this.repositoryItemButtonEdit_WhsCode.ButtonPressed += this.repositoryItemButtonEdit_WhsCode_ButtonPressed;
@@ -364,6 +420,10 @@ namespace POSClient.Form
             this.repositoryItemButtonEdit_ImeiGoc.ButtonPressed += this.repositoryItemButtonEdit_ImeiGoc_ButtonPressed;
             this.repositoryItemButtonEdit_ImeiGoc.KeyDown += this.repositoryItemButtonEdit_ImeiGoc_KeyDown;
             this.dropbtn_file.Click += this.dropbtn_file_Click;
+            this.mn_banke.ItemClick += this.mn_banke_ItemClick;
+            this.mnxacnhanCA.ItemClick += this.mnxacnhanCA_ItemClick;
+            this.mnmatcap.ItemClick += this.mnmatcap_ItemClick;
+            this.mn_sucokhac.ItemClick += this.mn_sucokhac_ItemClick;
             this.repositoryItemButtonEdit_file.ButtonPressed += this.repositoryItemButtonEdit_file_ButtonPressed;
             this.cbo_type.SelectedValueChanged += this.cbo_type_SelectedValueChanged;
             this.btn_createNew.Click += this.btn_createNew_Click;

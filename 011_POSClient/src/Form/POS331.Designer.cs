@@ -64,6 +64,7 @@ namespace POSClient.Form
             this.picScreen.Name = "picScreen";
             this.picScreen.Size = new System.Drawing.Size(420, 300);
             this.picScreen.TabIndex = 1;
+            this.picScreen.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
             // 
             // lblNoiDung
             // 
