@@ -364,7 +364,7 @@ namespace POSClient
                     }
                     // A non-blank payment type already typed on the form takes precedence over the
                     // built label.
-                    if (!FunctionBounus.Trim_DangVM2(txtPaymentType.Text).Equals(""))
+                    if (!FunctionBounus.Trim_SolteMex2(txtPaymentType.Text).Equals(""))
                     {
                         a_PaymentType = txtPaymentType.Text;
                     }

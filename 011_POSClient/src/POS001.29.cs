@@ -275,7 +275,7 @@ namespace POSClient
                             (int.TryParse(txtCardCode.Text, out itmp)) ? itmp : 0,
                             "", "", "", "", "", "", "", "", "", "", ""
                             );
-                    if ((dt != null) && (dt.Rows.Count > 0) && !FunctionBounus.Trim_DangVM2(txtCardCode.Text).Equals(""))
+                    if ((dt != null) && (dt.Rows.Count > 0) && !FunctionBounus.Trim_SolteMex2(txtCardCode.Text).Equals(""))
                     {
                         // Only the first returned row is used. Points and e-invoice fields are
                         // overwritten with the main customer.
@@ -344,7 +344,7 @@ namespace POSClient
                             (int.TryParse(txtCardCodePoint.Text, out itmp)) ? itmp : 0,
                             "", "", "", "", "", "", "", "", "", "", ""
                             );
-                    if ((dt != null) && (dt.Rows.Count > 0) && !FunctionBounus.Trim_DangVM2(txtCardCodePoint.Text).Equals(""))
+                    if ((dt != null) && (dt.Rows.Count > 0) && !FunctionBounus.Trim_SolteMex2(txtCardCodePoint.Text).Equals(""))
                     {
                         txtCardNamePoint.Text = dt.Rows[0]["CardName"].ToString();
                     }
@@ -380,7 +380,7 @@ namespace POSClient
                             (int.TryParse(txtCodeEx.Text, out itmp)) ? itmp : 0,
                             "", "", "", "", "", "", "", "", "", "", ""
                             );
-                    if ((dt != null) && (dt.Rows.Count > 0) && !FunctionBounus.Trim_DangVM2(txtCodeEx.Text).Equals(""))
+                    if ((dt != null) && (dt.Rows.Count > 0) && !FunctionBounus.Trim_SolteMex2(txtCodeEx.Text).Equals(""))
                     {
                         // A row whose CmpPrivate is C and whose Email is empty cannot become the
                         // e-invoice customer. Both boxes are cleared, and focus is not moved.
@@ -461,7 +461,7 @@ namespace POSClient
                         );
                 // On Leave, a failed lookup clears the boxes silently. Only the key handler shows
                 // the not-found notice.
-                if ((dt != null) && (dt.Rows.Count > 0) && !FunctionBounus.Trim_DangVM2(txtCardCodePoint.Text).Equals(""))
+                if ((dt != null) && (dt.Rows.Count > 0) && !FunctionBounus.Trim_SolteMex2(txtCardCodePoint.Text).Equals(""))
                 {
                     txtCardNamePoint.Text = dt.Rows[0]["CardName"].ToString();
                 }
@@ -493,7 +493,7 @@ namespace POSClient
                         (int.TryParse(txtCodeEx.Text, out itmp)) ? itmp : 0,
                         "", "", "", "", "", "", "", "", "", "", ""
                         );
-                if ((dt != null) && (dt.Rows.Count > 0) && !FunctionBounus.Trim_DangVM2(txtCodeEx.Text).Equals(""))
+                if ((dt != null) && (dt.Rows.Count > 0) && !FunctionBounus.Trim_SolteMex2(txtCodeEx.Text).Equals(""))
                 {
                     // The same email rule as in the key handler, so tabbing away cannot bypass it.
                     if (dt.Rows[0]["Email"].ToString().Equals("") && dt.Rows[0]["CmpPrivate"].ToString().Equals("C"))

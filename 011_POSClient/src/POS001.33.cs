@@ -29,7 +29,7 @@ namespace POSClient
             if (g_Changed_DMH)
             {
                 g_Changed_DMH = false;
-                ((TextEdit)sender).Text = POSClient.Class.FunctionBounus.Trim_DangVM2(((TextEdit)sender).Text);
+                ((TextEdit)sender).Text = POSClient.Class.FunctionBounus.Trim_SolteMex2(((TextEdit)sender).Text);
                 string imei = ((TextEdit)sender).Text;
 
                 // Compares every pair of rows in g_ListDMH. Rows with an empty Imei are skipped,
@@ -405,7 +405,7 @@ namespace POSClient
             a_Address = g_CusAddress;
             a_ShopCode = g_ShopCode;
             a_ShopName = g_ShopName;
-            a_TotalPriceWord = FunctionBounus.SoThanhChu_DangVM2(double.Parse(txtTakePrice.Text));
+            a_TotalPriceWord = FunctionBounus.SoThanhChu_SolteMex2(double.Parse(txtTakePrice.Text));
             a_PaymentType = txtPaymentType.Text;
         }    
 
@@ -416,7 +416,7 @@ namespace POSClient
             if (g_DocType.Equals("05") && g_DocStatus.Equals("D"))
             {
                 POSClient.Form.POS039 _POS039 = new POSClient.Form.POS039();
-                _POS039.f_FormShow_FromPOS001_3(this, txtCardName.Text, g_CusAddress, double.Parse(txtTakePrice.Text), POSClient.Class.FunctionBounus.SoThanhChu_DangVM2(double.Parse(txtTakePrice.Text)), g_DocEntry, txtRemark.Text, g_ListSODetailTemp, g_DocStatus, txtTakePrice.Text, dtpSaleDate.Value, g_DocType, chkSpiltSO.Checked, double.Parse(txtPriceAfterTax.Text), double.Parse(g_DocEntry), txtPaymentType.Text, DataUserLogin.s_CompanyTaxCode, DataUserLogin.s_CompanyPhone, g_CusTaxCode, dtpSaleDate.Value, g_ListSalePaymentInfo, g_ListSplitSOTooLong, g_ListSODetailTemp, g_ListInputInv_Done, g_CusPhone, g_ShopCode, g_ShopName, double.Parse(txtTotalPriceDeposit.Text));
+                _POS039.f_FormShow_FromPOS001_3(this, txtCardName.Text, g_CusAddress, double.Parse(txtTakePrice.Text), POSClient.Class.FunctionBounus.SoThanhChu_SolteMex2(double.Parse(txtTakePrice.Text)), g_DocEntry, txtRemark.Text, g_ListSODetailTemp, g_DocStatus, txtTakePrice.Text, dtpSaleDate.Value, g_DocType, chkSpiltSO.Checked, double.Parse(txtPriceAfterTax.Text), double.Parse(g_DocEntry), txtPaymentType.Text, DataUserLogin.s_CompanyTaxCode, DataUserLogin.s_CompanyPhone, g_CusTaxCode, dtpSaleDate.Value, g_ListSalePaymentInfo, g_ListSplitSOTooLong, g_ListSODetailTemp, g_ListInputInv_Done, g_CusPhone, g_ShopCode, g_ShopName, double.Parse(txtTotalPriceDeposit.Text));
             }
         }
 

@@ -67,7 +67,15 @@ namespace POSClient
             g_CusTaxCode = a_TaxCode;
             g_FMoney = a_FMoney;
             g_IsAPR = a_IsAPR;
-            f_Load_Default();
+            try
+            {
+                // The loyalty membership of the buyer; the sale goes on without it.
+                f_Load_Default();
+            }
+            catch (Exception ex)
+            {
+                Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message + " (Line : " + FunctionBounus.ErrorLine(ex) + ")");
+            }
         }
 
         /// <summary>
@@ -442,7 +450,6 @@ namespace POSClient
             f_Calc_TotalPrice_InLine();
             f_Calc_TotalPrice();
             f_Calc_AccountingInputPrice();
-            g_CheckCalcPromotion = true;
             f_InsertSODetail();
         }
 

@@ -165,7 +165,7 @@ namespace POSClient
                 for (int i = 0; i < g_ListDALRITRA.Count; i++)
                 {
                     // IMEIs that are blank after trimming are not stored.
-                    if (FunctionBounus.Trim_DangVM2(g_ListDALRITRA[i].Imei).Equals(""))
+                    if (FunctionBounus.Trim_SolteMex2(g_ListDALRITRA[i].Imei).Equals(""))
                     {
                         continue;
                     }
@@ -311,7 +311,7 @@ namespace POSClient
                         continue;
                     }
 
-                    if (FunctionBounus.Trim_DangVM2(g_ListDALRITRA[i].Imei).Equals(FunctionBounus.Trim_DangVM2(g_ListDALRITRA[j].Imei))
+                    if (FunctionBounus.Trim_SolteMex2(g_ListDALRITRA[i].Imei).Equals(FunctionBounus.Trim_SolteMex2(g_ListDALRITRA[j].Imei))
                         && g_ListDALRITRA[i].ItemCode.Equals(g_ListDALRITRA[j].ItemCode))
                     {
                         UltilEffect.f_Notify("Imei bảo hành bị trùng", false);

@@ -301,7 +301,7 @@ namespace POSClient
                         sDetail = "Đổi trừ công nợ";
                     }
                     //Nếu chỉ nạp ví khi TT cũng in phương thức tt là VÍ
-                    if (!FunctionBounus.Trim_DangVM2(txtPaymentType.Text).Equals("")) 
+                    if (!FunctionBounus.Trim_SolteMex2(txtPaymentType.Text).Equals("")) 
                     {
                         // A non-empty payment type text overrides everything built above,
                         // including the type "04" text.
@@ -372,7 +372,7 @@ namespace POSClient
                 if (g_DocStatus.Equals("O") && g_DocType.Equals("05"))
                 {
                     POS039 f39 = new POS039();
-                    f39.f_FormShow_FromPOS220_2(this, txtCardName.Text, g_CusAddress, double.Parse(txtTakePrice.Text), FunctionBounus.SoThanhChu_DangVM2(double.Parse(txtTakePrice.Text)), g_DocEntry, txtRemark.Text, g_ListSODetailTemp, g_DocStatus, txtTakePrice.Text, dtpSaleDate.Value, g_DocType, chkSpiltSO.Checked, double.Parse(txtPriceAfterTax.Text), double.Parse(g_DocEntry), sDetail, DataUserLogin.s_CompanyTaxCode, DataUserLogin.s_CompanyPhone, g_CusTaxCode, dtpSaleDate.Value, g_ListSalePaymentInfo, g_ListSplitSOTooLong, g_ListSODetailTemp, g_ListInputInv_Done, g_CusPhone, g_ShopCode, g_ShopName, g_Type_ReturnSO);
+                    f39.f_FormShow_FromPOS220_2(this, txtCardName.Text, g_CusAddress, double.Parse(txtTakePrice.Text), FunctionBounus.SoThanhChu_SolteMex2(double.Parse(txtTakePrice.Text)), g_DocEntry, txtRemark.Text, g_ListSODetailTemp, g_DocStatus, txtTakePrice.Text, dtpSaleDate.Value, g_DocType, chkSpiltSO.Checked, double.Parse(txtPriceAfterTax.Text), double.Parse(g_DocEntry), sDetail, DataUserLogin.s_CompanyTaxCode, DataUserLogin.s_CompanyPhone, g_CusTaxCode, dtpSaleDate.Value, g_ListSalePaymentInfo, g_ListSplitSOTooLong, g_ListSODetailTemp, g_ListInputInv_Done, g_CusPhone, g_ShopCode, g_ShopName, g_Type_ReturnSO);
                 }
             }
             catch (Exception ex)

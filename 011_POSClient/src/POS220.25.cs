@@ -283,9 +283,9 @@ namespace POSClient
 
         private static bool IsDiscountWithoutRemark(DTO_SaleOrderDetail x)
         {
-            // Unlike the reason check, the remark passes through Trim_DangVM2 before being
+            // Unlike the reason check, the remark passes through Trim_SolteMex2 before being
             // compared with empty.
-            return x.DiscountInShop > 0 && POSClient.Class.FunctionBounus.Trim_DangVM2(x.Remark).Equals("");
+            return x.DiscountInShop > 0 && POSClient.Class.FunctionBounus.Trim_SolteMex2(x.Remark).Equals("");
         }
 
         private static bool IsNameEmpty2(DTO_SaleOrderDetail x)
@@ -340,9 +340,9 @@ namespace POSClient
 
         private static bool IsDalritraImeiBlank(DTO_DALRITRA_DMH x)
         {
-            // Compares after Trim_DangVM2, whereas IsDalritraImeiEmpty tests the raw value for null or
+            // Compares after Trim_SolteMex2, whereas IsDalritraImeiEmpty tests the raw value for null or
             // empty.
-            return POSClient.Class.FunctionBounus.Trim_DangVM2(x.Imei).Equals("");
+            return POSClient.Class.FunctionBounus.Trim_SolteMex2(x.Imei).Equals("");
         }
 
         private static bool IsDalritraImeiEmpty(DTO_DALRITRA_DMH x)

@@ -361,7 +361,7 @@ namespace POSClient
                 // The copy made by ToList lets the loop remove items from g_ListSODetail while it
                 // enumerates them. Promotion lines are removed so a recalculation does not stack
                 // new promotion lines on old ones.
-                List<DTO_SaleOrderDetail> _ListPromotion = g_ListSODetail.Where(o => o.IsPromotion == "Y").ToList();
+                List<DTO_SaleOrderDetail> _ListPromotion = g_ListSODetail.Where(o => o.IsPromotion).ToList();
                 foreach (DTO_SaleOrderDetail item in _ListPromotion)
                 {
                     g_ListSODetail.Remove(item);
@@ -377,7 +377,7 @@ namespace POSClient
                     // 1,100,000.
                     if ((string.IsNullOrEmpty(g_ListPromotion[i].ItemPromotionCode)))// KM giam tien
                     {
-                        foreach (DTO_SaleOrderDetail item in g_ListSODetail.Where(o => o.IsPromotion == "N"))
+                        foreach (DTO_SaleOrderDetail item in g_ListSODetail.Where(o => !o.IsPromotion))
                         {
                             item.TotalPrice += Double.Parse(g_ListPromotion[i].DiscountPrice.ToString()); // Ko = 0 vi se khac gtri so truoc.
                         }
@@ -942,7 +942,7 @@ namespace POSClient
                     {
                         for (int i = 0; i < l_dt_checkImei.Rows.Count; i++)
                         {
-                            // Lines are picked by LineNum equal to the row position i. The row's
+                            // Lines are picked by LineID equal to the row position i. The row's
                             // own columns are not read. Because of the break, at most one line is
                             // marked for each row.
                             foreach (DTO_SaleOrderDetail sod in g_ListSODetail.Where(s => s.LineID == i).ToList())

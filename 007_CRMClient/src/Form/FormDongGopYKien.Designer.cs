@@ -21,8 +21,6 @@ namespace CRMClient.Form
             this.lblNoiDung = new DevExpress.XtraEditors.LabelControl();
             this.memNoiDung = new DevExpress.XtraEditors.MemoEdit();
             this.btnGui = new DevExpress.XtraEditors.SimpleButton();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.memNoiDung)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -66,8 +64,6 @@ namespace CRMClient.Form
             this.Name = "FormDongGopYKien";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Đóng Góp Ý Kiến";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.memNoiDung)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);
             this.ResumeLayout(false);
 

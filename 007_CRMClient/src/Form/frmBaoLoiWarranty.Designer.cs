@@ -24,10 +24,6 @@ namespace CRMClient.Form
             this.memNoiDung = new DevExpress.XtraEditors.MemoEdit();
             this.btnGui = new DevExpress.XtraEditors.SimpleButton();
             this.picManHinh = new DevExpress.XtraEditors.PictureEdit();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeLoaiLoi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.memNoiDung)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.picManHinh)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -93,10 +89,6 @@ namespace CRMClient.Form
             this.Name = "frmBaoLoiWarranty";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Lỗi";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeLoaiLoi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.memNoiDung)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.picManHinh)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);
             this.ResumeLayout(false);
 

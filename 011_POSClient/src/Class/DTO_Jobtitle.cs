@@ -29,6 +29,12 @@ namespace POSClient.Class
             get { return g_check; }
             set { g_check = value; }
         }
+        /// <summary>The tick of the row: check as a flag (1 when ticked).</summary>
+        public bool Check
+        {
+            get { return g_check == 1; }
+            set { g_check = value ? 1 : 0; }
+        }
         public string JobtitleCode
         {
             get { return g_JobtitleCode; }

@@ -34,5 +34,10 @@ namespace POSClient.Class
             get { return g_RootID; }
             set { g_RootID = value; }
         }
+        /// <summary>The row's CHKB column: '1' when the user may work in this node.</summary>
+        public char CHKB { get; set; }
+        /// <summary>The row's FORM column: "SHOP" for a shop, other values for the company levels above.</summary>
+        public string FORM { get; set; }
+        public bool Closed { get; set; }
     }
 }

@@ -17,6 +17,8 @@ namespace POSClient.Class
         public string CollectGoodsString { get; set; }
         public int InventoryDays { get; set; }
         public string WhsCode_2 { get; set; }
+        /// <summary>The transfer the serial is saved on; 0 while it is new.</summary>
+        public int DocEntry { get; set; }
 
         public DTO_Serial_Detail(string a_ItemCode, string a_ItemName, string a_Serial, int a_Linenum, int a_Isbook, decimal a_Price_Imei,
             string a_TinhTrang, string a_MoTaLoi, string a_CollectGoodsString, int a_InventoryDays, string a_WhsCode)

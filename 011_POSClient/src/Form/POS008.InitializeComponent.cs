@@ -460,6 +460,7 @@ namespace POSClient.Form
             this.btnGetPOSbankPayment.Click += this.btnGetPOSbankPayment_Click;
             this.btnBIDVCancel.Click += this.btnBIDVCancel_Click;
             this.repositoryItemCheckEdit_TinhPhi_Inline.CheckedChanged += this.repositoryItemCheckEdit_TinhPhi_Inline_CheckedChanged;
+            this.Btn_OTP.Click += this.Btn_OTP_Click_1;
             this.gvVoucher.CustomDrawRowIndicator += this.gvVoucher_CustomDrawRowIndicator;
             this.Load += this.POS008_Load;
             this.Controls.Add(this.gcFxu);
@@ -522,7 +523,8 @@ namespace POSClient.Form
             this.Controls.Add(this.groupControl4);
             this.Controls.Add(this.groupControl6);
             this.Controls.Add(this.groupControl3);
-            this.ClientSize = new System.Drawing.Size(1000, 1592);
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Name = "POS008";
             this.Text = "POS008";
         }

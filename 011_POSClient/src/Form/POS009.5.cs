@@ -60,7 +60,7 @@ namespace POSClient.Form
                                                         txtCardName.Text,          //Tên Khách hàng
                                                         "",                        //Địa chỉ khách hàng
                                                         l_TongTien,                  //Tổng tiền
-                                                        FunctionBounus.SoThanhChu_DangVM2(l_TongTien),        //Thành tiền viết bằng chữ
+                                                        FunctionBounus.SoThanhChu_SolteMex2(l_TongTien),        //Thành tiền viết bằng chữ
                                                         g_DocEntry_New,                  // doc SO  
                                                         txtRemark.Text,                 //Lý do trả hàng
                                                         dtpDatePayment.Value,           //Thời gian trả
@@ -80,7 +80,7 @@ namespace POSClient.Form
                                                             txtCardName.Text,          //Tên Khách hàng
                                                             "",                        //Địa chỉ khách hàng
                                                             l_TongTien,                  //Tổng tiền
-                                                            FunctionBounus.SoThanhChu_DangVM2(l_TongTien),        //Thành tiền viết bằng chữ
+                                                            FunctionBounus.SoThanhChu_SolteMex2(l_TongTien),        //Thành tiền viết bằng chữ
                                                             this.g_DocEntry_New,                  // doc SO  
                                                             txtRemark.Text,               //Lý do trả hàng
                                                             dtpDatePayment.Value,           //Thời gian trả

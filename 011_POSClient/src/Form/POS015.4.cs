@@ -461,7 +461,7 @@ namespace POSClient.Form {
 						DataUserLogin.s_ShopName,
 						txtVendorName.Text,
 						"",
-						FunctionBounus.SoThanhChu_DangVM2(Double.Parse(txtPriceAfterTax.Text)),
+						FunctionBounus.SoThanhChu_SolteMex2(Double.Parse(txtPriceAfterTax.Text)),
 						"",
 						txtRemark.Text,
 						txtInvoiceNum.Text,

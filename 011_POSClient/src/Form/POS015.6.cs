@@ -86,7 +86,7 @@ namespace POSClient.Form
             frmPrint.f_FormShow_FromPOS015(g_ListPODetail, g_ListImeis, DataUserLogin.s_CompanyName, DataUserLogin.s_ShopName,
                 txtOtherVendorCode.Text.Equals("") ? txtVendorCode.Text + " - " + txtVendorName.Text : txtOtherVendorCode.Text + " - " + txtOtherVendorName.Text,
                 sPO.TrimStart(','),
-                POSClient.Class.FunctionBounus.SoThanhChu_DangVM2(double.Parse(txtPriceAfterTax.Text)),
+                POSClient.Class.FunctionBounus.SoThanhChu_SolteMex2(double.Parse(txtPriceAfterTax.Text)),
                 sGRPO.TrimStart(','),
                 txtRemark.Text, txtInvoiceNum.Text, dtpAcDate.Value);
         }

@@ -25,7 +25,7 @@ namespace POSClient.Form
             try
             {
                 //Xóa Approval cũ
-                if (!txtGRPO.Text.Trim_DangVM2().Equals(""))
+                if (!txtGRPO.Text.Trim_SolteMex2().Equals(""))
                     Commond.g_Client.WCF_COMMOND_ClearApproval(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, double.Parse(txtGRPO.Text), "P", "");
 
                 g_CheckMustApprove = false;

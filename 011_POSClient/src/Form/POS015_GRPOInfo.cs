@@ -56,7 +56,7 @@ namespace POSClient.Form
                         // Single throws unless exactly one tax code contains TaxType. Contains is
                         // a substring match, so a TaxType found inside two codes also throws.
                         // Nothing here catches it, so the whole recalculation stops.
-                        v_TaxRate = g_ListTax.Where(element => element.Tax_Code.Contains(g_ListPODetail[irow].TaxType)).Single().Rate;
+                        v_TaxRate = g_ListTax.Where(element => element.Code.Contains(g_ListPODetail[irow].TaxType)).Single().Rate;
 
                         // The list is cleared after use, so while it starts empty every row loads
                         // the tax table again.
@@ -64,7 +64,7 @@ namespace POSClient.Form
                     }
                     else
                     {
-                        v_TaxRate = g_ListTax.Where(element => element.Tax_Code.Contains(g_ListPODetail[irow].TaxType)).Single().Rate;
+                        v_TaxRate = g_ListTax.Where(element => element.Code.Contains(g_ListPODetail[irow].TaxType)).Single().Rate;
                     }
                     g_ListPODetail[irow].TaxPrice = ((g_ListPODetail[irow].Price - g_ListPODetail[irow].DiscountPrice) / 100) * v_TaxRate;
 

@@ -405,6 +405,7 @@ namespace POSClient.Form
             this.Controls.Add(this.cboTrangThai);
             this.Controls.Add(this.txtLyDo);
             this.Controls.Add(this.Label4);
+            this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1000, 440);
             this.Name = "POS017";
             this.Text = "POS017";

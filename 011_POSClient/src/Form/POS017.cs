@@ -328,7 +328,7 @@ namespace POSClient.Form
                                 POSClient.Class.DataUserLogin.s_ConnectionString,
                                 POSClient.Class.DataUserLogin.s_KeyCertify_Service,
                                 int.Parse(txtSoYeuCau.Text),
-                                POSClient.Class.FunctionBounus.Trim_DangVM2(_gListDetailRequestTranfer[i].U_ItemCode),
+                                POSClient.Class.FunctionBounus.Trim_SolteMex2(_gListDetailRequestTranfer[i].U_ItemCode),
                                 _gListDetailRequestTranfer[i].U_ItemName,
                                 _gListDetailRequestTranfer[i].U_Qutity,
                                 _gListDetailRequestTranfer[i].U_WhsCodeEx, _gListDetailRequestTranfer[i].U_WhsCodeExN,

@@ -128,7 +128,7 @@ namespace POSClient.Form
                 f.f_FormShow_FromPOS018(l_TranferDetailIn, g_DocType.Equals("X")? "X":"N", 
                     txt_employee.Text,
                     txtDocEntryTranfer.Text, 
-                    POSClient.Class.FunctionBounus.SoThanhChu_DangVM2(double.Parse(l_LineTotal.ToString())), g_DocType.Equals("X")?
+                    POSClient.Class.FunctionBounus.SoThanhChu_SolteMex2(double.Parse(l_LineTotal.ToString())), g_DocType.Equals("X")?
                     txtShopCodeTranfer.Text + "-" + txtShopNameTranfer.Text : txtShopCode.Text + "-" + txtShopName.Text, 
                     txtRemark.Text, 
                     dtbNgayXuatPhieuKho.Value,

@@ -548,7 +548,8 @@ namespace POSClient.Form
             this.Controls.Add(this.cboStatus);
             this.Controls.Add(this.dtbNgayXuatPhieuKho);
             this.Controls.Add(this.dtbNgayLamPhieuXuat);
-            this.ClientSize = new System.Drawing.Size(1000, 936);
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Name = "POS018";
             this.Text = "POS018";
         }

@@ -109,7 +109,7 @@ namespace POSClient.Form
                             // summed export quantity.
                             if (g_LoaiYCDC == 4 || g_LoaiYCDC == 5)
                             {
-                                l_count_serial = g_Serial_Detail.Where(x => x.DocEntry == 0 && x.ItemCode == l_item.ItemCode).Count();
+                                l_count_serial = g_Serial_Detail.Where(x => x.DocEntry == 0 && x.ItemCode_2 == l_item.ItemCode).Count();
                                 l_count_needserial = (g_TranferDetail.Where(x => x.ItemCode == l_item.ItemCode).Sum(x => x.OpenQty)).ToString() == "" ?
                                                   0 : int.Parse((g_TranferDetail.Where(x => x.ItemCode == l_item.ItemCode).Sum(x => x.OpenQty)).ToString());
                                 if (l_count_needserial != l_count_serial)
@@ -119,7 +119,7 @@ namespace POSClient.Form
                             }
                             else
                             {
-                                l_count_serial = g_Serial_Detail.Where(x => x.ItemCode == l_item.ItemCode).Count();
+                                l_count_serial = g_Serial_Detail.Where(x => x.ItemCode_2 == l_item.ItemCode).Count();
                                 l_count_needserial = (g_TranferDetail.Where(x => x.ItemCode == l_item.ItemCode).Sum(x => x.OpenSum)).ToString() == "" ?
                                                     0 : int.Parse((g_TranferDetail.Where(x => x.ItemCode == l_item.ItemCode).Sum(x => x.OpenSum)).ToString());
                                 if (l_count_needserial != l_count_serial)
@@ -157,7 +157,7 @@ namespace POSClient.Form
                         if (g_TranferDetail[i].ManSerNum == "Y" && g_TranferDetail[i].OpenSum > 0)
                         {
                             var lst_serial = g_Serial_Detail.Where(x => x.DocEntry == 0)
-                                            .Where(x => x.ItemCode == g_TranferDetail[i].ItemCode);
+                                            .Where(x => x.ItemCode_2 == g_TranferDetail[i].ItemCode);
                             int l_flag_x = 1;
                             foreach (var serial in lst_serial)
                             {

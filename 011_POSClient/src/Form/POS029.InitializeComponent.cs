@@ -225,6 +225,7 @@ namespace POSClient.Form
             this.Controls.Add(this.dtpeditNgay);
             this.Controls.Add(this.chkItmCod);
             this.Controls.Add(this.chkImei);
+            this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1000, 584);
             this.Name = "POS029";
             this.Text = "POS029";

@@ -40,7 +40,7 @@ namespace POSClient.Form
                                 string bien = Commond.g_Client.WCF_AIO_ToDataTable("sp_biennhandatcoc_ip13", JsonConvert.SerializeObject(DataParameter));
                                 var datacoc = JsonConvert.DeserializeObject<DataTable>(bien);
                                 var data = double.Parse(datacoc.Rows[0]["U_TMonBi"].ToString());
-                                var bienbangchu = FunctionBounus.SoThanhChu_DangVM2(data);
+                                var bienbangchu = FunctionBounus.SoThanhChu_SolteMex2(data);
                                 var tien = new POS039();
                                 tien.f_HienThiLaiFormInDatCoc(datacoc.Rows[0]["DocEntry"].ToString(), "F", DateTime.Now, datacoc.Rows[0]["CardName"].ToString(), datacoc.Rows[0]["Phone1"].ToString(), datacoc.Rows[0]["Address"].ToString(), datacoc.Rows[0]["Shopcode"].ToString(), datacoc.Rows[0]["Shopname"].ToString(), bienbangchu, "");
                                 tien.Show();

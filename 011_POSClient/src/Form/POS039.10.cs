@@ -88,7 +88,7 @@ namespace POSClient.Form
                         // from the first row of the whole table, even when that row is a payout.
                         // Only the totals and DocEntry lists are split by type.
                         _Payment.f_Bindding(DataUserLogin.s_CompanyName, DataUserLogin.s_CompanyAddress, _result_print.Rows[0]["CardName"].ToString(),
-                            _result_print.Rows[0]["Address"].ToString(), FunctionBounus.SoThanhChu_DangVM2(_TotalPhieuThu), _result_print.Rows[0]["U_Desc"].ToString(),
+                            _result_print.Rows[0]["Address"].ToString(), FunctionBounus.SoThanhChu_SolteMex2(_TotalPhieuThu), _result_print.Rows[0]["U_Desc"].ToString(),
                             _TotalPhieuThu.ToString("N0"), _result_print.Rows[0]["U_CRMCode"].ToString(), DateTime.Parse(_result_print.Rows[0]["CreateDate"].ToString()),
                             _StrDocEntryPhieuThuTien, "");
                         f_PrintPreview(_Payment, null, PaperKind.A5, true, "Phiếu thu tiền", null, "Payment");
@@ -98,7 +98,7 @@ namespace POSClient.Form
                     {
                         PayOut _PayOut = new PayOut();
                         _PayOut.f_Bindding(DataUserLogin.s_CompanyName, DataUserLogin.s_CompanyAddress, _result_print.Rows[0]["CardName"].ToString(),
-                            _result_print.Rows[0]["Address"].ToString(), FunctionBounus.SoThanhChu_DangVM2(_TotalPhieuChi), _result_print.Rows[0]["U_Desc"].ToString(),
+                            _result_print.Rows[0]["Address"].ToString(), FunctionBounus.SoThanhChu_SolteMex2(_TotalPhieuChi), _result_print.Rows[0]["U_Desc"].ToString(),
                             _TotalPhieuChi.ToString("N0"), _result_print.Rows[0]["U_CRMCode"].ToString(), DateTime.Parse(_result_print.Rows[0]["CreateDate"].ToString()),
                             _StrDocEntryPhieuChiTien);
                         // The payout preview is added after the receipt, so its tab follows the
@@ -146,7 +146,7 @@ namespace POSClient.Form
                         {
                             PaymentDeposit _Payment = new PaymentDeposit();
                             _Payment.f_Bindding(DataUserLogin.s_CompanyName, DataUserLogin.s_CompanyAddress, _result_print.Rows[i]["CardName"].ToString(),
-                                _result_print.Rows[i]["Address"].ToString(), FunctionBounus.SoThanhChu_DangVM2(double.Parse(_result_print.Rows[i]["Total"].ToString())),
+                                _result_print.Rows[i]["Address"].ToString(), FunctionBounus.SoThanhChu_SolteMex2(double.Parse(_result_print.Rows[i]["Total"].ToString())),
                                 _result_print.Rows[i]["U_Desc"].ToString(), double.Parse(_result_print.Rows[i]["Total"].ToString()).ToString("N0"),
                                 _result_print.Rows[i]["U_CRMCode"].ToString(), DateTime.Parse(_result_print.Rows[i]["CreateDate"].ToString()), "", "");
                             f_PrintPreview(_Payment, null, PaperKind.A5, true, "Phiếu thu tiền", null, "Payment");
@@ -155,7 +155,7 @@ namespace POSClient.Form
                         {
                             PayOut _PayOut = new PayOut();
                             _PayOut.f_Bindding(DataUserLogin.s_CompanyName, DataUserLogin.s_CompanyAddress, _result_print.Rows[i]["CardName"].ToString(),
-                                _result_print.Rows[i]["Address"].ToString(), FunctionBounus.SoThanhChu_DangVM2(double.Parse(_result_print.Rows[i]["Total"].ToString())),
+                                _result_print.Rows[i]["Address"].ToString(), FunctionBounus.SoThanhChu_SolteMex2(double.Parse(_result_print.Rows[i]["Total"].ToString())),
                                 _result_print.Rows[i]["U_Desc"].ToString(), double.Parse(_result_print.Rows[i]["Total"].ToString()).ToString("N0"),
                                 _result_print.Rows[i]["U_CRMCode"].ToString(), DateTime.Parse(_result_print.Rows[i]["CreateDate"].ToString()), "");
                             f_PrintPreview(_PayOut, null, PaperKind.A5, true, "Phiếu chi tiền", null, "PayOut");
@@ -220,7 +220,7 @@ namespace POSClient.Form
                     {
                         PaymentDeposit _Payment = new PaymentDeposit();
                         _Payment.f_Bindding(DataUserLogin.s_CompanyName, DataUserLogin.s_CompanyAddress, _result_print.Rows[i]["CardName"].ToString(),
-                            _result_print.Rows[i]["Address"].ToString(), FunctionBounus.SoThanhChu_DangVM2(double.Parse(_result_print.Rows[i]["Total"].ToString())),
+                            _result_print.Rows[i]["Address"].ToString(), FunctionBounus.SoThanhChu_SolteMex2(double.Parse(_result_print.Rows[i]["Total"].ToString())),
                             _result_print.Rows[i]["U_Desc"].ToString(), double.Parse(_result_print.Rows[i]["Total"].ToString()).ToString("N0"),
                             _result_print.Rows[i]["U_CRMCode"].ToString(), DateTime.Parse(_result_print.Rows[i]["CreateDate"].ToString()), "",
                             _result_print.Rows[i]["Phone1"].ToString());

@@ -166,7 +166,7 @@ namespace POSClient.Form
 
                 // This overwrites whatever a_TotalPriceWord the caller passed in. Both stock-input
                 // reports below print these words, including the report that has no serials.
-                a_TotalPriceWord = FunctionBounus.SoThanhChu_DangVM2(TotalPrtice);
+                a_TotalPriceWord = FunctionBounus.SoThanhChu_SolteMex2(TotalPrtice);
 
                 #region ----- Phiếu nhập kho Serial -----
 
@@ -286,7 +286,7 @@ namespace POSClient.Form
                         Report.PaymentDeposit report = new Report.PaymentDeposit();
 
                         report.f_Bindding(DataUserLogin.s_CompanyName, DataUserLogin.s_CompanyAddress, l_dtContent.Rows[i]["CardName"].ToString()
-                            , l_dtContent.Rows[i]["Address"].ToString(), FunctionBounus.SoThanhChu_DangVM2(double.Parse(l_dtContent.Rows[i]["Total"].ToString()))
+                            , l_dtContent.Rows[i]["Address"].ToString(), FunctionBounus.SoThanhChu_SolteMex2(double.Parse(l_dtContent.Rows[i]["Total"].ToString()))
                             , l_dtContent.Rows[i]["U_Desc"].ToString(), double.Parse(l_dtContent.Rows[i]["Total"].ToString()).ToString("N0"), l_dtContent.Rows[i]["DocEntry"].ToString(), DateTime.Parse(l_dtContent.Rows[i]["CreateDate"].ToString()), "", l_dtContent.Rows[i]["Phone1"].ToString());
 
                         //Export

@@ -138,7 +138,7 @@ namespace POSClient.Form
             // The caller's a_TotalPriceWord is overwritten here, so the amount in words always
             // comes from the payments actually received (total_SalePrice), not from the order
             // lines.
-            a_TotalPriceWord = FunctionBounus.SoThanhChu_DangVM2(total_SalePrice);
+            a_TotalPriceWord = FunctionBounus.SoThanhChu_SolteMex2(total_SalePrice);
             if (g_DatCoc_Iphone13)
             {
                 // The thank-you slip loads its own data by document number. The preview rows built
@@ -292,7 +292,7 @@ namespace POSClient.Form
 
             // The words are rebuilt from the paid total, so the value passed in for
             // a_TotalPriceWord is never printed.
-            a_TotalPriceWord = FunctionBounus.SoThanhChu_DangVM2(total_SalePrice);
+            a_TotalPriceWord = FunctionBounus.SoThanhChu_SolteMex2(total_SalePrice);
             // The Deposit report is created outside the branch because the print step below uses
             // this same instance.
             Deposit report = new Deposit();

@@ -230,7 +230,7 @@ namespace POSClient.Form
 
                 // The amount in words is always rebuilt from a_DepositPrice, replacing the value
                 // passed in.
-                a_TotalPriceWord = FunctionBounus.SoThanhChu_DangVM2(a_DepositPrice);
+                a_TotalPriceWord = FunctionBounus.SoThanhChu_SolteMex2(a_DepositPrice);
                 if (l_DatCoc_Iphone13.Equals(1))
                 {
                     Report.HDDT_ThuCamOn_Iphone_Series l_Report_HD_DatCoc = new Report.HDDT_ThuCamOn_Iphone_Series();
@@ -355,7 +355,7 @@ namespace POSClient.Form
                 {
                     l_TotalPrice += double.Parse(g_listPrintPreviewWaranty[i].TotalPrice);
                 }
-                a_TotalPriceWord = FunctionBounus.SoThanhChu_DangVM2(l_TotalPrice);
+                a_TotalPriceWord = FunctionBounus.SoThanhChu_SolteMex2(l_TotalPrice);
 
                 #region Chỉnh tiền chiết khấu và tiền thuế sao cho bằng với tổng tiền
                 double l_DiscountPriceTotal = 0;

@@ -100,7 +100,7 @@ namespace POSClient.Form
                 }
                 // The amount in words is recomputed from the rows, so the value passed in
                 // a_TotalPriceWord is replaced.
-                a_TotalPriceWord = FunctionBounus.SoThanhChu_DangVM2(l_TotalPrice);
+                a_TotalPriceWord = FunctionBounus.SoThanhChu_SolteMex2(l_TotalPrice);
                 var Report = new POSClient.Report.StockOutput();
                 Report.DataSource = g_listPrintPreviewWaranty;
                 Report.f_Bindding(DataUserLogin.s_CompanyName, DataUserLogin.s_CompanyAddress, a_Shop, a_CardName, "", a_TotalPriceWord, a_InvoiceNum, a_LocationCode, a_Date);
@@ -211,7 +211,7 @@ namespace POSClient.Form
 
                 // a_PriceToWord is replaced by the words for the computed total before any report
                 // binds it.
-                a_PriceToWord = FunctionBounus.SoThanhChu_DangVM2(l_TotalPrice);
+                a_PriceToWord = FunctionBounus.SoThanhChu_SolteMex2(l_TotalPrice);
 
                 // Only "X" prints the stock-out set, and every other value, not just "N", takes
                 // the stock-input branch. A null a_Type throws and lands in the catch block.

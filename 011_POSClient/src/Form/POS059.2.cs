@@ -88,10 +88,10 @@ namespace POSClient.Form
                     // Hidden as soon as inserting starts, whether or not any job title is chosen
                     // and whether or not the inserts succeed.
                     cDeleteRow.Visible = false;
-                    var _DTO_Jobtitle = g_DTO_Jobtitle.Where(c => c.Chosen == true).ToList();
+                    var _DTO_Jobtitle = g_DTO_Jobtitle.Where(c => c.Check == true).ToList();
                     if (_DTO_Jobtitle.Any())
                     {
-                        var _DTO_Sreen = g_DTO_Sreeen.Where(c => c.Chosen == true).ToList();
+                        var _DTO_Sreen = g_DTO_Sreeen.Where(c => c.Check == true).ToList();
                         if (_DTO_Sreen.Any())
                         {
                             // Only the first chosen job title and the first chosen screen are

@@ -230,6 +230,7 @@ namespace POSClient.Form
             this.Controls.Add(this.btnFromGRPO);
             this.Controls.Add(this.btnFinish);
             this.Controls.Add(this.btnCancel);
+            this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1000, 612);
             this.Name = "POS073";
             this.Text = "POS073";

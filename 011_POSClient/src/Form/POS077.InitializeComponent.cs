@@ -2,6 +2,8 @@ namespace POSClient.Form
 {
     partial class POS077
     {
+        private DevExpress.XtraTreeList.TreeList treeNganhList;
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -152,6 +154,7 @@ namespace POSClient.Form
             this.lk_loaichuongtrinh = new DevExpress.XtraEditors.LookUpEdit();
             this.label14 = new System.Windows.Forms.Label();
             this.btnImport = new DevExpress.XtraEditors.SimpleButton();
+            this.treeNganhList = new DevExpress.XtraTreeList.TreeList();
             this.dteU_Dissue.Location = new System.Drawing.Point(8, 8);
             this.dteU_Dissue.Name = "dteU_Dissue";
             this.dteU_Dissue.Size = new System.Drawing.Size(190, 22);
@@ -530,6 +533,9 @@ namespace POSClient.Form
             this.btnImport.Location = new System.Drawing.Point(8, 708);
             this.btnImport.Name = "btnImport";
             this.btnImport.Size = new System.Drawing.Size(190, 22);
+            this.treeNganhList.Location = new System.Drawing.Point(208, 708);
+            this.treeNganhList.Name = "treeNganhList";
+            this.treeNganhList.Size = new System.Drawing.Size(190, 22);
             this.cAcVoch.FieldName = "cAcVoch";
             this.cAcVoch.Caption = "cAcVoch";
             this.cAcVoch.Name = "cAcVoch";
@@ -548,6 +554,7 @@ namespace POSClient.Form
             this.txtU_ItemCode.ButtonClick += this.txtU_ItemCode_ButtonClick;
             this.txtU_Model.ButtonClick += this.txtU_Model_ButtonClick;
             this.lkeU_Type.EditValueChanged += this.lkeU_Type_EditValueChanged;
+            this.treeNganhList.AfterCheckNode += this.treeNganhList_AfterCheckNode;
             this.treeLoaiADList.AfterCheckNode += this.treeLoaiADList_AfterCheckNode;
             this.treeNhanADList.AfterCheckNode += this.treeNhanADList_AfterCheckNode;
             this.popU_Nganh_AD.CloseUp += this.popU_Nganh_AD_CloseUp;
@@ -577,6 +584,7 @@ namespace POSClient.Form
             this.lk_loaiVC.EditValueChanged += this.lk_loaiVC_EditValueChanged;
             this.lk_chuongtrinh.EditValueChanged += this.lk_chuongtrinh_EditValueChanged;
             this.btnImport.Click += this.btnImport_Click;
+            this.Controls.Add(this.treeNganhList);
             this.Controls.Add(this.btnImport);
             this.Controls.Add(this.label14);
             this.Controls.Add(this.lk_loaichuongtrinh);
@@ -703,7 +711,8 @@ namespace POSClient.Form
             this.Controls.Add(this.ckeU_LoaiVou);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.dteU_Dissue);
-            this.ClientSize = new System.Drawing.Size(1000, 744);
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Name = "POS077";
             this.Text = "POS077";
         }

@@ -224,7 +224,8 @@ namespace POSClient.Form
             this.Controls.Add(this.cboCash);
             this.Controls.Add(this.cboVoucher);
             this.Controls.Add(this.simpleButton1);
-            this.ClientSize = new System.Drawing.Size(1000, 912);
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Name = "POS083";
             this.Text = "POS083";
         }

@@ -283,7 +283,7 @@ namespace POSClient.Form
                 // A blank or non-numeric code is sent as 0.
                 DataTable dtCustomer = Commond.g_Client.WCF_COMMOND_SearchCustomer(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, "", int.TryParse(btnCardCode.Text, out icardCode) ? icardCode : 0, "", "", "", "", "", "", "", "", "", "", "");
                 // A blank code clears the name even when the service returns rows for 0.
-                if (dtCustomer != null && dtCustomer.Rows.Count > 0 && !FunctionBounus.Trim_DangVM2(this.btnCardCode.Text).Equals(""))
+                if (dtCustomer != null && dtCustomer.Rows.Count > 0 && !FunctionBounus.Trim_SolteMex2(this.btnCardCode.Text).Equals(""))
                 {
                     this.txtCardName.Text = dtCustomer.Rows[0]["CardName"].ToString();
                 }

@@ -289,6 +289,7 @@ namespace POSClient.Form
             this.Controls.Add(this.dtp_FromDate);
             this.Controls.Add(this.dtp_ToDate);
             this.Controls.Add(this.Grp_ThongTinTimKiem);
+            this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1000, 640);
             this.Name = "POS138";
             this.Text = "POS138";

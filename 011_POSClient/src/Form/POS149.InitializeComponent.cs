@@ -454,7 +454,8 @@ namespace POSClient.Form
             this.Controls.Add(this.txt_statusReceipt);
             this.Controls.Add(this.txt_note);
             this.Controls.Add(this.panelControl1);
-            this.ClientSize = new System.Drawing.Size(1000, 968);
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Name = "POS149";
             this.Text = "POS149";
         }

@@ -2,6 +2,7 @@ namespace POSClient.Form
 {
     partial class POS150
     {
+        private DevExpress.XtraEditors.DropDownButton ddbVanDon;
 
         // state the form's code keeps
         private System.ComponentModel.IContainer components = new System.ComponentModel.Container();
@@ -141,6 +142,7 @@ namespace POSClient.Form
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
             this.icLogos = new DevExpress.Utils.ImageCollection();
             this.btnChonLaiDichVuDeXuat = new DevExpress.XtraEditors.SimpleButton();
+            this.ddbVanDon = new DevExpress.XtraEditors.DropDownButton();
             this.GroupControl_ThongTinChung.Location = new System.Drawing.Point(8, 8);
             this.GroupControl_ThongTinChung.Name = "GroupControl_ThongTinChung";
             this.GroupControl_ThongTinChung.Size = new System.Drawing.Size(190, 22);
@@ -351,10 +353,13 @@ namespace POSClient.Form
             this.btnChonLaiDichVuDeXuat.Location = new System.Drawing.Point(808, 372);
             this.btnChonLaiDichVuDeXuat.Name = "btnChonLaiDichVuDeXuat";
             this.btnChonLaiDichVuDeXuat.Size = new System.Drawing.Size(190, 22);
+            this.ddbVanDon.Location = new System.Drawing.Point(8, 400);
+            this.ddbVanDon.Name = "ddbVanDon";
+            this.ddbVanDon.Size = new System.Drawing.Size(190, 22);
             this.gcDetailSave.MainView = this.gvDetailSave;
             this.gcDetailSave.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gvDetailSave });
             this.gcDetailSave.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemCheckEdit1 });
-            this.gcDetailSave.Location = new System.Drawing.Point(8, 400);
+            this.gcDetailSave.Location = new System.Drawing.Point(8, 428);
             this.gcDetailSave.Name = "gcDetailSave";
             this.gcDetailSave.Size = new System.Drawing.Size(980, 220);
             this.gvDetailSave.GridControl = this.gcDetailSave;
@@ -401,7 +406,7 @@ namespace POSClient.Form
             this.gcDetail.MainView = this.gvDetail;
             this.gcDetail.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gvDetail, this.gvShopList, this.searchLookUpEdit1View });
             this.gcDetail.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repCheck_CheckEdit, this.chkCheckByShop, this.btnInLenh, this.btnInLenh2 });
-            this.gcDetail.Location = new System.Drawing.Point(8, 628);
+            this.gcDetail.Location = new System.Drawing.Point(8, 656);
             this.gcDetail.Name = "gcDetail";
             this.gcDetail.Size = new System.Drawing.Size(980, 220);
             this.gvDetail.GridControl = this.gcDetail;
@@ -512,7 +517,7 @@ namespace POSClient.Form
             this.gcTrongLuongDuKien.MainView = this.gvTrongLuongDuKien;
             this.gcTrongLuongDuKien.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gvTrongLuongDuKien });
             this.gcTrongLuongDuKien.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemCheckEdit2, this.repositoryItemButtonEdit1 });
-            this.gcTrongLuongDuKien.Location = new System.Drawing.Point(8, 856);
+            this.gcTrongLuongDuKien.Location = new System.Drawing.Point(8, 884);
             this.gcTrongLuongDuKien.Name = "gcTrongLuongDuKien";
             this.gcTrongLuongDuKien.Size = new System.Drawing.Size(980, 220);
             this.gvTrongLuongDuKien.GridControl = this.gcTrongLuongDuKien;
@@ -557,6 +562,7 @@ namespace POSClient.Form
             this.btnInLenh.Click += this.btnInLenh_Click;
             this.btnInLenh2.Click += this.btnInLenh2_Click;
             this.btnVerification.Click += this.btnVerification_Click;
+            this.ddbVanDon.Click += this.ddbVanDon_Click;
             this.barBtnA5.ItemClick += this.barBtnA5_ItemClick;
             this.barBtnA4.ItemClick += this.barBtnA4_ItemClick;
             this.btnResend.Click += this.btnResend_Click;
@@ -583,6 +589,7 @@ namespace POSClient.Form
             this.Controls.Add(this.gcTrongLuongDuKien);
             this.Controls.Add(this.gcDetail);
             this.Controls.Add(this.gcDetailSave);
+            this.Controls.Add(this.ddbVanDon);
             this.Controls.Add(this.btnChonLaiDichVuDeXuat);
             this.Controls.Add(this.labelControl5);
             this.Controls.Add(this.txtYCDCDocEntry);
@@ -653,7 +660,8 @@ namespace POSClient.Form
             this.Controls.Add(this.PanelControl_ChucNang);
             this.Controls.Add(this.GroupControl_ThongTinChiTiet);
             this.Controls.Add(this.GroupControl_ThongTinChung);
-            this.ClientSize = new System.Drawing.Size(1000, 1092);
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Name = "POS150";
             this.Text = "POS150";
         }

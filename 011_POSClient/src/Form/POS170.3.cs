@@ -35,10 +35,10 @@ namespace POSClient.Form
             // reset to the session date before returning.
             if (dtpFromDate.Value.DayOfYear < DataUserLogin.s_CurrentDate.DayOfYear) { dtpFromDate.Value = DataUserLogin.s_CurrentDate;UltilEffect.f_Notify("Ngày hiệu lực CTKM không được chọn ngày quá khứ", false); return; }
             
-            // Trim_DangVM2 is applied first, so a name that trims to empty counts as missing.
+            // Trim_SolteMex2 is applied first, so a name that trims to empty counts as missing.
             // Focus moves to the box that needs input.
-            if (FunctionBounus.Trim_DangVM2(txtTenChuongTrinh.Text).Equals("")) { UltilEffect.f_Notify("Chưa nhập tên chương trình", false); txtTenChuongTrinh.Focus(); return; }
-            if (FunctionBounus.Trim_DangVM2(txtTenCoCau.Text).Equals("")) { UltilEffect.f_Notify("Chưa nhập tên cơ cấu", false); txtTenCoCau.Focus(); return; }
+            if (FunctionBounus.Trim_SolteMex2(txtTenChuongTrinh.Text).Equals("")) { UltilEffect.f_Notify("Chưa nhập tên chương trình", false); txtTenChuongTrinh.Focus(); return; }
+            if (FunctionBounus.Trim_SolteMex2(txtTenCoCau.Text).Equals("")) { UltilEffect.f_Notify("Chưa nhập tên cơ cấu", false); txtTenCoCau.Focus(); return; }
            
             //gán giá trị textbox vào dữ liệu header
             g_list_SanPhamChinh_Header[g_CurrentPage].RebateCode = txtRebateCode.Text;
@@ -46,7 +46,7 @@ namespace POSClient.Form
             //kiêm duyệt dữ liệu header
             foreach(DTO_SanPhamChinh_Header i in g_list_SanPhamChinh_Header.Where(r=>r.HeaderCode_Temp>0))
             {
-                if (FunctionBounus.Trim_DangVM2(i.RebateCode).Equals("")) { UltilEffect.f_Notify("Chưa nhập mã CT Rebate", false);return; }
+                if (FunctionBounus.Trim_SolteMex2(i.RebateCode).Equals("")) { UltilEffect.f_Notify("Chưa nhập mã CT Rebate", false);return; }
             }
 
             // Code above the j == i continue uses only row i. The duplicate check below it

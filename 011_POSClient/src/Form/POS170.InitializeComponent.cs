@@ -919,7 +919,8 @@ namespace POSClient.Form
             this.Controls.Add(this.txtSoLuongQuota);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.GroupControlHeader);
-            this.ClientSize = new System.Drawing.Size(1000, 1460);
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Name = "POS170";
             this.Text = "POS170";
         }

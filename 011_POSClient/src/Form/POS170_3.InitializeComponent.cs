@@ -916,7 +916,8 @@ namespace POSClient.Form
             this.Controls.Add(this.btnCTKMSongSong);
             this.Controls.Add(this.txtCoCauCTKM);
             this.Controls.Add(this.groupControl2);
-            this.ClientSize = new System.Drawing.Size(1000, 1644);
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Name = "POS170_3";
             this.Text = "POS170_3";
         }

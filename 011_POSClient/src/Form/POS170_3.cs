@@ -61,7 +61,7 @@ namespace POSClient.Form {
 				this.dtpToDate.Value = DataUserLogin.s_CurrentDate;
 				UltilEffect.f_Notify("Ngày hết hiệu lực CTKM không được chọn ngày quá khứ", false);
 				
-			}else if (FunctionBounus.Trim_DangVM2(this.txtTenCTKM.Text).Equals("")) {
+			}else if (FunctionBounus.Trim_SolteMex2(this.txtTenCTKM.Text).Equals("")) {
 				UltilEffect.f_Notify("Chưa nhập tên CTKM", false);
 				this.txtTenCTKM.Focus();
 				

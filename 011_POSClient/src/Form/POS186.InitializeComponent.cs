@@ -833,7 +833,8 @@ namespace POSClient.Form
             this.Controls.Add(this.label21);
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.panel1);
-            this.ClientSize = new System.Drawing.Size(1000, 1356);
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Name = "POS186";
             this.Text = "POS186";
         }

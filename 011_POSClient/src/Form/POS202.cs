@@ -694,14 +694,14 @@ namespace POSClient.Form
         {
             try
             {
-                if (FunctionBounus.Trim_DangVM2(txtSONum.Text).Equals(""))
+                if (FunctionBounus.Trim_SolteMex2(txtSONum.Text).Equals(""))
                 {
                     UltilEffect.f_Notify("Phải nhập số SO", false);
                     txtSONum.Focus();
                     return;
                 }
 
-                int soSO = Convert.ToInt32(FunctionBounus.Trim_DangVM2(txtSONum.Text));
+                int soSO = Convert.ToInt32(FunctionBounus.Trim_SolteMex2(txtSONum.Text));
                  //Kiểm tra loại đơn hàng
                 f_CheckSOFF(soSO);
 

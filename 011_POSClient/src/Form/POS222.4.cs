@@ -543,7 +543,7 @@ namespace POSClient.Form
                     POS039 POS039 = new POS039();
                     POS039.f_FormShow_FromPOS015_2(g_ListPODetail, g_ListReturnImeis, DataUserLogin.s_CompanyName, DataUserLogin.s_ShopName, txtVendorName.Text
                                                   , ""
-                                                  , FunctionBounus.SoThanhChu_DangVM2(double.Parse(txtPriceAfterTax.Text)), ""
+                                                  , FunctionBounus.SoThanhChu_SolteMex2(double.Parse(txtPriceAfterTax.Text)), ""
                                                   , txtRemark.Text
                                                   , txtInvoiceNum.Text
                                                   , dtpCreateDate.Value

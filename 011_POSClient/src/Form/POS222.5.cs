@@ -121,7 +121,7 @@ namespace POSClient.Form
                                      , DataUserLogin.s_ShopName
                                      , ((txtOtherVendorCode.Text.Equals("") ? txtVendorCode.Text + " - " + txtVendorName.Text : txtOtherVendorCode.Text + " - " + txtOtherVendorName.Text))
                                      , strToSend1.TrimStart(',')
-                                     , POSClient.Class.FunctionBounus.SoThanhChu_DangVM2(double.Parse(txtPriceAfterTax.Text))
+                                     , POSClient.Class.FunctionBounus.SoThanhChu_SolteMex2(double.Parse(txtPriceAfterTax.Text))
                                      , strToSend2.TrimStart(',')
                                      , txtRemark.Text
                                      , txtInvoiceNum.Text

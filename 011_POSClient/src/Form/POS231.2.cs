@@ -17,7 +17,7 @@ namespace POSClient.Form
             try
             {
                 // Xoá ApprovalPO
-                if (!FunctionBounus.Trim_DangVM2(txtGRPO.Text).Equals(""))
+                if (!FunctionBounus.Trim_SolteMex2(txtGRPO.Text).Equals(""))
                     Commond.g_Client.WCF_COMMOND_ClearApproval(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, double.Parse(txtGRPO.Text), "P", "");
 
                 g_CheckMustApprove = false;

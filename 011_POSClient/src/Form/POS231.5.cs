@@ -379,7 +379,7 @@ namespace POSClient.Form
                         POS039 frm = new POS039();
                         // The debit note receives the post-tax total written out in words.
                         frm.f_FormShow_FromPOS015_2(g_ListPODetail, g_ListReturnImeis, DataUserLogin.s_CompanyName, DataUserLogin.s_ShopName, txtVendorName.Text, "",
-                                    FunctionBounus.SoThanhChu_DangVM2(double.Parse(txtPriceAfterTax.Text)), "", txtRemark.Text, txtInvoiceNum.Text, dtpCreateDate.Value);
+                                    FunctionBounus.SoThanhChu_SolteMex2(double.Parse(txtPriceAfterTax.Text)), "", txtRemark.Text, txtInvoiceNum.Text, dtpCreateDate.Value);
 
                     }
                     // The button is disabled on both paths, so the same form cannot submit the

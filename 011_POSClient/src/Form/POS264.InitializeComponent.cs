@@ -1304,7 +1304,8 @@ namespace POSClient.Form
             this.Controls.Add(this.groupControl8);
             this.Controls.Add(this.labelControl1);
             this.Controls.Add(this.panel1);
-            this.ClientSize = new System.Drawing.Size(1000, 3668);
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Name = "POS264";
             this.Text = "POS264";
         }

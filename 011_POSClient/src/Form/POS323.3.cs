@@ -249,7 +249,7 @@ namespace POSClient.Form
                     // Convert.ToInt32 rounds the sum half to even and throws OverflowException
                     // beyond int range, which lands in the catch. For example, 1500000 formats as
                     // "1,500,000", with the separator taken from the current culture.
-                    s_tongtientamung = (Convert.ToInt32(g_list_TamUng.Sum(item => item.TienTamUng))).ToString("n0");
+                    s_tongtientamung = (Convert.ToInt32(g_list_TamUng.Sum(item => item.SoTienYeuCau))).ToString("n0");
                 }
                 
                 txt_TongTienTamUng.Text = s_tongtientamung;

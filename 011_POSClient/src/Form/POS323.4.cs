@@ -400,7 +400,7 @@ namespace POSClient.Form
         void f_AddLine_ChiHoanBaoHanh()
         {
             var items = from rws in g_list_chihoanbaohanh
-                        where String.IsNullOrEmpty(rws.KhoanMuc)
+                        where String.IsNullOrEmpty(rws.SoCTBaoHanh)
                         select rws;
             foreach (DTO_ChiHoanBaoHanhDichVu item in items.ToList())
             {
@@ -441,7 +441,7 @@ namespace POSClient.Form
         {
 
             var items = from rws in g_list_ChiTraKHCongty
-                        where String.IsNullOrEmpty(rws.SoChungTu)
+                        where String.IsNullOrEmpty(rws.SoDonHang)
                         select rws;
             foreach (DTO_ChiTraKHCongTy item in items.ToList())
             {
@@ -476,7 +476,7 @@ namespace POSClient.Form
         void f_AddLine_ChiTienKyGuiSKT()
         {
             var items = from rws in g_list_chitienkyguiskt
-                        where String.IsNullOrEmpty(rws.KhoanMuc)
+                        where String.IsNullOrEmpty(rws.SoMpos)
                         select rws;
 
             foreach (DTO_ChiTienKyGuiSKT item in items.ToList())

@@ -492,7 +492,7 @@ namespace POSClient.Form
                             }
                         }
 
-                        if (!Class.FunctionBounus.Trim_DangVM2(txt_MaCTDieuChinh_TheoDoi.Text).Equals(""))
+                        if (!Class.FunctionBounus.Trim_SolteMex2(txt_MaCTDieuChinh_TheoDoi.Text).Equals(""))
                         {
                             // For an adjustment code N, item1 keeps only the program with id N and
                             // any program whose id equals N's rebateDC. If N is not in the result,
@@ -501,7 +501,7 @@ namespace POSClient.Form
                             try
                             {
                                 //Kiểm tra rebate có rebateDC ko trống
-                                int p_RebateDC = Convert.ToInt32(Class.FunctionBounus.Trim_DangVM2(txt_MaCTDieuChinh_TheoDoi.Text));
+                                int p_RebateDC = Convert.ToInt32(Class.FunctionBounus.Trim_SolteMex2(txt_MaCTDieuChinh_TheoDoi.Text));
                                 List<Root_Dinhnghia> list2_1 = item1.Where(u => u.id.Equals(p_RebateDC)).ToList();
                                 foreach (var item66 in item1.ToList())
                                 {
@@ -789,17 +789,17 @@ namespace POSClient.Form
                     }
                 }
                 //Tìm kiếm nhập Code tổng tiền
-                if (!Class.FunctionBounus.Trim_DangVM2(txt_CodeTongTien_theoDoi.Text).Equals(""))
+                if (!Class.FunctionBounus.Trim_SolteMex2(txt_CodeTongTien_theoDoi.Text).Equals(""))
                 {
 
 
-                    // Codetongtien holds moneyTotal. Both sides go through Trim_DangVM2 before a
+                    // Codetongtien holds moneyTotal. Both sides go through Trim_SolteMex2 before a
                     // substring test, so part of the code is enough to keep a row. Removal steps i
                     // back as above.
                     for (int i = 0; i < dt2.Rows.Count; i++)
                     {
                         DataRow r = dt2.Rows[i];
-                        if (!Class.FunctionBounus.Trim_DangVM2(r["Codetongtien"].ToString()).Contains(Class.FunctionBounus.Trim_DangVM2(txt_CodeTongTien_theoDoi.Text)))
+                        if (!Class.FunctionBounus.Trim_SolteMex2(r["Codetongtien"].ToString()).Contains(Class.FunctionBounus.Trim_SolteMex2(txt_CodeTongTien_theoDoi.Text)))
                         {
                             dt2.Rows.Remove(r);
                             i--;
@@ -808,7 +808,7 @@ namespace POSClient.Form
                     }
                     dt2.AcceptChanges();
                 }
-                if (!Class.FunctionBounus.Trim_DangVM2(txt_keyHotsale_theodoi.Text).Equals(""))
+                if (!Class.FunctionBounus.Trim_SolteMex2(txt_keyHotsale_theodoi.Text).Equals(""))
                 {
 
 
@@ -817,7 +817,7 @@ namespace POSClient.Form
                     for (int i = 0; i < dt2.Rows.Count; i++)
                     {
                         DataRow r = dt2.Rows[i];
-                        if (!Class.FunctionBounus.Trim_DangVM2(r["KeyHotSale"].ToString()).Contains(Class.FunctionBounus.Trim_DangVM2(txt_keyHotsale_theodoi.Text)))
+                        if (!Class.FunctionBounus.Trim_SolteMex2(r["KeyHotSale"].ToString()).Contains(Class.FunctionBounus.Trim_SolteMex2(txt_keyHotsale_theodoi.Text)))
                         {
                             dt2.Rows.Remove(r);
                             i--;

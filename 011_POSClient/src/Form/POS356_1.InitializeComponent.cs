@@ -94,6 +94,7 @@ namespace POSClient.Form
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit btn_loaitru_dinhnghia;
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit del_itemcode_dinhnghia;
         private DevExpress.XtraEditors.SimpleButton btn_ChitietRebate_Duyet;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit Chk_history_Duyet;
         private DevExpress.XtraEditors.SimpleButton btn_search_theodoi;
         private DevExpress.XtraEditors.SimpleButton btn_detail_theodoi;
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit History_theodoi;
@@ -119,6 +120,7 @@ namespace POSClient.Form
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
             this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
             this.gc_dinhnghia = new DevExpress.XtraGrid.GridControl();
             this.slk_nguontinh_dinhnghia = new DevExpress.XtraEditors.SearchLookUpEdit();
@@ -235,6 +237,7 @@ namespace POSClient.Form
             this.btn_loaitru_dinhnghia = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.del_itemcode_dinhnghia = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.btn_ChitietRebate_Duyet = new DevExpress.XtraEditors.SimpleButton();
+            this.Chk_history_Duyet = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.btn_search_theodoi = new DevExpress.XtraEditors.SimpleButton();
             this.btn_detail_theodoi = new DevExpress.XtraEditors.SimpleButton();
             this.History_theodoi = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
@@ -534,24 +537,28 @@ namespace POSClient.Form
             this.btn_Chinhsua_Rebate_TheoDoi.Location = new System.Drawing.Point(608, 512);
             this.btn_Chinhsua_Rebate_TheoDoi.Name = "btn_Chinhsua_Rebate_TheoDoi";
             this.btn_Chinhsua_Rebate_TheoDoi.Size = new System.Drawing.Size(190, 22);
+            this.xtraTabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] { this.xtraTabPage1, this.xtraTabPage11 });
+            this.xtraTabControl1.Location = new System.Drawing.Point(8, 540);
+            this.xtraTabControl1.Name = "xtraTabControl1";
+            this.xtraTabControl1.Size = new System.Drawing.Size(980, 120);
             this.xtraTabPage1.Name = "xtraTabPage1";
             this.xtraTabPage1.Text = "xtraTabPage1";
             this.gc_dinhnghia.MainView = this.gv_dinhnghia;
             this.gc_dinhnghia.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gv_dinhnghia });
-            this.gc_dinhnghia.Location = new System.Drawing.Point(8, 540);
+            this.gc_dinhnghia.Location = new System.Drawing.Point(8, 668);
             this.gc_dinhnghia.Name = "gc_dinhnghia";
             this.gc_dinhnghia.Size = new System.Drawing.Size(980, 220);
             this.gv_dinhnghia.GridControl = this.gc_dinhnghia;
             this.gv_dinhnghia.Name = "gv_dinhnghia";
-            this.gc_ThongTinUpdate.Location = new System.Drawing.Point(8, 768);
+            this.gc_ThongTinUpdate.Location = new System.Drawing.Point(8, 896);
             this.gc_ThongTinUpdate.Name = "gc_ThongTinUpdate";
             this.gc_ThongTinUpdate.Size = new System.Drawing.Size(980, 220);
-            this.gc_SanPhamApDung.Location = new System.Drawing.Point(8, 996);
+            this.gc_SanPhamApDung.Location = new System.Drawing.Point(8, 1124);
             this.gc_SanPhamApDung.Name = "gc_SanPhamApDung";
             this.gc_SanPhamApDung.Size = new System.Drawing.Size(980, 220);
             this.gc_Imei_Check.MainView = this.gv_Imei_Check;
             this.gc_Imei_Check.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gv_Imei_Check });
-            this.gc_Imei_Check.Location = new System.Drawing.Point(8, 1224);
+            this.gc_Imei_Check.Location = new System.Drawing.Point(8, 1352);
             this.gc_Imei_Check.Name = "gc_Imei_Check";
             this.gc_Imei_Check.Size = new System.Drawing.Size(980, 220);
             this.gv_Imei_Check.GridControl = this.gc_Imei_Check;
@@ -560,30 +567,30 @@ namespace POSClient.Form
             this.xtraTabPage11.Text = "xtraTabPage11";
             this.gc_RebateDuyet.MainView = this.gv_RebateDuyet;
             this.gc_RebateDuyet.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gv_RebateDuyet });
-            this.gc_RebateDuyet.Location = new System.Drawing.Point(8, 1452);
+            this.gc_RebateDuyet.Location = new System.Drawing.Point(8, 1580);
             this.gc_RebateDuyet.Name = "gc_RebateDuyet";
             this.gc_RebateDuyet.Size = new System.Drawing.Size(980, 220);
             this.gv_RebateDuyet.GridControl = this.gc_RebateDuyet;
             this.gv_RebateDuyet.Name = "gv_RebateDuyet";
-            this.gc_RebateUpdateTool.Location = new System.Drawing.Point(8, 1680);
+            this.gc_RebateUpdateTool.Location = new System.Drawing.Point(8, 1808);
             this.gc_RebateUpdateTool.Name = "gc_RebateUpdateTool";
             this.gc_RebateUpdateTool.Size = new System.Drawing.Size(980, 220);
             this.gc_Time.MainView = this.gv_Time;
             this.gc_Time.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gv_Time });
-            this.gc_Time.Location = new System.Drawing.Point(8, 1908);
+            this.gc_Time.Location = new System.Drawing.Point(8, 2036);
             this.gc_Time.Name = "gc_Time";
             this.gc_Time.Size = new System.Drawing.Size(980, 220);
             this.gv_Time.GridControl = this.gc_Time;
             this.gv_Time.Name = "gv_Time";
             this.gc_theodoi.MainView = this.gv_theodoi;
             this.gc_theodoi.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gv_theodoi });
-            this.gc_theodoi.Location = new System.Drawing.Point(8, 2136);
+            this.gc_theodoi.Location = new System.Drawing.Point(8, 2264);
             this.gc_theodoi.Name = "gc_theodoi";
             this.gc_theodoi.Size = new System.Drawing.Size(980, 220);
             this.gv_theodoi.GridControl = this.gc_theodoi;
             this.gv_theodoi.Name = "gv_theodoi";
-            this.gcl_check_Duyet.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.rn_BenXuatHD_TheoDoi, this.rn_FeeType, this.rn_NCC_Duyet, this.rn_NCC_theoDoi, this.rn_PM, this.rn_PM_PhuTrach_TheoDoi, this.rn_ReabateType, this.rn_Sourcetype, this.rn_Status, this.rp_HTTT_theodoi, this.rp_loaihang_theodoi, this.rp_loairebate_theodoi, this.rp_model_theodoi, this.rp_nganhhang_theodoi, this.rp_nguochiphi_theodoi, this.rp_nguoithuchien_theodoi, this.rp_nguontinh_theodoi, this.rp_nhanhang_theodoi, this.rp_trangthai_theodoi, this.btn_loaitru_dinhnghia, this.del_itemcode_dinhnghia, this.History_theodoi, this.rn_XoaKhungThoiGian });
-            this.gcl_check_Duyet.Location = new System.Drawing.Point(8, 2364);
+            this.gcl_check_Duyet.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.rn_BenXuatHD_TheoDoi, this.rn_FeeType, this.rn_NCC_Duyet, this.rn_NCC_theoDoi, this.rn_PM, this.rn_PM_PhuTrach_TheoDoi, this.rn_ReabateType, this.rn_Sourcetype, this.rn_Status, this.rp_HTTT_theodoi, this.rp_loaihang_theodoi, this.rp_loairebate_theodoi, this.rp_model_theodoi, this.rp_nganhhang_theodoi, this.rp_nguochiphi_theodoi, this.rp_nguoithuchien_theodoi, this.rp_nguontinh_theodoi, this.rp_nhanhang_theodoi, this.rp_trangthai_theodoi, this.btn_loaitru_dinhnghia, this.del_itemcode_dinhnghia, this.Chk_history_Duyet, this.History_theodoi, this.rn_XoaKhungThoiGian });
+            this.gcl_check_Duyet.Location = new System.Drawing.Point(8, 2492);
             this.gcl_check_Duyet.Name = "gcl_check_Duyet";
             this.gcl_check_Duyet.Size = new System.Drawing.Size(980, 220);
             this.rn_BenXuatHD_TheoDoi.Name = "rn_BenXuatHD_TheoDoi";
@@ -607,6 +614,7 @@ namespace POSClient.Form
             this.rp_trangthai_theodoi.Name = "rp_trangthai_theodoi";
             this.btn_loaitru_dinhnghia.Name = "btn_loaitru_dinhnghia";
             this.del_itemcode_dinhnghia.Name = "del_itemcode_dinhnghia";
+            this.Chk_history_Duyet.Name = "Chk_history_Duyet";
             this.History_theodoi.Name = "History_theodoi";
             this.rn_XoaKhungThoiGian.Name = "rn_XoaKhungThoiGian";
             this.slk_nganhhang_dinhnghia.EditValueChanged += this.slk_nganhhang_dinhnghia_EditValueChanged;
@@ -630,6 +638,8 @@ namespace POSClient.Form
             this.cbo_TrangThai_Duyet.EditValueChanged += this.cbo_TrangThai_Duyet_EditValueChanged;
             this.gv_RebateDuyet.CustomDrawRowIndicator += this.gv_RebateDuyet_CustomDrawRowIndicator;
             this.btn_ChitietRebate_Duyet.Click += this.btn_ChitietRebate_Duyet_Click;
+            this.Chk_history_Duyet.ButtonPressed += this.Chk_history_Duyet_ButtonPressed;
+            this.Chk_history_Duyet.ButtonClick += this.Chk_history_Duyet_ButtonClick;
             this.btn_search_theodoi.Click += this.btn_search_theodoi_Click;
             this.btn_detail_theodoi.Click += this.btn_detail_theodoi_Click;
             this.History_theodoi.ButtonPressed += this.History_theodoi_ButtonPressed;
@@ -663,6 +673,7 @@ namespace POSClient.Form
             this.Controls.Add(this.gc_SanPhamApDung);
             this.Controls.Add(this.gc_ThongTinUpdate);
             this.Controls.Add(this.gc_dinhnghia);
+            this.Controls.Add(this.xtraTabControl1);
             this.Controls.Add(this.btn_Chinhsua_Rebate_TheoDoi);
             this.Controls.Add(this.btn_Clean_Imei_LoaiTru);
             this.Controls.Add(this.btn_Template_Imei_LoaiTru);
@@ -757,7 +768,8 @@ namespace POSClient.Form
             this.Controls.Add(this.btn_msp_dinhnghia);
             this.Controls.Add(this.btn_msp_loaitru_dinhnghia);
             this.Controls.Add(this.slk_nguontinh_dinhnghia);
-            this.ClientSize = new System.Drawing.Size(1000, 2600);
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Name = "POS356_1";
             this.Text = "POS356_1";
         }

@@ -8,6 +8,11 @@ namespace POSClient.Form
 {
     public partial class POS356_5 : DevExpress.XtraEditors.XtraForm
     {
+        private void POS356_5_Load(object sender, EventArgs e)
+        {
+            loadCombox();
+        }
+
         /// <summary>
         /// The lookups of the screen, from the same sp_loadcombobox_rebate answer POS356_1 reads:
         /// table 4 the PMs, 5 the suppliers, 9 the statuses.

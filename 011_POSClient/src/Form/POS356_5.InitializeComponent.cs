@@ -203,6 +203,7 @@ namespace POSClient.Form
             this.btn_delete_dieukien.ButtonPressed += this.btn_delete_dieukien_ButtonPressed;
             this.rn_AddRebate.ButtonPressed += this.rn_AddRebate_ButtonPressed;
             this.rn_LoadMaGiaoDich.ButtonPressed += this.rn_LoadMaGiaoDich_ButtonPressed;
+            this.Load += this.POS356_5_Load;
             this.btn_Timkiem.Click += this.btn_Timkiem_Click;
             this.btn_Chitiet.Click += this.btn_Chitiet_Click;
             this.gc_Result_TimKiem.DoubleClick += this.gc_Result_TimKiem_DoubleClick;
@@ -234,6 +235,7 @@ namespace POSClient.Form
             this.Controls.Add(this.btn_Cancel);
             this.Controls.Add(this.Cbo_TrangThaiphanbo);
             this.Controls.Add(this.Btxt_ChooseRebate);
+            this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1000, 612);
             this.Name = "POS356_5";
             this.Text = "POS356_5";

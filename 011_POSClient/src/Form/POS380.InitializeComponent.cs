@@ -49,6 +49,7 @@ namespace POSClient.Form
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             this.btnDongBo = new DevExpress.XtraEditors.SimpleButton();
             this.btnHuy = new DevExpress.XtraEditors.SimpleButton();
             this.btnLuu = new DevExpress.XtraEditors.SimpleButton();
@@ -239,6 +240,7 @@ namespace POSClient.Form
             this.Controls.Add(this.btnLuu);
             this.Controls.Add(this.btnHuy);
             this.Controls.Add(this.btnDongBo);
+            this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1000, 640);
             this.Name = "POS380";
             this.Text = "POS380";

@@ -650,7 +650,8 @@ namespace POSClient.Form
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.groupBox2);
             this.Controls.Add(this.panel1);
-            this.ClientSize = new System.Drawing.Size(1000, 1476);
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Name = "POS380_2";
             this.Text = "POS380_2";
         }

@@ -566,6 +566,7 @@ namespace POSClient.Form
             this.btnHuy.Click += this.btnHuy_Click;
             this.btn_ChiTietPhieuLR.Click += this.btn_ChiTietPhieuLR_Click;
             this.FormClosing += this.POS383_FormClosing;
+            this.btnTaoMoi_Role.Click += this.btn_Click;
             this.Controls.Add(this.gC_ShopSearch);
             this.Controls.Add(this.gC_Shop);
             this.Controls.Add(this.gC_Role);
@@ -640,7 +641,8 @@ namespace POSClient.Form
             this.Controls.Add(this.txt_SanPham);
             this.Controls.Add(this.labelControl3);
             this.Controls.Add(this.groupBox2);
-            this.ClientSize = new System.Drawing.Size(1000, 1676);
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Name = "POS383";
             this.Text = "POS383";
         }

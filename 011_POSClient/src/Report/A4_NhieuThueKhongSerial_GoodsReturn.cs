@@ -66,7 +66,7 @@ namespace POSClient.Report
         private void lblTotalPriceWord_SummaryCalculated(object sender, DevExpress.XtraReports.UI.TextFormatEventArgs e)
         {
             // Spells out the accumulated g_Price, not the value the summary engine passes in.
-            e.Text = FunctionBounus.SoThanhChu_DangVM2(g_Price);
+            e.Text = FunctionBounus.SoThanhChu_SolteMex2(g_Price);
         }
 
         double SumMoney = 0;

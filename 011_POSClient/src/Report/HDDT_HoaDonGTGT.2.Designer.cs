@@ -173,7 +173,7 @@ namespace POSClient.Report
 
                 //gán lại chữ
                 double b_TongNo;
-                TienBangChu.Text = "Số tiền bằng chữ : " + SoThanhChu_DangVM2(double.TryParse(a_dt.Rows[0]["TienThanhToan"].ToString(), out b_TongNo) ? b_TongNo : 0);
+                TienBangChu.Text = "Số tiền bằng chữ : " + SoThanhChu_SolteMex2(double.TryParse(a_dt.Rows[0]["TienThanhToan"].ToString(), out b_TongNo) ? b_TongNo : 0);
                 if (Convert.ToDateTime(a_dt.Rows[0]["NgayKy"]) >= Convert.ToDateTime("2022-07-01 00:00:00.000"))
                 {
                     MauSo.Text = "";
@@ -264,7 +264,7 @@ namespace POSClient.Report
 
             //gán lại chữ
             double b_TongNo = 0;
-            TienBangChu.Text = "Số tiền bằng chữ : " + SoThanhChu_DangVM2(double.TryParse(a_dt.Rows[0]["TienThanhToan"].ToString(), out b_TongNo) ? b_TongNo : 0);
+            TienBangChu.Text = "Số tiền bằng chữ : " + SoThanhChu_SolteMex2(double.TryParse(a_dt.Rows[0]["TienThanhToan"].ToString(), out b_TongNo) ? b_TongNo : 0);
             if (Convert.ToDateTime(a_dt.Rows[0]["NgayKy"]) >= Convert.ToDateTime("2022-07-01 00:00:00.000"))
             {
                 MauSo.Text = "";

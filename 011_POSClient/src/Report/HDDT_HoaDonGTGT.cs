@@ -106,7 +106,7 @@ namespace POSClient.Report
         }
 
         #region Đọc số thành chữ
-        public string SoThanhChu_DangVM2(double Price)
+        public string SoThanhChu_SolteMex2(double Price)
         {
             // bien dung tam thoi 
             try

@@ -82,7 +82,7 @@ namespace POSClient.Report
             TienThanhToan.Text = a_dt.Rows[0]["TienThanhToan"].ToString();
             double dTT = 0;
             // If the total does not parse, 0 is used, so the words read "Không đồng".
-            TienBangChu.Text = SoThanhChu_DangVM2(double.TryParse(a_dt.Rows[0]["TienThanhToan"].ToString(), out dTT) ? dTT : 0);
+            TienBangChu.Text = SoThanhChu_SolteMex2(double.TryParse(a_dt.Rows[0]["TienThanhToan"].ToString(), out dTT) ? dTT : 0);
         }
 
          /// <summary>
@@ -90,7 +90,7 @@ namespace POSClient.Report
          /// format rounds to a whole number and gives an empty string for zero. Any exception
          /// returns an empty string, which leaves the label blank.
          /// </summary>
-         public string SoThanhChu_DangVM2(double Price)
+         public string SoThanhChu_SolteMex2(double Price)
         {
             try
             {

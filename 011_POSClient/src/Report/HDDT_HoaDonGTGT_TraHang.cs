@@ -75,7 +75,7 @@ namespace POSClient.Report
 
             double totatPaid = 0;
             // If the total does not parse, 0 is spelled, giving "Không đồng".
-            this.TienBangChu.Text = "Số tiền bằng chữ : " + SoThanhChu_DangVM2(double.TryParse(a_dt.Rows[0]["TienThanhToan"].ToString(), out totatPaid) ? totatPaid : 0);
+            this.TienBangChu.Text = "Số tiền bằng chữ : " + SoThanhChu_SolteMex2(double.TryParse(a_dt.Rows[0]["TienThanhToan"].ToString(), out totatPaid) ? totatPaid : 0);
 
 
             // Invoices signed on or after the cutoff get no form number. The negative marker "Âm"
@@ -159,7 +159,7 @@ namespace POSClient.Report
             this.BenMua.Text = _response.DLHDon.NDHDon.NMua.Ten;
             // Without a related invoice block the adjustment note stays empty.
             this.HoadonDieuChinh.Text = (_response.DLHDon.TTChung.TTHDLQuan != null) ? _response.DLHDon.TTChung.TTHDLQuan.GChu : "";
-            // The amount in words comes from the response as given. SoThanhChu_DangVM2 is not used
+            // The amount in words comes from the response as given. SoThanhChu_SolteMex2 is not used
             // here, so no "Âm" replacement happens on this path.
             this.TienBangChu.Text = "Số tiền bằng chữ : " + _response.DLHDon.NDHDon.TToan.TgTTTBChu;
             this.lblKyBoi.Text = "Ký bởi: " + _response.DLHDon.NDHDon.NBan.Ten + Environment.NewLine + "Ký ngày: " + _response.DLHDon.TTChung.NLap;
@@ -171,7 +171,7 @@ namespace POSClient.Report
         /// nghìn hai trăm ba mươi bốn đồng". Any exception is swallowed and yields an empty string,
         /// so the caption then shows no words.
         /// </summary>
-        public string SoThanhChu_DangVM2(double Price)
+        public string SoThanhChu_SolteMex2(double Price)
         {
             try
             {

@@ -299,7 +299,7 @@ namespace POSClient.Report
                 // If TienThanhToan does not parse as a double under the current culture, the words
                 // are built from 0 rather than failing. A negative parsed amount is passed through
                 // unchanged.
-                TienBangChu.Text = "Số tiền bằng chữ : " + SoThanhChu_DangVM2(double.TryParse(a_dt.Rows[0]["TienThanhToan"].ToString(), out d_TienThanhToan_Test) ? d_TienThanhToan_Test : 0);
+                TienBangChu.Text = "Số tiền bằng chữ : " + SoThanhChu_SolteMex2(double.TryParse(a_dt.Rows[0]["TienThanhToan"].ToString(), out d_TienThanhToan_Test) ? d_TienThanhToan_Test : 0);
 
 
                 // Here MauSo is decided by the signing date in NgayKy, overriding the value set

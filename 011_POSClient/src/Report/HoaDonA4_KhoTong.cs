@@ -76,7 +76,7 @@ namespace POSClient.Report
         private void lblTotalPriceWord_SummaryCalculated(object sender, TextFormatEventArgs e)
         {
             // This shows the grand total in Vietnamese words instead of the number.
-            e.Text = FunctionBounus.SoThanhChu_DangVM2(g_Price);
+            e.Text = FunctionBounus.SoThanhChu_SolteMex2(g_Price);
         }
     }
 }

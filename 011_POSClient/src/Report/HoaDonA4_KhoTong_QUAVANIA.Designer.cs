@@ -714,7 +714,7 @@ namespace POSClient.Report
 
         private void lblTotalPriceWord_SummaryCalculated(object sender, DevExpress.XtraReports.UI.TextFormatEventArgs e)
         {
-            e.Text = POSClient.Class.FunctionBounus.SoThanhChu_DangVM2(g_Price);
+            e.Text = POSClient.Class.FunctionBounus.SoThanhChu_SolteMex2(g_Price);
         }
 
         #endregion

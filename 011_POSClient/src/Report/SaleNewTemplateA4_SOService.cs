@@ -71,7 +71,7 @@ namespace POSClient.Report
 
         private void lblTotalPriceWord_SummaryCalculated(object sender, DevExpress.XtraReports.UI.TextFormatEventArgs e)
         {
-            e.Text = Class.FunctionBounus.SoThanhChu_DangVM2(this.g_Price);
+            e.Text = Class.FunctionBounus.SoThanhChu_SolteMex2(this.g_Price);
         }
     }
 }

@@ -73,7 +73,7 @@ namespace POSClient.Report
         private void lblTotalPriceWord_SummaryCalculated(object sender, TextFormatEventArgs e)
         {
             // Prints the accumulated sum in words in place of the bound number.
-            e.Text = FunctionBounus.SoThanhChu_DangVM2(g_Price);
+            e.Text = FunctionBounus.SoThanhChu_SolteMex2(g_Price);
         }
 
     }

@@ -62,9 +62,9 @@ namespace POSClient.Report
 
         private void lblTotalPriceWord_SummaryCalculated(object sender, TextFormatEventArgs e)
         {
-            // Replaces the numeric summary text with SoThanhChu_DangVM2 applied to the running
+            // Replaces the numeric summary text with SoThanhChu_SolteMex2 applied to the running
             // total for the page.
-            e.Text = POSClient.Class.FunctionBounus.SoThanhChu_DangVM2(g_Price);
+            e.Text = POSClient.Class.FunctionBounus.SoThanhChu_SolteMex2(g_Price);
         }
     }
 }

@@ -25,10 +25,6 @@ namespace CRMClient.Form.Admin
             this.lblGhiChu = new DevExpress.XtraEditors.LabelControl();
             this.memGhiChu = new DevExpress.XtraEditors.MemoEdit();
             this.btnLuu = new DevExpress.XtraEditors.SimpleButton();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtSoPhieuBH)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeCuaHang)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.memGhiChu)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -102,10 +98,6 @@ namespace CRMClient.Form.Admin
             this.Name = "frmDoiCuaHangTraMay";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Tool Đổi Cửa Hàng Trả Máy";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtSoPhieuBH)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeCuaHang)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.memGhiChu)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);
             this.ResumeLayout(false);
 

@@ -29,10 +29,6 @@ namespace CRMClient.Form.Admin
             this.btnTim = new DevExpress.XtraEditors.SimpleButton();
             this.gcKetQua = new DevExpress.XtraGrid.GridControl();
             this.gvKetQua = new DevExpress.XtraGrid.Views.Grid.GridView();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtFile)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteTuNgay)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteDenNgay)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
@@ -144,10 +140,6 @@ namespace CRMClient.Form.Admin
             this.Name = "frmImportInstalledTool";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Import Imei Cài Tool";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtFile)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteTuNgay)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteDenNgay)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);

@@ -19,7 +19,6 @@ namespace CRMClient.Form.Admin
         {
             this.pnlTieuChi = new DevExpress.XtraEditors.PanelControl();
             this.lblThongBao = new DevExpress.XtraEditors.LabelControl();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -47,7 +46,6 @@ namespace CRMClient.Form.Admin
             this.Name = "frmMoKhoaManHinhThanhToan";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Tool Mở Khóa Màn Hình Thanh Toán";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);
             this.ResumeLayout(false);
 

@@ -23,9 +23,6 @@ namespace CRMClient.Form.Admin
             this.lblGhiChu = new DevExpress.XtraEditors.LabelControl();
             this.memGhiChu = new DevExpress.XtraEditors.MemoEdit();
             this.btnLuu = new DevExpress.XtraEditors.SimpleButton();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtImei)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.memGhiChu)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -84,9 +81,6 @@ namespace CRMClient.Form.Admin
             this.Name = "frmToolMoChanImeiSSD";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Tool Mở Chặn Imei SSD";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtImei)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.memGhiChu)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);
             this.ResumeLayout(false);
 

@@ -28,10 +28,6 @@ namespace CRMClient.Form.Assign
             this.btnXoa = new DevExpress.XtraEditors.SimpleButton();
             this.gcKetQua = new DevExpress.XtraGrid.GridControl();
             this.gvKetQua = new DevExpress.XtraGrid.Views.Grid.GridView();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeHang)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeNhomHangBH)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeHinhThucBH)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
@@ -128,10 +124,6 @@ namespace CRMClient.Form.Assign
             this.Controls.Add(this.gcKetQua);
             this.Controls.Add(this.pnlTieuChi);
             this.Name = "MThoiGianCamKet_UC";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeHang)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeNhomHangBH)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeHinhThucBH)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);

@@ -26,9 +26,6 @@ namespace CRMClient.Form.BraneRel
             this.btnHuy = new DevExpress.XtraEditors.SimpleButton();
             this.gcKetQua = new DevExpress.XtraGrid.GridControl();
             this.gvKetQua = new DevExpress.XtraGrid.Views.Grid.GridView();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtMaBBBG)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtLyDo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
@@ -114,9 +111,6 @@ namespace CRMClient.Form.BraneRel
             this.Name = "frmBanGiaoDacBiet_BraneRel";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Hủy BBBG TTDVSC";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtMaBBBG)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtLyDo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);

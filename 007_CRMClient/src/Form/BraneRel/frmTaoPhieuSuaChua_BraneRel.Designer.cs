@@ -35,15 +35,6 @@ namespace CRMClient.Form.BraneRel
             this.lblMoTaLoi = new DevExpress.XtraEditors.LabelControl();
             this.memMoTaLoi = new DevExpress.XtraEditors.MemoEdit();
             this.btnLuu = new DevExpress.XtraEditors.SimpleButton();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeTTSuaChua)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtImei)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtMaSanPham)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtTenSanPham)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtTenKH)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtSDT)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtDiaChi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.memMoTaLoi)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -192,15 +183,6 @@ namespace CRMClient.Form.BraneRel
             this.Name = "frmTaoPhieuSuaChua_BraneRel";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Tạo Phiếu Sửa Chữa TTDVSC";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeTTSuaChua)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtImei)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtMaSanPham)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtTenSanPham)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtTenKH)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtSDT)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtDiaChi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.memMoTaLoi)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);
             this.ResumeLayout(false);
 

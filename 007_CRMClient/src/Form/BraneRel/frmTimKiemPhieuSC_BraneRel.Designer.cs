@@ -33,13 +33,6 @@ namespace CRMClient.Form.BraneRel
             this.btnTim = new DevExpress.XtraEditors.SimpleButton();
             this.gcKetQua = new DevExpress.XtraGrid.GridControl();
             this.gvKetQua = new DevExpress.XtraGrid.Views.Grid.GridView();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtSoPhieu)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtImei)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtSDT)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeTrangThai)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteTuNgay)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteDenNgay)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
@@ -178,13 +171,6 @@ namespace CRMClient.Form.BraneRel
             this.Name = "frmTimKiemPhieuSC_BraneRel";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Tìm Kiếm Phiếu Sửa Chữa TTDVSC";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtSoPhieu)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtImei)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtSDT)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeTrangThai)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteTuNgay)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteDenNgay)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);

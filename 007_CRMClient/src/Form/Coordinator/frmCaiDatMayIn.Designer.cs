@@ -21,8 +21,6 @@ namespace CRMClient.Form.Coordinator
             this.lblMayIn = new DevExpress.XtraEditors.LabelControl();
             this.lkeMayIn = new DevExpress.XtraEditors.LookUpEdit();
             this.btnLuu = new DevExpress.XtraEditors.SimpleButton();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeMayIn)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -66,8 +64,6 @@ namespace CRMClient.Form.Coordinator
             this.Name = "frmCaiDatMayIn";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Cài Đặt Máy In";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeMayIn)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);
             this.ResumeLayout(false);
 

@@ -23,8 +23,6 @@ namespace CRMClient.Form.Delivery
             this.btnLuu = new DevExpress.XtraEditors.SimpleButton();
             this.gcKetQua = new DevExpress.XtraGrid.GridControl();
             this.gvKetQua = new DevExpress.XtraGrid.Views.Grid.GridView();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cceMoTaLoi)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
@@ -86,8 +84,6 @@ namespace CRMClient.Form.Delivery
             this.Name = "CapNhatMmotaloiPBH";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Cập Nhật Mô Tả Lỗi";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cceMoTaLoi)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);

@@ -216,6 +216,9 @@ namespace CRMClient.Form.Delivery
             this.gridviewTrai_colSoImeiMoi});
             this.gridviewTrai.GridControl = this.gridControlTrai;
             this.gridviewTrai.Name = "gridviewTrai";
+            this.gridviewTrai.GroupCount = 1;
+            this.gridviewTrai.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
+            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.gridviewTrai_gcRecivie, DevExpress.Data.ColumnSortOrder.Ascending)});
             this.gridviewTrai.DoubleClick += new System.EventHandler(this.gridviewTrai_DoubleClick);
             this.gridviewTrai.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gridviewTrai_KeyDown);
             this.gridviewTrai.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.gridviewTrai_CustomDrawRowIndicator);
@@ -224,16 +227,16 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewTrai_colSoImei
             // 
-            this.gridviewTrai_colSoImei.Caption = "So Imei";
-            this.gridviewTrai_colSoImei.FieldName = "SoImei";
+            this.gridviewTrai_colSoImei.Caption = "imei";
+            this.gridviewTrai_colSoImei.FieldName = "imei";
             this.gridviewTrai_colSoImei.Name = "gridviewTrai_colSoImei";
             this.gridviewTrai_colSoImei.Visible = true;
             this.gridviewTrai_colSoImei.VisibleIndex = 0;
             // 
             // gridviewTrai_colSoPhieuBH
             // 
-            this.gridviewTrai_colSoPhieuBH.Caption = "So Phieu BH";
-            this.gridviewTrai_colSoPhieuBH.FieldName = "SoPhieuBH";
+            this.gridviewTrai_colSoPhieuBH.Caption = "So Phieu";
+            this.gridviewTrai_colSoPhieuBH.FieldName = "SoPhieu";
             this.gridviewTrai_colSoPhieuBH.Name = "gridviewTrai_colSoPhieuBH";
             this.gridviewTrai_colSoPhieuBH.Visible = true;
             this.gridviewTrai_colSoPhieuBH.VisibleIndex = 1;
@@ -290,11 +293,12 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewTrai_gcRecivie
             // 
-            this.gridviewTrai_gcRecivie.Caption = "Recivie";
-            this.gridviewTrai_gcRecivie.FieldName = "Recivie";
+            this.gridviewTrai_gcRecivie.Caption = "Place";
+            this.gridviewTrai_gcRecivie.FieldName = "Place";
             this.gridviewTrai_gcRecivie.Name = "gridviewTrai_gcRecivie";
             this.gridviewTrai_gcRecivie.Visible = true;
             this.gridviewTrai_gcRecivie.VisibleIndex = 4;
+            this.gridviewTrai_gcRecivie.GroupIndex = 0;
             // 
             // gcGiaoNhan
             // 
@@ -394,8 +398,8 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewTrai_colSP
             // 
-            this.gridviewTrai_colSP.Caption = "SP";
-            this.gridviewTrai_colSP.FieldName = "SP";
+            this.gridviewTrai_colSP.Caption = "San Pham";
+            this.gridviewTrai_colSP.FieldName = "SanPham";
             this.gridviewTrai_colSP.Name = "gridviewTrai_colSP";
             this.gridviewTrai_colSP.Visible = true;
             this.gridviewTrai_colSP.VisibleIndex = 5;
@@ -410,8 +414,8 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewTrai_colGroupBienNhan
             // 
-            this.gridviewTrai_colGroupBienNhan.Caption = "Group Bien Nhan";
-            this.gridviewTrai_colGroupBienNhan.FieldName = "GroupBienNhan";
+            this.gridviewTrai_colGroupBienNhan.Caption = "So Bien Nhan";
+            this.gridviewTrai_colGroupBienNhan.FieldName = "SoBienNhan";
             this.gridviewTrai_colGroupBienNhan.Name = "gridviewTrai_colGroupBienNhan";
             this.gridviewTrai_colGroupBienNhan.Visible = true;
             this.gridviewTrai_colGroupBienNhan.VisibleIndex = 7;
@@ -424,8 +428,8 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewTrai_colGroupManu
             // 
-            this.gridviewTrai_colGroupManu.Caption = "Group Manu";
-            this.gridviewTrai_colGroupManu.FieldName = "GroupManu";
+            this.gridviewTrai_colGroupManu.Caption = "Hang";
+            this.gridviewTrai_colGroupManu.FieldName = "Hang";
             this.gridviewTrai_colGroupManu.Name = "gridviewTrai_colGroupManu";
             this.gridviewTrai_colGroupManu.Visible = true;
             this.gridviewTrai_colGroupManu.VisibleIndex = 8;
@@ -446,8 +450,8 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewTrai_colHTBH
             // 
-            this.gridviewTrai_colHTBH.Caption = "HTBH";
-            this.gridviewTrai_colHTBH.FieldName = "HTBH";
+            this.gridviewTrai_colHTBH.Caption = "HThuc BH";
+            this.gridviewTrai_colHTBH.FieldName = "HThucBH";
             this.gridviewTrai_colHTBH.Name = "gridviewTrai_colHTBH";
             this.gridviewTrai_colHTBH.Visible = true;
             this.gridviewTrai_colHTBH.VisibleIndex = 9;
@@ -476,9 +480,10 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewTrai_colKiemTra
             // 
-            this.gridviewTrai_colKiemTra.Caption = "Kiem Tra";
-            this.gridviewTrai_colKiemTra.FieldName = "KiemTra";
+            this.gridviewTrai_colKiemTra.Caption = "Kiem Tra Ngoai Quan";
+            this.gridviewTrai_colKiemTra.FieldName = "KiemTraNgoaiQuan";
             this.gridviewTrai_colKiemTra.Name = "gridviewTrai_colKiemTra";
+            this.gridviewTrai_colKiemTra.ColumnEdit = this.btnKiemTraNgoaiQuan;
             this.gridviewTrai_colKiemTra.Visible = true;
             this.gridviewTrai_colKiemTra.VisibleIndex = 12;
             // 
@@ -550,16 +555,16 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewTrai_colSoImei2
             // 
-            this.gridviewTrai_colSoImei2.Caption = "Soimei2";
-            this.gridviewTrai_colSoImei2.FieldName = "Soimei2";
+            this.gridviewTrai_colSoImei2.Caption = "imei2";
+            this.gridviewTrai_colSoImei2.FieldName = "imei2";
             this.gridviewTrai_colSoImei2.Name = "gridviewTrai_colSoImei2";
             this.gridviewTrai_colSoImei2.Visible = true;
             this.gridviewTrai_colSoImei2.VisibleIndex = 18;
             // 
             // gridviewTrai_colSoImeiMoi
             // 
-            this.gridviewTrai_colSoImeiMoi.Caption = "So Imei Moi";
-            this.gridviewTrai_colSoImeiMoi.FieldName = "SoImeiMoi";
+            this.gridviewTrai_colSoImeiMoi.Caption = "imeimoi";
+            this.gridviewTrai_colSoImeiMoi.FieldName = "imeimoi";
             this.gridviewTrai_colSoImeiMoi.Name = "gridviewTrai_colSoImeiMoi";
             this.gridviewTrai_colSoImeiMoi.Visible = true;
             this.gridviewTrai_colSoImeiMoi.VisibleIndex = 19;
@@ -635,6 +640,9 @@ namespace CRMClient.Form.Delivery
             this.gridviewPhai_colTinhTrangLuu});
             this.gridviewPhai.GridControl = this.gridControlPhai;
             this.gridviewPhai.Name = "gridviewPhai";
+            this.gridviewPhai.GroupCount = 1;
+            this.gridviewPhai.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
+            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.gridviewPhai_gcRecivie, DevExpress.Data.ColumnSortOrder.Ascending)});
             this.gridviewPhai.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.gridviewPhai_RowCellClick);
             this.gridviewPhai.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.gridviewPhai_CustomDrawRowIndicator);
             this.gridviewPhai.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gridviewPhai_RowCellStyle);
@@ -642,56 +650,57 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewPhai_colGroupBienNhan
             // 
-            this.gridviewPhai_colGroupBienNhan.Caption = "Group Bien Nhan";
-            this.gridviewPhai_colGroupBienNhan.FieldName = "GroupBienNhan";
+            this.gridviewPhai_colGroupBienNhan.Caption = "So Bien Nhan";
+            this.gridviewPhai_colGroupBienNhan.FieldName = "SoBienNhan";
             this.gridviewPhai_colGroupBienNhan.Name = "gridviewPhai_colGroupBienNhan";
             this.gridviewPhai_colGroupBienNhan.Visible = true;
             this.gridviewPhai_colGroupBienNhan.VisibleIndex = 0;
             // 
             // gridviewPhai_gcRecivie
             // 
-            this.gridviewPhai_gcRecivie.Caption = "Recivie";
-            this.gridviewPhai_gcRecivie.FieldName = "Recivie";
+            this.gridviewPhai_gcRecivie.Caption = "Place";
+            this.gridviewPhai_gcRecivie.FieldName = "Place";
             this.gridviewPhai_gcRecivie.Name = "gridviewPhai_gcRecivie";
             this.gridviewPhai_gcRecivie.Visible = true;
             this.gridviewPhai_gcRecivie.VisibleIndex = 1;
+            this.gridviewPhai_gcRecivie.GroupIndex = 0;
             // 
             // gridviewPhai_colSoPhieuBH
             // 
-            this.gridviewPhai_colSoPhieuBH.Caption = "So Phieu BH";
-            this.gridviewPhai_colSoPhieuBH.FieldName = "SoPhieuBH";
+            this.gridviewPhai_colSoPhieuBH.Caption = "So Phieu";
+            this.gridviewPhai_colSoPhieuBH.FieldName = "SoPhieu";
             this.gridviewPhai_colSoPhieuBH.Name = "gridviewPhai_colSoPhieuBH";
             this.gridviewPhai_colSoPhieuBH.Visible = true;
             this.gridviewPhai_colSoPhieuBH.VisibleIndex = 2;
             // 
             // gridviewPhai_colSoImei
             // 
-            this.gridviewPhai_colSoImei.Caption = "So Imei";
-            this.gridviewPhai_colSoImei.FieldName = "SoImei";
+            this.gridviewPhai_colSoImei.Caption = "imei";
+            this.gridviewPhai_colSoImei.FieldName = "imei";
             this.gridviewPhai_colSoImei.Name = "gridviewPhai_colSoImei";
             this.gridviewPhai_colSoImei.Visible = true;
             this.gridviewPhai_colSoImei.VisibleIndex = 3;
             // 
             // gridviewPhai_colSoImei2
             // 
-            this.gridviewPhai_colSoImei2.Caption = "Soimei2";
-            this.gridviewPhai_colSoImei2.FieldName = "Soimei2";
+            this.gridviewPhai_colSoImei2.Caption = "imei2";
+            this.gridviewPhai_colSoImei2.FieldName = "imei2";
             this.gridviewPhai_colSoImei2.Name = "gridviewPhai_colSoImei2";
             this.gridviewPhai_colSoImei2.Visible = true;
             this.gridviewPhai_colSoImei2.VisibleIndex = 4;
             // 
             // gridviewPhai_colSoImeiMoi
             // 
-            this.gridviewPhai_colSoImeiMoi.Caption = "So Imei Moi";
-            this.gridviewPhai_colSoImeiMoi.FieldName = "SoImeiMoi";
+            this.gridviewPhai_colSoImeiMoi.Caption = "imeimoi";
+            this.gridviewPhai_colSoImeiMoi.FieldName = "imeimoi";
             this.gridviewPhai_colSoImeiMoi.Name = "gridviewPhai_colSoImeiMoi";
             this.gridviewPhai_colSoImeiMoi.Visible = true;
             this.gridviewPhai_colSoImeiMoi.VisibleIndex = 5;
             // 
             // gridviewPhai_colSP
             // 
-            this.gridviewPhai_colSP.Caption = "SP";
-            this.gridviewPhai_colSP.FieldName = "SP";
+            this.gridviewPhai_colSP.Caption = "San Pham";
+            this.gridviewPhai_colSP.FieldName = "SanPham";
             this.gridviewPhai_colSP.Name = "gridviewPhai_colSP";
             this.gridviewPhai_colSP.Visible = true;
             this.gridviewPhai_colSP.VisibleIndex = 6;
@@ -706,8 +715,8 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewPhai_colHTBH
             // 
-            this.gridviewPhai_colHTBH.Caption = "HTBH";
-            this.gridviewPhai_colHTBH.FieldName = "HTBH";
+            this.gridviewPhai_colHTBH.Caption = "HThuc BH";
+            this.gridviewPhai_colHTBH.FieldName = "HThucBH";
             this.gridviewPhai_colHTBH.Name = "gridviewPhai_colHTBH";
             this.gridviewPhai_colHTBH.Visible = true;
             this.gridviewPhai_colHTBH.VisibleIndex = 8;
@@ -754,8 +763,8 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewPhai_colKiemTra
             // 
-            this.gridviewPhai_colKiemTra.Caption = "Kiem Tra";
-            this.gridviewPhai_colKiemTra.FieldName = "KiemTra";
+            this.gridviewPhai_colKiemTra.Caption = "Kiem Tra Ngoai Quan";
+            this.gridviewPhai_colKiemTra.FieldName = "KiemTraNgoaiQuan";
             this.gridviewPhai_colKiemTra.Name = "gridviewPhai_colKiemTra";
             this.gridviewPhai_colKiemTra.Visible = true;
             this.gridviewPhai_colKiemTra.VisibleIndex = 14;
@@ -819,8 +828,8 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewPhai_colGroupManu
             // 
-            this.gridviewPhai_colGroupManu.Caption = "Group Manu";
-            this.gridviewPhai_colGroupManu.FieldName = "GroupManu";
+            this.gridviewPhai_colGroupManu.Caption = "Hang";
+            this.gridviewPhai_colGroupManu.FieldName = "Hang";
             this.gridviewPhai_colGroupManu.Name = "gridviewPhai_colGroupManu";
             this.gridviewPhai_colGroupManu.Visible = true;
             this.gridviewPhai_colGroupManu.VisibleIndex = 19;

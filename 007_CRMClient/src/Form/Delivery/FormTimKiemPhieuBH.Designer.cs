@@ -31,12 +31,6 @@ namespace CRMClient.Form.Delivery
             this.btnTim = new DevExpress.XtraEditors.SimpleButton();
             this.gcKetQua = new DevExpress.XtraGrid.GridControl();
             this.gvKetQua = new DevExpress.XtraGrid.Views.Grid.GridView();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtSoPhieuBH)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtImei)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtSDT)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteTuNgay)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteDenNgay)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
@@ -161,12 +155,6 @@ namespace CRMClient.Form.Delivery
             this.Name = "FormTimKiemPhieuBH";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Tìm Kiếm Phiếu BH";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtSoPhieuBH)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtImei)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtSDT)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteTuNgay)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteDenNgay)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);

@@ -21,8 +21,6 @@ namespace CRMClient.Form.Delivery
             this.lblSoPhieuBH = new DevExpress.XtraEditors.LabelControl();
             this.txtSoPhieuBH = new DevExpress.XtraEditors.TextEdit();
             this.btnXacNhan = new DevExpress.XtraEditors.SimpleButton();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtSoPhieuBH)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -66,8 +64,6 @@ namespace CRMClient.Form.Delivery
             this.Name = "FormXacNhanHangTraMay";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Xác Nhận Hãng Trả Máy";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtSoPhieuBH)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);
             this.ResumeLayout(false);
 

@@ -21,8 +21,6 @@ namespace CRMClient.Form.Delivery
             this.lblNguyenNhan = new DevExpress.XtraEditors.LabelControl();
             this.memNguyenNhan = new DevExpress.XtraEditors.MemoEdit();
             this.btnDongY = new DevExpress.XtraEditors.SimpleButton();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.memNguyenNhan)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -66,8 +64,6 @@ namespace CRMClient.Form.Delivery
             this.Name = "NhapNguyenNhanChonHoaToc";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Nguyên Nhân Chọn Hỏa Tốc";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.memNguyenNhan)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);
             this.ResumeLayout(false);
 

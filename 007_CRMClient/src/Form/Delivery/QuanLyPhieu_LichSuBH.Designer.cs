@@ -21,7 +21,6 @@ namespace CRMClient.Form.Delivery
             this.lblTieuDe = new DevExpress.XtraEditors.LabelControl();
             this.gcKetQua = new DevExpress.XtraGrid.GridControl();
             this.gvKetQua = new DevExpress.XtraGrid.Views.Grid.GridView();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
@@ -67,7 +66,6 @@ namespace CRMClient.Form.Delivery
             this.Name = "QuanLyPhieu_LichSuBH";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Lịch Sử Bảo Hành";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);

@@ -27,11 +27,6 @@ namespace CRMClient.Form.Delivery
             this.lblGhiChu = new DevExpress.XtraEditors.LabelControl();
             this.txtGhiChu = new DevExpress.XtraEditors.TextEdit();
             this.btnDongY = new DevExpress.XtraEditors.SimpleButton();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtBuocKiemTra)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtKetLuan)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtMaLinhKien)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtGhiChu)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -120,11 +115,6 @@ namespace CRMClient.Form.Delivery
             this.Name = "ThongTinTuHang";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Thông Tin Từ Hãng";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtBuocKiemTra)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtKetLuan)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtMaLinhKien)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtGhiChu)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);
             this.ResumeLayout(false);
 

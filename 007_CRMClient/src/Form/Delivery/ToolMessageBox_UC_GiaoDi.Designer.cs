@@ -21,7 +21,6 @@ namespace CRMClient.Form.Delivery
             this.lblThongBao = new DevExpress.XtraEditors.LabelControl();
             this.btnDongY = new DevExpress.XtraEditors.SimpleButton();
             this.btnHuy = new DevExpress.XtraEditors.SimpleButton();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -67,7 +66,6 @@ namespace CRMClient.Form.Delivery
             this.Name = "ToolMessageBox_UC_GiaoDi";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Thông Báo";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);
             this.ResumeLayout(false);
 

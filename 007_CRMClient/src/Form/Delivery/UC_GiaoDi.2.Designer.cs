@@ -300,62 +300,66 @@ namespace CRMClient.Form.Delivery
             this.gridviewTrai_colMoTaLoi});
             this.gridviewTrai.GridControl = this.gridControlTrai;
             this.gridviewTrai.Name = "gridviewTrai";
+            this.gridviewTrai.GroupCount = 1;
+            this.gridviewTrai.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
+            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.gridviewTrai_gcRecivie, DevExpress.Data.ColumnSortOrder.Ascending)});
             this.gridviewTrai.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.gridviewTrai_CustomDrawRowIndicator);
             this.gridviewTrai.CustomDrawFooterCell += new DevExpress.XtraGrid.Views.Grid.FooterCellCustomDrawEventHandler(this.gridviewTrai_CustomDrawFooterCell);
             this.gridviewTrai.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.gridviewTrai_RowCellClick);
             // 
             // gridviewTrai_colGroupBienNhan
             // 
-            this.gridviewTrai_colGroupBienNhan.Caption = "Group Bien Nhan";
-            this.gridviewTrai_colGroupBienNhan.FieldName = "GroupBienNhan";
+            this.gridviewTrai_colGroupBienNhan.Caption = "Ma BBBG";
+            this.gridviewTrai_colGroupBienNhan.FieldName = "MaBBBG";
             this.gridviewTrai_colGroupBienNhan.Name = "gridviewTrai_colGroupBienNhan";
             this.gridviewTrai_colGroupBienNhan.Visible = true;
             this.gridviewTrai_colGroupBienNhan.VisibleIndex = 0;
             // 
             // gridviewTrai_gcRecivie
             // 
-            this.gridviewTrai_gcRecivie.Caption = "Recivie";
-            this.gridviewTrai_gcRecivie.FieldName = "Recivie";
+            this.gridviewTrai_gcRecivie.Caption = "Noi Nhan";
+            this.gridviewTrai_gcRecivie.FieldName = "NoiNhan";
             this.gridviewTrai_gcRecivie.Name = "gridviewTrai_gcRecivie";
             this.gridviewTrai_gcRecivie.Visible = true;
             this.gridviewTrai_gcRecivie.VisibleIndex = 1;
+            this.gridviewTrai_gcRecivie.GroupIndex = 0;
             // 
             // gridviewTrai_colSoPhieuBH
             // 
-            this.gridviewTrai_colSoPhieuBH.Caption = "So Phieu BH";
-            this.gridviewTrai_colSoPhieuBH.FieldName = "SoPhieuBH";
+            this.gridviewTrai_colSoPhieuBH.Caption = "Ma Phieu BH";
+            this.gridviewTrai_colSoPhieuBH.FieldName = "MaPhieuBH";
             this.gridviewTrai_colSoPhieuBH.Name = "gridviewTrai_colSoPhieuBH";
             this.gridviewTrai_colSoPhieuBH.Visible = true;
             this.gridviewTrai_colSoPhieuBH.VisibleIndex = 2;
             // 
             // gridviewTrai_colSoImei
             // 
-            this.gridviewTrai_colSoImei.Caption = "So Imei";
-            this.gridviewTrai_colSoImei.FieldName = "SoImei";
+            this.gridviewTrai_colSoImei.Caption = "Imei";
+            this.gridviewTrai_colSoImei.FieldName = "Imei";
             this.gridviewTrai_colSoImei.Name = "gridviewTrai_colSoImei";
             this.gridviewTrai_colSoImei.Visible = true;
             this.gridviewTrai_colSoImei.VisibleIndex = 3;
             // 
             // gridviewTrai_colSoImei2
             // 
-            this.gridviewTrai_colSoImei2.Caption = "Soimei2";
-            this.gridviewTrai_colSoImei2.FieldName = "Soimei2";
+            this.gridviewTrai_colSoImei2.Caption = "Imei2";
+            this.gridviewTrai_colSoImei2.FieldName = "Imei2";
             this.gridviewTrai_colSoImei2.Name = "gridviewTrai_colSoImei2";
             this.gridviewTrai_colSoImei2.Visible = true;
             this.gridviewTrai_colSoImei2.VisibleIndex = 4;
             // 
             // gridviewTrai_colSoImeiMoi
             // 
-            this.gridviewTrai_colSoImeiMoi.Caption = "So Imei Moi";
-            this.gridviewTrai_colSoImeiMoi.FieldName = "SoImeiMoi";
+            this.gridviewTrai_colSoImeiMoi.Caption = "Imei Moi";
+            this.gridviewTrai_colSoImeiMoi.FieldName = "ImeiMoi";
             this.gridviewTrai_colSoImeiMoi.Name = "gridviewTrai_colSoImeiMoi";
             this.gridviewTrai_colSoImeiMoi.Visible = true;
             this.gridviewTrai_colSoImeiMoi.VisibleIndex = 5;
             // 
             // gridviewTrai_colSP
             // 
-            this.gridviewTrai_colSP.Caption = "SP";
-            this.gridviewTrai_colSP.FieldName = "SP";
+            this.gridviewTrai_colSP.Caption = "Ten SP";
+            this.gridviewTrai_colSP.FieldName = "TenSP";
             this.gridviewTrai_colSP.Name = "gridviewTrai_colSP";
             this.gridviewTrai_colSP.Visible = true;
             this.gridviewTrai_colSP.VisibleIndex = 6;
@@ -370,16 +374,16 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewTrai_colHTBH
             // 
-            this.gridviewTrai_colHTBH.Caption = "HTBH";
-            this.gridviewTrai_colHTBH.FieldName = "HTBH";
+            this.gridviewTrai_colHTBH.Caption = "Hinh Thuc Bao Hanh";
+            this.gridviewTrai_colHTBH.FieldName = "HinhThucBaoHanh";
             this.gridviewTrai_colHTBH.Name = "gridviewTrai_colHTBH";
             this.gridviewTrai_colHTBH.Visible = true;
             this.gridviewTrai_colHTBH.VisibleIndex = 8;
             // 
             // gridviewTrai_colGroupManu
             // 
-            this.gridviewTrai_colGroupManu.Caption = "Group Manu";
-            this.gridviewTrai_colGroupManu.FieldName = "GroupManu";
+            this.gridviewTrai_colGroupManu.Caption = "Ten Hang";
+            this.gridviewTrai_colGroupManu.FieldName = "TenHang";
             this.gridviewTrai_colGroupManu.Name = "gridviewTrai_colGroupManu";
             this.gridviewTrai_colGroupManu.Visible = true;
             this.gridviewTrai_colGroupManu.VisibleIndex = 9;
@@ -476,24 +480,28 @@ namespace CRMClient.Form.Delivery
             this.gridviewPhai_colTinh});
             this.gridviewPhai.GridControl = this.gridControlPhai;
             this.gridviewPhai.Name = "gridviewPhai";
+            this.gridviewPhai.GroupCount = 1;
+            this.gridviewPhai.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
+            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.gridviewPhai_gcRecivie, DevExpress.Data.ColumnSortOrder.Ascending)});
             this.gridviewPhai.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.gridviewPhai_CustomDrawRowIndicator);
             this.gridviewPhai.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gridviewPhai_RowCellStyle);
             // 
             // gridviewPhai_colGroupBienNhan
             // 
-            this.gridviewPhai_colGroupBienNhan.Caption = "Group Bien Nhan";
-            this.gridviewPhai_colGroupBienNhan.FieldName = "GroupBienNhan";
+            this.gridviewPhai_colGroupBienNhan.Caption = "Ma BBBG";
+            this.gridviewPhai_colGroupBienNhan.FieldName = "MaBBBG";
             this.gridviewPhai_colGroupBienNhan.Name = "gridviewPhai_colGroupBienNhan";
             this.gridviewPhai_colGroupBienNhan.Visible = true;
             this.gridviewPhai_colGroupBienNhan.VisibleIndex = 0;
             // 
             // gridviewPhai_gcRecivie
             // 
-            this.gridviewPhai_gcRecivie.Caption = "Recivie";
-            this.gridviewPhai_gcRecivie.FieldName = "Recivie";
+            this.gridviewPhai_gcRecivie.Caption = "Noi Nhan";
+            this.gridviewPhai_gcRecivie.FieldName = "NoiNhan";
             this.gridviewPhai_gcRecivie.Name = "gridviewPhai_gcRecivie";
             this.gridviewPhai_gcRecivie.Visible = true;
             this.gridviewPhai_gcRecivie.VisibleIndex = 1;
+            this.gridviewPhai_gcRecivie.GroupIndex = 0;
             // 
             // gridviewPhai_colIcon
             // 
@@ -509,40 +517,40 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewPhai_colSoPhieuBH
             // 
-            this.gridviewPhai_colSoPhieuBH.Caption = "So Phieu BH";
-            this.gridviewPhai_colSoPhieuBH.FieldName = "SoPhieuBH";
+            this.gridviewPhai_colSoPhieuBH.Caption = "Ma Phieu BH";
+            this.gridviewPhai_colSoPhieuBH.FieldName = "MaPhieuBH";
             this.gridviewPhai_colSoPhieuBH.Name = "gridviewPhai_colSoPhieuBH";
             this.gridviewPhai_colSoPhieuBH.Visible = true;
             this.gridviewPhai_colSoPhieuBH.VisibleIndex = 3;
             // 
             // gridviewPhai_colSoImei
             // 
-            this.gridviewPhai_colSoImei.Caption = "So Imei";
-            this.gridviewPhai_colSoImei.FieldName = "SoImei";
+            this.gridviewPhai_colSoImei.Caption = "Imei";
+            this.gridviewPhai_colSoImei.FieldName = "Imei";
             this.gridviewPhai_colSoImei.Name = "gridviewPhai_colSoImei";
             this.gridviewPhai_colSoImei.Visible = true;
             this.gridviewPhai_colSoImei.VisibleIndex = 4;
             // 
             // gridviewPhai_colSoImei2
             // 
-            this.gridviewPhai_colSoImei2.Caption = "Soimei2";
-            this.gridviewPhai_colSoImei2.FieldName = "Soimei2";
+            this.gridviewPhai_colSoImei2.Caption = "Imei2";
+            this.gridviewPhai_colSoImei2.FieldName = "Imei2";
             this.gridviewPhai_colSoImei2.Name = "gridviewPhai_colSoImei2";
             this.gridviewPhai_colSoImei2.Visible = true;
             this.gridviewPhai_colSoImei2.VisibleIndex = 5;
             // 
             // gridviewPhai_colSoImeiMoi
             // 
-            this.gridviewPhai_colSoImeiMoi.Caption = "So Imei Moi";
-            this.gridviewPhai_colSoImeiMoi.FieldName = "SoImeiMoi";
+            this.gridviewPhai_colSoImeiMoi.Caption = "Imei Moi";
+            this.gridviewPhai_colSoImeiMoi.FieldName = "ImeiMoi";
             this.gridviewPhai_colSoImeiMoi.Name = "gridviewPhai_colSoImeiMoi";
             this.gridviewPhai_colSoImeiMoi.Visible = true;
             this.gridviewPhai_colSoImeiMoi.VisibleIndex = 6;
             // 
             // gridviewPhai_colSP
             // 
-            this.gridviewPhai_colSP.Caption = "SP";
-            this.gridviewPhai_colSP.FieldName = "SP";
+            this.gridviewPhai_colSP.Caption = "Ten SP";
+            this.gridviewPhai_colSP.FieldName = "TenSP";
             this.gridviewPhai_colSP.Name = "gridviewPhai_colSP";
             this.gridviewPhai_colSP.Visible = true;
             this.gridviewPhai_colSP.VisibleIndex = 7;
@@ -557,16 +565,16 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewPhai_colHTBH
             // 
-            this.gridviewPhai_colHTBH.Caption = "HTBH";
-            this.gridviewPhai_colHTBH.FieldName = "HTBH";
+            this.gridviewPhai_colHTBH.Caption = "Hinh Thuc Bao Hanh";
+            this.gridviewPhai_colHTBH.FieldName = "HinhThucBaoHanh";
             this.gridviewPhai_colHTBH.Name = "gridviewPhai_colHTBH";
             this.gridviewPhai_colHTBH.Visible = true;
             this.gridviewPhai_colHTBH.VisibleIndex = 9;
             // 
             // gridviewPhai_colGroupManu
             // 
-            this.gridviewPhai_colGroupManu.Caption = "Group Manu";
-            this.gridviewPhai_colGroupManu.FieldName = "GroupManu";
+            this.gridviewPhai_colGroupManu.Caption = "Ten Hang";
+            this.gridviewPhai_colGroupManu.FieldName = "TenHang";
             this.gridviewPhai_colGroupManu.Name = "gridviewPhai_colGroupManu";
             this.gridviewPhai_colGroupManu.Visible = true;
             this.gridviewPhai_colGroupManu.VisibleIndex = 10;

@@ -21,8 +21,6 @@ namespace CRMClient.Form.Delivery
             this.lblThongBao = new DevExpress.XtraEditors.LabelControl();
             this.chkThuHopPK = new DevExpress.XtraEditors.CheckEdit();
             this.btnDongY = new DevExpress.XtraEditors.SimpleButton();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkThuHopPK)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -67,8 +65,6 @@ namespace CRMClient.Form.Delivery
             this.Name = "frmCheckThuVoHopVaPhuKien";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Kiểm Tra Thu Vỏ Hộp Và Phụ Kiện";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.chkThuHopPK)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);
             this.ResumeLayout(false);
 

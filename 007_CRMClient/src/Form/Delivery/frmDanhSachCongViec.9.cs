@@ -112,14 +112,26 @@ namespace CRMClient.Form.Delivery
         }
 
         /// <summary>
-        /// The brand service centres; with a brand (hang other than "0") only that brand's.
+        /// The brand service centres: Loai 0 all of them, 1 those for the receiving shop, 2 those for the SELLENO centre.
         /// </summary>
-        private DataTable LayTTBHHang(int Loai, string nguoiTaoPhieu, string hang)
+        private DataTable LayTTBHHang(int Loai, string MaNhanVien, string Hang)
         {
-            DataTable dt = Commond.LayTTBHHang().Copy();
-            if (hang != "0" && dt.Columns.Contains("MaHang"))
-                dt = new DataView(dt, "MaHang = '" + hang.Replace("'", "''") + "'", "", DataViewRowState.CurrentRows).ToTable();
-            return dt;
+            int HinhThucBanGiao = lueHinhThucBanGiao.EditValue != null ? Convert.ToInt32(lueHinhThucBanGiao.EditValue) : 0;
+            // Handover form 40 is looked up as 20 when fetching repair centres.
+            if (HinhThucBanGiao == 40) HinhThucBanGiao = 20;
+            DB_TTBHHang = new DataTable();
+            if (Loai == 0)
+                DB_TTBHHang = Commond.g_Client.f_LoadTTBHHang(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code);
+            else if (Loai == 1)
+                DB_TTBHHang = Commond.g_Client.f_LoadTTBHHangTheoShop(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, g_shopnhanmay, Convert.ToInt32(Hang), g_NhomHangCRM, HinhThucBanGiao, g_MaHinhThucBH);
+            else
+            {
+                int ttbhfrt = lueTTBHFRT.EditValue != null && lueTTBHFRT.EditValue.ToString() != "" ? Convert.ToInt32(lueTTBHFRT.EditValue) : 0;
+                DB_TTBHHang = Commond.g_Client.f_DsTTBHHang(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, DataUserLogin.s_UserID, "0000" + ttbhfrt.ToString(), Hang, g_NhomHangCRM.ToString());
+                // The lookup's ValueMember is "MaTTBH" for every Loai.
+                DB_TTBHHang.Columns["MaTTBHHang"].ColumnName = "MaTTBH";
+            }
+            return DB_TTBHHang;
         }
 
         /// <summary>

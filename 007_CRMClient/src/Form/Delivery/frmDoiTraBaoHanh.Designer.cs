@@ -23,7 +23,6 @@ namespace CRMClient.Form.Delivery
             this.gvKetQua = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gcPhuKien = new DevExpress.XtraGrid.GridControl();
             this.gvPhuKien = new DevExpress.XtraGrid.Views.Grid.GridView();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcPhuKien)).BeginInit();
@@ -88,7 +87,6 @@ namespace CRMClient.Form.Delivery
             this.Name = "frmDoiTraBaoHanh";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Đổi Trả Bảo Hành";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcPhuKien)).EndInit();

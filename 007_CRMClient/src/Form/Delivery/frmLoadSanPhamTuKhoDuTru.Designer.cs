@@ -21,7 +21,6 @@ namespace CRMClient.Form.Delivery
             this.lblTieuDe = new DevExpress.XtraEditors.LabelControl();
             this.gcKetQua = new DevExpress.XtraGrid.GridControl();
             this.gvKetQua = new DevExpress.XtraGrid.Views.Grid.GridView();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
@@ -68,7 +67,6 @@ namespace CRMClient.Form.Delivery
             this.Name = "frmLoadSanPhamTuKhoDuTru";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Sản Phẩm Kho Dự Trữ";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);

@@ -21,8 +21,6 @@ namespace CRMClient.Form.Delivery
             this.lblLyDo = new DevExpress.XtraEditors.LabelControl();
             this.memLyDo = new DevExpress.XtraEditors.MemoEdit();
             this.btnLuu = new DevExpress.XtraEditors.SimpleButton();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.memLyDo)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -66,8 +64,6 @@ namespace CRMClient.Form.Delivery
             this.Name = "frmLyDoHuyNhanBaoHanh";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Lý Do Hủy Nhận Bảo Hành";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.memLyDo)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);
             this.ResumeLayout(false);
 

@@ -26,9 +26,6 @@ namespace CRMClient.Form.Delivery
             this.btnXuatExcel = new DevExpress.XtraEditors.SimpleButton();
             this.gcKetQua = new DevExpress.XtraGrid.GridControl();
             this.gvKetQua = new DevExpress.XtraGrid.Views.Grid.GridView();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeBaoCao)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeTTBHFRT)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
@@ -114,9 +111,6 @@ namespace CRMClient.Form.Delivery
             this.Name = "frmThongKeTonKhoPBH";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Thống Kê Tồn Kho PBH";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeBaoCao)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeTTBHFRT)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);

@@ -27,10 +27,6 @@ namespace CRMClient.Form.Delivery
             this.btnTim = new DevExpress.XtraEditors.SimpleButton();
             this.gcKetQua = new DevExpress.XtraGrid.GridControl();
             this.gvKetQua = new DevExpress.XtraGrid.Views.Grid.GridView();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtSoPhieuBH)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteTuNgay)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteDenNgay)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
@@ -124,10 +120,6 @@ namespace CRMClient.Form.Delivery
             this.Name = "frmTraCuuPhiBaoHanh";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Tra Cứu Phí Bảo Hành";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtSoPhieuBH)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteTuNgay)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteDenNgay)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);

@@ -21,7 +21,6 @@ namespace CRMClient.Form.Delivery
             this.lblSoTien = new DevExpress.XtraEditors.LabelControl();
             this.lblThongBao = new DevExpress.XtraEditors.LabelControl();
             this.btnDongY = new DevExpress.XtraEditors.SimpleButton();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -66,7 +65,6 @@ namespace CRMClient.Form.Delivery
             this.Name = "frm_ThongTinConNoFFriend";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Thông Tin Còn Nợ F.Friend";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);
             this.ResumeLayout(false);
 

@@ -7,6 +7,7 @@ namespace CRMClient.Form.Report
             this.components = new System.ComponentModel.Container();
             this.dockManager1 = new DevExpress.XtraBars.Docking.DockManager(this.components);
             this.dockPanel1 = new DevExpress.XtraBars.Docking.DockPanel();
+            this.dockPanel1_Container = new DevExpress.XtraBars.Docking.ControlContainer();
             this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
             this.btnTim = new DevExpress.XtraEditors.SimpleButton();
             this.cboNhanHang = new DevExpress.XtraEditors.CheckedComboBoxEdit();
@@ -85,6 +86,8 @@ namespace CRMClient.Form.Report
             this.popupContainerControl3 = new DevExpress.XtraEditors.PopupContainerControl();
             this.gcShop = new DevExpress.XtraEditors.GroupControl();
             this.tlVungMien = new DevExpress.XtraTreeList.TreeList();
+            this.treeListColumnNAME = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+            this.treeListColumnID = new DevExpress.XtraTreeList.Columns.TreeListColumn();
             this.lueXemTheoNgay = new DevExpress.XtraEditors.LookUpEdit();
             this.btnTaoMoi = new DevExpress.XtraEditors.SimpleButton();
             this.btnXuatExcel = new DevExpress.XtraEditors.SimpleButton();
@@ -110,11 +113,19 @@ namespace CRMClient.Form.Report
             // 
             // dockPanel1
             // 
+            this.dockPanel1.Controls.Add(this.dockPanel1_Container);
             this.dockPanel1.Location = new System.Drawing.Point(8, 8);
             this.dockPanel1.Name = "dockPanel1";
-            this.dockPanel1.Size = new System.Drawing.Size(1184, 40);
+            this.dockPanel1.Size = new System.Drawing.Size(1184, 128);
             this.dockPanel1.Dock = DevExpress.XtraBars.Docking.DockingStyle.Top;
             this.dockPanel1.Text = "dock Panel1";
+            // 
+            // dockPanel1_Container
+            // 
+            this.dockPanel1_Container.Controls.Add(this.groupControl2);
+            this.dockPanel1_Container.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dockPanel1_Container.Name = "dockPanel1_Container";
+            this.dockPanel1_Container.Size = new System.Drawing.Size(1168, 108);
             // 
             // groupControl2
             // 
@@ -126,9 +137,9 @@ namespace CRMClient.Form.Report
             this.groupControl2.Controls.Add(this.cboTrangThaiTong);
             this.groupControl2.Controls.Add(this.cboHinhThucBH);
             this.groupControl2.Controls.Add(this.cboTrangThaiPhieu);
-            this.groupControl2.Location = new System.Drawing.Point(8, 54);
+            this.groupControl2.Location = new System.Drawing.Point(8, 8);
             this.groupControl2.Name = "groupControl2";
-            this.groupControl2.Size = new System.Drawing.Size(1184, 86);
+            this.groupControl2.Size = new System.Drawing.Size(1152, 86);
             // 
             // btnTim
             // 
@@ -187,9 +198,13 @@ namespace CRMClient.Form.Report
             this.panelControl1.Controls.Add(this.gcResult);
             this.panelControl1.Controls.Add(this.cboShop);
             this.panelControl1.Controls.Add(this.pceVungMien);
-            this.panelControl1.Location = new System.Drawing.Point(8, 146);
+            this.panelControl1.Controls.Add(this.lueXemTheoNgay);
+            this.panelControl1.Controls.Add(this.btnTaoMoi);
+            this.panelControl1.Controls.Add(this.btnXuatExcel);
+            this.panelControl1.Controls.Add(this.lueLoaiHXL);
+            this.panelControl1.Location = new System.Drawing.Point(8, 142);
             this.panelControl1.Name = "panelControl1";
-            this.panelControl1.Size = new System.Drawing.Size(1184, 342);
+            this.panelControl1.Size = new System.Drawing.Size(1184, 350);
             // 
             // gcResult
             // 
@@ -774,41 +789,54 @@ namespace CRMClient.Form.Report
             this.pceVungMien.Location = new System.Drawing.Point(186, 314);
             this.pceVungMien.Name = "pceVungMien";
             this.pceVungMien.Size = new System.Drawing.Size(170, 20);
+            this.pceVungMien.Properties.PopupControl = this.popupContainerControl3;
             this.pceVungMien.EditValueChanged += new System.EventHandler(this.pceVungMien_EditValueChanged);
             // 
             // popupContainerControl3
             // 
+            this.popupContainerControl3.Controls.Add(this.gcShop);
             this.popupContainerControl3.Name = "popupContainerControl3";
-            this.popupContainerControl3.Size = new System.Drawing.Size(320, 60);
+            this.popupContainerControl3.Size = new System.Drawing.Size(320, 204);
             // 
             // gcShop
             // 
             this.gcShop.Controls.Add(this.tlVungMien);
-            this.gcShop.Controls.Add(this.lueXemTheoNgay);
-            this.gcShop.Controls.Add(this.btnTaoMoi);
-            this.gcShop.Controls.Add(this.btnXuatExcel);
-            this.gcShop.Controls.Add(this.lueLoaiHXL);
-            this.gcShop.Location = new System.Drawing.Point(8, 494);
+            this.gcShop.Location = new System.Drawing.Point(8, 8);
             this.gcShop.Name = "gcShop";
-            this.gcShop.Size = new System.Drawing.Size(1184, 182);
+            this.gcShop.Size = new System.Drawing.Size(304, 182);
             this.gcShop.Text = "Shop";
             // 
             // tlVungMien
             // 
+            this.tlVungMien.Columns.AddRange(new DevExpress.XtraTreeList.Columns.TreeListColumn[] {
+            this.treeListColumnNAME,
+            this.treeListColumnID});
             this.tlVungMien.Location = new System.Drawing.Point(8, 24);
             this.tlVungMien.Name = "tlVungMien";
             this.tlVungMien.Size = new System.Drawing.Size(300, 150);
             // 
+            // treeListColumnNAME
+            // 
+            this.treeListColumnNAME.FieldName = "NAME";
+            this.treeListColumnNAME.Name = "treeListColumnNAME";
+            this.treeListColumnNAME.Visible = true;
+            // 
+            // treeListColumnID
+            // 
+            this.treeListColumnID.FieldName = "ID";
+            this.treeListColumnID.Name = "treeListColumnID";
+            this.treeListColumnID.Visible = true;
+            // 
             // lueXemTheoNgay
             // 
-            this.lueXemTheoNgay.Location = new System.Drawing.Point(316, 24);
+            this.lueXemTheoNgay.Location = new System.Drawing.Point(364, 314);
             this.lueXemTheoNgay.Name = "lueXemTheoNgay";
             this.lueXemTheoNgay.Size = new System.Drawing.Size(170, 20);
             this.lueXemTheoNgay.EditValueChanged += new System.EventHandler(this.lueXemTheoNgay_EditValueChanged);
             // 
             // btnTaoMoi
             // 
-            this.btnTaoMoi.Location = new System.Drawing.Point(494, 24);
+            this.btnTaoMoi.Location = new System.Drawing.Point(542, 314);
             this.btnTaoMoi.Name = "btnTaoMoi";
             this.btnTaoMoi.Size = new System.Drawing.Size(110, 28);
             this.btnTaoMoi.Text = "Tao Moi";
@@ -816,7 +844,7 @@ namespace CRMClient.Form.Report
             // 
             // btnXuatExcel
             // 
-            this.btnXuatExcel.Location = new System.Drawing.Point(612, 24);
+            this.btnXuatExcel.Location = new System.Drawing.Point(660, 314);
             this.btnXuatExcel.Name = "btnXuatExcel";
             this.btnXuatExcel.Size = new System.Drawing.Size(110, 28);
             this.btnXuatExcel.Text = "Xuat Excel";
@@ -832,7 +860,7 @@ namespace CRMClient.Form.Report
             // 
             // lueLoaiHXL
             // 
-            this.lueLoaiHXL.Location = new System.Drawing.Point(730, 24);
+            this.lueLoaiHXL.Location = new System.Drawing.Point(778, 314);
             this.lueLoaiHXL.Name = "lueLoaiHXL";
             this.lueLoaiHXL.Size = new System.Drawing.Size(170, 20);
             // 
@@ -928,12 +956,10 @@ namespace CRMClient.Form.Report
             // BaoCaoHangDoiMay
             // 
             this.Controls.Add(this.dockPanel1);
-            this.Controls.Add(this.groupControl2);
             this.Controls.Add(this.panelControl1);
-            this.Controls.Add(this.gcShop);
             this.AutoScroll = true;
             this.Name = "BaoCaoHangDoiMay";
-            this.Size = new System.Drawing.Size(1200, 690);
+            this.Size = new System.Drawing.Size(1200, 506);
         }
     }
 }

@@ -34,13 +34,6 @@ namespace CRMClient.Form.Report
             this.btnXuatExcel = new DevExpress.XtraEditors.SimpleButton();
             this.gcKetQua = new DevExpress.XtraGrid.GridControl();
             this.gvKetQua = new DevExpress.XtraGrid.Views.Grid.GridView();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeTTBHFRT)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeHinhThucBH)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeTrangThaiTong)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeXemTheoNgay)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteTuNgay)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteDenNgay)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
@@ -188,13 +181,6 @@ namespace CRMClient.Form.Report
             this.Name = "BaoCaoInnovationPBH";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Báo Cáo Ghi Nhận Trễ PBH";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeTTBHFRT)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeHinhThucBH)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeTrangThaiTong)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lkeXemTheoNgay)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteTuNgay)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dteDenNgay)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvKetQua)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);

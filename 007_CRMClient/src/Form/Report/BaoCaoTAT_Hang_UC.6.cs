@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using CRMClient.Class;
 using DevExpress.XtraGrid;
@@ -39,8 +40,8 @@ namespace CRMClient.Form.Report
                 g_DS_Data = Commond.g_Client.WCF_BaoCaoTATHang_LoadData(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service
                                                                         , DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code
                                                                         , g_StrCurrent_NhomCKHang, g_StrCurrent_Hang, g_StrCurrent_NhomHang
-                                                                        , Convert.ToString(checkCbeTTBHFRT.EditValue), Convert.ToString(checkCbeHinhThucBH.EditValue)
-                                                                        , Convert.ToString(checkCbeVendor.EditValue), string.Join(",", g_arrayThang)
+                                                                        , DaChonHoacTatCa(checkCbeTTBHFRT), DaChonHoacTatCa(checkCbeHinhThucBH)
+                                                                        , DaChonHoacTatCa(checkCbeVendor), string.Join(",", g_arrayThang)
                                                                         , tuNgay, denNgay, Convert.ToInt32(spinEditSLA.EditValue), Convert.ToInt32(spinEditSLAall.EditValue));
 
                 if (g_DS_Data != null && g_DS_Data.Tables.Count > 0 && g_DS_Data.Tables[0].Rows.Count > 0)
@@ -67,6 +68,16 @@ namespace CRMClient.Form.Report
             {
                 UltilEffect.f_Close_WaitForm();
             }
+        }
+
+        /// <summary>
+        /// The checked values, or all the values of the list when none is checked (as the brand filters do).
+        /// </summary>
+        private string DaChonHoacTatCa(DevExpress.XtraEditors.CheckedComboBoxEdit edit)
+        {
+            string value = Convert.ToString(edit.EditValue);
+            if (value != string.Empty || !(edit.Properties.DataSource is DataTable)) return value;
+            return string.Join(",", ((DataTable)edit.Properties.DataSource).Rows.OfType<DataRow>().Select(r => r[edit.Properties.ValueMember]));
         }
 
         private void btnTaoMoi_Click(object sender, EventArgs e)

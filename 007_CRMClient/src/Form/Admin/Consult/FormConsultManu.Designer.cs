@@ -19,7 +19,6 @@ namespace CRMClient.Form.Admin.Consult
         {
             this.pnlTieuChi = new DevExpress.XtraEditors.PanelControl();
             this.lblThongBao = new DevExpress.XtraEditors.LabelControl();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).BeginInit();
             this.pnlTieuChi.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -47,7 +46,6 @@ namespace CRMClient.Form.Admin.Consult
             this.Name = "FormConsultManu";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Nội Dung Tư Vấn";
-            ((System.ComponentModel.ISupportInitialize)(this.pnlTieuChi)).EndInit();
             this.pnlTieuChi.ResumeLayout(false);
             this.ResumeLayout(false);
 

@@ -12,9 +12,7 @@ namespace CRMClient.Form.Admin.Consult
     /// </summary>
     public partial class FormConsultManu : XtraForm
     {
-#pragma warning disable 67
         public event EventHandler callbackContent;
-#pragma warning restore 67
 
         public FormConsultManu(int p_ContentId, int p_Loai)
         {

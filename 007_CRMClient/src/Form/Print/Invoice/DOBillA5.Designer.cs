@@ -116,6 +116,7 @@ namespace CRMClient.Form.Print.Invoice
             this.picViettel = new DevExpress.XtraReports.UI.XRPictureBox();
             this.picGT = new DevExpress.XtraReports.UI.XRPictureBox();
             this.picSybeVo = new DevExpress.XtraReports.UI.XRPictureBox();
+            this.picTinThanh = new DevExpress.XtraReports.UI.XRPictureBox();
             // 
             // Detail
             // 
@@ -808,7 +809,8 @@ namespace CRMClient.Form.Print.Invoice
             this.picNT,
             this.picViettel,
             this.picGT,
-            this.picSybeVo});
+            this.picSybeVo,
+            this.picTinThanh});
             this.xrPanel3.LocationFloat = new DevExpress.Utils.PointFloat(4F, 936F);
             this.xrPanel3.Name = "xrPanel3";
             this.xrPanel3.SizeF = new System.Drawing.SizeF(742F, 116F);
@@ -884,6 +886,12 @@ namespace CRMClient.Form.Print.Invoice
             this.picSybeVo.LocationFloat = new DevExpress.Utils.PointFloat(316F, 52F);
             this.picSybeVo.Name = "picSybeVo";
             this.picSybeVo.SizeF = new System.Drawing.SizeF(100F, 60F);
+            // 
+            // picTinThanh
+            // 
+            this.picTinThanh.LocationFloat = new DevExpress.Utils.PointFloat(420F, 52F);
+            this.picTinThanh.Name = "picTinThanh";
+            this.picTinThanh.SizeF = new System.Drawing.SizeF(100F, 60F);
             // 
             // DOBillA5
             // 

@@ -1,0 +1,10 @@
+namespace POSClient.Report
+{
+    public partial class DKTG_4 : PlainReport
+    {
+        public DKTG_4()
+        {
+            InitializeComponent();
+        }
+    }
+}

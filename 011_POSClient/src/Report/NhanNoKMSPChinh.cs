@@ -1,0 +1,10 @@
+namespace POSClient.Report
+{
+    public partial class NhanNoKMSPChinh : PlainReport
+    {
+        public NhanNoKMSPChinh()
+        {
+            InitializeComponent();
+        }
+    }
+}

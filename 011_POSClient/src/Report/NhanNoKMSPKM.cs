@@ -1,0 +1,10 @@
+namespace POSClient.Report
+{
+    public partial class NhanNoKMSPKM : PlainReport
+    {
+        public NhanNoKMSPKM()
+        {
+            InitializeComponent();
+        }
+    }
+}
