@@ -4,7 +4,7 @@ using POSClient.Form;
 
 namespace POSClient.Class
 {
-    public class ModDialog
+    public static class ModDialog
     {
         private static DevExpress.XtraEditors.XtraForm _frm = null;
         private static POSClient.Form.CustomizeDialog l_customize = null;
@@ -82,7 +82,7 @@ namespace POSClient.Class
             _frm.ShowDialog();
             return _result;
         }
-        public static DialogResult ShowCustomizeDialog(string _text, string _title, POSClient.Form.iMessageButton _pMsgButton,POSClient.Form.iMessageType _pMsgType)
+        public static DialogResult ShowCustomizeDialog(this string _text, string _title, POSClient.Form.iMessageButton _pMsgButton,POSClient.Form.iMessageType _pMsgType)
         {
             // The message is logged before the prompt appears. The flag is true only for
             // Information messages.

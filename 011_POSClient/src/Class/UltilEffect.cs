@@ -89,9 +89,9 @@ namespace POSClient.Class
 
         /// <summary>
         /// If no alert controls have been registered, nothing pops up, but the notice is still
-        /// written to the history.
+        /// written to the history. The notice shows over a_Owner when given, else over the main menu.
         /// </summary>
-        public static void f_Notify(string a_Text, bool isShow = false)
+        public static void f_Notify(this string a_Text, bool isShow = false, System.Windows.Forms.Form a_Owner = null)
         {
             if (isShow)
             {
@@ -103,7 +103,7 @@ namespace POSClient.Class
                     g_AlertNotify.FormShowingEffect = AlertFormShowingEffect.FadeIn;
 
                     // The owner is whatever main menu was last registered, which may be null.
-                    g_AlertNotify.Show(g_FormMainMenu, "Thông báo", a_Text);
+                    g_AlertNotify.Show(a_Owner ?? g_FormMainMenu, "Thông báo", a_Text);
                 }
             }
             else
@@ -115,7 +115,7 @@ namespace POSClient.Class
                      
                     g_AlertNotify_Fail.FormShowingEffect = AlertFormShowingEffect.MoveVertical;
 
-                    g_AlertNotify_Fail.Show(g_FormMainMenu, "Thông báo", a_Text);
+                    g_AlertNotify_Fail.Show(a_Owner ?? g_FormMainMenu, "Thông báo", a_Text);
                 }
             }
 
@@ -206,5 +206,10 @@ namespace POSClient.Class
         }
 
 
+        /// <summary>Reads a number typed as text; false when the text is no number.</summary>
+        public static bool double2double(string a_Value, out double a_Result)
+        {
+            return double.TryParse(a_Value, out a_Result);
+        }
     }
 }

@@ -166,7 +166,7 @@ namespace POSClient.Form
 		}
 		void btn_taomoi_dinhnghia_Click(object sender, EventArgs e)
 		{
-			DialogResult dlgrs = ModDialog.ShowCustomizeDialog("Xác nhận Tạo mới ", "Thông báo", MessageButtons: iMessageButton.YesNo, MessageType: iMessageType.Warning);
+			DialogResult dlgrs = ModDialog.ShowCustomizeDialog("Xác nhận Tạo mới ", "Thông báo", iMessageButton.YesNo, iMessageType.Warning);
 			if (dlgrs == DialogResult.No)
 			{
 				return;
