@@ -54,7 +54,7 @@ namespace Program.Tests
             timer.Tick += delegate
             {
                 Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                if (dialog != null) onDialog(dialog);
+                if (dialog != null) { Console.WriteLine("DIALOG " + dialog.Name + ": " + string.Join(" / ", dialog.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(dialog)))); onDialog(dialog); }
             };
             timer.Start();
             typeof(Login).GetMethod("btnLogin_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(login, new object[] { login, EventArgs.Empty });

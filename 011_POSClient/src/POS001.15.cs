@@ -244,7 +244,7 @@ namespace POSClient
                 l_DT_DMH.Columns.Add("Type");
                 foreach (var item in g_ListDMH)
                 {
-                    l_DT_DMH.Rows.Add(item.ItemCode, item.LineNum, item.Imei, item.Type);
+                    l_DT_DMH.Rows.Add(item.ItemCode, item.LineID, item.Imei, item.Type);
                 }
                 // The DMH table is sent even when g_ListDMH is empty. An unparseable DocEntry is
                 // sent as 0.

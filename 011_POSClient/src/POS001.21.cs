@@ -1102,7 +1102,7 @@ namespace POSClient
                                                     {
                                                         // ecertLink is copied to every warranty line whose
                                                         // SerialNumber equals this row's imei.
-                                                        foreach (DTO_DALRITRA dalritra in g_ListDALRITRA.Where(x => x.SerialNumber.Equals(l_dt_getInfo.Rows[i]["imei"].ToString())))
+                                                        foreach (DTO_DALRITRA dalritra in g_ListDALRITRA.Where(x => x.Imei.Equals(l_dt_getInfo.Rows[i]["imei"].ToString())))
                                                         {
                                                             dalritra.ecertLink = _resBoltech.contract.ecertLink;
                                                         }

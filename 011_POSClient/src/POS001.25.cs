@@ -405,7 +405,7 @@ namespace POSClient
                         // any IMEI with the same item code has Q_TEST equal to 0.
                         if (g_ListSODetail[e.RowHandle].HasSerial.Equals("Y") && g_ListSODetail[e.RowHandle].Quantity > 1)
                         {
-                            var qIMEIs = from p in g_ListImeis where p.MaSP == g_ListSODetail[e.RowHandle].ItemCode && p.Q_TEST == 0 select p;
+                            var qIMEIs = from p in g_ListImeis where p.ItemCode == g_ListSODetail[e.RowHandle].ItemCode && p.Q_TEST == 0 select p;
                             if (qIMEIs.Any())
                             {
                                 e.Appearance.BackColor = Color.LightCoral;

@@ -152,13 +152,13 @@ namespace POSClient
                     // ToList copies each match set so g_ListDALRITRA can be changed inside the loop.
                     if (!String.IsNullOrEmpty(g_ListSODetail[gvSODetail.FocusedRowHandle].ItemName))
                     {
-                        foreach (var item in g_ListDALRITRA.Where(t => t.Service_Item_id.Equals(g_ListSODetail[gvSODetail.FocusedRowHandle].ItemCode)).ToList())
+                        foreach (var item in g_ListDALRITRA.Where(t => t.ItemCode.Equals(g_ListSODetail[gvSODetail.FocusedRowHandle].ItemCode)).ToList())
                         {
                             g_ListDALRITRA.Remove(item);
                         }
 
                         if (!g_ListSODetail[gvSODetail.FocusedRowHandle].Serial.Equals(""))
-                            foreach (var item in g_ListDALRITRA.Where(t => t.Serial.Equals(g_ListSODetail[gvSODetail.FocusedRowHandle].Serial)).ToList())
+                            foreach (var item in g_ListDALRITRA.Where(t => t.Imei.Equals(g_ListSODetail[gvSODetail.FocusedRowHandle].Serial)).ToList())
                                 g_ListDALRITRA.Remove(item);
                     }
 

@@ -51,7 +51,7 @@ namespace POSClient
                     // A duplicate also zeroes Price, TaxPrice and TotalPrice on every matching
                     // warranty line, not only the first. The line is then left unpriced until a
                     // valid Imei is entered.
-                    foreach (DTO_SaleOrderDetail l_Row in g_ListSODetail.Where(p => p.ItemCode.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemCode) && p.Line_Type && p.LineID.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemNameDALRITRA + ":")))
+                    foreach (DTO_SaleOrderDetail l_Row in g_ListSODetail.Where(p => p.ItemCode.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemCode) && p.Line_Type && p.LineID.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemNameBH + ":")))
                     {
                         l_Row.Price = 0;
                         l_Row.TaxPrice = 0;
@@ -75,10 +75,10 @@ namespace POSClient
                     else if (l_dtResult.Rows[0]["Result"].ToString().Equals("0"))
                     {   
                         // Result "0" is accepted only when a warranty sale line for this
-                        // ItemNameDALRITRA exists. For Type "1" that line must also reach the price
+                        // ItemNameBH exists. For Type "1" that line must also reach the price
                         // floor. For example, 1,500,000 + 150,000 = 1,650,000 is below 2,000,000
                         // and is rejected.
-                        if(!g_ListSODetail.Any(p => p.Line_Type && p.LineID.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemNameDALRITRA + ":")))
+                        if(!g_ListSODetail.Any(p => p.Line_Type && p.LineID.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemNameBH + ":")))
                         {
                             e.SuppressKeyPress = true;
                             ((TextEdit)sender).Text = "";
@@ -87,7 +87,7 @@ namespace POSClient
                             g_Tabed = false;
                             return;
                         }
-                        foreach (DTO_SaleOrderDetail l_Row in g_ListSODetail.Where(p => p.ItemCode.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemCode) && p.Line_Type && p.LineID.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemNameDALRITRA + ":")))
+                        foreach (DTO_SaleOrderDetail l_Row in g_ListSODetail.Where(p => p.ItemCode.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemCode) && p.Line_Type && p.LineID.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemNameBH + ":")))
                         {
                             if ((l_Row.Price + l_Row.TaxPrice < 2000000) && (g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].Type.Equals("1")))
                             {
@@ -147,9 +147,9 @@ namespace POSClient
                 g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].Imei = ((TextEdit)sender).Text;
 
                 // A warranty sale line is matched by ItemCode, Line_Type, and LineID equal to
-                // ItemNameDALRITRA followed by ":". Only the first match is priced because of the
+                // ItemNameBH followed by ":". Only the first match is priced because of the
                 // break. Any further matching lines keep their current price.
-                foreach (DTO_SaleOrderDetail l_Row in g_ListSODetail.Where(p => p.ItemCode.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemCode) && p.Line_Type && p.LineID.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemNameDALRITRA + ":")))
+                foreach (DTO_SaleOrderDetail l_Row in g_ListSODetail.Where(p => p.ItemCode.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemCode) && p.Line_Type && p.LineID.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemNameBH + ":")))
                 {
                     if (l_Row.IsPromotion) // Neu la dong hang khuyen mai 
                     {
@@ -251,12 +251,12 @@ namespace POSClient
                             }
                             else if (l_dtResult.Rows[0]["Result"].ToString().Equals("0"))
                             {
-                                if (!g_ListSODetail.Any(p => p.Line_Type && p.LineID.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemNameDALRITRA + ":")))
+                                if (!g_ListSODetail.Any(p => p.Line_Type && p.LineID.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemNameBH + ":")))
                                 {
                                     ("Imei này không tồn tại trong hệ thống hoặc phải mua trong ngày").f_Notify(false);
                                     return;
                                 }
-                                foreach (DTO_SaleOrderDetail l_Row in g_ListSODetail.Where(p => p.ItemCode.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemCode) && p.Line_Type && p.LineID.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemNameDALRITRA + ":")))
+                                foreach (DTO_SaleOrderDetail l_Row in g_ListSODetail.Where(p => p.ItemCode.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemCode) && p.Line_Type && p.LineID.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemNameBH + ":")))
                                 {
                                     if ((l_Row.Price + l_Row.TaxPrice < 2000000) && (g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].Type.Equals("1")))
                                     {
@@ -301,7 +301,7 @@ namespace POSClient
                         // picker.
                         g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemNameMay = l_ItemName;
 
-                        foreach (DTO_SaleOrderDetail l_Row in g_ListSODetail.Where(p => p.ItemCode.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemCode) && p.Line_Type && p.LineID.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemNameDALRITRA + ":")))
+                        foreach (DTO_SaleOrderDetail l_Row in g_ListSODetail.Where(p => p.ItemCode.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemCode) && p.Line_Type && p.LineID.Equals(g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemNameBH + ":")))
                         {
                             if (l_Row.IsPromotion) // Neu la dong hang khuyen mai 
                             {

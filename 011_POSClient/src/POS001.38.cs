@@ -79,6 +79,9 @@ namespace POSClient
             { get { return l_isInput; } set { l_isInput = value; } }
             public string ecertLink
             { get { return l_ecertLink; } set { l_ecertLink = value; } }
+            /// <summary>The device item the warranty line belongs to.</summary>
+            public string ItemMaster { get; set; }
+            public string PromotionCode { get; set; }
         }
     }
 }

@@ -271,7 +271,7 @@ namespace POSClient
                 List<DTO_DALRITRA_DMH> ll_list_DALRITRA = g_ListDALRITRA.ToList();
                 foreach (DTO_DALRITRA_DMH dalritra in ll_list_DALRITRA)
                 {
-                   if (!g_ListSODetail.Any(p=>p.ItemCode.Equals(dalritra.manhang)))
+                   if (!g_ListSODetail.Any(p=>p.ItemCode.Equals(dalritra.ItemCode)))
                    {
                        g_ListDALRITRA.Remove(dalritra);
                    }
@@ -381,7 +381,7 @@ namespace POSClient
             List<DTO_DALRITRA_DMH> ll_list_DALRITRA = g_ListDALRITRA.ToList();
             foreach (DTO_DALRITRA_DMH dalritra in ll_list_DALRITRA)
             {
-                if (!g_ListSODetail.Any(p => p.ItemCode.Equals(dalritra.manhang)))
+                if (!g_ListSODetail.Any(p => p.ItemCode.Equals(dalritra.ItemCode)))
                 {
                     g_ListDALRITRA.Remove(dalritra);
                 }

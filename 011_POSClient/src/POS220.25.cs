@@ -27,6 +27,9 @@ namespace POSClient
         /// </summary>
         public class DTO_DALRITRA_DMH
         {
+            /// <summary>The line number of the item within its invoice, and the price list the line came from.</summary>
+            public int Sothutu { get; set; }
+            public string FromSmallKey { get; set; }
             private string l_ItemCode;
             private int l_LineNum;
             private string l_Imei;

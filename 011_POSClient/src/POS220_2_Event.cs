@@ -176,7 +176,7 @@ namespace POSClient
                     // away.
                     if (!g_ListSODetail[gvSODetail.FocusedRowHandle].Serial.Equals(""))
                     {
-                        foreach (DTO_DALRITRA_DMH _item in g_ListDALRITRA.Where(p => p.Serial == g_ListSODetail[gvSODetail.FocusedRowHandle].Serial).ToList())
+                        foreach (DTO_DALRITRA_DMH _item in g_ListDALRITRA.Where(p => p.Imei == g_ListSODetail[gvSODetail.FocusedRowHandle].Serial).ToList())
                         {
                             DTO_DALRITRA_DMH _itemToRemove = _item;
                             g_ListDALRITRA.Remove(_itemToRemove);

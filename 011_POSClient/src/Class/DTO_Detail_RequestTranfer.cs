@@ -4,7 +4,7 @@ namespace POSClient.Class
    /// One line of a stock transfer request. Every value lives in a public g_ field and is also
    /// exposed through a property over the same storage, so writing either one changes both.
    /// </summary>
-   public class DTO_Detail_RequestTranfer
+   public partial class DTO_Detail_RequestTranfer
     {
         
         /// <summary>

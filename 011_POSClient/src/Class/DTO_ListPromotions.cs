@@ -4,7 +4,7 @@ namespace POSClient.Class
 	/// Plain holder for one promotion line. The only constructor takes all 25 values, and there is
 	/// no parameterless one.
 	/// </summary>
-	public class DTO_ListPromotions
+	public partial class DTO_ListPromotions
 	{
 		private string l_GroupPromotions;
 

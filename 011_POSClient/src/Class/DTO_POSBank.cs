@@ -79,6 +79,9 @@ namespace POSClient.Class
             IP = strIP;
             ShopCode = strShopCode;
             Version = strVersion;
+            Enable = true;
         }
+        /// <summary>Whether the terminal may be used; a terminal read from the shop's list is.</summary>
+        public bool Enable { get; set; }
     }
 }

@@ -18,11 +18,11 @@ namespace POSClient.Class
         public string PayType { get; set; }
         public string PaymentCode { get; set; }
         public string PaymentTypeCode { get; set; }
-        public string PaymentMethodCode { get; set; }
-        public string PaymentMethodCode_Cash { get; set; }
-        public string PaymentMethodCode_Card { get; set; }
-        public string PaymentMethodCode_Transfer { get; set; }
-        public string PaymentMethodCode_Voucher { get; set; }
+        public decimal PaymentMethodCode { get; set; }
+        public decimal PaymentMethodCode_Cash { get; set; }
+        public decimal PaymentMethodCode_Card { get; set; }
+        public decimal PaymentMethodCode_Transfer { get; set; }
+        public decimal PaymentMethodCode_Voucher { get; set; }
         public string TypePayment { get; set; }
         public string MetCode { get; set; }
         public string ObjectType { get; set; }

@@ -328,3 +328,13 @@ namespace AviFile
         public static extern int AVIStreamRelease(IntPtr aviStream);
     }
 }
+
+namespace POSClient.Report
+{
+    /// <summary>A word of a text being wrapped and the separator that follows it.</summary>
+    public class SplitInfo
+    {
+        public string Word { get; set; }
+        public string SplitChar { get; set; }
+    }
+}

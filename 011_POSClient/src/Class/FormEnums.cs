@@ -93,3 +93,12 @@ namespace POSClient.Class
         NA
     }
 }
+
+namespace POSClient.Class
+{
+    /// <summary>The @action codes of the back end's all-in-one procedures.</summary>
+    public static class Aio
+    {
+        public enum CheckTracking { LayThongTin_VanDon_GetInfoPartnerOrder = 4 }
+    }
+}

@@ -295,7 +295,7 @@ namespace POSClient.Form
         }
     }
     // Lưu các trường trong Combobox nhà cung cấp
-    public class ComboboxNCC
+    public partial class ComboboxNCC
     {
         public string Cardcode { get; set; }
         public string Cardname { get; set; }

@@ -8,7 +8,7 @@ using POSClient.Class;
 
 namespace POSClient.Form
 {
-    public class DTO_IMEIs
+    public partial class DTO_IMEIs
     {
         string l_GRPONum;
         string l_ItemCode;

@@ -7,7 +7,7 @@ namespace POSClient.Form
     /// compared type, and the class has no parameterless constructor, so every field must be
     /// supplied.
     /// </summary>
-    public class DTO_CTKM_Condition_Ex
+    public partial class DTO_CTKM_Condition_Ex
     {
         #region properties
         private int Self_DocEntry;
@@ -69,7 +69,7 @@ namespace POSClient.Form
     /// With the parameterless constructor, DocEntry and LineID start at zero and Name is null until
     /// set.
     /// </summary>
-    public class DTO_CTKM_Cocauloaitru
+    public partial class DTO_CTKM_Cocauloaitru
     {
         #region properties
         private int Self_DocEntry;

@@ -2,7 +2,7 @@ using DevExpress.XtraEditors;
 
 namespace POSClient.Form
 {
-    public class DTO_CollectGoodsDetail
+    public partial class DTO_CollectGoodsDetail
     {
         #region Field
 

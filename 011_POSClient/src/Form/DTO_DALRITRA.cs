@@ -79,7 +79,7 @@ internal class DTO_DALRITRA
 /// A receipt or payment record tied to a customer-service case. Amounts are doubles, while the
 /// shop, card and status fields are text. Nothing checks that StatusName matches Status.
 /// </summary>
-public class ThuChiCRM
+public partial class ThuChiCRM
 {
 	private string l_STT;
 

@@ -6,7 +6,7 @@ using POSClient.Class;
 
 namespace POSClient.Form
 {
-    public class DTO_ImeiDetail
+    public partial class DTO_ImeiDetail
     {
 
         #region Khởi tạo

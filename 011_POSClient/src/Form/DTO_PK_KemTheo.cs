@@ -4,7 +4,7 @@ namespace POSClient.Form
     /// Holds one bundled accessory row with its return, receipt and fee references; every
     /// constructor argument is required and no setter validates.
     /// </summary>
-    public class DTO_PK_KemTheo
+    public partial class DTO_PK_KemTheo
     {
         string l_DocEntry_Return;
         string l_DocEntry_GRPO;

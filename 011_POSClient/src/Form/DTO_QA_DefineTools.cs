@@ -6,7 +6,7 @@ namespace POSClient.Form
     /// filters match on, so those keys must be filled even on parameter, button and list value
     /// rows.
     /// </summary>
-    public class DTO_QA_DefineTools
+    public partial class DTO_QA_DefineTools
     {
         private int _field;
         private string _fieldName;

@@ -5,7 +5,7 @@ namespace POSClient.Form
     /// reason flags chosen for it. It only holds data, with no checks or derived values, so every
     /// amount stays exactly as passed in.
     /// </summary>
-    public class DTO_SODetail_GoodsReturn
+    public partial class DTO_SODetail_GoodsReturn
     {
         /// <summary>
         /// Backing fields for TonKho, TonKhoShopTra and IsTonKhoVung, whose properties appear

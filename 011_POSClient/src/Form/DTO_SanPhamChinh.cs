@@ -88,7 +88,7 @@ namespace POSClient.Form
     /// header-like fields are separate copies. Nothing in these classes keeps them in step with a
     /// DTO_SanPhamChinh_Header.
     /// </summary>
-    public class DTO_SanPhamChinh_Detail
+    public partial class DTO_SanPhamChinh_Detail
     {
         public string HeaderCode       {   set;get;}
         public int HeaderCode_Temp              {   set;get;}

@@ -6,7 +6,7 @@ namespace POSClient.Form
     /// derived or cross-checked. A later assignment to one value, for example TuGiaTri above
     /// DenGiaTri, changes nothing else and is not rejected.
     /// </summary>
-    public class DTO_SanPhamChinh_Detail_Ex
+    public partial class DTO_SanPhamChinh_Detail_Ex
     {
         private string _HeaderCode;
         private int _HeaderCode_Temp;
@@ -288,7 +288,7 @@ namespace POSClient.Form
     /// A mutable holder for one gift line, linked to a header and a structure only through the int
     /// DocEntry values it carries. Nothing checks that those numbers match an existing record.
     /// </summary>
-    public class DTO_CTKM_Gift
+    public partial class DTO_CTKM_Gift
     {
         private int _DocEntry;
         private int _LineNum;
@@ -466,7 +466,7 @@ namespace POSClient.Form
     /// CTKM_structure_DocEntry and IS_replace. Converting a DTO_CTKM_Gift into this type drops
     /// those three values, and they cannot be recovered from it.
     /// </summary>
-    public class DTO_CTKM_Gift_Ex
+    public partial class DTO_CTKM_Gift_Ex
     {
         private int _DocEntry;
         private int _LineNum;
@@ -611,7 +611,7 @@ namespace POSClient.Form
     /// One condition row. Value and ToValue are kept as plain text whatever Object, Properties and
     /// Compare hold. This class does no parsing, and no range or code check on those ints.
     /// </summary>
-    public class DTO_CTKM_Condition
+    public partial class DTO_CTKM_Condition
     {
         private int _DocEntry;
         private int _LineNum;

@@ -2,6 +2,7 @@ namespace POSClient.Form
 {
     public class ItemImei
     {
+        public string ShopOutput { get; set; }
         string itemCode_2;
         string itemName_2;
         string serial;

@@ -106,7 +106,7 @@ namespace POSClient.Form
 
                     // Only the first promotion voucher whose code equals the trimmed input is
                     // marked used.
-                    foreach (var item in g_listVoucher_Promotion.Where(p => p.Voucher_Code.Equals(txtVoucherCode.Text.Trim())).ToList())
+                    foreach (var item in g_listVoucher_Promotion.Where(p => p.VoucherNum.Equals(txtVoucherCode.Text.Trim())).ToList())
                     {
                         item.Used = true;
                         break;

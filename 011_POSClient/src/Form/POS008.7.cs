@@ -183,7 +183,7 @@ namespace POSClient.Form
         {
             // Terminals are matched on the selected bank's PaymentID, so SelectedValue must hold
             // an integer string.
-            IEnumerable<DTO_POSBank> listPOSBank = DataUserLogin.POSBankDevice.Where(s => s.PaymentID == int.Parse(cboBankCard.SelectedValue.ToString()));
+            IEnumerable<DTO_POSBank> listPOSBank = DataUserLogin.POSBankDevice.Where(s => s.ID == int.Parse(cboBankCard.SelectedValue.ToString()));
             if (!listPOSBank.Any())
             {
                 
@@ -250,7 +250,7 @@ namespace POSClient.Form
             {
                 // VTB BANK KHÔNG TÍCH HỢP TÍCH HỢP TỰ ĐỘNG
                 case 7:
-                    IEnumerable<DTO_POSBank> listPOSBank = DataUserLogin.POSBankDevice.Where(s => s.PaymentID == 7);
+                    IEnumerable<DTO_POSBank> listPOSBank = DataUserLogin.POSBankDevice.Where(s => s.ID == 7);
                     if (listPOSBank.Any())
                     {
 
@@ -284,7 +284,7 @@ namespace POSClient.Form
                     {
                         intDeviceNoOUT = int.TryParse(cboPOSBankNo.SelectedValue.ToString(), out intDeviceNoOUT) ? intDeviceNoOUT : 0;
                     }
-                    IEnumerable<DTO_POSBank> listPOSBankv2 = DataUserLogin.POSBankDevice.Where(s => s.PaymentID == 8 && s.DeviceNo == intDeviceNoOUT);
+                    IEnumerable<DTO_POSBank> listPOSBankv2 = DataUserLogin.POSBankDevice.Where(s => s.ID == 8 && s.DeviceNo == intDeviceNoOUT);
                     if (listPOSBankv2.Any())
                     {
                         // Only the first device matching the PaymentID and DeviceNo supplies

@@ -29,6 +29,8 @@ namespace POSClient.Form
         /// </summary>
         private class LineOfVCCode
         {
+            public int LineID { get; set; }
+            public bool Check { get; set; }
             string l_Line = "";
             string l_VCCode = "";
             double l_PriceVC = 0;

@@ -380,7 +380,7 @@ namespace POSClient.Form
 
                             // The typed username must match an EmployeeCode returned for this
                             // shop. That role check runs before the password is verified.
-                            DataTable v_dt = Commond.g_Client.WCF_COMMOND_GetUserApprove(Commond.g_Conn_Inventory, DataUserLogin.s_KeyCertify_Service, "00004,00005,00447,00448,00566", DataUserLogin.s_ShopCode);
+                            DataTable v_dt = Commond.g_Client.WCF_COMMOND_GetUserApprove(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, "00004,00005,00447,00448,00566", DataUserLogin.s_ShopCode);
                             if (v_dt != null && v_dt.Rows.Count > 0)
                             {
                                 bool v_user_exist = false;

@@ -284,7 +284,7 @@ namespace POSClient.Form
                         // 100 and 130 with InputQuantity 3 give 110. Sum runs within the same
                         // iteration, so the lambda's capture of i still sees the current line.
                         // Lines without serials keep their price.
-                        dPriceSerial = a_ListImeis.Where(imei => imei.ItemCode == g_ListPODetail[i].ItemCode).Sum(imei => imei.Price);
+                        dPriceSerial = a_ListImeis.Where(imei => imei.ItemCode == g_ListPODetail[i].ItemCode).Sum(imei => imei.GiaVon);
                         g_ListPODetail[i].Price = dPriceSerial / g_ListPODetail[i].InputQuantity;
                     }
                 }

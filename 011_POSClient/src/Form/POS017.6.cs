@@ -107,9 +107,9 @@ namespace POSClient.Form
 					// All() is true when no role matches this transfer type together with both
 					// warehouse types, so an empty role list always rejects.
 					if (g_List_Role_RequestTranfer.All(p=>
-				                                   		p.RoleTranType != l_TCPN 
-				                                   		|| (p.RoleTranType == l_TCPN && p.WhsCodeCompType != _strWhsCodeCompType)
-				                                   		|| (p.RoleTranType == l_TCPN && p.WhsCodeTarType != _strWhsCodeTarType)
+				                                   		p.DocType != l_TCPN 
+				                                   		|| (p.DocType == l_TCPN && p.FromWhsCode != _strWhsCodeCompType)
+				                                   		|| (p.DocType == l_TCPN && p.ToWhsCode != _strWhsCodeTarType)
 				                                   		))
 					{
 						UltilEffect.f_Notify(String.Format("Tài khoản không có quyền tạo YCĐC!"), false);
@@ -119,9 +119,9 @@ namespace POSClient.Form
 					if (l_TCPN == "3")
 					{
 						if (!g_List_Role_RequestTranfer.Any(p=>
-						                                    	p.RoleTranType == l_TCPN
-						                                    	&& p.WhsCodeCompType == _strWhsCodeCompType
-						                                    	&& p.WhsCodeTarType == _strWhsCodeTarType
+						                                    	p.DocType == l_TCPN
+						                                    	&& p.FromWhsCode == _strWhsCodeCompType
+						                                    	&& p.ToWhsCode == _strWhsCodeTarType
 						                                    	))
 						{
 							UltilEffect.f_Notify(String.Format("Tài khoản không tạo được YCĐC từ kho {0} đến kho {1}",S_WhsCodeEx,S_WhsCodeRec), false);

@@ -79,7 +79,7 @@ namespace POSClient.Form
                     string l_TCPN = "";
 
                     // Route type: 3 for two warehouses of the same shop, 4 for different shops in
-                    // one company, 5 across companies. The value must match a FilterNumber in the
+                    // one company, 5 across companies. The value must match a DocType in the
                     // user's role list.
                     if (ShpCodEx == ShpCodReq)
                     {
@@ -101,7 +101,7 @@ namespace POSClient.Form
 
                     // A user with an empty role list is refused here, since All is true on an
                     // empty sequence.
-                    if (g_List_Role_RequestTranfer.All(x => x.FilterNumber != l_TCPN))
+                    if (g_List_Role_RequestTranfer.All(x => x.DocType != l_TCPN))
                     {
                         UltilEffect.f_Notify(String.Format("Tài khoản không có quyền tạo YCĐC!"), false);
                         return;
@@ -109,7 +109,7 @@ namespace POSClient.Form
 
                     if (l_TCPN == "3")
                     {
-                        if (!g_List_Role_RequestTranfer.Any(x => x.FilterNumber != l_TCPN))
+                        if (!g_List_Role_RequestTranfer.Any(x => x.DocType != l_TCPN))
                         {
                             UltilEffect.f_Notify(String.Format("Tài khoản không tạo được YCĐC từ kho {0} đến kho {1}", WhsCodEx, WhsCodReq), false);
                             return;

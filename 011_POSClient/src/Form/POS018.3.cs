@@ -151,8 +151,8 @@ namespace POSClient.Form
                                     {
                                         // Matching is a substring test of CollectName against the
                                         // method's Text, not an equality test.
-                                        var a = g_CGDetail.Where(x => x.IMEI == item.v.IMEI).Where(x => x.CollectName.Contains(SendCallLogMethod.ShopSend.Text));
-                                        var b = g_CGDetail.Where(x => x.IMEI == item.v.IMEI).Where(x => x.CollectName.Contains(SendCallLogMethod.WarrSend.Text));
+                                        var a = g_CGDetail.Where(x => x.IMEI == item.v.IMEI).Where(x => x.CollectName.Contains(SendCallLogMethod.ShopSend.Value));
+                                        var b = g_CGDetail.Where(x => x.IMEI == item.v.IMEI).Where(x => x.CollectName.Contains(SendCallLogMethod.WarrSend.Value));
                                         if (a.Count() == 0 && b.Count() > 0)
                                         {
                                             var z = b.FirstOrDefault();
@@ -166,8 +166,8 @@ namespace POSClient.Form
                                     // ShopAndWarrSend runs both checks.
                                     if (gr.SendPlace == SendCallLogMethod.WarrSend.Value || gr.SendPlace == SendCallLogMethod.ShopAndWarrSend.Value)
                                     {
-                                        var a = g_CGDetail.Where(x => x.IMEI == item.v.IMEI).Where(x => x.CollectName.Contains(SendCallLogMethod.ShopSend.Text));
-                                        var b = g_CGDetail.Where(x => x.IMEI == item.v.IMEI).Where(x => x.CollectName.Contains(SendCallLogMethod.WarrSend.Text));
+                                        var a = g_CGDetail.Where(x => x.IMEI == item.v.IMEI).Where(x => x.CollectName.Contains(SendCallLogMethod.ShopSend.Value));
+                                        var b = g_CGDetail.Where(x => x.IMEI == item.v.IMEI).Where(x => x.CollectName.Contains(SendCallLogMethod.WarrSend.Value));
                                         if (a.Count() > 0 && b.Count() == 0)
                                         {
                                             var z = a.FirstOrDefault();
@@ -180,8 +180,8 @@ namespace POSClient.Form
                                     // call-log row and a full-send row when their conditions hold.
                                     if (gr.SendPlace == SendCallLogMethod.All.Value)
                                     {
-                                        var a = g_CGDetail.Where(x => x.IMEI == item.v.IMEI).Where(x => x.CollectName.Contains(SendCallLogMethod.ShopSend.Text));
-                                        var b = g_CGDetail.Where(x => x.IMEI == item.v.IMEI).Where(x => x.CollectName.Contains(SendCallLogMethod.WarrSend.Text));
+                                        var a = g_CGDetail.Where(x => x.IMEI == item.v.IMEI).Where(x => x.CollectName.Contains(SendCallLogMethod.ShopSend.Value));
+                                        var b = g_CGDetail.Where(x => x.IMEI == item.v.IMEI).Where(x => x.CollectName.Contains(SendCallLogMethod.WarrSend.Value));
                                         if (a.Count() == 0 && b.Count() > 0)
                                         {
                                             var z = b.FirstOrDefault();

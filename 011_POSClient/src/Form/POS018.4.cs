@@ -167,7 +167,7 @@ namespace POSClient.Form
                     // Each serial's label reflects how many collect-goods entries share its item
                     // code and serial. A blank serial with no match gets an empty label, one with
                     // a serial but no match reads "not chosen", and otherwise the count is shown.
-                    IEnumerable<DTO_CollectGoodsDetail> l_CGDetail_SameItemCode = g_CGDetail.Where(n => n.ItemCode.Equals(x.ItemCode_2) && n.Serial.Equals(x.Serial_2));
+                    IEnumerable<DTO_CollectGoodsDetail> l_CGDetail_SameItemCode = g_CGDetail.Where(n => n.ItemCode.Equals(x.ItemCode_2) && n.IMEI.Equals(x.Serial_2));
                     if (l_CGDetail_SameItemCode.Count() == 0 && !string.IsNullOrEmpty(x.Serial_2))
                     {
                         x.CollectGoodsString = "Chưa chọn.";
@@ -292,7 +292,7 @@ namespace POSClient.Form
                                 fLoadDefaultCollectValue();
                                 foreach (POSClient.Class.DTO_Serial_Detail x in g_Serial_Detail)
                                 {
-                                    IEnumerable<DTO_CollectGoodsDetail> l_CGDetail_SameItemCode = g_CGDetail.Where(n => n.ItemCode.Equals(x.ItemCode_2) && n.Serial.Equals(x.Serial_2));
+                                    IEnumerable<DTO_CollectGoodsDetail> l_CGDetail_SameItemCode = g_CGDetail.Where(n => n.ItemCode.Equals(x.ItemCode_2) && n.IMEI.Equals(x.Serial_2));
                                     if (l_CGDetail_SameItemCode.Count() == 0 && !string.IsNullOrEmpty(x.Serial_2))
                                     {
                                         x.CollectGoodsString = "Chưa chọn.";
@@ -398,7 +398,7 @@ namespace POSClient.Form
 
                         string sIMEI = g_Serial_Detail[index].Serial_2;
 
-                        IEnumerable<DTO_CollectGoodsDetail> l_DGDetail_Delete = g_CGDetail.Where(n => n.Serial.Equals(sIMEI));
+                        IEnumerable<DTO_CollectGoodsDetail> l_DGDetail_Delete = g_CGDetail.Where(n => n.IMEI.Equals(sIMEI));
                         // The matches are copied to an array first, so removing items does not
                         // alter the sequence being enumerated.
                         DTO_CollectGoodsDetail[] arr_DGDetail_Delete = l_DGDetail_Delete.ToArray();

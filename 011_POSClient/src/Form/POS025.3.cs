@@ -172,16 +172,16 @@ namespace POSClient.Form
                             // A ticked accessory-fee criterion needs at least one ticked fee item.
                             // Returning here leaves the form open, and the built ObjItm is not
                             // sent.
-                            if (this.g_list_PhiPK.Where(p => p.Check == true).Count() <= 0 && CheckPhi)
+                            if (this.g_list_PhiPK.Where(p => p.CheckPhi == true).Count() <= 0 && CheckPhi)
                             {
                                 POSClient.Class.UltilEffect.f_Notify("Chưa chọn vật phẩm khuyến mãi cho phí phụ kiện!", false);
                                 return;
                             }
-                            if (this.g_list_PhiPK.Where(p => p.Check == true).Count() > 0 && CheckPhi)
+                            if (this.g_list_PhiPK.Where(p => p.CheckPhi == true).Count() > 0 && CheckPhi)
                             {
                                 // Every ticked fee item points at the same fee criterion row
                                 // through DocentryPhi and LinePhi.
-                                foreach (DTO_PhiPK pk in this.g_list_PhiPK.Where(p => p.Check == true))
+                                foreach (DTO_PhiPK pk in this.g_list_PhiPK.Where(p => p.CheckPhi == true))
                                 {
                                     this.ObjItm.ItmOldPK.Add(new DTO_RowItmOldPK
                                     {

@@ -40,6 +40,7 @@ namespace POSClient.Form
 	/// </summary>
 	public class DTO_PhiPK
 	{
+	    public int flagDisplay { get; set; }
 		public int MaPhi { get; set; }
 
 		public string TenPhi { get; set; }

@@ -47,7 +47,7 @@ namespace POSClient.Form
             {
                 // Subsidy searches are exempt because they work from g_list_ThuTienSubsidy rather
                 // than from selected SO rows.
-                if (!g_list_ThuTienFF.Any(x => x.Enable == true) && !f_IsSubsidySearch(g_SearchType_ThuTienFF))
+                if (!g_list_ThuTienFF.Any(x => x.Check == true) && !f_IsSubsidySearch(g_SearchType_ThuTienFF))
                 {
                     UltilEffect.f_Notify("Chưa chọn thu tiền SO nào.", false);
                     return;
@@ -66,7 +66,7 @@ namespace POSClient.Form
                 {
                     // Entered-SO payments must be whole multiples of 100,000: a Price of 300,000
                     // passes and 250,000 is rejected.
-                    if (g_list_ThuTienFF.Any(x => x.Price % 100000 != 0))
+                    if (g_list_ThuTienFF.Any(x => x.TakePrice % 100000 != 0))
                     {
                         UltilEffect.f_Notify("Thu tiền khác phải thu đủ tiền", false);
                         return;
@@ -118,7 +118,7 @@ namespace POSClient.Form
                 if(
                     g_SearchType_ThuTienFF.Equals(((int)FrmROPO_Type.SearchTypeSO).ToString())
                     &&
-                    g_list_ThuTienFF.Any(x=>x.Enable == true)
+                    g_list_ThuTienFF.Any(x=>x.Check == true)
                   )
                 {
                     if (ModDialog.ShowCustomizeDialog("Bạn có muốn nhận tin nhắn đóng tiền cho kỳ tiếp theo?", "Hệ thống", iMessageButton.YesNo, iMessageType.Warning) == DialogResult.Yes)
@@ -145,10 +145,10 @@ namespace POSClient.Form
                     }
                     v_Content = v_Content + "Số kỳ nợ quá hạn: " + g_list_ThuTienSubsidy[0].TongKyQuaHan.ToString() + " kỳ.\n\r";
                     v_Content = v_Content + "Tổng tiền nợ quá hạn: " + g_list_ThuTienSubsidy[0].TongTienQuaHan.ToString("N0") + " đồng.\n\r";
-                    var tempPeriodSearch = g_SubsidyPeriod.Where(x => x.KeyCode.Equals(g_list_ThuTienSubsidy[0].KyThanhToan.ToString()));
+                    var tempPeriodSearch = g_SubsidyPeriod.Where(x => x.Property.Equals(g_list_ThuTienSubsidy[0].KyThanhToan.ToString()));
                     // Codes of 999 and above are labelled with the Description of the matching
                     // g_SubsidyPeriod entry; lower codes are shown as a period count. If no entry
-                    // has that KeyCode, FirstOrDefault returns null and the exception goes to the
+                    // has that Property, FirstOrDefault returns null and the exception goes to the
                     // catch at the end.
                     if(g_list_ThuTienSubsidy[0].KyThanhToan >= 999)
                     {
@@ -762,7 +762,7 @@ namespace POSClient.Form
                     else if (g_SearchType_ThuTienFF.Equals(((int)FrmROPO_Type.TripiSearchType).ToString()))
                     {
                         var tempContent = "";
-                        foreach (DTO_Thuho_Tripi currentItem in g_list_ThuHoTripi.Where(x => x.Enable == true))
+                        foreach (DTO_Thuho_Tripi currentItem in g_list_ThuHoTripi.Where(x => x.CheckTripi == true))
                         {
                             if (cbType.SelectedValue.ToString().Equals(((int)FrmROPO_Type.TripiSearchType).ToString()))
                             {
@@ -854,15 +854,15 @@ namespace POSClient.Form
                     #region Khác
                     else
                     {
-                        foreach (var item in g_list_ThuTienFF.Where(x=>x.Enable == true))
+                        foreach (var item in g_list_ThuTienFF.Where(x=>x.Check == true))
                         {
                             if (cbType.SelectedValue.ToString().Equals(((int)FrmROPO_Type.Samsung).ToString()))
                             {
                                 // Samsung rows use the same full-amount check against LackPrice,
-                                // matching payment lines by UfNgay5.
-                                var v_CheckCash = g_ListSalePaymentInfo_HasInput_ThuTienOutside.Where(x => x.ItemCode == item.UfNgay5)
+                                // matching payment lines by U_Ngay5.
+                                var v_CheckCash = g_ListSalePaymentInfo_HasInput_ThuTienOutside.Where(x => x.ItemCode == item.U_Ngay5)
                                     .Sum(x => x.Cash) + 
-                                    g_ListSalePaymentInfo_HasInput_ThuTienOutside.Where(x => x.ItemCode == item.UfNgay5)
+                                    g_ListSalePaymentInfo_HasInput_ThuTienOutside.Where(x => x.ItemCode == item.U_Ngay5)
                                     .Sum(x => x.CardPrice);
                                 if (v_CheckCash != item.LackPrice && cbType.SelectedValue.ToString().Equals(((int)FrmROPO_Type.Samsung).ToString()))
                                 {

@@ -33,7 +33,7 @@ namespace POSClient.Form
 
 
             // Check If Doesn't Have Row Valid - Throw Notify
-            if (!g_ListSOHeader_thutien.Where(d => d.IsValidItem).Any())
+            if (!g_ListSOHeader_thutien.Where(d => d.Check).Any())
             {
                 UltilEffect.f_Notify("Chưa chọn số đơn hàng.", false);
                 return;
@@ -84,7 +84,7 @@ namespace POSClient.Form
                             continue;
                         }
 
-                        foreach (DTO_SOHeader itemDetail in g_ListSOHeader_thutien.Where(d => d.IsValidItem))
+                        foreach (DTO_SOHeader itemDetail in g_ListSOHeader_thutien.Where(d => d.Check))
                         {
                             itemDetail.LackPrice =
                                 itemDetail.TakePrice -
@@ -99,7 +99,7 @@ namespace POSClient.Form
                         // tiền " + remark). The initial check guarantees at least one selected
                         // order.
                         String a_Label_Cuoc = "";
-                        foreach (DTO_SOHeader itemDetail in g_ListSOHeader_thutien.Where(d => d.IsValidItem))
+                        foreach (DTO_SOHeader itemDetail in g_ListSOHeader_thutien.Where(d => d.Check))
                         {
                             a_Label_Cuoc = itemDetail.Remark;
                             break;
@@ -217,7 +217,7 @@ namespace POSClient.Form
         /// </summary>
         private bool f_Check_SoTienQuaLon_thutien()
         {
-            foreach (DTO_SOHeader itemDetail in g_ListSOHeader_thutien.Where(d => d.IsValidItem).ToList())
+            foreach (DTO_SOHeader itemDetail in g_ListSOHeader_thutien.Where(d => d.Check).ToList())
             {
                 double Sotienthu = 0;
                 // Payments are tied to an order only through DocEntry. Rows whose DocEntry matches

@@ -33,6 +33,7 @@ namespace POSClient.Form {
         /// strings, so no date check happens here.
         /// </summary>
         public class DTO_ThuTienFF {
+            public string U_Ngay5 { get; set; }
             private bool l_Check;
             private string l_DocEntry;
             private string l_CardCode;

@@ -416,6 +416,7 @@ namespace POSClient.Form
         /// </summary>
         public class DTO_Thuho_Tripi
         {
+            public string U_Ngay5 { get; set; }
             public DTO_Thuho_Tripi(bool p_CheckTripi, string p_DocEntry, string p_Phone, string p_CardName, string p_CalllogNum, string p_BookingNum, double p_TienPhaiThu, double p_TienDaThu, string p_Remarks )
             {
                 this.CheckTripi = p_CheckTripi;
@@ -447,6 +448,7 @@ namespace POSClient.Form
         /// </summary>
         private class DTO_ThuTienSV
         {
+            public double DiscPrice { get; set; }
             public DTO_ThuTienSV()
             {
 

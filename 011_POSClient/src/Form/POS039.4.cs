@@ -187,7 +187,7 @@ namespace POSClient.Form
                             for (int h = 0; h < g_ListSplitSOTooLong[j].Count; h++)
                             {
                                 var Lst = g_ListSplitSOTooLong[j];
-                                var item_1 = Lst.Where(x => x.ItemCode == a_ListDALRITRA[i].ItemCode_HH).Select(x => x);
+                                var item_1 = Lst.Where(x => x.ItemCode == a_ListDALRITRA[i].ItemMaster).Select(x => x);
                                 foreach (var x in item_1)
                                 {
                                     x.Serial = a_ListDALRITRA[i].Imei;
@@ -204,7 +204,7 @@ namespace POSClient.Form
                         for (int j = 0; j < g_ListSplitSOTooLong.Count; j++)
                         {
                             var Lst = g_ListSplitSOTooLong[j];
-                            var item = Lst.Where(x => x.ItemCode == a_ListDMH[i].ItemCode_DMH).Select(x => x);
+                            var item = Lst.Where(x => x.ItemCode == a_ListDMH[i].ItemCode).Select(x => x);
                             foreach (var x in item)
                             {
                                 x.Serial = x.Serial + "," + a_ListDMH[i].Imei;

@@ -201,7 +201,7 @@ namespace POSClient.Form
                         {
                             var o = g_ListSplitSOTooLong[j];
 
-                            foreach (var item in o.Where(p => (p.LineID == a_ListDALRITRA[i].IDDMH && p.Line_In_Invoice_Of_Item == a_ListDALRITRA[i].Sothutu && p.ItemCode == a_ListDALRITRA[i].Itemcode)))
+                            foreach (var item in o.Where(p => (p.LineID == a_ListDALRITRA[i].LineNum && p.Line_In_Invoice_Of_Item == a_ListDALRITRA[i].Sothutu && p.ItemCode == a_ListDALRITRA[i].ItemCode)))
                             {
                                 var box = item;
                                 box.Serial = a_ListDALRITRA[i].Imei;
@@ -217,7 +217,7 @@ namespace POSClient.Form
                     for (int j = 0; j < g_ListSplitSOTooLong.Count; j++)
                     {
                         var o = g_ListSplitSOTooLong[j];
-                        foreach (var item in o.Where(p => (p.LineID == a_ListDMH[i].IDDMH && p.Line_In_Invoice_Of_Item == a_ListDMH[i].Sothutu && p.ItemCode == a_ListDMH[i].Itemcode)))
+                        foreach (var item in o.Where(p => (p.LineID == a_ListDMH[i].LineNum && p.Line_In_Invoice_Of_Item == a_ListDMH[i].Sothutu && p.ItemCode == a_ListDMH[i].ItemCode)))
                         {
                             var box = item;
                             box.Serial = box.Serial + "," + a_ListDMH[i].Imei;

@@ -350,7 +350,7 @@ namespace POSClient.Form
             string l_name = "";
             // IDs are unique per button, so at most one record matches.
             foreach (DTO_BtnPrintWithXtraReport result in g_list_BTNPrint
-                .Where(c => c.ID.Equals(((SimpleButton)sender).Name)))
+                .Where(c => c.STT_Btn.Equals(((SimpleButton)sender).Name)))
             {
                 l_report = result.report;
                 l_name = result.Desc;

@@ -288,7 +288,7 @@ public partial class POS066 : DevExpress.XtraEditors.XtraForm
                                         // below handles it.
                                         if (item.ListImei.Count(delegate (ItemImei p)
                                         {
-                                            if (!(p.U_IMei.Trim().ToUpper() == ii.U_IMei.Trim().ToUpper()))
+                                            if (!(p.Serial.Trim().ToUpper() == ii.Serial.Trim().ToUpper()))
                                             {
                                                 return p.ShopOutput.Trim().ToUpper() == ii.ShopOutput.Trim().ToUpper();
                                             }
@@ -375,7 +375,7 @@ public partial class POS066 : DevExpress.XtraEditors.XtraForm
                                         // itself once.
                                         if (item.ListImei.Count(delegate (ItemImei p)
                                         {
-                                            if (!(p.U_IMei.Trim().ToUpper() == ii.U_IMei.Trim().ToUpper()))
+                                            if (!(p.Serial.Trim().ToUpper() == ii.Serial.Trim().ToUpper()))
                                             {
                                                 return p.ShopOutput.Trim().ToUpper() == ii.ShopOutput.Trim().ToUpper();
                                             }

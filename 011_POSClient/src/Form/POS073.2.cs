@@ -379,7 +379,7 @@ namespace POSClient.Form
             for (int i = 0; i < a_ListReturnGRPO.Count; i++)
             {
                 if (a_ListReturnGRPO[i].HasSerial == "N") continue;
-                sum = a_listImei.Where(a => a.ItemCode == a_ListReturnGRPO[i].ItemCode).Sum(a => a.Price);
+                sum = a_listImei.Where(a => a.ItemCode == a_ListReturnGRPO[i].ItemCode).Sum(a => a.GiaVon);
                 // For example, serials priced 100 and 120 with a quantity of 2 give 110. A zero
                 // quantity yields Infinity or NaN through double division instead of throwing.
                 a_ListReturnGRPO[i].Price = sum / a_ListReturnGRPO[i].ReturnQuantity;

@@ -9,7 +9,7 @@ namespace POSClient.Form
     /// <summary>
     /// Properties do no validation, so zero, negative or null values pass through unchanged.
     /// </summary>
-    public class DTO_ReturnGRPO
+    public partial class DTO_ReturnGRPO
     {
         private bool l_ReturnPO;
         private double l_PONum;
@@ -92,7 +92,7 @@ namespace POSClient.Form
         }
     }
 
-    public class DTO_IMEIs_Return_GRPO
+    public partial class DTO_IMEIs_Return_GRPO
     {
         private int l_GRPONum;
         private string l_ItemCode;

@@ -122,7 +122,7 @@ namespace POSClient.Form
     /// Every field must be supplied to the constructor, and each one stays writable through its
     /// setter afterwards.
     /// </summary>
-    public class DTO_ListVoucher
+    public partial class DTO_ListVoucher
     {
         private string l_VoucherNum;
         private bool l_Used;

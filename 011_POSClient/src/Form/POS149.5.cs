@@ -381,7 +381,7 @@ namespace POSClient.Form
                             }
                         }
 
-                        foreach (POS047.DTO_ImeiNhapXuatDemo k in frm.listimei.Where(x => x.Chon == true))
+                        foreach (POS047.DTO_ImeiNhapXuatDemo k in frm.listimei.Where(x => x.IsCheck == true))
                         {
                             // The quantity check runs once per chosen serial, against the running
                             // match count. Example: Quantity_X 2 with two matching serial rows

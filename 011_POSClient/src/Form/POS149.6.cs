@@ -270,6 +270,8 @@ namespace POSClient.Form
         /// </summary>
         public class DTO_InOutDetail
         {
+            /// <summary>Whether the line goes to the print/save table (every line unless excluded).</summary>
+            public EnumprintPOS ePrintPOS { get; set; } = EnumprintPOS.YES;
             private string _ReceiptID;
 
             private string _ReceipIDDetail;

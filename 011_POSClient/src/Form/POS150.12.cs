@@ -14,6 +14,8 @@ namespace POSClient.Form
         /// </summary>
         class DTO_VanChuyen_Detail
         {
+            public string HinhThucThanhToan { get; set; }
+            public string LoaiShop { get; set; }
             public bool Check { get; set; }
 
             public int SoYCDC { get; set; }

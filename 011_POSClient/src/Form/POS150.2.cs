@@ -35,7 +35,7 @@ namespace POSClient.Form
                 }
                 // At least one checked request is required only while the document is in state "N"
                 // or empty. Other states take their requests from the saved list instead.
-                if (this.g_BindingList_DTO_VanChuyen_Detail.Where(x => x.IsCheck == true).Count() <= 0
+                if (this.g_BindingList_DTO_VanChuyen_Detail.Where(x => x.Check == true).Count() <= 0
                     && (g_TrangThai.Equals("N") || g_TrangThai.Equals("")))
                 {
                     UltilEffect.f_Notify("Chưa có YCĐC nào được chọn.", false);
@@ -91,7 +91,7 @@ namespace POSClient.Form
                 if (g_TrangThai.Equals("N") || g_TrangThai.Equals(""))
                 {
 
-                    foreach (DTO_VanChuyen_Detail item in g_BindingList_DTO_VanChuyen_Detail.Where(x => x.IsCheck == true))
+                    foreach (DTO_VanChuyen_Detail item in g_BindingList_DTO_VanChuyen_Detail.Where(x => x.Check == true))
                     {
                         // Every number is prefixed with a comma, so the list starts with one, for
                         // example ",101,102". Both the check call and the save call receive it in
@@ -154,7 +154,7 @@ namespace POSClient.Form
                 {
                     // States "O", "W" and "A" resend the requests already saved. Any other state
                     // sends an empty request list.
-                    foreach (DTO_VanChuyen_Detail item in g_BindingList_DTO_VanChuyen_Detail_ForSave.Where(x => x.IsCheck == true))
+                    foreach (DTO_VanChuyen_Detail item in g_BindingList_DTO_VanChuyen_Detail_ForSave.Where(x => x.Check == true))
                     {
                         DocNum_list += "," + item.SoYCDC;
                         g_SelectedShopNhan = item.ShopNhan;

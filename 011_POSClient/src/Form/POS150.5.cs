@@ -133,12 +133,12 @@ namespace POSClient.Form
                 //lay ds detail chon
                 var Detail_Check = g_BindingList_DTO_VanChuyen_Detail.Where(p => p.Check == true);
                 //group by de lay list DISTINCT
-                var list_dist = Detail_Check.GroupBy(p => new { p.ShopNhan, p.LoaiShop, p.NguoiXuatHang, p.NguoiXuatHangName }).Select(p => new
+                var list_dist = Detail_Check.GroupBy(p => new { p.ShopNhan, p.LoaiShop, p.NguoiXuatHang, p.TenNguoiXuatHang }).Select(p => new
                 {
                     p.Key.ShopNhan,
                     p.Key.LoaiShop,
                     p.Key.NguoiXuatHang,
-                    p.Key.NguoiXuatHangName
+                    p.Key.TenNguoiXuatHang
                 });
                 // list_dist is a deferred query over the live list, so each Count() and foreach
                 // reads the current Check values again.

@@ -434,7 +434,7 @@ namespace POSClient.Form
             {
                 // All earlier collection rows for this serial are replaced. ToArray avoids
                 // removing from g_CGDetail while it is being enumerated.
-                IEnumerable<DTO_CollectGoodsDetail> _temps = g_CGDetail.Where(x => x.IMEINum == sIMEI);
+                IEnumerable<DTO_CollectGoodsDetail> _temps = g_CGDetail.Where(x => x.IMEI == sIMEI);
                 foreach (DTO_CollectGoodsDetail _x in _temps.ToArray())
                     g_CGDetail.Remove(_x);
 
@@ -469,7 +469,7 @@ namespace POSClient.Form
                 // a row without a serial gets "".
                 foreach (DTO_IMEIs x in g_ListImeis)
                 {
-                    IEnumerable<DTO_CollectGoodsDetail> cgs = g_CGDetail.Where(l => l.IMEINum == x.Serial);
+                    IEnumerable<DTO_CollectGoodsDetail> cgs = g_CGDetail.Where(l => l.IMEI == x.Serial);
 
                     if (cgs.Count() == 0 && !string.IsNullOrEmpty(x.Serial)) { x.CollectGoodsString = "Chưa chọn."; }
                     else if (cgs.Count() == 0 && string.IsNullOrEmpty(x.Serial)) { x.CollectGoodsString = ""; }

@@ -293,7 +293,7 @@ namespace POSClient.Form
                 foreach (DTO_IMEIs x in g_ListImeis)
                 {
                     IEnumerable<DTO_CollectGoodsDetail> abc = null;
-                    abc = g_CGDetail.Where(y => y.Serial == x.Serial);
+                    abc = g_CGDetail.Where(y => y.IMEI == x.Serial);
                     if (abc.Count() == 0 && !string.IsNullOrEmpty(x.Serial))
                     {
                         x.CollectGoodsString = "Chưa chọn.";

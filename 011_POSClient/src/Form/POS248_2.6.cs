@@ -15,7 +15,7 @@ namespace POSClient.Form
     /// button and parameter list value, plus LevelID. Groups left unset stay at null for strings
     /// and 0 for ints.
     /// </summary>
-    public class DTO_FRIDAY_DefineTools
+    public partial class DTO_FRIDAY_DefineTools
     {
         public int Field { get; set; }
         public string FieldName { get; set; }

@@ -20,6 +20,11 @@ namespace POSClient.Form
         /// </summary>
         public class DTO_TraGopThe
         {
+            public string CardNum { get; set; }
+            public string s_Imei_Card { get; set; }
+            public int l_quantity { get; set; }
+            public double DP_CR { get; set; }
+            public bool Status { get; set; }
             public string Six_number { get; set; }
             public string Four_number { get; set; }
             public string CardName { get; set; }

@@ -164,6 +164,7 @@ namespace POSClient.Form
     /// </summary>
     public class DTO_ChiTraKHCongTy
     {
+        public string AcctCode { get; set; }
         private int _LineNum;
 
         public int LineNum

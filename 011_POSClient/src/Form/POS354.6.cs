@@ -107,7 +107,7 @@ namespace POSClient.Form
     /// FieldStatus for level 1, TypeOneStatus for levels 2 and 4, and ParaKeyListStatus for level
     /// 6.
     /// </summary>
-    public class DTO_GARDANIX_DefineTools
+    public partial class DTO_GARDANIX_DefineTools
     {
         //Thong tin chung
         private int intField;

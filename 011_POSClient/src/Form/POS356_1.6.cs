@@ -387,7 +387,7 @@ namespace POSClient.Form
             try
             {
                 //kiếm tra được chọn
-                var lstSelected = g_DTO_ListRebateDuyet.Where(x => x.Chon == true).ToList();
+                var lstSelected = g_DTO_ListRebateDuyet.Where(x => x.check == true).ToList();
                 if (lstSelected.Count == 0)
                 {
                     UltilEffect.f_Notify("Chưa chọn Rebate ", true);
@@ -438,7 +438,7 @@ namespace POSClient.Form
             try
             {
                 //kiếm tra được chọn
-                var lstSelected = g_DTO_ListRebateDuyet.Where(x => x.Chon == true).ToList();
+                var lstSelected = g_DTO_ListRebateDuyet.Where(x => x.check == true).ToList();
                 if (lstSelected.Count == 0)
                 {
                     UltilEffect.f_Notify("Chưa chọn Rebate ", true);

@@ -104,7 +104,7 @@ namespace POSClient.Form
                     List<string> stt_ncc_code = theodoi.providerCode.Split(',').ToList();
                     string ncc = "";
                     foreach (ComboboxNCC item in (from r in l_DTO_NCC
-                                                  where r.cardcode == stt_ncc_code[0]
+                                                  where r.Cardcode == stt_ncc_code[0]
                                                   select r))
                     {
                         ncc = item.Groupcode;

@@ -336,13 +336,13 @@ namespace POSClient.Form {
             // All with a lambda that always returns true is used as a loop, so every shop whose
             // code matches the check box text is visited.
             g_ListSelectedShopSearch.Where(p => p.MaShop == checkEdit.Text).All(p => {
-                p.Check = check;
+                p.Chon = check;
                 return true;
             });
             // Builds the checked shop codes in list order, for example "S01, S02". This text is
             // what the search sends as Shop.
             string lst = "";
-            foreach(var item in g_ListSelectedShopSearch.Where(p => p.Check == true)) {
+            foreach(var item in g_ListSelectedShopSearch.Where(p => p.Chon == true)) {
                 if(lst != "") lst = lst + ", " + item.MaShop;
                 else lst += item.MaShop;
             }
@@ -378,11 +378,11 @@ namespace POSClient.Form {
                 // checked.
                 if(POSClient.Class.DataUserLogin.s_IsShop == "Y") {
                     g_ListSelectedShopSearch.All(p => {
-                        if(p.MaShop == POSClient.Class.DataUserLogin.s_ShopID) p.Check = true;
+                        if(p.MaShop == POSClient.Class.DataUserLogin.s_ShopCode) p.Chon = true;
                         return true;
                     });
                     string lst = "";
-                    foreach(var item in g_ListSelectedShopSearch.Where(p => p.Check == true)) {
+                    foreach(var item in g_ListSelectedShopSearch.Where(p => p.Chon == true)) {
                         if(lst != "") lst = lst + ", " + item.MaShop;
                         else lst += item.MaShop;
                     }
