@@ -125,6 +125,9 @@ namespace DevExpress.XtraPrinting
 
         public PageCollection Pages { get { return pages; } }
 
+        /// <summary>Numbering of pages added from other documents runs on from the first one; the plain pages carry no numbers.</summary>
+        public bool ContinuousPageNumbering { get; set; }
+
         public Preview.PrintPreviewFormEx PreviewFormEx
         {
             get

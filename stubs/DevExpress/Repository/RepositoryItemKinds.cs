@@ -233,8 +233,11 @@ namespace DevExpress.XtraEditors.Repository
         public override string GetDisplayText(object value)
         {
             if (value != null && NullDate != null && RepositoryData.SameValue(value, NullDate)) value = null;
-            if (value is DateTime && string.IsNullOrEmpty(DisplayFormat.FormatString))
-                return RaiseCustomDisplayText(value, ((DateTime)value).ToString("d", CultureInfo.CurrentCulture));
+            if (value is DateTime && (string.IsNullOrEmpty(DisplayFormat.FormatString) || !DisplayFormat.FormatString.Contains("{0")))
+            {
+                try { return RaiseCustomDisplayText(value, ((DateTime)value).ToString(string.IsNullOrEmpty(DisplayFormat.FormatString) ? "d" : DisplayFormat.FormatString, CultureInfo.CurrentCulture)); }
+                catch (FormatException) { }
+            }
             return base.GetDisplayText(value);
         }
     }

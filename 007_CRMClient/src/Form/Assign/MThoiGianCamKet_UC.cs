@@ -7,7 +7,7 @@ using DevExpress.XtraEditors;
 namespace CRMClient.Form.Assign
 {
     /// <summary>
-    /// Committed times (WCF_MThoiGianCamKet_LoadData) by brand, warranty group and warranty form; a QA user
+    /// Committed times (WCF_MThoiGianCamKet_LoadData) by brand, warranty group and warranty form; a user with full rights
     /// (p_IsQAKSNB 1) may delete the focused rows (WCF_MThoiGianCamKet_Save).
     /// </summary>
     public partial class MThoiGianCamKet_UC : XtraUserControl
@@ -17,8 +17,10 @@ namespace CRMClient.Form.Assign
         public MThoiGianCamKet_UC(int p_IsQAKSNB)
         {
             InitializeComponent();
+            // As on the other master screens: 1 may change, 2 may only search, any other value neither.
             g_IsQAKSNB = p_IsQAKSNB;
             btnXoa.Enabled = g_IsQAKSNB == 1;
+            btnTim.Enabled = g_IsQAKSNB == 1 || g_IsQAKSNB == 2;
             try
             {
                 DataTable dtlkeHang = Commond.LayHang();

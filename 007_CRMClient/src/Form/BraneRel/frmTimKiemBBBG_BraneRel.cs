@@ -26,7 +26,7 @@ namespace CRMClient.Form.BraneRel
             try
             {
                 UltilEffect.f_Show_WaitForm();
-                DataTable dt = ServiceClient_BraneRel.LoadTimKiemBBBG_BraneRel(new DTO_BienBanBanGiaoBraneRel()
+                DataSet ds = ServiceClient_BraneRel.LoadTimKiemBBBG_BraneRel(new DTO_BienBanBanGiaoBraneRel()
                 {
                     MaBBBG = Commond.EParseToInt(txtMaBBBG.Text),
                     SoPhieuBH = Commond.EParseToInt(txtSoPhieuBH.Text),
@@ -34,7 +34,8 @@ namespace CRMClient.Form.BraneRel
                     ShopCode = DataUserLogin.s_ShopCode,
                     TuNgay = Convert.ToDateTime(dteTuNgay.EditValue).ToString("dd/MM/yyyy"),
                     DenNgay = Convert.ToDateTime(dteDenNgay.EditValue).ToString("dd/MM/yyyy")
-                }).Tables[0];
+                });
+                DataTable dt = ds != null && ds.Tables.Count > 0 ? ds.Tables[0] : null;
                 gcKetQua.DataSource = dt;
                 if (dt == null || dt.Rows.Count == 0)
                     UltilEffect.f_Notify("Không tìm thấy dữ liệu.", false);

@@ -24,6 +24,13 @@ namespace CRMClient.Form.Delivery
                 cceMoTaLoi.Properties.DataSource = dtcceMoTaLoi;
                 cceMoTaLoi.Properties.ValueMember = dtcceMoTaLoi.Columns[0].ColumnName;
                 cceMoTaLoi.Properties.DisplayMember = dtcceMoTaLoi.Columns[dtcceMoTaLoi.Columns.Count - 1].ColumnName;
+            }
+            catch (Exception ex)
+            {
+                Commond.ghiNhanLoi(Name + " - LoadMasterMoTaLoi - " + ex.Message);
+            }
+            try
+            {
                 gcKetQua.DataSource = Commond.g_Client.WCF_LoadMmotaloi_PBH(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, g_SoPhieuBH);
             }
             catch (Exception ex)

@@ -23,7 +23,8 @@ namespace CRMClient.Form.Delivery
             try
             {
                 UltilEffect.f_Show_WaitForm();
-                DataTable dt = Commond.g_Client.f_DanhSachCongViec_TimKiem(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, DataUserLogin.s_ShopCode, Convert.ToDateTime(dteTuNgay.EditValue).ToString("dd/MM/yyyy"), Convert.ToDateTime(dteDenNgay.EditValue).ToString("dd/MM/yyyy"), 0, Commond.EParseToInt(txtSoPhieuBH.Text)).Tables[0];
+                DataSet ds = Commond.g_Client.f_DanhSachCongViec_TimKiem(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, DataUserLogin.s_ShopCode, Convert.ToDateTime(dteTuNgay.EditValue).ToString("dd/MM/yyyy"), Convert.ToDateTime(dteDenNgay.EditValue).ToString("dd/MM/yyyy"), 0, Commond.EParseToInt(txtSoPhieuBH.Text));
+                DataTable dt = ds != null && ds.Tables.Count > 0 ? ds.Tables[0] : null;
                 gcKetQua.DataSource = dt;
                 if (dt == null || dt.Rows.Count == 0)
                     UltilEffect.f_Notify("Không tìm thấy dữ liệu.", false);

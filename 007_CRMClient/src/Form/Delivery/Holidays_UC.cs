@@ -7,7 +7,7 @@ using DevExpress.XtraEditors;
 namespace CRMClient.Form.Delivery
 {
     /// <summary>
-    /// Holidays (WCF_Holidays_*): lists the days of a date type in a span; a QA user (p_IsQAKSNB 1) may add
+    /// Holidays (WCF_Holidays_*): lists the days of a date type in a span; a user with full rights (p_IsQAKSNB 1) may add
     /// the span as holidays of that type or delete the focused one.
     /// </summary>
     public partial class Holidays_UC : XtraUserControl
@@ -17,8 +17,10 @@ namespace CRMClient.Form.Delivery
         public Holidays_UC(int p_IsQAKSNB)
         {
             InitializeComponent();
+            // As on the other master screens: 1 may change, 2 may only search, any other value neither.
             g_IsQAKSNB = p_IsQAKSNB;
             btnLuu.Enabled = btnXoa.Enabled = g_IsQAKSNB == 1;
+            btnTim.Enabled = g_IsQAKSNB == 1 || g_IsQAKSNB == 2;
             try
             {
                 DataTable dtlkeLoaiNgay = Commond.g_Client.WCF_Holidays_LoadDateType(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code);

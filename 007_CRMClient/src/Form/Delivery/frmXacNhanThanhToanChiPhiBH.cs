@@ -18,9 +18,10 @@ namespace CRMClient.Form.Delivery
             InitializeComponent();
             try
             {
-                lkeTrangThai.Properties.DataSource = JsonConvert.DeserializeObject<DataTable>(Commond.g_Client.WCF_Get_Data_ForForm_XacNhanThanhToanChiPhiBH(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, 0));
-                lkeTrangThai.Properties.DisplayMember = "TenTrangThai";
-                lkeTrangThai.Properties.ValueMember = "MaTrangThai";
+                DataTable dtlkeTrangThai = JsonConvert.DeserializeObject<DataTable>(Commond.g_Client.WCF_Get_Data_ForForm_XacNhanThanhToanChiPhiBH(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, 0));
+                lkeTrangThai.Properties.DataSource = dtlkeTrangThai;
+                lkeTrangThai.Properties.ValueMember = dtlkeTrangThai.Columns[0].ColumnName;
+                lkeTrangThai.Properties.DisplayMember = dtlkeTrangThai.Columns[dtlkeTrangThai.Columns.Count - 1].ColumnName;
             }
             catch (Exception ex)
             {

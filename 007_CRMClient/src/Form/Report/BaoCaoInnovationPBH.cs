@@ -43,7 +43,8 @@ namespace CRMClient.Form.Report
             try
             {
                 UltilEffect.f_Show_WaitForm();
-                DataTable dt = Commond.g_Client.f_BaoCaoTreHenBH(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, (lkeTTBHFRT.EditValue == null ? 0 : Commond.EParseToInt(lkeTTBHFRT.EditValue.ToString())), (lkeHinhThucBH.EditValue == null ? "" : lkeHinhThucBH.EditValue.ToString()), "", (lkeTrangThaiTong.EditValue == null ? "" : lkeTrangThaiTong.EditValue.ToString()), "", (lkeXemTheoNgay.EditValue == null ? 0 : Commond.EParseToInt(lkeXemTheoNgay.EditValue.ToString())), Convert.ToDateTime(dteTuNgay.EditValue).ToString("dd/MM/yyyy"), Convert.ToDateTime(dteDenNgay.EditValue).ToString("dd/MM/yyyy")).Tables[0];
+                DataSet ds = Commond.g_Client.f_BaoCaoTreHenBH(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, (lkeTTBHFRT.EditValue == null ? 0 : Commond.EParseToInt(lkeTTBHFRT.EditValue.ToString())), (lkeHinhThucBH.EditValue == null ? "" : lkeHinhThucBH.EditValue.ToString()), "", (lkeTrangThaiTong.EditValue == null ? "" : lkeTrangThaiTong.EditValue.ToString()), "", (lkeXemTheoNgay.EditValue == null ? 0 : Commond.EParseToInt(lkeXemTheoNgay.EditValue.ToString())), Convert.ToDateTime(dteTuNgay.EditValue).ToString("dd/MM/yyyy"), Convert.ToDateTime(dteDenNgay.EditValue).ToString("dd/MM/yyyy"));
+                DataTable dt = ds != null && ds.Tables.Count > 0 ? ds.Tables[0] : null;
                 gcKetQua.DataSource = dt;
                 if (dt == null || dt.Rows.Count == 0)
                     UltilEffect.f_Notify("Không tìm thấy dữ liệu.", false);
