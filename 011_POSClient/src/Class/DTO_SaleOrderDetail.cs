@@ -430,5 +430,29 @@ namespace POSClient.Class
             l_U_Locator = lU_Locator;
         
         } 
+
+        /// <summary>
+        /// The 46-value layout POS220's promotion split passes: the one above with the TTLP voucher number
+        /// and the DTM form id between lU_VoucherNum and lIDFormDK.
+        /// </summary>
+        public DTO_SaleOrderDetail(string lItemCode, string lItemName, string lSerial, string lHasSerial,
+                                    double lPrice, double lDiscount, double lDiscountInShop, int lInventory, string lLocationCode,
+                                    int lQuantity, double lTotalPrice, string lUnit, string lWarranty, int lTGBH,
+                                    string lTaxPercent, double lTaxPrice, char lInvntItem, bool lIsPromotion, int lTaxRate,
+                                    string lToWarehouse, bool lFIFO, int lLineID,
+                                    int lLine_In_Invoice_Of_Item, string lInvoiceNum, string lInvoiceSymbol,
+                                    int lConfirmBook, bool lIsVoucher, bool lIsNoPriceVoucher,
+                                    string lSplitGroup, string lRemark, string lU_AccDim2, string lU_AccDim3,
+                                    string lItemType, string lSoPhieu_BH, string lU_VoucherNum, string lU_VoucherNumTTLP, string lIDFormDTM, int lIDFormDK,
+                                    string lDiscountReason, string lBarcode, int lQuantity_Thung, int lQuantity_Le, int lSL_QuyDoi, string lFree01, string lImeiXuatSai, string lU_Locator)
+            : this(lItemCode, lItemName, lSerial, lHasSerial, lPrice, lDiscount, lDiscountInShop, lInventory, lLocationCode,
+                   lQuantity, lTotalPrice, lUnit, lWarranty, lTGBH, lTaxPercent, lTaxPrice, lInvntItem, lIsPromotion, lTaxRate,
+                   lToWarehouse, lFIFO, lLineID, lLine_In_Invoice_Of_Item, lInvoiceNum, lInvoiceSymbol, lConfirmBook, lIsVoucher, lIsNoPriceVoucher,
+                   lSplitGroup, lRemark, lU_AccDim2, lU_AccDim3, lItemType, lSoPhieu_BH, lU_VoucherNum, lIDFormDK,
+                   lDiscountReason, lBarcode, lQuantity_Thung, lQuantity_Le, lSL_QuyDoi, lFree01, lImeiXuatSai, lU_Locator)
+        {
+            U_VoucherNumTTLP = lU_VoucherNumTTLP;
+            IDFormDTM = lIDFormDTM;
+        }
     }
 }

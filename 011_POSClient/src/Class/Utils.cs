@@ -714,6 +714,12 @@ namespace POSClient.Class
             return tmpCharr.ToString();
         }
 
+        /// <summary>Parses the text as an int; text that is not a whole number throws FormatException.</summary>
+        public static int ToInt(this string a_Text)
+        {
+            return int.Parse(a_Text);
+        }
+
 
         /// <summary>
         /// Số dòng lỗi

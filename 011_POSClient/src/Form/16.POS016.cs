@@ -68,7 +68,7 @@ namespace POSClient.Form
                                     Math.Round(decimal.Parse(myDTGRPODetail.Rows[i]["Price"].ToString()) +
                                     decimal.Parse(myDTGRPODetail.Rows[i]["TaxPrice"].ToString())),
                                     int.Parse(myDTGRPODetail.Rows[i]["Inventory"].ToString()), myDTGRPODetail.Rows[i]["Serial"].ToString(),
-                                    double.Parse(myDTGRPODetail.Rows[i]["DiscountPrice"].ToString()), 0));
+                                    double.Parse(myDTGRPODetail.Rows[i]["DiscountPrice"].ToString()), 0, 0, "", ""));
 
                             g_Line++;
                         }
@@ -173,7 +173,7 @@ namespace POSClient.Form
                                     " - " + myDTAPInvoicePODetail.Rows[i]["LocationName"], myDTAPInvoicePODetail.Rows[i]["HasSerial"].ToString().Equals("Y"),
                                     Math.Round(decimal.Parse(myDTAPInvoicePODetail.Rows[i]["Price"].ToString()) +
                                     decimal.Parse(myDTAPInvoicePODetail.Rows[i]["TaxPrice"].ToString())), 0, "",
-                                    double.Parse(myDTAPInvoicePODetail.Rows[i]["DiscountPrice"].ToString()), 0, int.Parse(myDTAPInvoicePODetail.Rows[i]["TaxRate"].ToString())));
+                                    double.Parse(myDTAPInvoicePODetail.Rows[i]["DiscountPrice"].ToString()), 0, int.Parse(myDTAPInvoicePODetail.Rows[i]["TaxRate"].ToString()), "", ""));
 
                             g_Line++;
                         }

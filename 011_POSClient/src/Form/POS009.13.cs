@@ -970,7 +970,7 @@ namespace POSClient.Form
 
                 // Screen-accessory entries not yet tied to a return are dropped, so the accessory
                 // save at the end does not write them.
-                foreach (var item in g_list_PK_KemTheo.Where(i => i.IsPK_ManHinh && i.DocEnTryReturn == 0).ToList())
+                foreach (var item in g_list_PK_KemTheo.Where(i => i.IsPK_ManHinh && i.DocEntryReturn == "0").ToList())
                 {
                     g_list_PK_KemTheo.Remove(item);
                 }

@@ -196,8 +196,8 @@ namespace POSClient.Form
 
             if (reason.Equals(Dortatix_Reason.Invoice))
             {
-                // Only lines with Status "0" and a positive quantity are reported on an invoice.
-                var DetailResult = g_lstSODetail_New.Where(p => p.Status == "0" && p.Quantity > 0);
+                // Only lines with Status false and a positive quantity are reported on an invoice.
+                var DetailResult = g_lstSODetail_New.Where(p => p.Status == false && p.Quantity > 0);
                 foreach (var item in DetailResult)
                 {
                     // Lines with Quantity 0 are filtered out above, so this division never divides

@@ -60,7 +60,7 @@ namespace POSClient.Form
                             double.Parse(l_Table.Rows[i]["CriteriaPrice"].ToString()),
                             l_Table.Rows[i]["WhsTypeName"].ToString(),
                             l_Table.Rows[i]["WhsCode"].ToString(),
-                            l_Table.Rows[i]["IsEdit"].ToString().Equals("1") ? true : false
+                            l_Table.Rows[i]["IsEdit"].ToString().Equals("1") ? true : false, 0, 0, "", "", "", "", "", "", "", "", ""
                          ));
                     }
                 }

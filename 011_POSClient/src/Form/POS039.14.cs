@@ -593,7 +593,7 @@ namespace POSClient.Form
                                 }
 
 
-                                var ahh = g_ListPrint_Split_Full_Group.Where(x => x.DataSource.ItemCode == dt2.Rows[i]["ItemCode"].ToString()).FirstOrDefault();
+                                var ahh = g_ListPrint_Split_Full_Group.Where(x => x.ItemCode == dt2.Rows[i]["ItemCode"].ToString()).FirstOrDefault();
 
                                 if (ahh != null && ahh.ItemNameAndWarrantyAndSerial.Contains("Không đổi trả"))
                                 {

@@ -229,28 +229,28 @@ namespace POSClient.Form
                 // Selected lines are checked in this order: at least one is ticked, each Qty_App
                 // is above 0, no Qty_App exceeds OnHandEx, and no Price is negative. For example,
                 // OnHandEx 4 with Qty_App 5 stops the save. A Price of 0 passes.
-                if (!(g_listDTO_GomHang_Detail.Count(x => x.Chon) > 0))
+                if (!(g_listDTO_GomHang_Detail.Count(x => x.Check) > 0))
                 {
                     UltilEffect.f_Notify("Chưa chọn chứng từ!", false);
                     return;
                 }
                 else
                 {
-                    if (g_listDTO_GomHang_Detail.Count(x => x.Chon && x.Qty_App <= 0) > 0)
+                    if (g_listDTO_GomHang_Detail.Count(x => x.Check && x.Qty_App <= 0) > 0)
                     {
                         UltilEffect.f_Notify("SL yêu cầu phải lớn hơn 0!", false);
                         return;
                     }
                     else
                     {
-                        if (g_listDTO_GomHang_Detail.Count(x => x.Chon && x.Qty_App > x.OnHandEx) > 0)
+                        if (g_listDTO_GomHang_Detail.Count(x => x.Check && x.Qty_App > x.OnHandEx) > 0)
                         {
                             UltilEffect.f_Notify("SL yêu cầu không được lớn hơn SL tồn!", false);
                             return;
                         }
                         else
                         {
-                            if (g_listDTO_GomHang_Detail.Count(x => x.Chon && x.Price < 0) > 0)
+                            if (g_listDTO_GomHang_Detail.Count(x => x.Check && x.Price < 0) > 0)
                             {
                                 UltilEffect.f_Notify("Đơn giá phải lớn hơn hoặc bằng 0!", false);
                                 return;
@@ -292,7 +292,7 @@ namespace POSClient.Form
                 // FirstOrDefault yields 0 when no line is ticked, so the check below also catches
                 // an empty selection. When ticked lines span several documents, only the first
                 // one's DocEntry is sent.
-                int iDocEntry_Selected = g_listDTO_GomHang_Detail.Where(x => x.Chon == true).Select(x => x.DocEntry).FirstOrDefault();
+                int iDocEntry_Selected = g_listDTO_GomHang_Detail.Where(x => x.Check == true).Select(x => x.DocEntry).FirstOrDefault();
                 if (iDocEntry_Selected > 0)
                 {
                     if (ModDialog.ShowCustomizeDialog("Bạn muốn hủy Chứng từ Gom hàng?", "Thông báo", iMessageButton.YesNo, iMessageType.Warning) == DialogResult.Yes)
@@ -362,7 +362,7 @@ namespace POSClient.Form
                 string sHinhThuc = cboHinhThuc.SelectedValue.ToString();
                 if ("1" == sHinhThuc || "2" == sHinhThuc)
                 {
-                    int iDocEntry_Selected = g_listDTO_GomHang_Detail.Where(x => x.Chon == true).Select(x => x.DocEntry).FirstOrDefault();
+                    int iDocEntry_Selected = g_listDTO_GomHang_Detail.Where(x => x.Check == true).Select(x => x.DocEntry).FirstOrDefault();
                     if (iDocEntry_Selected > 0)
                     {
                         if (ModDialog.ShowCustomizeDialog("Bạn muốn tạo YCĐC?", "Thông báo", iMessageButton.YesNo, iMessageType.Warning) == DialogResult.Yes)
@@ -475,7 +475,7 @@ namespace POSClient.Form
         {
             try
             {
-                int iDocEntry_Selected = g_listDTO_GomHang_Detail.Where(x => x.Chon == true).Select(x => x.DocEntry).FirstOrDefault();
+                int iDocEntry_Selected = g_listDTO_GomHang_Detail.Where(x => x.Check == true).Select(x => x.DocEntry).FirstOrDefault();
                 if (iDocEntry_Selected > 0)
                 {
                     if (ModDialog.ShowCustomizeDialog("Bạn muốn xuất trả Chứng từ Gom hàng?", "Thông báo", iMessageButton.YesNo, iMessageType.Warning) == DialogResult.Yes)
@@ -576,7 +576,7 @@ namespace POSClient.Form
                             // other case ends in Finish. For example, Qty_App 5 against Qty_Order
                             // 3 gives Pending, and 3 against 3 gives Finish. Every row was built
                             // with Chon set to true, so the Chon test here matches every line.
-                            if (g_listDTO_GomHang_Detail.Count(x => x.Chon == true && x.Qty_App > x.Qty_Order) > 0)
+                            if (g_listDTO_GomHang_Detail.Count(x => x.Check == true && x.Qty_App > x.Qty_Order) > 0)
                             {
                                 UltilEffect.f_Notify("Đang Xuất trả!", true);
                                 f_FormStatus_Changing(FormStatus.Pending, true);

@@ -349,12 +349,12 @@ namespace POSClient.Form
                 }
 
                 // The lookup source is rebuilt on every request. It takes every clsTools item
-                // whose ParaKeyList is set, with its value and display name.
+                // whose ParaKeyListValue is set, with its value and display name.
                 if (strType.Equals(DATA_TYPE_LIST))
                 {
                     riSearchLookUpEdit.TextEditStyle = TextEditStyles.HideTextEditor;
                     var queryDataSource = from param in clsTools
-                                          where  param.ParaKeyList != null
+                                          where  param.ParaKeyListValue != null
                                           select param;
                     DataTable dt = new DataTable("tblSearchLookupEditDataSource");
                     dt.Columns.Add("ParaKeyListValue", typeof(String));

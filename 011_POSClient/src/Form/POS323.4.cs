@@ -332,13 +332,13 @@ namespace POSClient.Form
             }
             var couLineIPTamUng = g_list_TamUng.Count;
             g_list_TamUng.Add(new DTO_TamUng(
-                STT: couLineIPTamUng + 1,
-                Delete: false,
-                KhoanMuc: "",
-                KhoanYeuCau: "",
-                SoTienYeuCau: 0,
-                DienGiai: "",
-                URCTDocEntry: ""));
+                couLineIPTamUng + 1,
+                false,
+                "",
+                "",
+                0,
+                "",
+                ""));
             gc_Data_TamUng.DataSource = g_list_TamUng;
             // List<T> raises no change events, so the grid only shows the removed and added lines
             // after this refresh.
@@ -408,13 +408,13 @@ namespace POSClient.Form
             }
             var couLogBCSalesPOStt = g_list_chihoanbaohanh.Count;
             g_list_chihoanbaohanh.Add(new DTO_ChiHoanBaoHanhDichVu(
-                STT: couLogBCSalesPOStt + 1,
-                Delete: false,
-                KhoanMuc: "",
-                SoChungTu: "",
-                SoTienHoanTra: 0,
-                DienGiai: "",
-                URCTDocEntry: ""));
+                couLogBCSalesPOStt + 1,
+                false,
+                "",
+                "",
+                0,
+                "",
+                ""));
             gc_Data_ChiHoanBaoHanh.DataSource = g_list_chihoanbaohanh;
             gc_Data_ChiHoanBaoHanh.RefreshDataSource();
             gc_Data_ChiHoanBaoHanh.Select();
@@ -450,23 +450,23 @@ namespace POSClient.Form
             // Refund method defaults to 1 on a new blank line.
             var couLogBCSalesPOStt = g_list_ChiTraKHCongty.Count;
             g_list_ChiTraKHCongty.Add(new DTO_ChiTraKHCongTy(
-                STT: couLogBCSalesPOStt + 1,
-                Delete: false,
-                KhoanMuc: "",
-                SoChungTu: "",
-                HinhThucHoanTIen: 1,
-                SoTienDeNghi: 0,
-                SoTienHoanduyet: 0,
-                GhiChu: "",
-                URCTDocEntry: "",
-                HoTenKH: "",
-                CMTND: "",
-                SoDienThoai: "",
-                NgayCap: "",
-                ChuTaiKhoan: "",
-                SoTaiKhoan: "",
-                NganHang: "",
-                SoHoaDon: ""));
+                couLogBCSalesPOStt + 1,
+                false,
+                "",
+                "",
+                1,
+                0,
+                0,
+                "",
+                "",
+                "",
+                "",
+                "",
+                "",
+                "",
+                "",
+                "",
+                ""));
             gc_ChiTraKH.DataSource = g_list_ChiTraKHCongty;
             gc_ChiTraKH.RefreshDataSource();
             gc_ChiTraKH.Select();
@@ -485,14 +485,14 @@ namespace POSClient.Form
             }
             var couLineIPTamUng = g_list_chitienkyguiskt.Count;
             g_list_chitienkyguiskt.Add(new DTO_ChiTienKyGuiSKT(
-                STT: couLineIPTamUng + 1,
-                Delete: false,
-                KhoanMuc: "",
-                SoChungTu: "",
-                OTP_Code: "",
-                SoTien: 0,
-                GhiChu: "",
-                URCTDocEntry: ""));
+                couLineIPTamUng + 1,
+                false,
+                "",
+                "",
+                "",
+                0,
+                "",
+                ""));
             gc_ChiTienKyGuiSKT.DataSource = g_list_chitienkyguiskt;
             gc_ChiTienKyGuiSKT.RefreshDataSource();
             gc_ChiTienKyGuiSKT.Select();

@@ -198,7 +198,7 @@ namespace POSClient.Form
                 {
                     // Same rule as above: the Docentry cell must parse as an integer.
                     var _line = int.Parse(gv_timkiem.GetRowCellValue(gv_timkiem.FocusedRowHandle, "Docentry").ToString());
-                    foreach (var m in g_list_Tyle_Timkiem.Where(x => x.d_Docentry == _line).ToList())
+                    foreach (var m in g_list_Tyle_Timkiem.Where(x => x.Docentry == _line.ToString()).ToList())
                     {
                         g_list_Tyle_Timkiem.Remove(m);
                         break;

@@ -24,6 +24,14 @@ namespace DevExpress.XtraEditors
 
         /// <summary>Whether the title bar shows the close button.</summary>
         public bool CloseBox { get; set; } = true;
+
+        /// <summary>A dialog the code ends with Dispose gives its owner back: Mono leaves the owner disabled otherwise.</summary>
+        protected override void Dispose(bool disposing)
+        {
+            Form owner = Modal ? Owner : null;
+            base.Dispose(disposing);
+            if (owner != null && !owner.IsDisposed) owner.Enabled = true;
+        }
     }
 
     public partial class XtraUserControl
