@@ -513,7 +513,7 @@ namespace POSClient
                         if (dtResult.Rows[i]["Type"].ToString().Equals("2"))
                         {
                             g_ListDMH.Add(new DTO_DALRITRA_DMH(dtResult.Rows[i]["ItemCodeMap"].ToString(),
-                                                          Convert.ToInt32(dtResult.Rows[i]["LineNumMap"].ToString()),
+                                                          dtResult.Rows[i]["LineNumMap"].ToString(),
                                                           dtResult.Rows[i]["Imei"].ToString(),
                                                           dtResult.Rows[i]["Type"].ToString(),
                                                           dtResult.Rows[i]["is_input"].ToString()));

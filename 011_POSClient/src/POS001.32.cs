@@ -417,7 +417,7 @@ namespace POSClient
                             // gives three rows, each waiting for its own Imei.
                             for (int k = 0; k < l_Row.Quantity; k++)
                             {
-                                g_ListDMH.Add(new DTO_DALRITRA_DMH(l_Row.ItemCode, l_Row.LineID, "", "2", l_dt.Rows[i]["is_input"].ToString()));
+                                g_ListDMH.Add(new DTO_DALRITRA_DMH(l_Row.ItemCode, l_Row.LineID.ToString(), "", "2", l_dt.Rows[i]["is_input"].ToString()));
                             }
                         }
                     }

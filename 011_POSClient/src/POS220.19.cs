@@ -36,7 +36,7 @@ namespace POSClient
                 string sDetail = "";
 
                 // Remove khuyến mãi bằng tham chiếu tránh lỗi sai thông tin chi tiết (Giá ban đầu - Giá tiền)
-                List<DTO_SaleOrderDetail> lstRemove = g_ListSODetail.Where(x => x.IsPromotion == "Promotion" || x.IsPromotion == "Promo_Product" || x.IsPromotion == "GoldenTime" || x.IsPromotion == "FlashSale" || x.ItemCode == "KHUYE001").ToList();
+                List<DTO_SaleOrderDetail> lstRemove = g_ListSODetail.Where(x => x.IsPromotion || x.ItemCode == "KHUYE001").ToList();
                 // Removal walks the separate ToList result, because removing from g_ListSODetail
                 // while enumerating it would throw.
                 foreach (DTO_SaleOrderDetail en in lstRemove)
@@ -51,7 +51,7 @@ namespace POSClient
                 // Clone tạm list detail tránh delete việc nhiều line thanh toán nên xử lý ở bước user nhấn complete đơn hàng
                 if (!g_DocStatus.Equals("F"))
                 {
-                    foreach (var Item in g_ListSODetail.Where(x => x.IsPromotion != "Promotion" && x.IsPromotion != "Promo_Product" && x.IsPromotion != "GoldenTime" && x.IsPromotion != "FlashSale").ToList())
+                    foreach (var Item in g_ListSODetail.Where(x => !x.IsPromotion).ToList())
                     {
                         // These are new instances with Line_In_Invoice_Of_Item set to 0, so later
                         // changes to g_ListSODetail leave this snapshot intact. Every rollback
@@ -68,7 +68,7 @@ namespace POSClient
                     // f_SplitEmptyPromotion. In that case each SplitGroup becomes one page, in
                     // order of first appearance, with no line-count limit. These pages hold the
                     // live detail objects rather than copies.
-                    if (g_ListSODetail.Where(x => x.IsPromotion.Equals("Promotion") || x.IsPromotion.Equals("Promo_Product") || x.IsPromotion.Equals("GoldenTime") || x.IsPromotion == "FlashSale" || x.ItemCode.Equals("KHUYE001")).Any())
+                    if (g_ListSODetail.Where(x => x.IsPromotion || x.ItemCode.Equals("KHUYE001")).Any())
                     {
                         IEnumerable<IGrouping<string, DTO_SaleOrderDetail>> unionPromotion = g_ListSODetail.GroupBy(x => x.SplitGroup).Select(x => x);
                         foreach (IGrouping<string, DTO_SaleOrderDetail> item in unionPromotion)

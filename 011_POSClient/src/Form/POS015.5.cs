@@ -32,7 +32,7 @@ namespace POSClient.Form
                 // Placed after both confirmation dialogs so the wait form never covers them.
                 UltilEffect.f_Show_WaitForm();
                 // check hủy PO
-                var po = g_ListPODetail.GroupBy(p => p.PORequestNum).Select(p => p);
+                var po = g_ListPODetail.GroupBy(p => p.NumReq).Select(p => p);
                 foreach (var currentPO in po)
                 {
                     foreach (var detail in currentPO)

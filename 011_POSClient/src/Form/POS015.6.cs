@@ -75,7 +75,7 @@ namespace POSClient.Form
         {
             // Lines are grouped so each LineNum and each GRPONum is listed once, for example "PO
             // 1, PO 2".
-            var lsta = g_ListPODetail.GroupBy(x => x.LineNum).Select(x => "PO " + x.Key);
+            var lsta = g_ListPODetail.GroupBy(x => x.PONum).Select(x => "PO " + x.Key);
             var lstn = g_ListPODetail.GroupBy(x => x.GRPONum).Select(x => x.Key);
 
             string sPO = string.Join(", ", lsta.ToArray());

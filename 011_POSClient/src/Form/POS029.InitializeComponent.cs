@@ -2,6 +2,7 @@ namespace POSClient.Form
 {
     partial class POS029
     {
+        private DevExpress.XtraGrid.Columns.GridColumn U_ItemCode;
         private DevExpress.XtraGrid.Columns.GridColumn btnDel;
         private DevExpress.XtraEditors.CheckEdit chkImei;
         private DevExpress.XtraEditors.CheckEdit chkItmCod;
@@ -55,6 +56,7 @@ namespace POSClient.Form
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.U_ItemCode = new DevExpress.XtraGrid.Columns.GridColumn();
             this.btnDel = new DevExpress.XtraGrid.Columns.GridColumn();
             this.chkImei = new DevExpress.XtraEditors.CheckEdit();
             this.chkItmCod = new DevExpress.XtraEditors.CheckEdit();
@@ -146,6 +148,10 @@ namespace POSClient.Form
             this.btnHoantat.Location = new System.Drawing.Point(208, 92);
             this.btnHoantat.Name = "btnHoantat";
             this.btnHoantat.Size = new System.Drawing.Size(190, 22);
+            this.U_ItemCode.FieldName = "U_ItemCode";
+            this.U_ItemCode.Caption = "U_ItemCode";
+            this.U_ItemCode.Name = "U_ItemCode";
+            this.U_ItemCode.Visible = true;
             this.btnDel.FieldName = "btnDel";
             this.btnDel.Caption = "btnDel";
             this.btnDel.Name = "btnDel";
@@ -157,7 +163,6 @@ namespace POSClient.Form
             this.gcHienthiKQ.Size = new System.Drawing.Size(980, 220);
             this.gvHienthiKQ.GridControl = this.gcHienthiKQ;
             this.gvHienthiKQ.Name = "gvHienthiKQ";
-            this.gvHienthiKQ.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.btnDel });
             this.gcHienthiXD.MainView = this.gvHienthiXD;
             this.gcHienthiXD.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gvHienthiXD });
             this.gcHienthiXD.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemImeiSerial, this.repositoryItemLookUpOOCR_KBH, this.repositoryItemLookUpOOCR_KBH2, this.repositoryItemLookUpOOCR_LH, this.repositoryItemLookUpOOCR_LH2, this.repositoryItemLookUpOOCR_NGH, this.repositoryItemLookUpOOCR_NGH2, this.repositoryItemLookUpOOCR_PB, this.repositoryItemLookUpOOCR_PB2, this.repositoryItemLookUpU_AccCode, this.repositoryItemLookUpU_AccCode2, this.repositoryItemMaSP, this.repositoryItemWhsCode, this.repositoryItemWhsCode2, this.repositoryItemWhsIn, this.repositoryItemWhsOut, this.repositoryItemDel, this.repositoryItemCalcOffper });

@@ -555,15 +555,13 @@ namespace POSClient.Form
                     }
                 }
 
-                Request_Form083 w = new Request_Form083();
-                w.nds = this;
-                // w.i is the loop counter itself. The predicate w.nds_Form083 is evaluated inside
-                // ToList during this iteration, so it runs with w.i at the current index.
-                for (w.i = 0; w.i < g_ListInputInv.Count; w.i++)
+                // The predicate is evaluated inside ToList during this iteration, so it runs with i
+                // at the current index.
+                for (int i = 0; i < g_ListInputInv.Count; i++)
                 {
                     DTO_SalePaymentInfomation item;
                     double Tmon = 0;
-                    List<DTO_SalePaymentInfomation> result = g_ListSalePaymentInfo.Where(w.nds_Form083).ToList();
+                    List<DTO_SalePaymentInfomation> result = g_ListSalePaymentInfo.Where(p => p.DocEntry == g_ListInputInv[i].DocEntrySO).ToList();
 
                     foreach (DTO_SalePaymentInfomation item2 in result)
                     {
@@ -574,7 +572,7 @@ namespace POSClient.Form
                     // The collected amount may not exceed the order total minus its deposit, and
                     // may not be negative. Example: total 10,000,000 and deposit 2,000,000 give a
                     // cap of 8,000,000, so collecting 8,500,000 is rejected.
-                    if ((g_ListInputInv[w.i].TotalPriceSO - g_ListInputInv[w.i].DepositPrice) < Tmon)
+                    if ((g_ListInputInv[i].TotalPriceSO - g_ListInputInv[i].DepositPrice) < Tmon)
                     {
                         UltilEffect.f_Notify("Không thể thu quá số tiền trên đơn hàng", false);
                         return;

@@ -238,6 +238,7 @@ namespace POSClient.Form
             this._repositoryItemSpinEdit_Price.Name = "_repositoryItemSpinEdit_Price";
             this._repositoryItemDateEdit_Fromdate.Name = "_repositoryItemDateEdit_Fromdate";
             this._repositoryItemDateEdit_Todate.Name = "_repositoryItemDateEdit_Todate";
+            this.imageCollection1.Images.Add(new System.Drawing.Bitmap(16, 16));
             this.btn_ViewStatisticVoucher.Click += this.btn_ViewStatisticVoucher_Click;
             this.btn_SearchID.Click += this.btn_SearchID_Click;
             this.btn_Create.Click += this.btn_Create_Click;

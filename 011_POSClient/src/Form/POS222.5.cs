@@ -97,16 +97,16 @@ namespace POSClient.Form
             }
 
             // For each entry in g_ListNoPO_print, the first print row with that item code gets
-            // SLTraNo as InputQuantityR. The first row with the same item and quantity but a
-            // different DocEntry is dropped from the printout.
+            // SLTraNo as InputQuantityR. The first row with the same item and quantity is
+            // dropped from the printout.
             if (IsUpdateNo)
             {
                 for (int i = 0; i < g_ListNoPO_print.Count; i++)
                 {
                     var _TTcu = _listDetailPrint.Where(m => m.ItemCode == g_ListImeis[i].ItemCode).FirstOrDefault();
                     if (_TTcu != null) { _TTcu.InputQuantityR = g_ListNoPO_print[i].SLTraNo; }
-                    var _TTNo = _listDetailPrint.Where(m => m.DocEntry != g_ListNoPO_print[i].DocEntry && m.ItemCode == g_ListNoPO_print[i].ItemCode
-                    && m.InputQuantity == (decimal)g_ListNoPO_print[i].SL
+                    var _TTNo = _listDetailPrint.Where(m => m.ItemCode == g_ListNoPO_print[i].ItemCode
+                    && m.InputQuantity == (decimal)g_ListNoPO_print[i].SLTraNo
                     ).FirstOrDefault();
                     if (_TTNo != null) _listDetailPrint.Remove(_TTNo);
                 }

@@ -29,19 +29,14 @@ namespace POSClient.Form
   {
     public partial class Rebate_UpdateTool
     {
-      public string Name
-      {
-        get => this.dln;
-        set => this.dln = value;
-      }
+      public string Name { get; set; }
 
       public Rebate_UpdateTool()
       {
       }
 
       /// <summary>
-      /// Arguments come in the order line, value, display name; the name ends up in dln through the
-      /// Name setter.
+      /// Arguments come in the order line, value, display name; the name ends up in Name.
       /// </summary>
       public Rebate_UpdateTool(int pline, string p_Value, string p_Name)
       {

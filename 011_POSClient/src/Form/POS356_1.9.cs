@@ -403,9 +403,9 @@ namespace POSClient.Form
                 g_ListRebateUpdate.Clear();
                 POS357_2 f = new POS357_2();
                 f.f_FormPOS356_1(this, out _rebate_Phanbo_List);
-                // Only allocations with TIEN above zero are kept. Zero or negative amounts never
+                // Only allocations with TMoney above zero are kept. Zero or negative amounts never
                 // reach the bulk update.
-                foreach (var item in (from r in _rebate_Phanbo_List where r.TIEN >0 select r))
+                foreach (var item in (from r in _rebate_Phanbo_List where r.TMoney >0 select r))
                 {
                     g_ListRebateUpdate.Add(item);
                 }

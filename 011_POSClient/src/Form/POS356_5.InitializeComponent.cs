@@ -40,7 +40,7 @@ namespace POSClient.Form
         private DevExpress.XtraEditors.SimpleButton btn_Chitiet;
 
         // state the form's code keeps
-        private double Tongtien;
+        private decimal Tongtien;
         private System.ComponentModel.BindingList<Rebate_Phanbo> g_ListRebatePhanBO = new System.ComponentModel.BindingList<Rebate_Phanbo>();
         private System.ComponentModel.BindingList<Rebate_Phanbo> g_ListRebatePhanBO_temp = new System.ComponentModel.BindingList<Rebate_Phanbo>();
         private bool p_CheckGiaoDichDaPhanBo;

@@ -124,7 +124,7 @@ namespace POSClient.Form
                         double p_tienchiutiet = 0;
                         p_tienvechiutiet = item.TMoney;
 
-                        foreach (var item3 in g_ListRebatePhanBO.Where(n => n.RebateID == item.RebateID).ToList())
+                        foreach (var item3 in g_ListRebatePhanBO.Where(n => n.DocEntry == item.DocEntry).ToList())
                         {
                             p_tienchiutiet += item3.TMoney;
                         }
@@ -137,7 +137,7 @@ namespace POSClient.Form
                 // call, so it keeps whatever the last non-cancel call left in it, or nothing.
                 foreach (var item3 in g_ListRebatePhanBO)
                 {
-                    foreach (var item4 in g_ListRebatePhanBO_temp.Where(n => n.RebateID == item3.RebateID).ToList())
+                    foreach (var item4 in g_ListRebatePhanBO_temp.Where(n => n.DocEntry == item3.DocEntry).ToList())
                     {
                         item3.TMoneyRefer = item4.TMoneyRefer;
                     }
@@ -152,7 +152,7 @@ namespace POSClient.Form
                     double p_tienvechiutiet = 0;
                     double p_tienchiutiet = 0;
                     p_tienvechiutiet = item.TMoneyRefer;
-                    foreach (var item2 in g_ListRebatePhanBO.Where(n => n.RebateID == item.RebateID).ToList())
+                    foreach (var item2 in g_ListRebatePhanBO.Where(n => n.DocEntry == item.DocEntry).ToList())
                     {
                         p_tienchiutiet += item2.TMoney;
                     }
