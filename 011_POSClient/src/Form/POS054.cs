@@ -399,7 +399,7 @@ namespace POSClient.Form
                 {
                     for (int v_i = 0; v_i < v_dt.Rows.Count; v_i++)
                     {
-                        DataUserLogin.s_list_RoleShop.Add(new DTO_Role_Shop(v_dt.Rows[v_i]["ID"].ToString(), v_dt.Rows[v_i]["NAME"].ToString(), v_dt.Rows[v_i]["RootID"].ToString()));
+                        DataUserLogin.s_list_RoleShop.Add(new DTO_Role_Shop(v_dt.Rows[v_i]["ID"].ToString(), v_dt.Rows[v_i]["NAME"].ToString(), v_dt.Rows[v_i]["RootID"].ToString()) { CHKB = System.Linq.Enumerable.FirstOrDefault(v_dt.Rows[v_i]["CHKB"].ToString()), FORM = v_dt.Rows[v_i]["FORM"].ToString() });
                     }
 
                     DataSet DLL = new DataSet();
