@@ -307,6 +307,19 @@ namespace DevExpress.XtraBars
         {
             ToolStripDropDownItem view = inMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
             linksPersistInfo.Fill(view.DropDownItems, true);
+            // The click opens the sub-menu, also when its ItemClick handler has only now filled it (the menu closed on the click).
+            view.Click += delegate
+            {
+                ToolStrip owner = view.Owner;
+                if (owner == null || !owner.IsHandleCreated) return;
+                owner.BeginInvoke((MethodInvoker)delegate
+                {
+                    if (!view.HasDropDownItems || view.DropDown.Visible) return;
+                    ToolStripDropDownItem parent = view.OwnerItem as ToolStripDropDownItem;
+                    if (parent != null) parent.ShowDropDown();
+                    view.ShowDropDown();
+                });
+            };
             return view;
         }
     }
