@@ -1,10 +1,4 @@
 // CRMClient's start path (Login -> MainForm) against the stand-in back end started in this process.
-// Kept out of the build until CRMClient compiles; to turn it on: reference 007_CRMClient/CRMClient.csproj and
-// stubs/Backend/Backend.csproj, and give tests/App.config the CRM keys (ApiGateway, linkAPI_LoginAD, DownloadPath on the
-// ports below), the WCF client endpoint of contract "ServiceReference1.IService" and the user32/kernel32 dllmap of
-// 007_CRMClient/App.config. Checked against a build of the start path alone: the wrong-password test passes; the other two
-// stop because, under Mono in xunit's test domain, the first Properties.Settings read (Commond's carrier proxies) leaves
-// the domain's configuration empty (no appSettings, no WCF endpoint), which the program itself does not meet.
 using System;
 using System.IO;
 using System.Linq;
@@ -18,11 +12,12 @@ using Xunit;
 
 namespace Program.Tests
 {
-    public class CRMClientStartTests : IDisposable
+    /// <summary>Starts the stand-in back end for CRMClient (ports of tests/App.config) and closes the forms a test left open.</summary>
+    public abstract class CRMClientSession : IDisposable
     {
         const int HttpPort = 18950, PosPort = 18951, CrmPort = 18952;
 
-        public CRMClientStartTests()
+        protected CRMClientSession()
         {
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(root, "stubs/Backend/data"))) root = Path.GetDirectoryName(root);
@@ -35,13 +30,13 @@ namespace Program.Tests
             Server.Stop();
         }
 
-        static T Field<T>(object owner, string name)
+        protected static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
 
         /// <summary>Types the user, password and code and runs the login button's handler; a timer answers the dialogs that open meanwhile.</summary>
-        static Login SignIn(string user, string password, Action<Form> onDialog)
+        protected static Login SignIn(string user, string password, Action<Form> onDialog)
         {
             // The login's HTTP calls block the test thread: their continuations must not queue on xunit's context.
             WindowsFormsSynchronizationContext.AutoInstall = false;
@@ -54,14 +49,17 @@ namespace Program.Tests
             timer.Tick += delegate
             {
                 Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                if (dialog != null) { Console.WriteLine("DIALOG " + dialog.Name + ": " + string.Join(" / ", dialog.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(dialog)))); onDialog(dialog); }
+                if (dialog != null) onDialog(dialog);
             };
             timer.Start();
             typeof(Login).GetMethod("btnLogin_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(login, new object[] { login, EventArgs.Empty });
             timer.Stop();
             return login;
         }
+    }
 
+    public class CRMClientStartTests : CRMClientSession
+    {
         [Fact]
         public void SeedUserOpensTheMainWindowWithTheItemsTheRightsAllow()
         {

@@ -1,10 +1,8 @@
 using System;
 using System.Data;
-using System.IO;
-using System.Net;
-using System.Text;
-using System.Threading;
+using System.Linq;
 using System.Windows.Forms;
+using Backend;
 using BrataTra;
 using Service_Commond.Class;
 using Service_Commond.DTO;
@@ -83,38 +81,19 @@ namespace Program.Tests
         }
     }
 
-    public class ServiceCommondTests
+    public class ServiceCommondTests : CRMClientSession
     {
         [Fact]
         public void RepairTicketFeeIsAskedWithTheTicketAndReadAsATable()
         {
-            var listener = new HttpListener();
-            listener.Prefixes.Add("http://127.0.0.1:18931/api/");
-            listener.Start();
-            string asked = null, auth = null;
-            var server = new Thread(() =>
-            {
-                HttpListenerContext ctx = listener.GetContext();
-                asked = ctx.Request.Url.PathAndQuery;
-                auth = ctx.Request.Headers["Authorization"];
-                byte[] body = Encoding.UTF8.GetBytes("[{\"SoPhieu\":\"BH001\",\"PhiSuaChua\":150000}]");
-                ctx.Response.ContentType = "application/json";
-                ctx.Response.OutputStream.Write(body, 0, body.Length);
-                ctx.Response.Close();
-            });
-            server.Start();
-            try
-            {
-                DataTable fee = ServiceClient_BraneRel.LoadThongTinThuPhi_BraneRel(
-                    new DTO_LoadThongTinThuPhi_BraneRel { ShopCode = "S01", SoPhieu = "BH001", Type = 1 });
-                Assert.True(server.Join(10000));
-                Assert.StartsWith("/api/search/thongtinthuphibranerel?", asked);
-                Assert.Contains("ShopCode=S01", asked);
-                Assert.Contains("SoPhieu=BH001", asked);
-                Assert.Equal("BH001", fee.Rows[0]["SoPhieu"]);
-                Assert.Equal(150000L, Convert.ToInt64(fee.Rows[0]["PhiSuaChua"]));
-            }
-            finally { listener.Close(); }
+            DataTable fee = ServiceClient_BraneRel.LoadThongTinThuPhi_BraneRel(
+                new DTO_LoadThongTinThuPhi_BraneRel { ShopCode = "SH001", SoPhieu = "7001", Type = 1 });
+
+            Call asked = Server.LastCall("rest", "search/thongtinthuphibranerel");
+            Assert.Equal("SH001", asked["ShopCode"]);
+            Assert.Equal("7001", asked["SoPhieu"]);
+            Assert.Equal("7001", fee.Rows.Cast<DataRow>().Single()["SoPhieu"].ToString());
+            Assert.Equal(150000L, Convert.ToInt64(fee.Rows[0]["PhiSuaChua"]));
         }
     }
 }

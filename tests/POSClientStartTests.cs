@@ -1,9 +1,7 @@
 // POSClient's start path (Ribb.f_Login_Relogin -> POS054 -> f_FormShow_FromPOS005 -> POS070) against the stand-in back end started in this process.
-// Kept out of the build until POSClient compiles; to turn it on: reference 011_POSClient/POSClient.csproj and
-// stubs/Backend/Backend.csproj, and give tests/App.config the applicationSettings section "POSClient.Properties.Settings"
-// of 011_POSClient/App.config with the ports below (AD_LoginUrl, AD_GetUserInfoUrl, DownloadPath on HttpPort;
-// LinkApiGateway on PosPort), its WCF client endpoint of contract "ServiceReference1.IService" on PosPort and its dllmap.
+// tests/App.config holds POSClient's settings on the ports below (identity and downloads on HttpPort, LinkApiGateway on PosPort).
 using System;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -14,12 +12,24 @@ using POSClient.Class;
 using POSClient.Form;
 using Xunit;
 
+// The stand-in back end, the program's statics and its windows are one per process: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Program.Tests
 {
     public class POSClientStartTests : IDisposable
     {
         const int HttpPort = 18960, PosPort = 18961, CrmPort = 18962;
         readonly string g_OldDirectory = Environment.CurrentDirectory;
+
+        static POSClientStartTests()
+        {
+            // Mono's settings provider reads the entry assembly's .config; xunit's test domain has no entry assembly, so
+            // POSClient's settings take the values of this domain's own section (tests/App.config), as the program's .config gives them.
+            SettingsBase settings = (SettingsBase)typeof(Ribb).Assembly.GetType("POSClient.Properties.Settings").GetProperty("Default").GetValue(null);
+            foreach (SettingElement setting in ((ClientSettingsSection)ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).GetSection("applicationSettings/POSClient.Properties.Settings")).Settings)
+                settings[setting.Name] = setting.Value.ValueXml.InnerText;
+        }
 
         public POSClientStartTests()
         {
@@ -42,12 +52,12 @@ namespace Program.Tests
             Directory.Delete(dir, true);
         }
 
-        static T Field<T>(object owner, string name)
+        internal static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
-        static object Call(object owner, string name, params object[] args)
+        internal static object Call(object owner, string name, params object[] args)
         {
             return owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(owner, args);
         }
@@ -56,7 +66,7 @@ namespace Program.Tests
         /// Runs Ribb's relogin: a timer types the user and password into the login dialog and presses
         /// its button once, and hands every other dialog that opens to onDialog.
         /// </summary>
-        static Ribb Relogin(string user, string password, Action<Form> onDialog)
+        internal static Ribb Relogin(string user, string password, Action<Form> onDialog)
         {
             Ribb ribb = new Ribb();
             bool pressed = false;

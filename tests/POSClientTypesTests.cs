@@ -1,5 +1,3 @@
-// Out of the build until POSClient compiles and the test project references it: define POSCLIENT then.
-#if POSCLIENT
 using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
@@ -72,4 +70,3 @@ namespace Program.Tests
         }
     }
 }
-#endif

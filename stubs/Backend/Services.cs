@@ -43,8 +43,8 @@ namespace Backend
             TypeBuilder v_Type = v_Asm.DefineDynamicModule("Service").DefineType("Backend." + service + "Service", TypeAttributes.Public | TypeAttributes.Class, typeof(object), new Type[] { contract });
             Type v_Behavior = typeof(ServiceBehaviorAttribute);
             v_Type.SetCustomAttribute(new CustomAttributeBuilder(v_Behavior.GetConstructor(Type.EmptyTypes), new object[0],
-                new PropertyInfo[] { v_Behavior.GetProperty("InstanceContextMode"), v_Behavior.GetProperty("ConcurrencyMode"), v_Behavior.GetProperty("IncludeExceptionDetailInFaults") },
-                new object[] { InstanceContextMode.Single, ConcurrencyMode.Multiple, true }));
+                new PropertyInfo[] { v_Behavior.GetProperty("InstanceContextMode"), v_Behavior.GetProperty("ConcurrencyMode"), v_Behavior.GetProperty("IncludeExceptionDetailInFaults"), v_Behavior.GetProperty("UseSynchronizationContext") },
+                new object[] { InstanceContextMode.Single, ConcurrencyMode.Multiple, true, false }));
             v_Type.DefineDefaultConstructor(MethodAttributes.Public);
             MethodInfo v_Invoke = typeof(Services).GetMethod("Invoke");
             foreach (MethodInfo v_Method in new[] { contract }.Concat(contract.GetInterfaces()).SelectMany(t => t.GetMethods()))

@@ -1,0 +1,70 @@
+// POSClient's ribbon screens and their prints, opened from the logged-in main window against the stand-in back end.
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Backend;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using POSClient.Form;
+using POSClient.Report;
+using Xunit;
+using static Program.Tests.POSClientStartTests;
+
+namespace Program.Tests
+{
+    public class POSClientScreenTests : IDisposable
+    {
+        readonly POSClientStartTests g_Start = new POSClientStartTests();
+
+        public void Dispose()
+        {
+            g_Start.Dispose();
+        }
+
+        [Fact]
+        public void SalesOrderSearchListsTheTypedCustomersOrdersOfTheShop()
+        {
+            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
+            // The main window shows once its start (the relogin above) has run; its Load would run the start again.
+            ribb.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), ribb, "RibbonForm1_Load");
+            ribb.Show();
+            Call(ribb, "mnSearchSO_ItemClick", ribb, null);
+            POS007 search = ribb.MdiChildren.OfType<POS007>().Single();
+            Field<Control>(search, "txtCardCode").Text = "KH0001";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+
+            GridView view = Field<GridView>(search, "gvSOResult");
+            Assert.Equal(1, view.RowCount);
+            Assert.Equal("5001", view.GetRowCellValue(0, "DocNum"));
+            Assert.Equal("SH001", Server.LastCall("pos", "WCF_COMMOND_SearchSaleOder")["a_ShopCode"]);
+        }
+
+        [Fact]
+        public void FundReportPrintsTheShopsCashForTheChosenDates()
+        {
+            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
+            DateTime from = new DateTime(2026, 11, 1);
+            POS063 preview = null;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                POS064 reports = Application.OpenForms.OfType<POS064>().FirstOrDefault(f => f.Visible);
+                if (reports == null) return;
+                timer.Stop();
+                Field<BaseEdit>(reports, "dtpFromDateBCQuy").EditValue = from;
+                Call(reports, "btnPrintBCQuy_Click", reports, EventArgs.Empty);
+                preview = Application.OpenForms.OfType<POS063>().LastOrDefault();
+                reports.Close();
+            };
+            timer.Start();
+            Call(ribb, "mnBC_ItemClick", ribb, null);
+
+            Assert.NotNull(preview);
+            BCQuy report = (BCQuy)preview._BCQuy;
+            Assert.Equal(1750000d.ToString("000,#"), report.Parameters["p_SumTienMat"].Value);
+            Assert.Equal(from, report.Parameters["p_FromDate"].Value);
+            Assert.Equal("SH001", Server.LastCall("pos", "WCF_Report_Fund")["a_ShopCode"]);
+            Assert.Equal(from.ToString("dd/MM/yyyy"), Server.LastCall("pos", "WCF_Report_Fund")["a_FromDate"]);
+        }
+    }
+}
