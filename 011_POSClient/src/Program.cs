@@ -23,6 +23,9 @@ namespace POSClient
                 // them first.
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
+                // Under Mono a service call made on the window thread can wait for its own completion, which
+                // the window context would queue behind it: keep the window context out of those calls.
+                WindowsFormsSynchronizationContext.AutoInstall = false;
                 SkinManager.EnableFormSkins();
                 BonusSkins.Register();
                 SplashScreenManager.ShowForm(typeof(SplashScreen1));
