@@ -49,7 +49,7 @@ namespace CRMClient.Form.Delivery
             DataRow row = gvKetQua.GetDataRow(gvKetQua.FocusedRowHandle);
             if (row == null)
                 return;
-            frmQuanLyPhieuBaoHanh frm = new frmQuanLyPhieuBaoHanh(row["MaPhieuBH"].ToString(), 1, 0) { Visible = true, Dock = DockStyle.Fill, FormBorderStyle = FormBorderStyle.None, TopLevel = false };
+            frmQuanLyPhieuBaoHanh frm = new frmQuanLyPhieuBaoHanh("", Commond.EParseToInt(row["MaPhieuBH"].ToString()), 0) { Visible = true, Dock = DockStyle.Fill, FormBorderStyle = FormBorderStyle.None, TopLevel = false };
             Utils.AddTab(MainForm.xtraTabControl1, "RecieveWarantyForm", "Quản Lý Phiếu Bảo Hành", null, frm);
         }
     }
