@@ -43,7 +43,7 @@ namespace POSClient
         this.g_ListSODetail_Promotion = new BindingList<DTO_SaleOrderDetail>();
         this.g_ListSODetailTemp = new BindingList<DTO_SaleOrderDetail>();
         string str1 = "";
-        foreach (DTO_SaleOrderDetail dtoSaleOrderDetail in Enumerable.ToList<DTO_SaleOrderDetail>(Enumerable.Where<DTO_SaleOrderDetail>((IEnumerable<DTO_SaleOrderDetail>) this.g_ListSODetail, (Func<DTO_SaleOrderDetail, bool>) (p => p.Quantity != 0.0))))
+        foreach (DTO_SaleOrderDetail dtoSaleOrderDetail in Enumerable.ToList<DTO_SaleOrderDetail>(Enumerable.Where<DTO_SaleOrderDetail>((IEnumerable<DTO_SaleOrderDetail>) this.g_ListSODetail, (Func<DTO_SaleOrderDetail, bool>) (p => p.Quantity == 0.0))))
         {
           DTO_SaleOrderDetail ob = dtoSaleOrderDetail;
           this.g_ListSODetail.Remove(ob);

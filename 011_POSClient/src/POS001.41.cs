@@ -38,6 +38,7 @@ namespace POSClient
             f_Calc_TotalPrice_InLine();
             f_Calc_TotalPrice();
             f_Calc_AccountingInputPrice();
+            f_Load_Employee();
         }
 
         /// <summary>
@@ -139,7 +140,7 @@ namespace POSClient
                 }
                 g_U_ShopSO = txtShopCode.Text;
                 txtEmployeeCode.Text = f_Col(h, "U_EplCod");
-                cboEmployeeName.Text = f_Col(h, "U_EplName");
+                cboEmployeeName.SelectedValue = f_Col(h, "U_EplCod");
                 txtNuBill.Text = f_Col(h, "U_NuBill");
                 txtSymbolBill.Text = f_Col(h, "U_SyBill");
                 txtRemark.Text = f_Col(h, "Remark");

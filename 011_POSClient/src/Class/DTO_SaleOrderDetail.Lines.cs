@@ -11,7 +11,7 @@ namespace POSClient.Class
         public int ID { get; set; }
         public string ItemID { get; set; }
         public string ItemComBo { get; set; }
-        public string Model_Name { get; set; }
+        public string Model_Name { get; set; } = "";
         public string ParentItem { get; set; }
         public string ParentCode { get; set; }
         public int LineIDPareant { get; set; }

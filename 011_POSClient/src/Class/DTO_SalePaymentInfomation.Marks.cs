@@ -25,7 +25,7 @@ namespace POSClient.Class
         public decimal PaymentMethodCode_Voucher { get; set; }
         public string TypePayment { get; set; }
         public string MetCode { get; set; }
-        public string ObjectType { get; set; }
+        public string ObjectType { get; set; } = "";
         public string No_LoaiThe { get; set; }
         public string VoucherType { get; set; }
         public string MaVoucher { get; set; }
