@@ -12,9 +12,15 @@ namespace CRMClient.Form.Print.Invoice
     /// </summary>
     public partial class PrintBienBanBH_DV : XtraReport
     {
-        public PrintBienBanBH_DV(BienBanBH_DVClass a_In, int a_Type)
+        public PrintBienBanBH_DV(BienBanBH_DVClass a_In, int a_Type) : this(a_In, a_Type, null)
+        {
+        }
+
+        /// <summary>The other warranty receipts share this layout and differ only in their title.</summary>
+        protected PrintBienBanBH_DV(BienBanBH_DVClass a_In, int a_Type, string title)
         {
             InitializeComponent();
+            if (title != null) lblTieuDe.Text = title;
             f_Binding(a_In, a_Type);
         }
 

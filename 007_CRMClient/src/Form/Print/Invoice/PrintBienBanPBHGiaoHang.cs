@@ -12,9 +12,15 @@ namespace CRMClient.Form.Print.Invoice
     /// </summary>
     public partial class PrintBienBanPBHGiaoHang : XtraReport
     {
-        public PrintBienBanPBHGiaoHang(DataTable dt_tam, PrintingSystem ps)
+        public PrintBienBanPBHGiaoHang(DataTable dt_tam, PrintingSystem ps) : this(dt_tam, ps, null)
+        {
+        }
+
+        /// <summary>The other handover records share this layout and differ only in their title.</summary>
+        protected PrintBienBanPBHGiaoHang(DataTable dt_tam, PrintingSystem ps, string title)
         {
             InitializeComponent();
+            if (title != null) lblTieuDe.Text = title;
             AddPageToReport(dt_tam, ps);
         }
 

@@ -1,8 +1,4 @@
-using System;
 using System.Data;
-using System.Windows.Forms;
-using CRMClient.Class;
-using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 
 namespace CRMClient.Form.Print.Invoice
@@ -10,27 +6,10 @@ namespace CRMClient.Form.Print.Invoice
     /// <summary>
     /// Handover record of tickets sent to a shop; its pages go to the caller's print job.
     /// </summary>
-    public partial class PrintBienBanPBHGiaoShop : XtraReport
+    public class PrintBienBanPBHGiaoShop : PrintBienBanPBHGiaoHang
     {
-        public PrintBienBanPBHGiaoShop(DataTable dt_tam, PrintingSystem ps)
+        public PrintBienBanPBHGiaoShop(DataTable dt_tam, PrintingSystem ps) : base(dt_tam, ps, "BIÊN BẢN BÀN GIAO SHOP")
         {
-            InitializeComponent();
-            AddPageToReport(dt_tam, ps);
-        }
-
-        /// <summary>
-        /// Header fields come from row 0; every row prints as one line. The pages are added to ps.
-        /// </summary>
-        private void AddPageToReport(DataTable dt_tam, PrintingSystem ps)
-        {
-            DataRow r = dt_tam.Rows[0];
-            dataBenGiaoNhan.Text = "(" + r["NoiGiao_Ten"].ToString() + " - " + r["NoiNhan_Ten"].ToString() + ")";
-            dataDiaChiBenGiaoHang.Text = "Địa chỉ giao: " + r["DiaChiGiao"].ToString();
-            dataDiaChiBenNhanHang.Text = "Địa chỉ nhận: " + r["DiaChiNhan"].ToString();
-            dataSoVanDon.Text = dt_tam.Columns.Contains("SoVanDon") ? "Số vận đơn: " + r["SoVanDon"].ToString() : "";
-            DataSource = dt_tam;
-            CreateDocument();
-            ps.Pages.AddRange(Pages);
         }
     }
 }
