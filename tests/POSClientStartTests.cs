@@ -29,6 +29,8 @@ namespace Program.Tests
             SettingsBase settings = (SettingsBase)typeof(Ribb).Assembly.GetType("POSClient.Properties.Settings").GetProperty("Default").GetValue(null);
             foreach (SettingElement setting in ((ClientSettingsSection)ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).GetSection("applicationSettings/POSClient.Properties.Settings")).Settings)
                 settings[setting.Name] = setting.Value.ValueXml.InnerText;
+            // As Program.Main: the service calls a form makes while loading must not wait on its window's context.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
         }
 
         public POSClientStartTests()

@@ -50,6 +50,8 @@ namespace CRMClient.Form.Print.Invoice
             this.dataGhiChu = new DevExpress.XtraReports.UI.XRLabel();
             this.lblHotline = new DevExpress.XtraReports.UI.XRLabel();
             this.dataHotline = new DevExpress.XtraReports.UI.XRLabel();
+            this.xrQRCode = new DevExpress.XtraReports.UI.XRBarCode();
+            DevExpress.XtraPrinting.BarCode.QRCodeGenerator qrCodeGenerator1 = new DevExpress.XtraPrinting.BarCode.QRCodeGenerator();
             ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
             // 
             // TopMargin
@@ -88,8 +90,9 @@ namespace CRMClient.Form.Print.Invoice
             this.lblGhiChu,
             this.dataGhiChu,
             this.lblHotline,
-            this.dataHotline});
-            this.ReportHeader.HeightF = 362F;
+            this.dataHotline,
+            this.xrQRCode});
+            this.ReportHeader.HeightF = 482F;
             this.ReportHeader.Name = "ReportHeader";
             // 
             // Detail
@@ -293,6 +296,15 @@ namespace CRMClient.Form.Print.Invoice
             this.dataHotline.Name = "dataHotline";
             this.dataHotline.SizeF = new System.Drawing.SizeF(570F, 23F);
             // 
+            // xrQRCode
+            // 
+            this.xrQRCode.LocationFloat = new DevExpress.Utils.PointFloat(0F, 362F);
+            this.xrQRCode.Name = "xrQRCode";
+            this.xrQRCode.ShowText = false;
+            this.xrQRCode.SizeF = new System.Drawing.SizeF(120F, 120F);
+            qrCodeGenerator1.CompactionMode = DevExpress.XtraPrinting.BarCode.QRCodeCompactionMode.Byte;
+            this.xrQRCode.Symbology = qrCodeGenerator1;
+            // 
             // PrintBienBanBH_DV
             // 
             this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
@@ -341,5 +353,6 @@ namespace CRMClient.Form.Print.Invoice
         private DevExpress.XtraReports.UI.XRLabel dataGhiChu;
         private DevExpress.XtraReports.UI.XRLabel lblHotline;
         private DevExpress.XtraReports.UI.XRLabel dataHotline;
+        private DevExpress.XtraReports.UI.XRBarCode xrQRCode;
     }
 }

@@ -41,6 +41,8 @@ namespace CRMClient.Form.Print.Invoice
             dataMoTaLoi.Text = a_In.dataMoTaLoi;
             dataGhiChu.Text = a_In.dataGhiChu;
             dataHotline.Text = a_In.dataHotline;
+            xrQRCode.Text = a_In.linkQRCode;
+            xrQRCode.Visible = !string.IsNullOrEmpty(a_In.linkQRCode);
         }
     }
 }

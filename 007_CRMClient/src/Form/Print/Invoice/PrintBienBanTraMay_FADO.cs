@@ -1,34 +1,12 @@
-using System;
-using System.Data;
-using System.Windows.Forms;
-using CRMClient.Class;
-using DevExpress.XtraReports.UI;
-using DevExpress.XtraPrinting;
-
 namespace CRMClient.Form.Print.Invoice
 {
     /// <summary>
     /// Record of the FADO device returned to the customer (f_BienBanTraKhach, first table).
     /// </summary>
-    public partial class PrintBienBanTraMay_FADO : XtraReport
+    public class PrintBienBanTraMay_FADO : PrintBienBanTraMay
     {
-        public PrintBienBanTraMay_FADO(string a_SoPhieuBH, int a_Type)
+        public PrintBienBanTraMay_FADO(string a_SoPhieuBH, int a_Type) : base(a_SoPhieuBH, a_Type, "BIÊN BẢN TRẢ MÁY FADO")
         {
-            InitializeComponent();
-            lblThongTin.Text = "Số phiếu: " + a_SoPhieuBH;
-            DataSet ds = Commond.g_Client.f_BienBanTraKhach(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, a_SoPhieuBH, a_Type);
-            DataTable dt = ds != null && ds.Tables.Count > 0 ? ds.Tables[0] : null;
-            f_Binding(dt);
-        }
-
-        private void f_Binding(DataTable a_Dt)
-        {
-            DataTable dt = new DataTable();
-            dt.Columns.Add("NoiDung");
-            if (a_Dt != null)
-                foreach (DataRow r in a_Dt.Rows)
-                    dt.Rows.Add(string.Join(" | ", r.ItemArray));
-            DataSource = dt;
         }
     }
 }
