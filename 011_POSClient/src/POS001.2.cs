@@ -453,8 +453,8 @@ namespace POSClient
                 }
             }
             // ToList takes a snapshot first, because removing items from the BindingList while
-            // enumerating it directly would throw.
-            foreach (Class.DTO_SaleOrderDetail item_0 in this.g_ListSODetail.Where(p => p.ItemCode.Equals("*#*")).ToList())
+            // enumerating it directly would throw. The blank line appended below by an earlier reset goes too.
+            foreach (Class.DTO_SaleOrderDetail item_0 in this.g_ListSODetail.Where(p => p.ItemCode == null || p.ItemCode.Equals("*#*")).ToList())
             {
                 this.g_ListSODetail.Remove(item_0);
             }

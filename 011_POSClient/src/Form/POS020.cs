@@ -26,6 +26,7 @@ namespace POSClient.Form
         private BindingList<DTO_IMEIs> g_ListImeis;
         private BindingList<DTO_IMEIs> g_ListOthers;
         private string g_Type = "";
+        private int g_Count;
 
         public POS020()
         {
@@ -35,6 +36,7 @@ namespace POSClient.Form
         public void f_FormShow_FromPOS001(POSClient.POS001 a_Form, DataTable a_dt, string a_ItemCode, string a_ItemName, int a_Count)
         {
             g_FormPOS001 = a_Form;
+            g_Count = a_Count;
             f_ShowStock(a_dt, a_ItemCode, a_ItemName);
         }
 
@@ -118,8 +120,11 @@ namespace POSClient.Form
                 DataRow l_dr = gvMain.GetDataRow(l_Row);
                 g_Serial = g_dtStock.Columns.Contains("Serial") ? l_dr["Serial"].ToString() : "";
                 g_IsSuccess = true;
+                // A caller that passes one row to choose has added nothing yet: the chosen stock row goes on the order.
+                if (g_FormPOS001 != null && g_Count == 1 && g_Serial != "")
+                    g_FormPOS001.f_SetForm_FromPOS042(l_dr["ItemCode"].ToString(), g_Serial);
                 // The stock rows come oldest first, so any other row breaks FIFO.
-                if (g_FormPOS001 != null)
+                else if (g_FormPOS001 != null)
                     g_FormPOS001.f_SetForm_FromPOS020(new BindingList<DTO_IMEIs> { new DTO_IMEIs("", txtItemCode.Text, txtItemName.Text, g_Serial, l_Row == 0) });
                 this.Close();
                 return;

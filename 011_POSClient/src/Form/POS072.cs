@@ -73,14 +73,13 @@ namespace POSClient.Form
         private void btnChoose_Click(object sender, EventArgs e)
         {
             DataRow l_dr = gvMain.FocusedRowHandle >= 0 ? gvMain.GetDataRow(gvMain.FocusedRowHandle) : null;
-            if (l_dr == null || !l_dr.Table.Columns.Contains("WhsCod"))
+            if (l_dr == null || !l_dr.Table.Columns.Contains("LocationCode"))
             {
                 UltilEffect.f_Notify("Vui lòng chọn kho", false);
                 return;
             }
-            // As on the sales screen, the location is characters 5 to 7 of the warehouse code.
-            string l_WhsCod = l_dr["WhsCod"].ToString();
-            g_LocationCode = l_WhsCod.Length >= 8 ? l_WhsCod.Substring(5, 3) : l_WhsCod;
+            // The callers keep the whole location code of the stock row (the line's LocationCode/WhsCode).
+            g_LocationCode = l_dr["LocationCode"].ToString();
             g_Check = true;
             Close();
         }

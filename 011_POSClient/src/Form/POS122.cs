@@ -8,16 +8,15 @@ using POSClient.Class;
 namespace POSClient.Form
 {
     /// <summary>
-    /// Finishes a service sale order of POS120, or returns it (status "T"). A return first pays the
-    /// customer back in POS013 (type "4", which reports through f_SetForm_FromPOS013) and prints
-    /// the payout in POS039; then WCF_Update_Status_SO_Service stores the new status and POS120
-    /// is told through f_SetForm_FromPOS122.
+    /// Returns a service sale order of POS120 ("Trả Hàng"): the customer is paid back in POS013
+    /// (type "4", which reports through f_SetForm_FromPOS013), WCF_Update_Status_SO_Service stores
+    /// status "T", POS120 is told through f_SetForm_FromPOS122 and the payout prints in POS039.
     /// </summary>
     public partial class POS122 : DevExpress.XtraEditors.XtraForm
     {
         public string g_Series = "";
         private POS120 g_FormPOS120;
-        private string g_ShopCode, g_ShopName, g_CardCode, g_CardName, g_DocStatus, g_NuBill, g_SymbolBill, g_SONum, g_Address;
+        private string g_ShopCode, g_ShopName, g_CardCode, g_CardName, g_NuBill, g_SymbolBill, g_SONum, g_Address;
         private DateTime g_SaleDate;
         private int g_PrintType;
         private double g_TotalPrice;
@@ -37,7 +36,6 @@ namespace POSClient.Form
             g_ShopName = a_ShopName;
             g_CardCode = a_CardCode;
             g_CardName = a_CardName;
-            g_DocStatus = a_DocStatus;
             g_NuBill = a_NuBill;
             g_SymbolBill = a_SymbolBill;
             g_SONum = a_SONum;
@@ -49,7 +47,7 @@ namespace POSClient.Form
             txtCardName.Text = a_CardCode + " - " + a_CardName;
             txtEmployee.Text = a_EmployeeCode + " - " + a_EmployeeName;
             txtTotalPrice.Text = g_TotalPrice.ToString("#,##0");
-            btnFinish.Text = a_DocStatus.Equals("T") ? "Trả hàng" : "Hoàn tất";
+            btnFinish.Text = "Trả hàng";
             gcMain.DataSource = a_ListDetail;
             this.ShowDialog(a_Form);
         }
@@ -68,28 +66,23 @@ namespace POSClient.Form
                 UltilEffect.f_Notify("Đơn hàng chưa được lưu", false);
                 return;
             }
-            string l_Status = g_DocStatus.Equals("T") ? "T" : "F";
             try
             {
-                if (l_Status.Equals("T"))
-                {
-                    new POS013().f_FormShow_FromPOS122(this, g_ShopCode, g_ShopName, g_CardCode, g_CardName, g_SONum, "4", out bool l_HasPayment, g_TotalPrice, g_SaleDate,
-                        l_DocEntry, g_NuBill, g_SymbolBill, g_PrintType);
-                    if (!l_HasPayment)
-                        return;
-                }
-                Commond.g_Client.WCF_Update_Status_SO_Service(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, l_DocEntry, l_Status, g_PrintType);
-                g_FormPOS120.f_SetForm_FromPOS122(l_Status);
-                UltilEffect.f_Notify(l_Status.Equals("T") ? "Trả hàng thành công" : "Hoàn tất đơn hàng thành công", true);
-                if (l_Status.Equals("T"))
-                    new POS039().f_FormShow_FromPOS122(this, g_CardName, g_Address, g_TotalPrice, g_TotalPrice.SoThanhChu_SolteMex2(), g_PaymentNum,
-                        "Trả hàng đơn hàng service " + g_SONum, DateTime.Now, l_DocEntry, g_PrintType, g_ShopCode);
+                new POS013().f_FormShow_FromPOS122(this, g_ShopCode, g_ShopName, g_CardCode, g_CardName, g_SONum, "4", out bool l_HasPayment, g_TotalPrice, g_SaleDate,
+                    l_DocEntry, g_NuBill, g_SymbolBill, g_PrintType);
+                if (!l_HasPayment)
+                    return;
+                Commond.g_Client.WCF_Update_Status_SO_Service(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, l_DocEntry, "T", g_PrintType);
+                g_FormPOS120.f_SetForm_FromPOS122("T");
+                UltilEffect.f_Notify("Trả hàng thành công", true);
+                new POS039().f_FormShow_FromPOS122(this, g_CardName, g_Address, g_TotalPrice, g_TotalPrice.SoThanhChu_SolteMex2(), g_PaymentNum,
+                    "Trả hàng đơn hàng service " + g_SONum, DateTime.Now, l_DocEntry, g_PrintType, g_ShopCode);
                 this.Close();
             }
             catch (Exception ex)
             {
                 Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
-                UltilEffect.f_Notify("Lỗi hoàn tất đơn hàng", false);
+                UltilEffect.f_Notify("Lỗi trả hàng", false);
             }
         }
     }

@@ -161,6 +161,7 @@ namespace POSClient.Form
             this.gvMain.Name = "gvMain";
             this.gvMain.OptionsBehavior.Editable = false;
             this.gvMain.OptionsView.ShowGroupPanel = false;
+            this.gvMain.DoubleClick += new System.EventHandler(this.gvMain_DoubleClick);
             // 
             // POS124
             // 

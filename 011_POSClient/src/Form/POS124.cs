@@ -7,7 +7,7 @@ namespace POSClient.Form
 {
     /// <summary>
     /// Tìm đơn hàng Service: lists the service sale orders that WCF_Search_SaleOrder_SOService
-    /// finds for the criteria, within the user's shop.
+    /// finds for the criteria, within the user's shop; a double-clicked row opens in POS120.
     /// </summary>
     public partial class POS124 : DevExpress.XtraEditors.XtraForm
     {
@@ -36,6 +36,18 @@ namespace POSClient.Form
             {
                 UltilEffect.f_Close_WaitForm();
             }
+        }
+
+        /// <summary>The order of the double-clicked row opens in the service sale order screen.</summary>
+        private void gvMain_DoubleClick(object sender, EventArgs e)
+        {
+            DataRow l_dr = gvMain.FocusedRowHandle >= 0 ? gvMain.GetDataRow(gvMain.FocusedRowHandle) : null;
+            if (l_dr == null)
+                return;
+            POS120 l_Form = new POS120();
+            l_Form.f_FormShow_FromMain(DataUserLogin.s_ShopCode, DataUserLogin.s_ShopName);
+            UltilEffect.g_Rib.f_Choose_Menu(l_Form);
+            l_Form.f_FormShow_FromPOS124(l_dr["DocNum"].ToString());
         }
     }
 }
