@@ -32,6 +32,8 @@ namespace CRMClient
         private int p_IsNotifyShop = 0;
         private int p_IsQAKSNB = 0;
         private int timeNotify = 0;
+        /// <summary>The hand-off file of the POS item (the code's c:\data.xml unless the PosDataFile setting names another).</summary>
+        private static readonly string g_PosDataFile = System.Configuration.ConfigurationManager.AppSettings["PosDataFile"] ?? "c:\\data.xml";
         private BindingList<DTO_Menu> g_ListMenu;
         private BindingList<DTO_ScreenEnable> g_List_ScreenEnale;
 
@@ -60,6 +62,9 @@ namespace CRMClient
 
             InitSkinGallery();
             f_PhanQuyenMenuTheoUserID();
+            // The master-data screens' access level: 1 for a user whose title carries the QA_KSNB flag.
+            DataTable dtChucDanh = Commond.Load_ChucDanh_QuanLyPhieu();
+            if (dtChucDanh != null && dtChucDanh.Rows.Count > 0 && dtChucDanh.Columns.Contains("QA_KSNB")) p_IsQAKSNB = Commond.EParseToInt(dtChucDanh.Rows[0]["QA_KSNB"].ToString());
             f_GetTimeSendNotification();
             f_Check_UpdateVersion();
             _hookID = SetHook(_proc);

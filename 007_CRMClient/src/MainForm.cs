@@ -200,7 +200,7 @@ namespace CRMClient
         {
             string userName = DecryptClass.EnCrypt("demo_user", new DecryptClass().sSecretKey);
             string password = DecryptClass.EnCrypt("<PASSWORD>", new DecryptClass().sSecretKey);
-            File.WriteAllText("c:\\data.xml", "<?xml version=\"1.0\"?><data><username>" + userName + "</username><password>" + password + "</password><language>en</language></data>");
+            File.WriteAllText(g_PosDataFile, "<?xml version=\"1.0\"?><data><username>" + userName + "</username><password>" + password + "</password><language>en</language></data>");
 
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 1000;
@@ -213,9 +213,9 @@ namespace CRMClient
             Count_CheckPOS++;
             if (Count_CheckPOS >= 5)
             {
-                if (File.Exists("c:\\data.xml"))
+                if (File.Exists(g_PosDataFile))
                 {
-                    File.Delete("c:\\data.xml");
+                    File.Delete(g_PosDataFile);
                 }
                 System.Windows.Forms.Timer timer = (System.Windows.Forms.Timer)sender;
                 timer.Stop();

@@ -114,9 +114,10 @@ namespace CRMClient.Class
             return dt;
         }
 
+        /// <summary>True when the data set holds a first table with rows: its caller (Notification_Center_Work) binds Tables[0] when it is true.</summary>
         public static bool IsEmptyDataSet(DataSet a_Ds)
         {
-            return a_Ds == null || a_Ds.Tables.Cast<DataTable>().All(t => t.Rows.Count == 0);
+            return a_Ds != null && a_Ds.Tables.Count > 0 && a_Ds.Tables[0].Rows.Count > 0;
         }
         #endregion
 
