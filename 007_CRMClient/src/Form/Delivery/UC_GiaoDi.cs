@@ -41,7 +41,10 @@ namespace CRMClient.Form.Delivery
          { "NoiGiao_Ma", typeof (string) },
          { "NoiGiao_Ten", typeof (string) },
          { "NoiNhan_Ma", typeof (string) },
-         { "NoiNhan_Ten", typeof (string) }
+         { "NoiNhan_Ten", typeof (string) },
+         { "LoaiSanPham_Ma", typeof (string) },
+         { "ThoiGianDongKien", typeof (DateTime) },
+         { "LoaiNoiNhan", typeof (int) }
        }
       };
     }

@@ -223,7 +223,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridControl1
             // 
-            this.gridControl1.MainView = this.gridView1;
+            this.gridControl1.MainView = this.grvChiTiet;
             this.gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.ckCheck,
             this.chkPin,
@@ -236,6 +236,7 @@ namespace CRMClient.Form.Delivery
             this.repositoryItemHyperLinkEdit4,
             this.rep_ThongTinXuLy});
             this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.grvChiTiet,
             this.gridView1});
             this.gridControl1.Location = new System.Drawing.Point(8, 24);
             this.gridControl1.Name = "gridControl1";
@@ -266,6 +267,7 @@ namespace CRMClient.Form.Delivery
             this.cThongTinXuLy,
             this.cHinhThucBanGiao_Ma,
             this.cThongTin});
+            this.grvChiTiet.GridControl = this.gridControl1;
             this.grvChiTiet.Name = "grvChiTiet";
             this.grvChiTiet.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.grvChiTiet_RowCellClick);
             this.grvChiTiet.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.grvChiTiet_RowCellStyle);

@@ -423,7 +423,6 @@ namespace CRMClient.Form.Delivery
             this.btnSave.Size = new System.Drawing.Size(83, 32);
             this.btnSave.TabIndex = 64;
             this.btnSave.Text = "Lưu";
-            this.btnSave.Visible = false;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // dockManager1
