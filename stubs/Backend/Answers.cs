@@ -1,4 +1,4 @@
-// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments.
+// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments; ref/out arguments take the first row's values.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
+using System.Text.RegularExpressions;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -18,12 +19,19 @@ namespace Backend
         /// <summary>
         /// Answers a WCF operation: records the call, reads data/service/op.json (for WCF_AIO_*,
         /// the stored procedure's file, answered as JSON) and turns the matching rows into the return type.
+        /// A ref/out argument (its type in types is ByRef) does not choose rows: the first matching row's
+        /// column of its name, where there is one, becomes its new value in args.
         /// </summary>
-        public static object Operation(string service, string op, string[] names, object[] args, Type returnType)
+        public static object Operation(string service, string op, string[] names, object[] args, Type returnType, Type[] types = null)
         {
             List<string> v_Names = new List<string>();
             List<object> v_Args = new List<object>();
-            for (int i = 0; i < args.Length; i++) Expand(names[i], args[i], v_Names, v_Args);
+            List<int> v_Outputs = new List<int>();
+            for (int i = 0; i < args.Length; i++)
+            {
+                if (types != null && types[i].IsByRef) v_Outputs.Add(v_Names.Count);
+                Expand(names[i], args[i], v_Names, v_Args);
+            }
             Server.Record(new Call { Service = service, Operation = op, Names = v_Names.ToArray(), Args = v_Args.ToArray() });
 
             if (op.StartsWith("WCF_AIO_To") && returnType == typeof(string) && args.Length == 2)
@@ -42,7 +50,30 @@ namespace Backend
                 if (op.EndsWith("DataSet")) return JsonConvert.SerializeObject(v_Set ?? new DataSet());
                 return JsonConvert.SerializeObject(v_Set != null && v_Set.Tables.Count > 0 ? v_Set.Tables[0] : new DataTable(v_Proc));
             }
-            DataSet v_Data = Filter(Load(service, op) as DataSet, v_Names.ToArray(), v_Args.ToArray());
+            int v_Store = v_Names.IndexOf("StoreCode");
+            if (op == "ServiceAllInOne" && returnType == typeof(string) && v_Store >= 0)
+            {
+                // The procedure named by StoreCode, its arguments "[@Name]value" strings; answered as a data set in JSON.
+                string v_Proc = Convert.ToString(v_Args[v_Store]);
+                List<string> v_ParamNames = new List<string>();
+                List<object> v_ParamValues = new List<object>();
+                foreach (object v_Param in v_Args[v_Names.IndexOf("param")] as object[] ?? new object[0])
+                {
+                    Match v_Match = Regex.Match(Convert.ToString(v_Param, CultureInfo.InvariantCulture), @"^\[@?([^\]]+)\](.*)$", RegexOptions.Singleline);
+                    if (v_Match.Success) { v_ParamNames.Add(v_Match.Groups[1].Value); v_ParamValues.Add(v_Match.Groups[2].Value); }
+                }
+                Server.Record(new Call { Service = service, Operation = v_Proc, Names = v_ParamNames.ToArray(), Args = v_ParamValues.ToArray() });
+                return JsonConvert.SerializeObject(Filter(Load(service, v_Proc) as DataSet, v_ParamNames.ToArray(), v_ParamValues.ToArray()) ?? new DataSet());
+            }
+            object[] v_Keys = v_Args.ToArray();
+            foreach (int v_Output in v_Outputs) v_Keys[v_Output] = null;
+            DataSet v_Data = Filter(Load(service, op) as DataSet, v_Names.ToArray(), v_Keys);
+            DataTable v_First = v_Data != null && v_Data.Tables.Count > 0 ? v_Data.Tables[0] : null;
+            for (int i = 0; i < args.Length && v_First != null && v_First.Rows.Count > 0; i++)
+            {
+                DataColumn v_Col = types != null && types[i].IsByRef ? Column(v_First, names[i]) : null;
+                if (v_Col != null) args[i] = Value(types[i].GetElementType(), v_First.Rows[0][v_Col]);
+            }
             return To(returnType, v_Data, op);
         }
 
@@ -91,8 +122,8 @@ namespace Backend
 
         /// <summary>
         /// Keeps, in every table, the rows whose columns named like an argument (a_/p_ aside, case
-        /// ignored, leading _ too) hold its value. An empty argument matches every row; a row holding "*" matches
-        /// any value, but only when no row matches exactly.
+        /// ignored, leading _ too) hold its value. An empty argument matches every row, and so does 0 or -1 when no
+        /// row holds it; a row holding "*" matches any value, but only when no row matches exactly.
         /// </summary>
         public static DataSet Filter(DataSet data, string[] names, object[] args)
         {
@@ -105,6 +136,7 @@ namespace Backend
                     if (!(args[i] is string || args[i] is bool || args[i] is decimal || (args[i] != null && args[i].GetType().IsPrimitive))) continue;
                     string v_Value = Convert.ToString(args[i], CultureInfo.InvariantCulture).Trim();
                     DataColumn v_Col = Column(v_Table, names[i]);
+                    if ((v_Value == "0" || v_Value == "-1") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Any(r => new[] { v_Value, "*" }.Contains(Convert.ToString(r[v_Col], CultureInfo.InvariantCulture).Trim()))) continue;
                     if (v_Value.Length > 0 && v_Col != null) v_Filters.Add(new KeyValuePair<DataColumn, string>(v_Col, v_Value));
                 }
                 List<DataRow> v_Exact = new List<DataRow>(), v_Wild = new List<DataRow>();

@@ -18,14 +18,17 @@ namespace Backend
     /// <summary>
     /// POST connect/token and GET connect/userinfo answer from data/identity/connect_token.json;
     /// api/PATH answers from data/rest/PATH.json; any other GET serves the file under data/www/.
+    /// Given an answer of its own (the WCF services), it hands every request to that instead.
     /// </summary>
     class HttpSide : IDisposable
     {
         readonly HttpListener g_Listener = new HttpListener();
         readonly Dictionary<string, DataRow> g_Tokens = new Dictionary<string, DataRow>();
+        readonly Action<HttpListenerContext> g_Answer;
 
-        public HttpSide(string prefix)
+        public HttpSide(string prefix, Action<HttpListenerContext> answer = null)
         {
+            g_Answer = answer ?? Answer;
             g_Listener.Prefixes.Add(prefix);
             g_Listener.Start();
             new Thread(Listen) { IsBackground = true }.Start();
@@ -43,7 +46,7 @@ namespace Backend
                 HttpListenerContext v_Context;
                 try { v_Context = g_Listener.GetContext(); }
                 catch (Exception) { return; }
-                ThreadPool.QueueUserWorkItem(_ => Answer(v_Context));
+                ThreadPool.QueueUserWorkItem(_ => g_Answer(v_Context));
             }
         }
 
@@ -84,7 +87,7 @@ namespace Backend
             Reply(context, v_Status, v_Type, v_Body);
         }
 
-        static void Reply(HttpListenerContext context, int status, string type, byte[] body)
+        internal static void Reply(HttpListenerContext context, int status, string type, byte[] body)
         {
             try
             {

@@ -1,78 +1,70 @@
-// Stand-in for the POS and CRM WCF services: a type made at run time implements the client's own contract and hands every call to the data.
+// Stand-in for the POS and CRM WCF services: reads the SOAP calls of the client's own contract with WCF's formatters and answers each from the data.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
-using System.Reflection.Emit;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
+using System.Text;
 using System.Xml;
 
 namespace Backend
 {
+    /// <summary>
+    /// BasicHttpBinding's SOAP 1.1 over HTTP, every request on a pool thread of its own (Mono's ServiceHost
+    /// takes one request at a time and sleeps 100 ms before each, so clients sharing it queue behind each other).
+    /// </summary>
     public static class Services
     {
-        static readonly List<KeyValuePair<string, MethodInfo>> s_Methods = new List<KeyValuePair<string, MethodInfo>>();
-
-        /// <summary>Hosts an implementation of the contract on a BasicHttpBinding endpoint at the address.</summary>
+        /// <summary>Serves the contract's operations at the address, each request's SOAPAction naming its operation.</summary>
         internal static IDisposable Host(string service, Type contract, string address)
         {
-            ServiceHost v_Host = new ServiceHost(Activator.CreateInstance(Build(service, contract)), new Uri(address));
-            BasicHttpBinding v_Binding = new BasicHttpBinding();
-            v_Binding.MaxReceivedMessageSize = int.MaxValue;
-            v_Binding.MaxBufferSize = int.MaxValue;
-            v_Binding.ReaderQuotas = XmlDictionaryReaderQuotas.Max;
-            v_Binding.HostNameComparisonMode = HostNameComparisonMode.Exact;
-            v_Host.AddServiceEndpoint(contract, v_Binding, "");
-            v_Host.Open();
-            return v_Host;
-        }
-
-        /// <summary>Called by every generated method: answers the operation from the data.</summary>
-        public static object Invoke(int index, object[] args)
-        {
-            KeyValuePair<string, MethodInfo> v_Entry;
-            lock (s_Methods) v_Entry = s_Methods[index];
-            MethodInfo v_Method = v_Entry.Value;
-            return Answers.Operation(v_Entry.Key, v_Method.Name, v_Method.GetParameters().Select(p => p.Name).ToArray(), args, v_Method.ReturnType);
-        }
-
-        /// <summary>A class implementing the contract whose every method calls Invoke(its index, its arguments).</summary>
-        static Type Build(string service, Type contract)
-        {
-            AssemblyBuilder v_Asm = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("Backend." + service + Guid.NewGuid().ToString("N")), AssemblyBuilderAccess.Run);
-            TypeBuilder v_Type = v_Asm.DefineDynamicModule("Service").DefineType("Backend." + service + "Service", TypeAttributes.Public | TypeAttributes.Class, typeof(object), new Type[] { contract });
-            Type v_Behavior = typeof(ServiceBehaviorAttribute);
-            v_Type.SetCustomAttribute(new CustomAttributeBuilder(v_Behavior.GetConstructor(Type.EmptyTypes), new object[0],
-                new PropertyInfo[] { v_Behavior.GetProperty("InstanceContextMode"), v_Behavior.GetProperty("ConcurrencyMode"), v_Behavior.GetProperty("IncludeExceptionDetailInFaults"), v_Behavior.GetProperty("UseSynchronizationContext") },
-                new object[] { InstanceContextMode.Single, ConcurrencyMode.Multiple, true, false }));
-            v_Type.DefineDefaultConstructor(MethodAttributes.Public);
-            MethodInfo v_Invoke = typeof(Services).GetMethod("Invoke");
-            foreach (MethodInfo v_Method in new[] { contract }.Concat(contract.GetInterfaces()).SelectMany(t => t.GetMethods()))
+            ContractDescription v_Contract = ContractDescription.GetContract(contract);
+            DispatchRuntime v_Runtime = new EndpointDispatcher(new EndpointAddress(address), v_Contract.Name, v_Contract.Namespace).DispatchRuntime;
+            Dictionary<string, KeyValuePair<MethodInfo, IDispatchMessageFormatter>> v_Operations = new Dictionary<string, KeyValuePair<MethodInfo, IDispatchMessageFormatter>>();
+            foreach (OperationDescription v_Op in v_Contract.Operations)
             {
-                int v_Index;
-                lock (s_Methods) { v_Index = s_Methods.Count; s_Methods.Add(new KeyValuePair<string, MethodInfo>(service, v_Method)); }
-                Type[] v_Params = v_Method.GetParameters().Select(p => p.ParameterType).ToArray();
-                MethodBuilder v_Impl = v_Type.DefineMethod(contract.Name + "." + v_Method.Name, MethodAttributes.Private | MethodAttributes.Virtual | MethodAttributes.Final | MethodAttributes.HideBySig | MethodAttributes.NewSlot, v_Method.ReturnType, v_Params);
-                ILGenerator v_IL = v_Impl.GetILGenerator();
-                v_IL.Emit(OpCodes.Ldc_I4, v_Index);
-                v_IL.Emit(OpCodes.Ldc_I4, v_Params.Length);
-                v_IL.Emit(OpCodes.Newarr, typeof(object));
-                for (int i = 0; i < v_Params.Length; i++)
-                {
-                    v_IL.Emit(OpCodes.Dup);
-                    v_IL.Emit(OpCodes.Ldc_I4, i);
-                    v_IL.Emit(OpCodes.Ldarg, i + 1);
-                    if (v_Params[i].IsValueType) v_IL.Emit(OpCodes.Box, v_Params[i]);
-                    v_IL.Emit(OpCodes.Stelem_Ref);
-                }
-                v_IL.Emit(OpCodes.Call, v_Invoke);
-                if (v_Method.ReturnType == typeof(void)) v_IL.Emit(OpCodes.Pop);
-                else if (v_Method.ReturnType.IsValueType) v_IL.Emit(OpCodes.Unbox_Any, v_Method.ReturnType);
-                else v_IL.Emit(OpCodes.Castclass, v_Method.ReturnType);
-                v_IL.Emit(OpCodes.Ret);
-                v_Type.DefineMethodOverride(v_Impl, v_Method);
+                DispatchOperation v_Dispatch = new DispatchOperation(v_Runtime, v_Op.Name, v_Op.Messages[0].Action);
+                if (v_Op.Behaviors.Find<DataContractSerializerOperationBehavior>() == null) v_Op.Behaviors.Add(new DataContractSerializerOperationBehavior(v_Op));
+                ((IOperationBehavior)v_Op.Behaviors.Find<DataContractSerializerOperationBehavior>()).ApplyDispatchBehavior(v_Op, v_Dispatch);
+                v_Operations[v_Op.Messages[0].Action] = new KeyValuePair<MethodInfo, IDispatchMessageFormatter>(v_Op.SyncMethod, v_Dispatch.Formatter);
             }
-            return v_Type.CreateType();
+            TextMessageEncodingBindingElement v_Encoding = new TextMessageEncodingBindingElement(MessageVersion.Soap11, Encoding.UTF8);
+            XmlDictionaryReaderQuotas.Max.CopyTo(v_Encoding.ReaderQuotas);
+            MessageEncoder v_Encoder = v_Encoding.CreateMessageEncoderFactory().Encoder;
+            return new HttpSide(new Uri(new Uri(address), "/").ToString(), context => Answer(service, v_Operations, v_Encoder, context));
+        }
+
+        /// <summary>The operation's reply (its result and ref/out arguments), or a fault with status 500.</summary>
+        static void Answer(string service, Dictionary<string, KeyValuePair<MethodInfo, IDispatchMessageFormatter>> operations, MessageEncoder encoder, HttpListenerContext context)
+        {
+            Message v_Reply;
+            int v_Status = 200;
+            try
+            {
+                Message v_Request = encoder.ReadMessage(context.Request.InputStream, int.MaxValue, context.Request.ContentType);
+                string v_Action = (context.Request.Headers["SOAPAction"] ?? "").Trim('"');
+                KeyValuePair<MethodInfo, IDispatchMessageFormatter> v_Operation;
+                if (!operations.TryGetValue(v_Action, out v_Operation)) throw new ActionNotSupportedException("No operation has the action " + v_Action);
+                v_Request.Headers.Action = v_Action;
+                ParameterInfo[] v_Params = v_Operation.Key.GetParameters();
+                object[] v_Args = new object[v_Params.Length];
+                v_Operation.Value.DeserializeRequest(v_Request, v_Args);
+                object v_Result = Answers.Operation(service, v_Operation.Key.Name, v_Params.Select(p => p.Name).ToArray(), v_Args, v_Operation.Key.ReturnType, v_Params.Select(p => p.ParameterType).ToArray());
+                v_Reply = v_Operation.Value.SerializeReply(MessageVersion.Soap11, v_Params.Where(p => p.ParameterType.IsByRef).Select(p => v_Args[p.Position]).ToArray(), v_Result);
+            }
+            catch (Exception ex)
+            {
+                v_Status = 500;
+                v_Reply = Message.CreateMessage(MessageVersion.Soap11, MessageFault.CreateFault(new FaultCode("Server"), new FaultReason(ex.Message)), null);
+            }
+            MemoryStream v_Body = new MemoryStream();
+            encoder.WriteMessage(v_Reply, v_Body);
+            HttpSide.Reply(context, v_Status, encoder.ContentType, v_Body.ToArray());
         }
     }
 }
