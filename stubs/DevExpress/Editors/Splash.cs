@@ -10,11 +10,13 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraSplashScreen
 {
-    /// <summary>Shows one splash or wait form at a time, on top of the program, until CloseForm.</summary>
+    /// <summary>Shows one splash or wait form at a time, on top of the program, until CloseForm; the window and control that had the keyboard keep it.</summary>
     public partial class SplashScreenManager
     {
         private static SplashScreenManager current;
         private Form form;
+        private Form owner;
+        private Control focused;
 
         private SplashScreenManager() { }
 
@@ -29,12 +31,35 @@ namespace DevExpress.XtraSplashScreen
             form.ShowInTaskbar = false;
             form.TopMost = true;
             form.StartPosition = FormStartPosition.Manual;
-            Rectangle area = Form.ActiveForm != null && Form.ActiveForm.Visible ? Form.ActiveForm.Bounds : Screen.PrimaryScreen.WorkingArea;
+            Form owner = Form.ActiveForm != null && Form.ActiveForm.Visible ? Form.ActiveForm : null;
+            foreach (Form open in Application.OpenForms)
+                if (owner == null && open.Visible && open.ContainsFocus) owner = open;
+            Rectangle area = owner != null ? owner.Bounds : Screen.PrimaryScreen.WorkingArea;
             form.Location = new Point(area.Left + (area.Width - form.Width) / 2, area.Top + (area.Height - form.Height) / 2);
-            current = new SplashScreenManager { form = form };
+            current = new SplashScreenManager { form = form, owner = owner, focused = owner != null ? FocusedIn(owner) : null };
             form.Show();
             form.Refresh();
+            current.GiveBackFocus();
             Application.DoEvents();
+        }
+
+        /// <summary>The innermost control of the parent that has the keyboard focus, or null.</summary>
+        private static Control FocusedIn(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c.Focused) return c;
+                if (c.ContainsFocus) return FocusedIn(c) ?? c;
+            }
+            return null;
+        }
+
+        /// <summary>Gives the keyboard back to the window and control that had it when the form showed.</summary>
+        private void GiveBackFocus()
+        {
+            if (owner == null || owner.IsDisposed || !owner.Visible) return;
+            if (Form.ActiveForm != owner) owner.Activate();
+            if (focused != null && !focused.IsDisposed && !focused.Focused && focused.CanFocus) focused.Focus();
         }
 
         /// <summary>Closes the form that is shown, if any.</summary>
@@ -43,9 +68,11 @@ namespace DevExpress.XtraSplashScreen
             SplashScreenManager manager = current;
             current = null;
             if (manager == null || manager.form == null || manager.form.IsDisposed) return;
+            bool hadKeyboard = Form.ActiveForm == manager.form || manager.form.ContainsFocus;
             manager.form.Close();
             manager.form.Dispose();
             manager.form = null;
+            if (hadKeyboard) manager.GiveBackFocus();
         }
     }
 }
@@ -66,6 +93,9 @@ namespace DevExpress.XtraWaitForm
         public virtual void SetDescription(string description) { }
 
         public virtual void ProcessCommand(Enum cmd, object arg) { }
+
+        /// <summary>A wait form shows over the window being typed in without taking its keyboard.</summary>
+        protected override bool ShowWithoutActivation { get { return true; } }
 
         protected override void OnPaint(PaintEventArgs e)
         {

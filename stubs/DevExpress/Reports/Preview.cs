@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraPrinting preview (no registry serves it): a plain control and window that show the rendered pages, with a print button.
+// Stand-in for DevExpress XtraPrinting preview (no registry serves it): a plain control and window that show the rendered pages, with a print button (and a close button on the window).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -132,8 +132,16 @@ namespace DevExpress.XtraPrinting.Preview
             Control.PrintControl view = new Control.PrintControl();
             view.Dock = DockStyle.Fill;
             view.PrintingSystem = printingSystem;
-            view.AddPreviewBar();
+            view.AddPreviewBar().Items.Add("Close", null, delegate { Close(); });
             Controls.Add(view);
+            KeyPreview = true;
+        }
+
+        /// <summary>Escape closes the window, as its Close button does.</summary>
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyCode == Keys.Escape && !e.Handled) Close();
         }
     }
 

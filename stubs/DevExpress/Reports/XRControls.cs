@@ -808,16 +808,86 @@ namespace DevExpress.XtraReports.UI
     {
         public System.Windows.Forms.Control WinControl { get; set; }
 
+        /// <summary>A hosted grid grows to show all its rows.</summary>
+        internal override float Measure(RenderContext ctx)
+        {
+            float h = base.Measure(ctx);
+            XtraGrid.GridControl grid = WinControl as XtraGrid.GridControl;
+            if (grid == null) return h;
+            grid.Size = new Size(Math.Max(1, (int)(WidthF * 96 / ctx.Dpi)), Math.Max(1, (int)(HeightF * 96 / ctx.Dpi)));
+            grid.PerformLayout();
+            grid.Presenter.Sync();
+            System.Windows.Forms.DataGridView table = grid.Presenter.Table;
+            int need = grid.Height - table.Height + (table.ColumnHeadersVisible ? table.ColumnHeadersHeight : 0) + 2;
+            for (int i = 0; i < table.RowCount; i++) need += table.Rows[i].Height;
+            return Math.Max(h, need * ctx.Dpi / 96);
+        }
+
+        /// <summary>Paints the control and its children (sized to rect) into a bitmap drawn on the page.</summary>
         internal override void DrawContent(RenderContext ctx, RectangleF rect)
         {
             System.Windows.Forms.Control c = WinControl;
             if (c == null) return;
-            int w = c.Width > 0 ? c.Width : (int)(rect.Width * 96 / ctx.Dpi), h = c.Height > 0 ? c.Height : (int)(rect.Height * 96 / ctx.Dpi);
+            int w = (int)(rect.Width * 96 / ctx.Dpi), h = (int)(rect.Height * 96 / ctx.Dpi);
             if (w <= 0 || h <= 0) return;
+            c.Size = new Size(w, h);
+            c.PerformLayout();
             Bitmap bmp = new Bitmap(w, h);
-            try { c.DrawToBitmap(bmp, new Rectangle(0, 0, w, h)); }
-            catch (Exception) { }
+            XtraGrid.GridControl grid = c as XtraGrid.GridControl;
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                if (grid != null) PaintGrid(grid, g, new Rectangle(0, 0, w, h));
+                else ControlPainter.Paint(c, g, new Rectangle(0, 0, w, h));
+            }
             ctx.Page.Add(delegate (Graphics g, int i, int n) { g.DrawImage(bmp, rect); });
+        }
+
+        /// <summary>A grid prints its rows without its row indicator and without the focused row's highlight.</summary>
+        private static void PaintGrid(XtraGrid.GridControl grid, Graphics g, Rectangle bounds)
+        {
+            grid.Presenter.Sync();
+            System.Windows.Forms.DataGridView table = grid.Presenter.Table;
+            System.Windows.Forms.DataGridViewCellStyle style = table.DefaultCellStyle;
+            bool indicator = table.RowHeadersVisible;
+            Color selectionBack = style.SelectionBackColor, selectionFore = style.SelectionForeColor;
+            table.RowHeadersVisible = false;
+            style.SelectionBackColor = style.BackColor.IsEmpty ? SystemColors.Window : style.BackColor;
+            style.SelectionForeColor = style.ForeColor.IsEmpty ? SystemColors.ControlText : style.ForeColor;
+            try { ControlPainter.Paint(grid, g, bounds); }
+            finally
+            {
+                table.RowHeadersVisible = indicator;
+                style.SelectionBackColor = selectionBack;
+                style.SelectionForeColor = selectionFore;
+            }
+        }
+
+        /// <summary>Paints a control and its visible children without a window (Mono's DrawToBitmap leaves the children out).</summary>
+        private sealed class ControlPainter : System.Windows.Forms.Control
+        {
+            private static readonly ControlPainter painter = new ControlPainter();
+
+            internal static void Paint(System.Windows.Forms.Control c, Graphics g, Rectangle bounds)
+            {
+                GraphicsState state = g.Save();
+                g.TranslateTransform(bounds.X, bounds.Y);
+                g.IntersectClip(new Rectangle(0, 0, bounds.Width, bounds.Height));
+                using (System.Windows.Forms.PaintEventArgs e = new System.Windows.Forms.PaintEventArgs(g, new Rectangle(0, 0, bounds.Width, bounds.Height)))
+                {
+                    try
+                    {
+                        painter.InvokePaintBackground(c, e);
+                        painter.InvokePaint(c, e);
+                    }
+                    catch (Exception) { }
+                }
+                for (int i = c.Controls.Count - 1; i >= 0; i--)
+                {
+                    System.Windows.Forms.Control child = c.Controls[i];
+                    if (child.Visible) Paint(child, g, child.Bounds);
+                }
+                g.Restore(state);
+            }
         }
     }
 }
