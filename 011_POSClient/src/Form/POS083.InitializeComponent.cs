@@ -53,18 +53,23 @@ namespace POSClient.Form
             this.linkUpdateSO = new System.Windows.Forms.LinkLabel();
             this.simpleButton1.Location = new System.Drawing.Point(8, 8);
             this.simpleButton1.Name = "simpleButton1";
+            this.simpleButton1.Text = "Hoàn tất";
             this.simpleButton1.Size = new System.Drawing.Size(190, 22);
             this.cboVoucher.Location = new System.Drawing.Point(208, 8);
             this.cboVoucher.Name = "cboVoucher";
+            this.cboVoucher.Properties.Caption = "Voucher";
             this.cboVoucher.Size = new System.Drawing.Size(190, 22);
             this.cboCash.Location = new System.Drawing.Point(408, 8);
             this.cboCash.Name = "cboCash";
+            this.cboCash.Properties.Caption = "Tiền mặt";
             this.cboCash.Size = new System.Drawing.Size(190, 22);
             this.cboCardPrice.Location = new System.Drawing.Point(608, 8);
             this.cboCardPrice.Name = "cboCardPrice";
+            this.cboCardPrice.Properties.Caption = "Thẻ";
             this.cboCardPrice.Size = new System.Drawing.Size(190, 22);
             this.cboTransferPrice.Location = new System.Drawing.Point(808, 8);
             this.cboTransferPrice.Name = "cboTransferPrice";
+            this.cboTransferPrice.Properties.Caption = "Chuyển khoản";
             this.cboTransferPrice.Size = new System.Drawing.Size(190, 22);
             this.txtCardPrice.Location = new System.Drawing.Point(8, 36);
             this.txtCardPrice.Name = "txtCardPrice";
@@ -84,6 +89,7 @@ namespace POSClient.Form
             this.txtTakePrice.Size = new System.Drawing.Size(190, 22);
             this.labelControl1.Location = new System.Drawing.Point(808, 36);
             this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Text = "Tổng tiền thu";
             this.labelControl1.Size = new System.Drawing.Size(190, 22);
             this.txtCash.Location = new System.Drawing.Point(8, 64);
             this.txtCash.Name = "txtCash";
@@ -100,6 +106,7 @@ namespace POSClient.Form
             this.lblWarningSO.Size = new System.Drawing.Size(190, 22);
             this.linkUpdateSO.Location = new System.Drawing.Point(808, 64);
             this.linkUpdateSO.Name = "linkUpdateSO";
+            this.linkUpdateSO.Text = "Cập nhật đơn hàng";
             this.linkUpdateSO.Size = new System.Drawing.Size(190, 22);
             this.gcInputInv.MainView = this.gvInputInv;
             this.gcInputInv.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gvInputInv });
@@ -114,16 +121,16 @@ namespace POSClient.Form
             this.gridColumn2.FieldName = "InvoiceSymbol";
             this.gridColumn3.FieldName = "InvoiceNum";
             this.gridColumn4.FieldName = "TotalPriceSO";
-            this.gridColumn1.Caption = "gridColumn1";
+            this.gridColumn1.Caption = "Số đơn hàng";
             this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.Visible = true;
-            this.gridColumn2.Caption = "gridColumn2";
+            this.gridColumn2.Caption = "Ký hiệu hóa đơn";
             this.gridColumn2.Name = "gridColumn2";
             this.gridColumn2.Visible = true;
-            this.gridColumn3.Caption = "gridColumn3";
+            this.gridColumn3.Caption = "Số hóa đơn";
             this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.Visible = true;
-            this.gridColumn4.Caption = "gridColumn4";
+            this.gridColumn4.Caption = "Tổng tiền";
             this.gridColumn4.Name = "gridColumn4";
             this.gridColumn4.Visible = true;
             this.gridColumn4.ColumnEdit = this.txtTotalPriceSOInLine;
@@ -237,7 +244,7 @@ namespace POSClient.Form
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Name = "POS083";
-            this.Text = "POS083";
+            this.Text = "Thanh toán";
         }
     }
 }

@@ -206,7 +206,7 @@ namespace POSClient.Form
             this.cErrorLs.Caption = "cErrorLs";
             this.cErrorLs.Name = "cErrorLs";
             this.cErrorLs.Visible = true;
-            this.gridControl_ListVoucher.MainView = this.gridView1;
+            this.gridControl_ListVoucher.MainView = this.gridView_ListVoucher;
             this.gridControl_ListVoucher.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView1, this.gridView_ListVoucher });
             this.gridControl_ListVoucher.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this._repositoryItemGridLookUpEdit_VoucherCode, this.rep_Delete_ButtonEdit });
             this.gridControl_ListVoucher.Location = new System.Drawing.Point(8, 176);

@@ -770,9 +770,11 @@ namespace POSClient.Form
             this.gridColumn7.Caption = "gridColumn7";
             this.gridColumn7.Name = "gridColumn7";
             this.gridColumn7.Visible = true;
+            this.gridColumn7.ColumnEdit = this.rn_QuantityInLine;
             this.gridColumn8.Caption = "gridColumn8";
             this.gridColumn8.Name = "gridColumn8";
             this.gridColumn8.Visible = true;
+            this.gridColumn8.ColumnEdit = this.rn_PriceInLine;
             this.gridColumn9.Caption = "gridColumn9";
             this.gridColumn9.Name = "gridColumn9";
             this.gridColumn9.Visible = true;
@@ -794,6 +796,7 @@ namespace POSClient.Form
             this.gridColumn15.Caption = "gridColumn15";
             this.gridColumn15.Name = "gridColumn15";
             this.gridColumn15.Visible = true;
+            this.gridColumn15.ColumnEdit = this.rn_RebateSp;
             this.gridColumn16.Caption = "gridColumn16";
             this.gridColumn16.Name = "gridColumn16";
             this.gridColumn16.Visible = true;

@@ -68,8 +68,31 @@ namespace DevExpress.XtraEditors.Repository
             AllowFocused = true;
         }
 
-        /// <summary>The buttons at the editor's right; the editor raises ButtonPressed and ButtonClick when one is pressed.</summary>
-        public EditorButtonCollection Buttons { get { return buttons ?? (buttons = new EditorButtonCollection()); } }
+        /// <summary>
+        /// The buttons at the editor's right; the editor raises ButtonPressed and ButtonClick when one is pressed. A new button
+        /// editor starts with one button (an ellipsis; a drop-down arrow for a popup editor); buttons added while that one is
+        /// still untouched (a designer's AddRange) take its place.
+        /// </summary>
+        public EditorButtonCollection Buttons
+        {
+            get
+            {
+                if (buttons != null) return buttons;
+                buttons = new EditorButtonCollection();
+                if (GetType() != typeof(RepositoryItemButtonEdit) && !(this is RepositoryItemPopupBase)) return buttons;
+                ButtonPredefines kind = this is RepositoryItemPopupBase ? ButtonPredefines.Combo : ButtonPredefines.Ellipsis;
+                EditorButton first = new EditorButton(kind);
+                buttons.Add(first);
+                EventHandler replace = null;
+                replace = delegate
+                {
+                    buttons.Changed -= replace;
+                    if (buttons.Count > 1 && buttons[0] == first && first.Kind == kind && first.Image == null && first.Caption.Length == 0) buttons.Remove(first);
+                };
+                buttons.Changed += replace;
+                return buttons;
+            }
+        }
         public bool AllowFocused { get; set; }
         public AppearanceObject AppearanceDisabled { get { return appearanceDisabled ?? (appearanceDisabled = new AppearanceObject()); } }
         public AppearanceObject AppearanceReadOnly { get { return appearanceReadOnly ?? (appearanceReadOnly = new AppearanceObject()); } }
