@@ -34,7 +34,7 @@ namespace POSClient
             txtCardPrice.Text = "0";
             txtTransferPrice.Text = "0";
             txtVoucher.Text = "0";
-            gcSODetail.DataSource = g_ListSODetail;
+            f_Reset_Gridview();   // binds the lines and appends the blank entry line the item code is typed into
             f_Calc_TotalPrice_InLine();
             f_Calc_TotalPrice();
             f_Calc_AccountingInputPrice();

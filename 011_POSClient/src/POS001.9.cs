@@ -36,7 +36,8 @@ namespace POSClient
                 UltilEffect.f_Notify("Phải chọn Khách hàng", false);
                 return false;
             }
-            if (g_ListSODetail.Where(t1 => t1.Quantity <= 0).Any()) //Kiểm tra số lượng
+            // The blank entry line f_Reset_Gridview keeps at the end has no item code and is no product.
+            if (g_ListSODetail.Where(t1 => t1.Quantity <= 0 && !string.IsNullOrEmpty(t1.ItemCode)).Any()) //Kiểm tra số lượng
             {
                 UltilEffect.f_Notify("Phải nhập số lượng sản phẩm lớn hơn 0", false);
                 return false;

@@ -182,7 +182,11 @@ namespace DevExpress.XtraEditors
             control.KeyDown += delegate (object s, KeyEventArgs e) { OnKeyDown(e); };
             control.KeyUp += delegate (object s, KeyEventArgs e) { OnKeyUp(e); };
             control.KeyPress += delegate (object s, KeyPressEventArgs e) { OnKeyPress(e); };
-            control.PreviewKeyDown += delegate (object s, PreviewKeyDownEventArgs e) { OnPreviewKeyDown(e); };
+            control.PreviewKeyDown += delegate (object s, PreviewKeyDownEventArgs e)
+            {
+                if (e.KeyCode == Keys.Enter && Parent is DataGridView) e.IsInputKey = true;   // a cell editor raises KeyDown for Enter before the grid closes it
+                OnPreviewKeyDown(e);
+            };
             control.Click += delegate (object s, EventArgs e) { OnClick(e); };
             control.DoubleClick += delegate (object s, EventArgs e) { OnDoubleClick(e); };
             control.MouseDown += delegate (object s, MouseEventArgs e) { OnMouseDown(e); };
@@ -192,7 +196,7 @@ namespace DevExpress.XtraEditors
             Controls.Add(control);
         }
 
-        protected override void OnKeyDown(KeyEventArgs e) { base.OnKeyDown(e); properties.RaiseKeyDown(this, e); }
+        protected override void OnKeyDown(KeyEventArgs e) { properties.RaiseKeyDown(this, e); base.OnKeyDown(e); }   // the item's handlers first: a grid closes its cell editor on Enter after them
         protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); properties.RaiseKeyPress(this, e); }
         protected override void OnClick(EventArgs e) { base.OnClick(e); properties.RaiseClick(this, e); }
         protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); properties.RaiseDoubleClick(this, e); }

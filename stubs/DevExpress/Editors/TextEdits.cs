@@ -86,6 +86,13 @@ namespace DevExpress.XtraEditors
 
         public void Clear() { EditValue = null; }
 
+        /// <summary>The display text; under a numeric mask a text value is shown afresh, as the mask may be set after the value (designer code).</summary>
+        public override string Text
+        {
+            get { return Properties.Mask.MaskType == MaskType.Numeric && EditValue is string ? GetDisplayText(EditValue) : base.Text; }
+            set { base.Text = value; }
+        }
+
         /// <summary>Typed text: a number under a numeric mask, otherwise the text itself.</summary>
         internal override object ParseText(string text)
         {
@@ -102,6 +109,9 @@ namespace DevExpress.XtraEditors
         internal override string GetDisplayText(object value)
         {
             MaskProperties mask = Properties.Mask;
+            decimal number;
+            // A numeric mask shows a text value that is no number (a designer's EditValue "") as 0.
+            if (mask.MaskType == MaskType.Numeric && value is string && !decimal.TryParse((string)value, NumberStyles.Any, CultureInfo.CurrentCulture, out number)) value = 0m;
             if (string.IsNullOrEmpty(Properties.DisplayFormat.FormatString) && mask.MaskType == MaskType.Numeric
                 && !string.IsNullOrEmpty(mask.EditMask) && value is IFormattable && !(value is DateTime))
             {

@@ -25,6 +25,7 @@ namespace DevExpress.XtraGrid
         private int editRow;
         private GridColumn editColumn;
         private object editOriginal;
+        private object editItem;   // the row the editor opened on: a value is not stored into another row that took its place
 
         internal GridPresenter(GridControl grid)
         {
@@ -158,6 +159,7 @@ namespace DevExpress.XtraGrid
             editor = EditorFor(c, GridView != null ? GridView.CellEdit(row, c) : c.ColumnEdit);
             editRow = row;
             editColumn = c;
+            editItem = RowKey(view.RowObject(row));
             editOriginal = view.GetRowCellValue(row, c);
             editor.LoadSettings();
             BaseEdit control = editor.Editor;
@@ -241,7 +243,7 @@ namespace DevExpress.XtraGrid
         private bool Store(object value)
         {
             ColumnView view = View;
-            if (view == null || Same(value, editOriginal)) return false;
+            if (view == null || Same(value, editOriginal) || !Equals(RowKey(view.RowObject(editRow)), editItem)) return false;
             string text = value as string;
             Type type = editColumn.ColumnType;
             if (!string.IsNullOrEmpty(text) && type != typeof(string) && type != typeof(object) && ColumnView.Coerce(text, type) == null)
@@ -255,6 +257,8 @@ namespace DevExpress.XtraGrid
             view.SetValueFromEditor(editRow, editColumn, value);
             return true;
         }
+
+        private static object RowKey(object row) { System.Data.DataRowView v = row as System.Data.DataRowView; return v != null ? v.Row : row; }
 
         private static bool Same(object a, object b)
         {
