@@ -7,13 +7,6 @@ if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
 fi
 export MONO_IOMAP=all
 dotnet build Program.slnx -nologo -v q -clp:ErrorsOnly
-# The clients join the solution the day they compile; until then their error count is shown.
-for client in 011_POSClient/POSClient.csproj 007_CRMClient/CRMClient.csproj; do
-  if ! grep -q "$client" Program.slnx; then
-    errors=$(dotnet build "$client" -nologo -v q 2>&1 | grep -oE "[0-9]+ Error\(s\)" || true)
-    echo "not yet in the build: $client (${errors:-?})"
-  fi
-done
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 status=0
 xvfb-run -a mono "$runner" tests/bin/Debug/net48/Program.Tests.dll -xml tests/bin/results.xml || status=$?

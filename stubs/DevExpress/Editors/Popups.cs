@@ -264,11 +264,14 @@ namespace DevExpress.XtraEditors
             set { edit.EditValue = value < 0 ? null : Item.GetDataSourceValue(Item.ValueMember, value); }
         }
 
-        /// <summary>The value of the row whose display text is the text, or null.</summary>
+        /// <summary>The value of the row whose display text is the text (case ignored where none is the same), or null.</summary>
         public object ParseText(string text)
         {
             if (text.Length == 0) return null;
             int index = Item.GetDataSourceRowIndex(Item.DisplayMember, text);
+            IList rows = Item.GetRows();
+            for (int i = 0; index < 0 && i < rows.Count; i++)
+                if (string.Equals(Convert.ToString(RepositoryData.GetValue(rows[i], Item.DisplayMember)), text, StringComparison.CurrentCultureIgnoreCase)) index = i;
             return index < 0 ? null : Item.GetDataSourceValue(Item.ValueMember, index);
         }
 
