@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Backend;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
+using POSClient.Class;
 using POSClient.Form;
 using POSClient.Report;
 using Xunit;
@@ -65,6 +66,55 @@ namespace Program.Tests
             Assert.Equal(from, report.Parameters["p_FromDate"].Value);
             Assert.Equal("SH001", Server.LastCall("pos", "WCF_Report_Fund")["a_ShopCode"]);
             Assert.Equal(from.ToString("dd/MM/yyyy"), Server.LastCall("pos", "WCF_Report_Fund")["a_FromDate"]);
+        }
+
+        [Fact]
+        public void NewSalesOrderTakesTheTypedItemsPickedImeiAndSavesTheLine()
+        {
+            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
+            ribb.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), ribb, "RibbonForm1_Load");
+            ribb.Show();
+            // The customer dialog finds 100001 by phone and takes it; the IMEI picker takes its first (oldest) row.
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                if (dialog is POS002)
+                {
+                    Field<Control>(dialog, "txtPhone").Text = "0901234567";
+                    Call(dialog, "btnSearch_Click", dialog, EventArgs.Empty);
+                    Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+                }
+                else if (dialog is POS020) Call(dialog, "btnOK_Click", dialog, EventArgs.Empty);
+                if (dialog.Visible) dialog.Close();
+                timer.Start();
+            };
+            timer.Start();
+            Call(ribb, "mnBanHang_ItemClick", ribb, null);
+            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            // The item code typed into the blank entry line's cell, then Enter.
+            Assert.Equal(1, lines.RowCount);
+            lines.ShowEditor();
+            ButtonEdit cell = (ButtonEdit)lines.ActiveEditor;
+            cell.Text = "SP0001";
+            Call(order, "repositoryItemButtonEdit6_KeyDown", cell, new KeyEventArgs(Keys.Enter));
+
+            Assert.Equal("100001", Field<Control>(order, "txtCardCode").Text);
+            Assert.Equal("SP0001", lines.GetRowCellValue(0, "ItemCode"));
+            Assert.Equal("IMEI0002", lines.GetRowCellValue(0, "Serial"));
+            Assert.Equal(12990000d.ToString("N2"), Field<Control>(order, "txtPriceAfterTax").Text);
+
+            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
+            timer.Stop();
+            System.Data.DataRow saved = ((System.Data.DataTable)Server.LastCall("pos", "WCF_InsertSODetail_New")["tbl_SODetail"]).Rows[0];
+            Assert.Equal("SP0001", saved["ItemCode"]);
+            Assert.Equal("IMEI0002", saved["Serial"]);
+            Assert.Equal("12990000", saved["TotalPrice"]);
+            Assert.Equal("5003", Field<Control>(order, "txtSONum").Text);
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Lưu đơn hàng thành công"));
         }
     }
 }
