@@ -330,9 +330,9 @@ namespace CRMClient.Form.Delivery
                                 UltilEffect.f_Close_WaitForm();
                                 return;
                             }
-                            string[] lsPhanDuongDan = duongDan.Split('\\');
-                            // The original file name is the last backslash-separated segment of
-                            // the path.
+                            string[] lsPhanDuongDan = duongDan.Split('\\', '/');
+                            // The original file name is the last segment of the path (either
+                            // separator).
                             string tenFileGoc = lsPhanDuongDan[lsPhanDuongDan.Length - 1];
                             string[] lsPhanTen = tenFileGoc.Split('.');
                             // Ticks and the batch counter are joined with no separator, and the
