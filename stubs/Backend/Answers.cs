@@ -97,7 +97,8 @@ namespace Backend
             return v_Set;
         }
 
-        /// <summary>A table from JSON rows; a column's type is that of its first value (whole number int/long, other number decimal, true/false bool, else string).</summary>
+        /// <summary>A table from JSON rows; a column's type is that of its first value (whole number int/long, other number decimal, true/false bool,
+        /// a date written yyyy-MM-dd with or without its time DateTime, as the database's date columns come, else string).</summary>
         static DataTable Table(string name, JArray rows)
         {
             DataTable v_Table = new DataTable(name);
@@ -107,14 +108,15 @@ namespace Backend
                 JToken v_First = v_Rows.Select(r => r[v_Col]).FirstOrDefault(t => t != null && t.Type != JTokenType.Null);
                 Type v_Type = v_First == null ? typeof(string)
                     : v_First.Type == JTokenType.Integer ? ((long)v_First >= int.MinValue && (long)v_First <= int.MaxValue ? typeof(int) : typeof(long))
-                    : v_First.Type == JTokenType.Float ? typeof(decimal) : v_First.Type == JTokenType.Boolean ? typeof(bool) : typeof(string);
+                    : v_First.Type == JTokenType.Float ? typeof(decimal) : v_First.Type == JTokenType.Boolean ? typeof(bool)
+                    : Regex.IsMatch(v_First.ToString(), @"^\d{4}-\d{2}-\d{2}([ T]\d{2}:\d{2}(:\d{2}(\.\d+)?)?)?$") ? typeof(DateTime) : typeof(string);
                 v_Table.Columns.Add(v_Col, v_Type);
             }
             foreach (JObject v_Row in v_Rows)
             {
                 DataRow v_New = v_Table.NewRow();
                 foreach (JProperty v_Prop in v_Row.Properties())
-                    v_New[v_Prop.Name] = v_Prop.Value.Type == JTokenType.Null ? DBNull.Value : Convert.ChangeType(((JValue)v_Prop.Value).Value, v_Table.Columns[v_Prop.Name].DataType, CultureInfo.InvariantCulture);
+                    v_New[v_Prop.Name] = v_Prop.Value.Type == JTokenType.Null || (v_Table.Columns[v_Prop.Name].DataType == typeof(DateTime) && v_Prop.Value.ToString().Length == 0) ? DBNull.Value : Convert.ChangeType(((JValue)v_Prop.Value).Value, v_Table.Columns[v_Prop.Name].DataType, CultureInfo.InvariantCulture);
                 v_Table.Rows.Add(v_New);
             }
             return v_Table;
@@ -123,7 +125,7 @@ namespace Backend
         /// <summary>
         /// Keeps, in every table, the rows whose columns named like an argument (a_/p_ aside, case
         /// ignored, leading _ too) hold its value. An empty argument matches every row, and so does 0 or -1 when no
-        /// row holds it; a row holding "*" matches any value, but only when no row matches exactly.
+        /// row holds it; a row holding "*" matches any value, but only when no row matches exactly. Date columns choose no rows.
         /// </summary>
         public static DataSet Filter(DataSet data, string[] names, object[] args)
         {
@@ -137,7 +139,7 @@ namespace Backend
                     string v_Value = Convert.ToString(args[i], CultureInfo.InvariantCulture).Trim();
                     DataColumn v_Col = Column(v_Table, names[i]);
                     if ((v_Value == "0" || v_Value == "-1") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Any(r => new[] { v_Value, "*" }.Contains(Convert.ToString(r[v_Col], CultureInfo.InvariantCulture).Trim()))) continue;
-                    if (v_Value.Length > 0 && v_Col != null) v_Filters.Add(new KeyValuePair<DataColumn, string>(v_Col, v_Value));
+                    if (v_Value.Length > 0 && v_Col != null && v_Col.DataType != typeof(DateTime)) v_Filters.Add(new KeyValuePair<DataColumn, string>(v_Col, v_Value));
                 }
                 List<DataRow> v_Exact = new List<DataRow>(), v_Wild = new List<DataRow>();
                 foreach (DataRow v_Row in v_Table.Rows)
@@ -225,6 +227,7 @@ namespace Backend
             if (value == DBNull.Value) return type.IsValueType && v_Type == type ? Activator.CreateInstance(type) : null;
             if (v_Type == typeof(bool) && value is string) return (string)value == "1" || ((string)value != "0" && bool.Parse((string)value));
             if (v_Type == typeof(DateTime) && value is string) return DateTime.Parse((string)value, CultureInfo.InvariantCulture);
+            if (v_Type == typeof(string) && value is DateTime) return ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             return Convert.ChangeType(value, v_Type, CultureInfo.InvariantCulture);
         }
     }

@@ -397,19 +397,18 @@ namespace DevExpress.XtraBars
         {
             BaseEdit editor = host.Control as BaseEdit;
             if (editor == null) return;
-            RepositoryItem edit = item.Edit;
+            // The item's Edit is read when an event comes: a designer may give it after adding the link.
             editor.EditValueChanged += delegate(object sender, EventArgs e)
             {
                 if (showing) return;
                 item.SetValueFromEditor(editor.EditValue);
-                if (edit != null) edit.RaiseEditValueChanged(editor, e);
+                if (item.Edit != null) item.Edit.RaiseEditValueChanged(editor, e);
             };
-            if (edit == null) return;
-            editor.KeyDown += delegate(object sender, KeyEventArgs e) { edit.RaiseKeyDown(editor, e); };
-            editor.KeyPress += delegate(object sender, KeyPressEventArgs e) { edit.RaiseKeyPress(editor, e); };
-            editor.Click += delegate(object sender, EventArgs e) { edit.RaiseClick(editor, e); };
-            editor.Enter += delegate(object sender, EventArgs e) { edit.RaiseEnter(editor, e); };
-            editor.Leave += delegate(object sender, EventArgs e) { edit.RaiseLeave(editor, e); };
+            editor.KeyDown += delegate(object sender, KeyEventArgs e) { if (item.Edit != null) item.Edit.RaiseKeyDown(editor, e); };
+            editor.KeyPress += delegate(object sender, KeyPressEventArgs e) { if (item.Edit != null) item.Edit.RaiseKeyPress(editor, e); };
+            editor.Click += delegate(object sender, EventArgs e) { if (item.Edit != null) item.Edit.RaiseClick(editor, e); };
+            editor.Enter += delegate(object sender, EventArgs e) { if (item.Edit != null) item.Edit.RaiseEnter(editor, e); };
+            editor.Leave += delegate(object sender, EventArgs e) { if (item.Edit != null) item.Edit.RaiseLeave(editor, e); };
         }
 
         /// <summary>The text editor the link shows (null for a progress bar).</summary>
