@@ -54,7 +54,7 @@ namespace CRMClient.Form.BraneRel
                 DataTable dt = ServiceClient_BraneRel.HuyBienBanBanGiao_BraneRel(new DTO_BanGiaoDacBiet_BraneRel()
                 {
                     maBBBG = Commond.EParseToInt(txtMaBBBG.Text),
-                    buoc = row == null ? "" : row[0].ToString(),
+                    buoc = row == null ? "" : row["Buoc"].ToString(),
                     nguoiCapNhat = DataUserLogin.s_EmployeeCode,
                     lyDoHuy = txtLyDo.Text.Trim(),
                     loai = "1"

@@ -21,6 +21,7 @@ namespace CRMClient.Form.BraneRel
             this.lblBuocXuLy = new DevExpress.XtraEditors.LabelControl();
             this.lkeBuocXuLy = new DevExpress.XtraEditors.LookUpEdit();
             this.btnTim = new DevExpress.XtraEditors.SimpleButton();
+            this.btnGiaoDi = new DevExpress.XtraEditors.SimpleButton();
             this.gcKetQua = new DevExpress.XtraGrid.GridControl();
             this.gvKetQua = new DevExpress.XtraGrid.Views.Grid.GridView();
             ((System.ComponentModel.ISupportInitialize)(this.gcKetQua)).BeginInit();
@@ -33,6 +34,7 @@ namespace CRMClient.Form.BraneRel
             this.pnlTieuChi.Controls.Add(this.lblBuocXuLy);
             this.pnlTieuChi.Controls.Add(this.lkeBuocXuLy);
             this.pnlTieuChi.Controls.Add(this.btnTim);
+            this.pnlTieuChi.Controls.Add(this.btnGiaoDi);
             this.pnlTieuChi.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlTieuChi.Location = new System.Drawing.Point(0, 0);
             this.pnlTieuChi.Name = "pnlTieuChi";
@@ -58,6 +60,14 @@ namespace CRMClient.Form.BraneRel
             this.btnTim.Name = "btnTim";
             this.btnTim.Text = "Tìm";
             this.btnTim.Click += new System.EventHandler(this.btnTim_Click);
+            // 
+            // btnGiaoDi
+            // 
+            this.btnGiaoDi.Location = new System.Drawing.Point(422, 8);
+            this.btnGiaoDi.Name = "btnGiaoDi";
+            this.btnGiaoDi.Size = new System.Drawing.Size(110, 24);
+            this.btnGiaoDi.Text = "Giao đi";
+            this.btnGiaoDi.Click += new System.EventHandler(this.btnGiaoDi_Click);
             // 
             // gcKetQua
             // 
@@ -97,6 +107,7 @@ namespace CRMClient.Form.BraneRel
         private DevExpress.XtraEditors.LabelControl lblBuocXuLy;
         private DevExpress.XtraEditors.LookUpEdit lkeBuocXuLy;
         private DevExpress.XtraEditors.SimpleButton btnTim;
+        private DevExpress.XtraEditors.SimpleButton btnGiaoDi;
         private DevExpress.XtraGrid.GridControl gcKetQua;
         private DevExpress.XtraGrid.Views.Grid.GridView gvKetQua;
     }

@@ -10,7 +10,8 @@ namespace CRMClient.Form.BraneRel
 {
     /// <summary>
     /// The repair tickets the shop has to send at a step (ServiceClient_BraneRel.LoadDanhSachGiaoDiBraneRel, Type 1),
-    /// the steps coming from GetMasterDataGiaoDiBraneRel.
+    /// the steps coming from GetMasterDataGiaoDiBraneRel; the focused ticket is sent in a new handover record
+    /// (TaoBienBanGiaoNhanBraneRel, Type 1, LoaiBG "G").
     /// </summary>
     public partial class frmGiaoDi_BraneRel : XtraForm
     {
@@ -44,6 +45,50 @@ namespace CRMClient.Form.BraneRel
             {
                 Commond.ghiNhanLoi(Name + " - btnTim_Click - " + ex.Message);
                 UltilEffect.f_Notify("Lỗi tìm kiếm.", false);
+            }
+            finally
+            {
+                UltilEffect.f_Close_WaitForm();
+            }
+        }
+
+        private void btnGiaoDi_Click(object sender, EventArgs e)
+        {
+            DataRow row = gvKetQua.GetDataRow(gvKetQua.FocusedRowHandle);
+            if (row == null)
+            {
+                UltilEffect.f_Notify("Vui lòng chọn phiếu cần giao.", false);
+                return;
+            }
+            try
+            {
+                UltilEffect.f_Show_WaitForm();
+                DataTable dtHeader = frmNhanVao_BraneRel.BanGiaoHeader();
+                DataTable dtDetail = frmNhanVao_BraneRel.BanGiaoDetail();
+                string guidInsert = Guid.NewGuid().ToString();
+                dtHeader.Rows.Add(0, row["donViBanGiao"], DataUserLogin.s_EmployeeCode, DataUserLogin.s_EmplName, row["noiNhan_Ma"], row["noiNhan_Ten"],
+                    row["noiGiao_Ma"], row["noiGiao_Ten"], row["noiNhan_Ma"], row["noiNhan_Ten"], 1, row["BuocXL"], "G", DataUserLogin.s_EmployeeCode, guidInsert);
+                dtDetail.Rows.Add(0, row["maPhieuSuaChua"], DataUserLogin.s_EmployeeCode, guidInsert);
+                DataTable dt = ServiceClient_BraneRel.TaoBienBanGiaoNhanBraneRel(new DTO_TaoGiaoNhanWarrantyForBraneRel()
+                {
+                    Type = 1,
+                    UserName = DataUserLogin.s_EmployeeCode,
+                    SoKien = row["soKien"].ToString(),
+                    DataHeader = Commond_Client.ConvertDatatableToXML(dtHeader),
+                    DataDetail = Commond_Client.ConvertDatatableToXML(dtDetail)
+                });
+                if (dt != null && dt.Rows.Count > 0 && dt.Rows[0]["Result"].ToString() == "1")
+                {
+                    row.Table.Rows.Remove(row);
+                    UltilEffect.f_Notify("Giao thành công! Số BBBG: " + dt.Rows[0]["MaBBBG"], true);
+                }
+                else
+                    UltilEffect.f_Notify("Giao không thành công.", false);
+            }
+            catch (Exception ex)
+            {
+                Commond.ghiNhanLoi(Name + " - btnGiaoDi_Click - " + ex.Message);
+                UltilEffect.f_Notify("Lỗi giao đi.", false);
             }
             finally
             {
