@@ -225,13 +225,10 @@ namespace POSClient.Form
             #region code
 
             #region check focus row of header
-            // An index past the last header leaves the grid as it was, and a negative index is
-            // treated as the first row.
-            if (g_ListPOHeader.Count - 1 < p_iFocusRow)
+            // An index past the last header, or no focused row (the grid emptied before a new
+            // search), leaves the grid as it was.
+            if (g_ListPOHeader.Count - 1 < p_iFocusRow || gvResult.FocusedRowHandle < 0)
                 return;
-
-            if (p_iFocusRow < 0)
-                p_iFocusRow = 0;
             #endregion
 
             #region Get

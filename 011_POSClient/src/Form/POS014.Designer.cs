@@ -206,6 +206,9 @@ namespace POSClient.Form
             // 
             this.gvMain.GridControl = this.gcMain;
             this.gvMain.Name = "gvMain";
+            foreach (string[] l_Col in new[] { new[] { "ItemCode", "Mã SP" }, new[] { "ItemName", "Tên SP" }, new[] { "LocationCode", "Kho" }, new[] { "Serial", "Serial" },
+                new[] { "ReturnQuantity", "SL trả" }, new[] { "Price", "Đơn giá" }, new[] { "TaxPrice", "Thuế" } })
+                this.gvMain.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = l_Col[0], Caption = l_Col[1], Visible = true });
             this.gvMain.OptionsBehavior.Editable = false;
             this.gvMain.OptionsView.ShowGroupPanel = false;
             // 

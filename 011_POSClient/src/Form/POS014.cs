@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using POSClient.Class;
 
 namespace POSClient.Form
 {
@@ -43,7 +44,7 @@ namespace POSClient.Form
         {
             txtGReturnNum.Text = a_GReturnNum;
             txtGRPONum.Text = a_GRPONum;
-            txtStatus.Text = a_Status;
+            txtStatus.Text = Commond.f_SOStatus(a_Status) == "" ? a_Status : Commond.f_SOStatus(a_Status);
             txtVendor.Text = a_VendorCode + " - " + a_VendorName;
             txtInvoice.Text = a_Symbol + " " + a_InvoiceNum;
             txtShop.Text = a_ShopCode + " - " + a_ShopName;
