@@ -82,7 +82,7 @@ namespace POSClient.Form
 
         private void btnNew_Click(object sender, EventArgs e)
         {
-            DataTable tbl = POSClient.Class.Commond.g_Client.WCF_checkfinish_CTKMstructure(POSClient.Class.DataUserLogin.s_SQLConnectionString, POSClient.Class.DataUserLogin.s_KeyCertify_Service, int.Parse(this.txtMaCTKM.Text), POSClient.Class.DataUserLogin.s_Username, this.strLocalPCName, POSClient.Class.Utils.MacAddress(), "");
+            DataTable tbl = POSClient.Class.Commond.g_Client.WCF_checkfinish_CTKMstructure(POSClient.Class.DataUserLogin.s_SQLConnectionString, POSClient.Class.DataUserLogin.s_KeyCertify_Service, int.TryParse(this.txtMaCTKM.Text, out int l_DocEntry) ? l_DocEntry : 0, POSClient.Class.DataUserLogin.s_Username, this.strLocalPCName, POSClient.Class.Utils.MacAddress(), "");
             // Only the first returned row is read. "1" in Result allows the reset; anything else
             // shows Msg and leaves the structure as it is.
             if (tbl.Rows[0]["Result"].ToString().Equals("1"))

@@ -322,7 +322,7 @@ namespace POSClient.Form {
 			// The server decides whether a new promotion may be started. The screen is cleared
 			// only when it returns Result "1"; otherwise its Msg is shown and the fields stay as
 			// they are.
-			DataTable t1 = Commond.g_Client.WCF_checkfinish_CTKMstructure(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, int.Parse(this.txtMaCTKM.Text), DataUserLogin.s_Username, this.strLocalPCName, Utils.MacAddress(), "");
+			DataTable t1 = Commond.g_Client.WCF_checkfinish_CTKMstructure(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, int.TryParse(this.txtMaCTKM.Text, out int l_DocEntry) ? l_DocEntry : 0, DataUserLogin.s_Username, this.strLocalPCName, Utils.MacAddress(), "");
 			if (t1.Rows[0]["Result"].ToString().Equals("1")) {
 				this.g_DocStatus_CTKM = "";
 				this.txtTrangThaiCTKM.Text = "";
