@@ -92,6 +92,7 @@ namespace Backend
             try
             {
                 context.Response.StatusCode = status;
+                context.Response.KeepAlive = false;   // Mono's clients sometimes wait out their timeout on a reused connection
                 context.Response.ContentType = type;
                 context.Response.ContentLength64 = body.Length;
                 context.Response.OutputStream.Write(body, 0, body.Length);

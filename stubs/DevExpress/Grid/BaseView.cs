@@ -288,6 +288,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private object UnboundValue(int listIndex, GridColumn column)
         {
+            if (!string.IsNullOrEmpty(column.UnboundExpression))
+                return column.Evaluate(name => { GridColumn c = columns.ColumnByFieldName(name); return c != null && c != column ? ListValue(listIndex, c) : ListValue(listIndex, name); });
             Dictionary<GridColumn, object> values;
             object value = null;
             if (unbound.TryGetValue(RowKey(listIndex), out values)) values.TryGetValue(column, out value);
@@ -492,6 +494,12 @@ namespace DevExpress.XtraGrid.Views.Base
             if (updating == 0 && IsShown) GridControl.Presenter.ColumnsChanged();
         }
 
+        /// <summary>A repository item's settings changed: the shown grid repaints its cells with the item's texts.</summary>
+        internal void Repaint()
+        {
+            if (updating == 0 && IsShown) GridControl.Presenter.Table.Invalidate();
+        }
+
         internal void RefreshRow(int rowHandle)
         {
             if (updating == 0 && IsShown) GridControl.Presenter.RefreshRow(rowHandle);
@@ -531,7 +539,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ---- display text, layout ----
 
-        /// <summary>The text a cell shows: the editor's or the column's format applied to the value.</summary>
+        /// <summary>The text a cell shows: the column's format applied to the value, or the editor's text (a lookup's always: its row's display text).</summary>
         internal virtual string DisplayText(int rowHandle, GridColumn column)
         {
             return FormatValue(column, GetRowCellValue(rowHandle, column));
@@ -541,7 +549,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (value is bool) return (bool)value ? "Checked" : "Unchecked";
             bool empty = value == null || value is DBNull;
-            string text = empty ? null : Format(column.DisplayFormat, value);
+            string text = empty || column.ColumnEdit is RepositoryItemLookUpEditBase ? null : Format(column.DisplayFormat, value);
             if (text != null) return text;
             if (column.ColumnEdit != null) return column.ColumnEdit.GetDisplayText(empty ? null : value);
             return empty ? string.Empty : Convert.ToString(value, CultureInfo.CurrentCulture);

@@ -73,12 +73,21 @@ namespace DevExpress.XtraGrid.Columns
         public RepositoryItem ColumnEdit
         {
             get { return columnEdit; }
-            set { columnEdit = value; Changed(); }
+            set
+            {
+                if (columnEdit != null) columnEdit.PropertiesChanged -= OnEditChanged;
+                columnEdit = value;
+                if (columnEdit != null) columnEdit.PropertiesChanged += OnEditChanged;
+                Changed();
+            }
         }
         private RepositoryItem columnEdit;
 
+        /// <summary>The editor's settings (a lookup's data source) changed: the cells show its texts again.</summary>
+        private void OnEditChanged(object sender, EventArgs e) { if (View != null) View.Repaint(); }
+
         private UnboundColumnType unboundType;
-        /// <summary>Other than Bound when the column's values are not in the data source but held or supplied by the view.</summary>
+        /// <summary>Other than Bound when the column's values are not in the data source but held, supplied or computed (UnboundExpression) by the view.</summary>
         public UnboundColumnType UnboundType
         {
             get { return unboundType; }
