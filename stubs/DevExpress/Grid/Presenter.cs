@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraGrid's drawing (no registry serves it): a virtual-mode DataGridView inside the grid shows the main view's shown columns and rows; the column's editor, put over a cell, edits it; clicks and edits go back to the view.
+// Stand-in for DevExpress XtraGrid's drawing (no registry serves it): a virtual-mode DataGridView inside the grid shows the main view's shown columns and rows (a banded view's band captions in a panel above them); the column's editor, put over a cell, edits it; clicks and edits go back to the view.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -8,6 +8,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid
@@ -21,7 +22,7 @@ namespace DevExpress.XtraGrid
         private readonly Dictionary<object, InPlaceEditor> editors = new Dictionary<object, InPlaceEditor>();
         private static readonly object TextKey = new object(), CheckKey = new object();
         private InPlaceEditor editor;
-        private Panel footer;
+        private Panel footer, bandPanel;
         private int editRow;
         private GridColumn editColumn;
         private object editOriginal;
@@ -307,6 +308,7 @@ namespace DevExpress.XtraGrid
                 if (table.RowCount != rows) table.RowCount = rows;
                 table.Invalidate();
                 if (footer != null) footer.Invalidate();
+                if (bandPanel != null) bandPanel.Invalidate();
             }
             finally { syncing = false; }
             ApplyFocus();
@@ -336,6 +338,27 @@ namespace DevExpress.XtraGrid
                     table.ColumnWidthChanged += (s, e) => footer.Invalidate();
                 }
             }
+            BandedGridView banded = view as BandedGridView;
+            int depth = banded != null ? BandDepth(banded.Bands) : 0;
+            if (depth > 0)
+            {
+                // a banded view shows the columns of its shown bands, in the bands' order
+                List<GridColumn> order = new List<GridColumn>();
+                BandColumns(banded.Bands, order);
+                shown = shown.FindAll(c => order.Contains(c));
+                shown.Sort((a, b) => order.IndexOf(a).CompareTo(order.IndexOf(b)));
+                if (bandPanel == null)
+                {
+                    bandPanel = new Panel { Dock = DockStyle.Top, BackColor = SystemColors.Control };
+                    bandPanel.Paint += OnBandPaint;
+                    grid.Controls.Add(bandPanel);
+                    table.BringToFront();
+                    table.Scroll += (s, e) => bandPanel.Invalidate();
+                    table.ColumnWidthChanged += (s, e) => bandPanel.Invalidate();
+                }
+                bandPanel.Height = depth * BandRowHeight;
+            }
+            if (bandPanel != null) bandPanel.Visible = depth > 0;
             foreach (GridColumn c in shown)
             {
                 DataGridViewColumn column = IsCheck(c) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
@@ -389,6 +412,70 @@ namespace DevExpress.XtraGrid
                 TextRenderer.DrawText(e.Graphics, text, table.Font, new Rectangle(column.X + 2, 2, column.Width - 4, footer.Height - 4),
                     SystemColors.ControlText, TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
             }
+        }
+
+        // ---- bands: a panel over the table draws each band's caption over its columns ----
+
+        private const int BandRowHeight = 20;
+
+        private static int BandDepth(GridBandCollection bands)
+        {
+            int depth = 0;
+            foreach (GridBand b in bands) if (b.Visible) depth = Math.Max(depth, 1 + BandDepth(b.Children));
+            return depth;
+        }
+
+        private static void BandColumns(GridBandCollection bands, List<GridColumn> into)
+        {
+            foreach (GridBand b in bands)
+            {
+                if (!b.Visible) continue;
+                foreach (BandedGridColumn c in b.Columns) into.Add(c);
+                BandColumns(b.Children, into);
+            }
+        }
+
+        private void OnBandPaint(object sender, PaintEventArgs e)
+        {
+            BandedGridView view = View as BandedGridView;
+            if (view == null) return;
+            int depth = BandDepth(view.Bands);
+            if (table.RowHeadersVisible) DrawBand(e.Graphics, new Rectangle(0, 0, table.RowHeadersWidth, depth * BandRowHeight), null, table.Font);
+            DrawBands(e.Graphics, view.Bands, 0, depth);
+        }
+
+        private void DrawBands(Graphics g, GridBandCollection bands, int level, int depth)
+        {
+            foreach (GridBand b in bands)
+            {
+                if (!b.Visible) continue;
+                List<GridColumn> columns = new List<GridColumn>();
+                foreach (BandedGridColumn c in b.Columns) columns.Add(c);
+                BandColumns(b.Children, columns);
+                int left = int.MaxValue, right = int.MinValue;
+                for (int i = 0; i < shown.Count && i < table.ColumnCount; i++)
+                {
+                    if (!columns.Contains(shown[i])) continue;
+                    Rectangle r = table.GetColumnDisplayRectangle(i, false);
+                    if (r.Width <= 0) continue;
+                    left = Math.Min(left, r.Left);
+                    right = Math.Max(right, r.Right);
+                }
+                if (left >= right) continue;
+                int bottom = b.Children.Count > 0 && BandDepth(b.Children) > 0 ? level + 1 : depth;
+                Font font = b.AppearanceHeader.HasFont ? b.AppearanceHeader.Font : table.Font;
+                DrawBand(g, new Rectangle(left, level * BandRowHeight, right - left, (bottom - level) * BandRowHeight), b.Caption, font);
+                DrawBands(g, b.Children, level + 1, depth);
+            }
+        }
+
+        private static void DrawBand(Graphics g, Rectangle r, string caption, Font font)
+        {
+            g.FillRectangle(SystemBrushes.Control, r);
+            g.DrawRectangle(SystemPens.ControlDark, r.X, r.Y, r.Width - 1, r.Height - 1);
+            if (!string.IsNullOrEmpty(caption))
+                TextRenderer.DrawText(g, caption, font, Rectangle.Inflate(r, -2, -1), SystemColors.ControlText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis);
         }
 
         // ---- cells ----

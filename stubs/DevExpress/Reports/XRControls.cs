@@ -485,13 +485,65 @@ namespace DevExpress.XtraReports.UI
             float h = base.Measure(ctx);
             if (!CanGrow || string.IsNullOrEmpty(Text) || Angle != 0) return h;
             RectangleF inner = Inner(ctx, new RectangleF(0, 0, WidthF, HeightF));
-            SizeF need = ctx.Measure.MeasureString(Text, Page.InUnits(Font, ctx.Dpi), new SizeF(Math.Max(1, inner.Width), 100000f), MakeFormat(TextAlignment, WordWrap));
+            SizeF need = ctx.Measure.MeasureString(BrokenText(ctx, inner.Width), Page.InUnits(Font, ctx.Dpi), new SizeF(Math.Max(1, inner.Width), 100000f), MakeFormat(TextAlignment, false));
             return Math.Max(h, need.Height + (HeightF - inner.Height) + 1);
         }
 
         internal override void DrawContent(RenderContext ctx, RectangleF rect)
         {
-            DrawText(ctx, Inner(ctx, rect), Text, Font, ForeColor, TextAlignment, WordWrap, Angle);
+            RectangleF inner = Inner(ctx, rect);
+            if (Angle != 0 || string.IsNullOrEmpty(Text))
+            {
+                DrawText(ctx, inner, Text, Font, ForeColor, TextAlignment, WordWrap, Angle);
+                return;
+            }
+            // each line goes where it was measured, so no resolution pushes the text past the height the layout gave it
+            string text = BrokenText(ctx, inner.Width);
+            string[] lines = text.Split('\n');
+            float lineHeight = ctx.Measure.MeasureString(text, Page.InUnits(Font, ctx.Dpi), PointF.Empty, MakeFormat(TextAlignment.TopLeft, false)).Height / lines.Length;
+            string name = TextAlignment.ToString();
+            float y = inner.Y;
+            if (name.StartsWith("Middle")) y += (inner.Height - lineHeight * lines.Length) / 2;
+            else if (name.StartsWith("Bottom")) y += inner.Height - lineHeight * lines.Length;
+            TextAlignment top;
+            if (!Enum.TryParse("Top" + name.Substring(name.StartsWith("Top") ? 3 : 6), out top)) top = TextAlignment.TopLeft;
+            foreach (string line in lines)
+            {
+                DrawText(ctx, new RectangleF(inner.X, y, inner.Width, lineHeight * 2), line, Font, ForeColor, top, false, 0);
+                y += lineHeight;
+            }
+        }
+
+        /// <summary>The text broken into the lines it takes at a width (report units): broken once, so every resolution prints the lines that were measured.</summary>
+        private string BrokenText(RenderContext ctx, float width)
+        {
+            string text = Text ?? string.Empty;
+            if (!WordWrap || width <= 0) return text.Replace("\r\n", "\n");
+            Font font = Page.InUnits(Font, ctx.Dpi);
+            List<string> lines = new List<string>();
+            using (StringFormat f = new StringFormat(StringFormat.GenericTypographic) { FormatFlags = StringFormatFlags.NoWrap })
+            {
+                Func<string, bool> fits = t => ctx.Measure.MeasureString(t, font, PointF.Empty, f).Width <= width;
+                foreach (string paragraph in text.Replace("\r\n", "\n").Split('\n'))
+                {
+                    string line = string.Empty;
+                    foreach (string word in paragraph.Split(' '))
+                    {
+                        string longer = line.Length == 0 ? word : line + " " + word;
+                        if (line.Length > 0 && !fits(longer)) { lines.Add(line); line = word; }
+                        else line = longer;
+                        while (line.Length > 1 && !fits(line))
+                        {
+                            int n = line.Length - 1;
+                            while (n > 1 && !fits(line.Substring(0, n))) n--;
+                            lines.Add(line.Substring(0, n));
+                            line = line.Substring(n);
+                        }
+                    }
+                    lines.Add(line);
+                }
+            }
+            return string.Join("\n", lines);
         }
     }
 
