@@ -36,6 +36,9 @@ namespace POSClient.Form
             // 
             this.gvMain.GridControl = this.gcMain;
             this.gvMain.Name = "gvMain";
+            foreach (string[] l_Col in new[] { new[] { "SalePaymentCode", "Mã phiếu thu" }, new[] { "DocEntry", "Số SO" }, new[] { "Cash", "Tiền mặt" },
+                new[] { "CardPrice", "Tiền thẻ" }, new[] { "TransferPrice", "Chuyển khoản" }, new[] { "VoucherPrice", "Voucher" } })
+                this.gvMain.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = l_Col[0], Caption = l_Col[1], Visible = true });
             this.gvMain.OptionsBehavior.Editable = false;
             this.gvMain.OptionsView.ShowGroupPanel = false;
             // 
