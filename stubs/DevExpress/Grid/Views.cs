@@ -51,7 +51,26 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public string Name { get; set; }
         public string Caption { get; set; }
         public int Width { get; set; }
-        public bool Visible { get; set; }
+        /// <summary>Shown or hidden; a change rebuilds the shown grid of the view its columns belong to.</summary>
+        public bool Visible
+        {
+            get { return visible; }
+            set
+            {
+                visible = value;
+                ColumnView view = OwnerView();
+                if (view != null) view.LayoutChanged();
+            }
+        }
+        private bool visible;
+
+        private ColumnView OwnerView()
+        {
+            foreach (BandedGridColumn column in Columns) if (column.View != null) return column.View;
+            foreach (GridBand child in Children) { ColumnView view = child.OwnerView(); if (view != null) return view; }
+            return null;
+        }
+
         public int RowCount { get; set; }
         public AppearanceObject AppearanceHeader { get; private set; }
         public GridBandCollection Children { get; private set; }

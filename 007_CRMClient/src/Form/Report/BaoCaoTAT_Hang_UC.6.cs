@@ -34,6 +34,9 @@ namespace CRMClient.Form.Report
                 }
                 g_arrayThang = new List<int>();
                 for (int i = tuThang; i <= denThang; i++) g_arrayThang.Add(i);
+                HienThiThang(gvBaoCaoTATHang.Bands);
+                HienThiThang(gvBaoCaoTATHang_TongHop.Bands);
+                HienThiThang(gvBaoCaoTATHang_CLDV.Bands);
 
                 string tuNgay = new DateTime(nam, tuThang, 1).ToString("yyyy-MM-dd");
                 string denNgay = new DateTime(nam, denThang, 1).AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd");
@@ -67,6 +70,19 @@ namespace CRMClient.Form.Report
             finally
             {
                 UltilEffect.f_Close_WaitForm();
+            }
+        }
+
+        /// <summary>
+        /// Shows the month bands (gbThangN, gbTT_ThangN, gbCL_ThangN, hidden by the designer) of the searched months only.
+        /// </summary>
+        private void HienThiThang(DevExpress.XtraGrid.Views.BandedGrid.GridBandCollection bands)
+        {
+            foreach (DevExpress.XtraGrid.Views.BandedGrid.GridBand band in bands)
+            {
+                System.Text.RegularExpressions.Match thang = System.Text.RegularExpressions.Regex.Match(band.Name ?? "", @"^gb(TT_|CL_)?Thang(\d+)$");
+                if (thang.Success) band.Visible = g_arrayThang.Contains(int.Parse(thang.Groups[2].Value));
+                HienThiThang(band.Children);
             }
         }
 
