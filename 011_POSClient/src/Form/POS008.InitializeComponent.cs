@@ -296,6 +296,7 @@ namespace POSClient.Form
             this.gcCard.Size = new System.Drawing.Size(980, 220);
             this.gvCard.GridControl = this.gcCard;
             this.gvCard.Name = "gvCard";
+            foreach (string l_Field in new[] { "CardName", "CardNum", "CardPrice", "PhiCaThe", "TinhPhi" }) this.gvCard.Columns.AddField(l_Field);
             this.GridColumn1.Caption = "GridColumn1";
             this.GridColumn1.Name = "GridColumn1";
             this.GridColumn1.Visible = true;
