@@ -45,8 +45,7 @@ namespace Backend
                     if (v_Row["param"] != null) { v_ParamNames.Add(v_Row["param"].ToString().TrimStart('@')); v_ParamValues.Add(v_Row["value"]?.ToString()); }
                     else foreach (JProperty v_Prop in v_Row.Properties()) { v_ParamNames.Add(v_Prop.Name.TrimStart('@')); v_ParamValues.Add(v_Prop.Value.ToString()); }
                 }
-                Server.Record(new Call { Service = service, Operation = v_Proc, Names = v_ParamNames.ToArray(), Args = v_ParamValues.ToArray() });
-                DataSet v_Set = Filter(Load(service, v_Proc) as DataSet, v_ParamNames.ToArray(), v_ParamValues.ToArray());
+                DataSet v_Set = Procedure(service, v_Proc, v_ParamNames, v_ParamValues);
                 if (op.EndsWith("DataSet")) return JsonConvert.SerializeObject(v_Set ?? new DataSet());
                 return JsonConvert.SerializeObject(v_Set != null && v_Set.Tables.Count > 0 ? v_Set.Tables[0] : new DataTable(v_Proc));
             }
@@ -62,8 +61,7 @@ namespace Backend
                     Match v_Match = Regex.Match(Convert.ToString(v_Param, CultureInfo.InvariantCulture), @"^\[@?([^\]]+)\](.*)$", RegexOptions.Singleline);
                     if (v_Match.Success) { v_ParamNames.Add(v_Match.Groups[1].Value); v_ParamValues.Add(v_Match.Groups[2].Value); }
                 }
-                Server.Record(new Call { Service = service, Operation = v_Proc, Names = v_ParamNames.ToArray(), Args = v_ParamValues.ToArray() });
-                return JsonConvert.SerializeObject(Filter(Load(service, v_Proc) as DataSet, v_ParamNames.ToArray(), v_ParamValues.ToArray()) ?? new DataSet());
+                return JsonConvert.SerializeObject(Procedure(service, v_Proc, v_ParamNames, v_ParamValues) ?? new DataSet());
             }
             object[] v_Keys = v_Args.ToArray();
             foreach (int v_Output in v_Outputs) v_Keys[v_Output] = null;
@@ -75,6 +73,13 @@ namespace Backend
                 if (v_Col != null) args[i] = Value(types[i].GetElementType(), v_First.Rows[0][v_Col]);
             }
             return To(returnType, v_Data, op);
+        }
+
+        /// <summary>A stored procedure called through an all-in-one operation: records the call and keeps its file's rows that match the parameters.</summary>
+        static DataSet Procedure(string service, string proc, List<string> names, List<object> values)
+        {
+            Server.Record(new Call { Service = service, Operation = proc, Names = names.ToArray(), Args = values.ToArray() });
+            return Filter(Load(service, proc) as DataSet, names.ToArray(), values.ToArray());
         }
 
         /// <summary>The data file data/service/name.json: a data set (JSON object of tables), a table (JSON array of rows) or, for REST, any JSON; null when there is none.</summary>

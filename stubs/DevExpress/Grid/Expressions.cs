@@ -63,27 +63,19 @@ namespace DevExpress.XtraGrid.Columns
             pos++;
         }
 
-        private Func<Func<string, object>, object> Sum()
-        {
-            Func<Func<string, object>, object> left = Product();
-            for (char next = Peek(); next == '+' || next == '-'; next = Peek())
-            {
-                pos++;
-                char op = next;
-                Func<Func<string, object>, object> a = left, b = Product();
-                left = f => Arithmetic(op, a(f), b(f));
-            }
-            return left;
-        }
+        private Func<Func<string, object>, object> Sum() { return Operations("+-", Product); }
 
-        private Func<Func<string, object>, object> Product()
+        private Func<Func<string, object>, object> Product() { return Operations("*/", Unary); }
+
+        /// <summary>Operands read by the next level joined left to right by the operators given.</summary>
+        private Func<Func<string, object>, object> Operations(string operators, Func<Func<Func<string, object>, object>> operand)
         {
-            Func<Func<string, object>, object> left = Unary();
-            for (char next = Peek(); next == '*' || next == '/'; next = Peek())
+            Func<Func<string, object>, object> left = operand();
+            for (char next = Peek(); next != '\0' && operators.IndexOf(next) >= 0; next = Peek())
             {
                 pos++;
                 char op = next;
-                Func<Func<string, object>, object> a = left, b = Unary();
+                Func<Func<string, object>, object> a = left, b = operand();
                 left = f => Arithmetic(op, a(f), b(f));
             }
             return left;
