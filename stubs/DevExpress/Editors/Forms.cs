@@ -25,12 +25,14 @@ namespace DevExpress.XtraEditors
         /// <summary>Whether the title bar shows the close button.</summary>
         public bool CloseBox { get; set; } = true;
 
-        /// <summary>A dialog the code ends with Dispose gives its owner back: Mono leaves the owner disabled otherwise.</summary>
+        /// <summary>A dialog the code ends with Dispose gives its owner back, and the forms Mono's ShowDialog disabled (it enables them again only on FormClosed).</summary>
         protected override void Dispose(bool disposing)
         {
             Form owner = Modal ? Owner : null;
+            object[] disabled = Modal ? (typeof(Form).GetField("disabled_by_showdialog", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(this) as System.Collections.ArrayList)?.ToArray() : null;
             base.Dispose(disposing);
             if (owner != null && !owner.IsDisposed) owner.Enabled = true;
+            foreach (Form form in disabled ?? new object[0]) if (!form.IsDisposed) form.Enabled = true;
         }
     }
 

@@ -244,7 +244,8 @@ namespace DevExpress.XtraEditors
                 Button button = CreateStripButton(current.Kind, current.Caption, current.Image, current.Width);
                 button.Enabled = current.Enabled;
                 button.Tag = current;
-                button.Click += delegate { PressButton(current); };
+                // A press is a click on the editor too (a grid's button column handles its item's Click); a popup editor's press opens its popup only.
+                button.Click += delegate { PressButton(current); if (Enabled && !(this is PopupBaseEdit)) OnClick(EventArgs.Empty); };
                 if (!string.IsNullOrEmpty(current.ToolTip)) buttonTips.SetToolTip(button, current.ToolTip);
                 buttonStrip.Controls.Add(button);
             }

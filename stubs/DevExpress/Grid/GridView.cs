@@ -261,7 +261,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool GetMasterRowExpanded(int rowHandle) { return false; }
         public BaseView GetDetailView(int rowHandle, int relationIndex) { return null; }
         public int GetChildRowCount(int rowHandle) { return 0; }
-        public object GetGroupRowValue(int rowHandle) { return null; }
+        /// <summary>The row's value in the innermost grouped column (no group rows are shown: a data row stands for its group).</summary>
+        public object GetGroupRowValue(int rowHandle)
+        {
+            GridColumn group = null;
+            foreach (GridColumn c in Columns) if (c.GroupIndex >= 0 && (group == null || c.GroupIndex > group.GroupIndex)) group = c;
+            return group != null ? GetRowCellValue(rowHandle, group) : null;
+        }
         public Hashtable GetGroupSummaryValues(int rowHandle) { return new Hashtable(); }
 
         // ---- exports ----

@@ -156,7 +156,8 @@ namespace DevExpress.XtraGrid
             if (view == null || editing || table.CurrentCell == null) return false;
             int row = table.CurrentCell.RowIndex, column = table.CurrentCell.ColumnIndex;
             GridColumn c = ColumnAt(column);
-            if (c == null || !Editable(view, c) || !view.RaiseShowingEditor()) return false;
+            // A read-only column still opens a button editor, read-only, so its buttons can be pressed.
+            if (c == null || !(Editable(view, c) || c.ColumnEdit is RepositoryItemButtonEdit && view.OptionsBehavior.Editable && c.OptionsColumn.AllowEdit) || !view.RaiseShowingEditor()) return false;
             editor = EditorFor(c, GridView != null ? GridView.CellEdit(row, c) : c.ColumnEdit);
             editRow = row;
             editColumn = c;
@@ -164,6 +165,7 @@ namespace DevExpress.XtraGrid
             editOriginal = view.GetRowCellValue(row, c);
             editor.LoadSettings();
             BaseEdit control = editor.Editor;
+            if (!Editable(view, c)) control.Properties.ReadOnly = true;
             editor.Quiet = true;
             try { control.EditValue = editOriginal is DBNull ? null : editOriginal; }
             finally { editor.Quiet = false; }
