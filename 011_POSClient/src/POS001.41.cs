@@ -430,14 +430,14 @@ namespace POSClient
 
         /// <summary>
         /// Promotions from POS006 for lines without IMEI: each promotion's discount goes onto the
-        /// lines of its item and group, then totals are recalculated and the lines saved.
+        /// lines of its item (order lines carry no promotion group), then totals are recalculated and the lines saved.
         /// </summary>
         public void f_SetForm_FromPOS006(BindingList<DTO_SaleOrderDetail> a_ListSODetail, BindingList<DTO_ListPromotions> a_ListPromotion)
         {
             g_ListPromotion = a_ListPromotion;
             foreach (DTO_ListPromotions l_Prom in a_ListPromotion)
             {
-                foreach (DTO_SaleOrderDetail item in g_ListSODetail.Where(p => p.ItemCode.Equals(l_Prom.ItemCode) && p.GroupPromotions.Equals(l_Prom.GroupPromotions)))
+                foreach (DTO_SaleOrderDetail item in g_ListSODetail.Where(p => l_Prom.ItemCode.Equals(p.ItemCode)))
                 {
                     item.Discount += l_Prom.DiscountPrice;
                 }

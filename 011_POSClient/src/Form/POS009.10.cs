@@ -449,7 +449,7 @@ namespace POSClient.Form
         #region[Btn_CriteriaPrice]
         /// <summary>
         /// Opens the POS010 fee dialog for the focused line. It runs only when that line is checked
-        /// and at least one criterion is checked. Afterwards it recomputes the voucher fee and
+        /// and at least one criterion has IS_Checked == 1. Afterwards it recomputes the voucher fee and
         /// the refundable amount from the checked lines.
         /// </summary>
         private void btnCriteriaPrice_Click(object sender, EventArgs e)
@@ -457,7 +457,7 @@ namespace POSClient.Form
             // The query is deferred and runs at Any(), so it sees the criteria list as it is at
             // that moment.
             var l_DataCriteriaPrice = from criteria in g_ListCriteriaPrice
-                                      where criteria.Check == true
+                                      where criteria.IS_Checked == 1
                                       select criteria;
 
             if (g_DocType.Equals("04"))

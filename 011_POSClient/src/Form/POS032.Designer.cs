@@ -25,6 +25,9 @@ namespace POSClient.Form
             this.btnChoose = new DevExpress.XtraEditors.SimpleButton();
             this.gcResult = new DevExpress.XtraGrid.GridControl();
             this.gvResult = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colOtherProductCode = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOtherProductName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOtherProductQuantity = new DevExpress.XtraGrid.Columns.GridColumn();
             ((System.ComponentModel.ISupportInitialize)(this.pnlTop)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcResult)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvResult)).BeginInit();
@@ -92,11 +95,39 @@ namespace POSClient.Form
             // 
             // gvResult
             // 
+            this.gvResult.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colOtherProductCode,
+            this.colOtherProductName,
+            this.colOtherProductQuantity});
             this.gvResult.GridControl = this.gcResult;
             this.gvResult.Name = "gvResult";
             this.gvResult.OptionsBehavior.Editable = false;
             this.gvResult.OptionsView.ShowGroupPanel = false;
             this.gvResult.DoubleClick += new System.EventHandler(this.gvResult_DoubleClick);
+            // 
+            // colOtherProductCode
+            // 
+            this.colOtherProductCode.Caption = "Mã SP";
+            this.colOtherProductCode.FieldName = "OtherProductCode";
+            this.colOtherProductCode.Name = "colOtherProductCode";
+            this.colOtherProductCode.Visible = true;
+            this.colOtherProductCode.VisibleIndex = 0;
+            // 
+            // colOtherProductName
+            // 
+            this.colOtherProductName.Caption = "Tên SP";
+            this.colOtherProductName.FieldName = "OtherProductName";
+            this.colOtherProductName.Name = "colOtherProductName";
+            this.colOtherProductName.Visible = true;
+            this.colOtherProductName.VisibleIndex = 1;
+            // 
+            // colOtherProductQuantity
+            // 
+            this.colOtherProductQuantity.Caption = "Số lượng";
+            this.colOtherProductQuantity.FieldName = "OtherProductQuantity";
+            this.colOtherProductQuantity.Name = "colOtherProductQuantity";
+            this.colOtherProductQuantity.Visible = true;
+            this.colOtherProductQuantity.VisibleIndex = 2;
             // 
             // POS032
             // 
@@ -126,5 +157,8 @@ namespace POSClient.Form
         private DevExpress.XtraEditors.SimpleButton btnChoose;
         private DevExpress.XtraGrid.GridControl gcResult;
         private DevExpress.XtraGrid.Views.Grid.GridView gvResult;
+        private DevExpress.XtraGrid.Columns.GridColumn colOtherProductCode;
+        private DevExpress.XtraGrid.Columns.GridColumn colOtherProductName;
+        private DevExpress.XtraGrid.Columns.GridColumn colOtherProductQuantity;
     }
 }
