@@ -130,7 +130,7 @@ namespace Backend
         /// <summary>
         /// Keeps, in every table, the rows whose columns named like an argument (a_/p_ aside, case
         /// ignored, leading _ too) hold its value. An empty argument matches every row, and so does 0 or -1 when no
-        /// row holds it; a row holding "*" matches any value, but only when no row matches exactly. Date columns choose no rows.
+        /// row holds it; a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value, but only when no row matches exactly. Date columns choose no rows.
         /// </summary>
         public static DataSet Filter(DataSet data, string[] names, object[] args)
         {
@@ -154,7 +154,7 @@ namespace Backend
                     {
                         string v_Held = Convert.ToString(v_Row[v_Filter.Key], CultureInfo.InvariantCulture).Trim();
                         if (v_Held == "*") v_IsWild = true;
-                        else if (!string.Equals(v_Held, v_Filter.Value, StringComparison.OrdinalIgnoreCase)) v_Ok = false;
+                        else if (!v_Filter.Value.Split(',').Any(v => string.Equals(v_Held, v.Trim(), StringComparison.OrdinalIgnoreCase)) && !string.Equals(v_Held, v_Filter.Value, StringComparison.OrdinalIgnoreCase)) v_Ok = false;
                     }
                     if (v_Ok) (v_IsWild ? v_Wild : v_Exact).Add(v_Row);
                 }
