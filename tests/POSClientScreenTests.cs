@@ -116,5 +116,23 @@ namespace Program.Tests
             Assert.Equal("5003", Field<Control>(order, "txtSONum").Text);
             Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Lưu đơn hàng thành công"));
         }
+
+        [Fact]
+        public void TransportSlipOrderListsTheLinesOfTheSlipsRequests()
+        {
+            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
+            Call(ribb, "mniTimKiemChungTuVanChuyen_ItemClick", ribb, null);
+            POS151 slips = ribb.MdiChildren.OfType<POS151>().Single();
+            Call(slips, "btnSearch_Click", slips, EventArgs.Empty);
+            Field<GridView>(slips, "gvResult").FocusedRowHandle = 0;
+            Call(slips, "btnInLenh_Click", slips, EventArgs.Empty);
+
+            // Slip 7001's requests, joined by POS151, choose the order's lines.
+            POS208 order = Application.OpenForms.OfType<POS208>().Single();
+            Assert.Equal("4001,4002", Field<Control>(order, "txtYCDC").Text);
+            Assert.Equal(2, Field<GridView>(order, "gvMain").RowCount);
+            Assert.Equal(7001, Server.LastCall("pos", "WCF_POS150_VanChuyen_SearchYCDCFromBill")["iSoCTVanChuyen"]);
+            order.Close();
+        }
     }
 }
