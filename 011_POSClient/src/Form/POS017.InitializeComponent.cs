@@ -348,7 +348,7 @@ namespace POSClient.Form
             this.U_Promos.Caption = "Khuyến mãi";
             this.U_Promos.Name = "U_Promos";
             this.U_Promos.Visible = true;
-            this.U_OnHand.FieldName = "U_OnHand";
+            this.U_OnHand.FieldName = "U_OnHandRec";
             this.U_OnHand.Caption = "Tồn kho";
             this.U_OnHand.Name = "U_OnHand";
             this.U_OnHand.Visible = true;

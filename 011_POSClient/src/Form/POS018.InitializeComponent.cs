@@ -2,6 +2,8 @@ namespace POSClient.Form
 {
     partial class POS018
     {
+        private DevExpress.XtraGrid.Columns.GridColumn CollectGoodsString;
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -10,6 +12,7 @@ namespace POSClient.Form
             this.cboStatus = new System.Windows.Forms.ComboBox();
             this.gctlISOItem = new DevExpress.XtraGrid.GridControl();
             this.grvSOItem = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.CollectGoodsString = new DevExpress.XtraGrid.Columns.GridColumn();
             this.ItemCode = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repositoryItemButtonEditMa_SP = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.Dscription = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -305,7 +308,7 @@ namespace POSClient.Form
             this.gctlISOItem.Size = new System.Drawing.Size(980, 220);
             this.grvSOItem.GridControl = this.gctlISOItem;
             this.grvSOItem.Name = "grvSOItem";
-            this.grvSOItem.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.ItemCode, this.Dscription, this.Quantity, this.OpenQty, this.QuantityIn, this.U_ShpCodReq, this.U_ShpCodEx, this.WhsEx, this.WhsRec, this.OpenSum, this.U_TonKho });
+            this.grvSOItem.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.ItemCode, this.Dscription, this.Quantity, this.OpenQty, this.QuantityIn, this.U_ShpCodReq, this.U_ShpCodEx, this.WhsEx, this.WhsRec, this.OpenSum, this.U_TonKho, this.MinLineNum, this.MaxLineNum, this.U_DESC, this.ShpCodReqName, this.ShpCodExName, this.WhsRecName, this.WhsExName, this.WhsMid, this.WhsMidN, this.U_TonKhoNhan });
             this.GridView1.GridControl = this.gctlISOItem;
             this.GridView1.Name = "GridView1";
             this.ItemCode.FieldName = "ItemCode";
@@ -367,11 +370,12 @@ namespace POSClient.Form
             this.gcSerial.Size = new System.Drawing.Size(980, 220);
             this.gvSerial.GridControl = this.gcSerial;
             this.gvSerial.Name = "gvSerial";
-            this.gvSerial.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.Serial, this.ItemCode_2, this.ItemName_2, this.cDeleteImei, this.MinLineNum, this.MaxLineNum, this.U_DESC, this.ShpCodReqName, this.ShpCodExName, this.WhsRecName, this.WhsExName, this.WhsMid, this.WhsMidN, this.cWarrantyInfo, this.TTMAY, this.U_TonKhoNhan });
-            this.Serial.FieldName = "Serial";
+            this.gvSerial.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.Serial, this.ItemCode_2, this.ItemName_2, this.cDeleteImei, this.cWarrantyInfo, this.TTMAY, this.CollectGoodsString });
+            this.Serial.FieldName = "Serial_2";
             this.Serial.Caption = "Serial";
             this.Serial.Name = "Serial";
             this.Serial.Visible = true;
+            this.Serial.ColumnEdit = this.repositoryItemButtonEdit2;
             this.ItemCode_2.FieldName = "ItemCode_2";
             this.ItemCode_2.Caption = "ItemCode_2";
             this.ItemCode_2.Name = "ItemCode_2";
@@ -389,11 +393,11 @@ namespace POSClient.Form
             this.cDeleteImei.ColumnEdit = this.repositoryItemButtonEdit1;
             this.repositoryItemButtonEdit1.Name = "repositoryItemButtonEdit1";
             this.repositoryItemButtonEdit2.Name = "repositoryItemButtonEdit2";
-            this.MinLineNum.FieldName = "MinLineNum";
+            this.MinLineNum.FieldName = "LineNumMin";
             this.MinLineNum.Caption = "MinLineNum";
             this.MinLineNum.Name = "MinLineNum";
             this.MinLineNum.Visible = true;
-            this.MaxLineNum.FieldName = "MaxLineNum";
+            this.MaxLineNum.FieldName = "LineNumMax";
             this.MaxLineNum.Caption = "MaxLineNum";
             this.MaxLineNum.Name = "MaxLineNum";
             this.MaxLineNum.Visible = true;
@@ -442,7 +446,7 @@ namespace POSClient.Form
             this.cWarrantyInfo.Visible = true;
             this.cWarrantyInfo.ColumnEdit = this.btnWarantyInfo;
             this.btnWarantyInfo.Name = "btnWarantyInfo";
-            this.TTMAY.FieldName = "TTMAY";
+            this.TTMAY.FieldName = "TinhTrang";
             this.TTMAY.Caption = "TTMAY";
             this.TTMAY.Name = "TTMAY";
             this.TTMAY.Visible = true;
@@ -452,6 +456,10 @@ namespace POSClient.Form
             this.U_TonKhoNhan.Caption = "U_TonKhoNhan";
             this.U_TonKhoNhan.Name = "U_TonKhoNhan";
             this.U_TonKhoNhan.Visible = true;
+            this.CollectGoodsString.FieldName = "CollectGoodsString";
+            this.CollectGoodsString.Caption = "CollectGoodsString";
+            this.CollectGoodsString.Name = "CollectGoodsString";
+            this.CollectGoodsString.Visible = true;
             this.bmXuatExcel.Items.Add(this.bbiXuatEcelSanPham);
             this.bbiXuatEcelSanPham.Caption = "bbiXuatEcelSanPham";
             this.bmXuatExcel.Items.Add(this.bbiXuatExcelIMEI);

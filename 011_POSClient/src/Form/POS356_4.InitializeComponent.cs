@@ -639,7 +639,7 @@ namespace POSClient.Form
             this.gridColumn13.Caption = "gridColumn13";
             this.gridColumn13.Name = "gridColumn13";
             this.gridColumn13.Visible = true;
-            this.cMTD_RebateVat.FieldName = "cMTD_RebateVat";
+            this.cMTD_RebateVat.FieldName = "MTD_RebateVat";
             this.cMTD_RebateVat.Caption = "cMTD_RebateVat";
             this.cMTD_RebateVat.Name = "cMTD_RebateVat";
             this.cMTD_RebateVat.Visible = true;

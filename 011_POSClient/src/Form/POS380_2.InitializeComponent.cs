@@ -401,7 +401,7 @@ namespace POSClient.Form
             this.gridColumn16.Caption = "gridColumn16";
             this.gridColumn16.Name = "gridColumn16";
             this.gridColumn16.Visible = true;
-            this.cMTD_RebateVat.FieldName = "cMTD_RebateVat";
+            this.cMTD_RebateVat.FieldName = "MTD_RebateVat";
             this.cMTD_RebateVat.Caption = "cMTD_RebateVat";
             this.cMTD_RebateVat.Name = "cMTD_RebateVat";
             this.cMTD_RebateVat.Visible = true;
