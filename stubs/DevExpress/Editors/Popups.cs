@@ -59,6 +59,7 @@ namespace DevExpress.XtraEditors
             ComboBox combo = Inner as ComboBox;
             if (combo != null)
             {
+                combo.DropDownWidth = Math.Max(Width, combo.Width);   // a list squeezed by its editor's buttons still drops down as wide as the editor
                 if (combo.IsHandleCreated) combo.DroppedDown = true;
                 return;
             }
@@ -116,7 +117,7 @@ namespace DevExpress.XtraEditors
                 popupContent = null;
                 form.Close();
                 form.Dispose();
-                if (closeUp.AcceptValue) SetEditValueFromUser(closeUp.Value);
+                if (closeUp.AcceptValue) { SetEditValueFromUser(closeUp.Value); ShowValueSafely(); }   // the text box shows the value picked
                 RaiseClosed(new ClosedEventArgs(closeUp.Value));
             }
             finally
@@ -165,9 +166,10 @@ namespace DevExpress.XtraEditors
         /// <summary>Called before the popup window closes (e.g. to give a borrowed control back).</summary>
         internal virtual void OnPopupClosing(Control content) { }
 
+        /// <summary>The drop-down button opens or closes the popup; a list editor that lists no such button has its first button do it.</summary>
         internal override void OnButtonPressedDone(EditorButton button)
         {
-            if (button.Kind != ButtonPredefines.Combo && button.Kind != ButtonPredefines.Down) return;
+            if (button.Kind != ButtonPredefines.Combo && button.Kind != ButtonPredefines.Down && !(HasOwnDropDown && button.Index == 0 && !ListsDropDownButton)) return;
             if (IsPopupOpen) ClosePopup();
             else ShowPopup();
         }
@@ -189,7 +191,7 @@ namespace DevExpress.XtraEditors
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
-            if (!e.Handled && Inner is TextBox && e.Alt && e.KeyCode == Keys.Down) { ShowPopup(); e.Handled = true; }
+            if (!e.Handled && (e.Alt && e.KeyCode == Keys.Down || e.KeyCode == Keys.F4 && e.Modifiers == Keys.None)) { ShowPopup(); e.Handled = true; }
         }
 
         protected override void Dispose(bool disposing)

@@ -261,12 +261,21 @@ namespace DevExpress.XtraEditors
         /// <summary>Buttons the editor shows besides Properties.Buttons: a popup editor's drop-down arrow when none is listed.</summary>
         internal virtual ButtonPredefines[] ExtraButtons()
         {
-            if (HasOwnDropDown || !(this is PopupBaseEdit)) return new ButtonPredefines[0];
-            foreach (EditorButton editorButton in Properties.Buttons)
-            {
-                if (editorButton.Kind == ButtonPredefines.Combo || editorButton.Kind == ButtonPredefines.Down) return new ButtonPredefines[0];
-            }
+            if (HasOwnDropDown || !(this is PopupBaseEdit) || ListsDropDownButton) return new ButtonPredefines[0];
             return new[] { ButtonPredefines.Combo };
+        }
+
+        /// <summary>Whether Properties.Buttons lists a drop-down arrow.</summary>
+        internal bool ListsDropDownButton
+        {
+            get
+            {
+                foreach (EditorButton editorButton in Properties.Buttons)
+                {
+                    if (editorButton.Kind == ButtonPredefines.Combo || editorButton.Kind == ButtonPredefines.Down) return true;
+                }
+                return false;
+            }
         }
 
         /// <summary>Whether the hosted control has its own drop-down arrow (a combo box).</summary>

@@ -343,6 +343,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (column.IsUnbound) SetUnboundValue(index, column, value);
             else StoreValue(index, column.FieldName, value);
             RefreshRow(rowHandle);
+            if (IsShown) GridControl.Presenter.CellSet(rowHandle, column);
             if (CellValueChanged != null) CellValueChanged(this, new CellValueChangedEventArgs(rowHandle, column, value));
         }
 

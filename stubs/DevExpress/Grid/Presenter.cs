@@ -69,6 +69,13 @@ namespace DevExpress.XtraGrid
                 if (View != null) View.RaiseKeyDown(e);
                 grid.ForwardKeyDown(e);
                 if (e.KeyCode == Keys.F2 && !e.Handled) ShowEditor(null);
+                // Alt+Down or F4 opens a drop-down cell's editor with its list
+                if ((e.Alt && e.KeyCode == Keys.Down || e.KeyCode == Keys.F4 && e.Modifiers == Keys.None) && !e.Handled && !editing && ShowEditor(null))
+                {
+                    PopupBaseEdit popup = editor.Editor as PopupBaseEdit;
+                    if (popup != null) popup.ShowPopup();
+                    e.Handled = true;
+                }
             };
             table.KeyUp += (s, e) => { if (GridView != null) GridView.RaiseKeyUp(e); grid.ForwardKeyUp(e); };
             table.KeyPress += (s, e) =>
@@ -204,6 +211,21 @@ namespace DevExpress.XtraGrid
             editor.Quiet = true;
             try { editor.Editor.EditValue = editOriginal is DBNull ? null : editOriginal; }
             finally { editor.Quiet = false; }
+        }
+
+        /// <summary>A cell set from code: an editor open on it takes the new value (which then is not stored back over it).</summary>
+        internal void CellSet(int rowHandle, GridColumn column)
+        {
+            if (editing && rowHandle == editRow && column == editColumn && !Same(View.GetRowCellValue(rowHandle, column), editor.Editor.EditValue)) RefreshEditor();
+        }
+
+        /// <summary>A click that opened a list editor drops its list down when it fell on the list (a list with a text box: on its arrow).</summary>
+        private void OpenListUnderMouse()
+        {
+            ComboBox combo = editor.Editor.Inner as ComboBox;
+            if (combo == null || combo.Width <= 0 || !combo.ClientRectangle.Contains(combo.PointToClient(Control.MousePosition))) return;
+            if (combo.DropDownStyle == ComboBoxStyle.DropDownList || combo.PointToClient(Control.MousePosition).X >= combo.Width - SystemInformation.VerticalScrollBarWidth)
+                ((PopupBaseEdit)editor.Editor).ShowPopup();
         }
 
         /// <summary>Whether the mouse is over the part of a cell where its editor shows its buttons (about 24 pixels each, at the right).</summary>
@@ -387,7 +409,10 @@ namespace DevExpress.XtraGrid
                     int column = view.FocusedColumn != null ? shown.IndexOf(view.FocusedColumn) : -1;
                     if (column < 0) column = table.CurrentCell != null ? table.CurrentCell.ColumnIndex : 0;
                     if (table.CurrentCell == null || table.CurrentCell.RowIndex != row || table.CurrentCell.ColumnIndex != column)
+                    {
+                        if (editing) CommitEditor();   // focus moved from code off the cell being edited
                         table.CurrentCell = table[column, row];
+                    }
                 }
                 table.ClearSelection();
                 foreach (int h in view.Selected) if (h >= 0 && h < table.RowCount) table.Rows[h].Selected = true;
@@ -531,6 +556,11 @@ namespace DevExpress.XtraGrid
                 && (onFocused || OnButtons(e, (RepositoryItemButtonEdit)c.ColumnEdit)))
             {
                 if (ShowEditor(null) && !PressButtonUnderMouse() && !onFocused) CloseEditor(false);
+            }
+            else if (c != null && c.ColumnEdit is RepositoryItemPopupBase && (onFocused || OnButtons(e, (RepositoryItemButtonEdit)c.ColumnEdit)))
+            {
+                // a click on a drop-down cell's button (or on the focused cell's list) opens the editor with its popup
+                if (ShowEditor(null) && !PressButtonUnderMouse()) OpenListUnderMouse();
             }
             else if (c != null && onFocused) ShowEditor(null);
             if (GridView != null) GridView.RaiseRowClicks(e.RowIndex, c);
