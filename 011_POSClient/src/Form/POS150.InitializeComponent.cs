@@ -572,6 +572,10 @@ namespace POSClient.Form
             this.repCheck_CheckEdit.CheckedChanged += this.repCheck_CheckEdit_CheckedChanged;
             this.chkCheckByShop.CheckedChanged += this.chkCheckByShop_CheckedChanged;
             this.gvShopList.CellValueChanged += this.gvShopList_CellValueChanged;
+            this.gvShopList.MasterRowGetRelationCount += this.gvShopList_MasterRowGetRelationCount;
+            this.gvShopList.MasterRowGetRelationName += this.gvShopList_MasterRowGetRelationName;
+            this.gvShopList.MasterRowGetLevelDefaultView += this.gvShopList_MasterRowGetLevelDefaultView;
+            this.gvShopList.MasterRowGetChildList += this.gvShopList_MasterRowGetChildList;
             this.gvDetail.CellValueChanged += this.gvDetail_CellValueChanged;
             this.spnWeight.EditValueChanged += this.spnWeight_EditValueChanged;
             this.popEditShop.Popup += this.popEditShop_Popup;

@@ -1162,6 +1162,13 @@ namespace POSClient.Form
             this.btn_TimKiemBaoCaoChiTiet.Click += this.btn_TimKiemBaoCaoChiTiet_Click;
             this.btn_TimKiemBaoCaoQuyTongHop.Click += this.btn_TimKiemBaoCaoQuyTongHop_Click;
             this.gv_Data2.DoubleClick += this.gv_Data2_DoubleClick;
+            this.gv_Data1.MasterRowEmpty += this.gv_Data1_MasterRowEmpty;
+            this.gv_Data1.MasterRowGetRelationCount += this.gv_Data1_MasterRowGetRelationCount;
+            this.gv_Data1.MasterRowGetRelationName += this.gv_Data1_MasterRowGetRelationName;
+            this.gv_Data1.MasterRowGetLevelDefaultView += this.gv_Data1_MasterRowGetLevelDefaultView;
+            this.gv_Data1.MasterRowGetChildList += this.gv_Data1_MasterRowGetChildList;
+            this.gv_Data2.MasterRowEmpty += this.gv_Data2_MasterRowEmpty;
+            this.gv_Data2.MasterRowGetRelationCount += this.gv_Data2_MasterRowGetRelationCount;
             this.tab_BaoCaoLichSuTien.SelectedPageChanged += this.xtraTabControl1_SelectedPageChanged;
             this.btn_ChiTiet.Click += this.btn_ChiTiet_Click;
             this.btn_TraCuu.Click += this.btn_TraCuu_Click;

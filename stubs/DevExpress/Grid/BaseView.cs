@@ -77,9 +77,9 @@ namespace DevExpress.XtraGrid.Views.Base
         private int focused = GridControl.InvalidRowHandle;
         private readonly GridColumnCollection columns;
         private readonly GridColumnSortInfoCollection sortInfo;
-        internal readonly HashSet<int> Selected = new HashSet<int>();
-        private readonly Dictionary<object, Dictionary<GridColumn, object>> unbound = new Dictionary<object, Dictionary<GridColumn, object>>();
-        internal readonly Dictionary<GridColumn, string> ColumnErrors = new Dictionary<GridColumn, string>();
+        internal HashSet<int> Selected = new HashSet<int>();
+        internal Dictionary<object, Dictionary<GridColumn, object>> unbound = new Dictionary<object, Dictionary<GridColumn, object>>();
+        internal Dictionary<GridColumn, string> ColumnErrors = new Dictionary<GridColumn, string>();
         private int updating;
 
         public ColumnView()

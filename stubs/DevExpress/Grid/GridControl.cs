@@ -34,6 +34,7 @@ namespace DevExpress.XtraGrid
             EmbeddedNavigator = new GridEmbeddedNavigator();
             LookAndFeel = new UserLookAndFeel();
             Presenter = new GridPresenter(this);
+            HookMasterRows();
         }
 
         public ViewRepositoryCollection ViewCollection { get; private set; }
@@ -52,6 +53,7 @@ namespace DevExpress.XtraGrid
             get { return dataSource; }
             set
             {
+                if (value != dataSource && MainView is GridView) ((GridView)MainView).CollapseAllDetails();
                 dataSource = value;
                 ColumnView view = MainView as ColumnView;
                 if (view != null) view.SetDataSource(value);
@@ -65,6 +67,7 @@ namespace DevExpress.XtraGrid
             set
             {
                 if (mainView == value) return;
+                if (mainView is GridView) ((GridView)mainView).CollapseAllDetails();
                 mainView = value;
                 if (value != null)
                 {
@@ -76,7 +79,8 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        public BaseView FocusedView { get { return MainView; } }
+        /// <summary>The detail view last entered, else the main view.</summary>
+        public BaseView FocusedView { get { return focusedDetail ?? MainView; } }
 
         /// <summary>Makes sure the grid has its view, columns and rows before the code reads them.</summary>
         public void ForceInitialize()
@@ -185,7 +189,7 @@ namespace DevExpress.XtraGrid
         }
     }
 
-    /// <summary>A detail level of a grid: the relation it shows and the view template for it (detail rows are not shown).</summary>
+    /// <summary>A detail level of a grid: the relation it shows and the view template for it.</summary>
     public partial class GridLevelNode
     {
         public GridLevelNode() { Nodes = new GridLevelNodeCollection(); }

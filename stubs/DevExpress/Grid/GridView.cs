@@ -250,16 +250,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>The shown columns, in their visible order.</summary>
         public IList<GridColumn> VisibleColumns { get { return Columns.Shown().AsReadOnly(); } }
 
-        // ---- groups and details (the stand-in shows neither) ----
+        // ---- groups (the stand-in shows none; details: MasterDetail.cs) ----
 
         public void ExpandAllGroups() { }
         public void CollapseAllGroups() { }
-        public void CollapseAllDetails() { }
-        public void ExpandMasterRow(int rowHandle) { }
-        public void CollapseMasterRow(int rowHandle) { }
-        public void SetMasterRowExpanded(int rowHandle, bool expand) { }
-        public bool GetMasterRowExpanded(int rowHandle) { return false; }
-        public BaseView GetDetailView(int rowHandle, int relationIndex) { return null; }
         public int GetChildRowCount(int rowHandle) { return 0; }
         /// <summary>The row's value in the innermost grouped column (no group rows are shown: a data row stands for its group).</summary>
         public object GetGroupRowValue(int rowHandle)
