@@ -134,5 +134,28 @@ namespace Program.Tests
             Assert.Equal(7001, Server.LastCall("pos", "WCF_POS150_VanChuyen_SearchYCDCFromBill")["iSoCTVanChuyen"]);
             order.Close();
         }
+
+        [Fact]
+        public void TransportSlipSavesTheRequestTickedUnderItsReceivingShop()
+        {
+            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
+            Call(ribb, "mniChungTuVanChuyen_ItemClick", ribb, null);
+            POS150 slip = ribb.MdiChildren.OfType<POS150>().Single();
+            Field<Control>(slip, "popEditShop").Text = "SH002";
+            Call(slip, "btnSearch_Click", slip, EventArgs.Empty);
+
+            // The receiving shop's row opens onto its transfer requests; the first is ticked there.
+            GridView shops = (GridView)Field<DevExpress.XtraGrid.GridControl>(slip, "gcDetail").MainView;
+            GridView requests = (GridView)shops.GetDetailView(0, 0);
+            Assert.Equal(2, requests.RowCount);
+            requests.SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(slip, "cCheck"), true);
+            Application.DoEvents();
+            Field<SpinEdit>(slip, "spnWeight").Value = 2;
+            Field<Control>(slip, "txtNoPack").Text = "1";
+            Call(slip, "btnSave_Click", slip, EventArgs.Empty);
+
+            Assert.Equal(",4001", Server.LastCall("pos", "WCF_POS150_VanChuyen_Save")["p_Chuoi_SoYCDC"]);
+            Assert.Equal("SH002", Server.LastCall("pos", "WCF_POS150_VanChuyen_Save")["p_ShopNhan"]);
+        }
     }
 }
