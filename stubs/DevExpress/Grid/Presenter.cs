@@ -527,7 +527,8 @@ namespace DevExpress.XtraGrid
             if (IsCheck(c))
             {
                 object v = view.GetRowCellValue(e.RowIndex, c);
-                e.Value = v is bool && (bool)v;
+                RepositoryItemCheckEdit item = c.ColumnEdit as RepositoryItemCheckEdit;
+                e.Value = item != null ? item.GetCheckState(v) == CheckState.Checked : v is bool && (bool)v;
             }
             else e.Value = view.DisplayText(e.RowIndex, c);
         }
@@ -547,8 +548,10 @@ namespace DevExpress.XtraGrid
             {
                 if (ShowEditor(null))
                 {
+                    CheckEdit check = editor.Editor as CheckEdit;
                     object v = editor.Editor.EditValue;
-                    editor.Editor.EditValue = !(v is bool && (bool)v);
+                    if (check != null) check.Checked = !check.Checked;
+                    else editor.Editor.EditValue = !(v is bool && (bool)v);
                     CommitEditor();
                 }
             }

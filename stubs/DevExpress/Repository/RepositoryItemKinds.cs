@@ -185,10 +185,19 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>The check state an edit value stands for (a value that is neither checked nor unchecked is indeterminate, or unchecked when NullStyle says so).</summary>
         internal CheckState GetCheckState(object value)
         {
-            if (RepositoryData.SameValue(value, ValueChecked)) return CheckState.Checked;
-            if (RepositoryData.SameValue(value, ValueUnchecked)) return CheckState.Unchecked;
+            if (Stands(value, ValueChecked)) return CheckState.Checked;
+            if (Stands(value, ValueUnchecked)) return CheckState.Unchecked;
             if (value is bool) return (bool)value ? CheckState.Checked : CheckState.Unchecked;
             return NullStyle == StyleIndeterminate.Unchecked ? CheckState.Unchecked : CheckState.Indeterminate;
+        }
+
+        /// <summary>Whether an edit value is one of the item's values, taken in the edit value's type (a number field holds 1/0 for true/false).</summary>
+        private static bool Stands(object value, object itemValue)
+        {
+            if (RepositoryData.SameValue(value, itemValue)) return true;
+            if (value is string || !(value is IConvertible) || !(itemValue is IConvertible)) return false;
+            try { return value.Equals(Convert.ChangeType(itemValue, value.GetType(), CultureInfo.InvariantCulture)); }
+            catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException) { return false; }
         }
 
         /// <summary>The edit value a check state stands for.</summary>
