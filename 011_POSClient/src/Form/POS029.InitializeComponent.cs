@@ -99,9 +99,11 @@ namespace POSClient.Form
             this.btnHoantat = new DevExpress.XtraEditors.SimpleButton();
             this.chkImei.Location = new System.Drawing.Point(8, 8);
             this.chkImei.Name = "chkImei";
+            this.chkImei.Properties.Caption = "Đổi Imei";
             this.chkImei.Size = new System.Drawing.Size(190, 22);
             this.chkItmCod.Location = new System.Drawing.Point(208, 8);
             this.chkItmCod.Name = "chkItmCod";
+            this.chkItmCod.Properties.Caption = "Đổi mã";
             this.chkItmCod.Size = new System.Drawing.Size(190, 22);
             this.dtpeditNgay.Location = new System.Drawing.Point(408, 8);
             this.dtpeditNgay.Name = "dtpeditNgay";
@@ -120,9 +122,11 @@ namespace POSClient.Form
             this.sbtnCapnhat.Size = new System.Drawing.Size(190, 22);
             this.sbtnHoantat.Location = new System.Drawing.Point(408, 36);
             this.sbtnHoantat.Name = "sbtnHoantat";
+            this.sbtnHoantat.Text = "Hoàn tất";
             this.sbtnHoantat.Size = new System.Drawing.Size(190, 22);
             this.sbtnImport.Location = new System.Drawing.Point(608, 36);
             this.sbtnImport.Name = "sbtnImport";
+            this.sbtnImport.Text = "Nhập từ file";
             this.sbtnImport.Size = new System.Drawing.Size(190, 22);
             this.sbtnLuu.Location = new System.Drawing.Point(808, 36);
             this.sbtnLuu.Name = "sbtnLuu";
@@ -141,19 +145,22 @@ namespace POSClient.Form
             this.simpleButton1.Size = new System.Drawing.Size(190, 22);
             this.simpleButton2.Location = new System.Drawing.Point(808, 64);
             this.simpleButton2.Name = "simpleButton2";
+            this.simpleButton2.Text = "Tạo mới";
             this.simpleButton2.Size = new System.Drawing.Size(190, 22);
             this.btnCapnhat.Location = new System.Drawing.Point(8, 92);
             this.btnCapnhat.Name = "btnCapnhat";
+            this.btnCapnhat.Text = "Cập nhật";
             this.btnCapnhat.Size = new System.Drawing.Size(190, 22);
             this.btnHoantat.Location = new System.Drawing.Point(208, 92);
             this.btnHoantat.Name = "btnHoantat";
+            this.btnHoantat.Text = "Hoàn tất";
             this.btnHoantat.Size = new System.Drawing.Size(190, 22);
             this.U_ItemCode.FieldName = "U_ItemCode";
-            this.U_ItemCode.Caption = "U_ItemCode";
+            this.U_ItemCode.Caption = "Mã hàng";
             this.U_ItemCode.Name = "U_ItemCode";
             this.U_ItemCode.Visible = true;
             this.btnDel.FieldName = "btnDel";
-            this.btnDel.Caption = "btnDel";
+            this.btnDel.Caption = "Xóa";
             this.btnDel.Name = "btnDel";
             this.btnDel.Visible = true;
             this.gcHienthiKQ.MainView = this.gvHienthiKQ;
@@ -233,7 +240,7 @@ namespace POSClient.Form
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1000, 584);
             this.Name = "POS029";
-            this.Text = "POS029";
+            this.Text = "Xuất đổi cấu hình";
         }
     }
 }

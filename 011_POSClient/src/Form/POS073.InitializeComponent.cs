@@ -86,24 +86,30 @@ namespace POSClient.Form
             this.btnPriceInLine = new DevExpress.XtraEditors.SimpleButton();
             this.btnCancel.Location = new System.Drawing.Point(8, 8);
             this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Text = "Hủy";
             this.btnCancel.Size = new System.Drawing.Size(190, 22);
             this.btnFinish.Location = new System.Drawing.Point(208, 8);
             this.btnFinish.Name = "btnFinish";
+            this.btnFinish.Text = "Hoàn tất";
             this.btnFinish.Size = new System.Drawing.Size(190, 22);
             this.btnFromGRPO.Location = new System.Drawing.Point(408, 8);
             this.btnFromGRPO.Name = "btnFromGRPO";
+            this.btnFromGRPO.Text = "Chọn từ GRPO";
             this.btnFromGRPO.Size = new System.Drawing.Size(190, 22);
             this.btnPrint.Location = new System.Drawing.Point(608, 8);
             this.btnPrint.Name = "btnPrint";
+            this.btnPrint.Text = "In";
             this.btnPrint.Size = new System.Drawing.Size(190, 22);
             this.btnSave.Location = new System.Drawing.Point(808, 8);
             this.btnSave.Name = "btnSave";
+            this.btnSave.Text = "Lưu";
             this.btnSave.Size = new System.Drawing.Size(190, 22);
             this.cboPaymentType.Location = new System.Drawing.Point(8, 36);
             this.cboPaymentType.Name = "cboPaymentType";
             this.cboPaymentType.Size = new System.Drawing.Size(190, 22);
             this.chkReturnPOAll.Location = new System.Drawing.Point(208, 36);
             this.chkReturnPOAll.Name = "chkReturnPOAll";
+            this.chkReturnPOAll.Properties.Caption = "Chọn tất cả";
             this.chkReturnPOAll.Size = new System.Drawing.Size(190, 22);
             this.dtpDocDate.Location = new System.Drawing.Point(408, 36);
             this.dtpDocDate.Name = "dtpDocDate";
@@ -146,12 +152,14 @@ namespace POSClient.Form
             this.cboshop.Size = new System.Drawing.Size(190, 22);
             this.btnSearchItem.Location = new System.Drawing.Point(8, 120);
             this.btnSearchItem.Name = "btnSearchItem";
+            this.btnSearchItem.Text = "Tìm sản phẩm";
             this.btnSearchItem.Size = new System.Drawing.Size(190, 22);
             this.chkReturnPOInLine.Location = new System.Drawing.Point(208, 120);
             this.chkReturnPOInLine.Name = "chkReturnPOInLine";
             this.chkReturnPOInLine.Size = new System.Drawing.Size(190, 22);
             this.btnNew.Location = new System.Drawing.Point(408, 120);
             this.btnNew.Name = "btnNew";
+            this.btnNew.Text = "Tạo mới";
             this.btnNew.Size = new System.Drawing.Size(190, 22);
             this.txtReturnQtyInLine.Location = new System.Drawing.Point(608, 120);
             this.txtReturnQtyInLine.Name = "txtReturnQtyInLine";
@@ -233,7 +241,7 @@ namespace POSClient.Form
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1000, 612);
             this.Name = "POS073";
-            this.Text = "POS073";
+            this.Text = "Trả hàng NCC";
         }
     }
 }

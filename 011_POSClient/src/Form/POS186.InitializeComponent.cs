@@ -320,9 +320,11 @@ namespace POSClient.Form
             this.simpleButton1.Size = new System.Drawing.Size(190, 22);
             this.btnLuu.Location = new System.Drawing.Point(408, 260);
             this.btnLuu.Name = "btnLuu";
+            this.btnLuu.Text = "Lưu";
             this.btnLuu.Size = new System.Drawing.Size(190, 22);
             this.btnTaoMoi.Location = new System.Drawing.Point(608, 260);
             this.btnTaoMoi.Name = "btnTaoMoi";
+            this.btnTaoMoi.Text = "Tạo mới";
             this.btnTaoMoi.Size = new System.Drawing.Size(190, 22);
             this.slueDongHang.Location = new System.Drawing.Point(808, 260);
             this.slueDongHang.Name = "slueDongHang";
@@ -434,6 +436,7 @@ namespace POSClient.Form
             this.label41.Size = new System.Drawing.Size(190, 22);
             this.ckb_XuLyTon.Location = new System.Drawing.Point(8, 484);
             this.ckb_XuLyTon.Name = "ckb_XuLyTon";
+            this.ckb_XuLyTon.Text = "Xử lý tồn";
             this.ckb_XuLyTon.Size = new System.Drawing.Size(190, 22);
             this.spnWeight.Location = new System.Drawing.Point(208, 484);
             this.spnWeight.Name = "spnWeight";
@@ -458,6 +461,7 @@ namespace POSClient.Form
             this.txtHeight.Size = new System.Drawing.Size(190, 22);
             this.chk_preorder.Location = new System.Drawing.Point(608, 512);
             this.chk_preorder.Name = "chk_preorder";
+            this.chk_preorder.Text = "Pre-order";
             this.chk_preorder.Size = new System.Drawing.Size(190, 22);
             this.label46.Location = new System.Drawing.Point(808, 512);
             this.label46.Name = "label46";
@@ -503,9 +507,11 @@ namespace POSClient.Form
             this.slueModel.Size = new System.Drawing.Size(190, 22);
             this.ckb_HangHot.Location = new System.Drawing.Point(608, 596);
             this.ckb_HangHot.Name = "ckb_HangHot";
+            this.ckb_HangHot.Text = "Hàng hot";
             this.ckb_HangHot.Size = new System.Drawing.Size(190, 22);
             this.ckb_HangNhapKhau.Location = new System.Drawing.Point(808, 596);
             this.ckb_HangNhapKhau.Name = "ckb_HangNhapKhau";
+            this.ckb_HangNhapKhau.Text = "Hàng nhập khẩu";
             this.ckb_HangNhapKhau.Size = new System.Drawing.Size(190, 22);
             this.lb_LapDatTaiNha.Location = new System.Drawing.Point(8, 624);
             this.lb_LapDatTaiNha.Name = "lb_LapDatTaiNha";
@@ -551,6 +557,7 @@ namespace POSClient.Form
             this.label33.Size = new System.Drawing.Size(190, 22);
             this.checkEdit_EOL.Location = new System.Drawing.Point(808, 680);
             this.checkEdit_EOL.Name = "checkEdit_EOL";
+            this.checkEdit_EOL.Text = "EOL";
             this.checkEdit_EOL.Size = new System.Drawing.Size(190, 22);
             this.label34.Location = new System.Drawing.Point(8, 708);
             this.label34.Name = "label34";
@@ -566,9 +573,11 @@ namespace POSClient.Form
             this.slueMaNCC_SOM.Size = new System.Drawing.Size(190, 22);
             this.bthSyncToSom.Location = new System.Drawing.Point(808, 708);
             this.bthSyncToSom.Name = "bthSyncToSom";
+            this.bthSyncToSom.Text = "Đồng bộ SOM";
             this.bthSyncToSom.Size = new System.Drawing.Size(190, 22);
             this.ckb_OTP.Location = new System.Drawing.Point(8, 736);
             this.ckb_OTP.Name = "ckb_OTP";
+            this.ckb_OTP.Text = "OTP";
             this.ckb_OTP.Size = new System.Drawing.Size(190, 22);
             this.gridColumn10.Caption = "gridColumn10";
             this.gridColumn10.Name = "gridColumn10";
@@ -608,7 +617,7 @@ namespace POSClient.Form
             this.xtraTabControl2.Name = "xtraTabControl2";
             this.xtraTabControl2.Size = new System.Drawing.Size(980, 120);
             this.xtraTabPage3.Name = "xtraTabPage3";
-            this.xtraTabPage3.Text = "xtraTabPage3";
+            this.xtraTabPage3.Text = "List of Value";
             this.gcList_of_Value.MainView = this.gridView6;
             this.gcList_of_Value.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView6, this.gridView5, this.gridView7, this.gridView4, this.gridView8, this.gridView9, this.gridView10, this.gridView2 });
             this.gcList_of_Value.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemLookUpEdit1 });
@@ -638,13 +647,13 @@ namespace POSClient.Form
             this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.Visible = true;
             this.gcGiaTriLOV.FieldName = "gcGiaTriLOV";
-            this.gcGiaTriLOV.Caption = "gcGiaTriLOV";
+            this.gcGiaTriLOV.Caption = "Giá trị";
             this.gcGiaTriLOV.Name = "gcGiaTriLOV";
             this.gcGiaTriLOV.Visible = true;
             this.gcGiaTriLOV.ColumnEdit = this.repositoryItemLookUpEdit1;
             this.repositoryItemLookUpEdit1.Name = "repositoryItemLookUpEdit1";
             this.xtraTabPage4.Name = "xtraTabPage4";
-            this.xtraTabPage4.Text = "xtraTabPage4";
+            this.xtraTabPage4.Text = "Text && Number";
             this.gcText_Number.MainView = this.gridView3;
             this.gcText_Number.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView3, this.gridView1, this.searchLookUpEdit1View, this.gridView11 });
             this.gcText_Number.Location = new System.Drawing.Point(8, 1120);
@@ -836,7 +845,7 @@ namespace POSClient.Form
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Name = "POS186";
-            this.Text = "POS186";
+            this.Text = "Tạo mã Sản phẩm";
         }
     }
 }

@@ -1297,6 +1297,7 @@ namespace POSClient.Form
             this.bteListBillPO.Size = new System.Drawing.Size(190, 22);
             this.btnCapNhatNo.Location = new System.Drawing.Point(608, 8);
             this.btnCapNhatNo.Name = "btnCapNhatNo";
+            this.btnCapNhatNo.Text = "Cập nhật nợ";
             this.btnCapNhatNo.Size = new System.Drawing.Size(190, 22);
             this.gcNoPO.MainView = this.gvNoPO;
             this.gcNoPO.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gvNoPO });

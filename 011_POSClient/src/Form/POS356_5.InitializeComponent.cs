@@ -100,18 +100,23 @@ namespace POSClient.Form
             this.Cbo_TrangThaiphanbo.Size = new System.Drawing.Size(190, 22);
             this.btn_Cancel.Location = new System.Drawing.Point(408, 8);
             this.btn_Cancel.Name = "btn_Cancel";
+            this.btn_Cancel.Text = "Hủy";
             this.btn_Cancel.Size = new System.Drawing.Size(190, 22);
             this.btn_Close.Location = new System.Drawing.Point(608, 8);
             this.btn_Close.Name = "btn_Close";
+            this.btn_Close.Text = "Đóng";
             this.btn_Close.Size = new System.Drawing.Size(190, 22);
             this.btn_Finish.Location = new System.Drawing.Point(808, 8);
             this.btn_Finish.Name = "btn_Finish";
+            this.btn_Finish.Text = "Hoàn tất";
             this.btn_Finish.Size = new System.Drawing.Size(190, 22);
             this.btn_Save.Location = new System.Drawing.Point(8, 36);
             this.btn_Save.Name = "btn_Save";
+            this.btn_Save.Text = "Lưu";
             this.btn_Save.Size = new System.Drawing.Size(190, 22);
             this.btn_Timkiem.Location = new System.Drawing.Point(208, 36);
             this.btn_Timkiem.Name = "btn_Timkiem";
+            this.btn_Timkiem.Text = "Tìm kiếm";
             this.btn_Timkiem.Size = new System.Drawing.Size(190, 22);
             this.cbo_LoaiTienVe.Location = new System.Drawing.Point(408, 36);
             this.cbo_LoaiTienVe.Name = "cbo_LoaiTienVe";
@@ -160,9 +165,11 @@ namespace POSClient.Form
             this.txt_TongTienVe.Size = new System.Drawing.Size(190, 22);
             this.btn_XuatExcel.Location = new System.Drawing.Point(408, 120);
             this.btn_XuatExcel.Name = "btn_XuatExcel";
+            this.btn_XuatExcel.Text = "Xuất Excel";
             this.btn_XuatExcel.Size = new System.Drawing.Size(190, 22);
             this.btn_Chitiet.Location = new System.Drawing.Point(608, 120);
             this.btn_Chitiet.Name = "btn_Chitiet";
+            this.btn_Chitiet.Text = "Chi tiết";
             this.btn_Chitiet.Size = new System.Drawing.Size(190, 22);
             this.gc_Result_PhanBo.MainView = this.gv_Result_PhanBo;
             this.gc_Result_PhanBo.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gv_Result_PhanBo });
@@ -238,7 +245,7 @@ namespace POSClient.Form
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1000, 612);
             this.Name = "POS356_5";
-            this.Text = "POS356_5";
+            this.Text = "Phân bổ tiền về";
         }
     }
 }

@@ -92,15 +92,19 @@ namespace POSClient.Form
             this.rbeSanPhamEx = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.btnDongBo.Location = new System.Drawing.Point(8, 8);
             this.btnDongBo.Name = "btnDongBo";
+            this.btnDongBo.Text = "Đồng bộ";
             this.btnDongBo.Size = new System.Drawing.Size(190, 22);
             this.btnHuy.Location = new System.Drawing.Point(208, 8);
             this.btnHuy.Name = "btnHuy";
+            this.btnHuy.Text = "Hủy";
             this.btnHuy.Size = new System.Drawing.Size(190, 22);
             this.btnLuu.Location = new System.Drawing.Point(408, 8);
             this.btnLuu.Name = "btnLuu";
+            this.btnLuu.Text = "Lưu";
             this.btnLuu.Size = new System.Drawing.Size(190, 22);
             this.btnPhanBo.Location = new System.Drawing.Point(608, 8);
             this.btnPhanBo.Name = "btnPhanBo";
+            this.btnPhanBo.Text = "Phân bổ";
             this.btnPhanBo.Size = new System.Drawing.Size(190, 22);
             this.dtmNgayHieuLuc.Location = new System.Drawing.Point(808, 8);
             this.dtmNgayHieuLuc.Name = "dtmNgayHieuLuc";
@@ -170,6 +174,7 @@ namespace POSClient.Form
             this.txtTyLeTuyetDoi_DinhNghia.Size = new System.Drawing.Size(190, 22);
             this.btnTaoMoi.Location = new System.Drawing.Point(208, 148);
             this.btnTaoMoi.Name = "btnTaoMoi";
+            this.btnTaoMoi.Text = "Tạo mới";
             this.btnTaoMoi.Size = new System.Drawing.Size(190, 22);
             this.gc_Rebate.MainView = this.gv_Rebate;
             this.gc_Rebate.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gv_Rebate });
@@ -243,7 +248,7 @@ namespace POSClient.Form
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1000, 640);
             this.Name = "POS380";
-            this.Text = "POS380";
+            this.Text = "Phân bổ Rebate";
         }
     }
 }
