@@ -9,7 +9,7 @@ case "${1:-}" in
     user="20001 / crm123 (one title) or 20002 / crm456 (two titles: the title picker opens); Code: any digits" ;;
   pos)
     project=011_POSClient/POSClient.csproj; dir=011_POSClient/bin/Debug/net48; exe=POSClient.exe
-    user="10001 / pos123 (one shop) or 10002 / pos456 (three shops: the shop picker opens); the OTP field may stay empty"
+    user="10001 / pos123 (one shop), 10002 / pos456 (three shops: the shop picker opens) or 10003 / pos789 (a type-06 shop); the OTP field may stay empty"
     # The login dialog reads database.xml at once, while the start's own download of it may still run: put it there first.
     installed=stubs/Backend/data/www/pos/Download/database.xml ;;
   *) echo "usage: $0 crm|pos" >&2; exit 2 ;;
