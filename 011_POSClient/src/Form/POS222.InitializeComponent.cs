@@ -1316,6 +1316,7 @@ namespace POSClient.Form
             this.gridColumn36.Caption = "gridColumn36";
             this.gridColumn36.Name = "gridColumn36";
             this.gridColumn36.Visible = true;
+            this.gvPODetail.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn34, this.gridColumn35, this.gridColumn36 });
             this.repositoryInputQuantityL.Name = "repositoryInputQuantityL";
             this.repositoryInputQuantityS.Name = "repositoryInputQuantityS";
             this.repositoryInputQuantityR.Name = "repositoryInputQuantityR";
