@@ -31,6 +31,7 @@ namespace Program.Tests
                 settings[setting.Name] = setting.Value.ValueXml.InnerText;
             // As Program.Main: the service calls a form makes while loading must not wait on its window's context.
             WindowsFormsSynchronizationContext.AutoInstall = false;
+            AppDomain.CurrentDomain.DomainUnload += delegate { SettleTimers(); };
         }
 
         public POSClientStartTests()
@@ -52,6 +53,17 @@ namespace Program.Tests
             string dir = Environment.CurrentDirectory;
             Environment.CurrentDirectory = g_OldDirectory;
             Directory.Delete(dir, true);
+        }
+
+        /// <summary>
+        /// Lets Mono's timer thread re-sort the timers the tests' HTTP calls changed or dropped (it does so only when it next wakes):
+        /// xunit's domain unload aborts that thread, and never ends when the abort falls inside that sort.
+        /// </summary>
+        static void SettleTimers()
+        {
+            using (System.Threading.ManualResetEvent fired = new System.Threading.ManualResetEvent(false))
+            using (new System.Threading.Timer(_ => fired.Set(), null, 0, System.Threading.Timeout.Infinite))
+                fired.WaitOne(5000);
         }
 
         internal static T Field<T>(object owner, string name)
