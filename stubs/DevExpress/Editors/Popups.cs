@@ -191,8 +191,11 @@ namespace DevExpress.XtraEditors
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
-            if (!e.Handled && (e.Alt && e.KeyCode == Keys.Down || e.KeyCode == Keys.F4 && e.Modifiers == Keys.None)) { ShowPopup(); e.Handled = true; }
+            if (!e.Handled && OpensPopup(e)) { ShowPopup(); e.Handled = true; }
         }
+
+        /// <summary>Whether a key opens a popup: Alt+Down or F4.</summary>
+        internal static bool OpensPopup(KeyEventArgs e) { return e.Alt && e.KeyCode == Keys.Down || e.KeyCode == Keys.F4 && e.Modifiers == Keys.None; }
 
         protected override void Dispose(bool disposing)
         {

@@ -70,7 +70,7 @@ namespace DevExpress.XtraGrid
                 grid.ForwardKeyDown(e);
                 if (e.KeyCode == Keys.F2 && !e.Handled) ShowEditor(null);
                 // Alt+Down or F4 opens a drop-down cell's editor with its list
-                if ((e.Alt && e.KeyCode == Keys.Down || e.KeyCode == Keys.F4 && e.Modifiers == Keys.None) && !e.Handled && !editing && ShowEditor(null))
+                if (PopupBaseEdit.OpensPopup(e) && !e.Handled && !editing && ShowEditor(null))
                 {
                     PopupBaseEdit popup = editor.Editor as PopupBaseEdit;
                     if (popup != null) popup.ShowPopup();
@@ -163,8 +163,10 @@ namespace DevExpress.XtraGrid
             if (view == null || editing || table.CurrentCell == null) return false;
             int row = table.CurrentCell.RowIndex, column = table.CurrentCell.ColumnIndex;
             GridColumn c = ColumnAt(column);
+            if (c == null) return false;
+            bool editable = Editable(view, c);
             // A read-only column still opens a button editor, read-only, so its buttons can be pressed.
-            if (c == null || !(Editable(view, c) || c.ColumnEdit is RepositoryItemButtonEdit && view.OptionsBehavior.Editable && c.OptionsColumn.AllowEdit) || !view.RaiseShowingEditor()) return false;
+            if (!(editable || c.ColumnEdit is RepositoryItemButtonEdit && view.OptionsBehavior.Editable && c.OptionsColumn.AllowEdit) || !view.RaiseShowingEditor()) return false;
             editor = EditorFor(c, GridView != null ? GridView.CellEdit(row, c) : c.ColumnEdit);
             editRow = row;
             editColumn = c;
@@ -172,7 +174,7 @@ namespace DevExpress.XtraGrid
             editOriginal = view.GetRowCellValue(row, c);
             editor.LoadSettings();
             BaseEdit control = editor.Editor;
-            if (!Editable(view, c)) control.Properties.ReadOnly = true;
+            if (!editable) control.Properties.ReadOnly = true;
             editor.Quiet = true;
             try { control.EditValue = editOriginal is DBNull ? null : editOriginal; }
             finally { editor.Quiet = false; }
