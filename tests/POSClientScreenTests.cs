@@ -157,5 +157,44 @@ namespace Program.Tests
             Assert.Equal(",4001", Server.LastCall("pos", "WCF_POS150_VanChuyen_Save")["p_Chuoi_SoYCDC"]);
             Assert.Equal("SH002", Server.LastCall("pos", "WCF_POS150_VanChuyen_Save")["p_ShopNhan"]);
         }
+
+        [Fact]
+        public void VinamilkOrderFromItsOwnItemSavesTheScannedLine()
+        {
+            Ribb ribb = Relogin("10003", "pos789", dialog => dialog.Close());
+            ribb.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), ribb, "RibbonForm1_Load");
+            ribb.Show();
+            // The customer dialog finds 100001 by phone and takes it; the line is scanned by its barcode.
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null) return;
+                if (dialog is POS002)
+                {
+                    Field<Control>(dialog, "txtPhone").Text = "0901234567";
+                    Call(dialog, "btnSearch_Click", dialog, EventArgs.Empty);
+                    Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+                }
+                if (dialog.Visible) dialog.Close();
+            };
+            timer.Start();
+            Call(ribb, "btnCreateSO_ZENLARIX_ItemClick", ribb, null);
+            POSClient.POS220 order = ribb.MdiChildren.OfType<POSClient.POS220>().Single();
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            lines.ShowEditor();
+            ButtonEdit cell = (ButtonEdit)lines.ActiveEditor;
+            cell.Text = "8934673100011";
+            Call(order, "btn_Barcode_Inline_KeyDown", cell, new KeyEventArgs(Keys.Enter));
+            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Equal("100001", Field<Control>(order, "txtCardCode").Text);
+            System.Data.DataRow saved = ((System.Data.DataTable)Server.LastCall("pos", "WCF_ZENLARIX_InsertSODetail_New")["tbl_SODetail"]).Rows[0];
+            Assert.Equal("SP0101", saved["ItemCode"]);
+            Assert.Equal("SH006", Server.LastCall("pos", "WCF_ZENLARIX_InsertSODetail_New")["ShopCode"]);
+            Assert.Equal("5010", Field<Control>(order, "txtSONum").Text);
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Lưu đơn hàng thành công"));
+        }
     }
 }

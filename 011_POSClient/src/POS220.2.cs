@@ -169,8 +169,8 @@ namespace POSClient
                 }
             }
             // ToList takes a snapshot first. Removing from the BindingList while the query
-            // enumerates it would throw.
-            foreach (DTO_SaleOrderDetail sodetail in g_ListSODetail.Where(p => p.ItemCode.Equals("*#*")).ToList())
+            // enumerates it would throw. The blank line appended below by an earlier reset goes too.
+            foreach (DTO_SaleOrderDetail sodetail in g_ListSODetail.Where(p => p.ItemCode == null || p.ItemCode.Equals("*#*")).ToList())
             {
                 g_ListSODetail.Remove(sodetail);
             }

@@ -19,10 +19,9 @@ namespace POSClient
     public partial class POS220 : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
-        /// Opens the screen for an order of the given shop; POS007 and the other search screens
-        /// then fill it with f_SetForm_FromPOS007. The header list gets its first entry here.
+        /// Opens the screen for a new order of the given shop, as POS001 is opened from the menu.
         /// </summary>
-        public void f_FormShow_FromMain2(string a_ShopCode, string a_ShopName)
+        public void f_FormShow_FromMain(string a_ShopCode, string a_ShopName)
         {
             g_ShopCode = a_ShopCode;
             g_ShopName = a_ShopName;
@@ -31,7 +30,6 @@ namespace POSClient
             g_DocStatus = "N";
             g_DocType = "01";
             g_DocEntry = "";
-            g_CheckOpenOldSO = true;
             txtStatus.Text = Commond.f_SOStatus(g_DocStatus);
             dtpSaleDate.Value = DataUserLogin.s_CurrentDate;
             txtPriceHasTaken.Text = "0";
@@ -39,10 +37,36 @@ namespace POSClient
             txtCardPrice.Text = "0";
             txtTransferPrice.Text = "0";
             txtVoucher.Text = "0";
-            gcSODetail.DataSource = g_ListSODetail;
+            f_Reset_Gridview();   // binds the lines and appends the blank entry line the barcode is typed into
             f_Calc_TotalPrice_InLine();
             f_Calc_TotalPrice();
             f_Calc_AccountingInputPrice();
+            f_Load_Employee();
+        }
+
+        /// <summary>
+        /// Opens the screen for an order of the given shop; POS007 and the other search screens
+        /// then fill it with f_SetForm_FromPOS007. The header list gets its first entry here.
+        /// </summary>
+        public void f_FormShow_FromMain2(string a_ShopCode, string a_ShopName)
+        {
+            f_FormShow_FromMain(a_ShopCode, a_ShopName);
+            g_CheckOpenOldSO = true;
+        }
+
+        /// <summary>
+        /// Takes the customer chosen in POS002 into the customer boxes, as the customer search (F9) does.
+        /// </summary>
+        public void f_SetForm_FromPOS002(string a_CardCode, string a_CardName, string a_Address, string a_Phone, string a_TaxCode,
+                                         string a_GroupCode, string a_GroupName, float a_FMoney)
+        {
+            f_SetForm_FromPOS038_2(a_CardCode, a_CardName);
+            txtGroupCode.Text = a_GroupCode;
+            txtGroupName.Text = a_GroupName;
+            g_CusAddress = a_Address;
+            g_CusPhone = a_Phone;
+            g_CusTaxCode = a_TaxCode;
+            g_FMoney = a_FMoney;
         }
 
         /// <summary>

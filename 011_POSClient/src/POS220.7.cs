@@ -288,7 +288,7 @@ namespace POSClient
                 txtPriceBeforeDiscount.Text = g_ListSOHeader[0].PriceBeforeDiscount.ToString("N2");
                 txtTotalDiscount.Text = g_ListSOHeader[0].DiscountPrice.ToString("N2");
                 txtOtherDiscountPercent.Text = "";
-                txtOtherDiscountPrice.Text = "";
+                txtOtherDiscountPrice.Text = "0";   // the order number request parses it as a number
                 txtPriceBeforeTax.Text = g_ListSOHeader[0].PriceBeforeTax.ToString("N2");
                 txtTaxPrice.Text = g_ListSOHeader[0].TotalTaxPrice.ToString("N2");
                 txtPriceAfterTax.Text = g_ListSOHeader[0].PriceAfterTax.ToString("N2");

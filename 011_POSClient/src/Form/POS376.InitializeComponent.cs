@@ -1345,7 +1345,7 @@ namespace POSClient.Form
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Name = "POS376";
-            this.Text = "POS376";
+            this.Text = "Hợp đồng kinh doanh dự án";
         }
     }
 }
