@@ -724,7 +724,7 @@ namespace POSClient.Form
 
         private void mn_Tool_for_GARDANIX_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            POS353 frm = new POS353();
+            POS354 frm = new POS354();
             f_Choose_Menu(frm);
         }
 

@@ -118,6 +118,9 @@ namespace DevExpress.XtraTab
                 while (tabs.TabPages.Count > index) tabs.TabPages.RemoveAt(index);
                 XtraTabPage target = wanted != null && wanted.PageVisible && tabPages.Contains(wanted) ? wanted : selected;
                 if (target != null && target.Host.Parent == tabs) tabs.SelectedTab = target.Host;
+                // Mono leaves the page hidden that takes the place of a removed selected page: selecting it again shows it.
+                TabPage shown = tabs.SelectedTab;
+                if (shown != null && selected != null && selected.Host != shown) { tabs.SelectedTab = null; tabs.SelectedTab = shown; }
                 tabs.ResumeLayout();
             }
             finally
