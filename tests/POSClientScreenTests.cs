@@ -196,5 +196,28 @@ namespace Program.Tests
             Assert.Equal("5010", Field<Control>(order, "txtSONum").Text);
             Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Lưu đơn hàng thành công"));
         }
+
+        [Fact]
+        public void VcbAuthorisationPrintsItsAuthorisationAndSignatureChangePages()
+        {
+            Relogin("10001", "pos123", dialog => dialog.Close());
+            POSClient.Report.TraGopTanTay_CamKet_UyQuyen_DoiChuKy_VCB report = null;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                POS039 prints = Application.OpenForms.OfType<POS039>().FirstOrDefault(f => f.Visible);
+                if (prints == null) return;
+                timer.Stop();
+                report = (POSClient.Report.TraGopTanTay_CamKet_UyQuyen_DoiChuKy_VCB)Field<System.Collections.Generic.List<DTO_BtnPrintWithXtraReport>>(prints, "g_list_BTNPrint").Single().report;
+                prints.Close();
+            };
+            timer.Start();
+            // POS219's search of an instalment contract by phone (type 1) opens the print centre.
+            new POS039().f_FormShow_FromPOS219("0901234567");
+
+            Assert.Equal(2, report.Pages.Count);
+            Assert.Equal("Tran Thi Binh", Field<DevExpress.XtraReports.UI.XRLabel>(report, "lblHovaTen_UyQuyen").Text);
+            Assert.Equal("TRAN THI BINH", Field<DevExpress.XtraReports.UI.XRLabel>(report, "lblHoVaTen_DoiChuKy").Text);
+        }
     }
 }

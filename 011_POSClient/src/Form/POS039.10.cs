@@ -448,9 +448,9 @@ namespace POSClient.Form
                                 Report.TraGopTanTay_CamKet_UyQuyen_DoiChuKy_TPB rpt = new TraGopTanTay_CamKet_UyQuyen_DoiChuKy_TPB();
                                 PrintControl prtc = new PrintControl();
                                 rpt.DataSource = null;
-                                // TPB is the only form that receives the second table. VIB
-                                // receives only the first table and no total; the others receive
-                                // the total, g_DocStatus and the first table.
+                                // TPB and VCB also receive the second table. VIB receives only
+                                // the first table and no total; the others receive the total,
+                                // g_DocStatus and the first table.
                                 rpt.f_Binding(null, total, g_DocStatus, dt_row, dt_row1);
                                 prtc.PrintingSystem = rpt.PrintingSystem;
                                 rpt.CreateDocument();
@@ -470,10 +470,10 @@ namespace POSClient.Form
                             }
                             if (is_VCB)
                             {
-                                Report.TraGopTanTay_CamKet_UyQuyen_VCB rpt = new TraGopTanTay_CamKet_UyQuyen_VCB();
+                                Report.TraGopTanTay_CamKet_UyQuyen_DoiChuKy_VCB rpt = new TraGopTanTay_CamKet_UyQuyen_DoiChuKy_VCB();
                                 PrintControl prtc = new PrintControl();
                                 rpt.DataSource = null;
-                                rpt.f_Binding(null, total, g_DocStatus, dt_row);
+                                rpt.f_Binding(null, total, g_DocStatus, dt_row, dt_row1);
                                 prtc.PrintingSystem = rpt.PrintingSystem;
                                 rpt.CreateDocument();
 
