@@ -80,5 +80,66 @@ namespace Program.Tests
             Assert.Equal("https://baohanh.example/tra-cuu?phieu=100231", shown);
             Assert.Equal(100231, Server.LastCall("crm", "f_LayThongTinInBienNhan")["MaPhieuBH"]);
         }
+
+        /// <summary>Signs in the dispatcher 20002 (rights to every menu item), taking its first title.</summary>
+        private static MainForm SignInDispatcher()
+        {
+            SignIn("20002", "crm456", dialog =>
+            {
+                if (dialog.Name == "frmChonChucDanhKiemNhiem") Field<SimpleButton>(dialog, "btnChon").PerformClick();
+                else dialog.Close();
+            });
+            return Application.OpenForms.OfType<MainForm>().Single();
+        }
+
+        [Fact]
+        public void ShopChangeToolImportsTheWorkbooksRows()
+        {
+            MainForm main = SignInDispatcher();
+            int shown = -1;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                CRMClient.Form.Admin.frmImportCuaHangTraMay import = Application.OpenForms.OfType<CRMClient.Form.Admin.frmImportCuaHangTraMay>().FirstOrDefault(f => f.Visible);
+                if (import == null) return;
+                timer.Stop();
+                // The sheet's two rows as the chosen workbook gives them, then the preview and Lưu.
+                System.Data.DataTable rows = new System.Data.DataTable("DSCuaHangTraMay");
+                foreach (string column in new[] { "ID", "MaPhieuBH", "MaCuaHangThayThe", "GhiChu" }) rows.Columns.Add(column);
+                rows.Rows.Add("1", "100231", "11002", "Khach nhan may o shop Quan 3");
+                rows.Rows.Add("2", "100232", "11003", "Doi sang shop gan nha");
+                typeof(CRMClient.Form.Admin.frmImportCuaHangTraMay).GetField("g_dt", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(import, rows);
+                typeof(CRMClient.Form.Admin.frmImportCuaHangTraMay).GetMethod("LoadGrid", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(import, null);
+                Field<SimpleButton>(import, "btnSave").PerformClick();
+                shown = Field<DevExpress.XtraGrid.Views.Grid.GridView>(import, "gvResult").RowCount;
+                import.Close();
+            };
+            timer.Start();
+            Field<BarItem>(main, "mnDoiCuaHangTraMay").PerformClick();
+
+            Assert.Equal(2, shown);
+            Assert.Equal(2, ((System.Data.DataTable)Server.LastCall("crm", "WCF_Import_DSDoiCuaHangTraMay")["Table_Type"]).Rows.Count);
+        }
+
+        [Fact]
+        public void InternalWarrantyListOpensItsRowAsAnInternalTicketThatSaves()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnTaoPhieuBHNoiBo").PerformClick();
+            FrmDanhSachHangBhNoiBo list = Application.OpenForms.OfType<FrmDanhSachHangBhNoiBo>().Single();
+            typeof(FrmDanhSachHangBhNoiBo).GetMethod("gcKetQua_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { list, System.EventArgs.Empty });
+
+            TaoPhieuBaoHanh ticket = Application.OpenForms.OfType<TaoPhieuBaoHanh>().Single();
+            Assert.Equal("356789012340001", Field<TextEdit>(ticket, "txtImei").Text);
+            Assert.Equal("SP0001", Field<TextEdit>(ticket, "txtMaSanPham").Text);
+            LookUpEdit form = Field<LookUpEdit>(ticket, "lkeHinhThucBaoHanh");
+            form.EditValue = ((System.Data.DataTable)form.Properties.DataSource).Rows[0][form.Properties.ValueMember];
+            Field<TextEdit>(ticket, "txtSoDienThoaiKhachHang").Text = "0909888777";
+            Field<SimpleButton>(ticket, "btnNext").PerformClick();
+            typeof(TaoPhieuBaoHanh).GetMethod("LuuPhieuBaoHanh", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { "L" });
+
+            Assert.Equal(30, Server.LastCall("crm", "f_TaoPhieuBaoHanh")["LoaiBH"]);
+            Assert.Equal("100241", Field<LabelControl>(ticket, "lblSoPhieuBH").Text);
+        }
     }
 }

@@ -350,7 +350,7 @@ namespace CRMClient
 
         private void mnDoiCuaHangTraMay_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Form.Admin.frmDoiCuaHangTraMay frm = new Form.Admin.frmDoiCuaHangTraMay();
+            Form.Admin.frmImportCuaHangTraMay frm = new Form.Admin.frmImportCuaHangTraMay();
             frm.ShowDialog();
         }
 

@@ -231,11 +231,19 @@ namespace CRMClient
             Utils.AddTab(xtraTabControl1, _mForm.Name, _mForm.Text, null, _mForm);
         }
 
+        /// <summary>
+        /// The internal-stock list, which the ticket screen's internal mode also returns to.
+        /// </summary>
+        private void btnTaoPhieuBHNoiBo_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            FrmDanhSachHangBhNoiBo obj = new FrmDanhSachHangBhNoiBo();
+            obj.Show();
+        }
+
         // The first commit has no screen for the items below: each tells the user so.
         private void iHelp_ItemClick(object sender, ItemClickEventArgs e) { f_ChuaCoManHinh(e); }
         private void btnChonShop_ItemClick(object sender, ItemClickEventArgs e) { f_ChuaCoManHinh(e); }
         private void btnChonTTBHFRT_ItemClick(object sender, ItemClickEventArgs e) { f_ChuaCoManHinh(e); }
-        private void btnTaoPhieuBHNoiBo_ItemClick(object sender, ItemClickEventArgs e) { f_ChuaCoManHinh(e); }
         private void btnInLaiHoaDon_ItemClick(object sender, ItemClickEventArgs e) { f_ChuaCoManHinh(e); }
         private void btnBookBaoHanh_ItemClick(object sender, ItemClickEventArgs e) { f_ChuaCoManHinh(e); }
         private void btnTraCuu_ItemClick(object sender, ItemClickEventArgs e) { f_ChuaCoManHinh(e); }

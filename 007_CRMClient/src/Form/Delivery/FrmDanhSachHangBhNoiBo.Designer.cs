@@ -66,6 +66,7 @@ namespace CRMClient.Form.Delivery
             this.gcKetQua.Name = "gcKetQua";
             this.gcKetQua.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvKetQua});
+            this.gcKetQua.DoubleClick += new System.EventHandler(this.gcKetQua_DoubleClick);
             // 
             // gvKetQua
             // 

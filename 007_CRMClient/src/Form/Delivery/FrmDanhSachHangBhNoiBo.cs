@@ -38,5 +38,21 @@ namespace CRMClient.Form.Delivery
                 UltilEffect.f_Close_WaitForm();
             }
         }
+
+        /// <summary>
+        /// A row opens the ticket screen in its internal mode (LoadDataNoiBo reads the row's
+        /// columns); that screen shows a new list when it is left, and hides itself, as this one does.
+        /// </summary>
+        private void gcKetQua_DoubleClick(object sender, EventArgs e)
+        {
+            DataRow row = gvKetQua.GetDataRow(gvKetQua.FocusedRowHandle);
+            if (row == null)
+                return;
+            DataTable thongTin = row.Table.Clone();
+            thongTin.ImportRow(row);
+            TaoPhieuBaoHanh frm = new TaoPhieuBaoHanh(thongTin, 1);
+            frm.Show();
+            Hide();
+        }
     }
 }
