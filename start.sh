@@ -9,7 +9,7 @@ case "${1:-}" in
     user="20001 / crm123 (one title) or 20002 / crm456 (two titles: the title picker opens); Code: any digits" ;;
   pos)
     project=011_POSClient/POSClient.csproj; dir=011_POSClient/bin/Debug/net48; exe=POSClient.exe
-    user="10001 / pos123 (one shop), 10002 / pos456 (three shops: the shop picker opens) or 10003 / pos789 (a type-06 shop); the OTP field may stay empty"
+    user="10001 / pos123 (one shop), 10002 / pos456 (three shops: the shop picker opens), 10003 / pos789 (a type-06 shop) or 10004 / pos321 (auto print); the OTP field may stay empty"
     # The login dialog reads database.xml at once, while the start's own download of it may still run: put it there first.
     installed=stubs/Backend/data/www/pos/Download/database.xml ;;
   *) echo "usage: $0 crm|pos" >&2; exit 2 ;;
@@ -17,7 +17,10 @@ esac
 dotnet build "$project" -nologo -v q -clp:ErrorsOnly
 dotnet build stubs/Backend/Backend.csproj -nologo -v q -clp:ErrorsOnly
 mono stubs/Backend/bin/Debug/net48/Backend.exe & BE=$!
-trap 'kill $BE 2>/dev/null' EXIT
+# The socket server that pushes print jobs to the shops (LinkSocket, CRM's linkhost).
+[ -d stubs/SocketServer/node_modules ] || (cd stubs/SocketServer && npm install --no-audit --no-fund --silent)
+node stubs/SocketServer/server.js & SOCK=$!
+trap 'kill $BE $SOCK 2>/dev/null' EXIT
 sleep 2
 echo "Log in as $user"
 # The program reads and writes its files (version.xml, data.xml, Notification.xml) in its own folder.

@@ -5,6 +5,9 @@ cd "$(dirname "$0")"
 if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
   apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb >/dev/null
 fi
+# The socket server's package (the auto-print test starts stubs/SocketServer).
+command -v npm >/dev/null || { apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq nodejs npm >/dev/null; }
+[ -d stubs/SocketServer/node_modules ] || (cd stubs/SocketServer && npm install --no-audit --no-fund --silent)
 export MONO_IOMAP=all
 dotnet build Program.slnx -nologo -v q -clp:ErrorsOnly
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
