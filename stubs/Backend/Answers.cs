@@ -65,7 +65,9 @@ namespace Backend
             }
             object[] v_Keys = v_Args.ToArray();
             foreach (int v_Output in v_Outputs) v_Keys[v_Output] = null;
-            DataSet v_Data = Filter(Load(service, op) as DataSet, v_Names.ToArray(), v_Keys);
+            List<DataTable> v_Sent = Batch(service, v_Names, v_Args, null);
+            DataSet v_Data = Filter(Items(Load(service, op) as DataSet, v_Sent), v_Names.ToArray(), v_Keys);
+            Batch(service, v_Names, v_Args, v_Data);
             DataTable v_First = v_Data != null && v_Data.Tables.Count > 0 ? v_Data.Tables[0] : null;
             for (int i = 0; i < args.Length && v_First != null && v_First.Rows.Count > 0; i++)
             {
@@ -73,6 +75,69 @@ namespace Backend
                 if (v_Col != null) args[i] = Value(types[i].GetElementType(), v_First.Rows[0][v_Col]);
             }
             return To(returnType, v_Data, op);
+        }
+
+        /// <summary>
+        /// The tables a call sends (a file's rows) and keeps for the later calls of its batch, those naming its key
+        /// (an argument named …KeyNum, or the KeyNum column its answer gives); a call sending none takes its batch's.
+        /// Given the answer, keeps the sent tables under the answer's key.
+        /// </summary>
+        static List<DataTable> Batch(string service, List<string> names, List<object> args, DataSet answer)
+        {
+            List<DataTable> v_Sent = args.OfType<DataTable>().ToList();
+            List<string> v_Keys = names.Select((n, i) => n.EndsWith("KeyNum", StringComparison.OrdinalIgnoreCase) ? Convert.ToString(args[i], CultureInfo.InvariantCulture) : null).ToList();
+            DataTable v_First = answer != null && answer.Tables.Count > 0 ? answer.Tables[0] : null;
+            if (v_First != null && v_First.Rows.Count > 0 && v_First.Columns.Contains("KeyNum")) v_Keys.Add(Convert.ToString(v_First.Rows[0]["KeyNum"], CultureInfo.InvariantCulture));
+            lock (s_Batches)
+            {
+                foreach (string v_Key in v_Keys.Where(k => !string.IsNullOrEmpty(k)))
+                {
+                    List<DataTable> v_Kept;
+                    if (v_Sent.Count > 0) s_Batches[service + "/" + v_Key] = v_Sent;
+                    else if (s_Batches.TryGetValue(service + "/" + v_Key, out v_Kept)) return v_Kept;
+                }
+            }
+            return v_Sent;
+        }
+
+        static readonly Dictionary<string, List<DataTable>> s_Batches = new Dictionary<string, List<DataTable>>();
+
+        /// <summary>
+        /// An import's answer: a table of the data whose rows hold "*" in columns the sent rows have (the item: its code or
+        /// IMEI) becomes the sent rows, each with the other columns of the data row holding its item, or of the row holding "*"
+        /// (the data's error) when no row does. Other tables stay as they are.
+        /// </summary>
+        static DataSet Items(DataSet data, List<DataTable> sent)
+        {
+            if (data == null || sent.Count == 0) return data;
+            DataSet v_Answer = new DataSet();
+            foreach (DataTable v_Table in data.Tables.Cast<DataTable>().ToList())
+            {
+                data.Tables.Remove(v_Table);
+                DataTable v_Sent = sent.FirstOrDefault(t => v_Table.Columns.Cast<DataColumn>().Any(c => t.Columns.Contains(c.ColumnName) && v_Table.Rows.Cast<DataRow>().Any(r => Held(r[c]) == "*")));
+                if (v_Sent == null) { v_Answer.Tables.Add(v_Table); continue; }
+                List<DataColumn> v_Items = v_Table.Columns.Cast<DataColumn>().Where(c => v_Sent.Columns.Contains(c.ColumnName) && v_Table.Rows.Cast<DataRow>().Any(r => Held(r[c]) == "*")).ToList();
+                List<DataRow> v_Known = v_Table.Rows.Cast<DataRow>().Where(r => v_Items.All(c => Held(r[c]) != "*")).ToList();
+                DataRow v_Error = v_Table.Rows.Cast<DataRow>().First(r => v_Items.Any(c => Held(r[c]) == "*"));
+                DataTable v_Rows = new DataTable(v_Table.TableName);
+                foreach (DataColumn v_Col in v_Table.Columns) v_Rows.Columns.Add(v_Col.ColumnName, v_Sent.Columns.Contains(v_Col.ColumnName) ? v_Sent.Columns[v_Col.ColumnName].DataType : v_Col.DataType);
+                foreach (DataColumn v_Col in v_Sent.Columns) if (!v_Rows.Columns.Contains(v_Col.ColumnName)) v_Rows.Columns.Add(v_Col.ColumnName, v_Col.DataType);
+                foreach (DataRow v_Row in v_Sent.Rows)
+                {
+                    DataRow v_From = v_Known.FirstOrDefault(r => v_Items.All(c => string.Equals(Held(r[c]), Held(v_Row[c.ColumnName]), StringComparison.OrdinalIgnoreCase))) ?? v_Error;
+                    DataRow v_New = v_Rows.NewRow();
+                    foreach (DataColumn v_Col in v_Rows.Columns)
+                        v_New[v_Col] = v_Sent.Columns.Contains(v_Col.ColumnName) ? v_Row[v_Col.ColumnName] : v_From[v_Col.ColumnName];
+                    v_Rows.Rows.Add(v_New);
+                }
+                v_Answer.Tables.Add(v_Rows);
+            }
+            return v_Answer;
+        }
+
+        static string Held(object value)
+        {
+            return Convert.ToString(value, CultureInfo.InvariantCulture).Trim();
         }
 
         /// <summary>A stored procedure called through an all-in-one operation: records the call and keeps its file's rows that match the parameters.</summary>
