@@ -1,5 +1,8 @@
 // CRMClient's menu screens: each opened from its menu item and run through its first action against the stand-in back end.
+using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -9,6 +12,7 @@ using CRMClient.Form.BraneRel;
 using CRMClient.Form.Delivery;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
+using OfficeOpenXml;
 using Xunit;
 using ZXing;
 
@@ -79,6 +83,63 @@ namespace Program.Tests
 
             Assert.Equal("https://baohanh.example/tra-cuu?phieu=100231", shown);
             Assert.Equal(100231, Server.LastCall("crm", "f_LayThongTinInBienNhan")["MaPhieuBH"]);
+        }
+
+        /// <summary>A workbook made from a template of the download folder, its rows under the header; the file dialog that opens next is given its path.</summary>
+        internal static string Workbook(string template, params object[][] rows)
+        {
+            string book = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
+            File.Copy(Path.Combine(Server.DataDir, "www", template), book);
+            using (ExcelPackage package = new ExcelPackage(new FileInfo(book)))
+            {
+                for (int r = 0; r < rows.Length; r++)
+                    for (int c = 0; c < rows[r].Length; c++) package.Workbook.Worksheets[1].Cells[r + 2, c + 1].Value = rows[r][c];
+                package.Save();
+            }
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                List<Control> controls = Controls(dialog).ToList();
+                controls.OfType<ComboBox>().First(b => b.DropDownStyle == ComboBoxStyle.DropDown).Text = book;
+                controls.OfType<Button>().First(b => b.Text.Contains("Open")).PerformClick();
+            };
+            timer.Start();
+            return book;
+        }
+
+        static IEnumerable<Control> Controls(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandchild in Controls(child)) yield return grandchild;
+            }
+        }
+
+        [Fact]
+        public void InternalTicketImportSavesTheWorkbooksRowsAndMarksAnUnknownProduct()
+        {
+            SignIn("20002", "crm456", dialog => { if (dialog.Name == "frmChonChucDanhKiemNhiem") Field<SimpleButton>(dialog, "btnChon").PerformClick(); else dialog.Close(); });
+            Field<BarItem>(Application.OpenForms.OfType<MainForm>().Single(), "btnImportPhieuNoiBo").PerformClick();
+            frmImportPhieuNoiBo screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmImportPhieuNoiBo>().Single();
+            string book = Workbook("crm/Download/PhieuNoiBo.xlsx",
+                new object[] { 1, "356789012345678", "00123456", "Dien thoai A", "SH001", "Nguyen Van A", "20001", "Khong len nguon", 1, "" },
+                new object[] { 2, "356789012345699", "00999999", "Dien thoai Z", "SH001", "Le Van C", "20001", "Mat song", 1, "" });
+            Field<SimpleButton>(screen, "btnChoose").PerformClick();
+            File.Delete(book);
+            Field<RadioButton>(screen, "RDOBPBH").Checked = true;
+            Field<SimpleButton>(screen, "btnSave").PerformClick();
+
+            DevExpress.XtraGrid.Views.Grid.GridView rows = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(screen, "gcResult").MainView;
+            Assert.Equal(2, rows.RowCount);
+            Assert.Equal("356789012345678", rows.GetRowCellValue(0, "Imei"));
+            Assert.Equal(100301, rows.GetRowCellValue(0, "SoPhieuBH"));
+            Assert.Equal("", rows.GetRowCellValue(0, "LoaiLoi"));
+            Assert.Equal("Mã sản phẩm không tồn tại", rows.GetRowCellValue(1, "LoaiLoi"));
+            Assert.Equal(1, Server.LastCall("crm", "WCF_Import_Phieu_NoiBo")["LoaiImport"]);
         }
     }
 }

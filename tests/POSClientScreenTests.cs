@@ -1,5 +1,6 @@
 // POSClient's ribbon screens and their prints, opened from the logged-in main window against the stand-in back end.
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Backend;
@@ -156,6 +157,30 @@ namespace Program.Tests
 
             Assert.Equal(",4001", Server.LastCall("pos", "WCF_POS150_VanChuyen_Save")["p_Chuoi_SoYCDC"]);
             Assert.Equal("SH002", Server.LastCall("pos", "WCF_POS150_VanChuyen_Save")["p_ShopNhan"]);
+        }
+
+        [Fact]
+        public void ImeiImportListsTheWorkbooksRowsAndItsUnknownProductAsAnError()
+        {
+            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
+            ribb.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), ribb, "RibbonForm1_Load");
+            ribb.Show();
+            Call(ribb, "mnImei_ItemClick", ribb, null);
+            POS085 screen = ribb.MdiChildren.OfType<POS085>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/IMei_Pattern.xlsx",
+                new object[] { 1, "356789012345671", "SP0001" }, new object[] { 2, "356789012345689", "SP9999" });
+            Call(screen, "sbtnImport_Click", screen, EventArgs.Empty);
+            while (Field<System.ComponentModel.BackgroundWorker>(screen, "_bw").IsBusy) Application.DoEvents();
+            File.Delete(book);
+
+            // The rows were sent with the import; the lists come from the later calls naming the batch's key.
+            GridView done = Field<GridView>(screen, "gvIMP"), failed = Field<GridView>(screen, "gvIMPErr");
+            Assert.Equal(1, done.RowCount);
+            Assert.Equal("356789012345671", done.GetRowCellValue(0, "Imei"));
+            Assert.Equal("Dien thoai A10", done.GetRowCellValue(0, "ItemName"));
+            Assert.Equal(1, failed.RowCount);
+            Assert.Equal("SP9999", failed.GetRowCellValue(0, "ItemCode"));
+            Assert.Equal("Ma SP khong ton tai", failed.GetRowCellValue(0, "ErrDesc"));
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments; ref/out arguments take the first row's values.
+// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments; ref/out arguments take the first row's values; an import gets back the rows it sent, filled from it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
