@@ -368,7 +368,7 @@ namespace DevExpress.XtraBars
 
         internal override ToolStripItem CreateView(bool inMenu)
         {
-            ToolStripControlHost host = new ToolStripControlHost(BarEditItemLink.CreateEditor(Edit));
+            ToolStripControlHost host = new ToolStripControlHost(new CaptionedEditor(BarEditItemLink.CreateEditor(Edit)));
             if (Alignment == BarItemLinkAlignment.Right) host.Alignment = ToolStripItemAlignment.Right;
             return host;
         }
@@ -388,14 +388,30 @@ namespace DevExpress.XtraBars
         }
     }
 
-    /// <summary>The place of a BarEditItem: hosts an editor of the item's Edit kind, whose value is the item's EditValue.</summary>
+    /// <summary>The editor of a bar edit item with the item's caption on its left (hidden while the caption is empty).</summary>
+    internal class CaptionedEditor : Panel
+    {
+        internal readonly Label Label = new Label { AutoSize = true, Dock = DockStyle.Left, TextAlign = ContentAlignment.MiddleLeft, Padding = new Padding(0, 0, 4, 0) };
+        internal readonly Control Editor;
+
+        internal CaptionedEditor(Control editor)
+        {
+            Editor = editor;
+            Height = editor.Height;
+            editor.Dock = DockStyle.Fill;
+            Controls.Add(editor);
+            Controls.Add(Label);
+        }
+    }
+
+    /// <summary>The place of a BarEditItem: hosts an editor of the item's Edit kind, whose value is the item's EditValue, beside the item's caption.</summary>
     public partial class BarEditItemLink : BarItemLink
     {
         private bool showing;
 
         internal BarEditItemLink(BarEditItem item, LinkPersistInfo info, ToolStripControlHost host) : base(item, info, host)
         {
-            BaseEdit editor = host.Control as BaseEdit;
+            BaseEdit editor = Editor as BaseEdit;
             if (editor == null) return;
             // The item's Edit is read when an event comes: a designer may give it after adding the link.
             editor.EditValueChanged += delegate(object sender, EventArgs e)
@@ -412,22 +428,28 @@ namespace DevExpress.XtraBars
         }
 
         /// <summary>The text editor the link shows (null for a progress bar).</summary>
-        public TextEdit ActiveEditor { get { return ((ToolStripControlHost)View).Control as TextEdit; } }
+        public TextEdit ActiveEditor { get { return Editor as TextEdit; } }
 
+        private Control Editor { get { return ((CaptionedEditor)((ToolStripControlHost)View).Control).Editor; } }
+
+        /// <summary>Shows the item's state; the caption widens the place by its own width.</summary>
         internal override void Apply()
         {
             ToolStripControlHost host = (ToolStripControlHost)View;
+            Label label = ((CaptionedEditor)host.Control).Label;
+            label.Text = Caption;
+            label.Visible = !string.IsNullOrEmpty(Caption);
             host.ToolTipText = Item.Hint;
             host.Enabled = Item.Enabled;
             host.Visible = Item.IsShown;
             host.AutoSize = false;
-            host.Width = ((BarEditItem)Item).Width;
+            host.Width = ((BarEditItem)Item).Width + (label.Visible ? label.PreferredWidth : 0);
             ShowValue();
         }
 
         internal void ShowValue()
         {
-            Control control = ((ToolStripControlHost)View).Control;
+            Control control = Editor;
             object value = ((BarEditItem)Item).EditValue;
             showing = true;
             try
@@ -446,7 +468,7 @@ namespace DevExpress.XtraBars
 
         public override void Focus()
         {
-            ((ToolStripControlHost)View).Control.Focus();
+            Editor.Focus();
         }
 
         /// <summary>The control that edits a value of the given kind on a bar: a progress bar or a text editor.</summary>
