@@ -66,6 +66,9 @@ namespace Program.Tests
             Assert.Equal(from, report.Parameters["p_FromDate"].Value);
             Assert.Equal("SH001", Server.LastCall("pos", "WCF_Report_Fund")["a_ShopCode"]);
             Assert.Equal(from.ToString("dd/MM/yyyy"), Server.LastCall("pos", "WCF_Report_Fund")["a_FromDate"]);
+            // The print host's bar closes its window.
+            Field<DevExpress.XtraBars.BarItem>(preview, "printPreviewBarItemClose").PerformClick();
+            Assert.True(preview.IsDisposed);
         }
 
         [Fact]

@@ -45,7 +45,12 @@ namespace DevExpress.XtraBars
         public void BeginUpdate() { }
         public void EndUpdate() { }
         public void BeginInit() { }
-        public void EndInit() { }
+
+        /// <summary>The designer is done: each bar with links shows in the dock control of its side.</summary>
+        public void EndInit()
+        {
+            foreach (Bar bar in bars) bar.DockIn(dockControls);
+        }
     }
 
     public partial class BarCollection : Collection<Bar>
@@ -56,14 +61,17 @@ namespace DevExpress.XtraBars
         }
     }
 
-    /// <summary>A tool, menu or status bar of a manager (its docking settings are accepted).</summary>
+    /// <summary>A tool, menu or status bar of a manager: a strip of its links where it is shown (its docking settings are accepted).</summary>
     public partial class Bar
     {
         private readonly BarOptions optionsBar = new BarOptions();
+        private readonly BarItemLinkCollection linksPersistInfo = new BarItemLinkCollection();
+        private bool visible = true;
+        private ToolStrip view;
 
         public Bar()
         {
-            Visible = true;
+            linksPersistInfo.Added += delegate(LinkPersistInfo info) { if (view != null) BarItemLinkCollection.Append(view.Items, info, false); };
         }
 
         public string BarName { get; set; }
@@ -72,8 +80,37 @@ namespace DevExpress.XtraBars
         public int DockRow { get; set; }
         public BarDockStyle DockStyle { get; set; }
         public BarCanDockStyle CanDockStyle { get; set; }
-        public bool Visible { get; set; }
         public BarOptions OptionsBar { get { return optionsBar; } }
+        public BarItemLinkCollection LinksPersistInfo { get { return linksPersistInfo; } }
+
+        public bool Visible
+        {
+            get { return visible; }
+            set { visible = value; if (view != null) view.Visible = value; }
+        }
+
+        /// <summary>The strip that shows the bar's links, once the bar is shown.</summary>
+        internal ToolStrip View
+        {
+            get { return view; }
+            set
+            {
+                view = value;
+                view.Visible = visible;
+                linksPersistInfo.Fill(view.Items, false);
+            }
+        }
+
+        /// <summary>Shows the bar in the manager's dock control of its side, unless it is shown already or has no links.</summary>
+        internal void DockIn(List<BarDockControl> dockControls)
+        {
+            if (view != null || linksPersistInfo.Count == 0) return;
+            System.Windows.Forms.DockStyle side = DockStyle == BarDockStyle.Bottom ? System.Windows.Forms.DockStyle.Bottom : System.Windows.Forms.DockStyle.Top;
+            BarDockControl place = dockControls.Find(d => d.Dock == side);
+            if (place == null) return;
+            View = new ToolStrip { Dock = System.Windows.Forms.DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden };
+            place.Controls.Add(view);
+        }
     }
 
     public class BarOptions

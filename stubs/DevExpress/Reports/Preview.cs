@@ -145,33 +145,49 @@ namespace DevExpress.XtraPrinting.Preview
         }
     }
 
-    /// <summary>Puts a preview bar on a print control.</summary>
+    /// <summary>Puts a preview bar on a print control: the standard one (Initialize), or the designer's with its items (PreviewBar, PrintControl).</summary>
     public partial class PrintBarManager
     {
-        private readonly PreviewBarHolder previewBar = new PreviewBarHolder();
+        public PrintBarManager() { }
 
-        public PreviewBarHolder PreviewBar { get { return previewBar; } }
+        public PrintBarManager(System.ComponentModel.IContainer container) : base(container) { }
+
+        public PreviewBar PreviewBar { get; set; } = new PreviewBar();
+
+        /// <summary>The print control whose document the preview bar's items print or close.</summary>
+        public Control.PrintControl PrintControl { get; set; }
 
         /// <summary>Adds the preview bar to the control; the manager's menu and status bar are plain bars the caller may hide.</summary>
         public void Initialize(Control.PrintControl printControl)
         {
             if (MainMenu == null) MainMenu = new XtraBars.Bar();
             if (StatusBar == null) StatusBar = new XtraBars.Bar();
-            previewBar.Bar = printControl.AddPreviewBar();
-            previewBar.Visible = previewBar.Visible;
+            PrintControl = printControl;
+            PreviewBar.View = printControl.AddPreviewBar();
         }
 
-        /// <summary>The preview bar of a print bar manager.</summary>
-        public class PreviewBarHolder
+        /// <summary>Runs an item's command on the print control: Print as the preview's Print button, ClosePreview closes its window.</summary>
+        internal void Execute(PrintingSystemCommand command)
         {
-            private bool visible = true;
-            internal ToolStrip Bar { get; set; }
-
-            public bool Visible
-            {
-                get { return visible; }
-                set { visible = value; if (Bar != null) Bar.Visible = value; }
-            }
+            if (PrintControl == null) return;
+            Form window = PrintControl.FindForm();
+            if (command == PrintingSystemCommand.Print) PrintControl.PrintWithDialog();
+            else if (command == PrintingSystemCommand.ClosePreview && window != null) window.Close();
         }
+    }
+
+    /// <summary>A preview bar item: a click runs its Command through its manager.</summary>
+    public partial class PrintPreviewBarItem
+    {
+        public PrintPreviewBarItem()
+        {
+            ItemClick += delegate
+            {
+                PrintBarManager manager = Manager as PrintBarManager;
+                if (manager != null) manager.Execute(Command);
+            };
+        }
+
+        public PrintingSystemCommand Command { get; set; }
     }
 }

@@ -3,5 +3,7 @@
 namespace DevExpress.XtraPrinting.Preview
 {
     public partial class PrintBarManager : global::DevExpress.XtraBars.BarManager { }
+    public partial class PrintPreviewBarItem : global::DevExpress.XtraBars.BarButtonItem { }
     public partial class PrintPreviewFormEx : global::DevExpress.XtraEditors.XtraForm { }
+    public partial class PreviewBar : global::DevExpress.XtraBars.Bar { }
 }
