@@ -53,7 +53,7 @@ namespace Backend
         void Answer(HttpListenerContext context)
         {
             HttpListenerRequest v_Request = context.Request;
-            string v_Path = v_Request.Url.AbsolutePath.Trim('/');
+            string v_Path = Uri.UnescapeDataString(v_Request.Url.AbsolutePath).Trim('/');
             int v_Status = 200;
             string v_Type = "application/json; charset=utf-8";
             byte[] v_Body;
