@@ -52,6 +52,11 @@ namespace DevExpress.XtraPrinting.Control
         internal void PrintWithDialog()
         {
             if (printingSystem == null) return;
+            if (!PrintingSystem.HasPrinter)
+            {
+                printingSystem.Print(new System.Drawing.Printing.PrinterSettings());
+                return;
+            }
             using (PrintDialog dialog = new PrintDialog())
             {
                 dialog.UseEXDialog = true;

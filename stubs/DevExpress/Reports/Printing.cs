@@ -1,4 +1,5 @@
 // Stand-in for DevExpress XtraPrinting (no registry serves it): rendered pages, the printing system that holds them, printing and a plain PDF export.
+// Printing is a plain printer stand-in: where no printer is installed, a print writes its pages as a PDF into Printed/ beside the program.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -138,7 +139,13 @@ namespace DevExpress.XtraPrinting
             }
         }
 
-        /// <summary>Prints every page on the named printer (the default one when empty); without an installed printer nothing is printed.</summary>
+        /// <summary>The name of the report whose pages these are; it names the PDF of a print without a printer.</summary>
+        internal string DocumentName { get; set; }
+
+        /// <summary>True when this machine has a printer; without one a print writes a PDF and no print dialog is shown.</summary>
+        internal static bool HasPrinter { get { return PrinterSettings.InstalledPrinters.Count > 0; } }
+
+        /// <summary>Prints every page on the named printer (the default one when empty); without an installed printer the pages go to a PDF in Printed/.</summary>
         internal void Print(string printerName)
         {
             PrinterSettings settings = new PrinterSettings();
@@ -149,8 +156,13 @@ namespace DevExpress.XtraPrinting
 
         internal void Print(PrinterSettings settings)
         {
-            if (pages.Count == 0 || PrinterSettings.InstalledPrinters.Count == 0 || !settings.IsValid)
+            if (pages.Count == 0) return;
+            if (!HasPrinter)
+            {
+                PrintToFolder();
                 return;
+            }
+            if (!settings.IsValid) return;
             List<Page> list = new List<Page>(pages);
             int next = 0;
             using (PrintDocument doc = new PrintDocument())
@@ -169,6 +181,18 @@ namespace DevExpress.XtraPrinting
                 };
                 doc.Print();
             }
+        }
+
+        /// <summary>Writes the pages as a PDF into Printed/ beside the program, one file a print named by the report and the time; returns its path.</summary>
+        internal string PrintToFolder()
+        {
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Printed");
+            Directory.CreateDirectory(folder);
+            string name = string.IsNullOrEmpty(DocumentName) ? "Report" : DocumentName;
+            foreach (char c in Path.GetInvalidFileNameChars()) name = name.Replace(c, '_');
+            string path = Path.Combine(folder, name + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmss_fff") + ".pdf");
+            ExportToPdf(path);
+            return path;
         }
 
         /// <summary>Writes the pages as a PDF: each page an image at 150 dpi.</summary>

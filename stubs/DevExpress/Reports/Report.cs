@@ -149,6 +149,7 @@ namespace DevExpress.XtraReports.UI
             List<Page> pages = new ReportRenderer(this).Run(ctx => current = ctx);
             current = null;
             documentCreated = true;
+            PrintingSystem.DocumentName = string.IsNullOrEmpty(Name) ? GetType().Name : Name;
             PrintingSystem.Pages.Clear();
             PrintingSystem.Pages.AddRange(pages);
         }
@@ -205,10 +206,15 @@ namespace DevExpress.XtraReports.UI
 
         public void Print(string printerName) { report.Print(printerName); }
 
-        /// <summary>Asks for a printer and prints there; true when printed, false when the dialog was cancelled.</summary>
+        /// <summary>Asks for a printer and prints there; true when printed, false when the dialog was cancelled. Without a printer it prints with no dialog.</summary>
         public bool? PrintDialog()
         {
             report.EnsureDocument();
+            if (!PrintingSystem.HasPrinter)
+            {
+                report.PrintingSystem.Print(new PrinterSettings());
+                return true;
+            }
             using (PrintDialog dialog = new PrintDialog())
             {
                 dialog.UseEXDialog = true;
