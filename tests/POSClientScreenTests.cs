@@ -1,5 +1,7 @@
 // POSClient's ribbon screens and their prints, opened from the logged-in main window against the stand-in back end.
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Backend;
@@ -66,6 +68,42 @@ namespace Program.Tests
             Assert.Equal(from, report.Parameters["p_FromDate"].Value);
             Assert.Equal("SH001", Server.LastCall("pos", "WCF_Report_Fund")["a_ShopCode"]);
             Assert.Equal(from.ToString("dd/MM/yyyy"), Server.LastCall("pos", "WCF_Report_Fund")["a_FromDate"]);
+        }
+
+        [Fact]
+        public void GoodsReceiptSlipPrintedWithNoPrinterLeavesItsPagesAsPdf()
+        {
+            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
+            ribb.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), ribb, "RibbonForm1_Load");
+            ribb.Show();
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Printed");
+            if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            // The finished receipt's print opens the print centre, whose tab button prints the slip; any other dialog is closed.
+            // Each runs outside the tick: the timer does not tick again while its handler runs.
+            List<Form> handled = new List<Form>();
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null || handled.Contains(dialog)) return;
+                handled.Add(dialog);
+                dialog.BeginInvoke((Action)delegate
+                {
+                    if (dialog is POS015) Call(dialog, "btnPrint_Click", dialog, EventArgs.Empty);
+                    if (dialog is POS039) Call(dialog, "btnPrintEinv_Click", dialog.Controls.Find("1", true).Single(), EventArgs.Empty);
+                    dialog.Close();
+                });
+            };
+            timer.Start();
+            Call(ribb, "mnMuaHang_ItemClick", ribb, null);
+            POS016 search = ribb.MdiChildren.OfType<POS016>().Single();
+            Field<ComboBox>(search, "cboSearchType").SelectedValue = "2";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Call(search, "btnViewDetail_Click", search, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Single(Directory.GetFiles(folder, "StockInput_*.pdf"));
+            Assert.Equal("Phiếu nhập kho", Server.LastCall("pos", "WCF_Print_Log")["a_Desc"]);
         }
 
         [Fact]
