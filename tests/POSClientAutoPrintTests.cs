@@ -70,6 +70,10 @@ namespace Program.Tests
         {
             Ribb ribb = Relogin("10004", "pos321", dialog => dialog.Close());
             Assert.True(WaitFor(() => Field<BarItem>(ribb, "bar_Online").Visibility == BarItemVisibility.Always));
+            // No printer here: the receipt printed to the bill printer lands as a PDF in Printed/.
+            string printed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Printed");
+            Func<int> receipts = () => Directory.Exists(printed) ? Directory.GetFiles(printed, "HDDT_BienNhanTheCao_*.pdf").Length : 0;
+            int before = receipts();
 
             Call logged = Push("SH001", "10004", "PT0001");
             // Jobs are handled one after another: once the next job (another user's, logged and dropped) is logged, the first is done.
@@ -78,6 +82,7 @@ namespace Program.Tests
             Assert.Contains("PT0001", (string)logged["body"]);
             Assert.Equal("SH001", logged["shop_pos"]);
             Assert.Equal("10004", logged["user"]);
+            Assert.Equal(before + 1, receipts());
         }
     }
 }

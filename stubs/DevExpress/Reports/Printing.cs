@@ -149,7 +149,8 @@ namespace DevExpress.XtraPrinting
         internal void Print(string printerName)
         {
             PrinterSettings settings = new PrinterSettings();
-            if (!string.IsNullOrEmpty(printerName))
+            // Without an installed printer (Mono's PrinterName throws for an unknown one) the pages go to the folder.
+            if (!string.IsNullOrEmpty(printerName) && HasPrinter)
                 settings.PrinterName = printerName;
             Print(settings);
         }
