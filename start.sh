@@ -16,8 +16,11 @@ case "${1:-}" in
 esac
 dotnet build "$project" -nologo -v q -clp:ErrorsOnly
 dotnet build stubs/Backend/Backend.csproj -nologo -v q -clp:ErrorsOnly
+# The file server stand-in (stubs/FileServer: FTP and SFTP) runs on Debian's pyftpdlib and asyncssh.
+/usr/bin/python3 -c 'import pyftpdlib, asyncssh' 2>/dev/null || { apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq python3-pyftpdlib python3-asyncssh >/dev/null; }
 mono stubs/Backend/bin/Debug/net48/Backend.exe & BE=$!
-trap 'kill $BE 2>/dev/null' EXIT
+/usr/bin/python3 stubs/FileServer/fileserver.py & FS=$!
+trap 'kill $BE $FS 2>/dev/null' EXIT
 sleep 2
 echo "Log in as $user"
 # The program reads and writes its files (version.xml, data.xml, Notification.xml) in its own folder.

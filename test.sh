@@ -5,6 +5,8 @@ cd "$(dirname "$0")"
 if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
   apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb >/dev/null
 fi
+# A test starts the file server stand-in (stubs/FileServer), which runs on Debian's pyftpdlib and asyncssh.
+/usr/bin/python3 -c 'import pyftpdlib, asyncssh' 2>/dev/null || { apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq python3-pyftpdlib python3-asyncssh >/dev/null; }
 export MONO_IOMAP=all
 dotnet build Program.slnx -nologo -v q -clp:ErrorsOnly
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
