@@ -210,14 +210,14 @@ namespace POSClient.Form
 
         /// <summary>
         /// Checks whether a path lies at or under a base folder. Both sides are turned into full
-        /// paths, so ".." segments are resolved, and each gets exactly one trailing backslash.
+        /// paths, so ".." segments are resolved, and each gets exactly one trailing separator.
         /// Because of that, "C:\App\Mirae2" is not taken as inside "C:\App\Mirae", while the base
         /// folder itself counts as inside. The comparison ignores case, as Windows paths do.
         /// </summary>
         private static bool f_IsInsideFolder(string p_sBase, string p_sPath)
         {
-            string v_Base = Path.GetFullPath(p_sBase).TrimEnd('\\', '/') + "\\";
-            string v_Full = Path.GetFullPath(p_sPath).TrimEnd('\\', '/') + "\\";
+            string v_Base = Path.GetFullPath(p_sBase).TrimEnd('\\', '/') + Path.DirectorySeparatorChar;
+            string v_Full = Path.GetFullPath(p_sPath).TrimEnd('\\', '/') + Path.DirectorySeparatorChar;
             return v_Full.StartsWith(v_Base, StringComparison.OrdinalIgnoreCase);
         }
 
