@@ -1,5 +1,7 @@
 // POSClient's ribbon screens and their prints, opened from the logged-in main window against the stand-in back end.
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Backend;
@@ -156,6 +158,53 @@ namespace Program.Tests
 
             Assert.Equal(",4001", Server.LastCall("pos", "WCF_POS150_VanChuyen_Save")["p_Chuoi_SoYCDC"]);
             Assert.Equal("SH002", Server.LastCall("pos", "WCF_POS150_VanChuyen_Save")["p_ShopNhan"]);
+        }
+
+        [Fact]
+        public void OrderPictureGoesUpToTheFileServerAndVoucherPictureComesDown()
+        {
+            // The file server stand-in serves a copy of its folder; the screens reach it over SFTP (port 2222).
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(root, "stubs/FileServer"))) root = Path.GetDirectoryName(root);
+            string served = Path.Combine(Environment.CurrentDirectory, "served");
+            foreach (string file in Directory.GetFiles(Path.Combine(root, "stubs/FileServer/files"), "*", SearchOption.AllDirectories))
+            {
+                string copy = Path.Combine(served, file.Substring(root.Length + "/stubs/FileServer/files/".Length));
+                Directory.CreateDirectory(Path.GetDirectoryName(copy));
+                File.Copy(file, copy);
+            }
+            Process server = Process.Start(new ProcessStartInfo("/usr/bin/python3", "\"" + root + "/stubs/FileServer/fileserver.py\" \"" + served + "\"")
+                { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            server.BeginErrorReadLine();
+            Assert.StartsWith("File server", server.StandardOutput.ReadLine());
+            try
+            {
+                Relogin("10001", "pos123", dialog => dialog.Close());
+
+                // POS202: the picture picked for order 5002's ID card front goes to the order's folder.
+                string picture = Path.Combine(Environment.CurrentDirectory, "CMND.jpg");
+                new System.Drawing.Bitmap(4, 4).Save(picture, System.Drawing.Imaging.ImageFormat.Jpeg);
+                POS202 images = new POS202();
+                images.Show();
+                Field<Control>(images, "txtSONum").Text = "5002";
+                Call(images, "btnSearch_Click", images, EventArgs.Empty);
+                Field<GridView>(images, "gvResult").SetRowCellValue(0, "ImgPath_MtCMND", picture);
+                Call(images, "btnSend_Click", images, EventArgs.Empty);
+                Assert.Equal(File.ReadAllBytes(picture), File.ReadAllBytes(Path.Combine(served, "POS_TraGop/5002/CMND.jpg")));
+                Assert.Equal("5002/CMND.jpg", Server.LastCall("pos", "WCF_Update_ImgPath_TraGop")["a_ImgPath_MtCMND"]);
+
+                // POS234: the customer's voucher shows its item's picture, fetched from the server.
+                POS234 vouchers = new POS234();
+                vouchers.Show();
+                Field<Control>(vouchers, "txtPhone").Text = "0901000001";
+                Call(vouchers, "btnSearch_Click", vouchers, EventArgs.Empty);
+                Call(vouchers, "btnViewImageInline_Click", vouchers, EventArgs.Empty);
+                Assert.Equal(new System.Drawing.Size(200, 100), Field<PictureEdit>(vouchers, "picPreview").Image.Size);
+            }
+            finally
+            {
+                server.Kill();
+            }
         }
     }
 }
