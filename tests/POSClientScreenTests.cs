@@ -1,5 +1,8 @@
 // POSClient's ribbon screens and their prints, opened from the logged-in main window against the stand-in back end.
 using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Backend;
@@ -66,6 +69,45 @@ namespace Program.Tests
             Assert.Equal(from, report.Parameters["p_FromDate"].Value);
             Assert.Equal("SH001", Server.LastCall("pos", "WCF_Report_Fund")["a_ShopCode"]);
             Assert.Equal(from.ToString("dd/MM/yyyy"), Server.LastCall("pos", "WCF_Report_Fund")["a_FromDate"]);
+            // The print host's bar closes its window.
+            Field<DevExpress.XtraBars.BarItem>(preview, "printPreviewBarItemClose").PerformClick();
+            Assert.True(preview.IsDisposed);
+        }
+
+        [Fact]
+        public void GoodsReceiptSlipPrintedWithNoPrinterLeavesItsPagesAsPdf()
+        {
+            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
+            ribb.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), ribb, "RibbonForm1_Load");
+            ribb.Show();
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Printed");
+            if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            // The finished receipt's print opens the print centre, whose tab button prints the slip; any other dialog is closed.
+            // Each runs outside the tick: the timer does not tick again while its handler runs.
+            List<Form> handled = new List<Form>();
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null || handled.Contains(dialog)) return;
+                handled.Add(dialog);
+                dialog.BeginInvoke((Action)delegate
+                {
+                    if (dialog is POS015) Call(dialog, "btnPrint_Click", dialog, EventArgs.Empty);
+                    if (dialog is POS039) Call(dialog, "btnPrintEinv_Click", dialog.Controls.Find("1", true).Single(), EventArgs.Empty);
+                    dialog.Close();
+                });
+            };
+            timer.Start();
+            Call(ribb, "mnMuaHang_ItemClick", ribb, null);
+            POS016 search = ribb.MdiChildren.OfType<POS016>().Single();
+            Field<ComboBox>(search, "cboSearchType").SelectedValue = "2";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Call(search, "btnViewDetail_Click", search, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Single(Directory.GetFiles(folder, "StockInput_*.pdf"));
+            Assert.Equal("Phiếu nhập kho", Server.LastCall("pos", "WCF_Print_Log")["a_Desc"]);
         }
 
         [Fact]
@@ -218,6 +260,77 @@ namespace Program.Tests
             Assert.Equal(2, report.Pages.Count);
             Assert.Equal("Tran Thi Binh", Field<DevExpress.XtraReports.UI.XRLabel>(report, "lblHovaTen_UyQuyen").Text);
             Assert.Equal("TRAN THI BINH", Field<DevExpress.XtraReports.UI.XRLabel>(report, "lblHoVaTen_DoiChuKy").Text);
+        }
+
+        [Fact]
+        public void OrderPictureGoesUpToTheFileServerAndVoucherPictureComesDown()
+        {
+            // The file server stand-in serves a copy of its folder; the screens reach it over SFTP (port 2222).
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(root, "stubs/FileServer"))) root = Path.GetDirectoryName(root);
+            string served = Path.Combine(Environment.CurrentDirectory, "served");
+            foreach (string file in Directory.GetFiles(Path.Combine(root, "stubs/FileServer/files"), "*", SearchOption.AllDirectories))
+            {
+                string copy = Path.Combine(served, file.Substring(root.Length + "/stubs/FileServer/files/".Length));
+                Directory.CreateDirectory(Path.GetDirectoryName(copy));
+                File.Copy(file, copy);
+            }
+            Process server = Process.Start(new ProcessStartInfo("/usr/bin/python3", "\"" + root + "/stubs/FileServer/fileserver.py\" \"" + served + "\"")
+                { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            server.BeginErrorReadLine();
+            Assert.StartsWith("File server", server.StandardOutput.ReadLine());
+            try
+            {
+                Relogin("10001", "pos123", dialog => dialog.Close());
+
+                // POS202: the picture picked for order 5002's ID card front goes to the order's folder.
+                string picture = Path.Combine(Environment.CurrentDirectory, "CMND.jpg");
+                new System.Drawing.Bitmap(4, 4).Save(picture, System.Drawing.Imaging.ImageFormat.Jpeg);
+                POS202 images = new POS202();
+                images.Show();
+                Field<Control>(images, "txtSONum").Text = "5002";
+                Call(images, "btnSearch_Click", images, EventArgs.Empty);
+                Field<GridView>(images, "gvResult").SetRowCellValue(0, "ImgPath_MtCMND", picture);
+                Call(images, "btnSend_Click", images, EventArgs.Empty);
+                Assert.Equal(File.ReadAllBytes(picture), File.ReadAllBytes(Path.Combine(served, "POS_TraGop/5002/CMND.jpg")));
+                Assert.Equal("5002/CMND.jpg", Server.LastCall("pos", "WCF_Update_ImgPath_TraGop")["a_ImgPath_MtCMND"]);
+
+                // POS234: the customer's voucher shows its item's picture, fetched from the server.
+                POS234 vouchers = new POS234();
+                vouchers.Show();
+                Field<Control>(vouchers, "txtPhone").Text = "0901000001";
+                Call(vouchers, "btnSearch_Click", vouchers, EventArgs.Empty);
+                Call(vouchers, "btnViewImageInline_Click", vouchers, EventArgs.Empty);
+                Assert.Equal(new System.Drawing.Size(200, 100), Field<PictureEdit>(vouchers, "picPreview").Image.Size);
+            }
+            finally
+            {
+                server.Kill();
+            }
+        }
+
+        [Fact]
+        public void ImeiImportListsTheWorkbooksRowsAndItsUnknownProductAsAnError()
+        {
+            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
+            ribb.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), ribb, "RibbonForm1_Load");
+            ribb.Show();
+            Call(ribb, "mnImei_ItemClick", ribb, null);
+            POS085 screen = ribb.MdiChildren.OfType<POS085>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/IMei_Pattern.xlsx",
+                new object[] { 1, "356789012345671", "SP0001" }, new object[] { 2, "356789012345689", "SP9999" });
+            Call(screen, "sbtnImport_Click", screen, EventArgs.Empty);
+            while (Field<System.ComponentModel.BackgroundWorker>(screen, "_bw").IsBusy) Application.DoEvents();
+            File.Delete(book);
+
+            // The rows were sent with the import; the lists come from the later calls naming the batch's key.
+            GridView done = Field<GridView>(screen, "gvIMP"), failed = Field<GridView>(screen, "gvIMPErr");
+            Assert.Equal(1, done.RowCount);
+            Assert.Equal("356789012345671", done.GetRowCellValue(0, "Imei"));
+            Assert.Equal("Dien thoai A10", done.GetRowCellValue(0, "ItemName"));
+            Assert.Equal(1, failed.RowCount);
+            Assert.Equal("SP9999", failed.GetRowCellValue(0, "ItemCode"));
+            Assert.Equal("Ma SP khong ton tai", failed.GetRowCellValue(0, "ErrDesc"));
         }
     }
 }
