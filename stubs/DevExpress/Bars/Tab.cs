@@ -36,10 +36,12 @@ namespace DevExpress.XtraTab
             tabs.Dock = DockStyle.Fill;
             tabs.SelectedIndexChanged += delegate { if (syncing == 0) TakeSelection(); };
             tabs.MouseUp += OnTabsMouseUp;
-            Controls.Add(tabs);
+            base.Controls.Add(tabs);
         }
 
         public XtraTabPageCollection TabPages { get { return tabPages; } }
+        /// <summary>The pages, as the code walks a tab control's children (the WinForms tabs that show them are the base's one child).</summary>
+        public new XtraTabPageCollection Controls { get { return tabPages; } }
         public TabAppearances AppearancePage { get { return appearancePage; } }
         public AppearanceObject Appearance { get { return appearance; } }
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
