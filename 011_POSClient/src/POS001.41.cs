@@ -150,6 +150,7 @@ namespace POSClient
                 g_CusTaxCode = f_Col(h, "LicTradNum");
                 DateTime l_Date;
                 dtpSaleDate.Value = DateTime.TryParse(f_Col(h, "DocDate"), out l_Date) ? l_Date : DataUserLogin.s_CurrentDate;
+                g_ExDate = DateTime.TryParse(f_Col(h, "U_ExDate"), out l_Date) ? l_Date : dtpSaleDate.Value;
                 // The type combo raises its handler, which clears the lines unless the form is
                 // marked as not yet opened; the lines are loaded after it.
                 g_FormOpenned = false;

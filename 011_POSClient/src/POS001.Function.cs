@@ -311,7 +311,7 @@ namespace POSClient
             {
                 // A promotion item already on the order is not added again. The order is still
                 // marked unsaved and printing is disabled.
-                if (this.g_ListSODetail.Any(row => row.ItemCode.Equals(a_dt.Rows[0]["ItemCode"].ToString())))
+                if (this.g_ListSODetail.Any(row => a_dt.Rows[0]["ItemCode"].ToString().Equals(row.ItemCode)))
                 {
                     g_CheckSavedSO = false;
                     btnPrintSO.Enabled = false;
