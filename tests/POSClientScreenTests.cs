@@ -159,6 +159,64 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void SalePaidAndFinishedInThePrintCentrePrintsItsReceiptAsPdf()
+        {
+            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
+            ribb.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), ribb, "RibbonForm1_Load");
+            ribb.Show();
+            string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Printed");
+            if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            // Customer 100001 and the first IMEI as the order takes them; the payment dialog takes the cash it proposes; the print
+            // centre finishes the order and its receipt tab's button prints; any other dialog is closed.
+            List<Form> handled = new List<Form>();
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null || handled.Contains(dialog)) return;
+                handled.Add(dialog);
+                dialog.BeginInvoke((Action)delegate
+                {
+                    try
+                    {
+                        if (dialog is POS002)
+                        {
+                            Field<Control>(dialog, "txtPhone").Text = "0901234567";
+                            Call(dialog, "btnSearch_Click", dialog, EventArgs.Empty);
+                            Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+                        }
+                        else if (dialog is POS020) Call(dialog, "btnOK_Click", dialog, EventArgs.Empty);
+                        else if (dialog is POS083) Call(dialog, "simpleButton1_Click", dialog, EventArgs.Empty);
+                        else if (dialog is POS039)
+                        {
+                            Call(dialog, "f_Finish");
+                            Control tab = Field<DevExpress.XtraTab.XtraTabControl>(dialog, "xtraTabControl").TabPages.Single();
+                            Call(dialog, "btnPrintEinv_Click", tab.Controls.OfType<Panel>().Single(p => "btn".Equals(p.Tag)).Controls[0], EventArgs.Empty);
+                        }
+                    }
+                    finally
+                    {
+                        if (dialog.Visible) dialog.Close();
+                    }
+                });
+            };
+            timer.Start();
+            Call(ribb, "mnBanHang_ItemClick", ribb, null);
+            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            lines.ShowEditor();
+            ((ButtonEdit)lines.ActiveEditor).Text = "SP0001";
+            Call(order, "repositoryItemButtonEdit6_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
+            Call(order, "btnPrintSO_Click", order, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Đã hoàn tất đơn hàng"));
+            Assert.Single(Directory.GetFiles(folder, "HDDT_BienNhanThanhToan_*.pdf"));
+            Assert.Equal("Biên nhận thanh toán", Server.LastCall("pos", "WCF_Print_Log")["a_Desc"]);
+        }
+
+        [Fact]
         public void TransportSlipOrderListsTheLinesOfTheSlipsRequests()
         {
             Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
