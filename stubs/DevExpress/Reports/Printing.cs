@@ -184,8 +184,8 @@ namespace DevExpress.XtraPrinting
             }
         }
 
-        /// <summary>Writes the pages as a PDF into Printed/ beside the program, one file a print named by the report and the time; returns its path.</summary>
-        internal string PrintToFolder()
+        /// <summary>Writes the pages as a PDF into Printed/ beside the program, one file a print named by the report and the time.</summary>
+        internal void PrintToFolder()
         {
             string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Printed");
             Directory.CreateDirectory(folder);
@@ -193,7 +193,6 @@ namespace DevExpress.XtraPrinting
             foreach (char c in Path.GetInvalidFileNameChars()) name = name.Replace(c, '_');
             string path = Path.Combine(folder, name + "_" + DateTime.Now.ToString("yyyyMMdd_HHmmss_fff") + ".pdf");
             ExportToPdf(path);
-            return path;
         }
 
         /// <summary>Writes the pages as a PDF: each page an image at 150 dpi.</summary>
