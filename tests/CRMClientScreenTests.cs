@@ -154,6 +154,8 @@ namespace Program.Tests
                     for (int c = 0; c < rows[r].Length; c++) package.Workbook.Worksheets[1].Cells[r + 2, c + 1].Value = rows[r][c];
                 package.Save();
             }
+            // Mono's file dialog first opens in the user's Desktop (until it has a last folder): a fresh machine has none.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory, Environment.SpecialFolderOption.DoNotVerify));
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
