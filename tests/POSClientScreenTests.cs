@@ -390,5 +390,29 @@ namespace Program.Tests
             Assert.Equal("SP9999", failed.GetRowCellValue(0, "ItemCode"));
             Assert.Equal("Ma SP khong ton tai", failed.GetRowCellValue(0, "ErrDesc"));
         }
+
+        [Fact]
+        public void ExchangeBlockImportListsTheWorkbooksRowsAndMarksItsUnknownItem()
+        {
+            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
+            ribb.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), ribb, "RibbonForm1_Load");
+            ribb.Show();
+            Call(ribb, "mnChanDoiTra_ItemClick", ribb, null);
+            POS125 screen = ribb.MdiChildren.OfType<POS125>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/ChanDoiTra_Import.xlsx",
+                new object[] { 1, 1, 101, 11, "SP0001", null, "SH001-01", 0, 5000000, "2026-12-20", "2026-12-31" },
+                new object[] { 2, 2, 201, 12, "SP0002", null, "SH001-01", 0, 1000000, "2026-12-20", "2026-12-31" },
+                new object[] { 3, 1, 101, 11, "SP9999", null, "SH001-01", 0, 3000000, "2026-12-20", "2026-12-31" });
+            Call(screen, "btnImport_Click", screen, EventArgs.Empty);
+            File.Delete(book);
+
+            GridView rows = Field<GridView>(screen, "gvDetails");
+            Assert.Equal(3, rows.RowCount);
+            Assert.Equal("Dien thoai A10", rows.GetRowCellValue(0, "ItemName"));
+            Assert.Equal("SP9999", rows.GetRowCellValue(2, "ItemCode"));
+            Assert.Equal("Mã hàng không tồn tại", rows.GetRowCellValue(2, "ErrMess"));
+            Assert.True(Field<DevExpress.XtraGrid.Columns.GridColumn>(screen, "cErrMess").Visible);
+            Assert.Equal(3, ((System.Data.DataTable)Server.LastCall("pos", "WCF_ChanDoiTra_Import")["p_dt"]).Rows.Count);
+        }
     }
 }

@@ -226,12 +226,10 @@ namespace POSClient.Form
 
                         break;
                 }
-                var sb = new StringBuilder();
-                l_connectstring = sb.AppendFormat("{0},{1}", l_connectstring, dirName).ToString();
                 using (var cnn = new OleDbConnection(l_connectstring))
                 {
                     cnn.Open();
-                    string sheetName = cnn.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null).Rows[0]["Sheet1$"].ToString();
+                    string sheetName = cnn.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, null).Rows[0]["TABLE_NAME"].ToString();
                     var dt = new DataTable("ImportChanDoiTra");
                     // HDR=YES makes the first sheet row the column names, so the sheet must have
                     // an STT column. Rows with an empty STT are skipped, which lets trailing blank
