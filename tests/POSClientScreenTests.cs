@@ -34,7 +34,7 @@ namespace Program.Tests
             ribb.Show();
             Call(ribb, "mnSearchSO_ItemClick", ribb, null);
             POS007 search = ribb.MdiChildren.OfType<POS007>().Single();
-            Field<Control>(search, "txtCardCode").Text = "KH0001";
+            Field<Control>(search, "txtCardCode").Text = "100101";
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
 
             GridView view = Field<GridView>(search, "gvSOResult");
