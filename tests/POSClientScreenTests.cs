@@ -390,5 +390,27 @@ namespace Program.Tests
             Assert.Equal("SP9999", failed.GetRowCellValue(0, "ItemCode"));
             Assert.Equal("Ma SP khong ton tai", failed.GetRowCellValue(0, "ErrDesc"));
         }
+
+        [Fact]
+        public void PaymentCollectionShowsItsTabsAndItsSearchListsTheShopsOrdersToCollect()
+        {
+            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
+            ribb.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), ribb, "RibbonForm1_Load");
+            ribb.Show();
+            Call(ribb, "mnPayment_ItemClick", ribb, null);
+            POS037 screen = ribb.MdiChildren.OfType<POS037>().Single();
+            Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+
+            // The first tab is shown, its order list inside the page.
+            Control page = Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtcThuTien").SelectedTabPage;
+            Control list = Field<Control>(screen, "gcSoHeader");
+            Assert.Equal("Thu tiền đơn hàng", page.Text);
+            Assert.True(page.ClientRectangle.Contains(page.RectangleToClient(list.RectangleToScreen(list.ClientRectangle))));
+            GridView view = Field<GridView>(screen, "gvSOHeader");
+            Assert.Equal(2, view.RowCount);
+            Assert.Equal("7102", view.GetRowCellValue(1, "DocNum"));
+            Assert.Equal(12990000d, view.GetRowCellValue(1, "LackPrice"));
+            Assert.Equal("SH001", Server.LastCall("pos", "WCF_COMMOND_SearchSO_ForPayment")["a_ShopCode"]);
+        }
     }
 }
