@@ -194,7 +194,7 @@ namespace Backend
 
         /// <summary>
         /// Keeps, in every table, the rows whose columns named like an argument (a_/p_ aside, case
-        /// ignored, leading _ too) hold its value. An empty argument matches every row, and so does 0 or -1 when no
+        /// ignored, leading _ too) hold its value. An empty argument matches every row, and so does 0, -1 or A (a combo's "all" entry) when no
         /// row holds it; a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value, but only when no row matches exactly. Date columns choose no rows.
         /// </summary>
         public static DataSet Filter(DataSet data, string[] names, object[] args)
@@ -208,7 +208,7 @@ namespace Backend
                     if (!(args[i] is string || args[i] is bool || args[i] is decimal || (args[i] != null && args[i].GetType().IsPrimitive))) continue;
                     string v_Value = Convert.ToString(args[i], CultureInfo.InvariantCulture).Trim();
                     DataColumn v_Col = Column(v_Table, names[i]);
-                    if ((v_Value == "0" || v_Value == "-1") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Any(r => new[] { v_Value, "*" }.Contains(Convert.ToString(r[v_Col], CultureInfo.InvariantCulture).Trim()))) continue;
+                    if ((v_Value == "0" || v_Value == "-1" || v_Value == "A") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Any(r => new[] { v_Value, "*" }.Contains(Convert.ToString(r[v_Col], CultureInfo.InvariantCulture).Trim()))) continue;
                     if (v_Value.Length > 0 && v_Col != null && v_Col.DataType != typeof(DateTime)) v_Filters.Add(new KeyValuePair<DataColumn, string>(v_Col, v_Value));
                 }
                 List<DataRow> v_Exact = new List<DataRow>(), v_Wild = new List<DataRow>();
