@@ -114,9 +114,10 @@ namespace Backend
             foreach (DataTable v_Table in data.Tables.Cast<DataTable>().ToList())
             {
                 data.Tables.Remove(v_Table);
-                DataTable v_Sent = sent.FirstOrDefault(t => v_Table.Columns.Cast<DataColumn>().Any(c => t.Columns.Contains(c.ColumnName) && v_Table.Rows.Cast<DataRow>().Any(r => Held(r[c]) == "*")));
+                List<DataColumn> v_Starred = v_Table.Columns.Cast<DataColumn>().Where(c => v_Table.Rows.Cast<DataRow>().Any(r => Held(r[c]) == "*")).ToList();
+                DataTable v_Sent = sent.FirstOrDefault(t => v_Starred.Any(c => t.Columns.Contains(c.ColumnName)));
                 if (v_Sent == null) { v_Answer.Tables.Add(v_Table); continue; }
-                List<DataColumn> v_Items = v_Table.Columns.Cast<DataColumn>().Where(c => v_Sent.Columns.Contains(c.ColumnName) && v_Table.Rows.Cast<DataRow>().Any(r => Held(r[c]) == "*")).ToList();
+                List<DataColumn> v_Items = v_Starred.Where(c => v_Sent.Columns.Contains(c.ColumnName)).ToList();
                 List<DataRow> v_Known = v_Table.Rows.Cast<DataRow>().Where(r => v_Items.All(c => Held(r[c]) != "*")).ToList();
                 DataRow v_Error = v_Table.Rows.Cast<DataRow>().First(r => v_Items.Any(c => Held(r[c]) == "*"));
                 DataTable v_Rows = new DataTable(v_Table.TableName);
@@ -208,7 +209,7 @@ namespace Backend
                     if (!(args[i] is string || args[i] is bool || args[i] is decimal || (args[i] != null && args[i].GetType().IsPrimitive))) continue;
                     string v_Value = Convert.ToString(args[i], CultureInfo.InvariantCulture).Trim();
                     DataColumn v_Col = Column(v_Table, names[i]);
-                    if ((v_Value == "0" || v_Value == "-1" || v_Value == "A") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Any(r => new[] { v_Value, "*" }.Contains(Convert.ToString(r[v_Col], CultureInfo.InvariantCulture).Trim()))) continue;
+                    if ((v_Value == "0" || v_Value == "-1" || v_Value == "A") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Any(r => new[] { v_Value, "*" }.Contains(Held(r[v_Col])))) continue;
                     if (v_Value.Length > 0 && v_Col != null && v_Col.DataType != typeof(DateTime)) v_Filters.Add(new KeyValuePair<DataColumn, string>(v_Col, v_Value));
                 }
                 List<DataRow> v_Exact = new List<DataRow>(), v_Wild = new List<DataRow>();
@@ -217,7 +218,7 @@ namespace Backend
                     bool v_Ok = true, v_IsWild = false;
                     foreach (KeyValuePair<DataColumn, string> v_Filter in v_Filters)
                     {
-                        string v_Held = Convert.ToString(v_Row[v_Filter.Key], CultureInfo.InvariantCulture).Trim();
+                        string v_Held = Held(v_Row[v_Filter.Key]);
                         if (v_Held == "*") v_IsWild = true;
                         else if (!v_Filter.Value.Split(',').Any(v => string.Equals(v_Held, v.Trim(), StringComparison.OrdinalIgnoreCase)) && !string.Equals(v_Held, v_Filter.Value, StringComparison.OrdinalIgnoreCase)) v_Ok = false;
                     }

@@ -209,7 +209,6 @@ namespace POSClient.Form
 
                 gcDetails.DataSource = null;
                 gcDetails.RefreshDataSource();
-                string dirName = System.IO.Path.GetDirectoryName(browse.FileName);
                 string extension = System.IO.Path.GetExtension(browse.FileName);
                 switch (extension)
                 {
