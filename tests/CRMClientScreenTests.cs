@@ -182,8 +182,7 @@ namespace Program.Tests
         [Fact]
         public void InternalTicketImportSavesTheWorkbooksRowsAndMarksAnUnknownProduct()
         {
-            SignIn("20002", "crm456", dialog => { if (dialog.Name == "frmChonChucDanhKiemNhiem") Field<SimpleButton>(dialog, "btnChon").PerformClick(); else dialog.Close(); });
-            Field<BarItem>(Application.OpenForms.OfType<MainForm>().Single(), "btnImportPhieuNoiBo").PerformClick();
+            Field<BarItem>(SignInDispatcher(), "btnImportPhieuNoiBo").PerformClick();
             frmImportPhieuNoiBo screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmImportPhieuNoiBo>().Single();
             string book = Workbook("crm/Download/PhieuNoiBo.xlsx",
                 new object[] { 1, "356789012345678", "00123456", "Dien thoai A", "SH001", "Nguyen Van A", "20001", "Khong len nguon", 1, "" },

@@ -25,13 +25,19 @@ namespace Program.Tests
             g_Start.Dispose();
         }
 
+        /// <summary>Logs the user in and shows the main window; its Load is dropped first, as it would run the start (the relogin) again.</summary>
+        static Ribb ShownMainWindow(string user, string password)
+        {
+            Ribb ribb = Relogin(user, password, dialog => dialog.Close());
+            ribb.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), ribb, "RibbonForm1_Load");
+            ribb.Show();
+            return ribb;
+        }
+
         [Fact]
         public void SalesOrderSearchListsTheTypedCustomersOrdersOfTheShop()
         {
-            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
-            // The main window shows once its start (the relogin above) has run; its Load would run the start again.
-            ribb.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), ribb, "RibbonForm1_Load");
-            ribb.Show();
+            Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnSearchSO_ItemClick", ribb, null);
             POS007 search = ribb.MdiChildren.OfType<POS007>().Single();
             Field<Control>(search, "txtCardCode").Text = "100101";
@@ -77,9 +83,7 @@ namespace Program.Tests
         [Fact]
         public void GoodsReceiptSlipPrintedWithNoPrinterLeavesItsPagesAsPdf()
         {
-            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
-            ribb.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), ribb, "RibbonForm1_Load");
-            ribb.Show();
+            Ribb ribb = ShownMainWindow("10001", "pos123");
             string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Printed");
             if (Directory.Exists(folder)) Directory.Delete(folder, true);
             // The finished receipt's print opens the print centre, whose tab button prints the slip; any other dialog is closed.
@@ -113,9 +117,7 @@ namespace Program.Tests
         [Fact]
         public void NewSalesOrderTakesTheTypedItemsPickedImeiAndSavesTheLine()
         {
-            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
-            ribb.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), ribb, "RibbonForm1_Load");
-            ribb.Show();
+            Ribb ribb = ShownMainWindow("10001", "pos123");
             // The customer dialog finds 100001 by phone and takes it; the IMEI picker takes its first (oldest) row.
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
@@ -162,9 +164,7 @@ namespace Program.Tests
         [Fact]
         public void SalePaidAndFinishedInThePrintCentrePrintsItsReceiptAsPdf()
         {
-            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
-            ribb.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), ribb, "RibbonForm1_Load");
-            ribb.Show();
+            Ribb ribb = ShownMainWindow("10001", "pos123");
             string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Printed");
             if (Directory.Exists(folder)) Directory.Delete(folder, true);
             // Customer 100001 and the first IMEI as the order takes them; the payment dialog takes the cash it proposes; the print
@@ -261,9 +261,7 @@ namespace Program.Tests
         [Fact]
         public void VinamilkOrderFromItsOwnItemSavesTheScannedLine()
         {
-            Ribb ribb = Relogin("10003", "pos789", dialog => dialog.Close());
-            ribb.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), ribb, "RibbonForm1_Load");
-            ribb.Show();
+            Ribb ribb = ShownMainWindow("10003", "pos789");
             // The customer dialog finds 100001 by phone and takes it; the line is scanned by its barcode.
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
@@ -370,9 +368,7 @@ namespace Program.Tests
         [Fact]
         public void ImeiImportListsTheWorkbooksRowsAndItsUnknownProductAsAnError()
         {
-            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
-            ribb.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), ribb, "RibbonForm1_Load");
-            ribb.Show();
+            Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnImei_ItemClick", ribb, null);
             POS085 screen = ribb.MdiChildren.OfType<POS085>().Single();
             string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/IMei_Pattern.xlsx",
@@ -394,9 +390,7 @@ namespace Program.Tests
         [Fact]
         public void ExchangeBlockImportListsTheWorkbooksRowsAndMarksItsUnknownItem()
         {
-            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
-            ribb.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), ribb, "RibbonForm1_Load");
-            ribb.Show();
+            Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnChanDoiTra_ItemClick", ribb, null);
             POS125 screen = ribb.MdiChildren.OfType<POS125>().Single();
             string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/ChanDoiTra_Import.xlsx",
@@ -418,9 +412,7 @@ namespace Program.Tests
         [Fact]
         public void PaymentCollectionShowsItsTabsAndItsSearchListsTheShopsOrdersToCollect()
         {
-            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
-            ribb.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), ribb, "RibbonForm1_Load");
-            ribb.Show();
+            Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnPayment_ItemClick", ribb, null);
             POS037 screen = ribb.MdiChildren.OfType<POS037>().Single();
             Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
