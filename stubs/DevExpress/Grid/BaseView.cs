@@ -80,7 +80,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal HashSet<int> Selected = new HashSet<int>();
         internal Dictionary<object, Dictionary<GridColumn, object>> unbound = new Dictionary<object, Dictionary<GridColumn, object>>();
         internal Dictionary<GridColumn, string> ColumnErrors = new Dictionary<GridColumn, string>();
-        private int updating;
+        internal int updating;
 
         public ColumnView()
         {

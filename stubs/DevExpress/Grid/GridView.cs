@@ -316,18 +316,24 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (StyleFormatCondition condition in FormatConditions)
                 if (condition.Column != null && (condition.ApplyToRow || condition.Column == column) && condition.Matches(GetRowCellValue(rowHandle, condition.Column)))
                     Apply(condition.Appearance, style);
-            if (RowStyle != null)
+            // A handler's own BeginDataUpdate/EndDataUpdate reloads no rows while a cell is painted (each reload would paint the cells again).
+            updating++;
+            try
             {
-                RowStyleEventArgs e = new RowStyleEventArgs(rowHandle, new AppearanceObject());
-                RowStyle(this, e);
-                Apply(e.Appearance, style);
+                if (RowStyle != null)
+                {
+                    RowStyleEventArgs e = new RowStyleEventArgs(rowHandle, new AppearanceObject());
+                    RowStyle(this, e);
+                    Apply(e.Appearance, style);
+                }
+                if (RowCellStyle != null)
+                {
+                    RowCellStyleEventArgs e = new RowCellStyleEventArgs(rowHandle, column, new AppearanceObject());
+                    RowCellStyle(this, e);
+                    Apply(e.Appearance, style);
+                }
             }
-            if (RowCellStyle != null)
-            {
-                RowCellStyleEventArgs e = new RowCellStyleEventArgs(rowHandle, column, new AppearanceObject());
-                RowCellStyle(this, e);
-                Apply(e.Appearance, style);
-            }
+            finally { updating--; }
         }
 
         private static void Apply(AppearanceObject appearance, DataGridViewCellStyle style)
