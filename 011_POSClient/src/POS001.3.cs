@@ -179,7 +179,7 @@ namespace POSClient
                                     // When rows repeat an ItemCode, as split single-unit lines do,
                                     // the last such row sets Inventory, LocationCode and
                                     // ConfirmBook for all of those lines.
-                                    foreach (DTO_SaleOrderDetail l_Item_Temp in g_ListSODetail.Where(r => (r.ItemCode.Equals(l_dtBook.Rows[i]["ItemCode"].ToString()))))
+                                    foreach (DTO_SaleOrderDetail l_Item_Temp in g_ListSODetail.Where(r => (l_dtBook.Rows[i]["ItemCode"].ToString().Equals(r.ItemCode))))
                                     {
                                         l_Item = l_Item_Temp;
                                         // Quantity and ConfirmBook must parse as int. A failure
@@ -240,7 +240,7 @@ namespace POSClient
                                 DTO_SaleOrderDetail l_Item;
                                 for (int i = 0; i < l_dtBook.Rows.Count; i++)
                                 {
-                                    foreach (DTO_SaleOrderDetail l_Item_Temp in g_ListSODetail.Where(r => (r.ItemCode.Equals(l_dtBook.Rows[i]["ItemCode"].ToString()))))
+                                    foreach (DTO_SaleOrderDetail l_Item_Temp in g_ListSODetail.Where(r => (l_dtBook.Rows[i]["ItemCode"].ToString().Equals(r.ItemCode))))
                                     {
                                         l_Item = l_Item_Temp;
                                         l_Item.Inventory = int.Parse(l_dtBook.Rows[i]["Quantity"].ToString());
@@ -291,7 +291,7 @@ namespace POSClient
                                 DTO_SaleOrderDetail l_Item;
                                 for (int i = 0; i < l_dtBook.Rows.Count; i++)
                                 {
-                                    foreach (DTO_SaleOrderDetail l_Item_Temp in g_ListSODetail.Where(r => (r.ItemCode.Equals(l_dtBook.Rows[i]["ItemCode"].ToString()))))
+                                    foreach (DTO_SaleOrderDetail l_Item_Temp in g_ListSODetail.Where(r => (l_dtBook.Rows[i]["ItemCode"].ToString().Equals(r.ItemCode))))
                                     {
                                         l_Item = l_Item_Temp;
                                         l_Item.Inventory = int.Parse(l_dtBook.Rows[i]["Quantity"].ToString());
