@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Backend;
 using CRMClient;
+using CRMClient.Class;
 using CRMClient.Form.BraneRel;
 using CRMClient.Form.Delivery;
 using DevExpress.XtraBars;
@@ -143,6 +144,84 @@ namespace Program.Tests
             Assert.Equal("100241", Field<LabelControl>(ticket, "lblSoPhieuBH").Text);
         }
 
+        [Fact]
+        public void CustomerTicketSavedWithItsPhotosOpensWithWhatWasTypedAndGivesThePhotosBack()
+        {
+            MainForm main = SignInDispatcher();
+            Server.FileDir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            string front = Path.Combine(Server.FileDir, "mat_truoc.jpg"), back = Path.Combine(Server.FileDir, "mat_sau.jpg");
+            Directory.CreateDirectory(Server.FileDir);
+            new Bitmap(4, 4).Save(front, System.Drawing.Imaging.ImageFormat.Jpeg);
+            new Bitmap(8, 8).Save(back, System.Drawing.Imaging.ImageFormat.Jpeg);
+            Directory.CreateDirectory(UltilEffect.GetDownloadsPath());
+            // The ticket's steps typed in turn; Hoàn Thành asks for photos (two at least), both are attached; the receipt it then shows is closed.
+            string number = null;
+            List<Form> handled = new List<Form>();
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (number != null || dialog == null || handled.Contains(dialog) || dialog.GetType().Namespace == "System.Windows.Forms") return;
+                handled.Add(dialog);
+                dialog.BeginInvoke((Action)delegate
+                {
+                    if (dialog is TaoPhieuBaoHanh)
+                    {
+                        TextEdit imei = Field<TextEdit>(dialog, "txtImei");
+                        imei.Text = "356789012345705";
+                        typeof(TaoPhieuBaoHanh).GetMethod("txtImei_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { imei, new KeyEventArgs(Keys.Enter) });
+                        Field<TextEdit>(dialog, "txtTenKhachHang").Text = "Nguyen Van Tam";
+                        Field<TextEdit>(dialog, "txtSoDienThoaiKhachHang").Text = "0912345678";
+                        Field<SimpleButton>(dialog, "btnNext").PerformClick();
+                        Field<SimpleButton>(dialog, "btnNext").PerformClick();
+                        Field<MemoEdit>(dialog, "txtMoTaLoi").Text = "Khong len nguon";
+                        Field<SimpleButton>(dialog, "btnNext").PerformClick();
+                        number = Field<LabelControl>(dialog, "lblSoPhieuBH").Text;
+                        dialog.Close();
+                    }
+                    else if (dialog is FormDinhKemFile)
+                    {
+                        Pick("\"" + front + "\" \"" + back + "\"");
+                        Field<SimpleButton>(dialog, "btnDinhKemFile").PerformClick();
+                        Field<SimpleButton>(dialog, "btnDong").PerformClick();
+                    }
+                    else dialog.Close();
+                });
+            };
+            timer.Start();
+            Field<BarItem>(main, "btnCreateWarranty").PerformClick();
+
+            // The ticket opened from the header's box; its attachment list downloads the first photo into Downloads.
+            frmQuanLyPhieuBaoHanh ticket = SearchTicket(main, number);
+            Assert.Equal("Khong len nguon", Field<MemoEdit>(ticket, "txtMoTaLoi").Text);
+            Assert.Equal("Nguyen Van Tam", Field<TextEdit>(ticket, "txtTenNguoiLienHe").Text);
+            Assert.Equal("0912345678", Field<TextEdit>(ticket, "txtSoDienThoaiLienhe").Text);
+            string name = null;
+            timer.Tick += delegate
+            {
+                FormDinhKemFile files = Application.OpenForms.OfType<FormDinhKemFile>().FirstOrDefault(f => f.Visible);
+                if (files == null || handled.Contains(files)) return;
+                handled.Add(files);
+                files.BeginInvoke((Action)delegate
+                {
+                    DevExpress.XtraGrid.Views.Grid.GridView list = Field<DevExpress.XtraGrid.Views.Grid.GridView>(files, "gvQuanLyFile");
+                    name = (string)list.GetRowCellValue(0, "TenFileMaHoa");
+
+                    typeof(FormDinhKemFile).GetMethod("gvQuanLyFile_RowCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(files,
+                        new object[] { list, new DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(files, "colTenFile")) });
+                    files.Close();
+                });
+            };
+            typeof(frmQuanLyPhieuBaoHanh).GetMethod("hleDinhKemFile_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { ticket, EventArgs.Empty });
+            timer.Stop();
+
+            Call upload = Server.LastCall("crm", "WCF_UploadImgSELLENO");
+            string saved = Path.Combine(UltilEffect.GetDownloadsPath(), name);
+            Assert.Equal(Convert.FromBase64String(((string[])upload["a_stringFile"])[Array.IndexOf((string[])upload["a_FileName"], name)]), File.ReadAllBytes(saved));
+            File.Delete(saved);
+            Directory.Delete(Server.FileDir, true);
+        }
+
         /// <summary>A workbook made from a template of the download folder, its rows under the header; the file dialog that opens next is given its path.</summary>
         internal static string Workbook(string template, params object[][] rows)
         {
@@ -154,6 +233,13 @@ namespace Program.Tests
                     for (int c = 0; c < rows[r].Length; c++) package.Workbook.Worksheets[1].Cells[r + 2, c + 1].Value = rows[r][c];
                 package.Save();
             }
+            Pick(book);
+            return book;
+        }
+
+        /// <summary>The file dialog that opens next is given the path.</summary>
+        static void Pick(string path)
+        {
             // Mono's file dialog first opens in the user's Desktop (until it has a last folder): a fresh machine has none.
             Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory, Environment.SpecialFolderOption.DoNotVerify));
             Timer timer = new Timer { Interval = 200 };
@@ -163,11 +249,10 @@ namespace Program.Tests
                 List<Control> controls = dialog == null ? new List<Control>() : Controls(dialog).ToList();
                 if (!controls.OfType<Button>().Any(b => b.Text.Contains("Open"))) return;
                 timer.Stop();
-                controls.OfType<ComboBox>().First(b => b.DropDownStyle == ComboBoxStyle.DropDown).Text = book;
+                controls.OfType<ComboBox>().First(b => b.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 controls.OfType<Button>().First(b => b.Text.Contains("Open")).PerformClick();
             };
             timer.Start();
-            return book;
         }
 
         static IEnumerable<Control> Controls(Control parent)

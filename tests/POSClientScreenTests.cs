@@ -157,8 +157,49 @@ namespace Program.Tests
             Assert.Equal("SP0001", saved["ItemCode"]);
             Assert.Equal("IMEI0002", saved["Serial"]);
             Assert.Equal("12990000", saved["TotalPrice"]);
-            Assert.Equal("5003", Field<Control>(order, "txtSONum").Text);
+            Assert.Equal(Server.LastCall("pos", "WCF_InsertSODetail_New")["DocEntry"].ToString(), Field<Control>(order, "txtSONum").Text);
             Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Lưu đơn hàng thành công"));
+        }
+
+        [Fact]
+        public void SavedOrderReloadsAsTheNewOrderHoldingTheTypedLineAndNoOtherItemsPromotion()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // The customer dialog finds 100001 by phone and takes it; a promotion picker would be noted and closed.
+            bool offered = false;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                if (dialog is POS002)
+                {
+                    Field<Control>(dialog, "txtPhone").Text = "0901234567";
+                    Call(dialog, "btnSearch_Click", dialog, EventArgs.Empty);
+                    Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+                }
+                offered |= dialog is POS006;
+                if (dialog.Visible) dialog.Close();
+                timer.Start();
+            };
+            timer.Start();
+            Call(ribb, "mnBanHang_ItemClick", ribb, null);
+            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            lines.ShowEditor();
+            ((ButtonEdit)lines.ActiveEditor).Text = "SP0002";
+            Call(order, "repositoryItemButtonEdit6_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
+            timer.Stop();
+
+            // The screen is reloaded from the back end (f_SetForm_FromPOS007): the order it answers is the one saved.
+            Assert.Equal("SP0002", lines.GetRowCellValue(0, "ItemCode"));
+            Assert.Equal("Op lung A10", lines.GetRowCellValue(0, "ItemName"));
+            Assert.Equal(220000d.ToString("N2"), Field<Control>(order, "txtPriceAfterTax").Text);
+            Assert.Equal(Server.LastCall("pos", "WCF_COMMOND_SearchSODetail")["a_DocNum"].ToString(), Field<Control>(order, "txtSONum").Text);
+            Assert.NotEqual("5003", Field<Control>(order, "txtSONum").Text);
+            Assert.False(offered);
         }
 
         [Fact]

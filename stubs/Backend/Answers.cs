@@ -1,4 +1,4 @@
-// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments; ref/out arguments take the first row's values; an import gets back the rows it sent, filled from it.
+// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments; ref/out arguments take the first row's values; an import gets back the rows it sent, filled from it; a new document's save is kept, and later calls naming its number are answered with it; the photo upload keeps its files in the file server's folder.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -63,11 +63,14 @@ namespace Backend
                 }
                 return JsonConvert.SerializeObject(Procedure(service, v_Proc, v_ParamNames, v_ParamValues) ?? new DataSet());
             }
+            if (op == "WCF_DownloadImgSELLENO") return Photo(Convert.ToString(v_Args[v_Names.IndexOf("a_LinkFile")]), null);
             object[] v_Keys = v_Args.ToArray();
             foreach (int v_Output in v_Outputs) v_Keys[v_Output] = null;
             List<DataTable> v_Sent = Batch(service, v_Names, v_Args, null);
-            DataSet v_Data = Filter(Items(Load(service, op) as DataSet, v_Sent), v_Names.ToArray(), v_Keys);
+            DataSet v_Data = Read(service, op, v_Names, v_Args, v_Sent, v_Keys);
             Batch(service, v_Names, v_Args, v_Data);
+            if (op == "WCF_UploadImgSELLENO" && v_Data != null)
+                for (int i = 0; i < v_Data.Tables[0].Rows.Count; i++) Photo(Convert.ToString(v_Data.Tables[0].Rows[i]["LinkFile"]), ((string[])v_Args[v_Names.IndexOf("a_stringFile")])[i]);
             DataTable v_First = v_Data != null && v_Data.Tables.Count > 0 ? v_Data.Tables[0] : null;
             for (int i = 0; i < args.Length && v_First != null && v_First.Rows.Count > 0; i++)
             {
@@ -88,24 +91,216 @@ namespace Backend
             List<string> v_Keys = names.Select((n, i) => n.EndsWith("KeyNum", StringComparison.OrdinalIgnoreCase) ? Convert.ToString(args[i], CultureInfo.InvariantCulture) : null).ToList();
             DataTable v_First = answer != null && answer.Tables.Count > 0 ? answer.Tables[0] : null;
             if (v_First != null && v_First.Rows.Count > 0 && v_First.Columns.Contains("KeyNum")) v_Keys.Add(Convert.ToString(v_First.Rows[0]["KeyNum"], CultureInfo.InvariantCulture));
-            lock (s_Batches)
+            lock (s_Kept)
             {
                 foreach (string v_Key in v_Keys.Where(k => !string.IsNullOrEmpty(k)))
                 {
-                    List<DataTable> v_Kept;
-                    if (v_Sent.Count > 0) s_Batches[service + "/" + v_Key] = v_Sent;
-                    else if (s_Batches.TryGetValue(service + "/" + v_Key, out v_Kept)) return v_Kept;
+                    Kept v_Kept;
+                    if (v_Sent.Count > 0) s_Kept[service + "/" + v_Key] = new Kept { Key = v_Key, Tables = v_Sent };
+                    else if (s_Kept.TryGetValue(service + "/" + v_Key, out v_Kept)) return v_Kept.Tables;
                 }
             }
             return v_Sent;
         }
 
-        static readonly Dictionary<string, List<DataTable>> s_Batches = new Dictionary<string, List<DataTable>>();
+        /// <summary>
+        /// What is kept under a key: an import's tables, or a new document's (Model the number of the data's document it is
+        /// answered as, Values what its save sent and its answer row holds, Tables its tables, one of a name).
+        /// </summary>
+        class Kept
+        {
+            public string Key, Model;
+            public Dictionary<string, object> Values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            public List<DataTable> Tables = new List<DataTable>();
+        }
+
+        static readonly Dictionary<string, Kept> s_Kept = new Dictionary<string, Kept>();
+
+        /// <summary>Forgets what was kept (the stand-in's stop).</summary>
+        internal static void Forget()
+        {
+            lock (s_Kept) s_Kept.Clear();
+        }
+
+        /// <summary>
+        /// The data file's answer: an import's rows (Items), the rows matching the arguments, "@Name" in a cell the argument Name
+        /// (an array's items a row each). A call naming a new document (an argument, or an item of a comma-separated one,
+        /// holding its number) is answered as one naming the data's document it was made from, then in the document's own:
+        /// a table of the name of one of its tables holds that table's rows that hold its code, each completed from the data row most alike it;
+        /// a table holding the code of one of its tables (the first column holding text) keeps the rows of its codes; the
+        /// other tables take its non-empty values in the columns of their names; the columns naming it, and cells holding the
+        /// data's number, hold its number. A cell "+N" of the answer's first table makes its row a new document: the first
+        /// number above N that no data file of the service holds and that was not given before.
+        /// </summary>
+        static DataSet Read(string service, string name, List<string> names, List<object> args, List<DataTable> sent, object[] keys)
+        {
+            List<Kept> v_Docs;
+            lock (s_Kept) v_Docs = s_Kept.Values.Where(d => d.Model != null && args.Any(a => Named(a).Contains(d.Key))).ToList();
+            object[] v_Keys = keys.Select(k => !Named(k).Any(v => v_Docs.Any(d => d.Key == v))
+                ? k : string.Join(",", Named(k).Select(v => v_Docs.Where(d => d.Key == v).Select(d => d.Model).DefaultIfEmpty(v).First()))).ToArray();
+            DataSet v_Data = Items(Load(service, name) as DataSet, sent);
+            DataSet v_All = v_Data?.Copy();
+            v_Data = Fill(Filter(v_Data, names.ToArray(), v_Keys), names, args);
+            foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs)
+                foreach (DataTable v_Table in v_Data.Tables)
+                {
+                    List<string> v_Naming = names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList();
+                    DataTable v_Own = v_Doc.Tables.FirstOrDefault(t => t.TableName == v_Table.TableName);
+                    if (v_Own != null)
+                    {
+                        List<DataRow> v_Rows = v_All.Tables[v_Table.TableName].Rows.Cast<DataRow>().ToList();
+                        v_Table.Rows.Clear();
+                        foreach (DataColumn v_Col in v_Own.Columns) if (!v_Table.Columns.Contains(v_Col.ColumnName)) v_Table.Columns.Add(v_Col.ColumnName, v_Col.DataType);
+                        foreach (DataRow v_Row in v_Own.Rows.Cast<DataRow>().Where(r => Code(v_Own) == null || Held(r[Code(v_Own)]).Length > 0))
+                        {
+                            DataRow v_Like = v_Rows.OrderByDescending(r => v_Own.Columns.Cast<DataColumn>().Count(c => r.Table.Columns.Contains(c.ColumnName) && Held(r[c.ColumnName]) == Held(v_Row[c]))).FirstOrDefault();
+                            DataRow v_New = v_Table.NewRow();
+                            foreach (DataColumn v_Col in v_Like == null ? new DataColumn[0] : v_Like.Table.Columns.Cast<DataColumn>().ToArray()) v_New[v_Col.ColumnName] = v_Like[v_Col];
+                            foreach (DataColumn v_Col in v_Own.Columns) Set(v_New, v_Col.ColumnName, v_Row[v_Col]);
+                            v_Table.Rows.Add(v_New);
+                        }
+                    }
+                    foreach (DataTable v_Kept in v_Own != null ? new List<DataTable>() : v_Doc.Tables)
+                    {
+                        DataColumn v_Code = Code(v_Kept);
+                        if (v_Code == null || !v_Table.Columns.Contains(v_Code.ColumnName)) continue;
+                        List<string> v_Codes = v_Kept.Rows.Cast<DataRow>().Select(r => Held(r[v_Code])).ToList();
+                        foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => !v_Codes.Contains(Held(r[v_Code.ColumnName]), StringComparer.OrdinalIgnoreCase)).ToList()) v_Table.Rows.Remove(v_Row);
+                    }
+                    foreach (KeyValuePair<string, object> v_Value in v_Own != null ? new Dictionary<string, object>() : v_Doc.Values)
+                    {
+                        DataColumn v_Col = Column(v_Table, v_Value.Key);
+                        if (v_Col != null && Held(v_Value.Value).Length > 0) foreach (DataRow v_Row in v_Table.Rows) Set(v_Row, v_Col.ColumnName, v_Value.Value);
+                    }
+                    foreach (DataRow v_Row in v_Table.Rows)
+                        foreach (DataColumn v_Col in v_Table.Columns)
+                            if (v_Naming.Contains(v_Col.ColumnName) || Held(v_Row[v_Col]) == v_Doc.Model) Set(v_Row, v_Col.ColumnName, v_Doc.Key);
+                }
+            New(service, v_Data, names, args, v_Docs);
+            return v_Data;
+        }
+
+        /// <summary>
+        /// Makes the rows of the answer's first table holding "+N" new documents, kept with the call's values, its answer row's,
+        /// its tables and those of the documents it names. A call naming documents that makes none sends them its tables
+        /// (each taking the place of theirs of its name).
+        /// </summary>
+        static void New(string service, DataSet data, List<string> names, List<object> args, List<Kept> docs)
+        {
+            DataTable v_First = data != null && data.Tables.Count > 0 ? data.Tables[0] : null;
+            List<DataTable> v_Sent = args.OfType<DataTable>().ToList();
+            bool v_Made = false;
+            string v_Held = null;
+            lock (s_Kept)
+            {
+                foreach (DataRow v_Row in v_First == null ? new List<DataRow>() : v_First.Rows.Cast<DataRow>().ToList())
+                {
+                    Dictionary<string, string> v_Numbers = new Dictionary<string, string>();
+                    foreach (DataColumn v_Col in v_First.Columns)
+                    {
+                        Match v_New = Regex.Match(Held(v_Row[v_Col]), @"^\+(\d+)$");
+                        if (!v_New.Success) continue;
+                        if (!v_Numbers.ContainsKey(v_New.Groups[1].Value))
+                        {
+                            v_Held = v_Held ?? string.Join("\n", Directory.GetFiles(Path.Combine(Server.DataDir, service), "*.json", SearchOption.AllDirectories).Select(File.ReadAllText));
+                            long v_Number = long.Parse(v_New.Groups[1].Value) + 1;
+                            while (s_Kept.ContainsKey(service + "/" + v_Number) || Regex.IsMatch(v_Held, @"(?<![\w.])" + v_Number + @"(?![\w.])")) v_Number++;
+                            v_Numbers[v_New.Groups[1].Value] = v_Number.ToString(CultureInfo.InvariantCulture);
+                            s_Kept[service + "/" + v_Number] = new Kept { Key = v_Number.ToString(CultureInfo.InvariantCulture), Model = v_New.Groups[1].Value };
+                        }
+                        v_Row[v_Col] = v_Numbers[v_New.Groups[1].Value];
+                    }
+                    foreach (string v_Number in v_Numbers.Values)
+                    {
+                        Kept v_Doc = s_Kept[service + "/" + v_Number];
+                        foreach (DataColumn v_Col in v_First.Columns) if (Held(v_Row[v_Col]) != "*") v_Doc.Values[v_Col.ColumnName] = v_Row[v_Col];
+                        for (int i = 0; i < args.Count; i++) if (!(args[i] is DataTable) && (args[i] is string || !(args[i] is IEnumerable))) v_Doc.Values[names[i]] = args[i];
+                        foreach (DataTable v_Table in v_Sent.Concat(docs.SelectMany(d => d.Tables)).Distinct())
+                        {
+                            int v_Same = v_Doc.Tables.FindIndex(t => t.TableName == v_Table.TableName);
+                            if (v_Same < 0) v_Doc.Tables.Add(v_Table);
+                            else
+                            {
+                                v_Doc.Tables[v_Same] = v_Doc.Tables[v_Same].Copy();
+                                v_Doc.Tables[v_Same].Merge(v_Table);
+                            }
+                        }
+                        v_Made = true;
+                    }
+                }
+                foreach (Kept v_Doc in v_Made ? new List<Kept>() : docs)
+                {
+                    v_Doc.Tables.RemoveAll(t => v_Sent.Any(s => s.TableName == t.TableName));
+                    v_Doc.Tables.AddRange(v_Sent);
+                }
+            }
+        }
+
+        /// <summary>A table's code: its first text column that holds a value other than a number (an order line's item).</summary>
+        static DataColumn Code(DataTable table)
+        {
+            decimal v_Number;
+            return table.Columns.Cast<DataColumn>().FirstOrDefault(c => c.DataType == typeof(string)
+                && table.Rows.Cast<DataRow>().Any(r => Held(r[c]).Length > 0 && !decimal.TryParse(Held(r[c]), NumberStyles.Any, CultureInfo.InvariantCulture, out v_Number)));
+        }
+
+        /// <summary>An argument's values: the items of a comma-separated one (none for tables and arrays).</summary>
+        static IEnumerable<string> Named(object arg)
+        {
+            return arg == null || arg is DataTable || (arg is IEnumerable && !(arg is string)) ? new string[0] : Held(arg).Split(',').Select(v => v.Trim());
+        }
+
+        /// <summary>Puts the value, as the column's type, in the row's column; a value the type can't take leaves it.</summary>
+        static void Set(DataRow row, string column, object value)
+        {
+            try { row[column] = value == null || value == DBNull.Value ? DBNull.Value : Value(row.Table.Columns[column].DataType, value); }
+            catch (Exception) { }
+        }
+
+        /// <summary>"@Name" in a text cell is the call's argument Name; a row naming an array argument becomes a row for each of its items.</summary>
+        static DataSet Fill(DataSet data, List<string> names, List<object> args)
+        {
+            foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().ToArray())
+                foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().ToList())
+                {
+                    Dictionary<DataColumn, string> v_Cells = v_Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && Held(v_Row[c]).Contains("@")).ToDictionary(c => c, c => Held(v_Row[c]));
+                    List<int> v_Named = v_Cells.Values.SelectMany(t => Regex.Matches(t, @"@(\w+)").Cast<Match>()).Select(m => names.FindIndex(n => string.Equals(n, m.Groups[1].Value, StringComparison.OrdinalIgnoreCase))).Where(i => i >= 0).ToList();
+                    if (v_Named.Count == 0) continue;
+                    int v_Count = v_Named.Select(i => args[i] is IList && !(args[i] is string) ? ((IList)args[i]).Count : 1).Max();
+                    for (int n = 0; n < v_Count; n++)
+                    {
+                        DataRow v_New = n == 0 ? v_Row : v_Table.Rows.Add(v_Row.ItemArray);
+                        foreach (KeyValuePair<DataColumn, string> v_Cell in v_Cells)
+                            v_New[v_Cell.Key] = Regex.Replace(v_Cell.Value, @"@(\w+)", m =>
+                            {
+                                int i = names.FindIndex(v => string.Equals(v, m.Groups[1].Value, StringComparison.OrdinalIgnoreCase));
+                                object v_Arg = i < 0 ? m.Value : args[i] is IList && !(args[i] is string) ? ((IList)args[i])[n] : args[i];
+                                return Convert.ToString(v_Arg, CultureInfo.InvariantCulture);
+                            });
+                    }
+                    if (v_Count == 0) v_Table.Rows.Remove(v_Row);
+                }
+            return data;
+        }
+
+        /// <summary>
+        /// The photo store: writes the base64 file under the link in the file server's folder (Server.FileDir), or with none
+        /// reads it back as base64 ("" when there is no such file).
+        /// </summary>
+        static string Photo(string link, string file)
+        {
+            string v_Path = Path.Combine(Server.FileDir, link.TrimStart('/', '\\'));
+            if (link.Split('/', '\\').Contains("..")) return "";
+            if (file == null) return File.Exists(v_Path) ? Convert.ToBase64String(File.ReadAllBytes(v_Path)) : "";
+            Directory.CreateDirectory(Path.GetDirectoryName(v_Path));
+            File.WriteAllBytes(v_Path, Convert.FromBase64String(file));
+            return link;
+        }
 
         /// <summary>
         /// An import's answer: a table of the data whose rows hold "*" in columns the sent rows have (the item: its code or
-        /// IMEI) becomes the sent rows, each with the other columns of the data row holding its item, or of the row holding "*"
-        /// (the data's error) when no row does. Other tables stay as they are.
+        /// IMEI) becomes the sent rows, each with the other columns (and those the sent rows leave empty) of the data row holding
+        /// its item, or of the row holding "*" (the data's error, or what any item gets) when no row does. Other tables stay as they are.
         /// </summary>
         static DataSet Items(DataSet data, List<DataTable> sent)
         {
@@ -121,14 +316,15 @@ namespace Backend
                 List<DataRow> v_Known = v_Table.Rows.Cast<DataRow>().Where(r => v_Items.All(c => Held(r[c]) != "*")).ToList();
                 DataRow v_Error = v_Table.Rows.Cast<DataRow>().First(r => v_Items.Any(c => Held(r[c]) == "*"));
                 DataTable v_Rows = new DataTable(v_Table.TableName);
-                foreach (DataColumn v_Col in v_Table.Columns) v_Rows.Columns.Add(v_Col.ColumnName, v_Sent.Columns.Contains(v_Col.ColumnName) ? v_Sent.Columns[v_Col.ColumnName].DataType : v_Col.DataType);
+                Func<string, bool> v_Given = c => v_Sent.Columns.Contains(c) && v_Sent.Rows.Cast<DataRow>().Any(r => r[c] != DBNull.Value);
+                foreach (DataColumn v_Col in v_Table.Columns) v_Rows.Columns.Add(v_Col.ColumnName, v_Given(v_Col.ColumnName) ? v_Sent.Columns[v_Col.ColumnName].DataType : v_Col.DataType);
                 foreach (DataColumn v_Col in v_Sent.Columns) if (!v_Rows.Columns.Contains(v_Col.ColumnName)) v_Rows.Columns.Add(v_Col.ColumnName, v_Col.DataType);
                 foreach (DataRow v_Row in v_Sent.Rows)
                 {
                     DataRow v_From = v_Known.FirstOrDefault(r => v_Items.All(c => string.Equals(Held(r[c]), Held(v_Row[c.ColumnName]), StringComparison.OrdinalIgnoreCase))) ?? v_Error;
                     DataRow v_New = v_Rows.NewRow();
                     foreach (DataColumn v_Col in v_Rows.Columns)
-                        v_New[v_Col] = v_Sent.Columns.Contains(v_Col.ColumnName) ? v_Row[v_Col.ColumnName] : v_From[v_Col.ColumnName];
+                        v_New[v_Col] = v_Given(v_Col.ColumnName) || !v_Table.Columns.Contains(v_Col.ColumnName) ? v_Row[v_Col.ColumnName] : v_From[v_Col.ColumnName];
                     v_Rows.Rows.Add(v_New);
                 }
                 v_Answer.Tables.Add(v_Rows);
@@ -145,7 +341,7 @@ namespace Backend
         static DataSet Procedure(string service, string proc, List<string> names, List<object> values)
         {
             Server.Record(new Call { Service = service, Operation = proc, Names = names.ToArray(), Args = values.ToArray() });
-            return Filter(Load(service, proc) as DataSet, names.ToArray(), values.ToArray());
+            return Read(service, proc, names, values, new List<DataTable>(), values.ToArray());
         }
 
         /// <summary>The data file data/service/name.json: a data set (JSON object of tables), a table (JSON array of rows) or, for REST, any JSON; null when there is none.</summary>

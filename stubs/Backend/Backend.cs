@@ -29,6 +29,8 @@ namespace Backend
     public static class Server
     {
         public static string DataDir;
+        /// <summary>The file server stand-in's folder (stubs/FileServer/files), where the photo upload keeps its files.</summary>
+        public static string FileDir;
         static readonly Dictionary<string, Call> s_LastCalls = new Dictionary<string, Call>(StringComparer.OrdinalIgnoreCase);
         static readonly List<IDisposable> s_Running = new List<IDisposable>();
 
@@ -40,6 +42,7 @@ namespace Backend
         {
             Stop();
             DataDir = Path.GetFullPath(dataDir);
+            FileDir = Path.GetFullPath(Path.Combine(DataDir, "../../FileServer/files"));
             if (posContract != null) s_Running.Add(Services.Host("pos", posContract, "http://" + host + ":" + posPort + "/Service.svc"));
             if (crmContract != null) s_Running.Add(Services.Host("crm", crmContract, "http://" + host + ":" + crmPort + "/Service.svc"));
             s_Running.Add(new HttpSide("http://" + host + ":" + httpPort + "/"));
@@ -50,6 +53,7 @@ namespace Backend
             foreach (IDisposable v_Item in s_Running) v_Item.Dispose();
             s_Running.Clear();
             lock (s_LastCalls) s_LastCalls.Clear();
+            Answers.Forget();
         }
 
         /// <summary>The last call received by an operation of a service ("pos", "crm", "identity", "rest"), or null.</summary>
