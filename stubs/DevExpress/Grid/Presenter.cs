@@ -163,10 +163,11 @@ namespace DevExpress.XtraGrid
             if (view == null || editing || table.CurrentCell == null) return false;
             int row = table.CurrentCell.RowIndex, column = table.CurrentCell.ColumnIndex;
             GridColumn c = ColumnAt(column);
-            if (c == null) return false;
+            // ShowingEditor comes first: its handler may cancel, or make the cell read-only or editable.
+            if (c == null || !view.OptionsBehavior.Editable || !c.OptionsColumn.AllowEdit || !view.RaiseShowingEditor()) return false;
             bool editable = Editable(view, c);
             // A read-only column still opens a button editor, read-only, so its buttons can be pressed.
-            if (!(editable || c.ColumnEdit is RepositoryItemButtonEdit && view.OptionsBehavior.Editable && c.OptionsColumn.AllowEdit) || !view.RaiseShowingEditor()) return false;
+            if (!editable && !(c.ColumnEdit is RepositoryItemButtonEdit)) return false;
             editor = EditorFor(c, GridView != null ? GridView.CellEdit(row, c) : c.ColumnEdit);
             editRow = row;
             editColumn = c;
