@@ -200,16 +200,19 @@ namespace DevExpress.XtraEditors
 
         private Font TextFont { get { return Appearance.HasFont ? Appearance.Font : Font; } }
 
+        /// <summary>The text drawn: where AllowHtmlString is set, a &lt;br&gt; breaks the line.</summary>
+        private string ShownText { get { return AllowHtmlString && Text != null ? Text.Replace("<br>", "\n") : Text ?? string.Empty; } }
+
         private void FitToText()
         {
             if (autoSizeMode == LabelAutoSizeMode.None || Dock == DockStyle.Fill) return;
             if (autoSizeMode == LabelAutoSizeMode.Vertical)
             {
-                Size wrapped = TextRenderer.MeasureText(Text ?? string.Empty, TextFont, new Size(Math.Max(1, Width), int.MaxValue), TextFormatFlags.WordBreak);
+                Size wrapped = TextRenderer.MeasureText(ShownText, TextFont, new Size(Math.Max(1, Width), int.MaxValue), TextFormatFlags.WordBreak);
                 Height = Math.Max(wrapped.Height, 13);
                 return;
             }
-            Size size = TextRenderer.MeasureText(Text ?? string.Empty, TextFont);
+            Size size = TextRenderer.MeasureText(ShownText, TextFont);
             Size = new Size(Math.Max(size.Width, 1), Math.Max(size.Height, 13));
         }
 
@@ -228,7 +231,7 @@ namespace DevExpress.XtraEditors
             flags |= options.VAlignment == VertAlignment.Top ? TextFormatFlags.Top : TextFormatFlags.VerticalCenter;
             if (options.WordWrap == WordWrap.Wrap || autoSizeMode == LabelAutoSizeMode.Vertical) flags |= TextFormatFlags.WordBreak;
             Color fore = Enabled ? ForeColor : SystemColors.GrayText;
-            TextRenderer.DrawText(e.Graphics, Text, TextFont, ClientRectangle, fore, flags);
+            TextRenderer.DrawText(e.Graphics, ShownText, TextFont, ClientRectangle, fore, flags);
             if (BorderStyle == BorderStyles.Simple) ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid);
         }
     }
