@@ -495,6 +495,12 @@ namespace DevExpress.XtraGrid.Views.Base
             if (updating == 0 && IsShown) GridControl.Presenter.ColumnsChanged();
         }
 
+        /// <summary>A column's caption changed: the shown grid relabels its header (an open editor stays open).</summary>
+        internal void CaptionChanged(GridColumn column)
+        {
+            if (updating == 0 && IsShown) GridControl.Presenter.CaptionChanged(column);
+        }
+
         /// <summary>A repository item's settings changed: the shown grid repaints its cells with the item's texts.</summary>
         internal void Repaint()
         {

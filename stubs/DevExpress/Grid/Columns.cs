@@ -61,7 +61,7 @@ namespace DevExpress.XtraGrid.Columns
         public string Caption
         {
             get { return string.IsNullOrEmpty(caption) ? fieldName : caption; }
-            set { caption = value; Changed(); }
+            set { caption = value; if (View != null) View.CaptionChanged(this); }
         }
 
         public int Width

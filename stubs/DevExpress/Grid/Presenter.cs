@@ -128,6 +128,12 @@ namespace DevExpress.XtraGrid
         internal void ColumnsChanged() { columnsDirty = true; Post(); }
         internal void RowsChanged() { Post(); }
 
+        internal void CaptionChanged(GridColumn c)
+        {
+            int i = shown.IndexOf(c);
+            if (i >= 0 && i < table.ColumnCount) { table.Columns[i].HeaderText = c.Caption; table.InvalidateColumn(i); }
+        }
+
         internal void RefreshRow(int rowHandle)
         {
             if (!posted && rowHandle >= 0 && rowHandle < table.RowCount) table.InvalidateRow(rowHandle);
