@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -13,13 +14,15 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    /// <summary>Reads the rows and fields of a data source (DataTable, DataView, DataSet's first table, IList of objects).</summary>
+    /// <summary>Reads the rows and fields of a data source (DataTable, DataView, DataSet's first table, IList or other enumerable of objects).</summary>
     internal static class RepositoryData
     {
+        /// <summary>The source's rows; an enumerable that is no list (a query) is read anew on each call.</summary>
         public static IList GetRows(object dataSource)
         {
             if (dataSource == null) return null;
-            return ListBindingHelper.GetList(dataSource) as IList;
+            object list = ListBindingHelper.GetList(dataSource);
+            return list as IList ?? (list is IEnumerable ? ((IEnumerable)list).Cast<object>().ToList() : null);
         }
 
         /// <summary>The names of the fields a data source's rows have.</summary>
