@@ -100,11 +100,6 @@ namespace DevExpress.XtraEditors
         private bool showCaption = true;
         private Locations captionLocation = Locations.Top;
 
-        public GroupControl()
-        {
-            UpdateCaptionPadding();
-        }
-
         public AppearanceObject AppearanceCaption
         {
             get
@@ -121,13 +116,13 @@ namespace DevExpress.XtraEditors
         public bool ShowCaption
         {
             get { return showCaption; }
-            set { showCaption = value; UpdateCaptionPadding(); }
+            set { showCaption = value; PerformLayout(); Invalidate(); }
         }
 
         public Locations CaptionLocation
         {
             get { return captionLocation; }
-            set { captionLocation = value; UpdateCaptionPadding(); }
+            set { captionLocation = value; PerformLayout(); Invalidate(); }
         }
 
         public bool UseDisabledStatePainter { get; set; }
@@ -138,12 +133,25 @@ namespace DevExpress.XtraEditors
             Invalidate();
         }
 
-        /// <summary>Keeps docked children off the caption bar.</summary>
-        private void UpdateCaptionPadding()
+        /// <summary>
+        /// Keeps docked children off the caption bar: they are docked as in a panel, then moved in by the caption's side and a 2 px border
+        /// (a child hidden in a shown group is skipped, as the panel's layout skips it). The others keep their places as in a panel: with a
+        /// padding instead, Mono's layout moves a child anchored neither top nor bottom by half the top padding at each pass.
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs e)
         {
+            base.OnLayout(e);
             int caption = showCaption ? CaptionHeight : 0;
-            Padding = captionLocation == Locations.Right ? new Padding(2, 2, caption + 2, 2) : new Padding(2, caption + 2, 2, 2);
-            Invalidate();
+            Padding inset = captionLocation == Locations.Right ? new Padding(2, 2, caption + 2, 2) : new Padding(2, caption + 2, 2, 2);
+            foreach (Control child in Controls)
+            {
+                DockStyle dock = child.Dock;
+                if (dock == DockStyle.None || !child.Visible && Visible) continue;
+                Rectangle r = child.Bounds;
+                bool across = dock != DockStyle.Left && dock != DockStyle.Right, down = dock != DockStyle.Top && dock != DockStyle.Bottom;
+                child.SetBounds(dock == DockStyle.Right ? r.X - inset.Right : r.X + inset.Left, dock == DockStyle.Bottom ? r.Y - inset.Bottom : r.Y + inset.Top,
+                    across ? Math.Max(0, r.Width - inset.Horizontal) : r.Width, down ? Math.Max(0, r.Height - inset.Vertical) : r.Height);
+            }
         }
 
         private Rectangle CaptionBounds
