@@ -164,6 +164,7 @@ namespace DevExpress.XtraGrid
             int row = table.CurrentCell.RowIndex, column = table.CurrentCell.ColumnIndex;
             GridColumn c = ColumnAt(column);
             if (c == null) return false;
+            view.FocusedColumn = c;   // the cell the grid made current on binding has focused no column yet
             bool editable = Editable(view, c);
             // A read-only column still opens a button editor, read-only, so its buttons can be pressed.
             if (!(editable || c.ColumnEdit is RepositoryItemButtonEdit && view.OptionsBehavior.Editable && c.OptionsColumn.AllowEdit) || !view.RaiseShowingEditor()) return false;
