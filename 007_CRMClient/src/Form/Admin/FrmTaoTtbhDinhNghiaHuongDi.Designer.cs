@@ -202,7 +202,8 @@ namespace CRMClient.Form.Admin
             this.dockPanel3_Container.Controls.Add(this.cboQuanHuyen);
             this.dockPanel3_Container.Controls.Add(this.txtTenHienThiWeb);
             this.dockPanel3_Container.Controls.Add(this.txtDienThoai);
-            this.dockPanel3_Container.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dockPanel3_Container.Dock = System.Windows.Forms.DockStyle.None;
+            this.dockPanel3_Container.Location = new System.Drawing.Point(8, 472);
             this.dockPanel3_Container.Name = "dockPanel3_Container";
             this.dockPanel3_Container.Size = new System.Drawing.Size(1160, 62);
             // 
