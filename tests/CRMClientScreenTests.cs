@@ -143,6 +143,26 @@ namespace Program.Tests
             Assert.Equal("100241", Field<LabelControl>(ticket, "lblSoPhieuBH").Text);
         }
 
+        [Fact]
+        public void DispatcherSecondAssignmentSavesTheAppliedEmployeesRow()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnPhanCongKiemNhiemDP").PerformClick();
+            CRMClient.Form.Assign.frmPhanCongKiemNhiemDieuPhoiPBH screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Assign.frmPhanCongKiemNhiemDieuPhoiPBH>().Single();
+            Field<SimpleButton>(screen, "btnTim").PerformClick();
+            Field<LookUpEdit>(screen, "luk_NhanVien").EditValue = "20001";
+            Field<SimpleButton>(screen, "Ap").PerformClick();
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvHeader");
+            int added = Enumerable.Range(0, rows.RowCount).Single(r => rows.GetRowCellValue(r, "ID").ToString() == "0");
+            rows.SetRowCellValue(added, "VungMienPhanCong", "TTBH02");
+            Field<SimpleButton>(screen, "btnPhanCong").PerformClick();
+
+            Call saved = Server.LastCall("crm", "f_PhanCongKimNhiemDieuPhoi");
+            Assert.Equal(0, saved["p_Type"]);
+            Assert.Contains("<ID>0</ID>", (string)saved["p_XMLTable"]);
+            Assert.Contains("<VungMienPhanCong>TTBH02</VungMienPhanCong>", (string)saved["p_XMLTable"]);
+            Assert.Equal("", Server.LastCall("crm", "f_LoadPhanCongKiemNhiemDieuPhoi")["p_smanhanvien"]);
+        }
+
         /// <summary>A workbook made from a template of the download folder, its rows under the header; the file dialog that opens next is given its path.</summary>
         internal static string Workbook(string template, params object[][] rows)
         {
