@@ -36,7 +36,6 @@ namespace CRMClient.Form.Delivery
             this.SoPhieuBaoHanh = new DevExpress.XtraGrid.Columns.GridColumn();
             this.TenSP = new DevExpress.XtraGrid.Columns.GridColumn();
             this.HinhThucBaoHanh = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.ShopBH = new DevExpress.XtraGrid.Columns.GridColumn();
             this.MoTaLoi = new DevExpress.XtraGrid.Columns.GridColumn();
             this.btnDinhKemFile = new DevExpress.XtraEditors.SimpleButton();
             this.btnGiaoNhanXN = new DevExpress.XtraEditors.SimpleButton();
@@ -72,7 +71,6 @@ namespace CRMClient.Form.Delivery
             this.DonViBanGiao = new DevExpress.XtraGrid.Columns.GridColumn();
             this.DonViGiao = new DevExpress.XtraGrid.Columns.GridColumn();
             this.btnNhanVe_KiemTra = new DevExpress.XtraEditors.SimpleButton();
-            this.TrangThaiSELLENO = new DevExpress.XtraGrid.Columns.GridColumn();
             this.btnNhanVeKiemTra = new DevExpress.XtraEditors.SimpleButton();
             this.cboShopNhanMay = new DevExpress.XtraEditors.LookUpEdit();
             this.Imei = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -80,8 +78,8 @@ namespace CRMClient.Form.Delivery
             this.lbThongBao2 = new System.Windows.Forms.Label();
             this.cThongTinXuLy = new DevExpress.XtraGrid.Columns.GridColumn();
             this.rep_ThongTinXuLy = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
-            this.cHinhThucBanGiao_Ma = new DevExpress.XtraGrid.Columns.GridColumn();
             this.cThongTin = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
             // 
             // btnHoanThanh
             // 
@@ -105,6 +103,7 @@ namespace CRMClient.Form.Delivery
             // 
             this.txtMatKhau.Location = new System.Drawing.Point(186, 8);
             this.txtMatKhau.Name = "txtMatKhau";
+            this.txtMatKhau.Properties.UseSystemPasswordChar = true;
             this.txtMatKhau.Size = new System.Drawing.Size(170, 20);
             // 
             // gcBenGiao
@@ -251,7 +250,6 @@ namespace CRMClient.Form.Delivery
             this.SoPhieuBaoHanh,
             this.TenSP,
             this.HinhThucBaoHanh,
-            this.ShopBH,
             this.MoTaLoi,
             this.MaSanPham,
             this.colXoa,
@@ -261,12 +259,11 @@ namespace CRMClient.Form.Delivery
             this.MaNoiGiao,
             this.DonViBanGiao,
             this.DonViGiao,
-            this.TrangThaiSELLENO,
             this.Imei,
             this.PhuKien,
             this.cThongTinXuLy,
-            this.cHinhThucBanGiao_Ma,
-            this.cThongTin});
+            this.cThongTin,
+            this.gridColumn1});
             this.grvChiTiet.GridControl = this.gridControl1;
             this.grvChiTiet.Name = "grvChiTiet";
             this.grvChiTiet.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.grvChiTiet_RowCellClick);
@@ -275,7 +272,7 @@ namespace CRMClient.Form.Delivery
             // MaBanGiao
             // 
             this.MaBanGiao.Caption = "Ma Ban Giao";
-            this.MaBanGiao.FieldName = "MaBanGiao";
+            this.MaBanGiao.FieldName = "MaBBBG";
             this.MaBanGiao.Name = "MaBanGiao";
             this.MaBanGiao.Visible = true;
             this.MaBanGiao.VisibleIndex = 0;
@@ -283,7 +280,7 @@ namespace CRMClient.Form.Delivery
             // SoLuongPhieuBH
             // 
             this.SoLuongPhieuBH.Caption = "So Luong Phieu BH";
-            this.SoLuongPhieuBH.FieldName = "SoLuongPhieuBH";
+            this.SoLuongPhieuBH.FieldName = "SoLuongPhieu";
             this.SoLuongPhieuBH.Name = "SoLuongPhieuBH";
             this.SoLuongPhieuBH.Visible = true;
             this.SoLuongPhieuBH.VisibleIndex = 1;
@@ -299,7 +296,7 @@ namespace CRMClient.Form.Delivery
             // SoPhieuBaoHanh
             // 
             this.SoPhieuBaoHanh.Caption = "So Phieu Bao Hanh";
-            this.SoPhieuBaoHanh.FieldName = "SoPhieuBaoHanh";
+            this.SoPhieuBaoHanh.FieldName = "MaPhieuBH";
             this.SoPhieuBaoHanh.Name = "SoPhieuBaoHanh";
             this.SoPhieuBaoHanh.Visible = true;
             this.SoPhieuBaoHanh.VisibleIndex = 3;
@@ -319,14 +316,6 @@ namespace CRMClient.Form.Delivery
             this.HinhThucBaoHanh.Name = "HinhThucBaoHanh";
             this.HinhThucBaoHanh.Visible = true;
             this.HinhThucBaoHanh.VisibleIndex = 5;
-            // 
-            // ShopBH
-            // 
-            this.ShopBH.Caption = "Shop BH";
-            this.ShopBH.FieldName = "ShopBH";
-            this.ShopBH.Name = "ShopBH";
-            this.ShopBH.Visible = true;
-            this.ShopBH.VisibleIndex = 6;
             // 
             // MoTaLoi
             // 
@@ -389,7 +378,7 @@ namespace CRMClient.Form.Delivery
             // MaSanPham
             // 
             this.MaSanPham.Caption = "Ma San Pham";
-            this.MaSanPham.FieldName = "MaSanPham";
+            this.MaSanPham.FieldName = "MaSanPhamBH";
             this.MaSanPham.Name = "MaSanPham";
             this.MaSanPham.Visible = true;
             this.MaSanPham.VisibleIndex = 8;
@@ -563,14 +552,6 @@ namespace CRMClient.Form.Delivery
             this.btnNhanVe_KiemTra.Text = "Nhan Ve Kiem Tra";
             this.btnNhanVe_KiemTra.Click += new System.EventHandler(this.btnNhanVe_KiemTra_Click);
             // 
-            // TrangThaiSELLENO
-            // 
-            this.TrangThaiSELLENO.Caption = "Trang Thai SELLENO";
-            this.TrangThaiSELLENO.FieldName = "TrangThaiSELLENO";
-            this.TrangThaiSELLENO.Name = "TrangThaiSELLENO";
-            this.TrangThaiSELLENO.Visible = true;
-            this.TrangThaiSELLENO.VisibleIndex = 16;
-            // 
             // btnNhanVeKiemTra
             // 
             this.btnNhanVeKiemTra.Location = new System.Drawing.Point(304, 8);
@@ -612,30 +593,24 @@ namespace CRMClient.Form.Delivery
             // cThongTinXuLy
             // 
             this.cThongTinXuLy.Caption = "Thong Tin Xu Ly";
-            this.cThongTinXuLy.FieldName = "ThongTinXuLy";
+            this.cThongTinXuLy.FieldName = "MaThongTinXuLy";
             this.cThongTinXuLy.Name = "cThongTinXuLy";
-            this.cThongTinXuLy.Visible = true;
-            this.cThongTinXuLy.VisibleIndex = 19;
+            this.cThongTinXuLy.ColumnEdit = this.rep_ThongTinXuLy;
             // 
             // rep_ThongTinXuLy
             // 
             this.rep_ThongTinXuLy.Name = "rep_ThongTinXuLy";
             // 
-            // cHinhThucBanGiao_Ma
-            // 
-            this.cHinhThucBanGiao_Ma.Caption = "Hinh Thuc Ban Giao Ma";
-            this.cHinhThucBanGiao_Ma.FieldName = "HinhThucBanGiao_Ma";
-            this.cHinhThucBanGiao_Ma.Name = "cHinhThucBanGiao_Ma";
-            this.cHinhThucBanGiao_Ma.Visible = true;
-            this.cHinhThucBanGiao_Ma.VisibleIndex = 20;
-            // 
             // cThongTin
             // 
             this.cThongTin.Caption = "Thong Tin";
-            this.cThongTin.FieldName = "ThongTin";
+            this.cThongTin.FieldName = "ThongTinXuLy";
             this.cThongTin.Name = "cThongTin";
-            this.cThongTin.Visible = true;
-            this.cThongTin.VisibleIndex = 21;
+            // 
+            // gridColumn1
+            // 
+            this.gridColumn1.FieldName = "HuongXLFRT_Ma";
+            this.gridColumn1.Name = "gridColumn1";
             // 
             // UC_NhanVao
             // 
