@@ -6,6 +6,14 @@ namespace CRMClient.Form.Delivery
         {
             this.components = new System.ComponentModel.Container();
             this.panelHeader = new DevExpress.XtraEditors.PanelControl();
+            this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl17 = new DevExpress.XtraEditors.LabelControl();
+            this.lblNguoiGiaoNhan = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
+            this.lblNguoiGiao = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.txtSoVanDon = new DevExpress.XtraEditors.TextEdit();
             this.lbtrongluong = new DevExpress.XtraEditors.LabelControl();
             this.cboBuocXuLy = new DevExpress.XtraEditors.LookUpEdit();
@@ -106,9 +114,10 @@ namespace CRMClient.Form.Delivery
             // 
             // panelHeader
             // 
-            this.panelHeader.Controls.Add(this.txtSoVanDon);
-            this.panelHeader.Controls.Add(this.lbtrongluong);
+            this.panelHeader.Controls.Add(this.labelControl9);
             this.panelHeader.Controls.Add(this.cboBuocXuLy);
+            this.panelHeader.Controls.Add(this.labelControl1);
+            this.panelHeader.Controls.Add(this.txtSoVanDon);
             this.panelHeader.Location = new System.Drawing.Point(8, 8);
             this.panelHeader.Name = "panelHeader";
             this.panelHeader.Size = new System.Drawing.Size(1184, 40);
@@ -116,72 +125,137 @@ namespace CRMClient.Form.Delivery
             // 
             // txtSoVanDon
             // 
-            this.txtSoVanDon.Location = new System.Drawing.Point(8, 8);
+            this.txtSoVanDon.Location = new System.Drawing.Point(362, 8);
             this.txtSoVanDon.Name = "txtSoVanDon";
             this.txtSoVanDon.Size = new System.Drawing.Size(170, 20);
             // 
             // lbtrongluong
             // 
-            this.lbtrongluong.Location = new System.Drawing.Point(186, 8);
+            this.lbtrongluong.Location = new System.Drawing.Point(492, 37);
             this.lbtrongluong.Name = "lbtrongluong";
-            this.lbtrongluong.Size = new System.Drawing.Size(120, 20);
-            this.lbtrongluong.Text = "lbtrongluong";
+            this.lbtrongluong.Size = new System.Drawing.Size(70, 20);
+            this.lbtrongluong.Text = "Trọng lượng";
+            // 
+            // labelControl9
+            // 
+            this.labelControl9.Location = new System.Drawing.Point(8, 11);
+            this.labelControl9.Name = "labelControl9";
+            this.labelControl9.Size = new System.Drawing.Size(80, 20);
+            this.labelControl9.Text = "Bước xử lý";
+            // 
+            // labelControl1
+            // 
+            this.labelControl1.Location = new System.Drawing.Point(280, 11);
+            this.labelControl1.Name = "labelControl1";
+            this.labelControl1.Size = new System.Drawing.Size(80, 20);
+            this.labelControl1.Text = "Số vận đơn";
             // 
             // cboBuocXuLy
             // 
-            this.cboBuocXuLy.Location = new System.Drawing.Point(314, 8);
+            this.cboBuocXuLy.Location = new System.Drawing.Point(90, 8);
             this.cboBuocXuLy.Name = "cboBuocXuLy";
             this.cboBuocXuLy.Size = new System.Drawing.Size(170, 20);
             this.cboBuocXuLy.EditValueChanged += new System.EventHandler(this.cboBuocXuLy_EditValueChanged);
             // 
             // gcBenGiaoNhan
             // 
+            this.gcBenGiaoNhan.Controls.Add(this.labelControl17);
             this.gcBenGiaoNhan.Controls.Add(this.cboDonViGiaoNhan);
-            this.gcBenGiaoNhan.Controls.Add(this.txtMatKhau);
+            this.gcBenGiaoNhan.Controls.Add(this.lblNguoiGiaoNhan);
             this.gcBenGiaoNhan.Controls.Add(this.txtNguoiNhan);
+            this.gcBenGiaoNhan.Controls.Add(this.txtTenNguoiNhan);
+            this.gcBenGiaoNhan.Controls.Add(this.labelControl2);
+            this.gcBenGiaoNhan.Controls.Add(this.txtMatKhau);
             this.gcBenGiaoNhan.Location = new System.Drawing.Point(8, 54);
             this.gcBenGiaoNhan.Name = "gcBenGiaoNhan";
             this.gcBenGiaoNhan.Size = new System.Drawing.Size(1184, 52);
             this.gcBenGiaoNhan.Text = "Ben Giao Nhan";
             // 
+            // labelControl17
+            // 
+            this.labelControl17.Location = new System.Drawing.Point(8, 27);
+            this.labelControl17.Name = "labelControl17";
+            this.labelControl17.Size = new System.Drawing.Size(100, 20);
+            this.labelControl17.Text = "Đơn vị giao nhận";
+            // 
+            // lblNguoiGiaoNhan
+            // 
+            this.lblNguoiGiaoNhan.Location = new System.Drawing.Point(290, 27);
+            this.lblNguoiGiaoNhan.Name = "lblNguoiGiaoNhan";
+            this.lblNguoiGiaoNhan.Size = new System.Drawing.Size(70, 20);
+            this.lblNguoiGiaoNhan.Text = "Người nhận";
+            // 
+            // labelControl2
+            // 
+            this.labelControl2.Location = new System.Drawing.Point(640, 27);
+            this.labelControl2.Name = "labelControl2";
+            this.labelControl2.Size = new System.Drawing.Size(70, 20);
+            this.labelControl2.Text = "Mật khẩu";
+            // 
             // cboDonViGiaoNhan
             // 
-            this.cboDonViGiaoNhan.Location = new System.Drawing.Point(8, 24);
+            this.cboDonViGiaoNhan.Location = new System.Drawing.Point(110, 24);
             this.cboDonViGiaoNhan.Name = "cboDonViGiaoNhan";
             this.cboDonViGiaoNhan.Size = new System.Drawing.Size(170, 20);
             this.cboDonViGiaoNhan.EditValueChanged += new System.EventHandler(this.cboDonViGiaoNhan_EditValueChanged);
             // 
             // txtMatKhau
             // 
-            this.txtMatKhau.Location = new System.Drawing.Point(186, 24);
+            this.txtMatKhau.Location = new System.Drawing.Point(712, 24);
             this.txtMatKhau.Name = "txtMatKhau";
+            this.txtMatKhau.Properties.UseSystemPasswordChar = true;
             this.txtMatKhau.Size = new System.Drawing.Size(170, 20);
             // 
             // txtNguoiNhan
             // 
-            this.txtNguoiNhan.Location = new System.Drawing.Point(364, 24);
+            this.txtNguoiNhan.Location = new System.Drawing.Point(362, 24);
             this.txtNguoiNhan.Name = "txtNguoiNhan";
-            this.txtNguoiNhan.Size = new System.Drawing.Size(170, 20);
+            this.txtNguoiNhan.Size = new System.Drawing.Size(79, 20);
             this.txtNguoiNhan.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNguoiNhan_KeyDown);
             // 
             // gcBenGiao
             // 
+            this.gcBenGiao.Controls.Add(this.labelControl7);
             this.gcBenGiao.Controls.Add(this.dtpNgayGiao);
+            this.gcBenGiao.Controls.Add(this.lblNguoiGiao);
             this.gcBenGiao.Controls.Add(this.txtNguoiGiao);
+            this.gcBenGiao.Controls.Add(this.labelControl3);
+            this.gcBenGiao.Controls.Add(this.txtNoiGiao);
             this.gcBenGiao.Location = new System.Drawing.Point(8, 112);
             this.gcBenGiao.Name = "gcBenGiao";
             this.gcBenGiao.Size = new System.Drawing.Size(1184, 52);
             this.gcBenGiao.Text = "Ben Giao";
             // 
+            // labelControl7
+            // 
+            this.labelControl7.Location = new System.Drawing.Point(8, 27);
+            this.labelControl7.Name = "labelControl7";
+            this.labelControl7.Size = new System.Drawing.Size(100, 20);
+            this.labelControl7.Text = "Ngày giao";
+            // 
+            // lblNguoiGiao
+            // 
+            this.lblNguoiGiao.Location = new System.Drawing.Point(290, 27);
+            this.lblNguoiGiao.Name = "lblNguoiGiao";
+            this.lblNguoiGiao.Size = new System.Drawing.Size(70, 20);
+            this.lblNguoiGiao.Text = "Người giao";
+            // 
+            // labelControl3
+            // 
+            this.labelControl3.Location = new System.Drawing.Point(640, 27);
+            this.labelControl3.Name = "labelControl3";
+            this.labelControl3.Size = new System.Drawing.Size(70, 20);
+            this.labelControl3.Text = "Nơi giao";
+            // 
             // dtpNgayGiao
             // 
-            this.dtpNgayGiao.Location = new System.Drawing.Point(8, 24);
+            this.dtpNgayGiao.Location = new System.Drawing.Point(110, 24);
             this.dtpNgayGiao.Name = "dtpNgayGiao";
             this.dtpNgayGiao.Size = new System.Drawing.Size(170, 20);
             // 
             // txtNguoiGiao
             // 
-            this.txtNguoiGiao.Location = new System.Drawing.Point(186, 24);
+            this.txtNguoiGiao.Location = new System.Drawing.Point(362, 24);
             this.txtNguoiGiao.Name = "txtNguoiGiao";
             this.txtNguoiGiao.Size = new System.Drawing.Size(170, 20);
             // 
@@ -197,8 +271,7 @@ namespace CRMClient.Form.Delivery
             this.gcDsBanGiao.Controls.Add(this.btnHienThi);
             this.gcDsBanGiao.Controls.Add(this.gridControlTrai);
             this.gcDsBanGiao.Controls.Add(this.gridControlPhai);
-            this.gcDsBanGiao.Controls.Add(this.txtNoiGiao);
-            this.gcDsBanGiao.Location = new System.Drawing.Point(8, 170);
+            this.gcDsBanGiao.Location = new System.Drawing.Point(8, 272);
             this.gcDsBanGiao.Name = "gcDsBanGiao";
             this.gcDsBanGiao.Size = new System.Drawing.Size(1184, 698);
             this.gcDsBanGiao.Text = "Ds Ban Giao";
@@ -609,7 +682,7 @@ namespace CRMClient.Form.Delivery
             // 
             // txtNoiGiao
             // 
-            this.txtNoiGiao.Location = new System.Drawing.Point(8, 670);
+            this.txtNoiGiao.Location = new System.Drawing.Point(712, 24);
             this.txtNoiGiao.Name = "txtNoiGiao";
             this.txtNoiGiao.Size = new System.Drawing.Size(170, 20);
             // 
@@ -619,20 +692,20 @@ namespace CRMClient.Form.Delivery
             // 
             // pnBenGiao
             // 
-            this.pnBenGiao.Location = new System.Drawing.Point(8, 874);
+            this.pnBenGiao.Location = new System.Drawing.Point(8, 976);
             this.pnBenGiao.Name = "pnBenGiao";
             this.pnBenGiao.Size = new System.Drawing.Size(1184, 40);
             // 
             // pnLuoiTrai
             // 
-            this.pnLuoiTrai.Location = new System.Drawing.Point(8, 920);
+            this.pnLuoiTrai.Location = new System.Drawing.Point(8, 1022);
             this.pnLuoiTrai.Name = "pnLuoiTrai";
             this.pnLuoiTrai.Size = new System.Drawing.Size(1184, 40);
             // 
             // panel7
             // 
             this.panel7.Controls.Add(this.textEdit1);
-            this.panel7.Location = new System.Drawing.Point(8, 966);
+            this.panel7.Location = new System.Drawing.Point(8, 1068);
             this.panel7.Name = "panel7";
             this.panel7.Size = new System.Drawing.Size(1184, 40);
             // 
@@ -644,7 +717,6 @@ namespace CRMClient.Form.Delivery
             // 
             // pnButton
             // 
-            this.pnButton.Controls.Add(this.txtTenNguoiNhan);
             this.pnButton.Controls.Add(this.rbDaGiaoDi);
             this.pnButton.Controls.Add(this.rbDaDongKien);
             this.pnButton.Controls.Add(this.rbTatCa);
@@ -655,32 +727,33 @@ namespace CRMClient.Form.Delivery
             this.pnButton.Controls.Add(this.lueHinhThuc);
             this.pnButton.Controls.Add(this.txtSoLuongKien);
             this.pnButton.Controls.Add(this.lbkien);
+            this.pnButton.Controls.Add(this.lbtrongluong);
             this.pnButton.Controls.Add(this.txtTrongLuong);
             this.pnButton.Controls.Add(this.chkIN);
             this.pnButton.Controls.Add(this.lbkg);
             this.pnButton.Controls.Add(this.txtTrongLuongGoiY);
             this.pnButton.Controls.Add(this.lbTrongLuongGoiY);
             this.pnButton.Controls.Add(this.btnTaoBill);
-            this.pnButton.Location = new System.Drawing.Point(8, 1012);
+            this.pnButton.Location = new System.Drawing.Point(8, 170);
             this.pnButton.Name = "pnButton";
             this.pnButton.Size = new System.Drawing.Size(1184, 96);
             // 
             // txtTenNguoiNhan
             // 
-            this.txtTenNguoiNhan.Location = new System.Drawing.Point(8, 8);
+            this.txtTenNguoiNhan.Location = new System.Drawing.Point(447, 24);
             this.txtTenNguoiNhan.Name = "txtTenNguoiNhan";
             this.txtTenNguoiNhan.Size = new System.Drawing.Size(170, 20);
             // 
             // rbDaGiaoDi
             // 
-            this.rbDaGiaoDi.Location = new System.Drawing.Point(186, 8);
+            this.rbDaGiaoDi.Location = new System.Drawing.Point(8, 8);
             this.rbDaGiaoDi.Name = "rbDaGiaoDi";
             this.rbDaGiaoDi.Size = new System.Drawing.Size(150, 20);
             this.rbDaGiaoDi.Text = "Da Giao Di";
             // 
             // rbDaDongKien
             // 
-            this.rbDaDongKien.Location = new System.Drawing.Point(344, 8);
+            this.rbDaDongKien.Location = new System.Drawing.Point(166, 8);
             this.rbDaDongKien.Name = "rbDaDongKien";
             this.rbDaDongKien.Size = new System.Drawing.Size(150, 20);
             this.rbDaDongKien.Text = "Da Dong Kien";
@@ -688,7 +761,7 @@ namespace CRMClient.Form.Delivery
             // 
             // rbTatCa
             // 
-            this.rbTatCa.Location = new System.Drawing.Point(502, 8);
+            this.rbTatCa.Location = new System.Drawing.Point(324, 8);
             this.rbTatCa.Name = "rbTatCa";
             this.rbTatCa.Size = new System.Drawing.Size(150, 20);
             this.rbTatCa.Text = "Tat Ca";
@@ -696,7 +769,7 @@ namespace CRMClient.Form.Delivery
             // 
             // rbChuaDongKien
             // 
-            this.rbChuaDongKien.Location = new System.Drawing.Point(660, 8);
+            this.rbChuaDongKien.Location = new System.Drawing.Point(482, 8);
             this.rbChuaDongKien.Name = "rbChuaDongKien";
             this.rbChuaDongKien.Size = new System.Drawing.Size(150, 20);
             this.rbChuaDongKien.Text = "Chua Dong Kien";
@@ -704,75 +777,75 @@ namespace CRMClient.Form.Delivery
             // 
             // lbDichVu
             // 
-            this.lbDichVu.Location = new System.Drawing.Point(818, 8);
+            this.lbDichVu.Location = new System.Drawing.Point(8, 37);
             this.lbDichVu.Name = "lbDichVu";
-            this.lbDichVu.Size = new System.Drawing.Size(120, 20);
-            this.lbDichVu.Text = "lb Dich Vu";
+            this.lbDichVu.Size = new System.Drawing.Size(60, 20);
+            this.lbDichVu.Text = "Dịch vụ";
             // 
             // lbHinhThuc
             // 
-            this.lbHinhThuc.Location = new System.Drawing.Point(946, 8);
+            this.lbHinhThuc.Location = new System.Drawing.Point(250, 37);
             this.lbHinhThuc.Name = "lbHinhThuc";
-            this.lbHinhThuc.Size = new System.Drawing.Size(120, 20);
-            this.lbHinhThuc.Text = "lb Hinh Thuc";
+            this.lbHinhThuc.Size = new System.Drawing.Size(60, 20);
+            this.lbHinhThuc.Text = "Hình thức";
             // 
             // lueDichVu
             // 
-            this.lueDichVu.Location = new System.Drawing.Point(8, 34);
+            this.lueDichVu.Location = new System.Drawing.Point(70, 34);
             this.lueDichVu.Name = "lueDichVu";
             this.lueDichVu.Size = new System.Drawing.Size(170, 20);
             // 
             // lueHinhThuc
             // 
-            this.lueHinhThuc.Location = new System.Drawing.Point(186, 34);
+            this.lueHinhThuc.Location = new System.Drawing.Point(312, 34);
             this.lueHinhThuc.Name = "lueHinhThuc";
             this.lueHinhThuc.Size = new System.Drawing.Size(170, 20);
             // 
             // txtSoLuongKien
             // 
-            this.txtSoLuongKien.Location = new System.Drawing.Point(364, 34);
+            this.txtSoLuongKien.Location = new System.Drawing.Point(680, 34);
             this.txtSoLuongKien.Name = "txtSoLuongKien";
-            this.txtSoLuongKien.Size = new System.Drawing.Size(170, 20);
+            this.txtSoLuongKien.Size = new System.Drawing.Size(60, 20);
             // 
             // lbkien
             // 
-            this.lbkien.Location = new System.Drawing.Point(542, 34);
+            this.lbkien.Location = new System.Drawing.Point(744, 37);
             this.lbkien.Name = "lbkien";
-            this.lbkien.Size = new System.Drawing.Size(120, 20);
-            this.lbkien.Text = "lbkien";
+            this.lbkien.Size = new System.Drawing.Size(30, 20);
+            this.lbkien.Text = "kiện";
             // 
             // txtTrongLuong
             // 
-            this.txtTrongLuong.Location = new System.Drawing.Point(670, 34);
+            this.txtTrongLuong.Location = new System.Drawing.Point(564, 34);
             this.txtTrongLuong.Name = "txtTrongLuong";
-            this.txtTrongLuong.Size = new System.Drawing.Size(170, 20);
+            this.txtTrongLuong.Size = new System.Drawing.Size(80, 20);
             // 
             // chkIN
             // 
-            this.chkIN.Location = new System.Drawing.Point(848, 34);
+            this.chkIN.Location = new System.Drawing.Point(790, 34);
             this.chkIN.Name = "chkIN";
-            this.chkIN.Size = new System.Drawing.Size(150, 20);
+            this.chkIN.Size = new System.Drawing.Size(60, 20);
             this.chkIN.Text = "IN";
             // 
             // lbkg
             // 
-            this.lbkg.Location = new System.Drawing.Point(1006, 34);
+            this.lbkg.Location = new System.Drawing.Point(648, 37);
             this.lbkg.Name = "lbkg";
-            this.lbkg.Size = new System.Drawing.Size(120, 20);
-            this.lbkg.Text = "lbkg";
+            this.lbkg.Size = new System.Drawing.Size(24, 20);
+            this.lbkg.Text = "kg";
             // 
             // txtTrongLuongGoiY
             // 
-            this.txtTrongLuongGoiY.Location = new System.Drawing.Point(8, 60);
+            this.txtTrongLuongGoiY.Location = new System.Drawing.Point(120, 60);
             this.txtTrongLuongGoiY.Name = "txtTrongLuongGoiY";
-            this.txtTrongLuongGoiY.Size = new System.Drawing.Size(170, 20);
+            this.txtTrongLuongGoiY.Size = new System.Drawing.Size(80, 20);
             // 
             // lbTrongLuongGoiY
             // 
-            this.lbTrongLuongGoiY.Location = new System.Drawing.Point(186, 60);
+            this.lbTrongLuongGoiY.Location = new System.Drawing.Point(8, 63);
             this.lbTrongLuongGoiY.Name = "lbTrongLuongGoiY";
-            this.lbTrongLuongGoiY.Size = new System.Drawing.Size(120, 20);
-            this.lbTrongLuongGoiY.Text = "lb Trong Luong Goi Y";
+            this.lbTrongLuongGoiY.Size = new System.Drawing.Size(110, 20);
+            this.lbTrongLuongGoiY.Text = "Trọng lượng gợi ý";
             // 
             // cMaSanPhamBH
             // 
@@ -792,7 +865,7 @@ namespace CRMClient.Form.Delivery
             // 
             // btnTaoBill
             // 
-            this.btnTaoBill.Location = new System.Drawing.Point(314, 60);
+            this.btnTaoBill.Location = new System.Drawing.Point(210, 60);
             this.btnTaoBill.Name = "btnTaoBill";
             this.btnTaoBill.Size = new System.Drawing.Size(110, 28);
             this.btnTaoBill.Text = "Tao Bill";

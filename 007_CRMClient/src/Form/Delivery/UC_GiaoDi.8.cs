@@ -114,6 +114,7 @@ namespace CRMClient.Form.Delivery
                         giaoDi.MaNoiNhan = gridviewPhai.GetRowCellValue(i, "MaNoiNhan") != null ? gridviewPhai.GetRowCellValue(i, "MaNoiNhan").ToString() : "";
                         giaoDi.NoiNhan = gridviewPhai.GetRowCellValue(i, "NoiNhan") != null ? gridviewPhai.GetRowCellValue(i, "NoiNhan").ToString() : "";
                         giaoDi.MaPhieuBH = gridviewPhai.GetRowCellValue(i, "MaPhieuBH") != null ? gridviewPhai.GetRowCellValue(i, "MaPhieuBH").ToString() : "";
+                        giaoDi.MaSanPhamBH = gridviewPhai.GetRowCellValue(i, "MaSanPhamBH") != null ? gridviewPhai.GetRowCellValue(i, "MaSanPhamBH").ToString() : "";
                         giaoDi.Imei = gridviewPhai.GetRowCellValue(i, "Imei") != null ? gridviewPhai.GetRowCellValue(i, "Imei").ToString() : "";
                         giaoDi.TenSP = gridviewPhai.GetRowCellValue(i, "TenSP") != null ? gridviewPhai.GetRowCellValue(i, "TenSP").ToString() : "";
                         giaoDi.HinhThucBaoHanh = gridviewPhai.GetRowCellValue(i, "HinhThucBaoHanh") != null ? gridviewPhai.GetRowCellValue(i, "HinhThucBaoHanh").ToString() : "";
