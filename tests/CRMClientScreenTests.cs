@@ -200,5 +200,32 @@ namespace Program.Tests
             Assert.Equal("Mã sản phẩm không tồn tại", rows.GetRowCellValue(1, "LoaiLoi"));
             Assert.Equal(1, Server.LastCall("crm", "WCF_Import_Phieu_NoiBo")["LoaiImport"]);
         }
+
+        [Fact]
+        public void DeviceTestLoadsTheTicketAndRecordsItsResult()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnMenuTestmay").PerformClick();
+            CRMClient.Form.Coordinator.TestDevice screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Coordinator.TestDevice>().Single();
+            TextEdit number = Field<TextEdit>(screen, "txtSophieu");
+            number.Text = "100231";
+            typeof(CRMClient.Form.Coordinator.TestDevice).GetMethod("txtSophieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { number, new KeyEventArgs(Keys.Return) });
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvDanhSach");
+            Assert.Equal("Dien thoai A1 64GB", rows.GetRowCellValue(0, "TenSanPham"));
+            rows.SetRowCellValue(0, "KQTest_Ten", "OK");
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form question = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                Button yes = question == null ? null : Controls(question).OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes"));
+                if (yes != null) { timer.Stop(); yes.PerformClick(); }
+            };
+            timer.Start();
+            Field<SimpleButton>(screen, "btnLuu").PerformClick();
+
+            Assert.Equal("7004", Field<TextEdit>(screen, "txtPhienlamviec").Text);
+            System.Data.DataTable saved = (System.Data.DataTable)Server.LastCall("crm", "f_TestMay_Luu_XoaTestMay1")["p_dt"];
+            Assert.Equal(100231L, saved.Rows[0]["MaPhieuBH"]);
+            Assert.Equal("OK", saved.Rows[0]["KQTest_Ten"]);
+        }
     }
 }

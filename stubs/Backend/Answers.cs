@@ -169,7 +169,7 @@ namespace Backend
         }
 
         /// <summary>A table from JSON rows; a column's type is that of its first value (whole number int/long, other number decimal, true/false bool,
-        /// a date written yyyy-MM-dd with or without its time DateTime, as the database's date columns come, else string).</summary>
+        /// a date written yyyy-MM-dd with or without its time DateTime, as the database's date columns come, else string; a name Name:Type, that System type, as a tinyint column comes as Byte).</summary>
         static DataTable Table(string name, JArray rows)
         {
             DataTable v_Table = new DataTable(name);
@@ -181,7 +181,7 @@ namespace Backend
                     : v_First.Type == JTokenType.Integer ? ((long)v_First >= int.MinValue && (long)v_First <= int.MaxValue ? typeof(int) : typeof(long))
                     : v_First.Type == JTokenType.Float ? typeof(decimal) : v_First.Type == JTokenType.Boolean ? typeof(bool)
                     : Regex.IsMatch(v_First.ToString(), @"^\d{4}-\d{2}-\d{2}([ T]\d{2}:\d{2}(:\d{2}(\.\d+)?)?)?$") ? typeof(DateTime) : typeof(string);
-                v_Table.Columns.Add(v_Col, v_Type);
+                v_Table.Columns.Add(v_Col, v_Col.Contains(":") ? Type.GetType("System." + v_Col.Split(':')[1]) : v_Type);
             }
             foreach (JObject v_Row in v_Rows)
             {
@@ -190,6 +190,7 @@ namespace Backend
                     v_New[v_Prop.Name] = v_Prop.Value.Type == JTokenType.Null || (v_Table.Columns[v_Prop.Name].DataType == typeof(DateTime) && v_Prop.Value.ToString().Length == 0) ? DBNull.Value : Convert.ChangeType(((JValue)v_Prop.Value).Value, v_Table.Columns[v_Prop.Name].DataType, CultureInfo.InvariantCulture);
                 v_Table.Rows.Add(v_New);
             }
+            foreach (DataColumn v_Col in v_Table.Columns) v_Col.ColumnName = v_Col.ColumnName.Split(':')[0];
             return v_Table;
         }
 
