@@ -343,8 +343,14 @@ namespace DevExpress.XtraBars
     {
         private object editValue;
         private int width = 100;
+        private RepositoryItem edit;
 
-        public RepositoryItem Edit { get; set; }
+        /// <summary>The kind of editor the item shows; none while it is null.</summary>
+        public RepositoryItem Edit
+        {
+            get { return edit; }
+            set { edit = value; Refresh(); }
+        }
 
         public int Width
         {
@@ -411,6 +417,8 @@ namespace DevExpress.XtraBars
 
         internal BarEditItemLink(BarEditItem item, LinkPersistInfo info, ToolStripControlHost host) : base(item, info, host)
         {
+            // The caption takes the strip's font once on the strip: the place widens with it.
+            ((CaptionedEditor)host.Control).Label.SizeChanged += delegate { Apply(); };
             BaseEdit editor = Editor as BaseEdit;
             if (editor == null) return;
             // The item's Edit is read when an event comes: a designer may give it after adding the link.
@@ -443,7 +451,9 @@ namespace DevExpress.XtraBars
             host.Enabled = Item.Enabled;
             host.Visible = Item.IsShown;
             host.AutoSize = false;
-            host.Width = ((BarEditItem)Item).Width + (label.Visible ? label.PreferredWidth : 0);
+            bool edits = ((BarEditItem)Item).Edit != null;
+            Editor.Visible = edits;
+            host.Width = (edits ? ((BarEditItem)Item).Width : 0) + (string.IsNullOrEmpty(Caption) ? 0 : label.PreferredWidth);
             ShowValue();
         }
 
