@@ -1,12 +1,13 @@
-// Stand-in for DevExpress XtraGrid's exports (no registry serves it): writes a view's shown columns and rows to Excel (through EPPlus), HTML, MHT, RTF and a plain PDF.
+// Stand-in for DevExpress XtraGrid's exports (no registry serves it): writes a view's shown columns and rows to Excel (through EPPlus), HTML, MHT, RTF and PDF (through iTextSharp).
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Text;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
+using iTextSharp.text;
+using iTextSharp.text.pdf;
 using OfficeOpenXml;
 
 namespace DevExpress.XtraGrid
@@ -96,54 +97,34 @@ namespace DevExpress.XtraGrid
             return s.ToString();
         }
 
-        /// <summary>A plain PDF: the captions and rows as text lines on A4 landscape pages (Helvetica; accents dropped).</summary>
+        /// <summary>A PDF through iTextSharp: the shown columns as a table fitted to the width of A4 landscape pages (widths in the columns' proportions, long texts wrapped, the caption row repeated on each page), in the grid's font embedded, so the text keeps its accents.</summary>
         internal static void Pdf(ColumnView view, string path)
         {
             List<GridColumn> columns; List<object[]> values; List<string[]> texts;
             view.ExportTable(out columns, out values, out texts);
-            List<string> lines = new List<string>();
-            lines.Add(string.Join(" | ", columns.ConvertAll(c => c.Caption).ToArray()));
-            foreach (string[] row in texts) lines.Add(string.Join(" | ", row));
-            const int perPage = 50;
-            int pages = Math.Max(1, (lines.Count + perPage - 1) / perPage);
-            List<string> objects = new List<string>();
-            objects.Add("<< /Type /Catalog /Pages 2 0 R >>");
-            StringBuilder kids = new StringBuilder();
-            for (int p = 0; p < pages; p++) kids.Append(4 + 2 * p).Append(" 0 R ");
-            objects.Add("<< /Type /Pages /Kids [" + kids + "] /Count " + pages + " >>");
-            objects.Add("<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>");
-            for (int p = 0; p < pages; p++)
+            string family = view.GridControl.Font.Name;
+            if (!FontFactory.IsRegistered(family))
             {
-                StringBuilder content = new StringBuilder("BT /F1 8 Tf 30 560 Td 11 TL\n");
-                for (int i = p * perPage; i < Math.Min(lines.Count, (p + 1) * perPage); i++) content.Append('(').Append(PdfText(lines[i])).Append(") '\n");
-                content.Append("ET");
-                objects.Add("<< /Type /Page /Parent 2 0 R /MediaBox [0 0 842 595] /Resources << /Font << /F1 3 0 R >> >> /Contents " + (5 + 2 * p) + " 0 R >>");
-                objects.Add("<< /Length " + content.Length + " >>\nstream\n" + content + "\nendstream");
+                FontFactory.RegisterDirectories();
+                // Linux keeps its fonts in sub-folders of /usr/share/fonts, which the call above does not read.
+                if (Directory.Exists("/usr/share/fonts"))
+                    foreach (string folder in Directory.GetDirectories("/usr/share/fonts", "*", SearchOption.AllDirectories)) FontFactory.RegisterDirectory(folder);
             }
-            StringBuilder pdf = new StringBuilder("%PDF-1.4\n");
-            List<int> offsets = new List<int>();
-            for (int i = 0; i < objects.Count; i++)
+            Font font = FontFactory.GetFont(family, BaseFont.IDENTITY_H, BaseFont.EMBEDDED, 8);
+            Font bold = FontFactory.GetFont(family, BaseFont.IDENTITY_H, BaseFont.EMBEDDED, 8, Font.BOLD);
+            PdfPTable table = new PdfPTable(Math.Max(columns.Count, 1)) { WidthPercentage = 100, HeaderRows = 1 };
+            if (columns.Count > 0) table.SetWidths(columns.ConvertAll(c => (float)Math.Max(c.Width, 20)).ToArray());
+            foreach (GridColumn c in columns) table.AddCell(new PdfPCell(new Phrase(c.Caption, bold)) { GrayFill = 0.9f });
+            foreach (string[] row in texts)
+                foreach (string t in row) table.AddCell(new Phrase(t ?? string.Empty, font));
+            using (FileStream stream = File.Create(path))
             {
-                offsets.Add(pdf.Length);
-                pdf.Append(i + 1).Append(" 0 obj\n").Append(objects[i]).Append("\nendobj\n");
+                Document document = new Document(PageSize.A4.Rotate(), 20, 20, 20, 20);
+                PdfWriter.GetInstance(document, stream);
+                document.Open();
+                document.Add(table);
+                document.Close();
             }
-            int xref = pdf.Length;
-            pdf.Append("xref\n0 ").Append(objects.Count + 1).Append("\n0000000000 65535 f \n");
-            foreach (int o in offsets) pdf.Append(o.ToString("D10", CultureInfo.InvariantCulture)).Append(" 00000 n \n");
-            pdf.Append("trailer\n<< /Size ").Append(objects.Count + 1).Append(" /Root 1 0 R >>\nstartxref\n").Append(xref).Append("\n%%EOF\n");
-            File.WriteAllText(path, pdf.ToString(), Encoding.ASCII);
-        }
-
-        private static string PdfText(string text)
-        {
-            StringBuilder s = new StringBuilder();
-            foreach (char ch in (text ?? string.Empty).Replace('đ', 'd').Replace('Đ', 'D').Normalize(NormalizationForm.FormD))
-            {
-                if (CharUnicodeInfo.GetUnicodeCategory(ch) == UnicodeCategory.NonSpacingMark) continue;
-                if (ch == '(' || ch == ')' || ch == '\\') s.Append('\\').Append(ch);
-                else s.Append(ch < 32 || ch > 126 ? '?' : ch);
-            }
-            return s.ToString();
         }
     }
 }
