@@ -206,7 +206,6 @@ namespace Program.Tests
                 {
                     DevExpress.XtraGrid.Views.Grid.GridView list = Field<DevExpress.XtraGrid.Views.Grid.GridView>(files, "gvQuanLyFile");
                     name = (string)list.GetRowCellValue(0, "TenFileMaHoa");
-
                     typeof(FormDinhKemFile).GetMethod("gvQuanLyFile_RowCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(files,
                         new object[] { list, new DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(files, "colTenFile")) });
                     files.Close();
@@ -220,6 +219,26 @@ namespace Program.Tests
             Assert.Equal(Convert.FromBase64String(((string[])upload["a_stringFile"])[Array.IndexOf((string[])upload["a_FileName"], name)]), File.ReadAllBytes(saved));
             File.Delete(saved);
             Directory.Delete(Server.FileDir, true);
+        }
+
+        [Fact]
+        public void DispatcherSecondAssignmentSavesTheAppliedEmployeesRow()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnPhanCongKiemNhiemDP").PerformClick();
+            CRMClient.Form.Assign.frmPhanCongKiemNhiemDieuPhoiPBH screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Assign.frmPhanCongKiemNhiemDieuPhoiPBH>().Single();
+            Field<SimpleButton>(screen, "btnTim").PerformClick();
+            Field<LookUpEdit>(screen, "luk_NhanVien").EditValue = "20001";
+            Field<SimpleButton>(screen, "Ap").PerformClick();
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvHeader");
+            int added = Enumerable.Range(0, rows.RowCount).Single(r => rows.GetRowCellValue(r, "ID").ToString() == "0");
+            rows.SetRowCellValue(added, "VungMienPhanCong", "TTBH02");
+            Field<SimpleButton>(screen, "btnPhanCong").PerformClick();
+
+            Call saved = Server.LastCall("crm", "f_PhanCongKimNhiemDieuPhoi");
+            Assert.Equal(0, saved["p_Type"]);
+            Assert.Contains("<ID>0</ID>", (string)saved["p_XMLTable"]);
+            Assert.Contains("<VungMienPhanCong>TTBH02</VungMienPhanCong>", (string)saved["p_XMLTable"]);
+            Assert.Equal("", Server.LastCall("crm", "f_LoadPhanCongKiemNhiemDieuPhoi")["p_smanhanvien"]);
         }
 
         /// <summary>A workbook made from a template of the download folder, its rows under the header; the file dialog that opens next is given its path.</summary>
@@ -284,6 +303,33 @@ namespace Program.Tests
             Assert.Equal("", rows.GetRowCellValue(0, "LoaiLoi"));
             Assert.Equal("Mã sản phẩm không tồn tại", rows.GetRowCellValue(1, "LoaiLoi"));
             Assert.Equal(1, Server.LastCall("crm", "WCF_Import_Phieu_NoiBo")["LoaiImport"]);
+        }
+
+        [Fact]
+        public void DeviceTestLoadsTheTicketAndRecordsItsResult()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnMenuTestmay").PerformClick();
+            CRMClient.Form.Coordinator.TestDevice screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Coordinator.TestDevice>().Single();
+            TextEdit number = Field<TextEdit>(screen, "txtSophieu");
+            number.Text = "100231";
+            typeof(CRMClient.Form.Coordinator.TestDevice).GetMethod("txtSophieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { number, new KeyEventArgs(Keys.Return) });
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvDanhSach");
+            Assert.Equal("Dien thoai A1 64GB", rows.GetRowCellValue(0, "TenSanPham"));
+            rows.SetRowCellValue(0, "KQTest_Ten", "OK");
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form question = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                Button yes = question == null ? null : Controls(question).OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes"));
+                if (yes != null) { timer.Stop(); yes.PerformClick(); }
+            };
+            timer.Start();
+            Field<SimpleButton>(screen, "btnLuu").PerformClick();
+
+            Assert.Equal("7004", Field<TextEdit>(screen, "txtPhienlamviec").Text);
+            System.Data.DataTable saved = (System.Data.DataTable)Server.LastCall("crm", "f_TestMay_Luu_XoaTestMay1")["p_dt"];
+            Assert.Equal(100231L, saved.Rows[0]["MaPhieuBH"]);
+            Assert.Equal("OK", saved.Rows[0]["KQTest_Ten"]);
         }
     }
 }
