@@ -219,23 +219,23 @@ namespace POSClient
             // Runs after the totals so it sees the cleared order state.
             f_Validate_OpenedSaleOrder();
 
-            ((BandedGridView)gvSODetail).Columns["ItemCode"].OptionsColumn.ReadOnly = false;
+            gvSODetail.Columns["ItemCode"].OptionsColumn.ReadOnly = false;
 
-            ((BandedGridView)gvSODetail).Columns["Delete"].OptionsColumn.AllowEdit = true;
+            gvSODetail.Columns["Delete"].OptionsColumn.AllowEdit = true;
 
-            ((BandedGridView)gvSODetail).Columns["Quantity_Thung"].OptionsColumn.ReadOnly = false;
+            gvSODetail.Columns["Quantity_Thung"].OptionsColumn.ReadOnly = false;
 
-            ((BandedGridView)gvSODetail).Columns["DiscountInShop"].OptionsColumn.ReadOnly = false;
+            gvSODetail.Columns["DiscountInShop"].OptionsColumn.ReadOnly = false;
 
-            ((BandedGridView)gvSODetail).Columns["Serial"].OptionsColumn.ReadOnly = false;
+            gvSODetail.Columns["Serial"].OptionsColumn.ReadOnly = false;
 
-            ((BandedGridView)gvSODetail).Columns["LocationCode"].OptionsColumn.AllowEdit = true;
+            gvSODetail.Columns["LocationCode"].OptionsColumn.AllowEdit = true;
 
             if (g_Type_ReturnSO.Equals("10"))//Trả lại
             {
                 ((Control)chkAutoSplit).Enabled = true;
 
-                ((BandedGridView)gvSODetail).Columns["SplitGroup"].OptionsColumn.AllowEdit = true;
+                gvSODetail.Columns["SplitGroup"].OptionsColumn.AllowEdit = true;
             }
 
             #endregion
@@ -280,7 +280,7 @@ namespace POSClient
             // Focus ends on the Barcode column of the detail grid, ready for the first product
             // entry.
             gvSODetail.Focus();
-            gvSODetail.FocusedColumn = ((BandedGridView)gvSODetail).Columns["Barcode"];
+            gvSODetail.FocusedColumn = gvSODetail.Columns["Barcode"];
         }
 
         /// <summary>

@@ -113,6 +113,7 @@ namespace POSClient.Class
             l_CTLKcode = lCtlKcode;
             l_CTLKName = lCtlkName;
             l_BankCard = lBankCard;
+            No_LoaiThe = lBankCard;
             l_CardPrice = lCardPrice;
             l_CreateDateCard = lCreateDateCard;
 

@@ -785,6 +785,7 @@ namespace POSClient.Form
             this.gridColumn6.Caption = "gridColumn6";
             this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.Visible = true;
+            this.gridColumn6.ColumnEdit = this.rn_WhsCodeInLine;
             this.gridColumn7.Caption = "gridColumn7";
             this.gridColumn7.Name = "gridColumn7";
             this.gridColumn7.Visible = true;
