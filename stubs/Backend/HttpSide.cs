@@ -103,7 +103,7 @@ namespace Backend
 
         /// <summary>
         /// The fields of the request: its query, then a multipart body (read from the boundary in
-        /// Content-Type, whatever type it names), a JSON object's properties or a form body.
+        /// Content-Type, whatever type it names), a JSON object's properties (those of the objects inside it too) or a form body.
         /// </summary>
         static NameValueCollection Fields(HttpListenerRequest request, string body)
         {
@@ -122,7 +122,7 @@ namespace Backend
             }
             else if (body.TrimStart().StartsWith("{"))
             {
-                foreach (JProperty v_Prop in JObject.Parse(body).Properties())
+                foreach (JProperty v_Prop in JObject.Parse(body).Descendants().OfType<JProperty>())
                     if (v_Prop.Value is JValue) v_Fields.Add(v_Prop.Name, Convert.ToString(((JValue)v_Prop.Value).Value, System.Globalization.CultureInfo.InvariantCulture));
             }
             else if (body.Contains("=")) v_Fields.Add(HttpUtility.ParseQueryString(body));
@@ -167,7 +167,7 @@ namespace Backend
             return v_Info.ToString();
         }
 
-        /// <summary>The data file of the path with the rows matching the fields, or an empty table when there is none.</summary>
+        /// <summary>The data file of the path with the rows matching the fields, or an empty table when there is none; the loyalty service (akc/…) answers one object, the first matching row.</summary>
         static string Rest(string path, NameValueCollection fields)
         {
             Record("rest", path, fields);
@@ -175,6 +175,7 @@ namespace Backend
             DataSet v_Set = v_Data as DataSet;
             if (v_Set == null) return v_Data == null ? "[]" : v_Data.ToString();
             Answers.Filter(v_Set, fields.AllKeys, fields.AllKeys.Select(k => (object)fields[k]).ToArray());
+            if (path.StartsWith("akc/")) return (JArray.Parse(JsonConvert.SerializeObject(v_Set.Tables[0])).FirstOrDefault() ?? new JObject()).ToString();
             return v_Set.ExtendedProperties.Contains("rows") ? JsonConvert.SerializeObject(v_Set.Tables[0]) : JsonConvert.SerializeObject(v_Set);
         }
     }
