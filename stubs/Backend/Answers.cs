@@ -196,7 +196,7 @@ namespace Backend
         /// <summary>
         /// Keeps, in every table, the rows whose columns named like an argument (a_/p_ aside, case
         /// ignored, leading _ too) hold its value. An empty argument matches every row, and so does 0, -1 or A (a combo's "all" entry) when no
-        /// row holds it; a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value, but only when no row matches exactly. Date columns choose no rows.
+        /// row holds it; a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly. Date columns choose no rows.
         /// </summary>
         public static DataSet Filter(DataSet data, string[] names, object[] args)
         {
@@ -219,7 +219,7 @@ namespace Backend
                     foreach (KeyValuePair<DataColumn, string> v_Filter in v_Filters)
                     {
                         string v_Held = Held(v_Row[v_Filter.Key]);
-                        if (v_Held == "*") v_IsWild = true;
+                        if (v_Held == "*" || (v_Held.Contains("*") && Regex.IsMatch(v_Filter.Value, "^" + Regex.Escape(v_Held).Replace(@"\*", ".*") + "$", RegexOptions.IgnoreCase))) v_IsWild = true;
                         else if (!v_Filter.Value.Split(',').Any(v => string.Equals(v_Held, v.Trim(), StringComparison.OrdinalIgnoreCase)) && !string.Equals(v_Held, v_Filter.Value, StringComparison.OrdinalIgnoreCase)) v_Ok = false;
                     }
                     if (v_Ok) (v_IsWild ? v_Wild : v_Exact).Add(v_Row);
