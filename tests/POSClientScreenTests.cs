@@ -1,6 +1,7 @@
 // POSClient's ribbon screens and their prints, opened from the logged-in main window against the stand-in back end.
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -407,6 +408,96 @@ namespace Program.Tests
             Assert.Equal("Mã hàng không tồn tại", rows.GetRowCellValue(2, "ErrMess"));
             Assert.True(Field<DevExpress.XtraGrid.Columns.GridColumn>(screen, "cErrMess").Visible);
             Assert.Equal(3, ((System.Data.DataTable)Server.LastCall("pos", "WCF_ChanDoiTra_Import")["p_dt"]).Rows.Count);
+        }
+
+        [Fact]
+        public void CardPaymentFromThuTienAddsTheCardLineAndHandsItBackToThePayment()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Customer 100001 and the first IMEI as the order takes them; Thu tiền's card box opens POS008, where the card
+            // number and amount are typed, Thêm thẻ adds the line and Hoàn tất hands it back; any other dialog is closed.
+            List<Form> handled = new List<Form>();
+            int cardLines = 0;
+            string cardPrice = null;
+            DTO_SalePaymentInfomation card = null;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null || handled.Contains(dialog)) return;
+                handled.Add(dialog);
+                dialog.BeginInvoke((Action)delegate
+                {
+                    try
+                    {
+                        if (dialog is POS002)
+                        {
+                            Field<Control>(dialog, "txtPhone").Text = "0901234567";
+                            Call(dialog, "btnSearch_Click", dialog, EventArgs.Empty);
+                            Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+                        }
+                        else if (dialog is POS020) Call(dialog, "btnOK_Click", dialog, EventArgs.Empty);
+                        else if (dialog is POS083)
+                        {
+                            Call(dialog, "cboCardPrice_Click", dialog, EventArgs.Empty);
+                            cardPrice = Field<Control>(dialog, "txtCardPrice").Text;
+                        }
+                        else if (dialog is POS008)
+                        {
+                            Field<Control>(dialog, "txtCardNum").Text = "4111222233334444";
+                            Field<Control>(dialog, "txtPriceCard").Text = "12990000";
+                            Call(dialog, "btnAddCard_Click", dialog, EventArgs.Empty);
+                            cardLines = Field<GridView>(dialog, "gvCard").RowCount;
+                            card = Field<BindingList<DTO_SalePaymentInfomation>>(dialog, "g_ListSalePaymentInfo").Single(p => p.IsCard);
+                            Call(dialog, "btnFinishCard_Click", dialog, EventArgs.Empty);
+                        }
+                    }
+                    finally
+                    {
+                        if (!dialog.IsDisposed && dialog.Visible) dialog.Close();
+                    }
+                });
+            };
+            timer.Start();
+            Call(ribb, "mnBanHang_ItemClick", ribb, null);
+            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            lines.ShowEditor();
+            ((ButtonEdit)lines.ActiveEditor).Text = "SP0001";
+            Call(order, "repositoryItemButtonEdit6_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
+            Call(order, "btnPrintSO_Click", order, EventArgs.Empty);
+            timer.Stop();
+
+            // The card line carries the chosen card type and the bank device the dialog selects (8), which is its payment method.
+            Assert.Equal(1, cardLines);
+            Assert.Equal("Visa", card.CardName);
+            Assert.Equal("4111222233334444", card.CardNum);
+            Assert.Equal(12990000d, card.CardPrice);
+            Assert.Equal("8", card.No_LoaiThe);
+            Assert.Equal(12990000d, double.Parse(cardPrice));
+        }
+
+        [Fact]
+        public void ScratchCardPromotionOpensWithItsListsAndSavesANewProgramme()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "bar_CTKMLayTheCao_ItemClick", ribb, null);
+            POS325 screen = ribb.MdiChildren.OfType<POS325>().Single();
+
+            // The departments come from the back end (dimension 1); the status and still-active lists are the screen's own.
+            System.Data.DataTable departments = (System.Data.DataTable)Field<LookUpEdit>(screen, "cbb_PhongBan").Properties.DataSource;
+            Assert.Equal(new[] { "MKT", "KD" }, departments.Rows.Cast<System.Data.DataRow>().Select(r => r["OcrCode_PB"].ToString()));
+            Assert.Equal(1, Server.LastCall("pos", "WCF_IXVETEC_GetOOCR")["DimCode"]);
+            Assert.Equal("O", Field<ComboBox>(screen, "cbb_TinhTrang").SelectedValue);
+            Assert.Equal(1, Field<ComboBox>(screen, "cbb_CTKMConHieuLuc").SelectedValue);
+
+            Call(screen, "btn_TaoMoi_Click", screen, EventArgs.Empty);
+            Field<Control>(screen, "txt_TenCTKM").Text = "The cao mua A10";
+            Field<LookUpEdit>(screen, "cbb_PhongBan").EditValue = "MKT";
+            Call(screen, "btn_Luu_Click", screen, EventArgs.Empty);
+            Assert.Equal("8501", Field<Control>(screen, "txt_MaCTKM").Text);
+            Assert.Equal("MKT", Server.LastCall("pos", "WCF_PROMO_CRM_Promotion_Save")["a_PhongBan"]);
         }
 
         [Fact]
