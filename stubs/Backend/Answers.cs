@@ -129,7 +129,7 @@ namespace Backend
         /// a table of the name of one of its tables holds that table's rows that hold its code, each completed from the data row most alike it;
         /// a table holding the code of one of its tables (the first column holding text) keeps the rows of its codes; the
         /// other tables take its non-empty values in the columns of their names; the columns naming it, and cells holding the
-        /// data's number, hold its number. A cell "+N" of the answer's first table makes its row a new document: the first
+        /// data's number, hold its number. A cell "+N" of the answer makes its row a new document: the first
         /// number above N that no data file of the service holds and that was not given before.
         /// </summary>
         static DataSet Read(string service, string name, List<string> names, List<object> args, List<DataTable> sent, object[] keys)
@@ -181,22 +181,21 @@ namespace Backend
         }
 
         /// <summary>
-        /// Makes the rows of the answer's first table holding "+N" new documents, kept with the call's values, its answer row's,
+        /// Makes the rows of the answer holding "+N" new documents, kept with the call's values, its answer row's,
         /// its tables and those of the documents it names. A call naming documents that makes none sends them its tables
         /// (each taking the place of theirs of its name).
         /// </summary>
         static void New(string service, DataSet data, List<string> names, List<object> args, List<Kept> docs)
         {
-            DataTable v_First = data != null && data.Tables.Count > 0 ? data.Tables[0] : null;
             List<DataTable> v_Sent = args.OfType<DataTable>().ToList();
             bool v_Made = false;
             string v_Held = null;
             lock (s_Kept)
             {
-                foreach (DataRow v_Row in v_First == null ? new List<DataRow>() : v_First.Rows.Cast<DataRow>().ToList())
+                foreach (DataRow v_Row in data == null ? new List<DataRow>() : data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).ToList())
                 {
                     Dictionary<string, string> v_Numbers = new Dictionary<string, string>();
-                    foreach (DataColumn v_Col in v_First.Columns)
+                    foreach (DataColumn v_Col in v_Row.Table.Columns)
                     {
                         Match v_New = Regex.Match(Held(v_Row[v_Col]), @"^\+(\d+)$");
                         if (!v_New.Success) continue;
@@ -213,7 +212,7 @@ namespace Backend
                     foreach (string v_Number in v_Numbers.Values)
                     {
                         Kept v_Doc = s_Kept[service + "/" + v_Number];
-                        foreach (DataColumn v_Col in v_First.Columns) if (Held(v_Row[v_Col]) != "*") v_Doc.Values[v_Col.ColumnName] = v_Row[v_Col];
+                        foreach (DataColumn v_Col in v_Row.Table.Columns) if (Held(v_Row[v_Col]) != "*") v_Doc.Values[v_Col.ColumnName] = v_Row[v_Col];
                         for (int i = 0; i < args.Count; i++) if (!(args[i] is DataTable) && (args[i] is string || !(args[i] is IEnumerable))) v_Doc.Values[names[i]] = args[i];
                         foreach (DataTable v_Table in v_Sent.Concat(docs.SelectMany(d => d.Tables)).Distinct())
                         {
@@ -337,11 +336,29 @@ namespace Backend
             return Convert.ToString(value, CultureInfo.InvariantCulture).Trim();
         }
 
-        /// <summary>A stored procedure called through an all-in-one operation: records the call and keeps its file's rows that match the parameters.</summary>
+        /// <summary>
+        /// A stored procedure called through an all-in-one operation: records the call and keeps its file's rows that match the parameters.
+        /// A parameter holding JSON (an object, or an array of objects) also names its fields for "@Name" cells (not for the matching):
+        /// an object's values, an array's a row for each item; a name already taken keeps its first value.
+        /// </summary>
         static DataSet Procedure(string service, string proc, List<string> names, List<object> values)
         {
             Server.Record(new Call { Service = service, Operation = proc, Names = names.ToArray(), Args = values.ToArray() });
-            return Read(service, proc, names, values, new List<DataTable>(), values.ToArray());
+            object[] v_Keys = values.ToArray();
+            foreach (object v_Value in v_Keys)
+            {
+                JToken v_Json = null;
+                try { if (Regex.IsMatch(Held(v_Value), @"^[\[{]")) v_Json = JsonConvert.DeserializeObject<JToken>(Held(v_Value), new JsonSerializerSettings { DateParseHandling = DateParseHandling.None }); }
+                catch (JsonException) { }
+                List<JObject> v_Items = v_Json is JObject ? new List<JObject> { (JObject)v_Json } : (v_Json as JArray ?? new JArray()).OfType<JObject>().ToList();
+                foreach (string v_Field in v_Items.SelectMany(o => o.Properties()).Select(p => p.Name).Distinct().Where(f => !names.Contains(f, StringComparer.OrdinalIgnoreCase)).ToList())
+                {
+                    List<string> v_Fields = v_Items.Select(o => o[v_Field] is JValue ? Convert.ToString(((JValue)o[v_Field]).Value, CultureInfo.InvariantCulture) : "").ToList();
+                    names.Add(v_Field);
+                    values.Add(v_Json is JObject ? (object)v_Fields[0] : v_Fields);
+                }
+            }
+            return Read(service, proc, names, values, new List<DataTable>(), v_Keys);
         }
 
         /// <summary>The data file data/service/name.json: a data set (JSON object of tables), a table (JSON array of rows) or, for REST, any JSON; null when there is none.</summary>
