@@ -35,6 +35,41 @@ namespace Program.Tests
             return ribb;
         }
 
+        /// <summary>Answers each modal dialog once as it shows, then closes it unless the answer did. Each runs outside the tick: the
+        /// timer does not tick again while its handler runs. The caller stops the timer.</summary>
+        static Timer AnswerDialogs(Action<Form> answer)
+        {
+            List<Form> handled = new List<Form>();
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null || handled.Contains(dialog)) return;
+                handled.Add(dialog);
+                dialog.BeginInvoke((Action)delegate
+                {
+                    try
+                    {
+                        answer(dialog);
+                    }
+                    finally
+                    {
+                        if (!dialog.IsDisposed && dialog.Visible) dialog.Close();
+                    }
+                });
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>The customer dialog (POS002) finds 100001 by phone and takes it.</summary>
+        static void TakeCustomerByPhone(Form dialog)
+        {
+            Field<Control>(dialog, "txtPhone").Text = "0901234567";
+            Call(dialog, "btnSearch_Click", dialog, EventArgs.Empty);
+            Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+        }
+
         [Fact]
         public void SalesOrderSearchListsTheTypedCustomersOrdersOfTheShop()
         {
@@ -88,22 +123,11 @@ namespace Program.Tests
             string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Printed");
             if (Directory.Exists(folder)) Directory.Delete(folder, true);
             // The finished receipt's print opens the print centre, whose tab button prints the slip; any other dialog is closed.
-            // Each runs outside the tick: the timer does not tick again while its handler runs.
-            List<Form> handled = new List<Form>();
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += delegate
+            Timer timer = AnswerDialogs(dialog =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (dialog == null || handled.Contains(dialog)) return;
-                handled.Add(dialog);
-                dialog.BeginInvoke((Action)delegate
-                {
-                    if (dialog is POS015) Call(dialog, "btnPrint_Click", dialog, EventArgs.Empty);
-                    if (dialog is POS039) Call(dialog, "btnPrintEinv_Click", dialog.Controls.Find("1", true).Single(), EventArgs.Empty);
-                    dialog.Close();
-                });
-            };
-            timer.Start();
+                if (dialog is POS015) Call(dialog, "btnPrint_Click", dialog, EventArgs.Empty);
+                if (dialog is POS039) Call(dialog, "btnPrintEinv_Click", dialog.Controls.Find("1", true).Single(), EventArgs.Empty);
+            });
             Call(ribb, "mnMuaHang_ItemClick", ribb, null);
             POS016 search = ribb.MdiChildren.OfType<POS016>().Single();
             Field<ComboBox>(search, "cboSearchType").SelectedValue = "2";
@@ -120,23 +144,11 @@ namespace Program.Tests
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             // The customer dialog finds 100001 by phone and takes it; the IMEI picker takes its first (oldest) row.
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += delegate
+            Timer timer = AnswerDialogs(dialog =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (dialog == null) return;
-                timer.Stop();
-                if (dialog is POS002)
-                {
-                    Field<Control>(dialog, "txtPhone").Text = "0901234567";
-                    Call(dialog, "btnSearch_Click", dialog, EventArgs.Empty);
-                    Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
-                }
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
                 else if (dialog is POS020) Call(dialog, "btnOK_Click", dialog, EventArgs.Empty);
-                if (dialog.Visible) dialog.Close();
-                timer.Start();
-            };
-            timer.Start();
+            });
             Call(ribb, "mnBanHang_ItemClick", ribb, null);
             POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
             GridView lines = Field<GridView>(order, "gvSODetail");
@@ -168,23 +180,11 @@ namespace Program.Tests
             Ribb ribb = ShownMainWindow("10001", "pos123");
             // The customer dialog finds 100001 by phone and takes it; a promotion picker would be noted and closed.
             bool offered = false;
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += delegate
+            Timer timer = AnswerDialogs(dialog =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (dialog == null) return;
-                timer.Stop();
-                if (dialog is POS002)
-                {
-                    Field<Control>(dialog, "txtPhone").Text = "0901234567";
-                    Call(dialog, "btnSearch_Click", dialog, EventArgs.Empty);
-                    Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
-                }
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
                 offered |= dialog is POS006;
-                if (dialog.Visible) dialog.Close();
-                timer.Start();
-            };
-            timer.Start();
+            });
             Call(ribb, "mnBanHang_ItemClick", ribb, null);
             POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
             GridView lines = Field<GridView>(order, "gvSODetail");
@@ -211,39 +211,18 @@ namespace Program.Tests
             if (Directory.Exists(folder)) Directory.Delete(folder, true);
             // Customer 100001 and the first IMEI as the order takes them; the payment dialog takes the cash it proposes; the print
             // centre finishes the order and its receipt tab's button prints; any other dialog is closed.
-            List<Form> handled = new List<Form>();
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += delegate
+            Timer timer = AnswerDialogs(dialog =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (dialog == null || handled.Contains(dialog)) return;
-                handled.Add(dialog);
-                dialog.BeginInvoke((Action)delegate
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
+                else if (dialog is POS020) Call(dialog, "btnOK_Click", dialog, EventArgs.Empty);
+                else if (dialog is POS083) Call(dialog, "simpleButton1_Click", dialog, EventArgs.Empty);
+                else if (dialog is POS039)
                 {
-                    try
-                    {
-                        if (dialog is POS002)
-                        {
-                            Field<Control>(dialog, "txtPhone").Text = "0901234567";
-                            Call(dialog, "btnSearch_Click", dialog, EventArgs.Empty);
-                            Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
-                        }
-                        else if (dialog is POS020) Call(dialog, "btnOK_Click", dialog, EventArgs.Empty);
-                        else if (dialog is POS083) Call(dialog, "simpleButton1_Click", dialog, EventArgs.Empty);
-                        else if (dialog is POS039)
-                        {
-                            Call(dialog, "f_Finish");
-                            Control tab = Field<DevExpress.XtraTab.XtraTabControl>(dialog, "xtraTabControl").TabPages.Single();
-                            Call(dialog, "btnPrintEinv_Click", tab.Controls.OfType<Panel>().Single(p => "btn".Equals(p.Tag)).Controls[0], EventArgs.Empty);
-                        }
-                    }
-                    finally
-                    {
-                        if (dialog.Visible) dialog.Close();
-                    }
-                });
-            };
-            timer.Start();
+                    Call(dialog, "f_Finish");
+                    Control tab = Field<DevExpress.XtraTab.XtraTabControl>(dialog, "xtraTabControl").TabPages.Single();
+                    Call(dialog, "btnPrintEinv_Click", tab.Controls.OfType<Panel>().Single(p => "btn".Equals(p.Tag)).Controls[0], EventArgs.Empty);
+                }
+            });
             Call(ribb, "mnBanHang_ItemClick", ribb, null);
             POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
             GridView lines = Field<GridView>(order, "gvSODetail");
@@ -305,20 +284,10 @@ namespace Program.Tests
         {
             Ribb ribb = ShownMainWindow("10003", "pos789");
             // The customer dialog finds 100001 by phone and takes it; the line is scanned by its barcode.
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += delegate
+            Timer timer = AnswerDialogs(dialog =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (dialog == null) return;
-                if (dialog is POS002)
-                {
-                    Field<Control>(dialog, "txtPhone").Text = "0901234567";
-                    Call(dialog, "btnSearch_Click", dialog, EventArgs.Empty);
-                    Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
-                }
-                if (dialog.Visible) dialog.Close();
-            };
-            timer.Start();
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
+            });
             Call(ribb, "btnCreateSO_ZENLARIX_ItemClick", ribb, null);
             POSClient.POS220 order = ribb.MdiChildren.OfType<POSClient.POS220>().Single();
             GridView lines = Field<GridView>(order, "gvSODetail");
@@ -457,49 +426,28 @@ namespace Program.Tests
             Ribb ribb = ShownMainWindow("10001", "pos123");
             // Customer 100001 and the first IMEI as the order takes them; Thu tiền's card box opens POS008, where the card
             // number and amount are typed, Thêm thẻ adds the line and Hoàn tất hands it back; any other dialog is closed.
-            List<Form> handled = new List<Form>();
             int cardLines = 0;
             string cardPrice = null;
             DTO_SalePaymentInfomation card = null;
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += delegate
+            Timer timer = AnswerDialogs(dialog =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (dialog == null || handled.Contains(dialog)) return;
-                handled.Add(dialog);
-                dialog.BeginInvoke((Action)delegate
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
+                else if (dialog is POS020) Call(dialog, "btnOK_Click", dialog, EventArgs.Empty);
+                else if (dialog is POS083)
                 {
-                    try
-                    {
-                        if (dialog is POS002)
-                        {
-                            Field<Control>(dialog, "txtPhone").Text = "0901234567";
-                            Call(dialog, "btnSearch_Click", dialog, EventArgs.Empty);
-                            Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
-                        }
-                        else if (dialog is POS020) Call(dialog, "btnOK_Click", dialog, EventArgs.Empty);
-                        else if (dialog is POS083)
-                        {
-                            Call(dialog, "cboCardPrice_Click", dialog, EventArgs.Empty);
-                            cardPrice = Field<Control>(dialog, "txtCardPrice").Text;
-                        }
-                        else if (dialog is POS008)
-                        {
-                            Field<Control>(dialog, "txtCardNum").Text = "4111222233334444";
-                            Field<Control>(dialog, "txtPriceCard").Text = "12990000";
-                            Call(dialog, "btnAddCard_Click", dialog, EventArgs.Empty);
-                            cardLines = Field<GridView>(dialog, "gvCard").RowCount;
-                            card = Field<BindingList<DTO_SalePaymentInfomation>>(dialog, "g_ListSalePaymentInfo").Single(p => p.IsCard);
-                            Call(dialog, "btnFinishCard_Click", dialog, EventArgs.Empty);
-                        }
-                    }
-                    finally
-                    {
-                        if (!dialog.IsDisposed && dialog.Visible) dialog.Close();
-                    }
-                });
-            };
-            timer.Start();
+                    Call(dialog, "cboCardPrice_Click", dialog, EventArgs.Empty);
+                    cardPrice = Field<Control>(dialog, "txtCardPrice").Text;
+                }
+                else if (dialog is POS008)
+                {
+                    Field<Control>(dialog, "txtCardNum").Text = "4111222233334444";
+                    Field<Control>(dialog, "txtPriceCard").Text = "12990000";
+                    Call(dialog, "btnAddCard_Click", dialog, EventArgs.Empty);
+                    cardLines = Field<GridView>(dialog, "gvCard").RowCount;
+                    card = Field<BindingList<DTO_SalePaymentInfomation>>(dialog, "g_ListSalePaymentInfo").Single(p => p.IsCard);
+                    Call(dialog, "btnFinishCard_Click", dialog, EventArgs.Empty);
+                }
+            });
             Call(ribb, "mnBanHang_ItemClick", ribb, null);
             POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
             GridView lines = Field<GridView>(order, "gvSODetail");
