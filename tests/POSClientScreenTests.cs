@@ -62,6 +62,19 @@ namespace Program.Tests
             return timer;
         }
 
+        /// <summary>Bán hàng's new order with the item code typed into the blank entry line's cell, then Enter, saved.</summary>
+        static POSClient.POS001 SavedOrder(Ribb ribb, string itemCode)
+        {
+            Call(ribb, "mnBanHang_ItemClick", ribb, null);
+            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            lines.ShowEditor();
+            ((ButtonEdit)lines.ActiveEditor).Text = itemCode;
+            Call(order, "repositoryItemButtonEdit6_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
+            return order;
+        }
+
         /// <summary>The customer dialog (POS002) finds 100001 by phone and takes it.</summary>
         static void TakeCustomerByPhone(Form dialog)
         {
@@ -185,13 +198,8 @@ namespace Program.Tests
                 if (dialog is POS002) TakeCustomerByPhone(dialog);
                 offered |= dialog is POS006;
             });
-            Call(ribb, "mnBanHang_ItemClick", ribb, null);
-            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            POSClient.POS001 order = SavedOrder(ribb, "SP0002");
             GridView lines = Field<GridView>(order, "gvSODetail");
-            lines.ShowEditor();
-            ((ButtonEdit)lines.ActiveEditor).Text = "SP0002";
-            Call(order, "repositoryItemButtonEdit6_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
-            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
             timer.Stop();
 
             // The screen is reloaded from the back end (f_SetForm_FromPOS007): the order it answers is the one saved.
@@ -223,13 +231,7 @@ namespace Program.Tests
                     Call(dialog, "btnPrintEinv_Click", tab.Controls.OfType<Panel>().Single(p => "btn".Equals(p.Tag)).Controls[0], EventArgs.Empty);
                 }
             });
-            Call(ribb, "mnBanHang_ItemClick", ribb, null);
-            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
-            GridView lines = Field<GridView>(order, "gvSODetail");
-            lines.ShowEditor();
-            ((ButtonEdit)lines.ActiveEditor).Text = "SP0001";
-            Call(order, "repositoryItemButtonEdit6_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
-            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
+            POSClient.POS001 order = SavedOrder(ribb, "SP0001");
             Call(order, "btnPrintSO_Click", order, EventArgs.Empty);
             timer.Stop();
 
@@ -448,13 +450,7 @@ namespace Program.Tests
                     Call(dialog, "btnFinishCard_Click", dialog, EventArgs.Empty);
                 }
             });
-            Call(ribb, "mnBanHang_ItemClick", ribb, null);
-            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
-            GridView lines = Field<GridView>(order, "gvSODetail");
-            lines.ShowEditor();
-            ((ButtonEdit)lines.ActiveEditor).Text = "SP0001";
-            Call(order, "repositoryItemButtonEdit6_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
-            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
+            POSClient.POS001 order = SavedOrder(ribb, "SP0001");
             Call(order, "btnPrintSO_Click", order, EventArgs.Empty);
             timer.Stop();
 
