@@ -428,5 +428,36 @@ namespace Program.Tests
             Assert.Equal(12990000d, view.GetRowCellValue(1, "LackPrice"));
             Assert.Equal("SH001", Server.LastCall("pos", "WCF_COMMOND_SearchSO_ForPayment")["a_ShopCode"]);
         }
+    
+
+        [Fact]
+        public void TransferRequestTakesTheTypedItemFromTheDisplayWarehouseAndSavesIt()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
+            POS017 request = ribb.MdiChildren.OfType<POS017>().Single();
+            GridView lines = Field<GridView>(request, "grvSOItem");
+            // The item code typed into the blank line, then the shop's warehouse it is asked from (display, to the sale warehouse), each with Enter.
+            lines.FocusedColumn = lines.Columns["U_ItemCode"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SP0001";
+            Call(request, "RepositoryItemButtonEditMaSP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            lines.FocusedRowHandle = 0;
+            lines.FocusedColumn = lines.Columns["U_WhsCodeEx"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SH001020";
+            Call(request, "repositoryItemButtonEdit_WhsEx_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            lines.CloseEditor();
+            Assert.Equal(1, lines.GetRowCellValue(0, "U_OnHandEx"));
+
+            Call(request, "btnLuu_Click", request, EventArgs.Empty);
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Tạo YCĐC thành công"));
+            Assert.Equal("2104", Field<Control>(request, "txtSoYeuCau").Text);
+            Assert.Equal("SH001", Server.LastCall("pos", "WCF_COMMON_InsertHeader_RequestTranfer")["ShopRec"]);
+            Assert.Contains("<U_ItemCode>SP0001</U_ItemCode><U_ItemName>Dien thoai A10</U_ItemName><U_Qutity>1</U_Qutity><U_WhsEx>SH001020</U_WhsEx>",
+                (string)Server.LastCall("pos", "WCF_COMMON_InsertDetail_RequestTranfer_2")["a_XML"]);
+        }
     }
 }

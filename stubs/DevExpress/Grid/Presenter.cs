@@ -610,7 +610,7 @@ namespace DevExpress.XtraGrid
         private void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             GridColumn c = ColumnAt(e.ColumnIndex);
-            if (GridView != null && c != null && e.RowIndex >= 0) GridView.StyleCell(e.RowIndex, c, e.CellStyle);
+            if (GridView != null && c != null && e.RowIndex >= 0 && e.RowIndex < GridView.RowCount) GridView.StyleCell(e.RowIndex, c, e.CellStyle);
         }
     }
 }
