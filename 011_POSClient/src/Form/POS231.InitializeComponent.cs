@@ -1278,7 +1278,6 @@ namespace POSClient.Form
             ((global::System.ComponentModel.ISupportInitialize)this.btnRemoveReturnImei).EndInit();
             ((global::System.ComponentModel.ISupportInitialize)this.gridView5).EndInit();
             ((global::System.ComponentModel.ISupportInitialize)this.txt_ThoiGianNhanHang.Properties).EndInit();
-            this.ResumeLayout(false);
             this.bteListBillPO = new DevExpress.XtraEditors.ButtonEdit();
             this.btnCapNhatNo = new DevExpress.XtraEditors.SimpleButton();
             this.gcNoPO = new DevExpress.XtraGrid.GridControl();
@@ -1292,30 +1291,46 @@ namespace POSClient.Form
             this.repositoryItemButtonEdit5 = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.btnMaKhoCon = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.repositoryItemButtonEdit6 = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
-            this.bteListBillPO.Location = new System.Drawing.Point(8, 8);
+            // The bill list fills the invoice number beside it; Cập nhật nợ sits with the other buttons; the
+            // shortage list (its columns are those of its rows) lies under the line tabs.
+            this.bteListBillPO.Location = new System.Drawing.Point(219, 128);
             this.bteListBillPO.Name = "bteListBillPO";
-            this.bteListBillPO.Size = new System.Drawing.Size(190, 22);
-            this.btnCapNhatNo.Location = new System.Drawing.Point(608, 8);
+            this.bteListBillPO.Size = new System.Drawing.Size(225, 21);
+            this.btnCapNhatNo.Appearance.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f, System.Drawing.FontStyle.Bold);
+            this.btnCapNhatNo.Appearance.Options.UseFont = true;
+            this.btnCapNhatNo.Location = new System.Drawing.Point(176, 136);
             this.btnCapNhatNo.Name = "btnCapNhatNo";
             this.btnCapNhatNo.Text = "Cập nhật nợ";
-            this.btnCapNhatNo.Size = new System.Drawing.Size(190, 22);
+            this.btnCapNhatNo.Size = new System.Drawing.Size(120, 28);
             this.gcNoPO.MainView = this.gvNoPO;
             this.gcNoPO.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gvNoPO });
-            this.gcNoPO.Location = new System.Drawing.Point(8, 432);
+            this.gcNoPO.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.gcNoPO.Name = "gcNoPO";
-            this.gcNoPO.Size = new System.Drawing.Size(980, 220);
+            this.gcNoPO.Size = new System.Drawing.Size(967, 110);
             this.gvNoPO.GridControl = this.gcNoPO;
             this.gvNoPO.Name = "gvNoPO";
-            this.gridColumn34.Caption = "gridColumn34";
+            // The line's item is typed or picked (Mã hàng, Barcode, on the last row), its location picked, and its
+            // quantity entered as whole packs and loose units (the packs times the pack size plus the units make SL Nhập).
+            this.GridColumn1.ColumnEdit = this.repositoryItemButtonEdit5;
+            this.GridColumn6.ColumnEdit = this.btnMaKhoCon;
+            DevExpress.XtraGrid.Columns.GridColumn l_Barcode = new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Barcode", FieldName = "Barcode", Name = "cBarcode", ColumnEdit = this.repositoryItemButtonEdit6 };
+            this.gridColumn34.Caption = "SL chẵn";
+            this.gridColumn34.FieldName = "InputQuantityS";
+            this.gridColumn34.ColumnEdit = this.repositoryInputQuantityS;
             this.gridColumn34.Name = "gridColumn34";
-            this.gridColumn34.Visible = true;
-            this.gridColumn35.Caption = "gridColumn35";
+            this.gridColumn35.Caption = "SL lẻ";
+            this.gridColumn35.FieldName = "InputQuantityL";
+            this.gridColumn35.ColumnEdit = this.repositoryInputQuantityL;
             this.gridColumn35.Name = "gridColumn35";
-            this.gridColumn35.Visible = true;
-            this.gridColumn36.Caption = "gridColumn36";
+            this.gridColumn36.Caption = "SL thực nhận";
+            this.gridColumn36.FieldName = "InputQuantityR";
+            this.gridColumn36.ColumnEdit = this.repositoryInputQuantityR;
             this.gridColumn36.Name = "gridColumn36";
-            this.gridColumn36.Visible = true;
-            this.gvPODetail.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn34, this.gridColumn35, this.gridColumn36 });
+            this.gvPODetail.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { l_Barcode, this.gridColumn34, this.gridColumn35, this.gridColumn36 });
+            l_Barcode.VisibleIndex = 2;
+            this.gridColumn34.VisibleIndex = 4;
+            this.gridColumn35.VisibleIndex = 5;
+            this.gridColumn36.VisibleIndex = 6;
             this.repositoryInputQuantityL.Name = "repositoryInputQuantityL";
             this.repositoryInputQuantityS.Name = "repositoryInputQuantityS";
             this.repositoryInputQuantityR.Name = "repositoryInputQuantityR";
@@ -1336,9 +1351,13 @@ namespace POSClient.Form
             this.repositoryItemButtonEdit6.KeyDown += this.repositoryItemButtonEdit6_KeyDown;
             this.txtVendorCode.ButtonPressed += this.txtVendorCode_ButtonPressed;
             this.repositoryItemButtonEdit6.ButtonPressed += this.repositoryItemButtonEdit6_ButtonPressed;
-            this.Controls.Add(this.gcNoPO);
-            this.Controls.Add(this.btnCapNhatNo);
-            this.Controls.Add(this.bteListBillPO);
+            this.groupControl4.Controls.Add(this.gcNoPO);
+            this.groupControl2.Controls.Add(this.btnCapNhatNo);
+            this.groupControl1.Controls.Add(this.bteListBillPO);
+            // Lưu saves the lines to the receipt (f_Insert_GRPODetail); Hoàn tất, In chứng từ, Duyệt and Hủy GRPO
+            // have no work of their own in this screen's code.
+            this.btnSave.Click += (s, e) => f_Insert_GRPODetail(double.TryParse(this.txtGRPO.Text, out double l_GRPO) ? l_GRPO : 0);
+            this.ResumeLayout(false);
         }
     }
 }
