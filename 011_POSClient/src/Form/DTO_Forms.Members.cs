@@ -79,7 +79,8 @@ namespace POSClient.Form
 
     public partial class DTO_ReturnGRPO
     {
-        public string WhsCode { get; set; }
+        /// <summary>The warehouse the line's stock is taken from: its location (the stock row picked for it); a line without an item has none to choose.</summary>
+        public string WhsCode { get { return string.IsNullOrEmpty(ItemName) ? "" : LocationCode; } }
         public int wReturnIndex { get; set; }
         public bool Checked { get; set; }
         public bool ReturnDebt { get; set; }

@@ -26,13 +26,13 @@ namespace POSClient.Form
         private DevExpress.XtraEditors.TextEdit txtVendorName;
         private DevExpress.XtraEditors.LookUpEdit cboshop;
         private DevExpress.XtraEditors.SimpleButton btnSearchItem;
-        private DevExpress.XtraEditors.CheckEdit chkReturnPOInLine;
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit chkReturnPOInLine;
         private DevExpress.XtraEditors.SimpleButton btnNew;
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit btnDeletePOInLine;
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit btnWarehouseInLine;
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit btnItemCodeInLine;
-        private DevExpress.XtraEditors.TextEdit txtReturnQtyInLine;
-        private DevExpress.XtraEditors.SimpleButton btnPriceInLine;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit txtReturnQtyInLine;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit btnPriceInLine;
 
         // state the form's code keeps
         private System.ComponentModel.BindingList<DTO_ReturnGRPO> g_ListReturnGRPO = new System.ComponentModel.BindingList<DTO_ReturnGRPO>();
@@ -51,6 +51,10 @@ namespace POSClient.Form
             InitializeComponent();
         }
 
+        /// <summary>
+        /// The return's header (labelled editors in three columns), its buttons, the lines (each line's item, stock location,
+        /// quantity and price edited in place) and under them the serials returned and the totals.
+        /// </summary>
         private void InitializeComponent()
         {
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
@@ -64,6 +68,7 @@ namespace POSClient.Form
             this.gcPODetail = new DevExpress.XtraGrid.GridControl();
             this.gcReturnIMEIs = new DevExpress.XtraGrid.GridControl();
             this.gvPODetail = new DevExpress.XtraGrid.Views.Grid.GridView();
+            DevExpress.XtraGrid.Views.Grid.GridView l_gvReturnIMEIs = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.txtAddSerial = new DevExpress.XtraEditors.ButtonEdit();
             this.txtGRPO = new DevExpress.XtraEditors.TextEdit();
             this.txtInvoiceNum = new DevExpress.XtraEditors.TextEdit();
@@ -77,110 +82,140 @@ namespace POSClient.Form
             this.txtVendorName = new DevExpress.XtraEditors.TextEdit();
             this.cboshop = new DevExpress.XtraEditors.LookUpEdit();
             this.btnSearchItem = new DevExpress.XtraEditors.SimpleButton();
-            this.chkReturnPOInLine = new DevExpress.XtraEditors.CheckEdit();
+            this.chkReturnPOInLine = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.btnNew = new DevExpress.XtraEditors.SimpleButton();
             this.btnDeletePOInLine = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.btnWarehouseInLine = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.btnItemCodeInLine = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
-            this.txtReturnQtyInLine = new DevExpress.XtraEditors.TextEdit();
-            this.btnPriceInLine = new DevExpress.XtraEditors.SimpleButton();
-            this.btnCancel.Location = new System.Drawing.Point(8, 120);
-            this.btnCancel.Name = "btnCancel";
-            this.btnCancel.Text = "Hủy";
-            this.btnCancel.Size = new System.Drawing.Size(190, 22);
-            this.btnFinish.Location = new System.Drawing.Point(208, 120);
-            this.btnFinish.Name = "btnFinish";
-            this.btnFinish.Text = "Hoàn tất";
-            this.btnFinish.Size = new System.Drawing.Size(190, 22);
-            this.btnFromGRPO.Location = new System.Drawing.Point(408, 120);
-            this.btnFromGRPO.Name = "btnFromGRPO";
-            this.btnFromGRPO.Text = "Chọn từ GRPO";
-            this.btnFromGRPO.Size = new System.Drawing.Size(190, 22);
-            this.btnPrint.Location = new System.Drawing.Point(608, 120);
-            this.btnPrint.Name = "btnPrint";
-            this.btnPrint.Text = "In";
-            this.btnPrint.Size = new System.Drawing.Size(190, 22);
-            this.btnSave.Location = new System.Drawing.Point(808, 120);
-            this.btnSave.Name = "btnSave";
-            this.btnSave.Text = "Lưu";
-            this.btnSave.Size = new System.Drawing.Size(190, 22);
-            this.cboPaymentType.Location = new System.Drawing.Point(8, 8);
-            this.cboPaymentType.Name = "cboPaymentType";
-            this.cboPaymentType.Size = new System.Drawing.Size(190, 22);
-            this.chkReturnPOAll.Location = new System.Drawing.Point(208, 8);
-            this.chkReturnPOAll.Name = "chkReturnPOAll";
-            this.chkReturnPOAll.Properties.Caption = "Chọn tất cả";
-            this.chkReturnPOAll.Size = new System.Drawing.Size(190, 22);
-            this.dtpDocDate.Location = new System.Drawing.Point(408, 8);
-            this.dtpDocDate.Name = "dtpDocDate";
-            this.dtpDocDate.Size = new System.Drawing.Size(190, 22);
-            this.txtAddSerial.Location = new System.Drawing.Point(608, 8);
-            this.txtAddSerial.Name = "txtAddSerial";
-            this.txtAddSerial.Size = new System.Drawing.Size(190, 22);
-            this.txtGRPO.Location = new System.Drawing.Point(808, 8);
-            this.txtGRPO.Name = "txtGRPO";
-            this.txtGRPO.Size = new System.Drawing.Size(190, 22);
-            this.txtInvoiceNum.Location = new System.Drawing.Point(8, 36);
-            this.txtInvoiceNum.Name = "txtInvoiceNum";
-            this.txtInvoiceNum.Size = new System.Drawing.Size(190, 22);
-            this.txtInvoiceSymbol.Location = new System.Drawing.Point(208, 36);
-            this.txtInvoiceSymbol.Name = "txtInvoiceSymbol";
-            this.txtInvoiceSymbol.Size = new System.Drawing.Size(190, 22);
-            this.txtPriceAfterTax.Location = new System.Drawing.Point(408, 36);
-            this.txtPriceAfterTax.Name = "txtPriceAfterTax";
-            this.txtPriceAfterTax.Size = new System.Drawing.Size(190, 22);
-            this.txtPriceBeforeTax.Location = new System.Drawing.Point(608, 36);
-            this.txtPriceBeforeTax.Name = "txtPriceBeforeTax";
-            this.txtPriceBeforeTax.Size = new System.Drawing.Size(190, 22);
-            this.txtRemark.Location = new System.Drawing.Point(808, 36);
-            this.txtRemark.Name = "txtRemark";
-            this.txtRemark.Size = new System.Drawing.Size(190, 22);
-            this.txtStatus.Location = new System.Drawing.Point(8, 64);
-            this.txtStatus.Name = "txtStatus";
-            this.txtStatus.Size = new System.Drawing.Size(190, 22);
-            this.txtTaxPrice.Location = new System.Drawing.Point(208, 64);
-            this.txtTaxPrice.Name = "txtTaxPrice";
-            this.txtTaxPrice.Size = new System.Drawing.Size(190, 22);
-            this.txtVendorCode.Location = new System.Drawing.Point(408, 64);
+            this.txtReturnQtyInLine = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.btnPriceInLine = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.SuspendLayout();
+            // header: a label, then its editor
+            string[] l_Labels = { "Nhà cung cấp", "Số chứng từ", "Tình trạng", "Ký hiệu HĐ", "Số hóa đơn", "Ngày chứng từ", "Thanh toán", "Shop", "Ghi chú", "Thêm serial" };
+            for (int i = 0; i < l_Labels.Length; i++)
+                this.Controls.Add(new DevExpress.XtraEditors.LabelControl { Location = new System.Drawing.Point(8 + i % 3 * 330, 15 + i / 3 * 28), Text = l_Labels[i] });
+            this.txtVendorCode.Location = new System.Drawing.Point(100, 12);
             this.txtVendorCode.Name = "txtVendorCode";
-            this.txtVendorCode.Size = new System.Drawing.Size(190, 22);
-            this.txtVendorName.Location = new System.Drawing.Point(608, 64);
+            this.txtVendorCode.Size = new System.Drawing.Size(90, 20);
+            this.txtVendorName.Location = new System.Drawing.Point(194, 12);
             this.txtVendorName.Name = "txtVendorName";
-            this.txtVendorName.Size = new System.Drawing.Size(190, 22);
-            this.cboshop.Location = new System.Drawing.Point(808, 64);
+            this.txtVendorName.Properties.ReadOnly = true;
+            this.txtVendorName.Size = new System.Drawing.Size(126, 20);
+            this.txtGRPO.Location = new System.Drawing.Point(430, 12);
+            this.txtGRPO.Name = "txtGRPO";
+            this.txtGRPO.Properties.ReadOnly = true;
+            this.txtGRPO.Size = new System.Drawing.Size(220, 20);
+            this.txtStatus.Location = new System.Drawing.Point(760, 12);
+            this.txtStatus.Name = "txtStatus";
+            this.txtStatus.Properties.ReadOnly = true;
+            this.txtStatus.Size = new System.Drawing.Size(220, 20);
+            this.txtInvoiceSymbol.Location = new System.Drawing.Point(100, 40);
+            this.txtInvoiceSymbol.Name = "txtInvoiceSymbol";
+            this.txtInvoiceSymbol.Size = new System.Drawing.Size(220, 20);
+            this.txtInvoiceNum.Location = new System.Drawing.Point(430, 40);
+            this.txtInvoiceNum.Name = "txtInvoiceNum";
+            this.txtInvoiceNum.Size = new System.Drawing.Size(220, 20);
+            this.dtpDocDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpDocDate.Location = new System.Drawing.Point(760, 40);
+            this.dtpDocDate.Name = "dtpDocDate";
+            this.dtpDocDate.Size = new System.Drawing.Size(220, 20);
+            // The ways the vendor settles the return (U_MetPay): a new return takes "2".
+            System.Data.DataTable l_PaymentTypes = new System.Data.DataTable();
+            l_PaymentTypes.Columns.Add("Value");
+            l_PaymentTypes.Columns.Add("Text");
+            l_PaymentTypes.Rows.Add("1", "Tiền mặt");
+            l_PaymentTypes.Rows.Add("2", "Trừ công nợ");
+            this.cboPaymentType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboPaymentType.DisplayMember = "Text";
+            this.cboPaymentType.ValueMember = "Value";
+            this.cboPaymentType.DataSource = l_PaymentTypes;
+            this.cboPaymentType.Location = new System.Drawing.Point(100, 68);
+            this.cboPaymentType.Name = "cboPaymentType";
+            this.cboPaymentType.Size = new System.Drawing.Size(220, 21);
+            // The user's shops, the login shop chosen.
+            this.cboshop.Properties.DisplayMember = "Name";
+            this.cboshop.Properties.ValueMember = "Code";
+            this.cboshop.Properties.DataSource = POSClient.Class.DataUserLogin.s_list_Shop;
+            this.cboshop.EditValue = POSClient.Class.DataUserLogin.s_ShopCode;
+            this.cboshop.Location = new System.Drawing.Point(430, 68);
             this.cboshop.Name = "cboshop";
-            this.cboshop.Size = new System.Drawing.Size(190, 22);
-            this.btnSearchItem.Location = new System.Drawing.Point(8, 148);
-            this.btnSearchItem.Name = "btnSearchItem";
-            this.btnSearchItem.Text = "Tìm sản phẩm";
-            this.btnSearchItem.Size = new System.Drawing.Size(190, 22);
-            this.chkReturnPOInLine.Location = new System.Drawing.Point(8, 92);
-            this.chkReturnPOInLine.Name = "chkReturnPOInLine";
-            this.chkReturnPOInLine.Size = new System.Drawing.Size(190, 22);
-            this.btnNew.Location = new System.Drawing.Point(208, 148);
-            this.btnNew.Name = "btnNew";
-            this.btnNew.Text = "Tạo mới";
-            this.btnNew.Size = new System.Drawing.Size(190, 22);
-            this.txtReturnQtyInLine.Location = new System.Drawing.Point(208, 92);
-            this.txtReturnQtyInLine.Name = "txtReturnQtyInLine";
-            this.txtReturnQtyInLine.Size = new System.Drawing.Size(190, 22);
-            this.btnPriceInLine.Location = new System.Drawing.Point(408, 148);
-            this.btnPriceInLine.Name = "btnPriceInLine";
-            this.btnPriceInLine.Size = new System.Drawing.Size(190, 22);
-            this.gcPODetail.MainView = this.gvPODetail;
-            this.gcPODetail.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gvPODetail });
-            this.gcPODetail.Location = new System.Drawing.Point(8, 176);
-            this.gcPODetail.Name = "gcPODetail";
-            this.gcPODetail.Size = new System.Drawing.Size(980, 220);
-            this.gvPODetail.GridControl = this.gcPODetail;
-            this.gvPODetail.Name = "gvPODetail";
-            this.gcReturnIMEIs.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.btnDeletePOInLine, this.btnWarehouseInLine, this.btnItemCodeInLine });
-            this.gcReturnIMEIs.Location = new System.Drawing.Point(8, 404);
-            this.gcReturnIMEIs.Name = "gcReturnIMEIs";
-            this.gcReturnIMEIs.Size = new System.Drawing.Size(980, 220);
+            this.cboshop.Size = new System.Drawing.Size(220, 20);
+            this.txtRemark.Location = new System.Drawing.Point(760, 68);
+            this.txtRemark.Name = "txtRemark";
+            this.txtRemark.Size = new System.Drawing.Size(220, 20);
+            this.txtAddSerial.Location = new System.Drawing.Point(100, 96);
+            this.txtAddSerial.Name = "txtAddSerial";
+            this.txtAddSerial.Size = new System.Drawing.Size(220, 20);
+            this.chkReturnPOAll.Location = new System.Drawing.Point(338, 96);
+            this.chkReturnPOAll.Name = "chkReturnPOAll";
+            this.chkReturnPOAll.Properties.Caption = "Trả theo PO (tất cả)";
+            this.chkReturnPOAll.Size = new System.Drawing.Size(200, 20);
+            // buttons
+            DevExpress.XtraEditors.SimpleButton[] l_Buttons = { this.btnNew, this.btnSearchItem, this.btnFromGRPO, this.btnSave, this.btnFinish, this.btnCancel, this.btnPrint };
+            string[] l_Captions = { "Tạo mới", "Tìm sản phẩm", "Chọn từ GRPO", "Lưu", "Hoàn tất", "Hủy", "In" };
+            string[] l_Names = { "btnNew", "btnSearchItem", "btnFromGRPO", "btnSave", "btnFinish", "btnCancel", "btnPrint" };
+            for (int i = 0; i < l_Buttons.Length; i++)
+            {
+                l_Buttons[i].Location = new System.Drawing.Point(8 + i * 120, 126);
+                l_Buttons[i].Name = l_Names[i];
+                l_Buttons[i].Size = new System.Drawing.Size(112, 26);
+                l_Buttons[i].Text = l_Captions[i];
+            }
+            // the lines: their item, its stock location and the quantity and price returned are edited in place
             this.btnDeletePOInLine.Name = "btnDeletePOInLine";
             this.btnWarehouseInLine.Name = "btnWarehouseInLine";
             this.btnItemCodeInLine.Name = "btnItemCodeInLine";
+            this.txtReturnQtyInLine.Name = "txtReturnQtyInLine";
+            this.btnPriceInLine.Name = "btnPriceInLine";
+            this.chkReturnPOInLine.Name = "chkReturnPOInLine";
+            this.gcPODetail.MainView = this.gvPODetail;
+            this.gcPODetail.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gvPODetail });
+            this.gcPODetail.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.btnDeletePOInLine, this.btnWarehouseInLine, this.btnItemCodeInLine, this.txtReturnQtyInLine, this.btnPriceInLine, this.chkReturnPOInLine });
+            this.gcPODetail.Location = new System.Drawing.Point(8, 160);
+            this.gcPODetail.Name = "gcPODetail";
+            this.gcPODetail.Size = new System.Drawing.Size(984, 250);
+            this.gvPODetail.GridControl = this.gcPODetail;
+            this.gvPODetail.Name = "gvPODetail";
+            this.gvPODetail.OptionsView.ShowGroupPanel = false;
+            this.gvPODetail.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = " ", FieldName = "Delete", ColumnEdit = this.btnDeletePOInLine, Width = 30, Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Trả theo PO", FieldName = "ReturnPO", ColumnEdit = this.chkReturnPOInLine, Width = 70, Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Mã hàng", FieldName = "ItemCode", ColumnEdit = this.btnItemCodeInLine, Width = 100, Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Tên sản phẩm", FieldName = "ItemName", OptionsColumn = { ReadOnly = true }, Width = 200, Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Kho", FieldName = "LocationCode", ColumnEdit = this.btnWarehouseInLine, Width = 100, Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "SL trả", FieldName = "ReturnQuantity", ColumnEdit = this.txtReturnQtyInLine, Width = 60, Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Tồn giữ", FieldName = "Inventory", OptionsColumn = { ReadOnly = true }, Width = 60, Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Đơn giá", FieldName = "Price", ColumnEdit = this.btnPriceInLine, Width = 100, Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Thuế suất", FieldName = "TaxRate", OptionsColumn = { ReadOnly = true }, Width = 60, Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Tiền thuế", FieldName = "TaxPrice", OptionsColumn = { ReadOnly = true }, Width = 90, Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Thành tiền", FieldName = "TotalPrice", OptionsColumn = { ReadOnly = true }, Width = 110, Visible = true } });
+            // the serials returned, and the totals beside them
+            this.Controls.Add(new DevExpress.XtraEditors.LabelControl { Location = new System.Drawing.Point(8, 418), Text = "Serial trả" });
+            this.gcReturnIMEIs.MainView = l_gvReturnIMEIs;
+            this.gcReturnIMEIs.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { l_gvReturnIMEIs });
+            this.gcReturnIMEIs.Location = new System.Drawing.Point(8, 436);
+            this.gcReturnIMEIs.Name = "gcReturnIMEIs";
+            this.gcReturnIMEIs.Size = new System.Drawing.Size(640, 160);
+            l_gvReturnIMEIs.GridControl = this.gcReturnIMEIs;
+            l_gvReturnIMEIs.OptionsBehavior.Editable = false;
+            l_gvReturnIMEIs.OptionsView.ShowGroupPanel = false;
+            l_gvReturnIMEIs.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Mã hàng", FieldName = "ItemCode", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Tên sản phẩm", FieldName = "ItemName", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Serial", FieldName = "Serial", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Kho", FieldName = "LocationCode", Visible = true } });
+            DevExpress.XtraEditors.TextEdit[] l_Totals = { this.txtPriceBeforeTax, this.txtTaxPrice, this.txtPriceAfterTax };
+            string[] l_TotalLabels = { "Tiền trước thuế", "Tiền thuế", "Tổng tiền" };
+            string[] l_TotalNames = { "txtPriceBeforeTax", "txtTaxPrice", "txtPriceAfterTax" };
+            for (int i = 0; i < l_Totals.Length; i++)
+            {
+                this.Controls.Add(new DevExpress.XtraEditors.LabelControl { Location = new System.Drawing.Point(664, 439 + i * 28), Text = l_TotalLabels[i] });
+                l_Totals[i].Location = new System.Drawing.Point(772, 436 + i * 28);
+                l_Totals[i].Name = l_TotalNames[i];
+                l_Totals[i].Properties.ReadOnly = true;
+                l_Totals[i].Size = new System.Drawing.Size(220, 20);
+                l_Totals[i].Text = "0";
+            }
             this.txtVendorCode.ButtonPressed += this.txtVendorCode_ButtonPressed;
             this.btnSearchItem.Click += this.btnSearchItem_Click;
             this.btnFromGRPO.Click += this.btnFromGRPO_Click;
@@ -211,37 +246,14 @@ namespace POSClient.Form
             this.btnPriceInLine.Enter += this.btnPriceInLine_Enter;
             this.txtGRPO.EditValueChanged += this.txtGRPO_EditValueChanged;
             this.FormClosing += this.POS073_FormClosing;
-            this.Controls.Add(this.gcReturnIMEIs);
-            this.Controls.Add(this.gcPODetail);
-            this.Controls.Add(this.btnPriceInLine);
-            this.Controls.Add(this.txtReturnQtyInLine);
-            this.Controls.Add(this.btnNew);
-            this.Controls.Add(this.chkReturnPOInLine);
-            this.Controls.Add(this.btnSearchItem);
-            this.Controls.Add(this.cboshop);
-            this.Controls.Add(this.txtVendorName);
-            this.Controls.Add(this.txtVendorCode);
-            this.Controls.Add(this.txtTaxPrice);
-            this.Controls.Add(this.txtStatus);
-            this.Controls.Add(this.txtRemark);
-            this.Controls.Add(this.txtPriceBeforeTax);
-            this.Controls.Add(this.txtPriceAfterTax);
-            this.Controls.Add(this.txtInvoiceSymbol);
-            this.Controls.Add(this.txtInvoiceNum);
-            this.Controls.Add(this.txtGRPO);
-            this.Controls.Add(this.txtAddSerial);
-            this.Controls.Add(this.dtpDocDate);
-            this.Controls.Add(this.chkReturnPOAll);
-            this.Controls.Add(this.cboPaymentType);
-            this.Controls.Add(this.btnSave);
-            this.Controls.Add(this.btnPrint);
-            this.Controls.Add(this.btnFromGRPO);
-            this.Controls.Add(this.btnFinish);
-            this.Controls.Add(this.btnCancel);
+            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.txtVendorCode, this.txtVendorName, this.txtGRPO, this.txtStatus, this.txtInvoiceSymbol, this.txtInvoiceNum,
+                this.dtpDocDate, this.cboPaymentType, this.cboshop, this.txtRemark, this.txtAddSerial, this.chkReturnPOAll, this.btnNew, this.btnSearchItem, this.btnFromGRPO,
+                this.btnSave, this.btnFinish, this.btnCancel, this.btnPrint, this.gcPODetail, this.gcReturnIMEIs, this.txtPriceBeforeTax, this.txtTaxPrice, this.txtPriceAfterTax });
             this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(1000, 612);
+            this.ClientSize = new System.Drawing.Size(1000, 610);
             this.Name = "POS073";
             this.Text = "Trả hàng NCC";
+            this.ResumeLayout(false);
         }
     }
 }
