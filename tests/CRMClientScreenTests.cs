@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Backend;
 using CRMClient;
+using CRMClient.Class;
 using CRMClient.Form.BraneRel;
 using CRMClient.Form.Delivery;
 using DevExpress.XtraBars;
@@ -143,6 +144,103 @@ namespace Program.Tests
             Assert.Equal("100241", Field<LabelControl>(ticket, "lblSoPhieuBH").Text);
         }
 
+        [Fact]
+        public void CustomerTicketSavedWithItsPhotosOpensWithWhatWasTypedAndGivesThePhotosBack()
+        {
+            MainForm main = SignInDispatcher();
+            Server.FileDir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            string front = Path.Combine(Server.FileDir, "mat_truoc.jpg"), back = Path.Combine(Server.FileDir, "mat_sau.jpg");
+            Directory.CreateDirectory(Server.FileDir);
+            new Bitmap(4, 4).Save(front, System.Drawing.Imaging.ImageFormat.Jpeg);
+            new Bitmap(8, 8).Save(back, System.Drawing.Imaging.ImageFormat.Jpeg);
+            Directory.CreateDirectory(UltilEffect.GetDownloadsPath());
+            // The ticket's steps typed in turn; Hoàn Thành asks for photos (two at least), both are attached; the receipt it then shows is closed.
+            string number = null;
+            List<Form> handled = new List<Form>();
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (number != null || dialog == null || handled.Contains(dialog) || dialog.GetType().Namespace == "System.Windows.Forms") return;
+                handled.Add(dialog);
+                dialog.BeginInvoke((Action)delegate
+                {
+                    if (dialog is TaoPhieuBaoHanh)
+                    {
+                        TextEdit imei = Field<TextEdit>(dialog, "txtImei");
+                        imei.Text = "356789012345705";
+                        typeof(TaoPhieuBaoHanh).GetMethod("txtImei_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { imei, new KeyEventArgs(Keys.Enter) });
+                        Field<TextEdit>(dialog, "txtTenKhachHang").Text = "Nguyen Van Tam";
+                        Field<TextEdit>(dialog, "txtSoDienThoaiKhachHang").Text = "0912345678";
+                        Field<SimpleButton>(dialog, "btnNext").PerformClick();
+                        Field<SimpleButton>(dialog, "btnNext").PerformClick();
+                        Field<MemoEdit>(dialog, "txtMoTaLoi").Text = "Khong len nguon";
+                        Field<SimpleButton>(dialog, "btnNext").PerformClick();
+                        number = Field<LabelControl>(dialog, "lblSoPhieuBH").Text;
+                        dialog.Close();
+                    }
+                    else if (dialog is FormDinhKemFile)
+                    {
+                        Pick("\"" + front + "\" \"" + back + "\"");
+                        Field<SimpleButton>(dialog, "btnDinhKemFile").PerformClick();
+                        Field<SimpleButton>(dialog, "btnDong").PerformClick();
+                    }
+                    else dialog.Close();
+                });
+            };
+            timer.Start();
+            Field<BarItem>(main, "btnCreateWarranty").PerformClick();
+
+            // The ticket opened from the header's box; its attachment list downloads the first photo into Downloads.
+            frmQuanLyPhieuBaoHanh ticket = SearchTicket(main, number);
+            Assert.Equal("Khong len nguon", Field<MemoEdit>(ticket, "txtMoTaLoi").Text);
+            Assert.Equal("Nguyen Van Tam", Field<TextEdit>(ticket, "txtTenNguoiLienHe").Text);
+            Assert.Equal("0912345678", Field<TextEdit>(ticket, "txtSoDienThoaiLienhe").Text);
+            string name = null;
+            timer.Tick += delegate
+            {
+                FormDinhKemFile files = Application.OpenForms.OfType<FormDinhKemFile>().FirstOrDefault(f => f.Visible);
+                if (files == null || handled.Contains(files)) return;
+                handled.Add(files);
+                files.BeginInvoke((Action)delegate
+                {
+                    DevExpress.XtraGrid.Views.Grid.GridView list = Field<DevExpress.XtraGrid.Views.Grid.GridView>(files, "gvQuanLyFile");
+                    name = (string)list.GetRowCellValue(0, "TenFileMaHoa");
+                    typeof(FormDinhKemFile).GetMethod("gvQuanLyFile_RowCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(files,
+                        new object[] { list, new DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(files, "colTenFile")) });
+                    files.Close();
+                });
+            };
+            typeof(frmQuanLyPhieuBaoHanh).GetMethod("hleDinhKemFile_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { ticket, EventArgs.Empty });
+            timer.Stop();
+
+            Call upload = Server.LastCall("crm", "WCF_UploadImgSELLENO");
+            string saved = Path.Combine(UltilEffect.GetDownloadsPath(), name);
+            Assert.Equal(Convert.FromBase64String(((string[])upload["a_stringFile"])[Array.IndexOf((string[])upload["a_FileName"], name)]), File.ReadAllBytes(saved));
+            File.Delete(saved);
+            Directory.Delete(Server.FileDir, true);
+        }
+
+        [Fact]
+        public void DispatcherSecondAssignmentSavesTheAppliedEmployeesRow()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnPhanCongKiemNhiemDP").PerformClick();
+            CRMClient.Form.Assign.frmPhanCongKiemNhiemDieuPhoiPBH screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Assign.frmPhanCongKiemNhiemDieuPhoiPBH>().Single();
+            Field<SimpleButton>(screen, "btnTim").PerformClick();
+            Field<LookUpEdit>(screen, "luk_NhanVien").EditValue = "20001";
+            Field<SimpleButton>(screen, "Ap").PerformClick();
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvHeader");
+            int added = Enumerable.Range(0, rows.RowCount).Single(r => rows.GetRowCellValue(r, "ID").ToString() == "0");
+            rows.SetRowCellValue(added, "VungMienPhanCong", "TTBH02");
+            Field<SimpleButton>(screen, "btnPhanCong").PerformClick();
+
+            Call saved = Server.LastCall("crm", "f_PhanCongKimNhiemDieuPhoi");
+            Assert.Equal(0, saved["p_Type"]);
+            Assert.Contains("<ID>0</ID>", (string)saved["p_XMLTable"]);
+            Assert.Contains("<VungMienPhanCong>TTBH02</VungMienPhanCong>", (string)saved["p_XMLTable"]);
+            Assert.Equal("", Server.LastCall("crm", "f_LoadPhanCongKiemNhiemDieuPhoi")["p_smanhanvien"]);
+        }
+
         /// <summary>A workbook made from a template of the download folder, its rows under the header; the file dialog that opens next is given its path.</summary>
         internal static string Workbook(string template, params object[][] rows)
         {
@@ -154,6 +252,13 @@ namespace Program.Tests
                     for (int c = 0; c < rows[r].Length; c++) package.Workbook.Worksheets[1].Cells[r + 2, c + 1].Value = rows[r][c];
                 package.Save();
             }
+            Pick(book);
+            return book;
+        }
+
+        /// <summary>The file dialog that opens next is given the path.</summary>
+        static void Pick(string path)
+        {
             // Mono's file dialog first opens in the user's Desktop (until it has a last folder): a fresh machine has none.
             Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory, Environment.SpecialFolderOption.DoNotVerify));
             Timer timer = new Timer { Interval = 200 };
@@ -163,11 +268,10 @@ namespace Program.Tests
                 List<Control> controls = dialog == null ? new List<Control>() : Controls(dialog).ToList();
                 if (!controls.OfType<Button>().Any(b => b.Text.Contains("Open"))) return;
                 timer.Stop();
-                controls.OfType<ComboBox>().First(b => b.DropDownStyle == ComboBoxStyle.DropDown).Text = book;
+                controls.OfType<ComboBox>().First(b => b.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 controls.OfType<Button>().First(b => b.Text.Contains("Open")).PerformClick();
             };
             timer.Start();
-            return book;
         }
 
         static IEnumerable<Control> Controls(Control parent)
@@ -199,6 +303,33 @@ namespace Program.Tests
             Assert.Equal("", rows.GetRowCellValue(0, "LoaiLoi"));
             Assert.Equal("Mã sản phẩm không tồn tại", rows.GetRowCellValue(1, "LoaiLoi"));
             Assert.Equal(1, Server.LastCall("crm", "WCF_Import_Phieu_NoiBo")["LoaiImport"]);
+        }
+
+        [Fact]
+        public void DeviceTestLoadsTheTicketAndRecordsItsResult()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnMenuTestmay").PerformClick();
+            CRMClient.Form.Coordinator.TestDevice screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Coordinator.TestDevice>().Single();
+            TextEdit number = Field<TextEdit>(screen, "txtSophieu");
+            number.Text = "100231";
+            typeof(CRMClient.Form.Coordinator.TestDevice).GetMethod("txtSophieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { number, new KeyEventArgs(Keys.Return) });
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvDanhSach");
+            Assert.Equal("Dien thoai A1 64GB", rows.GetRowCellValue(0, "TenSanPham"));
+            rows.SetRowCellValue(0, "KQTest_Ten", "OK");
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form question = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                Button yes = question == null ? null : Controls(question).OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes"));
+                if (yes != null) { timer.Stop(); yes.PerformClick(); }
+            };
+            timer.Start();
+            Field<SimpleButton>(screen, "btnLuu").PerformClick();
+
+            Assert.Equal("7004", Field<TextEdit>(screen, "txtPhienlamviec").Text);
+            System.Data.DataTable saved = (System.Data.DataTable)Server.LastCall("crm", "f_TestMay_Luu_XoaTestMay1")["p_dt"];
+            Assert.Equal(100231L, saved.Rows[0]["MaPhieuBH"]);
+            Assert.Equal("OK", saved.Rows[0]["KQTest_Ten"]);
         }
     }
 }

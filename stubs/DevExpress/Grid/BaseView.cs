@@ -80,7 +80,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal HashSet<int> Selected = new HashSet<int>();
         internal Dictionary<object, Dictionary<GridColumn, object>> unbound = new Dictionary<object, Dictionary<GridColumn, object>>();
         internal Dictionary<GridColumn, string> ColumnErrors = new Dictionary<GridColumn, string>();
-        private int updating;
+        internal int updating;
 
         public ColumnView()
         {
@@ -493,6 +493,12 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void LayoutChanged()
         {
             if (updating == 0 && IsShown) GridControl.Presenter.ColumnsChanged();
+        }
+
+        /// <summary>A column's caption changed: the shown grid relabels its header (an open editor stays open).</summary>
+        internal void CaptionChanged(GridColumn column)
+        {
+            if (updating == 0 && IsShown) GridControl.Presenter.CaptionChanged(column);
         }
 
         /// <summary>A repository item's settings changed: the shown grid repaints its cells with the item's texts.</summary>

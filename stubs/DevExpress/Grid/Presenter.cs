@@ -128,6 +128,12 @@ namespace DevExpress.XtraGrid
         internal void ColumnsChanged() { columnsDirty = true; Post(); }
         internal void RowsChanged() { Post(); }
 
+        internal void CaptionChanged(GridColumn c)
+        {
+            int i = shown.IndexOf(c);
+            if (i >= 0 && i < table.ColumnCount) { table.Columns[i].HeaderText = c.Caption; table.InvalidateColumn(i); }
+        }
+
         internal void RefreshRow(int rowHandle)
         {
             if (!posted && rowHandle >= 0 && rowHandle < table.RowCount) table.InvalidateRow(rowHandle);
@@ -164,9 +170,12 @@ namespace DevExpress.XtraGrid
             int row = table.CurrentCell.RowIndex, column = table.CurrentCell.ColumnIndex;
             GridColumn c = ColumnAt(column);
             if (c == null) return false;
+            view.FocusedColumn = c;   // the cell the grid made current on binding has focused no column yet
+            // ShowingEditor comes first: its handler may cancel, or make the cell read-only or editable.
+            if (!view.OptionsBehavior.Editable || !c.OptionsColumn.AllowEdit || !view.RaiseShowingEditor()) return false;
             bool editable = Editable(view, c);
             // A read-only column still opens a button editor, read-only, so its buttons can be pressed.
-            if (!(editable || c.ColumnEdit is RepositoryItemButtonEdit && view.OptionsBehavior.Editable && c.OptionsColumn.AllowEdit) || !view.RaiseShowingEditor()) return false;
+            if (!editable && !(c.ColumnEdit is RepositoryItemButtonEdit)) return false;
             editor = EditorFor(c, GridView != null ? GridView.CellEdit(row, c) : c.ColumnEdit);
             editRow = row;
             editColumn = c;
