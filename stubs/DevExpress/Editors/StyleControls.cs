@@ -106,14 +106,19 @@ namespace DevExpress.XtraEditors
             if (CanSelect || (Enabled && Visible)) OnClick(EventArgs.Empty);
         }
 
+        /// <summary>
+        /// The form holds the button's dialog result while the Click handlers run, which may take it back (None) to keep
+        /// the form open; Mono's setter closes a modal form at once, so the result waits in the form's field and the form
+        /// closes with it after the handlers (unless one closed it already).
+        /// </summary>
         protected override void OnClick(EventArgs e)
         {
+            Form form = DialogResult != DialogResult.None ? FindForm() : null;
+            System.Reflection.FieldInfo held = typeof(Form).GetField("dialog_result", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            if (form != null && held != null) held.SetValue(form, DialogResult);
+            else if (form != null) form.DialogResult = DialogResult;
             base.OnClick(e);
-            if (DialogResult != DialogResult.None)
-            {
-                Form form = FindForm();
-                if (form != null) form.DialogResult = DialogResult;
-            }
+            if (form != null && held != null && !form.IsDisposed && form.Visible && form.DialogResult != DialogResult.None) form.DialogResult = form.DialogResult;
         }
 
         protected override void OnTextChanged(EventArgs e)
