@@ -385,7 +385,7 @@ namespace POSClient.Form
                     // row saves only when that count equals ReturnQuantity, so ReturnQuantity 3
                     // with 2 serials blocks the save. Rows without an ItemName, such as the blank
                     // entry row, are not checked.
-                    var imeiByItemCodeGroup = g_listImei.Where(p => p.GRPONum.Equals(g_ListReturnGRPO[i].GRPONum) && p.ItemCode.Equals(g_ListReturnGRPO[i].ItemCode));
+                    var imeiByItemCodeGroup = g_listImei.Where(p => p.GRPONum == g_ListReturnGRPO[i].GRPONum && p.ItemCode.Equals(g_ListReturnGRPO[i].ItemCode));
 
                     if (imeiByItemCodeGroup.Count() != g_ListReturnGRPO[i].ReturnQuantity && g_ListReturnGRPO[i].HasSerial.Equals("Y"))
                     {
