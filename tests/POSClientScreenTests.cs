@@ -535,5 +535,23 @@ namespace Program.Tests
             Assert.Contains("<U_ItemCode>SP0001</U_ItemCode><U_ItemName>Dien thoai A10</U_ItemName><U_Qutity>1</U_Qutity><U_WhsEx>SH001020</U_WhsEx>",
                 (string)Server.LastCall("pos", "WCF_COMMON_InsertDetail_RequestTranfer_2")["a_XML"]);
         }
+
+        [Fact]
+        public void VendorReturnOfASerialItemSavesWithItsSerial()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // The vendor picker takes its first vendor; the serial typed into Thêm serial, then Enter, brings its item and location.
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS052) Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty); });
+            Call(ribb, "mnGRPOReturn_ItemClick", ribb, null);
+            timer.Stop();
+            POS073 vendorReturn = ribb.MdiChildren.OfType<POS073>().Single();
+            Field<Control>(vendorReturn, "txtAddSerial").Text = "IMEI0002";
+            Call(vendorReturn, "txtAddSerial_PreviewKeyDown", vendorReturn, new PreviewKeyDownEventArgs(Keys.Enter));
+            Call(vendorReturn, "btnSave_Click", vendorReturn, EventArgs.Empty);
+
+            Assert.Equal("8004", Field<Control>(vendorReturn, "txtGRPO").Text);
+            Assert.Equal("IMEI0002", Server.LastCall("pos", "WCF_002_Insert_PODetail_GR_2")["a_Serial"]);
+            Assert.Equal("SH001-01", Server.LastCall("pos", "WCF_002_Insert_PODetail_GR_2")["a_LocationCode"]);
+        }
     }
 }
