@@ -504,7 +504,6 @@ namespace Program.Tests
             Assert.Equal(12990000d, view.GetRowCellValue(1, "LackPrice"));
             Assert.Equal("SH001", Server.LastCall("pos", "WCF_COMMOND_SearchSO_ForPayment")["a_ShopCode"]);
         }
-    
 
         [Fact]
         public void TransferRequestTakesTheTypedItemFromTheDisplayWarehouseAndSavesIt()
