@@ -160,17 +160,20 @@ namespace Backend
                             v_Table.Rows.Add(v_New);
                         }
                     }
-                    foreach (DataTable v_Kept in v_Own != null ? new List<DataTable>() : v_Doc.Tables)
+                    else
                     {
-                        DataColumn v_Code = Code(v_Kept);
-                        if (v_Code == null || !v_Table.Columns.Contains(v_Code.ColumnName)) continue;
-                        List<string> v_Codes = v_Kept.Rows.Cast<DataRow>().Select(r => Held(r[v_Code])).ToList();
-                        foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => !v_Codes.Contains(Held(r[v_Code.ColumnName]), StringComparer.OrdinalIgnoreCase)).ToList()) v_Table.Rows.Remove(v_Row);
-                    }
-                    foreach (KeyValuePair<string, object> v_Value in v_Own != null ? new Dictionary<string, object>() : v_Doc.Values)
-                    {
-                        DataColumn v_Col = Column(v_Table, v_Value.Key);
-                        if (v_Col != null && Held(v_Value.Value).Length > 0) foreach (DataRow v_Row in v_Table.Rows) Set(v_Row, v_Col.ColumnName, v_Value.Value);
+                        foreach (DataTable v_Kept in v_Doc.Tables)
+                        {
+                            DataColumn v_Code = Code(v_Kept);
+                            if (v_Code == null || !v_Table.Columns.Contains(v_Code.ColumnName)) continue;
+                            List<string> v_Codes = v_Kept.Rows.Cast<DataRow>().Select(r => Held(r[v_Code])).ToList();
+                            foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => !v_Codes.Contains(Held(r[v_Code.ColumnName]), StringComparer.OrdinalIgnoreCase)).ToList()) v_Table.Rows.Remove(v_Row);
+                        }
+                        foreach (KeyValuePair<string, object> v_Value in v_Doc.Values)
+                        {
+                            DataColumn v_Col = Column(v_Table, v_Value.Key);
+                            if (v_Col != null && Held(v_Value.Value).Length > 0) foreach (DataRow v_Row in v_Table.Rows) Set(v_Row, v_Col.ColumnName, v_Value.Value);
+                        }
                     }
                     foreach (DataRow v_Row in v_Table.Rows)
                         foreach (DataColumn v_Col in v_Table.Columns)
@@ -227,11 +230,12 @@ namespace Backend
                         v_Made = true;
                     }
                 }
-                foreach (Kept v_Doc in v_Made ? new List<Kept>() : docs)
-                {
-                    v_Doc.Tables.RemoveAll(t => v_Sent.Any(s => s.TableName == t.TableName));
-                    v_Doc.Tables.AddRange(v_Sent);
-                }
+                if (!v_Made)
+                    foreach (Kept v_Doc in docs)
+                    {
+                        v_Doc.Tables.RemoveAll(t => v_Sent.Any(s => s.TableName == t.TableName));
+                        v_Doc.Tables.AddRange(v_Sent);
+                    }
             }
         }
 
@@ -262,8 +266,9 @@ namespace Backend
             foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().ToArray())
                 foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().ToList())
                 {
+                    Func<string, int> v_Index = n => names.FindIndex(v => string.Equals(v, n, StringComparison.OrdinalIgnoreCase));
                     Dictionary<DataColumn, string> v_Cells = v_Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && Held(v_Row[c]).Contains("@")).ToDictionary(c => c, c => Held(v_Row[c]));
-                    List<int> v_Named = v_Cells.Values.SelectMany(t => Regex.Matches(t, @"@(\w+)").Cast<Match>()).Select(m => names.FindIndex(n => string.Equals(n, m.Groups[1].Value, StringComparison.OrdinalIgnoreCase))).Where(i => i >= 0).ToList();
+                    List<int> v_Named = v_Cells.Values.SelectMany(t => Regex.Matches(t, @"@(\w+)").Cast<Match>()).Select(m => v_Index(m.Groups[1].Value)).Where(i => i >= 0).ToList();
                     if (v_Named.Count == 0) continue;
                     int v_Count = v_Named.Select(i => args[i] is IList && !(args[i] is string) ? ((IList)args[i]).Count : 1).Max();
                     for (int n = 0; n < v_Count; n++)
@@ -272,7 +277,7 @@ namespace Backend
                         foreach (KeyValuePair<DataColumn, string> v_Cell in v_Cells)
                             v_New[v_Cell.Key] = Regex.Replace(v_Cell.Value, @"@(\w+)", m =>
                             {
-                                int i = names.FindIndex(v => string.Equals(v, m.Groups[1].Value, StringComparison.OrdinalIgnoreCase));
+                                int i = v_Index(m.Groups[1].Value);
                                 object v_Arg = i < 0 ? m.Value : args[i] is IList && !(args[i] is string) ? ((IList)args[i])[n] : args[i];
                                 return Convert.ToString(v_Arg, CultureInfo.InvariantCulture);
                             });
