@@ -53,6 +53,8 @@ namespace DevExpress.XtraGrid
             get { return dataSource; }
             set
             {
+                // The list it already shows stays, with its focused row and open editor; its rows are reloaded.
+                if (value != null && value == dataSource) { RefreshDataSource(); return; }
                 if (value != dataSource && MainView is GridView) ((GridView)MainView).CollapseAllDetails();
                 dataSource = value;
                 ColumnView view = MainView as ColumnView;
