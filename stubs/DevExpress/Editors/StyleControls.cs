@@ -67,6 +67,8 @@ namespace DevExpress.XtraEditors
             Controls.Add(button);
             base.TabStop = false;
             Size = new Size(75, 23);
+            // Mono's button shows only the caption lines that fit 4 pixels inside its top and bottom edges: they may use its full height.
+            button.Padding = new Padding(0, -4, 0, -4);
         }
 
         /// <summary>Whether tabbing stops at the button (the inner button is the stop, so Shift+Tab does not loop).</summary>
