@@ -241,6 +241,32 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void SavedOrderIsFoundByTheOrderSearchAndReadsAsFinishedAfterItsFinish()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // The order is saved, paid in the cash the payment dialog proposes and finished in the print centre; any other dialog is closed.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
+                else if (dialog is POS020) Call(dialog, "btnOK_Click", dialog, EventArgs.Empty);
+                else if (dialog is POS083) Call(dialog, "simpleButton1_Click", dialog, EventArgs.Empty);
+                else if (dialog is POS039) Call(dialog, "f_Finish");
+            });
+            POSClient.POS001 order = SavedOrder(ribb, "SP0001");
+            string number = Field<Control>(order, "txtSONum").Text;
+            Call(order, "btnPrintSO_Click", order, EventArgs.Empty);
+            timer.Stop();
+
+            Call(ribb, "mnSearchSO_ItemClick", ribb, null);
+            POS007 search = ribb.MdiChildren.OfType<POS007>().Single();
+            Field<Control>(search, "txtCardCode").Text = "100001";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            GridView view = Field<GridView>(search, "gvSOResult");
+            int row = Enumerable.Range(0, view.RowCount).Single(i => number.Equals(view.GetRowCellValue(i, "DocNum")));
+            Assert.Equal("F", view.GetRowCellValue(row, "Status"));
+        }
+
+        [Fact]
         public void TransportSlipOrderListsTheLinesOfTheSlipsRequests()
         {
             Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
@@ -481,7 +507,7 @@ namespace Program.Tests
             Field<Control>(screen, "txt_TenCTKM").Text = "The cao mua A10";
             Field<LookUpEdit>(screen, "cbb_PhongBan").EditValue = "MKT";
             Call(screen, "btn_Luu_Click", screen, EventArgs.Empty);
-            Assert.Equal("8501", Field<Control>(screen, "txt_MaCTKM").Text);
+            Assert.Equal("8503", Field<Control>(screen, "txt_MaCTKM").Text);
             Assert.Equal("MKT", Server.LastCall("pos", "WCF_PROMO_CRM_Promotion_Save")["a_PhongBan"]);
         }
 

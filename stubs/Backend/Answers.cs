@@ -1,4 +1,4 @@
-// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments; ref/out arguments take the first row's values; an import gets back the rows it sent, filled from it; a new document's save is kept, and later calls naming its number are answered with it; the photo upload keeps its files in the file server's folder.
+// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments; ref/out arguments take the first row's values; an import gets back the rows it sent, filled from it; a new document's save is kept, later calls naming its number are answered with it, lists holding what it was made from hold it, and a step on it is kept; the photo upload keeps its files in the file server's folder.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -105,13 +105,14 @@ namespace Backend
 
         /// <summary>
         /// What is kept under a key: an import's tables, or a new document's (Model the number of the data's document it is
-        /// answered as, Values what its save sent and its answer row holds, Tables its tables, one of a name).
+        /// answered as, Values what its save sent and its answer row holds, Tables its tables, one of a name, Steps the tables the steps on it kept, by name).
         /// </summary>
         class Kept
         {
             public string Key, Model;
             public Dictionary<string, object> Values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             public List<DataTable> Tables = new List<DataTable>();
+            public Dictionary<string, DataTable> Steps = new Dictionary<string, DataTable>();
         }
 
         static readonly Dictionary<string, Kept> s_Kept = new Dictionary<string, Kept>();
@@ -129,68 +130,124 @@ namespace Backend
         /// a table of the name of one of its tables holds that table's rows that hold its code, each completed from the data row most alike it;
         /// a table holding the code of one of its tables (the first column holding text) keeps the rows of its codes; the
         /// other tables take its non-empty values in the columns of their names; the columns naming it, and cells holding the
-        /// data's number, hold its number. A cell "+N" of the answer makes its row a new document: the first
-        /// number above N that no data file of the service holds and that was not given before.
+        /// data's number, hold its number. A call naming no new document is answered with each one too, in the tables holding a row
+        /// of the data's document it was made from, as that row taken as its own, where it matches the arguments. A table of the data
+        /// named after another operation of the service is a step on the documents the call names: not answered, but kept with each
+        /// (Own), its first row's values theirs. A cell "+N" of the answer makes its row a new document: the first
+        /// number above N, in N's digits, that no data file of the service holds and that was not given before.
         /// </summary>
         static DataSet Read(string service, string name, List<string> names, List<object> args, List<DataTable> sent, object[] keys)
         {
-            List<Kept> v_Docs;
-            lock (s_Kept) v_Docs = s_Kept.Values.Where(d => d.Model != null && args.Any(a => Named(a).Contains(d.Key))).ToList();
+            List<Kept> v_Docs, v_Others;
+            lock (s_Kept)
+            {
+                v_Docs = s_Kept.Values.Where(d => d.Model != null && args.Any(a => Named(a).Contains(d.Key))).ToList();
+                v_Others = s_Kept.Values.Where(d => d.Model != null && !v_Docs.Contains(d)).ToList();
+            }
             object[] v_Keys = keys.Select(k => !Named(k).Any(v => v_Docs.Any(d => d.Key == v))
                 ? k : string.Join(",", Named(k).Select(v => v_Docs.Where(d => d.Key == v).Select(d => d.Model).DefaultIfEmpty(v).First()))).ToArray();
             DataSet v_Data = Items(Load(service, name) as DataSet, sent);
             DataSet v_All = v_Data?.Copy();
             v_Data = Fill(Filter(v_Data, names.ToArray(), v_Keys), names, args);
+            List<DataTable> v_Steps = v_Data == null ? new List<DataTable>()
+                : v_Data.Tables.Cast<DataTable>().Where(t => t.TableName != name && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))).ToList();
+            foreach (DataTable v_Step in v_Steps) v_Data.Tables.Remove(v_Step);
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs)
                 foreach (DataTable v_Table in v_Data.Tables)
+                    Own(v_Doc, v_Table, v_All, names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList());
+            foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Others)
+                foreach (DataTable v_Table in v_Data.Tables)
                 {
-                    List<string> v_Naming = names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList();
-                    DataTable v_Own = v_Doc.Tables.FirstOrDefault(t => t.TableName == v_Table.TableName);
-                    if (v_Own != null)
-                    {
-                        List<DataRow> v_Rows = v_All.Tables[v_Table.TableName].Rows.Cast<DataRow>().ToList();
-                        v_Table.Rows.Clear();
-                        foreach (DataColumn v_Col in v_Own.Columns) if (!v_Table.Columns.Contains(v_Col.ColumnName)) v_Table.Columns.Add(v_Col.ColumnName, v_Col.DataType);
-                        foreach (DataRow v_Row in v_Own.Rows.Cast<DataRow>().Where(r => Code(v_Own) == null || Held(r[Code(v_Own)]).Length > 0))
-                        {
-                            DataRow v_Like = v_Rows.OrderByDescending(r => v_Own.Columns.Cast<DataColumn>().Count(c => r.Table.Columns.Contains(c.ColumnName) && Held(r[c.ColumnName]) == Held(v_Row[c]))).FirstOrDefault();
-                            DataRow v_New = v_Table.NewRow();
-                            foreach (DataColumn v_Col in v_Like == null ? new DataColumn[0] : v_Like.Table.Columns.Cast<DataColumn>().ToArray()) v_New[v_Col.ColumnName] = v_Like[v_Col];
-                            foreach (DataColumn v_Col in v_Own.Columns) Set(v_New, v_Col.ColumnName, v_Row[v_Col]);
-                            v_Table.Rows.Add(v_New);
-                        }
-                    }
-                    else
-                    {
-                        foreach (DataTable v_Kept in v_Doc.Tables)
-                        {
-                            DataColumn v_Code = Code(v_Kept);
-                            if (v_Code == null || !v_Table.Columns.Contains(v_Code.ColumnName)) continue;
-                            List<string> v_Codes = v_Kept.Rows.Cast<DataRow>().Select(r => Held(r[v_Code])).ToList();
-                            foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => !v_Codes.Contains(Held(r[v_Code.ColumnName]), StringComparer.OrdinalIgnoreCase)).ToList()) v_Table.Rows.Remove(v_Row);
-                        }
-                        foreach (KeyValuePair<string, object> v_Value in v_Doc.Values)
-                        {
-                            DataColumn v_Col = Column(v_Table, v_Value.Key);
-                            if (v_Col != null && Held(v_Value.Value).Length > 0) foreach (DataRow v_Row in v_Table.Rows) Set(v_Row, v_Col.ColumnName, v_Value.Value);
-                        }
-                    }
-                    foreach (DataRow v_Row in v_Table.Rows)
-                        foreach (DataColumn v_Col in v_Table.Columns)
-                            if (v_Naming.Contains(v_Col.ColumnName) || Held(v_Row[v_Col]) == v_Doc.Model) Set(v_Row, v_Col.ColumnName, v_Doc.Key);
+                    DataSet v_Made = new DataSet();
+                    DataTable v_Rows = v_Table.Clone();
+                    v_Made.Tables.Add(v_Rows);
+                    foreach (DataRow v_Row in v_All.Tables[v_Table.TableName].Rows) if (v_Row.ItemArray.Any(c => Held(c) == v_Doc.Model)) v_Rows.ImportRow(v_Row);
+                    if (v_Rows.Rows.Count == 0) continue;
+                    Own(v_Doc, v_Rows, v_All, new List<string>());
+                    foreach (DataRow v_Row in Filter(v_Made, names.ToArray(), keys).Tables[0].Rows) v_Table.ImportRow(v_Row);
                 }
-            New(service, v_Data, names, args, v_Docs);
+            Dictionary<string, string> v_Issued = New(service, v_Data, names, args, v_Docs);
+            lock (s_Kept)
+                foreach (Kept v_Doc in v_Docs)
+                    foreach (DataTable v_Step in v_Steps)
+                    {
+                        DataTable v_Set = v_Step.Copy();
+                        foreach (DataRow v_Row in v_Set.Rows)
+                            foreach (DataColumn v_Col in v_Set.Columns)
+                            {
+                                Match v_New = Regex.Match(Held(v_Row[v_Col]), @"^\+(\d+)$");
+                                if (v_New.Success && v_Issued.ContainsKey(v_New.Groups[1].Value)) Set(v_Row, v_Col.ColumnName, v_Issued[v_New.Groups[1].Value]);
+                                else if (Held(v_Row[v_Col]) == v_Doc.Model) Set(v_Row, v_Col.ColumnName, v_Doc.Key);
+                            }
+                        v_Doc.Steps[v_Set.TableName] = v_Set;
+                        foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => v_Set.Rows.Count > 0 && Held(v_Set.Rows[0][c]).Length > 0))
+                        {
+                            foreach (string v_Name in v_Doc.Values.Keys.Where(k => string.Equals(Bare(k), v_Col.ColumnName, StringComparison.OrdinalIgnoreCase)).ToList()) v_Doc.Values.Remove(v_Name);
+                            v_Doc.Values[v_Col.ColumnName] = v_Set.Rows[0][v_Col];
+                        }
+                    }
             return v_Data;
+        }
+
+        /// <summary>
+        /// The table as the document's own (Read): a table of the name of one of its tables holds that table's rows, completed from the
+        /// data; another takes its values; the columns naming it, and cells holding the data's number, hold its number; a table
+        /// of a step's name that holds no row of it holds the step's rows.
+        /// </summary>
+        static void Own(Kept doc, DataTable table, DataSet all, List<string> naming)
+        {
+            DataTable v_Own = doc.Tables.FirstOrDefault(t => t.TableName == table.TableName);
+            if (v_Own != null)
+            {
+                List<DataRow> v_Rows = all.Tables[table.TableName].Rows.Cast<DataRow>().ToList();
+                table.Rows.Clear();
+                foreach (DataColumn v_Col in v_Own.Columns) if (!table.Columns.Contains(v_Col.ColumnName)) table.Columns.Add(v_Col.ColumnName, v_Col.DataType);
+                foreach (DataRow v_Row in v_Own.Rows.Cast<DataRow>().Where(r => Code(v_Own) == null || Held(r[Code(v_Own)]).Length > 0))
+                {
+                    DataRow v_Like = v_Rows.OrderByDescending(r => v_Own.Columns.Cast<DataColumn>().Count(c => r.Table.Columns.Contains(c.ColumnName) && Held(r[c.ColumnName]) == Held(v_Row[c]))).FirstOrDefault();
+                    DataRow v_New = table.NewRow();
+                    foreach (DataColumn v_Col in v_Like == null ? new DataColumn[0] : v_Like.Table.Columns.Cast<DataColumn>().ToArray()) v_New[v_Col.ColumnName] = v_Like[v_Col];
+                    foreach (DataColumn v_Col in v_Own.Columns) Set(v_New, v_Col.ColumnName, v_Row[v_Col]);
+                    table.Rows.Add(v_New);
+                }
+            }
+            else
+            {
+                foreach (DataTable v_Kept in doc.Tables)
+                {
+                    DataColumn v_Code = Code(v_Kept);
+                    if (v_Code == null || !table.Columns.Contains(v_Code.ColumnName)) continue;
+                    List<string> v_Codes = v_Kept.Rows.Cast<DataRow>().Select(r => Held(r[v_Code])).ToList();
+                    foreach (DataRow v_Row in table.Rows.Cast<DataRow>().Where(r => !v_Codes.Contains(Held(r[v_Code.ColumnName]), StringComparer.OrdinalIgnoreCase)).ToList()) table.Rows.Remove(v_Row);
+                }
+                foreach (KeyValuePair<string, object> v_Value in doc.Values)
+                {
+                    DataColumn v_Col = Column(table, v_Value.Key);
+                    if (v_Col != null && Held(v_Value.Value).Length > 0) foreach (DataRow v_Row in table.Rows) Set(v_Row, v_Col.ColumnName, v_Value.Value);
+                }
+            }
+            foreach (DataRow v_Row in table.Rows)
+                foreach (DataColumn v_Col in table.Columns)
+                    if (naming.Contains(v_Col.ColumnName) || Held(v_Row[v_Col]) == doc.Model) Set(v_Row, v_Col.ColumnName, doc.Key);
+            DataTable v_Step;
+            if (doc.Steps.TryGetValue(table.TableName, out v_Step) && !table.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == doc.Key)))
+                foreach (DataRow v_Row in v_Step.Rows)
+                {
+                    DataRow v_New = table.NewRow();
+                    foreach (DataColumn v_Col in v_Step.Columns) if (table.Columns.Contains(v_Col.ColumnName)) Set(v_New, v_Col.ColumnName, v_Row[v_Col]);
+                    table.Rows.Add(v_New);
+                }
         }
 
         /// <summary>
         /// Makes the rows of the answer holding "+N" new documents, kept with the call's values, its answer row's,
         /// its tables and those of the documents it names. A call naming documents that makes none sends them its tables
-        /// (each taking the place of theirs of its name).
+        /// (each taking the place of theirs of its name). Gives the number first issued for each N.
         /// </summary>
-        static void New(string service, DataSet data, List<string> names, List<object> args, List<Kept> docs)
+        static Dictionary<string, string> New(string service, DataSet data, List<string> names, List<object> args, List<Kept> docs)
         {
             List<DataTable> v_Sent = args.OfType<DataTable>().ToList();
+            Dictionary<string, string> v_Issued = new Dictionary<string, string>();
             bool v_Made = false;
             string v_Held = null;
             lock (s_Kept)
@@ -205,10 +262,12 @@ namespace Backend
                         if (!v_Numbers.ContainsKey(v_New.Groups[1].Value))
                         {
                             v_Held = v_Held ?? string.Join("\n", Directory.GetFiles(Path.Combine(Server.DataDir, service), "*.json", SearchOption.AllDirectories).Select(File.ReadAllText));
+                            string v_Format = new string('0', v_New.Groups[1].Value.Length);
                             long v_Number = long.Parse(v_New.Groups[1].Value) + 1;
-                            while (s_Kept.ContainsKey(service + "/" + v_Number) || Regex.IsMatch(v_Held, @"(?<![\w.])" + v_Number + @"(?![\w.])")) v_Number++;
-                            v_Numbers[v_New.Groups[1].Value] = v_Number.ToString(CultureInfo.InvariantCulture);
-                            s_Kept[service + "/" + v_Number] = new Kept { Key = v_Number.ToString(CultureInfo.InvariantCulture), Model = v_New.Groups[1].Value };
+                            while (s_Kept.ContainsKey(service + "/" + v_Number.ToString(v_Format)) || Regex.IsMatch(v_Held, @"(?<![\w.])" + v_Number.ToString(v_Format) + @"(?![\w.])")) v_Number++;
+                            v_Numbers[v_New.Groups[1].Value] = v_Number.ToString(v_Format, CultureInfo.InvariantCulture);
+                            s_Kept[service + "/" + v_Numbers[v_New.Groups[1].Value]] = new Kept { Key = v_Numbers[v_New.Groups[1].Value], Model = v_New.Groups[1].Value };
+                            if (!v_Issued.ContainsKey(v_New.Groups[1].Value)) v_Issued[v_New.Groups[1].Value] = v_Numbers[v_New.Groups[1].Value];
                         }
                         v_Row[v_Col] = v_Numbers[v_New.Groups[1].Value];
                     }
@@ -237,6 +296,7 @@ namespace Backend
                         v_Doc.Tables.AddRange(v_Sent);
                     }
             }
+            return v_Issued;
         }
 
         /// <summary>A table's code: its first text column that holds a value other than a number (an order line's item).</summary>
@@ -450,8 +510,14 @@ namespace Backend
 
         static DataColumn Column(DataTable table, string name)
         {
-            string v_Bare = name.Length > 2 && (name.StartsWith("a_", StringComparison.OrdinalIgnoreCase) || name.StartsWith("p_", StringComparison.OrdinalIgnoreCase)) ? name.Substring(2) : name.TrimStart('_');
+            string v_Bare = Bare(name);
             return table.Columns.Contains(name) ? table.Columns[name] : v_Bare.Length > 0 && table.Columns.Contains(v_Bare) ? table.Columns[v_Bare] : null;
+        }
+
+        /// <summary>An argument's name as a column's: a_/p_ prefixes and leading _ aside.</summary>
+        static string Bare(string name)
+        {
+            return name.Length > 2 && (name.StartsWith("a_", StringComparison.OrdinalIgnoreCase) || name.StartsWith("p_", StringComparison.OrdinalIgnoreCase)) ? name.Substring(2) : name.TrimStart('_');
         }
 
         /// <summary>A message contract's body members and an object's public fields and properties become arguments of their own names.</summary>
