@@ -142,7 +142,7 @@ namespace Backend
             lock (s_Kept)
             {
                 v_Docs = s_Kept.Values.Where(d => d.Model != null && args.Any(a => Named(a).Contains(d.Key))).ToList();
-                v_Others = s_Kept.Values.Where(d => d.Model != null && !v_Docs.Contains(d)).ToList();
+                v_Others = s_Kept.Where(p => p.Key.StartsWith(service + "/") && p.Value.Model != null && !v_Docs.Contains(p.Value)).Select(p => p.Value).ToList();
             }
             object[] v_Keys = keys.Select(k => !Named(k).Any(v => v_Docs.Any(d => d.Key == v))
                 ? k : string.Join(",", Named(k).Select(v => v_Docs.Where(d => d.Key == v).Select(d => d.Model).DefaultIfEmpty(v).First()))).ToArray();
