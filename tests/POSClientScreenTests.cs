@@ -552,5 +552,32 @@ namespace Program.Tests
             Assert.Equal("IMEI0002", Server.LastCall("pos", "WCF_002_Insert_PODetail_GR_2")["a_Serial"]);
             Assert.Equal("SH001-01", Server.LastCall("pos", "WCF_002_Insert_PODetail_GR_2")["a_LocationCode"]);
         }
+
+        [Fact]
+        public void RebateTransactionSavesWithTheAccountPickedInTheRebatePicker()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_GARDANIXNhapGiaoDich_ItemClick", ribb, null);
+            POS356_7 transaction = ribb.MdiChildren.OfType<POS356_7>().Single();
+            Field<LookUpEdit>(transaction, "cbo_Bank").EditValue = "VCB";
+            Field<Control>(transaction, "txt_SoTkNganHang").Text = "0071000123456";
+            GridView lines = Field<GridView>(transaction, "gv_Result");
+            lines.SetRowCellValue(0, "U_NumInv", "HD0003");
+            lines.SetRowCellValue(0, "TMoney", 3000000d);
+            // The account cell takes its value from the picker only: the account 112 is focused there and chosen.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                GridView accounts = Field<GridView>(dialog, "gvMain");
+                accounts.FocusedRowHandle = 1;
+                Call(dialog, "btnChon_Click", dialog, EventArgs.Empty);
+            });
+            Call(transaction, "rn_TKKT_ButtonPressed", transaction, null);
+            timer.Stop();
+            Assert.Equal("112", lines.GetRowCellValue(0, "TKKT"));
+
+            Call(transaction, "btn_Save_Click", transaction, EventArgs.Empty);
+            Assert.Equal("6602", Field<Control>(transaction, "txt_MaGiaoDich").Text);
+            Assert.Contains("<TKKT>112</TKKT>", (string)Server.LastCall("pos", "WCF_AIO_ToDataTable")["param"]);
+        }
     }
 }
