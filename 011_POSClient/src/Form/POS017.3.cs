@@ -222,7 +222,7 @@ namespace POSClient.Form
                     }
                 }
             }
-            if (arrSoYCĐC.Any())
+            if (!string.IsNullOrEmpty(g_SONum_Old) && arrSoYCĐC.Any())
             {
                 foreach (var re in arrSoYCĐC.Select(s => Commond.g_Client.WCF_COMMON_LockScreen_Check(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, 0, DataUserLogin.s_Username, "4", int.Parse(s)))
                      .Where(re => re != null && re.Rows.Count > 0))
