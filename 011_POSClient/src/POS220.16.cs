@@ -46,7 +46,7 @@ namespace POSClient
             g_ListPromotion = a_ListPromotion;
             for (int i = 0; i < a_ListPromotion.Count; i++)
             {
-                foreach (var item in g_ListSODetail.Where(p => p.ItemCode.Equals(a_ListPromotion[i].ItemCode) && p.GroupPromotions.Equals(a_ListPromotion[i].GroupPromotions)))
+                foreach (var item in g_ListSODetail.Where(p => a_ListPromotion[i].ItemCode.Equals(p.ItemCode) && a_ListPromotion[i].GroupPromotions.Equals(p.GroupPromotions)))
                 {
                     item.Discount += a_ListPromotion[i].DiscountPrice;
                 }
