@@ -73,7 +73,7 @@ namespace POSClient
                                 // code gets this row's values, so when an item appears twice the
                                 // last matching row wins for all of them.
                                 foreach (DTO_SaleOrderDetail detail in from c in this.g_ListSODetail
-                                    where c.ItemCode.Equals(objDataTable2.Rows[i]["ItemCode"].ToString())
+                                    where objDataTable2.Rows[i]["ItemCode"].ToString().Equals(c.ItemCode)
                                     select c)
                                 {
                                     // int.Parse throws on a non-integer Quantity or ConfirmBook.
