@@ -506,6 +506,35 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PaymentCollectionCollectsTheTickedOrderInCashThroughHoanTat()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnPayment_ItemClick", ribb, null);
+            POS037 screen = ribb.MdiChildren.OfType<POS037>().Single();
+            Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+            // 7101 comes ticked with its pending receipt: the grid's tick unticks it and ticks 7102 (its cash filled in); then
+            // Lưu, and Hoàn tất (btnPrint_Click), whose question whether to print the receipt is answered Yes.
+            GridView view = Field<GridView>(screen, "gvSOHeader");
+            foreach (int row in new[] { 0, 1 })
+            {
+                view.FocusedRowHandle = row;
+                view.FocusedColumn = view.Columns["Check"];
+                Application.DoEvents();
+                view.ShowEditor();
+                ((CheckEdit)view.ActiveEditor).Checked = row == 1;
+                view.CloseEditor();
+            }
+            Call(screen, "btnSave_Click", screen, EventArgs.Empty);
+            Timer timer = AnswerDialogs(dialog => dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes"))?.PerformClick());
+            Call(screen, "btnPrint_Click", screen, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Thu tiền đơn hàng thành công."));
+            Assert.Equal("7102", Server.LastCall("pos", "WCF_COMMOND_Sale_Payment")["a_SOId"]);
+            Assert.Equal(12990000d, Server.LastCall("pos", "WCF_COMMOND_Sale_Payment")["a_CashPrice"]);
+        }
+
+        [Fact]
         public void TransferRequestTakesTheTypedItemFromTheDisplayWarehouseAndSavesIt()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
