@@ -22,6 +22,8 @@ namespace POSClient.Form
             this.gvHeader = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gcDetail = new DevExpress.XtraGrid.GridControl();
             this.gvDetail = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.btnPrint = new DevExpress.XtraEditors.SimpleButton();
+            this.btnClose = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.pnlTop)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcHeader)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcDetail)).BeginInit();
@@ -32,16 +34,36 @@ namespace POSClient.Form
             // 
             // pnlTop
             // 
+            this.pnlTop.Controls.Add(this.btnPrint);
+            this.pnlTop.Controls.Add(this.btnClose);
             this.pnlTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlTop.Location = new System.Drawing.Point(0, 0);
             this.pnlTop.Name = "pnlTop";
-            this.pnlTop.Size = new System.Drawing.Size(900, 16);
+            this.pnlTop.Size = new System.Drawing.Size(900, 40);
             this.pnlTop.TabIndex = 0;
+            // 
+            // btnPrint
+            // 
+            this.btnPrint.Location = new System.Drawing.Point(8, 7);
+            this.btnPrint.Name = "btnPrint";
+            this.btnPrint.Size = new System.Drawing.Size(100, 26);
+            this.btnPrint.TabIndex = 0;
+            this.btnPrint.Text = "In";
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
+            // 
+            // btnClose
+            // 
+            this.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnClose.Location = new System.Drawing.Point(116, 7);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(100, 26);
+            this.btnClose.TabIndex = 1;
+            this.btnClose.Text = "Đóng";
             // 
             // gcHeader
             // 
             this.gcHeader.Dock = System.Windows.Forms.DockStyle.Top;
-            this.gcHeader.Location = new System.Drawing.Point(0, 16);
+            this.gcHeader.Location = new System.Drawing.Point(0, 40);
             this.gcHeader.MainView = this.gvHeader;
             this.gcHeader.Name = "gcHeader";
             this.gcHeader.Size = new System.Drawing.Size(900, 120);
@@ -59,10 +81,10 @@ namespace POSClient.Form
             // gcDetail
             // 
             this.gcDetail.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.gcDetail.Location = new System.Drawing.Point(0, 136);
+            this.gcDetail.Location = new System.Drawing.Point(0, 160);
             this.gcDetail.MainView = this.gvDetail;
             this.gcDetail.Name = "gcDetail";
-            this.gcDetail.Size = new System.Drawing.Size(900, 314);
+            this.gcDetail.Size = new System.Drawing.Size(900, 290);
             this.gcDetail.TabIndex = 2;
             this.gcDetail.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvDetail});
@@ -78,6 +100,7 @@ namespace POSClient.Form
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.btnClose;
             this.ClientSize = new System.Drawing.Size(900, 450);
             this.Controls.Add(this.gcDetail);
             this.Controls.Add(this.gcHeader);
@@ -102,5 +125,7 @@ namespace POSClient.Form
         private DevExpress.XtraGrid.Views.Grid.GridView gvHeader;
         private DevExpress.XtraGrid.GridControl gcDetail;
         private DevExpress.XtraGrid.Views.Grid.GridView gvDetail;
+        private DevExpress.XtraEditors.SimpleButton btnPrint;
+        private DevExpress.XtraEditors.SimpleButton btnClose;
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Reflection;
 using POSClient.Class;
 
@@ -28,6 +29,24 @@ namespace POSClient.Form
                 return;
             }
             ShowDialog(a_FormPOS073);
+        }
+
+        /// <summary>In: the return as a plain report, its header's fields above its lines, on the printer.</summary>
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            using (ReturnSlip l_Slip = new ReturnSlip((DataTable)gcHeader.DataSource, (DataTable)gcDetail.DataSource))
+                l_Slip.Print();
+        }
+
+        /// <summary>The vendor return as printed: the first row of its header as fields, its lines as the table.</summary>
+        private class ReturnSlip : Report.PlainReport
+        {
+            public ReturnSlip(DataTable a_Header, DataTable a_Detail)
+            {
+                Title = "Phiếu trả hàng nhà cung cấp";
+                Fields(a_Header);
+                UseRows(a_Detail);
+            }
         }
     }
 }
