@@ -229,6 +229,13 @@ namespace DevExpress.XtraTab
         internal TabPage Host { get; private set; }
         internal XtraTabControl TabControl { get; set; }
 
+        /// <summary>A hidden page (its host out of the tab strip) still belongs to its tab control's form: its lists bind through the control's binding context.</summary>
+        public override BindingContext BindingContext
+        {
+            get { return base.BindingContext ?? (TabControl != null ? TabControl.BindingContext : null); }
+            set { base.BindingContext = value; }
+        }
+
         public TabPageAppearance Appearance { get { return appearance; } }
         public Image Image { get; set; }
         public int ImageIndex { get; set; }
