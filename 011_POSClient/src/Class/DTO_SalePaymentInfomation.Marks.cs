@@ -17,7 +17,7 @@ namespace POSClient.Class
         public int PaymentType { get; set; }
         public string PayType { get; set; }
         public string PaymentCode { get; set; }
-        public string PaymentTypeCode { get; set; }
+        public string PaymentTypeCode { get; set; } = "";
         public decimal PaymentMethodCode { get; set; }
         public decimal PaymentMethodCode_Cash { get; set; }
         public decimal PaymentMethodCode_Card { get; set; }
@@ -33,7 +33,7 @@ namespace POSClient.Class
         public string ItemCode { get; set; }
         public string BankCode { get; set; }
         public string Cardcode { get; set; }
-        public string CardNumber { get; set; }
+        public string CardNumber { get; set; } = "";
         public string Account_Card { get; set; }
         public string ContentTransfer { get; set; }
         public string TaxDate { get; set; }
