@@ -54,6 +54,9 @@ namespace DevExpress.XtraEditors
 
         internal override string GetDisplayText(object value) { return Properties.Caption; }
 
+        /// <summary>A click changes the value, not the box (AutoCheck is off): the box then shows the value.</summary>
+        internal override void OnUserModified() { ShowValueSafely(); }
+
         internal override void ShowValue(object value)
         {
             CheckState state = Properties.GetCheckState(value);
