@@ -218,27 +218,73 @@ namespace POSClient.Form
             this.btnHoantat.Click += this.btnHoantat_Click;
             this.chkImei.Click += this.chkImei_Click;
             this.chkItmCod.Click += this.chkItmCod_Click;
-            this.Controls.Add(this.gcHienthiXD);
-            this.Controls.Add(this.gcHienthiKQ);
-            this.Controls.Add(this.btnHoantat);
-            this.Controls.Add(this.btnCapnhat);
-            this.Controls.Add(this.simpleButton2);
-            this.Controls.Add(this.simpleButton1);
-            this.Controls.Add(this.txteditSoPX);
-            this.Controls.Add(this.txteditSoPN);
-            this.Controls.Add(this.txteditDocEntXD);
-            this.Controls.Add(this.sbtnLuu);
-            this.Controls.Add(this.sbtnImport);
-            this.Controls.Add(this.sbtnHoantat);
-            this.Controls.Add(this.sbtnCapnhat);
-            this.Controls.Add(this.lkeWhsOut);
-            this.Controls.Add(this.lkeWhsIn);
-            this.Controls.Add(this.lkeAcc);
-            this.Controls.Add(this.dtpeditNgay);
-            this.Controls.Add(this.chkItmCod);
-            this.Controls.Add(this.chkImei);
+            // The conversion's header, each field labelled, and its buttons in one group; the lines entered (each old item or
+            // serial, the new code or serial it becomes) and the paired export and receipt lines in their own groups, under
+            // captioned columns. sbtnCapnhat and sbtnHoantat, which no handler serves, stay out.
+            DevExpress.XtraEditors.GroupControl l_grpHeader = new DevExpress.XtraEditors.GroupControl { Text = "Thông tin xuất đổi cấu hình", Location = new System.Drawing.Point(8, 8), Size = new System.Drawing.Size(1180, 160) };
+            System.Windows.Forms.Control[] l_HeaderEditors = { this.dtpeditNgay, this.lkeAcc, this.txteditDocEntXD, this.lkeWhsOut, this.lkeWhsIn, this.txteditSoPX, null, null, this.txteditSoPN };
+            string[] l_HeaderLabels = { "Ngày", "Tài khoản", "Số chứng từ XĐCH", "Kho xuất", "Kho nhập", "Số phiếu xuất", null, null, "Số phiếu nhập" };
+            for (int i = 0; i < l_HeaderEditors.Length; i++)
+            {
+                if (l_HeaderEditors[i] == null) continue;
+                int x = 10 + i % 3 * 390, y = 30 + i / 3 * 28;
+                l_grpHeader.Controls.Add(new System.Windows.Forms.Label { Text = l_HeaderLabels[i], Location = new System.Drawing.Point(x, y + 3), Size = new System.Drawing.Size(125, 20) });
+                l_HeaderEditors[i].Location = new System.Drawing.Point(x + 130, y);
+                l_HeaderEditors[i].Size = new System.Drawing.Size(240, 22);
+                l_grpHeader.Controls.Add(l_HeaderEditors[i]);
+            }
+            this.chkItmCod.Location = new System.Drawing.Point(140, 86);
+            this.chkItmCod.Size = new System.Drawing.Size(110, 22);
+            this.chkImei.Location = new System.Drawing.Point(260, 86);
+            this.chkImei.Size = new System.Drawing.Size(110, 22);
+            l_grpHeader.Controls.Add(this.chkItmCod);
+            l_grpHeader.Controls.Add(this.chkImei);
+            this.simpleButton1.Text = "Xem";
+            this.sbtnLuu.Text = "Lưu";
+            System.Windows.Forms.Control[] l_Buttons = { this.simpleButton2, this.sbtnLuu, this.sbtnImport, this.btnCapnhat, this.btnHoantat, this.simpleButton1 };
+            for (int i = 0; i < l_Buttons.Length; i++)
+            {
+                l_Buttons[i].Location = new System.Drawing.Point(140 + i * 125, 124);
+                l_Buttons[i].Size = new System.Drawing.Size(118, 26);
+                l_grpHeader.Controls.Add(l_Buttons[i]);
+            }
+            DevExpress.XtraEditors.GroupControl l_grpXD = new DevExpress.XtraEditors.GroupControl { Text = "Danh sách xuất đổi", Location = new System.Drawing.Point(8, 176), Size = new System.Drawing.Size(1180, 250) };
+            DevExpress.XtraEditors.GroupControl l_grpKQ = new DevExpress.XtraEditors.GroupControl { Text = "Phiếu xuất (X) và phiếu nhập (N)", Location = new System.Drawing.Point(8, 434), Size = new System.Drawing.Size(1180, 250) };
+            this.gcHienthiXD.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcHienthiKQ.Dock = System.Windows.Forms.DockStyle.Fill;
+            l_grpXD.Controls.Add(this.gcHienthiXD);
+            l_grpKQ.Controls.Add(this.gcHienthiKQ);
+            string[] l_XDFields = { "U_ItemCode", "U_ItemName", "U_ImeiOld", "U_Edit", "U_Quanty", "U_Price", "OffPercent", "U_PriceAfter", "U_WhsCode", "U_AccCode" };
+            string[] l_KQFields = { "U_Type", "U_ItemCode", "U_ItemName", "U_Imei", "U_Quanty", "U_Price", "U_PriceAfter", "U_WhsCode", "U_AccCode" };
+            System.Collections.Generic.Dictionary<string, string> l_Captions = new System.Collections.Generic.Dictionary<string, string> {
+                { "U_ItemCode", "Mã hàng" }, { "U_ItemName", "Tên hàng" }, { "U_ImeiOld", "Imei/Serial cũ" }, { "U_Edit", "Imei/Mã hàng mới" }, { "U_Quanty", "Số lượng" },
+                { "U_Price", "Giá" }, { "OffPercent", "% giảm" }, { "U_PriceAfter", "Giá sau giảm" }, { "U_WhsCode", "Kho" }, { "U_AccCode", "Tài khoản" }, { "U_Type", "Loại" }, { "U_Imei", "Imei/Serial" } };
+            foreach (string l_Field in l_XDFields)
+            {
+                DevExpress.XtraGrid.Columns.GridColumn l_Column = l_Field == "U_ItemCode" ? this.U_ItemCode : new DevExpress.XtraGrid.Columns.GridColumn { FieldName = l_Field, Name = "colXD" + l_Field };
+                l_Column.Caption = l_Captions[l_Field];
+                l_Column.Visible = true;
+                this.gvHienthiXD.Columns.Add(l_Column);
+            }
+            this.U_ItemCode.ColumnEdit = this.repositoryItemMaSP;
+            this.gvHienthiXD.Columns["U_Edit"].ColumnEdit = this.repositoryItemImeiSerial;
+            this.gvHienthiXD.Columns["OffPercent"].ColumnEdit = this.repositoryItemCalcOffper;
+            this.gvHienthiXD.Columns["U_WhsCode"].ColumnEdit = this.repositoryItemWhsCode;
+            this.gvHienthiXD.Columns["U_AccCode"].ColumnEdit = this.repositoryItemLookUpU_AccCode;
+            this.btnDel.ColumnEdit = this.repositoryItemDel;
+            this.gvHienthiXD.Columns.Add(this.btnDel);
+            foreach (string l_Field in l_KQFields)
+            {
+                this.gvHienthiKQ.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = l_Field, Name = "colKQ" + l_Field, Caption = l_Captions[l_Field], Visible = true });
+            }
+            this.gvHienthiKQ.Columns["U_WhsCode"].ColumnEdit = this.repositoryItemWhsCode2;
+            this.gvHienthiKQ.Columns["U_AccCode"].ColumnEdit = this.repositoryItemLookUpU_AccCode2;
+            this.gcHienthiKQ.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemWhsCode2, this.repositoryItemLookUpU_AccCode2 });
+            this.Controls.Add(l_grpHeader);
+            this.Controls.Add(l_grpXD);
+            this.Controls.Add(l_grpKQ);
             this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(1000, 584);
+            this.ClientSize = new System.Drawing.Size(1200, 700);
             this.Name = "POS029";
             this.Text = "Xuất đổi cấu hình";
         }

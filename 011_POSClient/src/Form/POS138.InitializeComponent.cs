@@ -271,40 +271,45 @@ namespace POSClient.Form
             this.gridView_ListVoucher.CellValueChanging += this.gridView_ListVoucher_CellValueChanging;
             this.spinEdit_Period.EditValueChanged += this.spinEdit_Period_EditValueChanged;
             this.Load += this.POS138_Load;
-            this.Controls.Add(this.gridControl_ExportExcel);
-            this.Controls.Add(this.gridControl_ListVoucher);
-            this.Controls.Add(this.btn_ExportFileExample);
-            this.Controls.Add(this.btn_SearchID);
-            this.Controls.Add(this.labelControl6);
-            this.Controls.Add(this.txt_Status);
-            this.Controls.Add(this.labelControl5);
-            this.Controls.Add(this.txt_ID);
-            this.Controls.Add(this.btn_ViewStatisticVoucher);
-            this.Controls.Add(this.btn_ImportExcel);
-            this.Controls.Add(this.btn_Create);
-            this.Controls.Add(this.btn_Save);
-            this.Controls.Add(this.btn_Cancel);
-            this.Controls.Add(this.btn_Finish);
-            this.Controls.Add(this.cbo_Unit);
-            this.Controls.Add(this.spinEdit_Period);
-            this.Controls.Add(this.panelControl6);
-            this.Controls.Add(this.btn_ExportExcel);
-            this.Controls.Add(this.groupControl1);
-            this.Controls.Add(this.panelControl3);
-            this.Controls.Add(this.panelControl5);
-            this.Controls.Add(this.Grp_TimKiemLichSu);
-            this.Controls.Add(this.panelControl4);
+            // The batch's fields, each labelled, in the search group (its ID found by Tìm kiếm), the buttons under them, and
+            // the vouchers of the batch in the result group. The export grid, the history group and the panels hold nothing
+            // the code shows, and stay out.
+            this.Grp_ThongTinTimKiem.Location = new System.Drawing.Point(8, 8);
+            this.Grp_ThongTinTimKiem.Size = new System.Drawing.Size(1180, 150);
+            System.Windows.Forms.Control[] l_HeaderCells = { this.labelControl5, this.txt_ID, this.labelControl6, this.txt_Status, null, null,
+                this.labelControl1, this.cbo_Createby, this.labelControl3, this.dtp_FromDate, this.labelControl4, this.dtp_ToDate,
+                this.labelControl2, this.spinEdit_Period, new System.Windows.Forms.Label(), this.cbo_Unit };
+            string[] l_HeaderLabels = { "ID", "Trạng thái", null, "Kiểu tạo", "Từ ngày", "Đến ngày", "Chu kỳ tạo", "Đơn vị thời gian" };
+            for (int i = 0; i < l_HeaderCells.Length; i += 2)
+            {
+                if (l_HeaderCells[i] == null) continue;
+                int x = 10 + i / 2 % 3 * 390, y = 30 + i / 6 * 30;
+                l_HeaderCells[i].Text = l_HeaderLabels[i / 2];
+                l_HeaderCells[i].Location = new System.Drawing.Point(x, y + 3);
+                l_HeaderCells[i].Size = new System.Drawing.Size(125, 20);
+                l_HeaderCells[i + 1].Location = new System.Drawing.Point(x + 130, y);
+                l_HeaderCells[i + 1].Size = new System.Drawing.Size(240, 22);
+                this.Grp_ThongTinTimKiem.Controls.Add(l_HeaderCells[i]);
+                this.Grp_ThongTinTimKiem.Controls.Add(l_HeaderCells[i + 1]);
+            }
+            this.btn_SearchID.Location = new System.Drawing.Point(790, 30);
+            this.btn_SearchID.Size = new System.Drawing.Size(120, 24);
+            this.Grp_ThongTinTimKiem.Controls.Add(this.btn_SearchID);
+            System.Windows.Forms.Control[] l_Buttons = { this.btn_Create, this.btn_Save, this.btn_Finish, this.btn_Cancel, this.btn_ImportExcel, this.btn_ExportFileExample, this.btn_ExportExcel, this.btn_ViewStatisticVoucher };
+            for (int i = 0; i < l_Buttons.Length; i++)
+            {
+                l_Buttons[i].Location = new System.Drawing.Point(140 + i * 112, 118);
+                l_Buttons[i].Size = new System.Drawing.Size(106, 26);
+                this.Grp_ThongTinTimKiem.Controls.Add(l_Buttons[i]);
+            }
+            this.Grp_KQTimKiem.Location = new System.Drawing.Point(8, 164);
+            this.Grp_KQTimKiem.Size = new System.Drawing.Size(1180, 420);
+            this.gridControl_ListVoucher.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Grp_KQTimKiem.Controls.Add(this.gridControl_ListVoucher);
             this.Controls.Add(this.Grp_KQTimKiem);
-            this.Controls.Add(this.labelControl2);
-            this.Controls.Add(this.cbo_Createby);
-            this.Controls.Add(this.labelControl1);
-            this.Controls.Add(this.labelControl3);
-            this.Controls.Add(this.labelControl4);
-            this.Controls.Add(this.dtp_FromDate);
-            this.Controls.Add(this.dtp_ToDate);
             this.Controls.Add(this.Grp_ThongTinTimKiem);
             this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(1000, 640);
+            this.ClientSize = new System.Drawing.Size(1200, 600);
             this.Name = "POS138";
             this.Text = "Tạo Voucher tự động";
         }

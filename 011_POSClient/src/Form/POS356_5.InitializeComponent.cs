@@ -216,34 +216,50 @@ namespace POSClient.Form
             this.gc_Result_TimKiem.DoubleClick += this.gc_Result_TimKiem_DoubleClick;
             this.btn_Close.Click += this.btn_Close_Click;
             this.gv_Result_TimKiem.CustomDrawRowIndicator += this.gv_Result_TimKiem_CustomDrawRowIndicator;
-            this.Controls.Add(this.gc_Result_TimKiem);
-            this.Controls.Add(this.gc_Result_PhanBo);
-            this.Controls.Add(this.btn_Chitiet);
-            this.Controls.Add(this.btn_XuatExcel);
-            this.Controls.Add(this.txt_TongTienVe);
-            this.Controls.Add(this.txt_TienConlai);
-            this.Controls.Add(this.txt_SoPhieuPhanBo);
-            this.Controls.Add(this.txt_SoPhieu);
-            this.Controls.Add(this.txt_NoiDungGD);
-            this.Controls.Add(this.txt_NgaytaoPhanBo);
-            this.Controls.Add(this.txt_MaGiaoDich);
-            this.Controls.Add(this.txt_MaGDdaChon);
-            this.Controls.Add(this.cbo_TrangThai);
-            this.Controls.Add(this.cbo_RebateCode);
-            this.Controls.Add(this.cbo_PM_PhuTrach);
-            this.Controls.Add(this.cbo_NgayEnd);
-            this.Controls.Add(this.cbo_NgayBegin);
-            this.Controls.Add(this.cbo_NCC);
-            this.Controls.Add(this.cbo_LoaiTienVe);
-            this.Controls.Add(this.btn_Timkiem);
-            this.Controls.Add(this.btn_Save);
-            this.Controls.Add(this.btn_Finish);
-            this.Controls.Add(this.btn_Close);
-            this.Controls.Add(this.btn_Cancel);
-            this.Controls.Add(this.Cbo_TrangThaiphanbo);
-            this.Controls.Add(this.Btxt_ChooseRebate);
+            // Two parts, each labelled: the allocation of a transaction's money to the programmes chosen (its grid and buttons), and
+            // the search of allocations (Chi tiết, or a double click, opens the chosen one in the allocation part above).
+            DevExpress.XtraEditors.GroupControl l_grpPhanBo = new DevExpress.XtraEditors.GroupControl { Text = "Phân bổ tiền về", Location = new System.Drawing.Point(8, 8), Size = new System.Drawing.Size(1180, 400) };
+            DevExpress.XtraEditors.GroupControl l_grpTimKiem = new DevExpress.XtraEditors.GroupControl { Text = "Tìm kiếm phân bổ", Location = new System.Drawing.Point(8, 416), Size = new System.Drawing.Size(1180, 360) };
+            System.Windows.Forms.Control[] l_PhanBoEditors = { this.txt_MaGiaoDich, this.txt_MaGDdaChon, this.cbo_LoaiTienVe, this.txt_TongTienVe, this.txt_TienConlai, this.txt_NoiDungGD,
+                this.txt_SoPhieuPhanBo, this.Cbo_TrangThaiphanbo, this.txt_NgaytaoPhanBo, this.Btxt_ChooseRebate };
+            string[] l_PhanBoLabels = { "Mã giao dịch", "Mã GD đã chọn", "Loại tiền về", "Tổng tiền về", "Tiền còn lại", "Nội dung GD", "Số phiếu phân bổ", "Trạng thái phân bổ", "Ngày tạo phân bổ", "Chọn Rebate" };
+            System.Windows.Forms.Control[] l_TimKiemEditors = { this.cbo_RebateCode, this.cbo_PM_PhuTrach, this.cbo_NCC, this.cbo_NgayBegin, this.cbo_NgayEnd, this.cbo_TrangThai, this.txt_SoPhieu };
+            string[] l_TimKiemLabels = { "Mã chương trình", "PM phụ trách", "Nhà cung cấp", "Từ ngày", "Đến ngày", "Tiến độ", "Số phiếu" };
+            System.Windows.Forms.Control[][] l_Editors = { l_PhanBoEditors, l_TimKiemEditors };
+            string[][] l_Labels = { l_PhanBoLabels, l_TimKiemLabels };
+            DevExpress.XtraEditors.GroupControl[] l_Groups = { l_grpPhanBo, l_grpTimKiem };
+            for (int g = 0; g < 2; g++)
+            {
+                for (int i = 0; i < l_Editors[g].Length; i++)
+                {
+                    int x = 10 + i % 3 * 390, y = 30 + i / 3 * 28;
+                    l_Groups[g].Controls.Add(new System.Windows.Forms.Label { Text = l_Labels[g][i], Location = new System.Drawing.Point(x, y + 3), Size = new System.Drawing.Size(125, 20) });
+                    l_Editors[g][i].Location = new System.Drawing.Point(x + 130, y);
+                    l_Editors[g][i].Size = new System.Drawing.Size(240, 22);
+                    l_Groups[g].Controls.Add(l_Editors[g][i]);
+                }
+            }
+            System.Windows.Forms.Control[][] l_Buttons = { new System.Windows.Forms.Control[] { this.btn_Save, this.btn_Finish, this.btn_Cancel, this.btn_Close },
+                new System.Windows.Forms.Control[] { this.btn_Timkiem, this.btn_XuatExcel, this.btn_Chitiet } };
+            for (int g = 0; g < 2; g++)
+            {
+                for (int i = 0; i < l_Buttons[g].Length; i++)
+                {
+                    l_Buttons[g][i].Location = new System.Drawing.Point(140 + i * 130, g == 0 ? 142 : 116);
+                    l_Buttons[g][i].Size = new System.Drawing.Size(120, 26);
+                    l_Groups[g].Controls.Add(l_Buttons[g][i]);
+                }
+            }
+            this.gc_Result_PhanBo.Location = new System.Drawing.Point(10, 176);
+            this.gc_Result_PhanBo.Size = new System.Drawing.Size(1160, 216);
+            l_grpPhanBo.Controls.Add(this.gc_Result_PhanBo);
+            this.gc_Result_TimKiem.Location = new System.Drawing.Point(10, 150);
+            this.gc_Result_TimKiem.Size = new System.Drawing.Size(1160, 202);
+            l_grpTimKiem.Controls.Add(this.gc_Result_TimKiem);
+            this.Controls.Add(l_grpPhanBo);
+            this.Controls.Add(l_grpTimKiem);
             this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(1000, 612);
+            this.ClientSize = new System.Drawing.Size(1200, 790);
             this.Name = "POS356_5";
             this.Text = "Phân bổ tiền về";
         }
