@@ -404,14 +404,6 @@ namespace POSClient.Form
             this.popup_claim.LinksPersistInfo.Add(this.mnxacnhanCA);
             this.popup_claim.LinksPersistInfo.Add(this.mnmatcap);
             this.popup_claim.LinksPersistInfo.Add(this.mn_sucokhac);
-            this.popup_claim.LinksPersistInfo.Add(this.barButtonItem1);
-            this.popup_claim.LinksPersistInfo.Add(this.barButtonItem2);
-            this.popup_claim.LinksPersistInfo.Add(this.barButtonItem3);
-            this.popup_claim.LinksPersistInfo.Add(this.barButtonItem4);
-            this.popup_claim.LinksPersistInfo.Add(this.barButtonItem5);
-            this.popup_claim.LinksPersistInfo.Add(this.barButtonItem6);
-            this.popup_claim.LinksPersistInfo.Add(this.barButtonItem7);
-            this.popup_claim.LinksPersistInfo.Add(this.barButtonItem8);
             this.btn_save.Click += this.btn_save_Click;
             this.btn_cancel.Click += this.btn_cancel_Click;
             this.btn_finish.Click += this.btn_finish_Click;
@@ -437,33 +429,60 @@ namespace POSClient.Form
             this.repositoryItemButtonEdit_file.ButtonPressed += this.repositoryItemButtonEdit_file_ButtonPressed;
             this.cbo_type.SelectedValueChanged += this.cbo_type_SelectedValueChanged;
             this.btn_createNew.Click += this.btn_createNew_Click;
-            this.Controls.Add(this.gridControl_file);
-            this.Controls.Add(this.Grd_Imei);
-            this.Controls.Add(this.gridControl_Data);
-            this.Controls.Add(this.xtraTabControl1);
-            this.Controls.Add(this.dropbtn_file);
+            // The request's fields, each labelled, and its buttons on top; the products and the IMEI detail in their tabs; the
+            // attachments (type 7 shows them) with the templates' drop-down under the tabs.
+            System.Windows.Forms.Control[] l_HeaderCells = { this.lb_Approver, this.slk_Employee, this.labelControl1, this.cbo_type, this.labelControl2, this.txt_numReceipt,
+                this.labelControl3, this.txt_createdateReceipt, this.labelControl4, this.txt_statusReceipt, this.labelControl5, this.txt_numCalllog, this.labelControl6, this.txt_note };
+            string[] l_HeaderLabels = { "Người duyệt", "Loại yêu cầu", "Số phiếu", "Ngày tạo", "Trạng thái", "Số calllog", "Ghi chú" };
+            for (int i = 0; i < l_HeaderCells.Length; i += 2)
+            {
+                int x = 10 + i / 2 % 3 * 390, y = 10 + i / 6 * 28;
+                l_HeaderCells[i].Text = l_HeaderLabels[i / 2];
+                l_HeaderCells[i].Location = new System.Drawing.Point(x, y + 3);
+                l_HeaderCells[i].Size = new System.Drawing.Size(125, 20);
+                l_HeaderCells[i + 1].Location = new System.Drawing.Point(x + 130, y);
+                l_HeaderCells[i + 1].Size = new System.Drawing.Size(i == 12 ? 1020 : 240, 22);
+                this.Controls.Add(l_HeaderCells[i]);
+                this.Controls.Add(l_HeaderCells[i + 1]);
+            }
+            this.btn_finish.Text = "Hoàn tất";
+            System.Windows.Forms.Control[] l_Buttons = { this.btn_createNew, this.btn_save, this.btn_finish, this.btn_cancel, this.btn_Send };
+            for (int i = 0; i < l_Buttons.Length; i++)
+            {
+                l_Buttons[i].Location = new System.Drawing.Point(140 + i * 125, 98);
+                l_Buttons[i].Size = new System.Drawing.Size(118, 26);
+                this.Controls.Add(l_Buttons[i]);
+            }
+            this.xtraTabControl1.Location = new System.Drawing.Point(8, 132);
+            this.xtraTabControl1.Size = new System.Drawing.Size(1180, 340);
+            this.gridControl_Data.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Grd_Imei.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xtraTabPage1.Controls.Add(this.gridControl_Data);
+            this.xtraTabPage2.Controls.Add(this.Grd_Imei);
+            this.cQuantity_X.Caption = "Số lượng";
+            this.cQuantityInv.Caption = "Tồn kho";
+            this.cImeiGoc.Caption = "Imei gốc";
+            this.cImeiMoi.Caption = "Imei mới";
+            this.Type_Code.Caption = "Loại XĐCH";
+            this.cSoDHGoc.Caption = "Số đơn hàng gốc";
+            this.gridColumn4.Caption = "Sự cố";
+            this.gridColumn5.Caption = "Chọn file";
+            this.groupControl1.Text = "Tập tin đính kèm";
+            this.groupControl1.Location = new System.Drawing.Point(8, 480);
+            this.groupControl1.Size = new System.Drawing.Size(1180, 200);
+            this.dropbtn_file.Text = "Tải mẫu";
+            this.dropbtn_file.Location = new System.Drawing.Point(8, 26);
+            this.dropbtn_file.Size = new System.Drawing.Size(150, 24);
+            this.gridControl_file.Location = new System.Drawing.Point(8, 56);
+            this.gridControl_file.Size = new System.Drawing.Size(1164, 136);
+            this.groupControl1.Controls.Add(this.dropbtn_file);
+            this.groupControl1.Controls.Add(this.gridControl_file);
+            this.mn_banke.Caption = "Bảng kê chi tiết giá trị thiệt hại";
+            this.mnxacnhanCA.Caption = "Đơn xin xác nhận của CA về việc trình báo";
+            this.mnmatcap.Caption = "Tường trình do mất cắp - đập phá";
+            this.mn_sucokhac.Caption = "Tường trình chi tiết sự cố khác";
             this.Controls.Add(this.groupControl1);
-            this.Controls.Add(this.slk_Employee);
-            this.Controls.Add(this.lb_Approver);
-            this.Controls.Add(this.btn_Send);
-            this.Controls.Add(this.btn_createNew);
-            this.Controls.Add(this.btn_save);
-            this.Controls.Add(this.btn_finish);
-            this.Controls.Add(this.btn_cancel);
-            this.Controls.Add(this.cbo_type);
-            this.Controls.Add(this.panelControl2);
-            this.Controls.Add(this.labelControl1);
-            this.Controls.Add(this.labelControl2);
-            this.Controls.Add(this.labelControl3);
-            this.Controls.Add(this.labelControl4);
-            this.Controls.Add(this.labelControl5);
-            this.Controls.Add(this.labelControl6);
-            this.Controls.Add(this.txt_numReceipt);
-            this.Controls.Add(this.txt_numCalllog);
-            this.Controls.Add(this.txt_createdateReceipt);
-            this.Controls.Add(this.txt_statusReceipt);
-            this.Controls.Add(this.txt_note);
-            this.Controls.Add(this.panelControl1);
+            this.Controls.Add(this.xtraTabControl1);
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Name = "POS149";
