@@ -54,20 +54,20 @@ namespace CRMClient.Form
             // 
             // lblNoiDung
             // 
-            this.lblNoiDung.Location = new System.Drawing.Point(304, 8);
+            this.lblNoiDung.Location = new System.Drawing.Point(8, 34);
             this.lblNoiDung.Size = new System.Drawing.Size(110, 20);
             this.lblNoiDung.Name = "lblNoiDung";
             this.lblNoiDung.Text = "Nội dung lỗi";
             // 
             // memNoiDung
             // 
-            this.memNoiDung.Location = new System.Drawing.Point(8, 34);
+            this.memNoiDung.Location = new System.Drawing.Point(126, 34);
             this.memNoiDung.Size = new System.Drawing.Size(420, 60);
             this.memNoiDung.Name = "memNoiDung";
             // 
             // btnGui
             // 
-            this.btnGui.Location = new System.Drawing.Point(436, 34);
+            this.btnGui.Location = new System.Drawing.Point(554, 34);
             this.btnGui.Size = new System.Drawing.Size(110, 24);
             this.btnGui.Name = "btnGui";
             this.btnGui.Text = "Gửi";

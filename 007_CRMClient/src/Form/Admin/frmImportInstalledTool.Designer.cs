@@ -81,35 +81,35 @@ namespace CRMClient.Form.Admin
             // 
             // lblTuNgay
             // 
-            this.lblTuNgay.Location = new System.Drawing.Point(690, 8);
+            this.lblTuNgay.Location = new System.Drawing.Point(8, 38);
             this.lblTuNgay.Size = new System.Drawing.Size(110, 20);
             this.lblTuNgay.Name = "lblTuNgay";
             this.lblTuNgay.Text = "Từ ngày";
             // 
             // dteTuNgay
             // 
-            this.dteTuNgay.Location = new System.Drawing.Point(8, 38);
+            this.dteTuNgay.Location = new System.Drawing.Point(126, 38);
             this.dteTuNgay.Size = new System.Drawing.Size(170, 20);
             this.dteTuNgay.Name = "dteTuNgay";
             this.dteTuNgay.Properties.DisplayFormat.FormatString = "dd/MM/yyyy";
             // 
             // lblDenNgay
             // 
-            this.lblDenNgay.Location = new System.Drawing.Point(186, 38);
+            this.lblDenNgay.Location = new System.Drawing.Point(304, 38);
             this.lblDenNgay.Size = new System.Drawing.Size(110, 20);
             this.lblDenNgay.Name = "lblDenNgay";
             this.lblDenNgay.Text = "Đến ngày";
             // 
             // dteDenNgay
             // 
-            this.dteDenNgay.Location = new System.Drawing.Point(304, 38);
+            this.dteDenNgay.Location = new System.Drawing.Point(422, 38);
             this.dteDenNgay.Size = new System.Drawing.Size(170, 20);
             this.dteDenNgay.Name = "dteDenNgay";
             this.dteDenNgay.Properties.DisplayFormat.FormatString = "dd/MM/yyyy";
             // 
             // btnTim
             // 
-            this.btnTim.Location = new System.Drawing.Point(482, 38);
+            this.btnTim.Location = new System.Drawing.Point(600, 38);
             this.btnTim.Size = new System.Drawing.Size(110, 24);
             this.btnTim.Name = "btnTim";
             this.btnTim.Text = "Tìm";

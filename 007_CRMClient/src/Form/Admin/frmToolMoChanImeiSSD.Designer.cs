@@ -36,7 +36,7 @@ namespace CRMClient.Form.Admin
             this.pnlTieuChi.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlTieuChi.Location = new System.Drawing.Point(0, 0);
             this.pnlTieuChi.Name = "pnlTieuChi";
-            this.pnlTieuChi.Size = new System.Drawing.Size(600, 102);
+            this.pnlTieuChi.Size = new System.Drawing.Size(600, 132);
             // 
             // lblImei
             // 
@@ -53,20 +53,20 @@ namespace CRMClient.Form.Admin
             // 
             // lblGhiChu
             // 
-            this.lblGhiChu.Location = new System.Drawing.Point(304, 8);
+            this.lblGhiChu.Location = new System.Drawing.Point(8, 34);
             this.lblGhiChu.Size = new System.Drawing.Size(110, 20);
             this.lblGhiChu.Name = "lblGhiChu";
             this.lblGhiChu.Text = "Ghi chú";
             // 
             // memGhiChu
             // 
-            this.memGhiChu.Location = new System.Drawing.Point(8, 34);
+            this.memGhiChu.Location = new System.Drawing.Point(126, 34);
             this.memGhiChu.Size = new System.Drawing.Size(420, 60);
             this.memGhiChu.Name = "memGhiChu";
             // 
             // btnLuu
             // 
-            this.btnLuu.Location = new System.Drawing.Point(436, 34);
+            this.btnLuu.Location = new System.Drawing.Point(126, 100);
             this.btnLuu.Size = new System.Drawing.Size(110, 24);
             this.btnLuu.Name = "btnLuu";
             this.btnLuu.Text = "Mở chặn";
@@ -76,7 +76,7 @@ namespace CRMClient.Form.Admin
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(600, 102);
+            this.ClientSize = new System.Drawing.Size(600, 132);
             this.Controls.Add(this.pnlTieuChi);
             this.Name = "frmToolMoChanImeiSSD";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;

@@ -60,7 +60,7 @@ namespace CRMClient.Form.BraneRel
             this.pnlTieuChi.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlTieuChi.Location = new System.Drawing.Point(0, 0);
             this.pnlTieuChi.Name = "pnlTieuChi";
-            this.pnlTieuChi.Size = new System.Drawing.Size(600, 180);
+            this.pnlTieuChi.Size = new System.Drawing.Size(600, 210);
             // 
             // lblTTSuaChua
             // 
@@ -155,20 +155,20 @@ namespace CRMClient.Form.BraneRel
             // 
             // lblMoTaLoi
             // 
-            this.lblMoTaLoi.Location = new System.Drawing.Point(304, 86);
+            this.lblMoTaLoi.Location = new System.Drawing.Point(8, 112);
             this.lblMoTaLoi.Size = new System.Drawing.Size(110, 20);
             this.lblMoTaLoi.Name = "lblMoTaLoi";
             this.lblMoTaLoi.Text = "Mô tả lỗi";
             // 
             // memMoTaLoi
             // 
-            this.memMoTaLoi.Location = new System.Drawing.Point(8, 112);
-            this.memMoTaLoi.Size = new System.Drawing.Size(420, 60);
+            this.memMoTaLoi.Location = new System.Drawing.Point(126, 112);
+            this.memMoTaLoi.Size = new System.Drawing.Size(466, 60);
             this.memMoTaLoi.Name = "memMoTaLoi";
             // 
             // btnLuu
             // 
-            this.btnLuu.Location = new System.Drawing.Point(436, 112);
+            this.btnLuu.Location = new System.Drawing.Point(126, 178);
             this.btnLuu.Size = new System.Drawing.Size(110, 24);
             this.btnLuu.Name = "btnLuu";
             this.btnLuu.Text = "Tạo phiếu";
@@ -178,7 +178,7 @@ namespace CRMClient.Form.BraneRel
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(600, 180);
+            this.ClientSize = new System.Drawing.Size(600, 210);
             this.Controls.Add(this.pnlTieuChi);
             this.Name = "frmTaoPhieuSuaChua_BraneRel";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;

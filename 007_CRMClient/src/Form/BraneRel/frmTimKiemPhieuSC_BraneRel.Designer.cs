@@ -160,6 +160,13 @@ namespace CRMClient.Form.BraneRel
             this.gvKetQua.Name = "gvKetQua";
             this.gvKetQua.OptionsBehavior.Editable = false;
             this.gvKetQua.OptionsView.ShowGroupPanel = false;
+            // The columns the search answers, under their Vietnamese captions.
+            string[] l_Fields = { "SoPhieu", "Imei", "SoDienThoai", "TenKhachHang", "TenSanPham", "CuaHangTaoPhieu", "TrangThaiPhieu", "NgayTao" };
+            string[] l_Captions = { "Số phiếu", "Imei", "Số điện thoại", "Tên khách hàng", "Tên sản phẩm", "Cửa hàng tạo phiếu", "Trạng thái phiếu", "Ngày tạo" };
+            for (int i = 0; i < l_Fields.Length; i++)
+            {
+                this.gvKetQua.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = l_Fields[i], Caption = l_Captions[i], Name = "col" + l_Fields[i], Visible = true, VisibleIndex = i });
+            }
             // 
             // frmTimKiemPhieuSC_BraneRel
             // 

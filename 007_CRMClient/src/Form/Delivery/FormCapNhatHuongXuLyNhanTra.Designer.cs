@@ -36,7 +36,7 @@ namespace CRMClient.Form.Delivery
             this.pnlTieuChi.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlTieuChi.Location = new System.Drawing.Point(0, 0);
             this.pnlTieuChi.Name = "pnlTieuChi";
-            this.pnlTieuChi.Size = new System.Drawing.Size(480, 66);
+            this.pnlTieuChi.Size = new System.Drawing.Size(480, 96);
             // 
             // lblSoPhieuBH
             // 
@@ -48,25 +48,25 @@ namespace CRMClient.Form.Delivery
             // txtSoPhieuBH
             // 
             this.txtSoPhieuBH.Location = new System.Drawing.Point(126, 8);
-            this.txtSoPhieuBH.Size = new System.Drawing.Size(170, 20);
+            this.txtSoPhieuBH.Size = new System.Drawing.Size(340, 20);
             this.txtSoPhieuBH.Name = "txtSoPhieuBH";
             // 
             // lblThongTinXL
             // 
-            this.lblThongTinXL.Location = new System.Drawing.Point(304, 8);
+            this.lblThongTinXL.Location = new System.Drawing.Point(8, 34);
             this.lblThongTinXL.Size = new System.Drawing.Size(110, 20);
             this.lblThongTinXL.Name = "lblThongTinXL";
             this.lblThongTinXL.Text = "Hướng xử lý";
             // 
             // lkeThongTinXL
             // 
-            this.lkeThongTinXL.Location = new System.Drawing.Point(8, 34);
-            this.lkeThongTinXL.Size = new System.Drawing.Size(170, 20);
+            this.lkeThongTinXL.Location = new System.Drawing.Point(126, 34);
+            this.lkeThongTinXL.Size = new System.Drawing.Size(340, 20);
             this.lkeThongTinXL.Name = "lkeThongTinXL";
             // 
             // btnLuu
             // 
-            this.btnLuu.Location = new System.Drawing.Point(186, 34);
+            this.btnLuu.Location = new System.Drawing.Point(126, 62);
             this.btnLuu.Size = new System.Drawing.Size(110, 24);
             this.btnLuu.Name = "btnLuu";
             this.btnLuu.Text = "Cập nhật";
@@ -76,7 +76,7 @@ namespace CRMClient.Form.Delivery
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(480, 66);
+            this.ClientSize = new System.Drawing.Size(480, 96);
             this.Controls.Add(this.pnlTieuChi);
             this.Name = "FormCapNhatHuongXuLyNhanTra";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;

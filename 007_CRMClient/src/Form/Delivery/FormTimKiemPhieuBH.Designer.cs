@@ -144,6 +144,13 @@ namespace CRMClient.Form.Delivery
             this.gvKetQua.Name = "gvKetQua";
             this.gvKetQua.OptionsBehavior.Editable = false;
             this.gvKetQua.OptionsView.ShowGroupPanel = false;
+            // The columns the search answers, under their Vietnamese captions.
+            string[] l_Fields = { "SoPhieuBH", "Imei", "SDTLienHe", "TenKhachHang", "TenSanPham", "NgayTao", "TrangThai" };
+            string[] l_Captions = { "Số phiếu BH", "Imei", "SĐT liên hệ", "Tên khách hàng", "Tên sản phẩm", "Ngày tạo", "Trạng thái" };
+            for (int i = 0; i < l_Fields.Length; i++)
+            {
+                this.gvKetQua.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = l_Fields[i], Caption = l_Captions[i], Name = "col" + l_Fields[i], Visible = true, VisibleIndex = i });
+            }
             // 
             // FormTimKiemPhieuBH
             // 

@@ -74,6 +74,13 @@ namespace CRMClient.Form.Delivery
             this.gvKetQua.Name = "gvKetQua";
             this.gvKetQua.OptionsBehavior.Editable = false;
             this.gvKetQua.OptionsView.ShowGroupPanel = false;
+            // The columns the search answers, under their Vietnamese captions.
+            string[] l_Fields = { "MaSanPham", "TenSanPham", "Imei", "SoLuong", "MaKho" };
+            string[] l_Captions = { "Mã sản phẩm", "Tên sản phẩm", "Imei", "Số lượng", "Mã kho" };
+            for (int i = 0; i < l_Fields.Length; i++)
+            {
+                this.gvKetQua.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = l_Fields[i], Caption = l_Captions[i], Name = "col" + l_Fields[i], Visible = true, VisibleIndex = i });
+            }
             // 
             // FrmDanhSachHangBhNoiBo
             // 
