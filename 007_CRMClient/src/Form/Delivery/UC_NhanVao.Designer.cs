@@ -114,7 +114,7 @@ namespace CRMClient.Form.Delivery
             this.gcBenGiao.Location = new System.Drawing.Point(8, 34);
             this.gcBenGiao.Name = "gcBenGiao";
             this.gcBenGiao.Size = new System.Drawing.Size(1184, 52);
-            this.gcBenGiao.Text = "Ben Giao";
+            this.gcBenGiao.Text = "Bên giao";
             // 
             // txtNguoiGiao
             // 
@@ -218,7 +218,7 @@ namespace CRMClient.Form.Delivery
             this.gcDsBanGiao.Location = new System.Drawing.Point(8, 138);
             this.gcDsBanGiao.Name = "gcDsBanGiao";
             this.gcDsBanGiao.Size = new System.Drawing.Size(1184, 400);
-            this.gcDsBanGiao.Text = "Ds Ban Giao";
+            this.gcDsBanGiao.Text = "Danh sách bàn giao";
             // 
             // gridControl1
             // 
@@ -271,7 +271,7 @@ namespace CRMClient.Form.Delivery
             // 
             // MaBanGiao
             // 
-            this.MaBanGiao.Caption = "Ma Ban Giao";
+            this.MaBanGiao.Caption = "Mã bàn giao";
             this.MaBanGiao.FieldName = "MaBBBG";
             this.MaBanGiao.Name = "MaBanGiao";
             this.MaBanGiao.Visible = true;
@@ -279,7 +279,7 @@ namespace CRMClient.Form.Delivery
             // 
             // SoLuongPhieuBH
             // 
-            this.SoLuongPhieuBH.Caption = "So Luong Phieu BH";
+            this.SoLuongPhieuBH.Caption = "Số lượng phiếu BH";
             this.SoLuongPhieuBH.FieldName = "SoLuongPhieu";
             this.SoLuongPhieuBH.Name = "SoLuongPhieuBH";
             this.SoLuongPhieuBH.Visible = true;
@@ -287,7 +287,7 @@ namespace CRMClient.Form.Delivery
             // 
             // NoiGiao
             // 
-            this.NoiGiao.Caption = "Noi Giao";
+            this.NoiGiao.Caption = "Nơi giao";
             this.NoiGiao.FieldName = "NoiGiao";
             this.NoiGiao.Name = "NoiGiao";
             this.NoiGiao.Visible = true;
@@ -295,7 +295,7 @@ namespace CRMClient.Form.Delivery
             // 
             // SoPhieuBaoHanh
             // 
-            this.SoPhieuBaoHanh.Caption = "So Phieu Bao Hanh";
+            this.SoPhieuBaoHanh.Caption = "Số phiếu bảo hành";
             this.SoPhieuBaoHanh.FieldName = "MaPhieuBH";
             this.SoPhieuBaoHanh.Name = "SoPhieuBaoHanh";
             this.SoPhieuBaoHanh.Visible = true;
@@ -303,7 +303,7 @@ namespace CRMClient.Form.Delivery
             // 
             // TenSP
             // 
-            this.TenSP.Caption = "Ten SP";
+            this.TenSP.Caption = "Tên SP";
             this.TenSP.FieldName = "TenSP";
             this.TenSP.Name = "TenSP";
             this.TenSP.Visible = true;
@@ -311,7 +311,7 @@ namespace CRMClient.Form.Delivery
             // 
             // HinhThucBaoHanh
             // 
-            this.HinhThucBaoHanh.Caption = "Hinh Thuc Bao Hanh";
+            this.HinhThucBaoHanh.Caption = "Hình thức bảo hành";
             this.HinhThucBaoHanh.FieldName = "HinhThucBaoHanh";
             this.HinhThucBaoHanh.Name = "HinhThucBaoHanh";
             this.HinhThucBaoHanh.Visible = true;
@@ -319,7 +319,7 @@ namespace CRMClient.Form.Delivery
             // 
             // MoTaLoi
             // 
-            this.MoTaLoi.Caption = "Mo Ta Loi";
+            this.MoTaLoi.Caption = "Mô tả lỗi";
             this.MoTaLoi.FieldName = "MoTaLoi";
             this.MoTaLoi.Name = "MoTaLoi";
             this.MoTaLoi.Visible = true;
@@ -330,7 +330,7 @@ namespace CRMClient.Form.Delivery
             this.btnDinhKemFile.Location = new System.Drawing.Point(8, 330);
             this.btnDinhKemFile.Name = "btnDinhKemFile";
             this.btnDinhKemFile.Size = new System.Drawing.Size(110, 28);
-            this.btnDinhKemFile.Text = "Dinh Kem File";
+            this.btnDinhKemFile.Text = "Đính kèm file";
             this.btnDinhKemFile.Click += new System.EventHandler(this.btnDinhKemFile_Click);
             // 
             // btnGiaoNhanXN
@@ -338,7 +338,7 @@ namespace CRMClient.Form.Delivery
             this.btnGiaoNhanXN.Location = new System.Drawing.Point(126, 330);
             this.btnGiaoNhanXN.Name = "btnGiaoNhanXN";
             this.btnGiaoNhanXN.Size = new System.Drawing.Size(110, 28);
-            this.btnGiaoNhanXN.Text = "Giao Nhan XN";
+            this.btnGiaoNhanXN.Text = "Nhận vào";
             this.btnGiaoNhanXN.Click += new System.EventHandler(this.btnGiaoNhanXN_Click);
             // 
             // btnInVanDon
@@ -346,7 +346,7 @@ namespace CRMClient.Form.Delivery
             this.btnInVanDon.Location = new System.Drawing.Point(244, 330);
             this.btnInVanDon.Name = "btnInVanDon";
             this.btnInVanDon.Size = new System.Drawing.Size(110, 28);
-            this.btnInVanDon.Text = "In Van Don";
+            this.btnInVanDon.Text = "In vận đơn";
             this.btnInVanDon.Click += new System.EventHandler(this.btnInVanDon_Click);
             // 
             // btnInBBBG
@@ -377,7 +377,7 @@ namespace CRMClient.Form.Delivery
             // 
             // MaSanPham
             // 
-            this.MaSanPham.Caption = "Ma San Pham";
+            this.MaSanPham.Caption = "Mã sản phẩm";
             this.MaSanPham.FieldName = "MaSanPhamBH";
             this.MaSanPham.Name = "MaSanPham";
             this.MaSanPham.Visible = true;
@@ -404,7 +404,7 @@ namespace CRMClient.Form.Delivery
             this.btnHienThi.Location = new System.Drawing.Point(836, 330);
             this.btnHienThi.Name = "btnHienThi";
             this.btnHienThi.Size = new System.Drawing.Size(110, 28);
-            this.btnHienThi.Text = "Hien Thi";
+            this.btnHienThi.Text = "Bắt đầu";
             this.btnHienThi.Click += new System.EventHandler(this.btnHienThi_Click);
             // 
             // cboKiemChiTiet
@@ -418,7 +418,7 @@ namespace CRMClient.Form.Delivery
             this.btnXemChiTiet.Location = new System.Drawing.Point(8, 364);
             this.btnXemChiTiet.Name = "btnXemChiTiet";
             this.btnXemChiTiet.Size = new System.Drawing.Size(110, 28);
-            this.btnXemChiTiet.Text = "Xem Chi Tiet";
+            this.btnXemChiTiet.Text = "Xem chi tiết";
             this.btnXemChiTiet.Click += new System.EventHandler(this.btnXemChiTiet_Click);
             // 
             // lbThongBao
@@ -426,11 +426,11 @@ namespace CRMClient.Form.Delivery
             this.lbThongBao.Location = new System.Drawing.Point(126, 364);
             this.lbThongBao.Name = "lbThongBao";
             this.lbThongBao.Size = new System.Drawing.Size(120, 20);
-            this.lbThongBao.Text = "lb Thong Bao";
+            this.lbThongBao.Text = "";
             // 
             // colXoa
             // 
-            this.colXoa.Caption = "Xoa";
+            this.colXoa.Caption = "Xóa";
             this.colXoa.FieldName = "Xoa";
             this.colXoa.Name = "colXoa";
             this.colXoa.Visible = true;
@@ -450,7 +450,7 @@ namespace CRMClient.Form.Delivery
             // 
             // SoKien
             // 
-            this.SoKien.Caption = "So Kien";
+            this.SoKien.Caption = "Số kiện";
             this.SoKien.FieldName = "SoKien";
             this.SoKien.Name = "SoKien";
             this.SoKien.Visible = true;
@@ -461,12 +461,12 @@ namespace CRMClient.Form.Delivery
             this.btnKiemTraChiTiet.Location = new System.Drawing.Point(254, 364);
             this.btnKiemTraChiTiet.Name = "btnKiemTraChiTiet";
             this.btnKiemTraChiTiet.Size = new System.Drawing.Size(110, 28);
-            this.btnKiemTraChiTiet.Text = "Kiem Tra Chi Tiet";
+            this.btnKiemTraChiTiet.Text = "Kiểm tra chi tiết";
             this.btnKiemTraChiTiet.Click += new System.EventHandler(this.btnKiemTraChiTiet_Click);
             // 
             // TrangThaiBGPhieu
             // 
-            this.TrangThaiBGPhieu.Caption = "Trang Thai BGPhieu";
+            this.TrangThaiBGPhieu.Caption = "Trạng thái BG phiếu";
             this.TrangThaiBGPhieu.FieldName = "TrangThaiBGPhieu";
             this.TrangThaiBGPhieu.Name = "TrangThaiBGPhieu";
             this.TrangThaiBGPhieu.Visible = true;
@@ -491,7 +491,7 @@ namespace CRMClient.Form.Delivery
             // 
             // TrangThaiKien
             // 
-            this.TrangThaiKien.Caption = "Trang Thai Kien";
+            this.TrangThaiKien.Caption = "Trạng thái kiện";
             this.TrangThaiKien.FieldName = "TrangThaiKien";
             this.TrangThaiKien.Name = "TrangThaiKien";
             this.TrangThaiKien.Visible = true;
@@ -522,7 +522,7 @@ namespace CRMClient.Form.Delivery
             // 
             // MaNoiGiao
             // 
-            this.MaNoiGiao.Caption = "Ma Noi Giao";
+            this.MaNoiGiao.Caption = "Mã nơi giao";
             this.MaNoiGiao.FieldName = "MaNoiGiao";
             this.MaNoiGiao.Name = "MaNoiGiao";
             this.MaNoiGiao.Visible = true;
@@ -530,7 +530,7 @@ namespace CRMClient.Form.Delivery
             // 
             // DonViBanGiao
             // 
-            this.DonViBanGiao.Caption = "Don Vi Ban Giao";
+            this.DonViBanGiao.Caption = "Đơn vị bàn giao";
             this.DonViBanGiao.FieldName = "DonViBanGiao";
             this.DonViBanGiao.Name = "DonViBanGiao";
             this.DonViBanGiao.Visible = true;
@@ -538,7 +538,7 @@ namespace CRMClient.Form.Delivery
             // 
             // DonViGiao
             // 
-            this.DonViGiao.Caption = "Don Vi Giao";
+            this.DonViGiao.Caption = "Đơn vị giao";
             this.DonViGiao.FieldName = "DonViGiao";
             this.DonViGiao.Name = "DonViGiao";
             this.DonViGiao.Visible = true;
@@ -549,7 +549,7 @@ namespace CRMClient.Form.Delivery
             this.btnNhanVe_KiemTra.Location = new System.Drawing.Point(186, 8);
             this.btnNhanVe_KiemTra.Name = "btnNhanVe_KiemTra";
             this.btnNhanVe_KiemTra.Size = new System.Drawing.Size(110, 28);
-            this.btnNhanVe_KiemTra.Text = "Nhan Ve Kiem Tra";
+            this.btnNhanVe_KiemTra.Text = "Nhận về - Kiểm tra";
             this.btnNhanVe_KiemTra.Click += new System.EventHandler(this.btnNhanVe_KiemTra_Click);
             // 
             // btnNhanVeKiemTra
@@ -557,7 +557,7 @@ namespace CRMClient.Form.Delivery
             this.btnNhanVeKiemTra.Location = new System.Drawing.Point(304, 8);
             this.btnNhanVeKiemTra.Name = "btnNhanVeKiemTra";
             this.btnNhanVeKiemTra.Size = new System.Drawing.Size(110, 28);
-            this.btnNhanVeKiemTra.Text = "Nhan Ve Kiem Tra";
+            this.btnNhanVeKiemTra.Text = "Nhận về";
             this.btnNhanVeKiemTra.Click += new System.EventHandler(this.btnNhanVeKiemTra_Click);
             // 
             // cboShopNhanMay
@@ -577,7 +577,7 @@ namespace CRMClient.Form.Delivery
             // 
             // PhuKien
             // 
-            this.PhuKien.Caption = "Phu Kien";
+            this.PhuKien.Caption = "Phụ kiện";
             this.PhuKien.FieldName = "PhuKien";
             this.PhuKien.Name = "PhuKien";
             this.PhuKien.Visible = true;
@@ -588,11 +588,11 @@ namespace CRMClient.Form.Delivery
             this.lbThongBao2.Location = new System.Drawing.Point(600, 8);
             this.lbThongBao2.Name = "lbThongBao2";
             this.lbThongBao2.Size = new System.Drawing.Size(120, 20);
-            this.lbThongBao2.Text = "lb Thong Bao2";
+            this.lbThongBao2.Text = "";
             // 
             // cThongTinXuLy
             // 
-            this.cThongTinXuLy.Caption = "Thong Tin Xu Ly";
+            this.cThongTinXuLy.Caption = "Thông tin xử lý";
             this.cThongTinXuLy.FieldName = "MaThongTinXuLy";
             this.cThongTinXuLy.Name = "cThongTinXuLy";
             this.cThongTinXuLy.ColumnEdit = this.rep_ThongTinXuLy;
@@ -603,7 +603,7 @@ namespace CRMClient.Form.Delivery
             // 
             // cThongTin
             // 
-            this.cThongTin.Caption = "Thong Tin";
+            this.cThongTin.Caption = "Thông tin";
             this.cThongTin.FieldName = "ThongTinXuLy";
             this.cThongTin.Name = "cThongTin";
             // 
@@ -622,6 +622,36 @@ namespace CRMClient.Form.Delivery
             this.Controls.Add(this.pnBenNhan);
             this.Controls.Add(this.pnDsBanGiao);
             this.TabStopChanged += new System.EventHandler(this.UC_NhanVao_TabStopChanged);
+            // Each box beside its label, in the group or panel it belongs to: the deliverer (unit, code, password, the name the
+            // code fills in), the receipt, the step, the handover list's codes and its buttons above and below its grid.
+            System.Windows.Forms.Control[] l_Editors = { this.cboDonViGiao, this.txtMatKhau, this.txtNguoiGiao, this.dtpNgayNhan, this.txtNguoiNhan, this.txtSoVanDon, this.cboBuocXuLy,
+                this.txtMaBanGiao, this.txtSoPhieuBaoHanh, this.txtSoKien, this.txtNoiNhan, this.cboKiemChiTiet, this.txtTenNguoiGiao, this.cboShopNhanMay };
+            string[] l_LabelTexts = { "Đơn vị giao", "Mật khẩu", "Mã người giao", "Ngày nhận", "Người nhận", "Số vận đơn", "Bước xử lý",
+                "Mã bàn giao", "Số phiếu BH", "Số kiện", "Nơi nhận", "Kiểm chi tiết", "Tên người giao", "Nhận theo" };
+            int[] l_Columns = { 0, 1, 0, 1, 2, 0, 1, 0, 1, 2, 3, 0, 0, 1 };
+            int[] l_Rows = { 8, 8, 24, 24, 24, 8, 8, 24, 24, 24, 24, 50, 8, 8 };
+            for (int i = 0; i < l_Editors.Length; i++)
+            {
+                int x = 8 + l_Columns[i] * 284;
+                l_Editors[i].Parent.Controls.Add(new System.Windows.Forms.Label { Text = l_LabelTexts[i], Location = new System.Drawing.Point(x, l_Rows[i] + 2), Size = new System.Drawing.Size(100, 20) });
+                l_Editors[i].Location = new System.Drawing.Point(x + 104, l_Rows[i]);
+                l_Editors[i].Size = new System.Drawing.Size(170, 20);
+            }
+            System.Windows.Forms.Control[] l_Buttons = { this.btnHienThi, this.btnXemChiTiet, this.btnKiemTraChiTiet, this.btnGiaoNhanXN, this.btnInVanDon, this.btnInBBBG, this.btnDinhKemFile,
+                this.btnNhanVe_KiemTra, this.btnNhanVeKiemTra };
+            int[] l_ButtonX = { 292, 416, 540, 8, 132, 256, 380, 576, 700 };
+            int[] l_ButtonY = { 48, 48, 48, 362, 362, 362, 362, 6, 6 };
+            for (int i = 0; i < l_Buttons.Length; i++)
+            {
+                l_Buttons[i].Location = new System.Drawing.Point(l_ButtonX[i], l_ButtonY[i]);
+                l_Buttons[i].Size = new System.Drawing.Size(116, 26);
+            }
+            this.lbThongBao.Location = new System.Drawing.Point(664, 52);
+            this.lbThongBao.Size = new System.Drawing.Size(300, 20);
+            this.lbThongBao2.Location = new System.Drawing.Point(824, 10);
+            this.lbThongBao2.Size = new System.Drawing.Size(300, 20);
+            this.gridControl1.Location = new System.Drawing.Point(8, 80);
+            this.gridControl1.Size = new System.Drawing.Size(1168, 276);
             this.AutoScroll = true;
             this.Name = "UC_NhanVao";
             this.Size = new System.Drawing.Size(1200, 648);

@@ -104,7 +104,7 @@ namespace CRMClient.Form.Report
             this.dockPanel1.Name = "dockPanel1";
             this.dockPanel1.Size = new System.Drawing.Size(1184, 128);
             this.dockPanel1.Dock = DevExpress.XtraBars.Docking.DockingStyle.Top;
-            this.dockPanel1.Text = "dock Panel1";
+            this.dockPanel1.Text = "Báo cáo đổi máy tương đương";
             // 
             // dockPanel1_Container
             // 
@@ -132,7 +132,7 @@ namespace CRMClient.Form.Report
             this.btnTim.Location = new System.Drawing.Point(8, 24);
             this.btnTim.Name = "btnTim";
             this.btnTim.Size = new System.Drawing.Size(110, 28);
-            this.btnTim.Text = "Tim";
+            this.btnTim.Text = "Tìm";
             this.btnTim.Click += new System.EventHandler(this.btnTim_Click);
             // 
             // cboNhanHang
@@ -279,7 +279,7 @@ namespace CRMClient.Form.Report
             // 
             // colTTBHFRT
             // 
-            this.colTTBHFRT.Caption = "TTBHFRT";
+            this.colTTBHFRT.Caption = "TTBH SELLENO";
             this.colTTBHFRT.FieldName = "TTBHFRT";
             this.colTTBHFRT.Name = "colTTBHFRT";
             this.colTTBHFRT.Visible = true;
@@ -287,7 +287,7 @@ namespace CRMClient.Form.Report
             // 
             // colSoPhieu
             // 
-            this.colSoPhieu.Caption = "So Phieu";
+            this.colSoPhieu.Caption = "Số phiếu";
             this.colSoPhieu.FieldName = "SoPhieu";
             this.colSoPhieu.Name = "colSoPhieu";
             this.colSoPhieu.Visible = true;
@@ -295,7 +295,7 @@ namespace CRMClient.Form.Report
             // 
             // colHinhThucBG
             // 
-            this.colHinhThucBG.Caption = "Hinh Thuc BG";
+            this.colHinhThucBG.Caption = "Hình thức BG";
             this.colHinhThucBG.FieldName = "HinhThucBG";
             this.colHinhThucBG.Name = "colHinhThucBG";
             this.colHinhThucBG.Visible = true;
@@ -303,7 +303,7 @@ namespace CRMClient.Form.Report
             // 
             // colCuaHang
             // 
-            this.colCuaHang.Caption = "Cua Hang";
+            this.colCuaHang.Caption = "Cửa hàng";
             this.colCuaHang.FieldName = "CuaHang";
             this.colCuaHang.Name = "colCuaHang";
             this.colCuaHang.Visible = true;
@@ -311,7 +311,7 @@ namespace CRMClient.Form.Report
             // 
             // colTrangThaiPhieuBH
             // 
-            this.colTrangThaiPhieuBH.Caption = "Trang Thai Phieu BH";
+            this.colTrangThaiPhieuBH.Caption = "Trạng thái phiếu BH";
             this.colTrangThaiPhieuBH.FieldName = "TrangThaiPhieuBH";
             this.colTrangThaiPhieuBH.Name = "colTrangThaiPhieuBH";
             this.colTrangThaiPhieuBH.Visible = true;
@@ -319,7 +319,7 @@ namespace CRMClient.Form.Report
             // 
             // colTrangThaiMayBHCuaKH
             // 
-            this.colTrangThaiMayBHCuaKH.Caption = "Trang Thai May BHCua KH";
+            this.colTrangThaiMayBHCuaKH.Caption = "Trạng thái máy BH của KH";
             this.colTrangThaiMayBHCuaKH.FieldName = "TrangThaiMayBHCuaKH";
             this.colTrangThaiMayBHCuaKH.Name = "colTrangThaiMayBHCuaKH";
             this.colTrangThaiMayBHCuaKH.Visible = true;
@@ -327,7 +327,7 @@ namespace CRMClient.Form.Report
             // 
             // colTrangThaiHoangTatSELLENO
             // 
-            this.colTrangThaiHoangTatSELLENO.Caption = "Trang Thai Hoang Tat SELLENO";
+            this.colTrangThaiHoangTatSELLENO.Caption = "Trạng thái hoàn tất SELLENO";
             this.colTrangThaiHoangTatSELLENO.FieldName = "TrangThaiHoangTatSELLENO";
             this.colTrangThaiHoangTatSELLENO.Name = "colTrangThaiHoangTatSELLENO";
             this.colTrangThaiHoangTatSELLENO.Visible = true;
@@ -335,7 +335,7 @@ namespace CRMClient.Form.Report
             // 
             // colKetQuaLoi
             // 
-            this.colKetQuaLoi.Caption = "Ket Qua Loi";
+            this.colKetQuaLoi.Caption = "Kết quả lỗi";
             this.colKetQuaLoi.FieldName = "KetQuaLoi";
             this.colKetQuaLoi.Name = "colKetQuaLoi";
             this.colKetQuaLoi.Visible = true;
@@ -343,7 +343,7 @@ namespace CRMClient.Form.Report
             // 
             // colNgayCapNhatKQLoi
             // 
-            this.colNgayCapNhatKQLoi.Caption = "Ngay Cap Nhat KQLoi";
+            this.colNgayCapNhatKQLoi.Caption = "Ngày cập nhật KQ lỗi";
             this.colNgayCapNhatKQLoi.FieldName = "NgayCapNhatKQLoi";
             this.colNgayCapNhatKQLoi.Name = "colNgayCapNhatKQLoi";
             this.colNgayCapNhatKQLoi.Visible = true;
@@ -351,7 +351,7 @@ namespace CRMClient.Form.Report
             // 
             // colNguoiCapNhatKQLoi
             // 
-            this.colNguoiCapNhatKQLoi.Caption = "Nguoi Cap Nhat KQLoi";
+            this.colNguoiCapNhatKQLoi.Caption = "Người cập nhật KQ lỗi";
             this.colNguoiCapNhatKQLoi.FieldName = "NguoiCapNhatKQLoi";
             this.colNguoiCapNhatKQLoi.Name = "colNguoiCapNhatKQLoi";
             this.colNguoiCapNhatKQLoi.Visible = true;
@@ -359,7 +359,7 @@ namespace CRMClient.Form.Report
             // 
             // colSoNgayCamKetTraKH
             // 
-            this.colSoNgayCamKetTraKH.Caption = "So Ngay Cam Ket Tra KH";
+            this.colSoNgayCamKetTraKH.Caption = "Số ngày cam kết trả KH";
             this.colSoNgayCamKetTraKH.FieldName = "SoNgayCamKetTraKH";
             this.colSoNgayCamKetTraKH.Name = "colSoNgayCamKetTraKH";
             this.colSoNgayCamKetTraKH.Visible = true;
@@ -367,7 +367,7 @@ namespace CRMClient.Form.Report
             // 
             // colNgayDenHanTraKH
             // 
-            this.colNgayDenHanTraKH.Caption = "Ngay Den Han Tra KH";
+            this.colNgayDenHanTraKH.Caption = "Ngày đến hạn trả KH";
             this.colNgayDenHanTraKH.FieldName = "NgayDenHanTraKH";
             this.colNgayDenHanTraKH.Name = "colNgayDenHanTraKH";
             this.colNgayDenHanTraKH.Visible = true;
@@ -375,7 +375,7 @@ namespace CRMClient.Form.Report
             // 
             // colNgayGiaHanBH
             // 
-            this.colNgayGiaHanBH.Caption = "Ngay Gia Han BH";
+            this.colNgayGiaHanBH.Caption = "Ngày gia hạn BH";
             this.colNgayGiaHanBH.FieldName = "NgayGiaHanBH";
             this.colNgayGiaHanBH.Name = "colNgayGiaHanBH";
             this.colNgayGiaHanBH.Visible = true;
@@ -383,7 +383,7 @@ namespace CRMClient.Form.Report
             // 
             // colNguoiNhan_ShopNhanBHCuaKhach
             // 
-            this.colNguoiNhan_ShopNhanBHCuaKhach.Caption = "Nguoi Nhan Shop Nhan BHCua Khach";
+            this.colNguoiNhan_ShopNhanBHCuaKhach.Caption = "Shop nhận BH của khách: người nhận";
             this.colNguoiNhan_ShopNhanBHCuaKhach.FieldName = "NguoiNhan_ShopNhanBHCuaKhach";
             this.colNguoiNhan_ShopNhanBHCuaKhach.Name = "colNguoiNhan_ShopNhanBHCuaKhach";
             this.colNguoiNhan_ShopNhanBHCuaKhach.Visible = true;
@@ -391,7 +391,7 @@ namespace CRMClient.Form.Report
             // 
             // colNgayNhan_ShopNhanBHCuaKhach
             // 
-            this.colNgayNhan_ShopNhanBHCuaKhach.Caption = "Ngay Nhan Shop Nhan BHCua Khach";
+            this.colNgayNhan_ShopNhanBHCuaKhach.Caption = "Shop nhận BH của khách: ngày nhận";
             this.colNgayNhan_ShopNhanBHCuaKhach.FieldName = "NgayNhan_ShopNhanBHCuaKhach";
             this.colNgayNhan_ShopNhanBHCuaKhach.Name = "colNgayNhan_ShopNhanBHCuaKhach";
             this.colNgayNhan_ShopNhanBHCuaKhach.Visible = true;
@@ -399,7 +399,7 @@ namespace CRMClient.Form.Report
             // 
             // colNguoiNhan_ThuKhoNhanHang
             // 
-            this.colNguoiNhan_ThuKhoNhanHang.Caption = "Nguoi Nhan Thu Kho Nhan Hang";
+            this.colNguoiNhan_ThuKhoNhanHang.Caption = "Thủ kho nhận hàng: người nhận";
             this.colNguoiNhan_ThuKhoNhanHang.FieldName = "NguoiNhan_ThuKhoNhanHang";
             this.colNguoiNhan_ThuKhoNhanHang.Name = "colNguoiNhan_ThuKhoNhanHang";
             this.colNguoiNhan_ThuKhoNhanHang.Visible = true;
@@ -407,7 +407,7 @@ namespace CRMClient.Form.Report
             // 
             // colNgayNhan_ThuKhoNhanHang
             // 
-            this.colNgayNhan_ThuKhoNhanHang.Caption = "Ngay Nhan Thu Kho Nhan Hang";
+            this.colNgayNhan_ThuKhoNhanHang.Caption = "Thủ kho nhận hàng: ngày nhận";
             this.colNgayNhan_ThuKhoNhanHang.FieldName = "NgayNhan_ThuKhoNhanHang";
             this.colNgayNhan_ThuKhoNhanHang.Name = "colNgayNhan_ThuKhoNhanHang";
             this.colNgayNhan_ThuKhoNhanHang.Visible = true;
@@ -415,7 +415,7 @@ namespace CRMClient.Form.Report
             // 
             // colMaSanPham
             // 
-            this.colMaSanPham.Caption = "Ma San Pham";
+            this.colMaSanPham.Caption = "Mã sản phẩm";
             this.colMaSanPham.FieldName = "MaSanPham";
             this.colMaSanPham.Name = "colMaSanPham";
             this.colMaSanPham.Visible = true;
@@ -423,7 +423,7 @@ namespace CRMClient.Form.Report
             // 
             // colTenSanPham
             // 
-            this.colTenSanPham.Caption = "Ten San Pham";
+            this.colTenSanPham.Caption = "Tên sản phẩm";
             this.colTenSanPham.FieldName = "TenSanPham";
             this.colTenSanPham.Name = "colTenSanPham";
             this.colTenSanPham.Visible = true;
@@ -431,7 +431,7 @@ namespace CRMClient.Form.Report
             // 
             // colNhomHang
             // 
-            this.colNhomHang.Caption = "Nhom Hang";
+            this.colNhomHang.Caption = "Nhóm hàng";
             this.colNhomHang.FieldName = "NhomHang";
             this.colNhomHang.Name = "colNhomHang";
             this.colNhomHang.Visible = true;
@@ -439,7 +439,7 @@ namespace CRMClient.Form.Report
             // 
             // colNhanHang
             // 
-            this.colNhanHang.Caption = "Nhan Hang";
+            this.colNhanHang.Caption = "Nhãn hàng";
             this.colNhanHang.FieldName = "NhanHang";
             this.colNhanHang.Name = "colNhanHang";
             this.colNhanHang.Visible = true;
@@ -447,7 +447,7 @@ namespace CRMClient.Form.Report
             // 
             // colSoNgayCamKetHang
             // 
-            this.colSoNgayCamKetHang.Caption = "So Ngay Cam Ket Hang";
+            this.colSoNgayCamKetHang.Caption = "Số ngày cam kết hãng";
             this.colSoNgayCamKetHang.FieldName = "SoNgayCamKetHang";
             this.colSoNgayCamKetHang.Name = "colSoNgayCamKetHang";
             this.colSoNgayCamKetHang.Visible = true;
@@ -455,7 +455,7 @@ namespace CRMClient.Form.Report
             // 
             // colSerial
             // 
-            this.colSerial.Caption = "Serial";
+            this.colSerial.Caption = "Số serial";
             this.colSerial.FieldName = "Serial";
             this.colSerial.Name = "colSerial";
             this.colSerial.Visible = true;
@@ -463,7 +463,7 @@ namespace CRMClient.Form.Report
             // 
             // colSerial2
             // 
-            this.colSerial2.Caption = "Serial2";
+            this.colSerial2.Caption = "Số serial 2";
             this.colSerial2.FieldName = "Serial2";
             this.colSerial2.Name = "colSerial2";
             this.colSerial2.Visible = true;
@@ -471,7 +471,7 @@ namespace CRMClient.Form.Report
             // 
             // colImeiDoiMayCuaKhach
             // 
-            this.colImeiDoiMayCuaKhach.Caption = "Imei Doi May Cua Khach";
+            this.colImeiDoiMayCuaKhach.Caption = "Imei đổi máy của khách";
             this.colImeiDoiMayCuaKhach.FieldName = "ImeiDoiMayCuaKhach";
             this.colImeiDoiMayCuaKhach.Name = "colImeiDoiMayCuaKhach";
             this.colImeiDoiMayCuaKhach.Visible = true;
@@ -479,7 +479,7 @@ namespace CRMClient.Form.Report
             // 
             // colImeiDoiMayCuaHang
             // 
-            this.colImeiDoiMayCuaHang.Caption = "Imei Doi May Cua Hang";
+            this.colImeiDoiMayCuaHang.Caption = "Imei đổi máy của hãng";
             this.colImeiDoiMayCuaHang.FieldName = "ImeiDoiMayCuaHang";
             this.colImeiDoiMayCuaHang.Name = "colImeiDoiMayCuaHang";
             this.colImeiDoiMayCuaHang.Visible = true;
@@ -487,7 +487,7 @@ namespace CRMClient.Form.Report
             // 
             // colPhieuThu
             // 
-            this.colPhieuThu.Caption = "Phieu Thu";
+            this.colPhieuThu.Caption = "Phiếu thu";
             this.colPhieuThu.FieldName = "PhieuThu";
             this.colPhieuThu.Name = "colPhieuThu";
             this.colPhieuThu.Visible = true;
@@ -495,7 +495,7 @@ namespace CRMClient.Form.Report
             // 
             // colNgayCapNhatPhieuThu
             // 
-            this.colNgayCapNhatPhieuThu.Caption = "Ngay Cap Nhat Phieu Thu";
+            this.colNgayCapNhatPhieuThu.Caption = "Ngày cập nhật phiếu thu";
             this.colNgayCapNhatPhieuThu.FieldName = "NgayCapNhatPhieuThu";
             this.colNgayCapNhatPhieuThu.Name = "colNgayCapNhatPhieuThu";
             this.colNgayCapNhatPhieuThu.Visible = true;
@@ -503,7 +503,7 @@ namespace CRMClient.Form.Report
             // 
             // colHuongXuLyLCuaTTBH
             // 
-            this.colHuongXuLyLCuaTTBH.Caption = "Huong Xu Ly LCua TTBH";
+            this.colHuongXuLyLCuaTTBH.Caption = "Hướng xử lý của TTBH";
             this.colHuongXuLyLCuaTTBH.FieldName = "HuongXuLyLCuaTTBH";
             this.colHuongXuLyLCuaTTBH.Name = "colHuongXuLyLCuaTTBH";
             this.colHuongXuLyLCuaTTBH.Visible = true;
@@ -511,7 +511,7 @@ namespace CRMClient.Form.Report
             // 
             // colPhiHangBao
             // 
-            this.colPhiHangBao.Caption = "Phi Hang Bao";
+            this.colPhiHangBao.Caption = "Phí hãng báo";
             this.colPhiHangBao.FieldName = "PhiHangBao";
             this.colPhiHangBao.Name = "colPhiHangBao";
             this.colPhiHangBao.Visible = true;
@@ -519,7 +519,7 @@ namespace CRMClient.Form.Report
             // 
             // colSoNgayBHThucTe
             // 
-            this.colSoNgayBHThucTe.Caption = "So Ngay BHThuc Te";
+            this.colSoNgayBHThucTe.Caption = "Số ngày BH thực tế";
             this.colSoNgayBHThucTe.FieldName = "SoNgayBHThucTe";
             this.colSoNgayBHThucTe.Name = "colSoNgayBHThucTe";
             this.colSoNgayBHThucTe.Visible = true;
@@ -527,7 +527,7 @@ namespace CRMClient.Form.Report
             // 
             // colTenKhachHangDiBH
             // 
-            this.colTenKhachHangDiBH.Caption = "Ten Khach Hang Di BH";
+            this.colTenKhachHangDiBH.Caption = "Tên KH đi BH";
             this.colTenKhachHangDiBH.FieldName = "TenKhachHangDiBH";
             this.colTenKhachHangDiBH.Name = "colTenKhachHangDiBH";
             this.colTenKhachHangDiBH.Visible = true;
@@ -535,7 +535,7 @@ namespace CRMClient.Form.Report
             // 
             // colSDTKhachHangDiBH
             // 
-            this.colSDTKhachHangDiBH.Caption = "SDTKhach Hang Di BH";
+            this.colSDTKhachHangDiBH.Caption = "Số ĐT KH đi BH";
             this.colSDTKhachHangDiBH.FieldName = "SDTKhachHangDiBH";
             this.colSDTKhachHangDiBH.Name = "colSDTKhachHangDiBH";
             this.colSDTKhachHangDiBH.Visible = true;
@@ -543,7 +543,7 @@ namespace CRMClient.Form.Report
             // 
             // colSanPhamBH
             // 
-            this.colSanPhamBH.Caption = "San Pham BH";
+            this.colSanPhamBH.Caption = "Sản phẩm BH";
             this.colSanPhamBH.FieldName = "SanPhamBH";
             this.colSanPhamBH.Name = "colSanPhamBH";
             this.colSanPhamBH.Visible = true;
@@ -551,7 +551,7 @@ namespace CRMClient.Form.Report
             // 
             // colLoaiBH
             // 
-            this.colLoaiBH.Caption = "Loai BH";
+            this.colLoaiBH.Caption = "Loại BH";
             this.colLoaiBH.FieldName = "LoaiBH";
             this.colLoaiBH.Name = "colLoaiBH";
             this.colLoaiBH.Visible = true;
@@ -559,7 +559,7 @@ namespace CRMClient.Form.Report
             // 
             // colHinhThucBH
             // 
-            this.colHinhThucBH.Caption = "Hinh Thuc BH";
+            this.colHinhThucBH.Caption = "Hình thức BH";
             this.colHinhThucBH.FieldName = "HinhThucBH";
             this.colHinhThucBH.Name = "colHinhThucBH";
             this.colHinhThucBH.Visible = true;
@@ -567,7 +567,7 @@ namespace CRMClient.Form.Report
             // 
             // colNgayTraHangKhach
             // 
-            this.colNgayTraHangKhach.Caption = "Ngay Tra Hang Khach";
+            this.colNgayTraHangKhach.Caption = "Ngày trả hàng khách";
             this.colNgayTraHangKhach.FieldName = "NgayTraHangKhach";
             this.colNgayTraHangKhach.Name = "colNgayTraHangKhach";
             this.colNgayTraHangKhach.Visible = true;
@@ -575,7 +575,7 @@ namespace CRMClient.Form.Report
             // 
             // colNhanVienTraHang
             // 
-            this.colNhanVienTraHang.Caption = "Nhan Vien Tra Hang";
+            this.colNhanVienTraHang.Caption = "Nhân viên trả hàng";
             this.colNhanVienTraHang.FieldName = "NhanVienTraHang";
             this.colNhanVienTraHang.Name = "colNhanVienTraHang";
             this.colNhanVienTraHang.Visible = true;
@@ -583,7 +583,7 @@ namespace CRMClient.Form.Report
             // 
             // colNgayMuaHang
             // 
-            this.colNgayMuaHang.Caption = "Ngay Mua Hang";
+            this.colNgayMuaHang.Caption = "Ngày mua hàng";
             this.colNgayMuaHang.FieldName = "NgayMuaHang";
             this.colNgayMuaHang.Name = "colNgayMuaHang";
             this.colNgayMuaHang.Visible = true;
@@ -591,7 +591,7 @@ namespace CRMClient.Form.Report
             // 
             // colNgayHetHanBH
             // 
-            this.colNgayHetHanBH.Caption = "Ngay Het Han BH";
+            this.colNgayHetHanBH.Caption = "Ngày hết hạn BH";
             this.colNgayHetHanBH.FieldName = "NgayHetHanBH";
             this.colNgayHetHanBH.Name = "colNgayHetHanBH";
             this.colNgayHetHanBH.Visible = true;
@@ -599,7 +599,7 @@ namespace CRMClient.Form.Report
             // 
             // colHuongXuLyChoKhach
             // 
-            this.colHuongXuLyChoKhach.Caption = "Huong Xu Ly Cho Khach";
+            this.colHuongXuLyChoKhach.Caption = "Hướng xử lý cho khách";
             this.colHuongXuLyChoKhach.FieldName = "HuongXuLyChoKhach";
             this.colHuongXuLyChoKhach.Name = "colHuongXuLyChoKhach";
             this.colHuongXuLyChoKhach.Visible = true;
@@ -607,7 +607,7 @@ namespace CRMClient.Form.Report
             // 
             // colHuongXuLyChoKhach_Ngay
             // 
-            this.colHuongXuLyChoKhach_Ngay.Caption = "Huong Xu Ly Cho Khach Ngay";
+            this.colHuongXuLyChoKhach_Ngay.Caption = "Ngày hướng xử lý cho khách";
             this.colHuongXuLyChoKhach_Ngay.FieldName = "HuongXuLyChoKhach_Ngay";
             this.colHuongXuLyChoKhach_Ngay.Name = "colHuongXuLyChoKhach_Ngay";
             this.colHuongXuLyChoKhach_Ngay.Visible = true;
@@ -615,7 +615,7 @@ namespace CRMClient.Form.Report
             // 
             // colLyDoDoiMay
             // 
-            this.colLyDoDoiMay.Caption = "Ly Do Doi May";
+            this.colLyDoDoiMay.Caption = "Lý do đổi máy";
             this.colLyDoDoiMay.FieldName = "LyDoDoiMay";
             this.colLyDoDoiMay.Name = "colLyDoDoiMay";
             this.colLyDoDoiMay.Visible = true;
@@ -623,7 +623,7 @@ namespace CRMClient.Form.Report
             // 
             // colSoLanBH
             // 
-            this.colSoLanBH.Caption = "So Lan BH";
+            this.colSoLanBH.Caption = "Số lần BH";
             this.colSoLanBH.FieldName = "SoLanBH";
             this.colSoLanBH.Name = "colSoLanBH";
             this.colSoLanBH.Visible = true;
@@ -631,7 +631,7 @@ namespace CRMClient.Form.Report
             // 
             // colMaSPMayMoi
             // 
-            this.colMaSPMayMoi.Caption = "Ma SPMay Moi";
+            this.colMaSPMayMoi.Caption = "Mã SP máy mới";
             this.colMaSPMayMoi.FieldName = "MaSPMayMoi";
             this.colMaSPMayMoi.Name = "colMaSPMayMoi";
             this.colMaSPMayMoi.Visible = true;
@@ -639,7 +639,7 @@ namespace CRMClient.Form.Report
             // 
             // colImeiMayMoi
             // 
-            this.colImeiMayMoi.Caption = "Imei May Moi";
+            this.colImeiMayMoi.Caption = "Imei máy mới";
             this.colImeiMayMoi.FieldName = "ImeiMayMoi";
             this.colImeiMayMoi.Name = "colImeiMayMoi";
             this.colImeiMayMoi.Visible = true;
@@ -647,7 +647,7 @@ namespace CRMClient.Form.Report
             // 
             // colNguoiGiaoHangLan_1
             // 
-            this.colNguoiGiaoHangLan_1.Caption = "Nguoi Giao Hang Lan 1";
+            this.colNguoiGiaoHangLan_1.Caption = "Người giao hàng lần 1";
             this.colNguoiGiaoHangLan_1.FieldName = "NguoiGiaoHangLan_1";
             this.colNguoiGiaoHangLan_1.Name = "colNguoiGiaoHangLan_1";
             this.colNguoiGiaoHangLan_1.Visible = true;
@@ -655,7 +655,7 @@ namespace CRMClient.Form.Report
             // 
             // colNgayGiaoHangLan_1
             // 
-            this.colNgayGiaoHangLan_1.Caption = "Ngay Giao Hang Lan 1";
+            this.colNgayGiaoHangLan_1.Caption = "Ngày giao hàng lần 1";
             this.colNgayGiaoHangLan_1.FieldName = "NgayGiaoHangLan_1";
             this.colNgayGiaoHangLan_1.Name = "colNgayGiaoHangLan_1";
             this.colNgayGiaoHangLan_1.Visible = true;
@@ -663,7 +663,7 @@ namespace CRMClient.Form.Report
             // 
             // colLoaiDichVuBH
             // 
-            this.colLoaiDichVuBH.Caption = "Loai Dich Vu BH";
+            this.colLoaiDichVuBH.Caption = "Loại dịch vụ BH";
             this.colLoaiDichVuBH.FieldName = "LoaiDichVuBH";
             this.colLoaiDichVuBH.Name = "colLoaiDichVuBH";
             this.colLoaiDichVuBH.Visible = true;
@@ -671,7 +671,7 @@ namespace CRMClient.Form.Report
             // 
             // colMaSanPhamTuongDuong
             // 
-            this.colMaSanPhamTuongDuong.Caption = "Ma San Pham Tuong Duong";
+            this.colMaSanPhamTuongDuong.Caption = "Mã SP tương đương";
             this.colMaSanPhamTuongDuong.FieldName = "MaSanPhamTuongDuong";
             this.colMaSanPhamTuongDuong.Name = "colMaSanPhamTuongDuong";
             this.colMaSanPhamTuongDuong.Visible = true;
@@ -679,7 +679,7 @@ namespace CRMClient.Form.Report
             // 
             // colTenSanPhamTuongDuong
             // 
-            this.colTenSanPhamTuongDuong.Caption = "Ten San Pham Tuong Duong";
+            this.colTenSanPhamTuongDuong.Caption = "Tên SP tương đương";
             this.colTenSanPhamTuongDuong.FieldName = "TenSanPhamTuongDuong";
             this.colTenSanPhamTuongDuong.Name = "colTenSanPhamTuongDuong";
             this.colTenSanPhamTuongDuong.Visible = true;
@@ -687,7 +687,7 @@ namespace CRMClient.Form.Report
             // 
             // colImeiTuongDuong
             // 
-            this.colImeiTuongDuong.Caption = "Imei Tuong Duong";
+            this.colImeiTuongDuong.Caption = "Imei tương đương";
             this.colImeiTuongDuong.FieldName = "ImeiTuongDuong";
             this.colImeiTuongDuong.Name = "colImeiTuongDuong";
             this.colImeiTuongDuong.Visible = true;
@@ -695,7 +695,7 @@ namespace CRMClient.Form.Report
             // 
             // colHanBaoHanh
             // 
-            this.colHanBaoHanh.Caption = "Han Bao Hanh";
+            this.colHanBaoHanh.Caption = "Hạn bảo hành";
             this.colHanBaoHanh.FieldName = "HanBaoHanh";
             this.colHanBaoHanh.Name = "colHanBaoHanh";
             this.colHanBaoHanh.Visible = true;
@@ -703,7 +703,7 @@ namespace CRMClient.Form.Report
             // 
             // colSoYCDC
             // 
-            this.colSoYCDC.Caption = "So YCDC";
+            this.colSoYCDC.Caption = "Số YCĐC";
             this.colSoYCDC.FieldName = "SoYCDC";
             this.colSoYCDC.Name = "colSoYCDC";
             this.colSoYCDC.Visible = true;
@@ -711,7 +711,7 @@ namespace CRMClient.Form.Report
             // 
             // colTenCuaHangCoMay
             // 
-            this.colTenCuaHangCoMay.Caption = "Ten Cua Hang Co May";
+            this.colTenCuaHangCoMay.Caption = "Cửa hàng có máy";
             this.colTenCuaHangCoMay.FieldName = "TenCuaHangCoMay";
             this.colTenCuaHangCoMay.Name = "colTenCuaHangCoMay";
             this.colTenCuaHangCoMay.Visible = true;
@@ -719,7 +719,7 @@ namespace CRMClient.Form.Report
             // 
             // colThoiGianXuLyMay
             // 
-            this.colThoiGianXuLyMay.Caption = "Thoi Gian Xu Ly May";
+            this.colThoiGianXuLyMay.Caption = "Thời gian xử lý máy";
             this.colThoiGianXuLyMay.FieldName = "ThoiGianXuLyMay";
             this.colThoiGianXuLyMay.Name = "colThoiGianXuLyMay";
             this.colThoiGianXuLyMay.Visible = true;
@@ -741,7 +741,7 @@ namespace CRMClient.Form.Report
             // 
             // colMaCuaHang
             // 
-            this.colMaCuaHang.Caption = "Ma Cua Hang";
+            this.colMaCuaHang.Caption = "Mã cửa hàng";
             this.colMaCuaHang.FieldName = "MaCuaHang";
             this.colMaCuaHang.Name = "colMaCuaHang";
             this.colMaCuaHang.Visible = true;
@@ -749,7 +749,7 @@ namespace CRMClient.Form.Report
             // 
             // colTenCuaHang
             // 
-            this.colTenCuaHang.Caption = "Ten Cua Hang";
+            this.colTenCuaHang.Caption = "Tên cửa hàng";
             this.colTenCuaHang.FieldName = "TenCuaHang";
             this.colTenCuaHang.Name = "colTenCuaHang";
             this.colTenCuaHang.Visible = true;
@@ -810,7 +810,7 @@ namespace CRMClient.Form.Report
             this.btnTaoMoi.Location = new System.Drawing.Point(542, 314);
             this.btnTaoMoi.Name = "btnTaoMoi";
             this.btnTaoMoi.Size = new System.Drawing.Size(110, 28);
-            this.btnTaoMoi.Text = "Tao Moi";
+            this.btnTaoMoi.Text = "Tạo mới";
             this.btnTaoMoi.Click += new System.EventHandler(this.btnTaoMoi_Click);
             // 
             // btnXuatExcel
@@ -818,16 +818,63 @@ namespace CRMClient.Form.Report
             this.btnXuatExcel.Location = new System.Drawing.Point(660, 314);
             this.btnXuatExcel.Name = "btnXuatExcel";
             this.btnXuatExcel.Size = new System.Drawing.Size(110, 28);
-            this.btnXuatExcel.Text = "Xuat Excel";
+            this.btnXuatExcel.Text = "Xuất Excel";
             this.btnXuatExcel.Click += new System.EventHandler(this.btnXuatExcel_Click);
             // 
             // colBaoMat
             // 
-            this.colBaoMat.Caption = "Bao Mat";
+            this.colBaoMat.Caption = "Bảo mật";
             this.colBaoMat.FieldName = "BaoMat";
             this.colBaoMat.Name = "colBaoMat";
             this.colBaoMat.Visible = true;
             this.colBaoMat.VisibleIndex = 2;
+            // 
+            // The search's filters, each beside the label the screen declares for it, and its buttons in the search group; the
+            // report's rows under it, read-only, each column wide enough for its caption.
+            this.label1 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
+            this.dockPanel1.Size = new System.Drawing.Size(1184, 146);
+            this.dockPanel1_Container.Size = new System.Drawing.Size(1168, 126);
+            this.groupControl2.Size = new System.Drawing.Size(1152, 114);
+            this.groupControl2.Text = "Điều kiện tìm kiếm";
+            System.Windows.Forms.Control[] l_Labels = { this.labelControl1, this.label3, this.label4, this.label1, this.labelControl8, this.label8, this.label6, this.label5, this.label2, this.label7 };
+            System.Windows.Forms.Control[] l_Filters = { this.pceVungMien, this.cboShop, this.lueSELLENO, this.cboNhanHang, this.lueXemTheoNgay, this.dtpTuNgay, this.dtpDenNgay, this.cboTrangThaiTong, this.cboTrangThaiPhieu, this.cboHinhThucBH };
+            string[] l_LabelTexts = { "Vùng miền", "Shop", "Phòng BH", "Nhãn hàng", "Xem theo ngày", "Từ ngày", "Đến ngày", "Trạng thái tổng", "Trạng thái phiếu", "Hình thức BH" };
+            for (int i = 0; i < l_Labels.Length; i++)
+            {
+                int x = 8 + i % 4 * 284, y = 28 + i / 4 * 26;
+                l_Labels[i].Location = new System.Drawing.Point(x, y + 2);
+                l_Labels[i].Size = new System.Drawing.Size(100, 20);
+                l_Labels[i].Text = l_LabelTexts[i];
+                l_Filters[i].Location = new System.Drawing.Point(x + 104, y);
+                l_Filters[i].Size = new System.Drawing.Size(170, 20);
+                this.groupControl2.Controls.Add(l_Labels[i]);
+                this.groupControl2.Controls.Add(l_Filters[i]);
+            }
+            System.Windows.Forms.Control[] l_Buttons = { this.btnTim, this.btnTaoMoi, this.btnXuatExcel };
+            for (int i = 0; i < l_Buttons.Length; i++)
+            {
+                l_Buttons[i].Location = new System.Drawing.Point(860 + i * 96, 80);
+                l_Buttons[i].Size = new System.Drawing.Size(88, 24);
+                this.groupControl2.Controls.Add(l_Buttons[i]);
+            }
+            this.panelControl1.Location = new System.Drawing.Point(8, 160);
+            this.panelControl1.Size = new System.Drawing.Size(1184, 336);
+            this.gcResult.Size = new System.Drawing.Size(1168, 320);
+            this.gvResult.OptionsBehavior.Editable = false;
+            this.gvResult.OptionsView.ColumnAutoWidth = false;
+            foreach (DevExpress.XtraGrid.Columns.GridColumn l_Column in this.gvResult.Columns)
+            {
+                l_Column.Width = System.Math.Max(80, System.Windows.Forms.TextRenderer.MeasureText(l_Column.Caption, System.Drawing.SystemFonts.DefaultFont).Width + 24);
+            }
             // 
             // BaoCaoDoiMayTuongDuong
             // 
