@@ -155,14 +155,14 @@ namespace CRMClient.Form.Admin
             this.xtpTTBH.Controls.Add(this.groupControl4);
             this.xtpTTBH.Name = "xtpTTBH";
             this.xtpTTBH.Size = new System.Drawing.Size(1176, 1084);
-            this.xtpTTBH.Text = "TTBH";
+            this.xtpTTBH.Text = "Thông tin TTBH";
             // 
             // xtpTTBHHangNhomhang
             // 
             this.xtpTTBHHangNhomhang.Controls.Add(this.groupControl3);
             this.xtpTTBHHangNhomhang.Name = "xtpTTBHHangNhomhang";
             this.xtpTTBHHangNhomhang.Size = new System.Drawing.Size(1176, 1084);
-            this.xtpTTBHHangNhomhang.Text = "TTBHHang Nhomhang";
+            this.xtpTTBHHangNhomhang.Text = "TTBH hãng - Nhóm hàng";
             // 
             // xtpDinhNghiaHuongDi
             // 
@@ -173,7 +173,7 @@ namespace CRMClient.Form.Admin
             this.xtpDinhNghiaHuongDi.Controls.Add(this.panel1);
             this.xtpDinhNghiaHuongDi.Name = "xtpDinhNghiaHuongDi";
             this.xtpDinhNghiaHuongDi.Size = new System.Drawing.Size(1176, 1084);
-            this.xtpDinhNghiaHuongDi.Text = "Dinh Nghia Huong Di";
+            this.xtpDinhNghiaHuongDi.Text = "Định nghĩa hướng đi";
             // 
             // picBuoc1
             // 
@@ -224,7 +224,7 @@ namespace CRMClient.Form.Admin
             this.lblMaTTBHHang.Location = new System.Drawing.Point(364, 8);
             this.lblMaTTBHHang.Name = "lblMaTTBHHang";
             this.lblMaTTBHHang.Size = new System.Drawing.Size(120, 20);
-            this.lblMaTTBHHang.Text = "Ma TTBHHang";
+            this.lblMaTTBHHang.Text = "0";
             // 
             // txtDiaChiTTBH
             // 
@@ -296,7 +296,7 @@ namespace CRMClient.Form.Admin
             // 
             // MaTTBH
             // 
-            this.MaTTBH.Caption = "Ma TTBH";
+            this.MaTTBH.Caption = "Mã TTBH";
             this.MaTTBH.FieldName = "MaTTBH";
             this.MaTTBH.Name = "MaTTBH";
             this.MaTTBH.Visible = true;
@@ -304,7 +304,7 @@ namespace CRMClient.Form.Admin
             // 
             // TenTTBH
             // 
-            this.TenTTBH.Caption = "Ten TTBH";
+            this.TenTTBH.Caption = "Tên TTBH";
             this.TenTTBH.FieldName = "TenTTBH";
             this.TenTTBH.Name = "TenTTBH";
             this.TenTTBH.Visible = true;
@@ -312,7 +312,7 @@ namespace CRMClient.Form.Admin
             // 
             // MaHang
             // 
-            this.MaHang.Caption = "Ma Hang";
+            this.MaHang.Caption = "Mã hãng";
             this.MaHang.FieldName = "MaHang";
             this.MaHang.Name = "MaHang";
             this.MaHang.Visible = true;
@@ -320,7 +320,7 @@ namespace CRMClient.Form.Admin
             // 
             // TenHang
             // 
-            this.TenHang.Caption = "Ten Hang";
+            this.TenHang.Caption = "Tên hãng";
             this.TenHang.FieldName = "TenHang";
             this.TenHang.Name = "TenHang";
             this.TenHang.Visible = true;
@@ -328,7 +328,7 @@ namespace CRMClient.Form.Admin
             // 
             // MaNhomHangCRM
             // 
-            this.MaNhomHangCRM.Caption = "Ma Nhom Hang CRM";
+            this.MaNhomHangCRM.Caption = "Mã nhóm hàng CRM";
             this.MaNhomHangCRM.FieldName = "MaNhomHangCRM";
             this.MaNhomHangCRM.Name = "MaNhomHangCRM";
             this.MaNhomHangCRM.Visible = true;
@@ -336,7 +336,7 @@ namespace CRMClient.Form.Admin
             // 
             // TenNhomHangCRM
             // 
-            this.TenNhomHangCRM.Caption = "Ten Nhom Hang CRM";
+            this.TenNhomHangCRM.Caption = "Tên nhóm hàng CRM";
             this.TenNhomHangCRM.FieldName = "TenNhomHangCRM";
             this.TenNhomHangCRM.Name = "TenNhomHangCRM";
             this.TenNhomHangCRM.Visible = true;
@@ -344,7 +344,7 @@ namespace CRMClient.Form.Admin
             // 
             // MaTTBHFRT
             // 
-            this.MaTTBHFRT.Caption = "Ma TTBHFRT";
+            this.MaTTBHFRT.Caption = "Mã TTBH SELLENO";
             this.MaTTBHFRT.FieldName = "MaTTBHFRT";
             this.MaTTBHFRT.Name = "MaTTBHFRT";
             this.MaTTBHFRT.Visible = true;
@@ -352,7 +352,7 @@ namespace CRMClient.Form.Admin
             // 
             // TenTTBHFRT
             // 
-            this.TenTTBHFRT.Caption = "Ten TTBHFRT";
+            this.TenTTBHFRT.Caption = "Tên TTBH SELLENO";
             this.TenTTBHFRT.FieldName = "TenTTBHFRT";
             this.TenTTBHFRT.Name = "TenTTBHFRT";
             this.TenTTBHFRT.Visible = true;
@@ -360,7 +360,7 @@ namespace CRMClient.Form.Admin
             // 
             // DoUuTien
             // 
-            this.DoUuTien.Caption = "Do Uu Tien";
+            this.DoUuTien.Caption = "Độ ưu tiên";
             this.DoUuTien.FieldName = "DoUuTien";
             this.DoUuTien.Name = "DoUuTien";
             this.DoUuTien.ColumnEdit = this.ckDoUuTien;
@@ -392,7 +392,7 @@ namespace CRMClient.Form.Admin
             this.chkHienThiWeb.Location = new System.Drawing.Point(8, 24);
             this.chkHienThiWeb.Name = "chkHienThiWeb";
             this.chkHienThiWeb.Size = new System.Drawing.Size(150, 20);
-            this.chkHienThiWeb.Text = "Hien Thi Web";
+            this.chkHienThiWeb.Text = "Hiển thị web";
             // 
             // checkCbeNhomHangBH
             // 
@@ -412,7 +412,7 @@ namespace CRMClient.Form.Admin
             this.btnTaoMoi.Location = new System.Drawing.Point(522, 24);
             this.btnTaoMoi.Name = "btnTaoMoi";
             this.btnTaoMoi.Size = new System.Drawing.Size(110, 28);
-            this.btnTaoMoi.Text = "Tao Moi";
+            this.btnTaoMoi.Text = "Tạo mới";
             this.btnTaoMoi.Click += new System.EventHandler(this.btnTaoMoi_Click);
             // 
             // lblTenTTBH
@@ -420,14 +420,14 @@ namespace CRMClient.Form.Admin
             this.lblTenTTBH.Location = new System.Drawing.Point(640, 24);
             this.lblTenTTBH.Name = "lblTenTTBH";
             this.lblTenTTBH.Size = new System.Drawing.Size(120, 20);
-            this.lblTenTTBH.Text = "Ten TTBH";
+            this.lblTenTTBH.Text = "Tên TTBH";
             // 
             // ckeDoUuTien
             // 
             this.ckeDoUuTien.Location = new System.Drawing.Point(768, 24);
             this.ckeDoUuTien.Name = "ckeDoUuTien";
             this.ckeDoUuTien.Size = new System.Drawing.Size(150, 20);
-            this.ckeDoUuTien.Text = "cke Do Uu Tien";
+            this.ckeDoUuTien.Text = "Độ ưu tiên";
             // 
             // groupControl4
             // 
@@ -445,7 +445,7 @@ namespace CRMClient.Form.Admin
             this.btnQuayLai.Location = new System.Drawing.Point(8, 24);
             this.btnQuayLai.Name = "btnQuayLai";
             this.btnQuayLai.Size = new System.Drawing.Size(110, 28);
-            this.btnQuayLai.Text = "Quay Lai";
+            this.btnQuayLai.Text = "Quay lại";
             this.btnQuayLai.Click += new System.EventHandler(this.btnQuayLai_Click);
             // 
             // btnNext
@@ -453,7 +453,7 @@ namespace CRMClient.Form.Admin
             this.btnNext.Location = new System.Drawing.Point(126, 24);
             this.btnNext.Name = "btnNext";
             this.btnNext.Size = new System.Drawing.Size(110, 28);
-            this.btnNext.Text = "Next";
+            this.btnNext.Text = "Tiếp theo";
             this.btnNext.Click += new System.EventHandler(this.btnNext_Click);
             // 
             // slueTinhThanhPho
@@ -494,7 +494,7 @@ namespace CRMClient.Form.Admin
             // 
             // TenHienThiWeb
             // 
-            this.TenHienThiWeb.Caption = "Ten Hien Thi Web";
+            this.TenHienThiWeb.Caption = "Tên hiển thị web";
             this.TenHienThiWeb.FieldName = "TenHienThiWeb";
             this.TenHienThiWeb.Name = "TenHienThiWeb";
             this.TenHienThiWeb.Visible = true;
@@ -502,7 +502,7 @@ namespace CRMClient.Form.Admin
             // 
             // MaTinh
             // 
-            this.MaTinh.Caption = "Ma Tinh";
+            this.MaTinh.Caption = "Mã tỉnh";
             this.MaTinh.FieldName = "MaTinh";
             this.MaTinh.Name = "MaTinh";
             this.MaTinh.Visible = true;
@@ -510,7 +510,7 @@ namespace CRMClient.Form.Admin
             // 
             // TenTinh
             // 
-            this.TenTinh.Caption = "Ten Tinh";
+            this.TenTinh.Caption = "Tên tỉnh";
             this.TenTinh.FieldName = "TenTinh";
             this.TenTinh.Name = "TenTinh";
             this.TenTinh.Visible = true;
@@ -518,7 +518,7 @@ namespace CRMClient.Form.Admin
             // 
             // MaQuan
             // 
-            this.MaQuan.Caption = "Ma Quan";
+            this.MaQuan.Caption = "Mã quận";
             this.MaQuan.FieldName = "MaQuan";
             this.MaQuan.Name = "MaQuan";
             this.MaQuan.Visible = true;
@@ -526,7 +526,7 @@ namespace CRMClient.Form.Admin
             // 
             // TenQuan
             // 
-            this.TenQuan.Caption = "Ten Quan";
+            this.TenQuan.Caption = "Tên quận";
             this.TenQuan.FieldName = "TenQuan";
             this.TenQuan.Name = "TenQuan";
             this.TenQuan.Visible = true;
@@ -534,7 +534,7 @@ namespace CRMClient.Form.Admin
             // 
             // DiaChiTTBH
             // 
-            this.DiaChiTTBH.Caption = "Dia Chi TTBH";
+            this.DiaChiTTBH.Caption = "Địa chỉ TTBH";
             this.DiaChiTTBH.FieldName = "DiaChiTTBH";
             this.DiaChiTTBH.Name = "DiaChiTTBH";
             this.DiaChiTTBH.Visible = true;
@@ -542,7 +542,7 @@ namespace CRMClient.Form.Admin
             // 
             // SoDienThoai
             // 
-            this.SoDienThoai.Caption = "So Dien Thoai";
+            this.SoDienThoai.Caption = "Số điện thoại";
             this.SoDienThoai.FieldName = "SoDienThoai";
             this.SoDienThoai.Name = "SoDienThoai";
             this.SoDienThoai.Visible = true;
@@ -640,7 +640,7 @@ namespace CRMClient.Form.Admin
             // 
             // colID_Update
             // 
-            this.colID_Update.Caption = "ID Update";
+            this.colID_Update.Caption = "ID cập nhật";
             this.colID_Update.FieldName = "ID_Update";
             this.colID_Update.Name = "colID_Update";
             this.colID_Update.Visible = true;
@@ -648,7 +648,7 @@ namespace CRMClient.Form.Admin
             // 
             // colTinhPhuTrach
             // 
-            this.colTinhPhuTrach.Caption = "Tinh Phu Trach";
+            this.colTinhPhuTrach.Caption = "Tỉnh phụ trách";
             this.colTinhPhuTrach.FieldName = "TinhPhuTrach";
             this.colTinhPhuTrach.Name = "colTinhPhuTrach";
             this.colTinhPhuTrach.ColumnEdit = this.rep_lueTinhPhuTrach;
@@ -661,7 +661,7 @@ namespace CRMClient.Form.Admin
             // 
             // colQuan
             // 
-            this.colQuan.Caption = "Quan";
+            this.colQuan.Caption = "Quận";
             this.colQuan.FieldName = "Quan";
             this.colQuan.Name = "colQuan";
             this.colQuan.ColumnEdit = this.rep_lueQuan;
@@ -674,7 +674,7 @@ namespace CRMClient.Form.Admin
             // 
             // colLoaiShop
             // 
-            this.colLoaiShop.Caption = "Loai Shop";
+            this.colLoaiShop.Caption = "Loại shop";
             this.colLoaiShop.FieldName = "LoaiShop";
             this.colLoaiShop.Name = "colLoaiShop";
             this.colLoaiShop.ColumnEdit = this.rep_lueLoaiShop;
@@ -687,7 +687,7 @@ namespace CRMClient.Form.Admin
             // 
             // colHang
             // 
-            this.colHang.Caption = "Hang";
+            this.colHang.Caption = "Hãng";
             this.colHang.FieldName = "Hang";
             this.colHang.Name = "colHang";
             this.colHang.ColumnEdit = this.rep_lueHang;
@@ -700,7 +700,7 @@ namespace CRMClient.Form.Admin
             // 
             // colNhomHangBH
             // 
-            this.colNhomHangBH.Caption = "Nhom Hang BH";
+            this.colNhomHangBH.Caption = "Nhóm hàng BH";
             this.colNhomHangBH.FieldName = "NhomHangBH";
             this.colNhomHangBH.Name = "colNhomHangBH";
             this.colNhomHangBH.Visible = true;
@@ -712,7 +712,7 @@ namespace CRMClient.Form.Admin
             // 
             // colTTBHHang
             // 
-            this.colTTBHHang.Caption = "TTBHHang";
+            this.colTTBHHang.Caption = "TTBH hãng";
             this.colTTBHHang.FieldName = "TTBHHang";
             this.colTTBHHang.Name = "colTTBHHang";
             this.colTTBHHang.ColumnEdit = this.rep_slueTTBHHang;
@@ -741,7 +741,7 @@ namespace CRMClient.Form.Admin
             // 
             // colTTBHFRT
             // 
-            this.colTTBHFRT.Caption = "TTBHFRT";
+            this.colTTBHFRT.Caption = "TTBH SELLENO";
             this.colTTBHFRT.FieldName = "TTBHFRT";
             this.colTTBHFRT.Name = "colTTBHFRT";
             this.colTTBHFRT.Visible = true;
@@ -753,7 +753,7 @@ namespace CRMClient.Form.Admin
             // 
             // colDoUuTien
             // 
-            this.colDoUuTien.Caption = "Do Uu Tien";
+            this.colDoUuTien.Caption = "Độ ưu tiên";
             this.colDoUuTien.FieldName = "DoUuTien";
             this.colDoUuTien.Name = "colDoUuTien";
             this.colDoUuTien.Visible = true;
@@ -765,7 +765,7 @@ namespace CRMClient.Form.Admin
             // 
             // colFromDate
             // 
-            this.colFromDate.Caption = "From Date";
+            this.colFromDate.Caption = "Từ ngày";
             this.colFromDate.FieldName = "FromDate";
             this.colFromDate.Name = "colFromDate";
             this.colFromDate.Visible = true;
@@ -777,7 +777,7 @@ namespace CRMClient.Form.Admin
             // 
             // colToDate
             // 
-            this.colToDate.Caption = "Todate";
+            this.colToDate.Caption = "Đến ngày";
             this.colToDate.FieldName = "Todate";
             this.colToDate.Name = "colToDate";
             this.colToDate.Visible = true;
@@ -785,7 +785,7 @@ namespace CRMClient.Form.Admin
             // 
             // colHinhThucBG
             // 
-            this.colHinhThucBG.Caption = "Hinh Thuc BG";
+            this.colHinhThucBG.Caption = "Hình thức BG";
             this.colHinhThucBG.FieldName = "HinhThucBG";
             this.colHinhThucBG.Name = "colHinhThucBG";
             this.colHinhThucBG.Visible = true;
@@ -797,7 +797,7 @@ namespace CRMClient.Form.Admin
             // 
             // colUserID_NguoiTao
             // 
-            this.colUserID_NguoiTao.Caption = "User ID Nguoi Tao";
+            this.colUserID_NguoiTao.Caption = "Mã người tạo";
             this.colUserID_NguoiTao.FieldName = "UserID_NguoiTao";
             this.colUserID_NguoiTao.Name = "colUserID_NguoiTao";
             this.colUserID_NguoiTao.Visible = true;
@@ -805,7 +805,7 @@ namespace CRMClient.Form.Admin
             // 
             // colNguoiTao
             // 
-            this.colNguoiTao.Caption = "Nguoi Tao";
+            this.colNguoiTao.Caption = "Người tạo";
             this.colNguoiTao.FieldName = "NguoiTao";
             this.colNguoiTao.Name = "colNguoiTao";
             this.colNguoiTao.Visible = true;
@@ -813,7 +813,7 @@ namespace CRMClient.Form.Admin
             // 
             // colNgayTao
             // 
-            this.colNgayTao.Caption = "Ngay Tao";
+            this.colNgayTao.Caption = "Ngày tạo";
             this.colNgayTao.FieldName = "NgayTao";
             this.colNgayTao.Name = "colNgayTao";
             this.colNgayTao.Visible = true;
@@ -825,7 +825,7 @@ namespace CRMClient.Form.Admin
             // 
             // colUserID_NguoiCapNhat
             // 
-            this.colUserID_NguoiCapNhat.Caption = "User ID Nguoi Cap Nhat";
+            this.colUserID_NguoiCapNhat.Caption = "Mã người cập nhật";
             this.colUserID_NguoiCapNhat.FieldName = "UserID_NguoiCapNhat";
             this.colUserID_NguoiCapNhat.Name = "colUserID_NguoiCapNhat";
             this.colUserID_NguoiCapNhat.Visible = true;
@@ -833,7 +833,7 @@ namespace CRMClient.Form.Admin
             // 
             // colNguoiCapNhat
             // 
-            this.colNguoiCapNhat.Caption = "Nguoi Cap Nhat";
+            this.colNguoiCapNhat.Caption = "Người cập nhật";
             this.colNguoiCapNhat.FieldName = "NguoiCapNhat";
             this.colNguoiCapNhat.Name = "colNguoiCapNhat";
             this.colNguoiCapNhat.Visible = true;
@@ -841,7 +841,7 @@ namespace CRMClient.Form.Admin
             // 
             // colNgayCapNhat
             // 
-            this.colNgayCapNhat.Caption = "Ngay Cap Nhat";
+            this.colNgayCapNhat.Caption = "Ngày cập nhật";
             this.colNgayCapNhat.FieldName = "NgayCapNhat";
             this.colNgayCapNhat.Name = "colNgayCapNhat";
             this.colNgayCapNhat.Visible = true;
@@ -889,14 +889,14 @@ namespace CRMClient.Form.Admin
             this.lblTTBHHang_Tab3.Location = new System.Drawing.Point(8, 926);
             this.lblTTBHHang_Tab3.Name = "lblTTBHHang_Tab3";
             this.lblTTBHHang_Tab3.Size = new System.Drawing.Size(120, 20);
-            this.lblTTBHHang_Tab3.Text = "TTBHHang Tab3";
+            this.lblTTBHHang_Tab3.Text = "";
             // 
             // btnRefresh
             // 
             this.btnRefresh.Location = new System.Drawing.Point(136, 926);
             this.btnRefresh.Name = "btnRefresh";
             this.btnRefresh.Size = new System.Drawing.Size(110, 28);
-            this.btnRefresh.Text = "Refresh";
+            this.btnRefresh.Text = "Làm mới";
             this.btnRefresh.Click += new System.EventHandler(this.btnRefresh_Click);
             // 
             // btnXoa_DinhNghiaHuongDi
@@ -905,7 +905,7 @@ namespace CRMClient.Form.Admin
             // 
             // colXoa
             // 
-            this.colXoa.Caption = "Xoa";
+            this.colXoa.Caption = "Xóa";
             this.colXoa.FieldName = "Xoa";
             this.colXoa.Name = "colXoa";
             this.colXoa.Visible = true;
@@ -921,7 +921,7 @@ namespace CRMClient.Form.Admin
             this.lblsucceed.Location = new System.Drawing.Point(254, 926);
             this.lblsucceed.Name = "lblsucceed";
             this.lblsucceed.Size = new System.Drawing.Size(120, 20);
-            this.lblsucceed.Text = "succeed";
+            this.lblsucceed.Text = "";
             // 
             // rchkKhongDuocGiaoQuaPBH
             // 
@@ -936,7 +936,7 @@ namespace CRMClient.Form.Admin
             this.btnExcel.Location = new System.Drawing.Point(382, 926);
             this.btnExcel.Name = "btnExcel";
             this.btnExcel.Size = new System.Drawing.Size(110, 28);
-            this.btnExcel.Text = "Excel";
+            this.btnExcel.Text = "Xuất Excel";
             this.btnExcel.Click += new System.EventHandler(this.btnExcel_Click);
             // 
             // panel1
@@ -953,7 +953,7 @@ namespace CRMClient.Form.Admin
             this.ckbKhongGiaoPBH.Location = new System.Drawing.Point(8, 8);
             this.ckbKhongGiaoPBH.Name = "ckbKhongGiaoPBH";
             this.ckbKhongGiaoPBH.Size = new System.Drawing.Size(150, 20);
-            this.ckbKhongGiaoPBH.Text = "ckb Khong Giao PBH";
+            this.ckbKhongGiaoPBH.Text = "Không giao PBH";
             this.ckbKhongGiaoPBH.CheckedChanged += new System.EventHandler(this.ckbKhongGiaoPBH_CheckedChanged);
             // 
             // ckbUuTienHTBG
@@ -961,7 +961,7 @@ namespace CRMClient.Form.Admin
             this.ckbUuTienHTBG.Location = new System.Drawing.Point(166, 8);
             this.ckbUuTienHTBG.Name = "ckbUuTienHTBG";
             this.ckbUuTienHTBG.Size = new System.Drawing.Size(150, 20);
-            this.ckbUuTienHTBG.Text = "ckb Uu Tien HTBG";
+            this.ckbUuTienHTBG.Text = "Ưu tiên HTBG";
             this.ckbUuTienHTBG.CheckedChanged += new System.EventHandler(this.ckbUuTienHTBG_CheckedChanged);
             // 
             // ckbDoUuTien
@@ -969,13 +969,36 @@ namespace CRMClient.Form.Admin
             this.ckbDoUuTien.Location = new System.Drawing.Point(324, 8);
             this.ckbDoUuTien.Name = "ckbDoUuTien";
             this.ckbDoUuTien.Size = new System.Drawing.Size(150, 20);
-            this.ckbDoUuTien.Text = "ckb Do Uu Tien";
+            this.ckbDoUuTien.Text = "Độ ưu tiên";
             this.ckbDoUuTien.CheckedChanged += new System.EventHandler(this.ckbDoUuTien_CheckedChanged);
             // 
             // FrmTaoTtbhDinhNghiaHuongDi
             // 
-            this.Controls.Add(this.panelBackground);
-            this.Controls.Add(this.dockPanel1);
+            // The steps' tabs on top (the empty band and panel above them stay out); in the first, the brand and group choice, the
+            // brand centres and the new centre's fields, each beside its label.
+            this.xtpCacBuocDinhNghia.Location = new System.Drawing.Point(8, 8);
+            this.groupControl2.Text = "Hãng - Nhóm hàng BH";
+            this.groupControl4.Text = "TTBH hãng";
+            System.Windows.Forms.Control[] l_Editors = { this.checkCbeHang, this.checkCbeNhomHangBH, this.slueTinhThanhPho, this.checkCbeHinhThucBH,
+                this.txtTenTTBH, this.cboTTBHFRT, this.lblMaTTBHHang, this.txtDiaChiTTBH, this.cboQuanHuyen, this.txtTenHienThiWeb, this.txtDienThoai };
+            string[] l_LabelTexts = { "Hãng", "Nhóm hàng BH", "Tỉnh/Thành phố", "Hình thức BH", null, "TTBH SELLENO", "Mã TTBH hãng", "Địa chỉ", "Quận/Huyện", "Tên hiển thị web", "Điện thoại" };
+            int[] l_X = { 8, 292, 252, 8, 8, 392, 776, 8, 392, 776, 8 };
+            int[] l_Y = { 26, 26, 26, 364, 8, 8, 8, 34, 34, 34, 60 };
+            for (int i = 0; i < l_Editors.Length; i++)
+            {
+                System.Windows.Forms.Control l_Label = l_LabelTexts[i] == null ? this.lblTenTTBH : new System.Windows.Forms.Label { Text = l_LabelTexts[i] };
+                l_Label.Location = new System.Drawing.Point(l_X[i], l_Y[i] + 2);
+                l_Label.Size = new System.Drawing.Size(100, 20);
+                l_Editors[i].Parent.Controls.Add(l_Label);
+                l_Editors[i].Location = new System.Drawing.Point(l_X[i] + 104, l_Y[i]);
+                l_Editors[i].Size = new System.Drawing.Size(i < 4 ? 170 : 270, 20);
+            }
+            this.chkHienThiWeb.Location = new System.Drawing.Point(576, 26);
+            this.ckeDoUuTien.Location = new System.Drawing.Point(734, 26);
+            this.btnTaoMoi.Location = new System.Drawing.Point(892, 22);
+            this.btnQuayLai.Location = new System.Drawing.Point(536, 22);
+            this.btnNext.Location = new System.Drawing.Point(654, 22);
+            this.dockPanel3_Container.Size = new System.Drawing.Size(1160, 88);
             this.Controls.Add(this.xtpCacBuocDinhNghia);
             this.Load += new System.EventHandler(this.frmTaoTTBH_DinhNghiaHuongDi_Load);
             this.AutoScroll = true;

@@ -169,7 +169,7 @@ namespace CRMClient.Form.Delivery
             this.gcBenGiaoNhan.Location = new System.Drawing.Point(8, 54);
             this.gcBenGiaoNhan.Name = "gcBenGiaoNhan";
             this.gcBenGiaoNhan.Size = new System.Drawing.Size(1184, 52);
-            this.gcBenGiaoNhan.Text = "Ben Giao Nhan";
+            this.gcBenGiaoNhan.Text = "Bên nhận";
             // 
             // labelControl17
             // 
@@ -224,7 +224,7 @@ namespace CRMClient.Form.Delivery
             this.gcBenGiao.Location = new System.Drawing.Point(8, 112);
             this.gcBenGiao.Name = "gcBenGiao";
             this.gcBenGiao.Size = new System.Drawing.Size(1184, 52);
-            this.gcBenGiao.Text = "Ben Giao";
+            this.gcBenGiao.Text = "Bên giao";
             // 
             // labelControl7
             // 
@@ -273,15 +273,15 @@ namespace CRMClient.Form.Delivery
             this.gcDsBanGiao.Controls.Add(this.gridControlPhai);
             this.gcDsBanGiao.Location = new System.Drawing.Point(8, 272);
             this.gcDsBanGiao.Name = "gcDsBanGiao";
-            this.gcDsBanGiao.Size = new System.Drawing.Size(1184, 698);
-            this.gcDsBanGiao.Text = "Ds Ban Giao";
+            this.gcDsBanGiao.Size = new System.Drawing.Size(1184, 500);
+            this.gcDsBanGiao.Text = "Danh sách bàn giao";
             // 
             // btnQuaTrai
             // 
             this.btnQuaTrai.Location = new System.Drawing.Point(8, 24);
             this.btnQuaTrai.Name = "btnQuaTrai";
             this.btnQuaTrai.Size = new System.Drawing.Size(110, 28);
-            this.btnQuaTrai.Text = "Qua Trai";
+            this.btnQuaTrai.Text = "Qua trái";
             this.btnQuaTrai.Click += new System.EventHandler(this.btnQuaTrai_Click);
             // 
             // btnQuaPhai
@@ -289,7 +289,7 @@ namespace CRMClient.Form.Delivery
             this.btnQuaPhai.Location = new System.Drawing.Point(126, 24);
             this.btnQuaPhai.Name = "btnQuaPhai";
             this.btnQuaPhai.Size = new System.Drawing.Size(110, 28);
-            this.btnQuaPhai.Text = "Qua Phai";
+            this.btnQuaPhai.Text = "Qua phải";
             this.btnQuaPhai.Click += new System.EventHandler(this.btnQuaPhai_Click);
             // 
             // btnDinhKemFile
@@ -297,7 +297,7 @@ namespace CRMClient.Form.Delivery
             this.btnDinhKemFile.Location = new System.Drawing.Point(244, 24);
             this.btnDinhKemFile.Name = "btnDinhKemFile";
             this.btnDinhKemFile.Size = new System.Drawing.Size(110, 28);
-            this.btnDinhKemFile.Text = "Dinh Kem File";
+            this.btnDinhKemFile.Text = "Đính kèm file";
             this.btnDinhKemFile.Click += new System.EventHandler(this.btnDinhKemFile_Click);
             // 
             // btnGiaoNhanXN
@@ -305,7 +305,7 @@ namespace CRMClient.Form.Delivery
             this.btnGiaoNhanXN.Location = new System.Drawing.Point(362, 24);
             this.btnGiaoNhanXN.Name = "btnGiaoNhanXN";
             this.btnGiaoNhanXN.Size = new System.Drawing.Size(110, 28);
-            this.btnGiaoNhanXN.Text = "Giao Nhan XN";
+            this.btnGiaoNhanXN.Text = "Giao đi";
             this.btnGiaoNhanXN.Click += new System.EventHandler(this.btnGiaoNhanXN_Click);
             // 
             // btnDongKien
@@ -313,7 +313,7 @@ namespace CRMClient.Form.Delivery
             this.btnDongKien.Location = new System.Drawing.Point(480, 24);
             this.btnDongKien.Name = "btnDongKien";
             this.btnDongKien.Size = new System.Drawing.Size(110, 28);
-            this.btnDongKien.Text = "Dong Kien";
+            this.btnDongKien.Text = "Đóng kiện";
             this.btnDongKien.Click += new System.EventHandler(this.btnDongKien_Click);
             // 
             // btnInVanDon
@@ -321,7 +321,7 @@ namespace CRMClient.Form.Delivery
             this.btnInVanDon.Location = new System.Drawing.Point(598, 24);
             this.btnInVanDon.Name = "btnInVanDon";
             this.btnInVanDon.Size = new System.Drawing.Size(110, 28);
-            this.btnInVanDon.Text = "In Van Don";
+            this.btnInVanDon.Text = "In vận đơn";
             this.btnInVanDon.Click += new System.EventHandler(this.btnInVanDon1_Click);
             // 
             // btnInBBBG
@@ -337,7 +337,7 @@ namespace CRMClient.Form.Delivery
             this.btnHienThi.Location = new System.Drawing.Point(834, 24);
             this.btnHienThi.Name = "btnHienThi";
             this.btnHienThi.Size = new System.Drawing.Size(110, 28);
-            this.btnHienThi.Text = "Hien Thi";
+            this.btnHienThi.Text = "Hiển thị";
             this.btnHienThi.Click += new System.EventHandler(this.btnHienThi_Click);
             // 
             // gridControlTrai
@@ -353,7 +353,7 @@ namespace CRMClient.Form.Delivery
             this.gridviewTrai});
             this.gridControlTrai.Location = new System.Drawing.Point(8, 58);
             this.gridControlTrai.Name = "gridControlTrai";
-            this.gridControlTrai.Size = new System.Drawing.Size(1168, 300);
+            this.gridControlTrai.Size = new System.Drawing.Size(1168, 180);
             // 
             // gridviewTrai
             // 
@@ -382,7 +382,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewTrai_colGroupBienNhan
             // 
-            this.gridviewTrai_colGroupBienNhan.Caption = "Ma BBBG";
+            this.gridviewTrai_colGroupBienNhan.Caption = "Mã BBBG";
             this.gridviewTrai_colGroupBienNhan.FieldName = "MaBBBG";
             this.gridviewTrai_colGroupBienNhan.Name = "gridviewTrai_colGroupBienNhan";
             this.gridviewTrai_colGroupBienNhan.Visible = true;
@@ -390,7 +390,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewTrai_gcRecivie
             // 
-            this.gridviewTrai_gcRecivie.Caption = "Noi Nhan";
+            this.gridviewTrai_gcRecivie.Caption = "Nơi nhận";
             this.gridviewTrai_gcRecivie.FieldName = "NoiNhan";
             this.gridviewTrai_gcRecivie.Name = "gridviewTrai_gcRecivie";
             this.gridviewTrai_gcRecivie.Visible = true;
@@ -399,7 +399,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewTrai_colSoPhieuBH
             // 
-            this.gridviewTrai_colSoPhieuBH.Caption = "Ma Phieu BH";
+            this.gridviewTrai_colSoPhieuBH.Caption = "Mã phiếu BH";
             this.gridviewTrai_colSoPhieuBH.FieldName = "MaPhieuBH";
             this.gridviewTrai_colSoPhieuBH.Name = "gridviewTrai_colSoPhieuBH";
             this.gridviewTrai_colSoPhieuBH.Visible = true;
@@ -423,7 +423,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewTrai_colSoImeiMoi
             // 
-            this.gridviewTrai_colSoImeiMoi.Caption = "Imei Moi";
+            this.gridviewTrai_colSoImeiMoi.Caption = "Imei mới";
             this.gridviewTrai_colSoImeiMoi.FieldName = "ImeiMoi";
             this.gridviewTrai_colSoImeiMoi.Name = "gridviewTrai_colSoImeiMoi";
             this.gridviewTrai_colSoImeiMoi.Visible = true;
@@ -431,7 +431,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewTrai_colSP
             // 
-            this.gridviewTrai_colSP.Caption = "Ten SP";
+            this.gridviewTrai_colSP.Caption = "Tên SP";
             this.gridviewTrai_colSP.FieldName = "TenSP";
             this.gridviewTrai_colSP.Name = "gridviewTrai_colSP";
             this.gridviewTrai_colSP.Visible = true;
@@ -439,7 +439,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewTrai_colMauSac
             // 
-            this.gridviewTrai_colMauSac.Caption = "mausac";
+            this.gridviewTrai_colMauSac.Caption = "Màu sắc";
             this.gridviewTrai_colMauSac.FieldName = "mausac";
             this.gridviewTrai_colMauSac.Name = "gridviewTrai_colMauSac";
             this.gridviewTrai_colMauSac.Visible = true;
@@ -447,7 +447,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewTrai_colHTBH
             // 
-            this.gridviewTrai_colHTBH.Caption = "Hinh Thuc Bao Hanh";
+            this.gridviewTrai_colHTBH.Caption = "Hình thức bảo hành";
             this.gridviewTrai_colHTBH.FieldName = "HinhThucBaoHanh";
             this.gridviewTrai_colHTBH.Name = "gridviewTrai_colHTBH";
             this.gridviewTrai_colHTBH.Visible = true;
@@ -455,7 +455,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewTrai_colGroupManu
             // 
-            this.gridviewTrai_colGroupManu.Caption = "Ten Hang";
+            this.gridviewTrai_colGroupManu.Caption = "Tên hãng";
             this.gridviewTrai_colGroupManu.FieldName = "TenHang";
             this.gridviewTrai_colGroupManu.Name = "gridviewTrai_colGroupManu";
             this.gridviewTrai_colGroupManu.Visible = true;
@@ -483,7 +483,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewTrai_colNgayNhanBH
             // 
-            this.gridviewTrai_colNgayNhanBH.Caption = "Ngay Nhan BH";
+            this.gridviewTrai_colNgayNhanBH.Caption = "Ngày nhận BH";
             this.gridviewTrai_colNgayNhanBH.FieldName = "NgayNhanBH";
             this.gridviewTrai_colNgayNhanBH.Name = "gridviewTrai_colNgayNhanBH";
             this.gridviewTrai_colNgayNhanBH.Visible = true;
@@ -491,7 +491,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewTrai_colMoTaLoi
             // 
-            this.gridviewTrai_colMoTaLoi.Caption = "Mo Ta Loi";
+            this.gridviewTrai_colMoTaLoi.Caption = "Mô tả lỗi";
             this.gridviewTrai_colMoTaLoi.FieldName = "MoTaLoi";
             this.gridviewTrai_colMoTaLoi.Name = "gridviewTrai_colMoTaLoi";
             this.gridviewTrai_colMoTaLoi.Visible = true;
@@ -514,9 +514,9 @@ namespace CRMClient.Form.Delivery
             this.repositoryItemHyperLinkEdit1});
             this.gridControlPhai.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridviewPhai});
-            this.gridControlPhai.Location = new System.Drawing.Point(8, 364);
+            this.gridControlPhai.Location = new System.Drawing.Point(8, 244);
             this.gridControlPhai.Name = "gridControlPhai";
-            this.gridControlPhai.Size = new System.Drawing.Size(1168, 300);
+            this.gridControlPhai.Size = new System.Drawing.Size(1168, 248);
             // 
             // gridviewPhai
             // 
@@ -561,7 +561,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewPhai_colGroupBienNhan
             // 
-            this.gridviewPhai_colGroupBienNhan.Caption = "Ma BBBG";
+            this.gridviewPhai_colGroupBienNhan.Caption = "Mã BBBG";
             this.gridviewPhai_colGroupBienNhan.FieldName = "MaBBBG";
             this.gridviewPhai_colGroupBienNhan.Name = "gridviewPhai_colGroupBienNhan";
             this.gridviewPhai_colGroupBienNhan.Visible = true;
@@ -569,7 +569,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewPhai_gcRecivie
             // 
-            this.gridviewPhai_gcRecivie.Caption = "Noi Nhan";
+            this.gridviewPhai_gcRecivie.Caption = "Nơi nhận";
             this.gridviewPhai_gcRecivie.FieldName = "NoiNhan";
             this.gridviewPhai_gcRecivie.Name = "gridviewPhai_gcRecivie";
             this.gridviewPhai_gcRecivie.Visible = true;
@@ -578,7 +578,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewPhai_colIcon
             // 
-            this.gridviewPhai_colIcon.Caption = "Icon";
+            this.gridviewPhai_colIcon.Caption = "Biểu tượng";
             this.gridviewPhai_colIcon.FieldName = "Icon";
             this.gridviewPhai_colIcon.Name = "gridviewPhai_colIcon";
             this.gridviewPhai_colIcon.Visible = true;
@@ -590,7 +590,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewPhai_colSoPhieuBH
             // 
-            this.gridviewPhai_colSoPhieuBH.Caption = "Ma Phieu BH";
+            this.gridviewPhai_colSoPhieuBH.Caption = "Mã phiếu BH";
             this.gridviewPhai_colSoPhieuBH.FieldName = "MaPhieuBH";
             this.gridviewPhai_colSoPhieuBH.Name = "gridviewPhai_colSoPhieuBH";
             this.gridviewPhai_colSoPhieuBH.Visible = true;
@@ -614,7 +614,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewPhai_colSoImeiMoi
             // 
-            this.gridviewPhai_colSoImeiMoi.Caption = "Imei Moi";
+            this.gridviewPhai_colSoImeiMoi.Caption = "Imei mới";
             this.gridviewPhai_colSoImeiMoi.FieldName = "ImeiMoi";
             this.gridviewPhai_colSoImeiMoi.Name = "gridviewPhai_colSoImeiMoi";
             this.gridviewPhai_colSoImeiMoi.Visible = true;
@@ -622,7 +622,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewPhai_colSP
             // 
-            this.gridviewPhai_colSP.Caption = "Ten SP";
+            this.gridviewPhai_colSP.Caption = "Tên SP";
             this.gridviewPhai_colSP.FieldName = "TenSP";
             this.gridviewPhai_colSP.Name = "gridviewPhai_colSP";
             this.gridviewPhai_colSP.Visible = true;
@@ -630,7 +630,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewPhai_colMauSac
             // 
-            this.gridviewPhai_colMauSac.Caption = "mausac";
+            this.gridviewPhai_colMauSac.Caption = "Màu sắc";
             this.gridviewPhai_colMauSac.FieldName = "mausac";
             this.gridviewPhai_colMauSac.Name = "gridviewPhai_colMauSac";
             this.gridviewPhai_colMauSac.Visible = true;
@@ -638,7 +638,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewPhai_colHTBH
             // 
-            this.gridviewPhai_colHTBH.Caption = "Hinh Thuc Bao Hanh";
+            this.gridviewPhai_colHTBH.Caption = "Hình thức bảo hành";
             this.gridviewPhai_colHTBH.FieldName = "HinhThucBaoHanh";
             this.gridviewPhai_colHTBH.Name = "gridviewPhai_colHTBH";
             this.gridviewPhai_colHTBH.Visible = true;
@@ -646,7 +646,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewPhai_colGroupManu
             // 
-            this.gridviewPhai_colGroupManu.Caption = "Ten Hang";
+            this.gridviewPhai_colGroupManu.Caption = "Tên hãng";
             this.gridviewPhai_colGroupManu.FieldName = "TenHang";
             this.gridviewPhai_colGroupManu.Name = "gridviewPhai_colGroupManu";
             this.gridviewPhai_colGroupManu.Visible = true;
@@ -662,7 +662,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewPhai_colDienGiai
             // 
-            this.gridviewPhai_colDienGiai.Caption = "Dien Giai";
+            this.gridviewPhai_colDienGiai.Caption = "Diễn giải";
             this.gridviewPhai_colDienGiai.FieldName = "DienGiai";
             this.gridviewPhai_colDienGiai.Name = "gridviewPhai_colDienGiai";
             this.gridviewPhai_colDienGiai.Visible = true;
@@ -670,7 +670,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewPhai_colMoTaLoi
             // 
-            this.gridviewPhai_colMoTaLoi.Caption = "Mo Ta Loi";
+            this.gridviewPhai_colMoTaLoi.Caption = "Mô tả lỗi";
             this.gridviewPhai_colMoTaLoi.FieldName = "MoTaLoi";
             this.gridviewPhai_colMoTaLoi.Name = "gridviewPhai_colMoTaLoi";
             this.gridviewPhai_colMoTaLoi.Visible = true;
@@ -692,13 +692,13 @@ namespace CRMClient.Form.Delivery
             // 
             // pnBenGiao
             // 
-            this.pnBenGiao.Location = new System.Drawing.Point(8, 976);
+            this.pnBenGiao.Location = new System.Drawing.Point(8, 778);
             this.pnBenGiao.Name = "pnBenGiao";
             this.pnBenGiao.Size = new System.Drawing.Size(1184, 40);
             // 
             // pnLuoiTrai
             // 
-            this.pnLuoiTrai.Location = new System.Drawing.Point(8, 1022);
+            this.pnLuoiTrai.Location = new System.Drawing.Point(8, 824);
             this.pnLuoiTrai.Name = "pnLuoiTrai";
             this.pnLuoiTrai.Size = new System.Drawing.Size(1184, 40);
             // 
@@ -749,14 +749,14 @@ namespace CRMClient.Form.Delivery
             this.rbDaGiaoDi.Location = new System.Drawing.Point(8, 8);
             this.rbDaGiaoDi.Name = "rbDaGiaoDi";
             this.rbDaGiaoDi.Size = new System.Drawing.Size(150, 20);
-            this.rbDaGiaoDi.Text = "Da Giao Di";
+            this.rbDaGiaoDi.Text = "Đã giao đi";
             // 
             // rbDaDongKien
             // 
             this.rbDaDongKien.Location = new System.Drawing.Point(166, 8);
             this.rbDaDongKien.Name = "rbDaDongKien";
             this.rbDaDongKien.Size = new System.Drawing.Size(150, 20);
-            this.rbDaDongKien.Text = "Da Dong Kien";
+            this.rbDaDongKien.Text = "Đã đóng kiện";
             this.rbDaDongKien.CheckedChanged += new System.EventHandler(this.rbDaDongKien_CheckedChanged);
             // 
             // rbTatCa
@@ -764,7 +764,7 @@ namespace CRMClient.Form.Delivery
             this.rbTatCa.Location = new System.Drawing.Point(324, 8);
             this.rbTatCa.Name = "rbTatCa";
             this.rbTatCa.Size = new System.Drawing.Size(150, 20);
-            this.rbTatCa.Text = "Tat Ca";
+            this.rbTatCa.Text = "Tất cả";
             this.rbTatCa.CheckedChanged += new System.EventHandler(this.rbTatCa_CheckedChanged);
             // 
             // rbChuaDongKien
@@ -772,7 +772,7 @@ namespace CRMClient.Form.Delivery
             this.rbChuaDongKien.Location = new System.Drawing.Point(482, 8);
             this.rbChuaDongKien.Name = "rbChuaDongKien";
             this.rbChuaDongKien.Size = new System.Drawing.Size(150, 20);
-            this.rbChuaDongKien.Text = "Chua Dong Kien";
+            this.rbChuaDongKien.Text = "Chưa đóng kiện";
             this.rbChuaDongKien.CheckedChanged += new System.EventHandler(this.rbChuaDongKien_CheckedChanged);
             // 
             // lbDichVu
@@ -812,7 +812,7 @@ namespace CRMClient.Form.Delivery
             this.lbkien.Location = new System.Drawing.Point(744, 37);
             this.lbkien.Name = "lbkien";
             this.lbkien.Size = new System.Drawing.Size(30, 20);
-            this.lbkien.Text = "kiện";
+            this.lbkien.Text = "Kiện";
             // 
             // txtTrongLuong
             // 
@@ -849,7 +849,7 @@ namespace CRMClient.Form.Delivery
             // 
             // cMaSanPhamBH
             // 
-            this.cMaSanPhamBH.Caption = "Ma San Pham BH";
+            this.cMaSanPhamBH.Caption = "Mã sản phẩm BH";
             this.cMaSanPhamBH.FieldName = "MaSanPhamBH";
             this.cMaSanPhamBH.Name = "cMaSanPhamBH";
             this.cMaSanPhamBH.Visible = true;
@@ -857,7 +857,7 @@ namespace CRMClient.Form.Delivery
             // 
             // cMaNhomHangCRM
             // 
-            this.cMaNhomHangCRM.Caption = "Ma Nhom Hang CRM";
+            this.cMaNhomHangCRM.Caption = "Mã nhóm hàng CRM";
             this.cMaNhomHangCRM.FieldName = "MaNhomHangCRM";
             this.cMaNhomHangCRM.Name = "cMaNhomHangCRM";
             this.cMaNhomHangCRM.Visible = true;
@@ -868,12 +868,12 @@ namespace CRMClient.Form.Delivery
             this.btnTaoBill.Location = new System.Drawing.Point(210, 60);
             this.btnTaoBill.Name = "btnTaoBill";
             this.btnTaoBill.Size = new System.Drawing.Size(110, 28);
-            this.btnTaoBill.Text = "Tao Bill";
+            this.btnTaoBill.Text = "Tạo bill";
             this.btnTaoBill.Click += new System.EventHandler(this.btnTaoBill_Click);
             // 
             // gridviewPhai_colNgayTao
             // 
-            this.gridviewPhai_colNgayTao.Caption = "Ngay Tao";
+            this.gridviewPhai_colNgayTao.Caption = "Ngày tạo";
             this.gridviewPhai_colNgayTao.FieldName = "NgayTao";
             this.gridviewPhai_colNgayTao.Name = "gridviewPhai_colNgayTao";
             this.gridviewPhai_colNgayTao.Visible = true;
@@ -881,7 +881,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewPhai_colTinhTrangLuu
             // 
-            this.gridviewPhai_colTinhTrangLuu.Caption = "Tinh Trang Luu";
+            this.gridviewPhai_colTinhTrangLuu.Caption = "Tình trạng lưu";
             this.gridviewPhai_colTinhTrangLuu.FieldName = "TinhTrangLuu";
             this.gridviewPhai_colTinhTrangLuu.Name = "gridviewPhai_colTinhTrangLuu";
             this.gridviewPhai_colTinhTrangLuu.Visible = true;
@@ -889,7 +889,7 @@ namespace CRMClient.Form.Delivery
             // 
             // MaNoiNhan1
             // 
-            this.MaNoiNhan1.Caption = "Ma Noi Nhan1";
+            this.MaNoiNhan1.Caption = "Mã nơi nhận 1";
             this.MaNoiNhan1.FieldName = "MaNoiNhan1";
             this.MaNoiNhan1.Name = "MaNoiNhan1";
             this.MaNoiNhan1.Visible = true;
@@ -897,7 +897,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewPhai_col_HinhThucBanGiao_Ma
             // 
-            this.gridviewPhai_col_HinhThucBanGiao_Ma.Caption = "Hinh Thuc Ban Giao Ma";
+            this.gridviewPhai_col_HinhThucBanGiao_Ma.Caption = "Mã hình thức bàn giao";
             this.gridviewPhai_col_HinhThucBanGiao_Ma.FieldName = "HinhThucBanGiao_Ma";
             this.gridviewPhai_col_HinhThucBanGiao_Ma.Name = "gridviewPhai_col_HinhThucBanGiao_Ma";
             this.gridviewPhai_col_HinhThucBanGiao_Ma.Visible = true;
@@ -905,7 +905,7 @@ namespace CRMClient.Form.Delivery
             // 
             // colSoVanDon
             // 
-            this.colSoVanDon.Caption = "So Van Don";
+            this.colSoVanDon.Caption = "Số vận đơn";
             this.colSoVanDon.FieldName = "SoVanDon";
             this.colSoVanDon.Name = "colSoVanDon";
             this.colSoVanDon.Visible = true;
@@ -921,7 +921,7 @@ namespace CRMClient.Form.Delivery
             // 
             // ChonHang
             // 
-            this.ChonHang.Caption = "Chon Hang";
+            this.ChonHang.Caption = "Chọn hàng";
             this.ChonHang.FieldName = "ChonHang";
             this.ChonHang.Name = "ChonHang";
             this.ChonHang.ColumnEdit = this.btnChonHang;
@@ -930,7 +930,7 @@ namespace CRMClient.Form.Delivery
             // 
             // MaNoiNhan
             // 
-            this.MaNoiNhan.Caption = "Ma Noi Nhan";
+            this.MaNoiNhan.Caption = "Mã nơi nhận";
             this.MaNoiNhan.FieldName = "MaNoiNhan";
             this.MaNoiNhan.Name = "MaNoiNhan";
             this.MaNoiNhan.Visible = true;
@@ -938,7 +938,7 @@ namespace CRMClient.Form.Delivery
             // 
             // KTPhuKien
             // 
-            this.KTPhuKien.Caption = "KTPhu Kien";
+            this.KTPhuKien.Caption = "KT phụ kiện";
             this.KTPhuKien.FieldName = "KTPhuKien";
             this.KTPhuKien.Name = "KTPhuKien";
             this.KTPhuKien.Visible = true;
@@ -946,7 +946,7 @@ namespace CRMClient.Form.Delivery
             // 
             // TenHang
             // 
-            this.TenHang.Caption = "Ten Hang";
+            this.TenHang.Caption = "Tên hãng";
             this.TenHang.FieldName = "TenHang";
             this.TenHang.Name = "TenHang";
             this.TenHang.Visible = true;
@@ -954,7 +954,7 @@ namespace CRMClient.Form.Delivery
             // 
             // MaNhomHangCRM
             // 
-            this.MaNhomHangCRM.Caption = "Ma Nhom Hang CRM";
+            this.MaNhomHangCRM.Caption = "Mã nhóm hàng CRM";
             this.MaNhomHangCRM.FieldName = "MaNhomHangCRM";
             this.MaNhomHangCRM.Name = "MaNhomHangCRM";
             this.MaNhomHangCRM.Visible = true;
@@ -962,7 +962,7 @@ namespace CRMClient.Form.Delivery
             // 
             // TenNhomHangCRM
             // 
-            this.TenNhomHangCRM.Caption = "Ten Nhom Hang CRM";
+            this.TenNhomHangCRM.Caption = "Tên nhóm hàng CRM";
             this.TenNhomHangCRM.FieldName = "TenNhomHangCRM";
             this.TenNhomHangCRM.Name = "TenNhomHangCRM";
             this.TenNhomHangCRM.Visible = true;
@@ -970,7 +970,7 @@ namespace CRMClient.Form.Delivery
             // 
             // MaHinhThucBH
             // 
-            this.MaHinhThucBH.Caption = "Ma Hinh Thuc BH";
+            this.MaHinhThucBH.Caption = "Mã hình thức BH";
             this.MaHinhThucBH.FieldName = "MaHinhThucBH";
             this.MaHinhThucBH.Name = "MaHinhThucBH";
             this.MaHinhThucBH.Visible = true;
@@ -978,7 +978,7 @@ namespace CRMClient.Form.Delivery
             // 
             // gridviewPhai_colTinh
             // 
-            this.gridviewPhai_colTinh.Caption = "Tinh";
+            this.gridviewPhai_colTinh.Caption = "Tỉnh";
             this.gridviewPhai_colTinh.FieldName = "Tinh";
             this.gridviewPhai_colTinh.Name = "gridviewPhai_colTinh";
             this.gridviewPhai_colTinh.Visible = true;
@@ -986,18 +986,23 @@ namespace CRMClient.Form.Delivery
             // 
             // UC_GiaoDi
             // 
+            // The source list's columns keep the width of their captions, the list scrolling sideways, as the chosen list's do.
+            this.gridviewPhai.OptionsView.ColumnAutoWidth = false;
+            foreach (DevExpress.XtraGrid.Columns.GridColumn l_Column in this.gridviewPhai.Columns)
+            {
+                l_Column.Width = System.Math.Max(60, System.Windows.Forms.TextRenderer.MeasureText(l_Column.Caption, System.Drawing.SystemFonts.DefaultFont).Width + 24);
+            }
             this.Controls.Add(this.panelHeader);
             this.Controls.Add(this.gcBenGiaoNhan);
             this.Controls.Add(this.gcBenGiao);
             this.Controls.Add(this.gcDsBanGiao);
             this.Controls.Add(this.pnBenGiao);
             this.Controls.Add(this.pnLuoiTrai);
-            this.Controls.Add(this.panel7);
             this.Controls.Add(this.pnButton);
             this.Load += new System.EventHandler(this.UC_GiaoDi_Load);
             this.AutoScroll = true;
             this.Name = "UC_GiaoDi";
-            this.Size = new System.Drawing.Size(1200, 1122);
+            this.Size = new System.Drawing.Size(1200, 870);
         }
     }
 }
