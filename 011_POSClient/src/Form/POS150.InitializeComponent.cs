@@ -698,8 +698,31 @@ namespace POSClient.Form
             this.Controls.Add(this.PanelControl_ChucNang);
             this.Controls.Add(this.GroupControl_ThongTinChiTiet);
             this.Controls.Add(this.GroupControl_ThongTinChung);
+            // The buttons, in two rows, right under the fields, the verification under them and the lists below; the empty strips,
+            // labels and popup holders that stood between the fields and the buttons stay out; the screen opens at its search dates.
+            System.Windows.Forms.Control[] l_Strips = { this.GroupControl_ThongTinChung, this.GroupControl_ThongTinChiTiet, this.PanelControl_ChucNang, this.panelControl2, this.groupControl1,
+                this.PanelControl_Tim, this.grpCreateDOInfo, this.labelControl1, this.labelControl2, this.popControlShop, this.treeListShop, this.popControlTrongLuongDuKien, this.icbNhaVanChuyen };
+            foreach (System.Windows.Forms.Control l_Strip in l_Strips) this.Controls.Remove(l_Strip);
+            this.ddbPrint.Text = "In chứng từ";
+            this.ddbVanDon.Text = "In vận đơn";
+            System.Windows.Forms.Control[] l_Buttons = { this.btnSearch, this.btnNew, this.btnSave, this.btnFinish, this.btnCancel, this.btnPrint, this.btnExit,
+                this.btnUpdate, this.btnJourneyStatus, this.btnResend, this.btnVerification, this.btnChonLaiDichVuDeXuat, this.ddbPrint, this.ddbVanDon };
+            for (int i = 0; i < l_Buttons.Length; i++)
+            {
+                l_Buttons[i].Location = new System.Drawing.Point(8 + i % 7 * 140, 264 + i / 7 * 30);
+                l_Buttons[i].Size = new System.Drawing.Size(132, 24);
+            }
+            this.Controls.Add(new System.Windows.Forms.Label { Text = "Nhân viên nhận", Location = new System.Drawing.Point(8, 327), Size = new System.Drawing.Size(190, 22) });
+            this.cboDSNV.Location = new System.Drawing.Point(208, 324);
+            this.txtVerificationCode.Location = new System.Drawing.Point(408, 324);
+            this.chkVerification.Location = new System.Drawing.Point(608, 324);
+            this.chkVerification.Size = new System.Drawing.Size(280, 22);
+            this.gcDetailSave.Location = new System.Drawing.Point(8, 356);
+            this.gcDetail.Location = new System.Drawing.Point(8, 584);
+            this.gcTrongLuongDuKien.Location = new System.Drawing.Point(8, 812);
+            this.ActiveControl = this.dtpTuNgay;
             this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(1000, 700);
+            this.ClientSize = new System.Drawing.Size(1200, 700);
             this.Name = "POS150";
             this.Text = "Chứng từ vận chuyển";
         }
