@@ -939,8 +939,79 @@ namespace POSClient.Form
             this.Controls.Add(this.btnCTKMSongSong);
             this.Controls.Add(this.txtCoCauCTKM);
             this.Controls.Add(this.groupControl2);
+            // The programme's fields, each labelled, its checks and buttons in the general group; the structure's fields and
+            // buttons in their own group; the product, condition and exclusion lists in their tabs below; the empty strips and
+            // panels stay out, and the screen opens at the programme's name.
+            System.Windows.Forms.Control[] l_Strips = { this.groupControl2, this.groupControlThongTinSanPhamChinh, this.groupControl3, this.panel1, this.panel2, this.panel3, this.panel4, this.panel5, this.panel6,
+                this.label33, this.label34, this.label35, this.label36, this.label37, this.label38 };
+            foreach (System.Windows.Forms.Control l_Strip in l_Strips) this.Controls.Remove(l_Strip);
+            System.Windows.Forms.Label[] l_Labels = { this.label1, this.label2, this.label3, this.label4, this.label5, this.label6, this.label7, this.label8, this.label9, this.label10, this.label11,
+                this.label12, this.label13, this.label14, this.label15, this.label16, this.label17, this.label18, this.label19, this.label20, this.label21, this.label22, this.label23, this.label24,
+                this.label25, this.label26, this.label27, this.label28, this.label29, this.label30, this.label31, this.label32 };
+            System.Windows.Forms.Control[] l_Editors = { this.txtTenCTKM, this.txtMaCTKM, this.cboLoaiCTKM, this.dtpFromDate, this.dtpToDate, this.txtTrangThaiCTKM, this.txtCoCauCTKM,
+                this.timeEdit_Begin, this.timeEdit_End, this.dt_ngaycoc, this.dt_ngayktcoc, this.txtTonggiatriKM, this.STT_Uutien, this.KhuVucKM, this.Name_Web, this.Link_MotaKM,
+                this.Link_promotion, this.txt_groupcodePMHPK, this.txt_CodePromotion, this.txtRebateCode,
+                this.txtTenCoCau, this.txtMaCoCau, this.cboLoaiCT, this.txtTrangThai, this.txtUuTien, this.txtTenVietTat, this.dtpNgayHieuLuc, this.dtpNgayHetHieuLuc,
+                this.txtGiaTriQuota, this.txtGiaTriQuotaConLai, this.txtSoLuongQuota, this.txtSoLuongQuotaConLai };
+            string[] l_LabelTexts = { "Tên CTKM", "Mã CTKM", "Loại CTKM", "Từ ngày", "Đến ngày", "Trạng thái CTKM", "Cơ cấu CTKM", "Giờ bắt đầu", "Giờ kết thúc",
+                "Ngày bắt đầu cọc", "Ngày kết thúc cọc", "Tổng giá trị KM", "STT ưu tiên", "Khu vực KM", "Tên hiển thị web", "Link mô tả KM", "Link khuyến mãi", "Group code PMH PK",
+                "Mã khuyến mãi", "Mã Rebate", "Tên cơ cấu", "Mã cơ cấu", "Loại cơ cấu", "Trạng thái", "Ưu tiên", "Tên viết tắt", "Ngày hiệu lực", "Ngày hết hiệu lực",
+                "Giá trị quota", "Giá trị quota còn lại", "Số lượng quota", "Số lượng quota còn lại" };
+            this.GroupControlHeader.Location = new System.Drawing.Point(8, 8);
+            this.GroupControlHeader.Size = new System.Drawing.Size(1180, 300);
+            this.groupControl1.Text = "Cơ cấu";
+            this.groupControl1.Location = new System.Drawing.Point(8, 314);
+            this.groupControl1.Size = new System.Drawing.Size(1180, 210);
+            for (int i = 0; i < l_Editors.Length; i++)
+            {
+                int j = i < 20 ? i : i - 20, x = 10 + j % 3 * 390, y = 28 + j / 3 * 28;
+                DevExpress.XtraEditors.GroupControl l_Group = i < 20 ? this.GroupControlHeader : this.groupControl1;
+                l_Labels[i].Text = l_LabelTexts[i];
+                l_Labels[i].Location = new System.Drawing.Point(x, y + 3);
+                l_Labels[i].Size = new System.Drawing.Size(125, 20);
+                l_Editors[i].Location = new System.Drawing.Point(x + 130, y);
+                l_Editors[i].Size = new System.Drawing.Size(240, 22);
+                l_Group.Controls.Add(l_Labels[i]);
+                l_Group.Controls.Add(l_Editors[i]);
+            }
+            this.GroupControlHeader.Controls.Add(new System.Windows.Forms.Label { Text = "Chuyển PMH PK", Location = new System.Drawing.Point(790, 199), Size = new System.Drawing.Size(125, 20) });
+            this.chkChuyenPMHPK.Location = new System.Drawing.Point(920, 196);
+            this.chkChuyenPMHPK.Size = new System.Drawing.Size(240, 22);
+            this.GroupControlHeader.Controls.Add(this.chkChuyenPMHPK);
+            this.GroupControlHeader.Controls.Add(new System.Windows.Forms.Label { Text = "CTKM song song", Location = new System.Drawing.Point(790, 229), Size = new System.Drawing.Size(125, 20) });
+            this.btnCTKMSongSong.Location = new System.Drawing.Point(920, 226);
+            this.btnCTKMSongSong.Size = new System.Drawing.Size(240, 22);
+            this.GroupControlHeader.Controls.Add(this.btnCTKMSongSong);
+            this.btnNew_VCloaitru.Text = "Thêm VC loại trừ";
+            this.btnSave_VCloaitru.Text = "Lưu VC loại trừ";
+            System.Windows.Forms.Control[] l_Checks = { this.chkGiaoHang, this.chkAnHTWeb, this.chkCTKMduan, this.chkDongboKM };
+            for (int i = 0; i < l_Checks.Length; i++)
+            {
+                l_Checks[i].Location = new System.Drawing.Point(140 + i * 160, 226);
+                l_Checks[i].Size = new System.Drawing.Size(150, 22);
+                this.GroupControlHeader.Controls.Add(l_Checks[i]);
+            }
+            System.Windows.Forms.Control[] l_Buttons = { this.btnNew_CTKMcha, this.btnSave_CTKMcha, this.btnUpdate_CTKMcha, this.btnFinish_CTKMcha, this.btnCancel_CTKMcha, this.btn_DongboKM_Ecom, this.btn_dongbo_KMweb,
+                this.btnNew, this.btnSave, this.btnUpdate, this.btnFinish, this.btnNew_CoCau, this.btnNhapSP_KM, this.btnNew_DKThem, this.btnNew_cocauloaitru, this.btnNew_VCloaitru, this.btnSave_VCloaitru };
+            for (int i = 0; i < l_Buttons.Length; i++)
+            {
+                int j = i < 7 ? i : i - 7;
+                l_Buttons[i].Location = new System.Drawing.Point(140 + j % 7 * 145, i < 7 ? 262 : 148 + j / 7 * 30);
+                l_Buttons[i].Size = new System.Drawing.Size(138, 26);
+                (i < 7 ? this.GroupControlHeader : this.groupControl1).Controls.Add(l_Buttons[i]);
+            }
+            this.xtraTabControl1.Location = new System.Drawing.Point(8, 530);
+            this.xtraTabControl1.Size = new System.Drawing.Size(1180, 300);
+            DevExpress.XtraGrid.GridControl[] l_Grids = { this.gcSanPhamChinh, this.gcDieuKienThem, this.gc_cocauloaitru, this.gc_MSP_VC_loaitru };
+            DevExpress.XtraTab.XtraTabPage[] l_Pages = { this.xtraTabPage1, this.xtraTabPage3, this.xtraTabPage2, this.xtraTabPage4 };
+            for (int i = 0; i < l_Grids.Length; i++)
+            {
+                l_Grids[i].Dock = System.Windows.Forms.DockStyle.Fill;
+                l_Pages[i].Controls.Add(l_Grids[i]);
+            }
+            this.ActiveControl = this.txtTenCTKM;
             this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(1000, 700);
+            this.ClientSize = new System.Drawing.Size(1200, 840);
             this.Name = "POS170_3";
             this.Text = "Tạo CTKM";
         }
