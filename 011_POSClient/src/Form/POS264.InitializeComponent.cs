@@ -1347,8 +1347,89 @@ namespace POSClient.Form
             this.Controls.Add(this.groupControl8);
             this.Controls.Add(this.labelControl1);
             this.Controls.Add(this.panel1);
+            // Each tab holds its own part: its fields, each beside its label, its buttons under them and its lists below; the
+            // search of other orders keeps its labelled grid of fields. The flat leftovers (empty groups, panels and labels, the
+            // search button whose handler is empty) stay out, and the tabs fill the screen from its top.
+            System.Windows.Forms.Control[] l_Leftovers = { this.panel1, this.panel2, this.panel3, this.panel4, this.panel5, this.panelControl1, this.panelControl2, this.pnButton, this.inplaceEditor,
+                this.splitContainerControl1, this.GroupControl_KetQuaTimKiem, this.GroupControl_ThongTinTimKiem, this.btn_TimKiemBaoCaoChiTiet };
+            foreach (System.Windows.Forms.Control l_Leftover in l_Leftovers) this.Controls.Remove(l_Leftover);
+            for (int i = this.Controls.Count - 1; i >= 0; i--)
+            {
+                if (this.Controls[i].Name.StartsWith("groupControl") || this.Controls[i].Name.StartsWith("labelControl")) this.Controls.RemoveAt(i);
+            }
+            DevExpress.XtraTab.XtraTabPage[] l_Pages = { this.tab_BaoCaoQuyTongHop, this.tabPage_BanGiaoTien, this.xtraTabPage2, this.xtraTabPage3, this.xtraTabPage1, this.tab_BaoCaoLichSu, this.tab_NopTienNganHang, this.tab_thutien_mdeli };
+            System.Windows.Forms.Control[][] l_Editors = {
+                new System.Windows.Forms.Control[] { this.dtp_TuNgay, this.dtp_DenNgay, this.lbl_TongTienPhaiThu }, new System.Windows.Forms.Control[0],
+                new System.Windows.Forms.Control[] { this.txt_SoDonHang, this.cbb_LoadLoaiDonHang }, new System.Windows.Forms.Control[0], new System.Windows.Forms.Control[0],
+                new System.Windows.Forms.Control[] { this.dtp_BCTuNgay, this.dtp_BCDenNgay, this.cbb_NhanVien },
+                new System.Windows.Forms.Control[] { this.cbb_NganHang, this.txt_DonViThuHuong, this.txt_SoChungTu, this.lbl_TongTienDem, this.lbl_TienChenhLech, this.lbl_TienPhaiNopNganHang_BangKe,
+                    this.dtp_TuNgay_BangKe, this.dtp_DenNgay_BangKe, this.txt_SoChungTuTimKiem },
+                new System.Windows.Forms.Control[] { this.txt_galralia_docentry } };
+            string[][] l_Labels = { new string[] { "Từ ngày", "Đến ngày", "Tổng tiền phải thu" }, new string[0], new string[] { "Số đơn hàng", "Loại đơn hàng" }, new string[0], new string[0],
+                new string[] { "Từ ngày", "Đến ngày", "Nhân viên" },
+                new string[] { "Ngân hàng", "Đơn vị thụ hưởng", "Số chứng từ", "Tổng tiền đếm", "Tiền chênh lệch", "Tiền phải nộp ngân hàng", "Bảng kê từ ngày", "Đến ngày", "Số chứng từ tìm kiếm" },
+                new string[] { "Số đơn hàng" } };
+            System.Windows.Forms.Control[][] l_Buttons = { new System.Windows.Forms.Control[] { this.btn_TimKiemBaoCaoQuyTongHop, this.btn_ChiTiet }, new System.Windows.Forms.Control[0],
+                new System.Windows.Forms.Control[] { this.btn_TimDonHang }, new System.Windows.Forms.Control[] { this.btnChitiet_Thecao }, new System.Windows.Forms.Control[] { this.btnChiTiet_thuHo },
+                new System.Windows.Forms.Control[] { this.btn_TraCuu }, new System.Windows.Forms.Control[] { this.btn_TienPhaiNopBangKe, this.btn_LuuBangke, this.btn_InBangKe, this.btn_TimKiemBangKe },
+                new System.Windows.Forms.Control[] { this.btn_galralia_search } };
+            System.Windows.Forms.Control[][] l_Grids = { new System.Windows.Forms.Control[] { this.gc_Data }, new System.Windows.Forms.Control[] { this.gcBanGiaoTien }, new System.Windows.Forms.Control[] { this.gcSO },
+                new System.Windows.Forms.Control[] { this.gcTheCao_TM, this.gcTheCao_TheKhac }, new System.Windows.Forms.Control[] { this.gcThuHo_TM, this.gcThuHo_TheKhac },
+                new System.Windows.Forms.Control[] { this.gc_Data_LichSubangiaotien }, new System.Windows.Forms.Control[] { this.gc_Data_MenhGia, this.gc_TimKiemBangKe },
+                new System.Windows.Forms.Control[] { this.gc_galralia } };
+            for (int p = 0; p < l_Pages.Length; p++)
+            {
+                int y = 8;
+                for (int i = 0; i < l_Editors[p].Length; i++)
+                {
+                    int x = 8 + i % 3 * 390;
+                    y = 8 + i / 3 * 28;
+                    l_Pages[p].Controls.Add(new System.Windows.Forms.Label { Text = l_Labels[p][i], Location = new System.Drawing.Point(x, y + 3), Size = new System.Drawing.Size(140, 20) });
+                    l_Editors[p][i].Location = new System.Drawing.Point(x + 145, y);
+                    l_Editors[p][i].Size = new System.Drawing.Size(230, 22);
+                    l_Pages[p].Controls.Add(l_Editors[p][i]);
+                }
+                y = l_Editors[p].Length == 0 ? 8 : y + 30;
+                for (int i = 0; i < l_Buttons[p].Length; i++)
+                {
+                    l_Buttons[p][i].Location = new System.Drawing.Point(153 + i * 140, y);
+                    l_Buttons[p][i].Size = new System.Drawing.Size(132, 26);
+                    l_Pages[p].Controls.Add(l_Buttons[p][i]);
+                }
+                y += l_Buttons[p].Length == 0 ? 0 : 34;
+                int l_Height = (600 - y) / l_Grids[p].Length;
+                for (int i = 0; i < l_Grids[p].Length; i++)
+                {
+                    l_Grids[p][i].Location = new System.Drawing.Point(4, y + i * l_Height);
+                    l_Grids[p][i].Size = new System.Drawing.Size(1166, l_Height - 6);
+                    l_Pages[p].Controls.Add(l_Grids[p][i]);
+                }
+            }
+            System.Windows.Forms.Control[] l_OtherSO = { this.label1, this.cboSystem, this.label5, this.cboSOType, this.label15, this.dtpFromDate, this.lblDocEntry, this.txtSONum, this.lblLicTradNum, this.txtTaxCode,
+                this.Label4, this.dtpToDate, this.Label8, this.btnCardCode, this.txtCardName, this.Label2, this.lokEmployee, this.Label9, this.cboStatus };
+            foreach (System.Windows.Forms.Control l_Control in l_OtherSO) this.tab_TimDonHangKhac.Controls.Add(l_Control);
+            // The captions the code gives the first system, mPOS, until another is chosen.
+            this.lblDocEntry.Text = "Số mPOS:";
+            this.lblLicTradNum.Text = "Số ĐT:";
+            this.btnSearch.Text = "Tìm kiếm";
+            this.btnGetSO.Text = "Mở đơn hàng";
+            System.Windows.Forms.Control[] l_OtherSOButtons = { this.btnSearch, this.btnGetSO, this.btnThoat };
+            for (int i = 0; i < l_OtherSOButtons.Length; i++)
+            {
+                l_OtherSOButtons[i].Location = new System.Drawing.Point(208 + i * 140, 150);
+                l_OtherSOButtons[i].Size = new System.Drawing.Size(132, 26);
+                this.tab_TimDonHangKhac.Controls.Add(l_OtherSOButtons[i]);
+            }
+            this.gcOtherSOResult.Location = new System.Drawing.Point(4, 184);
+            this.gcOtherSOResult.Size = new System.Drawing.Size(1166, 200);
+            this.gcSODetails.Location = new System.Drawing.Point(4, 390);
+            this.gcSODetails.Size = new System.Drawing.Size(1166, 210);
+            this.tab_TimDonHangKhac.Controls.Add(this.gcOtherSOResult);
+            this.tab_TimDonHangKhac.Controls.Add(this.gcSODetails);
+            this.tab_BaoCaoLichSuTien.Location = new System.Drawing.Point(8, 8);
+            this.tab_BaoCaoLichSuTien.Size = new System.Drawing.Size(1184, 640);
             this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(1000, 700);
+            this.ClientSize = new System.Drawing.Size(1200, 660);
             this.Name = "POS264";
             this.Text = "Xác nhận tiền";
         }
