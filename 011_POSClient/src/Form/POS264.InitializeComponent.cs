@@ -1426,6 +1426,37 @@ namespace POSClient.Form
             this.gcSODetails.Size = new System.Drawing.Size(1166, 210);
             this.tab_TimDonHangKhac.Controls.Add(this.gcOtherSOResult);
             this.tab_TimDonHangKhac.Controls.Add(this.gcSODetails);
+            // The cards' fields, bound to the fields of the rows they show (orders, cards and collections by cash or other
+            // payment, mDeli), under Vietnamese captions; the handover's column with no field of its rows stays hidden.
+            DevExpress.XtraGrid.Columns.GridColumn[][] l_CardColumns = {
+                new DevExpress.XtraGrid.Columns.GridColumn[] { this.layoutViewColumn13, this.lv_LoaiDonHang, this.layoutViewColumn36, this.layoutViewColumn35, this.layoutViewColumn14, this.layoutViewColumn15, this.layoutViewColumn16, this.layoutViewColumn17, this.layoutViewColumn18 },
+                new DevExpress.XtraGrid.Columns.GridColumn[] { this.layoutViewColumn19, this.layoutViewColumn20, this.layoutViewColumn21, this.layoutViewColumn22, this.layoutViewColumn23, this.layoutViewColumn24 },
+                new DevExpress.XtraGrid.Columns.GridColumn[] { this.layoutViewColumn25, this.layoutViewColumn26, this.layoutViewColumn27, this.layoutViewColumn28, this.layoutViewColumn29, this.layoutViewColumn30, this.layoutViewColumn32, this.layoutViewColumn33 },
+                new DevExpress.XtraGrid.Columns.GridColumn[] { this.layoutViewColumn1, this.layoutViewColumn2, this.layoutViewColumn3, this.layoutViewColumn4, this.layoutViewColumn5, this.layoutViewColumn6 },
+                new DevExpress.XtraGrid.Columns.GridColumn[] { this.layoutViewColumn7, this.layoutViewColumn8, this.layoutViewColumn9, this.layoutViewColumn10, this.layoutViewColumn11, this.layoutViewColumn12, this.layoutViewColumn31, this.layoutViewColumn34 },
+                new DevExpress.XtraGrid.Columns.GridColumn[] { this.layoutViewColumn38, this.layoutViewColumn39 },
+                new DevExpress.XtraGrid.Columns.GridColumn[] { this.layoutViewColumn37, this.layoutViewColumn41, this.layoutViewColumn42, this.layoutViewColumn43, this.layoutViewColumn44, this.layoutViewColumn45, this.layoutViewColumn46, this.layoutViewColumn47, this.layoutViewColumn48 } };
+            string[] l_OrderFields = { "DocEntry", "DocType_Name", "U_EplName", "CardName", "Phone", "U_TMonBi", "DocStatus_Name", "payment", "ShopCode" };
+            string[] l_OrderCaptions = { "Số chứng từ", "Loại", "Nhân viên", "Khách hàng", "Số điện thoại", "Số tiền", "Trạng thái", "Thanh toán", "Shop" };
+            string[][] l_CardFields = { l_OrderFields, new string[] { "DocEntry", "U_EplName", "CardName", "U_TMonBi", "DocStatus_Name", "payment" },
+                new string[] { "DocEntry", "DocType_Name", "U_EplName", "CardName", "Phone", "U_TMonBi", "DocStatus_Name", "payment" },
+                new string[] { "DocEntry", "U_EplName", "CardName", "U_TMonBi", "DocStatus_Name", "payment" },
+                new string[] { "DocEntry", "DocType_Name", "U_EplName", "CardName", "Phone", "U_TMonBi", "DocStatus_Name", "payment" },
+                new string[] { "EmployeeCode", "EmployeeName" },
+                new string[] { "Docentry", "TypereturnSO", "Exdate", "CardName", "EmployeeName", "U_TMonBi", "Tratruoc", "Dathu", "Tienphaithu" } };
+            System.Collections.Generic.Dictionary<string, string> l_Captions = new System.Collections.Generic.Dictionary<string, string> { { "EmployeeCode", "Mã nhân viên" }, { "EmployeeName", "Nhân viên" },
+                { "Docentry", "Số đơn hàng" }, { "TypereturnSO", "Loại" }, { "Exdate", "Ngày hết hạn" }, { "Tratruoc", "Trả trước" }, { "Dathu", "Đã thu" }, { "Tienphaithu", "Tiền phải thu" } };
+            for (int i = 0; i < l_OrderFields.Length; i++) l_Captions[l_OrderFields[i]] = l_OrderCaptions[i];
+            l_Captions["U_TMonBi"] = "Số tiền";
+            for (int g = 0; g < l_CardColumns.Length; g++)
+            {
+                for (int i = 0; i < l_CardColumns[g].Length; i++)
+                {
+                    l_CardColumns[g][i].FieldName = l_CardFields[g][i];
+                    l_CardColumns[g][i].Caption = l_Captions[l_CardFields[g][i]];
+                }
+            }
+            this.layoutViewColumn40.Visible = false;
             this.tab_BaoCaoLichSuTien.Location = new System.Drawing.Point(8, 8);
             this.tab_BaoCaoLichSuTien.Size = new System.Drawing.Size(1184, 640);
             this.AutoScroll = true;
