@@ -842,8 +842,53 @@ namespace POSClient.Form
             this.Controls.Add(this.label21);
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.panel1);
+            // Each field beside its label (the warranty period's label20 the code retitles, the milk-box and home-install labels),
+            // three to a row, the checks and the buttons under them, and the attribute lists in their tabs; the unused labels,
+            // panels, the two buttons no handler serves and the empty tab page stay out; the screen opens at the product code.
+            for (int i = this.Controls.Count - 1; i >= 0; i--)
+            {
+                string l_Name = this.Controls[i].Name;
+                if ((l_Name.StartsWith("label") && l_Name != "label20") || l_Name.StartsWith("panel") || l_Name == "Panel" || l_Name.StartsWith("simpleButton")) this.Controls.RemoveAt(i);
+            }
+            this.xtraTabControl2.TabPages.Remove(this.xtraTabPage1);
+            System.Windows.Forms.Control[] l_Editors = { this.txtMaSanPham, this.txtTenSanPham, this.txtTenVietTat, this.txtTenNgan, this.txtMaSanPhamGoc, this.txtMaHang, this.txtTenHang, this.txtBarCode_1, this.txtBarCode_2, this.txtDonViTinh, this.txtMauSac, this.cboMaCombo, this.slueNganhHang, this.slueLoaiHang, this.slueNhanHang, this.slueNhomHang, this.slueDongHang, this.slueModel, this.cboChuoiCuaHang, this.txtDongHangCuaHang, this.cboSPTachCH, this.txtMaNCC, this.cboHinhThuc, this.cboTinhTrang, this.cboTaiSan, this.cboSanPhamNhap, this.cboSanPhamBan, this.cboCoGia, this.cboVoucher, this.cboMatHangTieuHao, this.cboQuanLyTonKho, this.cboQuanLySerial, this.cboHachToan, this.cboCachThucSuDung, this.cboCachThucMuaVao, this.cboLapDatTaiNha, this.slueThueDauRa, this.slueThueDauVao, this.txt_SoHopSua, this.txtTGBH, this.dateEditNgayBaoHanh, this.txt_songaybaohanh, this.date_hieuluc_preorder, this.spn_quycachdonggoi, this.spnTrongLuong_SanPham, this.spnWeight, this.txtLeight, this.txtWidth, this.txtHeight, this.spnWeight_kien, this.txtLeight_kien, this.txtWidth_kien, this.txtHeight_kien, this.cboSP_Sales_SOM, this.txtNhomHangNCC_SOM, this.slueMaNCC_SOM, this.txtGhiChu };
+            string[] l_LabelTexts = { "Mã sản phẩm", "Tên sản phẩm", "Tên viết tắt", "Tên ngắn", "Mã sản phẩm gốc", "Mã hàng", "Tên hàng", "Barcode 1", "Barcode 2", "Đơn vị tính", "Màu sắc", "Mã combo", "Ngành hàng", "Loại hàng", "Nhãn hàng", "Nhóm hàng", "Dòng hàng", "Model", "Chuỗi cửa hàng", "Dòng hàng cửa hàng", "SP tách cửa hàng", "Mã NCC", "Hình thức", "Tình trạng", "Tài sản", "Sản phẩm nhập", "Sản phẩm bán", "Có giá", "Voucher", "Mặt hàng tiêu hao", "Quản lý tồn kho", "Quản lý serial", "Hạch toán", "Cách thức sử dụng", "Cách thức mua vào", "Lắp đặt tại nhà", "Thuế đầu ra", "Thuế đầu vào", "Số hộp sữa", "Thời gian bảo hành (tháng)", "Ngày bảo hành", "Số ngày bảo hành", "Hiệu lực pre-order", "Quy cách đóng gói", "Trọng lượng sản phẩm", "Trọng lượng", "Dài", "Rộng", "Cao", "Trọng lượng kiện", "Dài kiện", "Rộng kiện", "Cao kiện", "SP bán SOM", "Nhóm hàng NCC SOM", "Mã NCC SOM", "Ghi chú" };
+            for (int i = 0; i < l_Editors.Length; i++)
+            {
+                int x = 8 + i % 3 * 390, y = 8 + i / 3 * 28;
+                System.Windows.Forms.Control l_Label = l_Editors[i] == this.txtTGBH ? (System.Windows.Forms.Control)this.label20 : l_Editors[i] == this.txt_SoHopSua ? this.lb_SoHopSua
+                    : l_Editors[i] == this.cboLapDatTaiNha ? this.lb_LapDatTaiNha : new System.Windows.Forms.Label();
+                l_Label.Text = l_LabelTexts[i];
+                l_Label.Location = new System.Drawing.Point(x, y + 3);
+                l_Label.Size = new System.Drawing.Size(145, 20);
+                this.Controls.Add(l_Label);
+                l_Editors[i].Location = new System.Drawing.Point(x + 150, y);
+                l_Editors[i].Size = new System.Drawing.Size(230, 22);
+            }
+            int l_Bottom = 8 + (l_Editors.Length + 2) / 3 * 28;
+            System.Windows.Forms.Control[] l_Checks = { this.ckb_XuLyTon, this.chk_preorder, this.ckb_HangHot, this.ckb_HangNhapKhau, this.checkEdit_EOL, this.ckb_OTP };
+            for (int i = 0; i < l_Checks.Length; i++)
+            {
+                l_Checks[i].Location = new System.Drawing.Point(158 + i * 160, l_Bottom);
+                l_Checks[i].Size = new System.Drawing.Size(150, 22);
+            }
+            System.Windows.Forms.Control[] l_Buttons = { this.btnTaoMoi, this.btnLuu, this.bthSyncToSom };
+            for (int i = 0; i < l_Buttons.Length; i++)
+            {
+                l_Buttons[i].Location = new System.Drawing.Point(158 + i * 140, l_Bottom + 30);
+                l_Buttons[i].Size = new System.Drawing.Size(132, 26);
+            }
+            this.lblSourceFrom.Location = new System.Drawing.Point(590, l_Bottom + 34);
+            this.lblSourceFrom.Size = new System.Drawing.Size(400, 20);
+            this.xtraTabControl2.Location = new System.Drawing.Point(8, l_Bottom + 64);
+            this.xtraTabControl2.Size = new System.Drawing.Size(1170, 260);
+            this.gcList_of_Value.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gcText_Number.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xtraTabPage3.Controls.Add(this.gcList_of_Value);
+            this.xtraTabPage4.Controls.Add(this.gcText_Number);
+            this.ActiveControl = this.txtMaSanPham;
             this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(1000, 700);
+            this.ClientSize = new System.Drawing.Size(1200, 720);
             this.Name = "POS186";
             this.Text = "Tạo mã Sản phẩm";
         }
