@@ -1343,8 +1343,80 @@ namespace POSClient.Form
             this.Controls.Add(this.panel3);
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.panel1);
+            // The contract screen in its tabs: Tạo hợp đồng with the contract's fields, each beside its label, its buttons and the
+            // products and IMEI lists (processed, failed, imported) in their tabs; Duyệt hợp đồng and Theo dõi hợp đồng with their
+            // filters, buttons and lists; Định nghĩa khách hàng with the customer's fields and list. The flat leftovers (empty
+            // panels, groups and labels) stay out, and the tabs fill the screen from its top.
+            for (int i = this.Controls.Count - 1; i >= 0; i--)
+            {
+                string l_Name = this.Controls[i].Name;
+                if (l_Name.StartsWith("label") || l_Name.StartsWith("panel") || l_Name.StartsWith("groupBox")) this.Controls.RemoveAt(i);
+            }
+            this.xtraTabControl3.TabPages.Remove(this.xtraTabPage9);
+            this.xtraTabControl1.TabPages.Add(this.xtraTabPage9);
+            DevExpress.XtraTab.XtraTabPage[] l_Pages = { this.xtraTabPage1, this.xtraTabPage2, this.xtraTabPage3, this.xtraTabPage9, this.xtraTabPage4, this.xtraTabPage5, this.xtraTabPage6, this.xtraTabPage7, this.xtraTabPage8 };
+            string[] l_PageTexts = { "Tạo hợp đồng", "Duyệt hợp đồng", "Theo dõi hợp đồng", "Định nghĩa khách hàng", "Sản phẩm", "Imei", "Imei xử lí (0)", "Imei lỗi (0)", "Imei import (0)" };
+            for (int p = 0; p < l_Pages.Length; p++) l_Pages[p].Text = l_PageTexts[p];
+            System.Windows.Forms.Control[][] l_Editors = {
+                new System.Windows.Forms.Control[] { this.txtSoChungTu, this.cboLoaiDonHang, this.cboTinhTrang, this.txtMST, this.txtMaKH, this.txtTenKH, this.txtSDT, this.txtEmail, this.txt_TenCty,
+                    this.txtMaHoaDonCty, this.cboNgayTao, this.cbo_NgayXuatHang, this.cboNhanVien, this.cboShopCode, this.txtSoTien, this.txtHoaHong, this.txtGPSauHoaHong, this.cboTenNganHang,
+                    this.txtTenTK, this.txtSoTK, this.txtFileDinhKem, this.txtGhiChu },
+                new System.Windows.Forms.Control[] { this.cboTuNgay_Duyet, this.cboDenNgay_Duyet, this.cboTinhTrang_duyet, this.cboShopCode_duyet, this.txtSoChungTu_Duyet, this.txtMaSoThue_duyet },
+                new System.Windows.Forms.Control[] { this.cboTuNgay_Search, this.cboDenNgay_Search, this.cboTinhTrang_Search, this.cboShopCode_Search, this.txtSoChungTu_Search, this.txtMaSoThue_Search },
+                new System.Windows.Forms.Control[] { this.txt_DinhNghiaMaKH, this.txt_DinhNghiaTenKH, this.txt_DinhNghiaMSTKh, this.txt_DinhNghiaSDTKH, this.txt_DinhNghiaEmailKH, this.txt_DinhNghiaFileDinhKem } };
+            string[][] l_Labels = {
+                new string[] { "Số chứng từ", "Loại đơn hàng", "Tình trạng", "Mã số thuế", "Mã khách hàng", "Tên khách hàng", "Số điện thoại", "Email", "Tên công ty", "Mã hóa đơn công ty",
+                    "Ngày tạo", "Ngày xuất hàng", "Nhân viên", "Shop", "Số tiền", "Hoa hồng", "GP sau hoa hồng", "Ngân hàng", "Tên tài khoản", "Số tài khoản", "File đính kèm", "Ghi chú" },
+                new string[] { "Từ ngày", "Đến ngày", "Tình trạng", "Shop", "Số chứng từ", "Mã số thuế" },
+                new string[] { "Từ ngày", "Đến ngày", "Tình trạng", "Shop", "Số chứng từ", "Mã số thuế" },
+                new string[] { "Mã khách hàng", "Tên khách hàng", "Mã số thuế", "Số điện thoại", "Email", "File đính kèm" } };
+            System.Windows.Forms.Control[][] l_Buttons = {
+                new System.Windows.Forms.Control[] { this.btnTaoMoi, this.btnSave, this.btnHoanTat, this.btnGuiYeuCau, this.btnCancel, this.btn_CheckTonKho, this.btn_Refesh },
+                new System.Windows.Forms.Control[] { this.btn_Search_Duyet, this.btn_ChitietRebate_Duyet, this.btn_Confirm_Duyet, this.btn_Confirm_TuchoiDuyet, this.lbl_RuleName, this.lbl_txtRuleDuyet },
+                new System.Windows.Forms.Control[] { this.btn_TheoDoi_Search, this.btn_TheoDoi_ChiTiet },
+                new System.Windows.Forms.Control[] { this.btn_ThemKH, this.btn_TimKiemKH, this.btn_XoaKH, this.lbl_RuleKH } };
+            System.Windows.Forms.Control[] l_Lists = { this.xtraTabControl2, this.gc_HopDongDuyet, this.gc_TimKiem, this.gc_DinhNghiaKH };
+            for (int p = 0; p < l_Editors.Length; p++)
+            {
+                for (int i = 0; i < l_Editors[p].Length; i++)
+                {
+                    int x = 8 + i % 3 * 390, y = 8 + i / 3 * 28;
+                    l_Pages[p].Controls.Add(new System.Windows.Forms.Label { Text = l_Labels[p][i], Location = new System.Drawing.Point(x, y + 3), Size = new System.Drawing.Size(140, 20) });
+                    l_Editors[p][i].Location = new System.Drawing.Point(x + 145, y);
+                    l_Editors[p][i].Size = new System.Drawing.Size(230, 22);
+                    l_Pages[p].Controls.Add(l_Editors[p][i]);
+                }
+                int l_Top = 8 + (l_Editors[p].Length + 2) / 3 * 28;
+                for (int i = 0; i < l_Buttons[p].Length; i++)
+                {
+                    l_Buttons[p][i].Location = new System.Drawing.Point(153 + i * 140, l_Top);
+                    l_Buttons[p][i].Size = new System.Drawing.Size(132, 26);
+                    l_Pages[p].Controls.Add(l_Buttons[p][i]);
+                }
+                l_Lists[p].Location = new System.Drawing.Point(4, l_Top + 34);
+                l_Lists[p].Size = new System.Drawing.Size(1166, 596 - l_Top - 34);
+                l_Pages[p].Controls.Add(l_Lists[p]);
+            }
+            this.gc_SanPham.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xtraTabPage4.Controls.Add(this.gc_SanPham);
+            this.btn_ImportImei.Location = new System.Drawing.Point(8, 6);
+            this.btn_ImportImei.Size = new System.Drawing.Size(132, 26);
+            this.btn_TaiTempLate.Location = new System.Drawing.Point(148, 6);
+            this.btn_TaiTempLate.Size = new System.Drawing.Size(132, 26);
+            this.xtraTabControl3.Location = new System.Drawing.Point(4, 38);
+            this.xtraTabControl3.Size = new System.Drawing.Size(1150, 200);
+            this.xtraTabPage5.Controls.AddRange(new System.Windows.Forms.Control[] { this.btn_ImportImei, this.btn_TaiTempLate, this.xtraTabControl3 });
+            DevExpress.XtraGrid.GridControl[] l_ImeiLists = { this.gc_Imei_Check, this.gc_Imei_Err, this.gc_Imei_Insert };
+            for (int i = 0; i < l_ImeiLists.Length; i++)
+            {
+                l_ImeiLists[i].Dock = System.Windows.Forms.DockStyle.Fill;
+                l_Pages[6 + i].Controls.Add(l_ImeiLists[i]);
+            }
+            this.xtraTabControl1.Location = new System.Drawing.Point(8, 8);
+            this.xtraTabControl1.Size = new System.Drawing.Size(1184, 640);
+            this.ActiveControl = this.txtSoChungTu;
             this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(1000, 700);
+            this.ClientSize = new System.Drawing.Size(1200, 660);
             this.Name = "POS376";
             this.Text = "Hợp đồng kinh doanh dự án";
         }
