@@ -1397,6 +1397,29 @@ namespace POSClient.Form
                 l_Lists[p].Size = new System.Drawing.Size(1166, 596 - l_Top - 34);
                 l_Pages[p].Controls.Add(l_Lists[p]);
             }
+            // The products' list is shown through gv_SanPham, the view the code reads, its columns bound to the product lines'
+            // fields under Vietnamese captions, with the line's add and delete buttons and the editors the code handles.
+            this.gc_SanPham.MainView = this.gv_SanPham;
+            this.gc_SanPham.RepositoryItems.Add(this.rn_DiscountPrice);
+            string[] l_ProductFields = { "LineNum", "ItemCode", "ItemName", "ManSerNum", "Quantity", "WhsCode", "Price", "DiscountPercent", "Discount", "TaxType", "TaxPrice", "StockPrice",
+                "ReMoney", "InMoney", "InMoneyPercent", "RebateSP", "GP", "GPPercent", "TotalMoney", "TaxRate" };
+            string[] l_ProductCaptions = { "STT", "Mã sản phẩm", "Tên sản phẩm", "Quản lý serial", "Số lượng", "Kho", "Đơn giá", "% chiết khấu", "Chiết khấu", "Loại thuế", "Tiền thuế", "Giá vốn",
+                "Doanh thu", "Tiền vào", "% tiền vào", "Rebate", "GP", "% GP", "Thành tiền", "Thuế suất" };
+            DevExpress.XtraEditors.Repository.RepositoryItem[] l_ProductEditors = { null, this.rn_AddItemInLine, null, null, this.rn_QuantityInLine, this.rn_WhsCodeInLine, this.rn_PriceInLine,
+                this.rn_ChiecKhauPercent, this.rn_DiscountPrice, null, null, null, null, null, null, this.rn_RebateSp, null, null, null, null };
+            this.clm_add.ColumnEdit = this.rn_AddLine;
+            this.clm_delete.ColumnEdit = this.rn_DeleteSp;
+            this.gv_SanPham.Columns.Add(this.clm_add);
+            this.gv_SanPham.Columns.Add(this.clm_delete);
+            for (int i = 0; i < l_ProductFields.Length; i++)
+            {
+                this.gv_SanPham.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = l_ProductFields[i], Name = l_ProductFields[i], Caption = l_ProductCaptions[i], ColumnEdit = l_ProductEditors[i], Visible = true });
+            }
+            this.gv_SanPham.OptionsView.ColumnAutoWidth = false;
+            foreach (DevExpress.XtraGrid.Columns.GridColumn l_Column in this.gv_SanPham.Columns)
+            {
+                l_Column.Width = System.Math.Max(60, System.Windows.Forms.TextRenderer.MeasureText(l_Column.Caption, System.Drawing.SystemFonts.DefaultFont).Width + 24);
+            }
             this.gc_SanPham.Dock = System.Windows.Forms.DockStyle.Fill;
             this.xtraTabPage4.Controls.Add(this.gc_SanPham);
             this.btn_ImportImei.Location = new System.Drawing.Point(8, 6);
