@@ -37,6 +37,7 @@ namespace POSClient.Form
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit btn_delete_dieukien;
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit rn_AddRebate;
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit rn_LoadMaGiaoDich;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit rn_TMoney;
         private DevExpress.XtraEditors.SimpleButton btn_Chitiet;
 
         // state the form's code keeps
@@ -91,6 +92,7 @@ namespace POSClient.Form
             this.btn_delete_dieukien = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.rn_AddRebate = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.rn_LoadMaGiaoDich = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
+            this.rn_TMoney = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
             this.btn_Chitiet = new DevExpress.XtraEditors.SimpleButton();
             this.Btxt_ChooseRebate.Location = new System.Drawing.Point(8, 8);
             this.Btxt_ChooseRebate.Name = "Btxt_ChooseRebate";
@@ -178,20 +180,42 @@ namespace POSClient.Form
             this.gc_Result_PhanBo.Size = new System.Drawing.Size(980, 220);
             this.gv_Result_PhanBo.GridControl = this.gc_Result_PhanBo;
             this.gv_Result_PhanBo.Name = "gv_Result_PhanBo";
-            this.gridColumn1.Caption = "gridColumn1";
+            // The allocation lines (Rebate_Phanbo): the programme (its button rn_AddRebate), the transaction line (its button
+            // rn_LoadMaGiaoDich loads the transaction's lines), its amounts, and the amount allocated, the one cell typed in.
+            this.gridColumn1.Caption = "Mã CT Rebate";
+            this.gridColumn1.ColumnEdit = this.rn_AddRebate;
+            this.gridColumn1.FieldName = "DocEntry";
             this.gridColumn1.Name = "gridColumn1";
+            this.gridColumn1.OptionsColumn.ReadOnly = true;
             this.gridColumn1.Visible = true;
-            this.gridColumn35.Caption = "gridColumn35";
+            this.gridColumn1.Width = 90;
+            this.gridColumn35.Caption = "Tiền phân bổ";
+            this.gridColumn35.ColumnEdit = this.rn_TMoney;
+            this.gridColumn35.FieldName = "TMoney";
             this.gridColumn35.Name = "gridColumn35";
             this.gridColumn35.Visible = true;
-            this.gridColumn37.Caption = "gridColumn37";
+            this.gridColumn35.Width = 110;
+            this.gridColumn37.Caption = "Chi tiết giao dịch";
+            this.gridColumn37.ColumnEdit = this.rn_LoadMaGiaoDich;
+            this.gridColumn37.FieldName = "DetailTranfer";
             this.gridColumn37.Name = "gridColumn37";
+            this.gridColumn37.OptionsColumn.ReadOnly = true;
             this.gridColumn37.Visible = true;
+            this.gridColumn37.Width = 130;
+            this.gc_Result_PhanBo.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.rn_AddRebate, this.rn_LoadMaGiaoDich, this.rn_TMoney });
+            this.gv_Result_PhanBo.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridColumn1,
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Tên CT Rebate", FieldName = "Rebate_name", Visible = true, Width = 160, OptionsColumn = { ReadOnly = true } }, this.gridColumn37,
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Tiền giao dịch", FieldName = "TMoneyTranfer", Visible = true, Width = 110, OptionsColumn = { ReadOnly = true } },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Nội dung", FieldName = "Remark", Visible = true, Width = 140, OptionsColumn = { ReadOnly = true } },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Đơn vị tiền tệ", FieldName = "UnitMoney", Visible = true, Width = 90, OptionsColumn = { ReadOnly = true } },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Tỷ giá", FieldName = "Percent", Visible = true, Width = 70, OptionsColumn = { ReadOnly = true } },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Tiền đã quy đổi", FieldName = "TMoneyRefer", Visible = true, Width = 110, OptionsColumn = { ReadOnly = true } }, this.gridColumn35,
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Tiền còn lại", FieldName = "TienConLai", Visible = true, Width = 110, OptionsColumn = { ReadOnly = true } } });
             this.xtraTabPage1.Name = "xtraTabPage1";
             this.xtraTabPage1.Text = "xtraTabPage1";
             this.gc_Result_TimKiem.MainView = this.gv_Result_TimKiem;
             this.gc_Result_TimKiem.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gv_Result_TimKiem });
-            this.gc_Result_TimKiem.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.btn_add_dieukien, this.btn_delete_dieukien, this.rn_AddRebate, this.rn_LoadMaGiaoDich });
+            this.gc_Result_TimKiem.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.btn_add_dieukien, this.btn_delete_dieukien });
             this.gc_Result_TimKiem.Location = new System.Drawing.Point(8, 404);
             this.gc_Result_TimKiem.Name = "gc_Result_TimKiem";
             this.gc_Result_TimKiem.Size = new System.Drawing.Size(980, 220);
@@ -201,6 +225,7 @@ namespace POSClient.Form
             this.btn_delete_dieukien.Name = "btn_delete_dieukien";
             this.rn_AddRebate.Name = "rn_AddRebate";
             this.rn_LoadMaGiaoDich.Name = "rn_LoadMaGiaoDich";
+            this.rn_TMoney.Name = "rn_TMoney";
             this.gv_Result_PhanBo.CustomDrawRowIndicator += this.gv_Result_PhanBo_CustomDrawRowIndicator;
             this.Btxt_ChooseRebate.ButtonPressed += this.Btxt_ChooseRebate_ButtonPressed;
             this.gv_Result_PhanBo.CellValueChanged += this.gv_Result_PhanBo_CellValueChanged;
@@ -215,6 +240,9 @@ namespace POSClient.Form
             this.btn_Chitiet.Click += this.btn_Chitiet_Click;
             this.gc_Result_TimKiem.DoubleClick += this.gc_Result_TimKiem_DoubleClick;
             this.btn_Close.Click += this.btn_Close_Click;
+            this.btn_Save.Click += (s, e) => this.f_saveRebate("O");
+            this.btn_Finish.Click += (s, e) => this.f_saveRebate("F");
+            this.btn_Cancel.Click += (s, e) => this.f_saveRebate("C");
             this.gv_Result_TimKiem.CustomDrawRowIndicator += this.gv_Result_TimKiem_CustomDrawRowIndicator;
             // Two parts, each labelled: the allocation of a transaction's money to the programmes chosen (its grid and buttons), and
             // the search of allocations (Chi tiết, or a double click, opens the chosen one in the allocation part above).
