@@ -105,11 +105,11 @@ namespace Backend
 
         /// <summary>
         /// What is kept under a key: an import's tables, or a new document's (Model the number of the data's document it is
-        /// answered as, Values what its save sent and its answer row holds, Tables its tables, one of a name, Steps the tables the steps on it kept, by name).
+        /// answered as, Made the operation whose save made it, Values what its save sent and its answer row holds, Tables its tables, one of a name, Steps the tables the steps on it kept, by name).
         /// </summary>
         class Kept
         {
-            public string Key, Model;
+            public string Key, Model, Made;
             public Dictionary<string, object> Values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             public List<DataTable> Tables = new List<DataTable>();
             public Dictionary<string, DataTable> Steps = new Dictionary<string, DataTable>();
@@ -152,6 +152,11 @@ namespace Backend
             List<DataTable> v_Steps = v_Data == null ? new List<DataTable>()
                 : v_Data.Tables.Cast<DataTable>().Where(t => t.TableName != name && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))).ToList();
             foreach (DataTable v_Step in v_Steps) v_Data.Tables.Remove(v_Step);
+            foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs.Where(d => d.Made == name))
+            {
+                DataRow v_Echo = v_Data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).FirstOrDefault(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key));
+                if (v_Echo != null) lock (s_Kept) Keep(v_Doc, v_Echo, names, args);
+            }
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs)
                 foreach (DataTable v_Table in v_Data.Tables)
                     Own(v_Doc, v_Table, v_All, names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList());
@@ -166,7 +171,7 @@ namespace Backend
                     Own(v_Doc, v_Rows, v_All, new List<string>());
                     foreach (DataRow v_Row in Filter(v_Made, names.ToArray(), keys).Tables[0].Rows) v_Table.ImportRow(v_Row);
                 }
-            Dictionary<string, string> v_Issued = New(service, v_Data, names, args, v_Docs);
+            Dictionary<string, string> v_Issued = New(service, name, v_Data, names, args, v_Docs);
             lock (s_Kept)
                 foreach (Kept v_Doc in v_Docs)
                     foreach (DataTable v_Step in v_Steps)
@@ -244,7 +249,7 @@ namespace Backend
         /// its tables and those of the documents it names. A call naming documents that makes none sends them its tables
         /// (each taking the place of theirs of its name). Gives the number first issued for each N.
         /// </summary>
-        static Dictionary<string, string> New(string service, DataSet data, List<string> names, List<object> args, List<Kept> docs)
+        static Dictionary<string, string> New(string service, string name, DataSet data, List<string> names, List<object> args, List<Kept> docs)
         {
             List<DataTable> v_Sent = args.OfType<DataTable>().ToList();
             Dictionary<string, string> v_Issued = new Dictionary<string, string>();
@@ -266,7 +271,7 @@ namespace Backend
                             long v_Number = long.Parse(v_New.Groups[1].Value) + 1;
                             while (s_Kept.ContainsKey(service + "/" + v_Number.ToString(v_Format)) || Regex.IsMatch(v_Held, @"(?<![\w.])" + v_Number.ToString(v_Format) + @"(?![\w.])")) v_Number++;
                             v_Numbers[v_New.Groups[1].Value] = v_Number.ToString(v_Format, CultureInfo.InvariantCulture);
-                            s_Kept[service + "/" + v_Numbers[v_New.Groups[1].Value]] = new Kept { Key = v_Numbers[v_New.Groups[1].Value], Model = v_New.Groups[1].Value };
+                            s_Kept[service + "/" + v_Numbers[v_New.Groups[1].Value]] = new Kept { Key = v_Numbers[v_New.Groups[1].Value], Model = v_New.Groups[1].Value, Made = name };
                             if (!v_Issued.ContainsKey(v_New.Groups[1].Value)) v_Issued[v_New.Groups[1].Value] = v_Numbers[v_New.Groups[1].Value];
                         }
                         v_Row[v_Col] = v_Numbers[v_New.Groups[1].Value];
@@ -274,8 +279,7 @@ namespace Backend
                     foreach (string v_Number in v_Numbers.Values)
                     {
                         Kept v_Doc = s_Kept[service + "/" + v_Number];
-                        foreach (DataColumn v_Col in v_Row.Table.Columns) if (Held(v_Row[v_Col]) != "*") v_Doc.Values[v_Col.ColumnName] = v_Row[v_Col];
-                        for (int i = 0; i < args.Count; i++) if (!(args[i] is DataTable) && (args[i] is string || !(args[i] is IEnumerable))) v_Doc.Values[names[i]] = args[i];
+                        Keep(v_Doc, v_Row, names, args);
                         foreach (DataTable v_Table in v_Sent.Concat(docs.SelectMany(d => d.Tables)).Distinct())
                         {
                             int v_Same = v_Doc.Tables.FindIndex(t => t.TableName == v_Table.TableName);
@@ -297,6 +301,16 @@ namespace Backend
                     }
             }
             return v_Issued;
+        }
+
+        /// <summary>
+        /// Keeps with the document the values a call of its save's operation sends and its answer row holds: the save, or a later
+        /// call that names the document and whose answer row holds its number (a step: the finish, the cancel).
+        /// </summary>
+        static void Keep(Kept doc, DataRow row, List<string> names, List<object> args)
+        {
+            foreach (DataColumn v_Col in row.Table.Columns) if (Held(row[v_Col]) != "*") doc.Values[v_Col.ColumnName] = row[v_Col];
+            for (int i = 0; i < args.Count; i++) if (!(args[i] is DataTable) && (args[i] is string || !(args[i] is IEnumerable))) doc.Values[names[i]] = args[i];
         }
 
         /// <summary>A table's code: its first text column that holds a value other than a number (an order line's item).</summary>
