@@ -11,6 +11,7 @@ namespace CRMClient.Form.Delivery
             this.labelControl17 = new DevExpress.XtraEditors.LabelControl();
             this.lblNguoiGiaoNhan = new DevExpress.XtraEditors.LabelControl();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
             this.lblNguoiGiao = new DevExpress.XtraEditors.LabelControl();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
@@ -163,6 +164,7 @@ namespace CRMClient.Form.Delivery
             this.gcBenGiaoNhan.Controls.Add(this.cboDonViGiaoNhan);
             this.gcBenGiaoNhan.Controls.Add(this.lblNguoiGiaoNhan);
             this.gcBenGiaoNhan.Controls.Add(this.txtNguoiNhan);
+            this.gcBenGiaoNhan.Controls.Add(this.labelControl4);
             this.gcBenGiaoNhan.Controls.Add(this.txtTenNguoiNhan);
             this.gcBenGiaoNhan.Controls.Add(this.labelControl2);
             this.gcBenGiaoNhan.Controls.Add(this.txtMatKhau);
@@ -185,9 +187,16 @@ namespace CRMClient.Form.Delivery
             this.lblNguoiGiaoNhan.Size = new System.Drawing.Size(70, 20);
             this.lblNguoiGiaoNhan.Text = "Người nhận";
             // 
+            // labelControl4
+            // 
+            this.labelControl4.Location = new System.Drawing.Point(447, 27);
+            this.labelControl4.Name = "labelControl4";
+            this.labelControl4.Size = new System.Drawing.Size(90, 20);
+            this.labelControl4.Text = "Tên người nhận";
+            // 
             // labelControl2
             // 
-            this.labelControl2.Location = new System.Drawing.Point(640, 27);
+            this.labelControl2.Location = new System.Drawing.Point(720, 27);
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(70, 20);
             this.labelControl2.Text = "Mật khẩu";
@@ -201,7 +210,7 @@ namespace CRMClient.Form.Delivery
             // 
             // txtMatKhau
             // 
-            this.txtMatKhau.Location = new System.Drawing.Point(712, 24);
+            this.txtMatKhau.Location = new System.Drawing.Point(792, 24);
             this.txtMatKhau.Name = "txtMatKhau";
             this.txtMatKhau.Properties.UseSystemPasswordChar = true;
             this.txtMatKhau.Size = new System.Drawing.Size(170, 20);
@@ -242,7 +251,7 @@ namespace CRMClient.Form.Delivery
             // 
             // labelControl3
             // 
-            this.labelControl3.Location = new System.Drawing.Point(640, 27);
+            this.labelControl3.Location = new System.Drawing.Point(720, 27);
             this.labelControl3.Name = "labelControl3";
             this.labelControl3.Size = new System.Drawing.Size(70, 20);
             this.labelControl3.Text = "Nơi giao";
@@ -682,7 +691,7 @@ namespace CRMClient.Form.Delivery
             // 
             // txtNoiGiao
             // 
-            this.txtNoiGiao.Location = new System.Drawing.Point(712, 24);
+            this.txtNoiGiao.Location = new System.Drawing.Point(792, 24);
             this.txtNoiGiao.Name = "txtNoiGiao";
             this.txtNoiGiao.Size = new System.Drawing.Size(170, 20);
             // 
@@ -740,7 +749,7 @@ namespace CRMClient.Form.Delivery
             // 
             // txtTenNguoiNhan
             // 
-            this.txtTenNguoiNhan.Location = new System.Drawing.Point(447, 24);
+            this.txtTenNguoiNhan.Location = new System.Drawing.Point(540, 24);
             this.txtTenNguoiNhan.Name = "txtTenNguoiNhan";
             this.txtTenNguoiNhan.Size = new System.Drawing.Size(170, 20);
             // 
