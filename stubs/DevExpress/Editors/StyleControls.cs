@@ -169,15 +169,21 @@ namespace DevExpress.XtraEditors
         public bool ShowArrowButton { get; set; }
     }
 
-    /// <summary>A text label drawn with its Appearance; unless AutoSizeMode is None it sizes itself to its text.</summary>
+    /// <summary>A text label drawn with its Appearance; unless AutoSizeMode is None it sizes itself to its text.
+    /// A width given to it is the width its text took in the font it was laid out in: where this machine's font is
+    /// wider, the text is drawn up to 3/10 smaller to fit that width rather than running under the next editor.</summary>
     public partial class LabelControl
     {
         private LabelAutoSizeMode autoSizeMode;
+        private int givenWidth;
+        private bool fitting;
+        private Font condensed;
 
         public LabelControl()
         {
             SetStyle(ControlStyles.Selectable, false);
             TabStop = false;
+            givenWidth = 0; // the default size the base constructor sets is no width given to the label
         }
 
         public LabelAutoSizeMode AutoSizeMode
@@ -220,7 +226,22 @@ namespace DevExpress.XtraEditors
                 return;
             }
             Size size = TextRenderer.MeasureText(ShownText, TextFont);
-            Size = new Size(Math.Max(size.Width, 1), Math.Max(size.Height, 13));
+            condensed = null;
+            bool wider = givenWidth > 0 && TextRenderer.MeasureText(ShownText, TextFont, Size.Empty, TextFormatFlags.NoPadding).Width > givenWidth;
+            for (float points = TextFont.SizeInPoints - 0.25f; wider && condensed == null && points >= TextFont.SizeInPoints * 0.7f; points -= 0.25f)
+            {
+                Font smaller = new Font(TextFont.FontFamily, points, TextFont.Style, GraphicsUnit.Point);
+                if (TextRenderer.MeasureText(ShownText, smaller, Size.Empty, TextFormatFlags.NoPadding).Width <= givenWidth) condensed = smaller;
+            }
+            fitting = true;
+            Size = new Size(condensed != null ? givenWidth : Math.Max(size.Width, 1), Math.Max(size.Height, 13));
+            fitting = false;
+        }
+
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (!fitting && (specified & BoundsSpecified.Width) != 0) givenWidth = width;
+            base.SetBoundsCore(x, y, width, height, specified);
         }
 
         internal override void OnAppearanceChanged()
@@ -237,8 +258,9 @@ namespace DevExpress.XtraEditors
             flags |= options.HAlignment == HorzAlignment.Center ? TextFormatFlags.HorizontalCenter : options.HAlignment == HorzAlignment.Far ? TextFormatFlags.Right : TextFormatFlags.Left;
             flags |= options.VAlignment == VertAlignment.Top ? TextFormatFlags.Top : TextFormatFlags.VerticalCenter;
             if (options.WordWrap == WordWrap.Wrap || autoSizeMode == LabelAutoSizeMode.Vertical) flags |= TextFormatFlags.WordBreak;
+            if (condensed != null) flags |= TextFormatFlags.NoPadding;
             Color fore = Enabled ? ForeColor : SystemColors.GrayText;
-            TextRenderer.DrawText(e.Graphics, ShownText, TextFont, ClientRectangle, fore, flags);
+            TextRenderer.DrawText(e.Graphics, ShownText, condensed ?? TextFont, ClientRectangle, fore, flags);
             if (BorderStyle == BorderStyles.Simple) ControlPaint.DrawBorder(e.Graphics, ClientRectangle, SystemColors.ControlDark, ButtonBorderStyle.Solid);
         }
     }
