@@ -344,15 +344,28 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A text editor that shows a link; a click on it raises OpenLink and then opens the link unless a handler did.</summary>
+    /// <summary>A text editor that shows a link; a click on it raises OpenLink and then opens the link unless a handler did.
+    /// As a label does, a link wider in this machine's font than the editor's width is drawn up to 3/10 smaller to fit it.</summary>
     public partial class HyperLinkEdit
     {
+        private readonly Font linkFont;
+
         public HyperLinkEdit()
         {
             TextBox.ForeColor = Color.Blue;
-            TextBox.Font = new Font(TextBox.Font, FontStyle.Underline);
+            TextBox.Font = linkFont = new Font(TextBox.Font, FontStyle.Underline);
             TextBox.Cursor = Cursors.Hand;
             TextBox.Click += delegate { ShowLink(); };
+            TextBox.TextChanged += delegate { FitLink(); };
+            TextBox.SizeChanged += delegate { FitLink(); };
+        }
+
+        private void FitLink()
+        {
+            Font font = linkFont;
+            for (float points = linkFont.SizeInPoints - 0.25f; TextRenderer.MeasureText(TextBox.Text, font).Width > TextBox.ClientSize.Width && points >= linkFont.SizeInPoints * 0.7f; points -= 0.25f)
+                font = new Font(linkFont.FontFamily, points, linkFont.Style, GraphicsUnit.Point);
+            if (!font.Equals(TextBox.Font)) TextBox.Font = font;
         }
 
         public new RepositoryItemHyperLinkEdit Properties { get { return (RepositoryItemHyperLinkEdit)base.Properties; } }
