@@ -226,12 +226,14 @@ namespace DevExpress.XtraEditors
                 return;
             }
             Size size = TextRenderer.MeasureText(ShownText, TextFont);
+            condensed?.Dispose();
             condensed = null;
             bool wider = givenWidth > 0 && TextRenderer.MeasureText(ShownText, TextFont, Size.Empty, TextFormatFlags.NoPadding).Width > givenWidth;
             for (float points = TextFont.SizeInPoints - 0.25f; wider && condensed == null && points >= TextFont.SizeInPoints * 0.7f; points -= 0.25f)
             {
                 Font smaller = new Font(TextFont.FontFamily, points, TextFont.Style, GraphicsUnit.Point);
                 if (TextRenderer.MeasureText(ShownText, smaller, Size.Empty, TextFormatFlags.NoPadding).Width <= givenWidth) condensed = smaller;
+                else smaller.Dispose();
             }
             fitting = true;
             Size = new Size(condensed != null ? givenWidth : Math.Max(size.Width, 1), Math.Max(size.Height, 13));
