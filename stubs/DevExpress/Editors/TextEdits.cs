@@ -349,6 +349,7 @@ namespace DevExpress.XtraEditors
     public partial class HyperLinkEdit
     {
         private readonly Font linkFont;
+        private Font fitted;
 
         public HyperLinkEdit()
         {
@@ -364,8 +365,19 @@ namespace DevExpress.XtraEditors
         {
             Font font = linkFont;
             for (float points = linkFont.SizeInPoints - 0.25f; TextRenderer.MeasureText(TextBox.Text, font).Width > TextBox.ClientSize.Width && points >= linkFont.SizeInPoints * 0.7f; points -= 0.25f)
-                font = new Font(linkFont.FontFamily, points, linkFont.Style, GraphicsUnit.Point);
-            if (!font.Equals(TextBox.Font)) TextBox.Font = font;
+            {
+                Font smaller = new Font(linkFont.FontFamily, points, linkFont.Style, GraphicsUnit.Point);
+                if (font != linkFont) font.Dispose();
+                font = smaller;
+            }
+            if (font.Equals(TextBox.Font))
+            {
+                if (font != linkFont) font.Dispose();
+                return;
+            }
+            TextBox.Font = font;
+            fitted?.Dispose();
+            fitted = font == linkFont ? null : font;
         }
 
         public new RepositoryItemHyperLinkEdit Properties { get { return (RepositoryItemHyperLinkEdit)base.Properties; } }
