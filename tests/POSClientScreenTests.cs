@@ -591,6 +591,56 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TransferRequestLineFilledFromTheProductSearchTakesItsWarehouseFromTheStockListAndSaves()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
+            POS017 request = ribb.MdiChildren.OfType<POS017>().Single();
+            GridView lines = Field<GridView>(request, "grvSOItem");
+            // The product search finds the code and takes it; the stock list (POS044) takes the display warehouse SH001020; the
+            // question whether to delete a line is answered Yes.
+            string code = null;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POSClient.Form.FormCon.POS046)
+                {
+                    Field<Control>(dialog, "txtItemCode").Text = code;
+                    Call(dialog, "btnSearch_Click", dialog, EventArgs.Empty);
+                    Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+                }
+                else if (dialog is POSClient.Form.FormCon.POS044)
+                {
+                    Field<GridView>(dialog, "gridViewDSPH").FocusedRowHandle = 1;
+                    Call(dialog, "btnChon_Click", dialog, EventArgs.Empty);
+                }
+                else if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick();
+            });
+            // SP0002 is searched into the first line, which is then deleted; SP0001 into the line the search added; its Số lượng, Enter.
+            foreach (string item in new[] { "SP0002", "SP0001" })
+            {
+                code = item;
+                lines.FocusedRowHandle = lines.RowCount - 1;
+                lines.FocusedColumn = lines.Columns["U_ItemCode"];
+                Application.DoEvents();
+                lines.ShowEditor();
+                Call(request, "RepositoryItemButtonEditMaSP_ButtonPressed", lines.ActiveEditor, null);
+            }
+            lines.FocusedRowHandle = 0;
+            Call(request, "repositoryItemButtonEditDelete_ButtonClick", request, null);
+            lines.FocusedColumn = lines.Columns["U_Qutity"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            Call(request, "repositoryItemButtonEditQuatiy_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            timer.Stop();
+
+            Call(request, "btnLuu_Click", request, EventArgs.Empty);
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Tạo YCĐC thành công"));
+            Assert.Contains("<U_ItemCode>SP0001</U_ItemCode><U_ItemName>Dien thoai A10</U_ItemName><U_Qutity>1</U_Qutity><U_WhsEx>SH001020</U_WhsEx>",
+                (string)Server.LastCall("pos", "WCF_COMMON_InsertDetail_RequestTranfer_2")["a_XML"]);
+            Assert.Contains("<U_WhsRec>SH001010</U_WhsRec>", (string)Server.LastCall("pos", "WCF_COMMON_InsertDetail_RequestTranfer_2")["a_XML"]);
+        }
+
+        [Fact]
         public void VendorReturnOfASerialItemSavesWithItsSerial()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

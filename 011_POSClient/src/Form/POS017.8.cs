@@ -38,7 +38,7 @@ namespace POSClient.Form
             // Same rule as f_inserproduct_fromsearch_Whscode: one trailing blank row, added only
             // when the last row was filled.
             if (a_index == _gListDetailRequestTranfer.Count - 1)
-                _gListDetailRequestTranfer.Add(new DTO_Detail_RequestTranfer("", "", 1, 1, 0, DataUserLogin.s_ShopCode, DataUserLogin.s_ShopName, "", "", g_WhsCod, g_WhsName, "", "", 0, "", "", 'N', 0, "", DataUserLogin.s_CompanyCode, 0, "", 0, 0, 0, "N", 0, 0, 0));
+                _gListDetailRequestTranfer.Add(new DTO_Detail_RequestTranfer("", "", 1, 1, 0, DataUserLogin.s_ShopCode, DataUserLogin.s_ShopName, "", "", DataUserLogin.s_ShopCode + "010", g_WhsName, "", "", 0, "", "", 'N', 0, "", DataUserLogin.s_CompanyCode, 0, "", 0, 0, 0, "N", 0, 0, 0));
             gctlISOItem.DataSource = _gListDetailRequestTranfer;
 
             // Focus moves to row g_index, not a_index, and the quantity editor opens there.
