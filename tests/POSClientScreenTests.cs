@@ -659,6 +659,30 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void VendorReturnMadeWithTaoMoiAfterASavedOneTakesItsSerialAndSaves()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Each vendor picker takes its first vendor; a serial is typed into Thêm serial, then Enter, and the return saved: IMEI0002,
+            // then after Tạo mới IMEI0003.
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS052) Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty); });
+            Call(ribb, "mnGRPOReturn_ItemClick", ribb, null);
+            POS073 vendorReturn = ribb.MdiChildren.OfType<POS073>().Single();
+            foreach (string imei in new[] { "IMEI0002", "IMEI0003" })
+            {
+                if (imei == "IMEI0003") Call(vendorReturn, "btnNew_Click", vendorReturn, EventArgs.Empty);
+                Field<Control>(vendorReturn, "txtAddSerial").Text = imei;
+                Call(vendorReturn, "txtAddSerial_PreviewKeyDown", vendorReturn, new PreviewKeyDownEventArgs(Keys.Enter));
+                Call(vendorReturn, "btnSave_Click", vendorReturn, EventArgs.Empty);
+            }
+            timer.Stop();
+
+            Assert.Equal("8004", Field<Control>(vendorReturn, "txtGRPO").Text);
+            Assert.Equal(0, Server.LastCall("pos", "WCF_002_Insert_PODetail_GR_2")["a_LineNum"]);
+            Assert.Equal("IMEI0003", Server.LastCall("pos", "WCF_002_Insert_PODetail_GR_2")["a_Serial"]);
+            Assert.Equal("SH001-02", Server.LastCall("pos", "WCF_002_Insert_PODetail_GR_2")["a_LocationCode"]);
+        }
+
+        [Fact]
         public void RebateTransactionSavesWithTheAccountPickedInTheRebatePicker()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

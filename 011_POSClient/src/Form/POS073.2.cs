@@ -170,7 +170,7 @@ namespace POSClient.Form
             if (!string.IsNullOrEmpty(s_LocationCode) && s_LocationCode.Substring(0, 5).Equals(DataUserLogin.s_ShopCode) == false) return;
             // The entry row is removed here and appended again at the end, so exactly one entry
             // row remains.
-            List<DTO_ReturnGRPO> lload = g_ListReturnGRPO.Where(z => z.ItemName.Equals("")).ToList();
+            List<DTO_ReturnGRPO> lload = g_ListReturnGRPO.Where(z => string.IsNullOrEmpty(z.ItemName)).ToList();
             foreach (var item in lload)
             {
                 DTO_ReturnGRPO deleteItem = item;
