@@ -166,10 +166,6 @@ namespace CRMClient.Form.Admin
             // 
             // xtpDinhNghiaHuongDi
             // 
-            this.xtpDinhNghiaHuongDi.Controls.Add(this.picBuoc1);
-            this.xtpDinhNghiaHuongDi.Controls.Add(this.picBuoc2);
-            this.xtpDinhNghiaHuongDi.Controls.Add(this.picBuoc3);
-            this.xtpDinhNghiaHuongDi.Controls.Add(this.splitContainerControl2);
             this.xtpDinhNghiaHuongDi.Controls.Add(this.panel1);
             this.xtpDinhNghiaHuongDi.Name = "xtpDinhNghiaHuongDi";
             this.xtpDinhNghiaHuongDi.Size = new System.Drawing.Size(1176, 1084);
@@ -431,8 +427,6 @@ namespace CRMClient.Form.Admin
             // 
             // groupControl4
             // 
-            this.groupControl4.Controls.Add(this.btnQuayLai);
-            this.groupControl4.Controls.Add(this.btnNext);
             this.groupControl4.Controls.Add(this.slueTinhThanhPho);
             this.groupControl4.Controls.Add(this.gcTTBHHang);
             this.groupControl4.Controls.Add(this.checkCbeHinhThucBH);
@@ -560,13 +554,6 @@ namespace CRMClient.Form.Admin
             // 
             // splitContainerControl2
             // 
-            this.splitContainerControl2.Panel1.Controls.Add(this.gcHangNhomHang_Tab3);
-            this.splitContainerControl2.Panel1.Controls.Add(this.gcPhanCongPhuTrach);
-            this.splitContainerControl2.Panel1.Controls.Add(this.gridControl3);
-            this.splitContainerControl2.Panel1.Controls.Add(this.lblTTBHHang_Tab3);
-            this.splitContainerControl2.Panel1.Controls.Add(this.btnRefresh);
-            this.splitContainerControl2.Panel1.Controls.Add(this.lblsucceed);
-            this.splitContainerControl2.Panel1.Controls.Add(this.btnExcel);
             this.splitContainerControl2.Location = new System.Drawing.Point(8, 62);
             this.splitContainerControl2.Name = "splitContainerControl2";
             this.splitContainerControl2.Size = new System.Drawing.Size(1160, 962);
@@ -648,8 +635,8 @@ namespace CRMClient.Form.Admin
             // 
             // colTinhPhuTrach
             // 
-            this.colTinhPhuTrach.Caption = "Tỉnh phụ trách";
-            this.colTinhPhuTrach.FieldName = "TinhPhuTrach";
+            this.colTinhPhuTrach.Caption = "Tỉnh";
+            this.colTinhPhuTrach.FieldName = "Tinh_TP";
             this.colTinhPhuTrach.Name = "colTinhPhuTrach";
             this.colTinhPhuTrach.ColumnEdit = this.rep_lueTinhPhuTrach;
             this.colTinhPhuTrach.Visible = true;
@@ -662,7 +649,7 @@ namespace CRMClient.Form.Admin
             // colQuan
             // 
             this.colQuan.Caption = "Quận";
-            this.colQuan.FieldName = "Quan";
+            this.colQuan.FieldName = "Quan_Huyen";
             this.colQuan.Name = "colQuan";
             this.colQuan.ColumnEdit = this.rep_lueQuan;
             this.colQuan.Visible = true;
@@ -700,8 +687,8 @@ namespace CRMClient.Form.Admin
             // 
             // colNhomHangBH
             // 
-            this.colNhomHangBH.Caption = "Nhóm hàng BH";
-            this.colNhomHangBH.FieldName = "NhomHangBH";
+            this.colNhomHangBH.Caption = "Nhóm hàng bảo hành";
+            this.colNhomHangBH.FieldName = "NhomHangBH_Ma";
             this.colNhomHangBH.Name = "colNhomHangBH";
             this.colNhomHangBH.Visible = true;
             this.colNhomHangBH.VisibleIndex = 5;
@@ -713,7 +700,7 @@ namespace CRMClient.Form.Admin
             // colTTBHHang
             // 
             this.colTTBHHang.Caption = "TTBH hãng";
-            this.colTTBHHang.FieldName = "TTBHHang";
+            this.colTTBHHang.FieldName = "MaTTBHHang";
             this.colTTBHHang.Name = "colTTBHHang";
             this.colTTBHHang.ColumnEdit = this.rep_slueTTBHHang;
             this.colTTBHHang.Visible = true;
@@ -725,24 +712,12 @@ namespace CRMClient.Form.Admin
             // 
             // repositoryItemSearchLookUpEdit1View
             // 
-            this.repositoryItemSearchLookUpEdit1View.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.colTTBHFRT,
-            this.colDoUuTien,
-            this.colFromDate,
-            this.colToDate,
-            this.colHinhThucBG,
-            this.colUserID_NguoiTao,
-            this.colNguoiTao,
-            this.colNgayTao,
-            this.colUserID_NguoiCapNhat,
-            this.colNguoiCapNhat,
-            this.colNgayCapNhat});
             this.repositoryItemSearchLookUpEdit1View.Name = "repositoryItemSearchLookUpEdit1View";
             // 
             // colTTBHFRT
             // 
             this.colTTBHFRT.Caption = "TTBH SELLENO";
-            this.colTTBHFRT.FieldName = "TTBHFRT";
+            this.colTTBHFRT.FieldName = "MaTTBHFRT";
             this.colTTBHFRT.Name = "colTTBHFRT";
             this.colTTBHFRT.Visible = true;
             this.colTTBHFRT.VisibleIndex = 0;
@@ -766,7 +741,7 @@ namespace CRMClient.Form.Admin
             // colFromDate
             // 
             this.colFromDate.Caption = "Từ ngày";
-            this.colFromDate.FieldName = "FromDate";
+            this.colFromDate.FieldName = "TuNgay";
             this.colFromDate.Name = "colFromDate";
             this.colFromDate.Visible = true;
             this.colFromDate.VisibleIndex = 2;
@@ -778,7 +753,7 @@ namespace CRMClient.Form.Admin
             // colToDate
             // 
             this.colToDate.Caption = "Đến ngày";
-            this.colToDate.FieldName = "Todate";
+            this.colToDate.FieldName = "ToiNgay";
             this.colToDate.Name = "colToDate";
             this.colToDate.Visible = true;
             this.colToDate.VisibleIndex = 3;
@@ -798,7 +773,7 @@ namespace CRMClient.Form.Admin
             // colUserID_NguoiTao
             // 
             this.colUserID_NguoiTao.Caption = "Mã người tạo";
-            this.colUserID_NguoiTao.FieldName = "UserID_NguoiTao";
+            this.colUserID_NguoiTao.FieldName = "NguoiTao";
             this.colUserID_NguoiTao.Name = "colUserID_NguoiTao";
             this.colUserID_NguoiTao.Visible = true;
             this.colUserID_NguoiTao.VisibleIndex = 5;
@@ -806,7 +781,7 @@ namespace CRMClient.Form.Admin
             // colNguoiTao
             // 
             this.colNguoiTao.Caption = "Người tạo";
-            this.colNguoiTao.FieldName = "NguoiTao";
+            this.colNguoiTao.FieldName = "TenNguoiTao";
             this.colNguoiTao.Name = "colNguoiTao";
             this.colNguoiTao.Visible = true;
             this.colNguoiTao.VisibleIndex = 6;
@@ -826,7 +801,7 @@ namespace CRMClient.Form.Admin
             // colUserID_NguoiCapNhat
             // 
             this.colUserID_NguoiCapNhat.Caption = "Mã người cập nhật";
-            this.colUserID_NguoiCapNhat.FieldName = "UserID_NguoiCapNhat";
+            this.colUserID_NguoiCapNhat.FieldName = "NguoiCapNhat";
             this.colUserID_NguoiCapNhat.Name = "colUserID_NguoiCapNhat";
             this.colUserID_NguoiCapNhat.Visible = true;
             this.colUserID_NguoiCapNhat.VisibleIndex = 8;
@@ -834,7 +809,7 @@ namespace CRMClient.Form.Admin
             // colNguoiCapNhat
             // 
             this.colNguoiCapNhat.Caption = "Người cập nhật";
-            this.colNguoiCapNhat.FieldName = "NguoiCapNhat";
+            this.colNguoiCapNhat.FieldName = "TenNguoiCapNhat";
             this.colNguoiCapNhat.Name = "colNguoiCapNhat";
             this.colNguoiCapNhat.Visible = true;
             this.colNguoiCapNhat.VisibleIndex = 9;
@@ -996,14 +971,141 @@ namespace CRMClient.Form.Admin
             this.chkHienThiWeb.Location = new System.Drawing.Point(576, 26);
             this.ckeDoUuTien.Location = new System.Drawing.Point(734, 26);
             this.btnTaoMoi.Location = new System.Drawing.Point(892, 22);
-            this.btnQuayLai.Location = new System.Drawing.Point(536, 22);
-            this.btnNext.Location = new System.Drawing.Point(654, 22);
             this.dockPanel3_Container.Size = new System.Drawing.Size(1160, 88);
+            // The third step (Định nghĩa hướng đi): the centre it defines routes for and the step pictures on top; the centre's brand
+            // and group pairs in their group, Chọn opening the choice of provinces, shop kinds and warranty kinds for the pair; the
+            // three checks that set every routing row, Làm mới and Xuất Excel in a row under them; then the routing rows, each column
+            // bound to the field the code reads, captioned as MasterDinhNghiaHuongDi_UC captions its own (the split panel that held
+            // them, collapsed, and the empty third grid stay out).
+            this.groupControl5 = new DevExpress.XtraEditors.GroupControl();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn9 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn10 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn11 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn13 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn21 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn22 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn24 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn25 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.xtpDinhNghiaHuongDi.Controls.Add(new System.Windows.Forms.Label { Text = "TTBH hãng", Location = new System.Drawing.Point(8, 14), Size = new System.Drawing.Size(80, 20) });
+            this.lblTTBHHang_Tab3.Location = new System.Drawing.Point(92, 14);
+            this.lblTTBHHang_Tab3.Size = new System.Drawing.Size(700, 20);
+            this.xtpDinhNghiaHuongDi.Controls.Add(this.lblTTBHHang_Tab3);
+            // The steps' pictures and the wizard's Quay lại and Tiếp theo (Hoàn Thành on the last step) in a band above the tabs, so
+            // each step, this one too, has them in view (they sat in the first step's group, out of reach from the later ones).
+            this.panelBackground.Location = new System.Drawing.Point(8, 8);
+            this.panelBackground.Size = new System.Drawing.Size(1184, 44);
+            DevExpress.XtraEditors.PictureEdit[] l_Steps = { this.picBuoc1, this.picBuoc2, this.picBuoc3 };
+            System.Drawing.Image[] l_StepImages = { global::CRMClient.Properties.Resources.Green_Number1, global::CRMClient.Properties.Resources.Green_Number2, global::CRMClient.Properties.Resources.Green_Number3 };
+            for (int i = 0; i < l_Steps.Length; i++)
+            {
+                l_Steps[i].Image = l_StepImages[i];
+                l_Steps[i].Location = new System.Drawing.Point(8 + i * 44, 4);
+                l_Steps[i].Size = new System.Drawing.Size(36, 36);
+                this.panelBackground.Controls.Add(l_Steps[i]);
+            }
+            this.btnQuayLai.Location = new System.Drawing.Point(150, 8);
+            this.btnNext.Location = new System.Drawing.Point(268, 8);
+            this.panelBackground.Controls.Add(this.btnQuayLai);
+            this.panelBackground.Controls.Add(this.btnNext);
+            this.Controls.Add(this.panelBackground);
+            this.groupControl5.Text = "Hãng - Nhóm hàng";
+            this.groupControl5.Location = new System.Drawing.Point(8, 48);
+            this.groupControl5.Size = new System.Drawing.Size(1160, 236);
+            this.gcHangNhomHang_Tab3.Location = new System.Drawing.Point(8, 26);
+            this.gcHangNhomHang_Tab3.Size = new System.Drawing.Size(1144, 202);
+            this.groupControl5.Controls.Add(this.gcHangNhomHang_Tab3);
+            this.xtpDinhNghiaHuongDi.Controls.Add(this.groupControl5);
+            this.btnChon.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph) { Caption = "Chọn" });
+            this.btnChon.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            DevExpress.XtraGrid.Columns.GridColumn[] l_PairColumns = { this.gridColumn13, this.gridColumn1, this.gridColumn2, this.gridColumn3, this.gridColumn4, this.gridColumn9, this.gridColumn10, this.gridColumn11 };
+            string[] l_PairFields = { "Chon", "MaHang", "TenHang", "MaNhomHangCRM", "TenNhomHangCRM", "TenHinhThuc", "MaTTBHFRT", "TenTTBHFRT" };
+            string[] l_PairCaptions = { "Chọn", "Mã hãng", "Tên hãng", "Mã nhóm hàng CRM", "Tên nhóm hàng CRM", "Hình thức BH", "Mã TTBH SELLENO", "Tên TTBH SELLENO" };
+            int[] l_PairWidths = { 60, 70, 150, 130, 250, 200, 120, 200 };
+            for (int i = 0; i < l_PairColumns.Length; i++)
+            {
+                l_PairColumns[i].FieldName = l_PairFields[i];
+                l_PairColumns[i].Name = l_PairColumns[i] == this.gridColumn13 ? "colChon" : "colTab3" + l_PairFields[i];
+                l_PairColumns[i].Caption = l_PairCaptions[i];
+                l_PairColumns[i].Width = l_PairWidths[i];
+                l_PairColumns[i].Visible = true;
+                l_PairColumns[i].VisibleIndex = i;
+                l_PairColumns[i].OptionsColumn.ReadOnly = i > 0;
+            }
+            this.gridColumn13.ColumnEdit = this.btnChon;
+            this.gvHangNhomHang_Tab3.Columns.AddRange(l_PairColumns);
+            this.panel1.Location = new System.Drawing.Point(8, 292);
+            this.panel1.Size = new System.Drawing.Size(1160, 36);
+            this.btnRefresh.Location = new System.Drawing.Point(500, 4);
+            this.btnExcel.Location = new System.Drawing.Point(618, 4);
+            this.panel1.Controls.Add(this.btnRefresh);
+            this.panel1.Controls.Add(this.btnExcel);
+            this.gcPhanCongPhuTrach.Location = new System.Drawing.Point(8, 334);
+            this.gcPhanCongPhuTrach.Size = new System.Drawing.Size(1160, 460);
+            this.xtpDinhNghiaHuongDi.Controls.Add(this.gcPhanCongPhuTrach);
+            this.gcPhanCongPhuTrach.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.btnXoa_DinhNghiaHuongDi, this.rchkKhongDuocGiaoQuaPBH, this.rchkUuTienHTBG });
+            this.btnXoa_DinhNghiaHuongDi.Buttons.Add(new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Delete));
+            this.btnXoa_DinhNghiaHuongDi.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.gridColumn22.Caption = "Xóa";
+            this.gridColumn22.Name = "colXoaDinhNghia";
+            this.gridColumn22.ColumnEdit = this.btnXoa_DinhNghiaHuongDi;
+            this.gridColumn21.Caption = "Hình thức bảo hành";
+            this.gridColumn21.FieldName = "HinhThucBH";
+            this.gridColumn21.Name = "colHinhThucBH";
+            this.gridColumn21.ColumnEdit = this.rep_lueHTBH;
+            this.gridColumn24.Caption = "Không được giao qua PBH";
+            this.gridColumn24.FieldName = "KhongDuocGiaoSELLENO";
+            this.gridColumn24.Name = "colKhongDuocGiaoSELLENO";
+            this.gridColumn24.ColumnEdit = this.rchkKhongDuocGiaoQuaPBH;
+            this.gridColumn25.Caption = "Ưu tiên HTBG";
+            this.gridColumn25.FieldName = "UuTienHTBG";
+            this.gridColumn25.Name = "colUuTienHTBG";
+            this.gridColumn25.ColumnEdit = this.rchkUuTienHTBG;
+            this.colNhomHangBH.ColumnEdit = this.rep_lueNhomHang;
+            this.colTTBHFRT.ColumnEdit = this.rep_lueTTBHFRT;
+            this.colDoUuTien.ColumnEdit = this.rep_checkEdit;
+            this.colFromDate.ColumnEdit = this.rep_dateEdit;
+            this.colToDate.ColumnEdit = this.rep_dateEdit;
+            this.colHinhThucBG.ColumnEdit = this.rep_lueHTBG;
+            this.rep_dateEdit.DisplayFormat.FormatString = "dd/MM/yyyy";
+            this.rep_dateEdit.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            foreach (DevExpress.XtraGrid.Columns.GridColumn l_Date in new[] { this.colFromDate, this.colToDate })
+            {
+                l_Date.DisplayFormat.FormatString = "dd/MM/yyyy";
+                l_Date.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            }
+            foreach (DevExpress.XtraGrid.Columns.GridColumn l_Date in new[] { this.colNgayTao, this.colNgayCapNhat })
+            {
+                l_Date.DisplayFormat.FormatString = "dd/MM/yyyy HH:mm";
+                l_Date.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            }
+            this.gvPhanCongPhuTrach.Columns.Clear();
+            DevExpress.XtraGrid.Columns.GridColumn[] l_RouteColumns = { this.gridColumn22, this.colTinhPhuTrach, this.colQuan, this.colLoaiShop, this.colHang, this.colNhomHangBH, this.colTTBHFRT,
+                this.gridColumn21, this.colDoUuTien, this.gridColumn25, this.gridColumn24, this.colFromDate, this.colToDate, this.colHinhThucBG, this.colNguoiTao, this.colNgayTao,
+                this.colNguoiCapNhat, this.colNgayCapNhat, this.colID_Update, this.colTTBHHang, this.colUserID_NguoiTao, this.colUserID_NguoiCapNhat };
+            int[] l_RouteWidths = { 45, 120, 140, 90, 100, 170, 170, 150, 80, 95, 160, 100, 100, 140, 130, 130, 130, 130 };
+            for (int i = 0; i < l_RouteColumns.Length; i++)
+            {
+                // The rows' own keys (the routing row's ID, the maker centre and the staff codes) stay hidden, as in the sibling screen.
+                l_RouteColumns[i].Visible = i < l_RouteWidths.Length;
+                l_RouteColumns[i].VisibleIndex = i < l_RouteWidths.Length ? i : -1;
+                if (i < l_RouteWidths.Length) l_RouteColumns[i].Width = l_RouteWidths[i];
+            }
+            this.gvPhanCongPhuTrach.Columns.AddRange(l_RouteColumns);
+            foreach (DevExpress.XtraGrid.Views.Grid.GridView l_View in new[] { this.gvHangNhomHang_Tab3, this.gvPhanCongPhuTrach })
+            {
+                l_View.OptionsView.ColumnAutoWidth = false;
+                l_View.OptionsView.ShowGroupPanel = false;
+            }
+            this.xtpCacBuocDinhNghia.Location = new System.Drawing.Point(8, 56);
             this.Controls.Add(this.xtpCacBuocDinhNghia);
             this.Load += new System.EventHandler(this.frmTaoTTBH_DinhNghiaHuongDi_Load);
             this.AutoScroll = true;
             this.Name = "FrmTaoTtbhDinhNghiaHuongDi";
-            this.Size = new System.Drawing.Size(1200, 1228);
+            this.Size = new System.Drawing.Size(1200, 1276);
         }
     }
 }
