@@ -125,6 +125,14 @@ namespace CRMClient.Form.Admin
             // 
             // gvKetQua
             // 
+            // The imported IMEIs (the file's rows, the import's answer and the search's), under the fields
+            // WCF_Load_Import_Installed_Tool answers.
+            this.gvKetQua.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Chứng từ", FieldName = "ChungTu", Name = "colChungTu", Visible = true, VisibleIndex = 0, Width = 90 },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "IMEI", FieldName = "Imei", Name = "colImei", Visible = true, VisibleIndex = 1, Width = 150 },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Tên sản phẩm", FieldName = "TenSanPham", Name = "colTenSanPham", Visible = true, VisibleIndex = 2, Width = 260 },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Người import", FieldName = "NguoiImport", Name = "colNguoiImport", Visible = true, VisibleIndex = 3, Width = 200 },
+            new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Ngày import", FieldName = "NgayImport", Name = "colNgayImport", Visible = true, VisibleIndex = 4, Width = 110 }});
             this.gvKetQua.GridControl = this.gcKetQua;
             this.gvKetQua.Name = "gvKetQua";
             this.gvKetQua.OptionsBehavior.Editable = false;
