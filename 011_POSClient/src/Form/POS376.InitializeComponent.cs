@@ -890,7 +890,7 @@ namespace POSClient.Form
             this.gridView11.Name = "gridView11";
             this.gridView5.GridControl = this.gc_HopDongDuyet;
             this.gridView5.Name = "gridView5";
-            this.gcl_check_Duyet.FieldName = "gcl_check_Duyet";
+            this.gcl_check_Duyet.FieldName = "Check";
             this.gcl_check_Duyet.Caption = "Chọn";
             this.gcl_check_Duyet.Name = "gcl_check_Duyet";
             this.gcl_check_Duyet.Visible = true;
@@ -1422,6 +1422,51 @@ namespace POSClient.Form
             }
             this.gc_SanPham.Dock = System.Windows.Forms.DockStyle.Fill;
             this.xtraTabPage4.Controls.Add(this.gc_SanPham);
+            // The contracts found (sp_Xuly_HopDong_KinhDoanh_DuAn, @type 2) in the Duyệt and Theo dõi lists: their fields under
+            // Vietnamese captions, captioned as the contract's own fields and the products' list are; the Duyệt list with its
+            // Chọn check, the amount with its editor and the attachment as a link; the status code stays hidden.
+            string[] l_ContractFields = { "Docentry", "StatusName", "NgayTao", "LoaiDonHang", "KhachHang", "TenCty", "DoanhThu", "LaiGop", "LaiGopPercent", "Rebate", "GP", "GP_Percent",
+                "BankName", "Tk_Name", "Tk_Code", "BankMoney", "NguoiTao", "Next_step", "Thaydoi", "GhiChu", "File", "Status" };
+            string[] l_ContractCaptions = { "Số chứng từ", "Tình trạng", "Ngày tạo", "Loại đơn hàng", "Khách hàng", "Tên công ty", "Doanh thu", "Lãi gộp", "% lãi gộp", "Rebate", "GP", "% GP",
+                "Ngân hàng", "Tên tài khoản", "Số tài khoản", "Số tiền", "Người tạo", "Bước tiếp theo", "Thay đổi", "Ghi chú", "File đính kèm", "Mã tình trạng" };
+            DevExpress.XtraGrid.Columns.GridColumn[][] l_ContractColumns = {
+                new[] { this.gridColumn23, this.gridColumn24, this.gridColumn25, this.gridColumn26, this.gridColumn27, this.gridColumn28, this.gridColumn29, this.gridColumn30, this.gridColumn31,
+                    this.gridColumn32, this.gridColumn33, this.gridColumn34, this.gridColumn35, this.gridColumn36, this.gridColumn37, this.gridColumn72, this.gridColumn38, this.gridColumn39,
+                    this.gridColumn40, this.gridColumn63, this.gridColumn41, this.gridColumn71 },
+                new[] { this.gridColumn43, this.gridColumn44, this.gridColumn45, this.gridColumn46, this.gridColumn47, this.gridColumn48, this.gridColumn49, this.gridColumn50, this.gridColumn51,
+                    this.gridColumn52, this.gridColumn53, this.gridColumn54, this.gridColumn55, this.gridColumn56, this.gridColumn57, this.gridColumn58, this.gridColumn59, this.gridColumn60,
+                    this.gridColumn61, this.gridColumn73, this.gridColumn42, this.gridColumn74 } };
+            DevExpress.XtraGrid.Views.Grid.GridView[] l_ContractViews = { this.gv_HopDongDuyet, this.gv_TimKiem };
+            this.gcl_check_Duyet.Width = 50;
+            this.gv_HopDongDuyet.Columns.Add(this.gcl_check_Duyet);
+            for (int v = 0; v < l_ContractViews.Length; v++)
+            {
+                for (int i = 0; i < l_ContractFields.Length; i++)
+                {
+                    DevExpress.XtraGrid.Columns.GridColumn l_Column = l_ContractColumns[v][i];
+                    l_Column.FieldName = l_ContractFields[i];
+                    l_Column.Caption = l_ContractCaptions[i];
+                    l_Column.Visible = l_ContractFields[i] != "Status";
+                    l_Column.OptionsColumn.ReadOnly = true;
+                    l_Column.Width = l_ContractFields[i] == "KhachHang" || l_ContractFields[i] == "TenCty" || l_ContractFields[i] == "GhiChu" ? 180
+                        : System.Math.Max(70, System.Windows.Forms.TextRenderer.MeasureText(l_Column.Caption, System.Drawing.SystemFonts.DefaultFont).Width + 24);
+                    if (l_ContractFields[i] == "BankMoney")
+                    {
+                        l_Column.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                        l_Column.DisplayFormat.FormatString = "n0";
+                    }
+                    if (l_ContractFields[i] == "NgayTao")
+                    {
+                        l_Column.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+                        l_Column.DisplayFormat.FormatString = "dd/MM/yyyy";
+                    }
+                    l_ContractViews[v].Columns.Add(l_Column);
+                }
+                l_ContractViews[v].OptionsView.ColumnAutoWidth = false;
+            }
+            this.rn_Money.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.rn_Money.DisplayFormat.FormatString = "n0";
+            this.gv_TimKiem.OptionsBehavior.Editable = false;
             this.btn_ImportImei.Location = new System.Drawing.Point(8, 6);
             this.btn_ImportImei.Size = new System.Drawing.Size(132, 26);
             this.btn_TaiTempLate.Location = new System.Drawing.Point(148, 6);
