@@ -221,6 +221,20 @@ namespace POSClient.Form
             this.gc_Result_TimKiem.Size = new System.Drawing.Size(980, 220);
             this.gv_Result_TimKiem.GridControl = this.gc_Result_TimKiem;
             this.gv_Result_TimKiem.Name = "gv_Result_TimKiem";
+            // The allocation slips found (sp_Rebate_Theodoi, @Type 13): the slip's number the code opens it by, its programme, PM,
+            // supplier, amount, dates and progress, read-only (Chi tiết or a double click opens the focused one).
+            this.gv_Result_TimKiem.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Số phiếu", FieldName = "Docentry", Visible = true, Width = 90 },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Mã chương trình", FieldName = "Machuongtrinh", Visible = true, Width = 120 },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Tên chương trình", FieldName = "Tenchuongtrinh", Visible = true, Width = 220 },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "PM phụ trách", FieldName = "PM", Visible = true, Width = 100 },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Nhà cung cấp", FieldName = "NCC", Visible = true, Width = 110 },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Số tiền", FieldName = "Sotien", Visible = true, Width = 110, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.Numeric, FormatString = "n0" } },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Từ ngày", FieldName = "TuNgay", Visible = true, Width = 90, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "dd/MM/yyyy" } },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Đến ngày", FieldName = "DenNgay", Visible = true, Width = 90, DisplayFormat = { FormatType = DevExpress.Utils.FormatType.DateTime, FormatString = "dd/MM/yyyy" } },
+                new DevExpress.XtraGrid.Columns.GridColumn { Caption = "Trạng thái", FieldName = "Trangthai", Visible = true, Width = 120 } });
+            this.gv_Result_TimKiem.OptionsBehavior.Editable = false;
+            this.gv_Result_TimKiem.OptionsView.ColumnAutoWidth = false;
             this.btn_add_dieukien.Name = "btn_add_dieukien";
             this.btn_delete_dieukien.Name = "btn_delete_dieukien";
             this.rn_AddRebate.Name = "rn_AddRebate";
