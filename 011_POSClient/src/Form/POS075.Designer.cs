@@ -120,6 +120,13 @@ namespace POSClient.Form
             // 
             // gvResult
             // 
+            // The stock found, captioned as POS042's stock search captions the same fields.
+            string[] l_Fields = { "ItemCode", "ItemName", "Serial", "Inventory", "QtyAvailable", "Qty_Order", "PreOrder", "LocationCode", "WhscodeName", "CreatedDate" };
+            string[] l_Captions = { "Mã sản phẩm", "Tên sản phẩm", "Serial/Barcode", "SL tồn", "SL có thể bán", "SL Book", "SL đặt cọc", "Mã kho", "Tên kho", "Ngày Nhập" };
+            int[] l_Widths = { 121, 200, 120, 60, 90, 65, 75, 90, 171, 129 };
+            for (int i = 0; i < l_Fields.Length; i++)
+                this.gvResult.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = l_Fields[i], Name = "col" + l_Fields[i], Caption = l_Captions[i], Width = l_Widths[i], Visible = true, VisibleIndex = i });
+            this.gvResult.OptionsView.ColumnAutoWidth = false;
             this.gvResult.GridControl = this.gcResult;
             this.gvResult.Name = "gvResult";
             this.gvResult.OptionsBehavior.Editable = false;
