@@ -445,6 +445,7 @@ namespace POSClient.Form
             this.gcDetail.Size = new System.Drawing.Size(980, 220);
             this.gvDetail.GridControl = this.gcDetail;
             this.gvDetail.Name = "gvDetail";
+            this.gvDetail.ViewCaption = "Yêu cầu điều chuyển";
             this.gvDetail.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.cCheck, this.cNumSO, this.cNuBill, this.cSoYCDC, this.cNgayTaoYCDC, this.cSoPhieuXuat, this.cShopXuat, this.cKhoXuat, this.cShopNhan, this.cKhoNhan, this.cGhiChu });
             this.gvShopList.GridControl = this.gcDetail;
             this.gvShopList.Name = "gvShopList";
@@ -557,7 +558,7 @@ namespace POSClient.Form
             this.gvTrongLuongDuKien.GridControl = this.gcTrongLuongDuKien;
             this.gvTrongLuongDuKien.Name = "gvTrongLuongDuKien";
             this.gvTrongLuongDuKien.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.cTLDKSoYCDC, this.cTLDKItemCode, this.cTLDKTrongLuong1, this.cTLDKItemWeight, this.cTLDKSLXuat });
-            this.cTLDKSoYCDC.FieldName = "cTLDKSoYCDC";
+            this.cTLDKSoYCDC.FieldName = "SoYCDC";
             this.cTLDKSoYCDC.Caption = "Số YCĐC";
             this.cTLDKSoYCDC.Name = "cTLDKSoYCDC";
             this.cTLDKSoYCDC.Visible = true;
@@ -565,11 +566,10 @@ namespace POSClient.Form
             this.cTLDKItemCode.Caption = "Mã SP";
             this.cTLDKItemCode.Name = "cTLDKItemCode";
             this.cTLDKItemCode.Visible = true;
-            this.cTLDKTrongLuong1.FieldName = "cTLDKTrongLuong1";
-            this.cTLDKTrongLuong1.Caption = "cTLDKTrongLuong1";
+            this.cTLDKTrongLuong1.FieldName = "TrongLuong";
+            this.cTLDKTrongLuong1.Caption = "Trọng lượng dự kiến";
             this.cTLDKTrongLuong1.Name = "cTLDKTrongLuong1";
             this.cTLDKTrongLuong1.Visible = true;
-            this.cTLDKTrongLuong1.ColumnEdit = this.repositoryItemCheckEdit2;
             this.repositoryItemCheckEdit2.Name = "repositoryItemCheckEdit2";
             this.repositoryItemButtonEdit1.Name = "repositoryItemButtonEdit1";
             this.cTLDKItemWeight.FieldName = "cTLDKItemWeight";
