@@ -190,12 +190,16 @@ namespace CRMClient.Form.Report
             // 
             this.dtpDenNgay.Location = new System.Drawing.Point(680, 54);
             this.dtpDenNgay.Name = "dtpDenNgay";
+            this.dtpDenNgay.CustomFormat = "dd/MM/yyyy";
+            this.dtpDenNgay.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpDenNgay.Size = new System.Drawing.Size(170, 20);
             // 
             // dtpTuNgay
             // 
             this.dtpTuNgay.Location = new System.Drawing.Point(396, 54);
             this.dtpTuNgay.Name = "dtpTuNgay";
+            this.dtpTuNgay.CustomFormat = "dd/MM/yyyy";
+            this.dtpTuNgay.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpTuNgay.Size = new System.Drawing.Size(170, 20);
             // 
             // cboTrangThaiTong
