@@ -221,7 +221,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (IsShown)
             {
                 DataGridView.HitTestInfo hit = GridControl.Presenter.Table.HitTest(point.X, point.Y);
-                if (hit.RowIndex >= 0) info.RowHandle = hit.RowIndex;
+                info.RowHandle = GridControl.Presenter.RowHandle(hit.RowIndex);
                 List<GridColumn> shown = Columns.Shown();
                 if (hit.ColumnIndex >= 0 && hit.ColumnIndex < shown.Count) info.Column = shown[hit.ColumnIndex];
             }
@@ -405,12 +405,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject Row { get; private set; }
     }
 
-    /// <summary>What a grid view shows (headers, indicator, column widths; the rest is accepted).</summary>
+    /// <summary>What a grid view shows (headers, indicator, column widths, the new-item row; the rest is accepted).</summary>
     public class GridOptionsView
     {
         public GridOptionsView()
         {
             ShowGroupPanel = ColumnAutoWidth = ShowIndicator = ShowColumnHeaders = ShowDetailButtons = ShowHorzLines = true;
+            NewItemRowPosition = NewItemRowPosition.None;
         }
 
         public bool ShowGroupPanel { get; set; }

@@ -109,12 +109,12 @@ namespace DevExpress.XtraGrid
         private void OnMasterRowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
             GridView master = MainView as GridView;
-            if (master == null || !Presenter.Table.RowHeadersVisible || !master.OptionsView.ShowDetailButtons || !master.HasDetail(e.RowIndex)) return;
+            if (master == null || !Presenter.Table.RowHeadersVisible || !master.OptionsView.ShowDetailButtons || !master.HasDetail(Presenter.RowHandle(e.RowIndex))) return;
             Rectangle box = new Rectangle(e.RowBounds.Left + 3, e.RowBounds.Top + (e.RowBounds.Height - 9) / 2, 8, 8);
             e.Graphics.FillRectangle(SystemBrushes.Window, box);
             e.Graphics.DrawRectangle(SystemPens.ControlDarkDark, box);
             e.Graphics.DrawLine(SystemPens.ControlText, box.Left + 2, box.Top + 4, box.Right - 2, box.Top + 4);
-            if (!master.GetMasterRowExpanded(e.RowIndex)) e.Graphics.DrawLine(SystemPens.ControlText, box.Left + 4, box.Top + 2, box.Left + 4, box.Bottom - 2);
+            if (!master.GetMasterRowExpanded(Presenter.RowHandle(e.RowIndex))) e.Graphics.DrawLine(SystemPens.ControlText, box.Left + 4, box.Top + 2, box.Left + 4, box.Bottom - 2);
         }
 
         /// <summary>A press on a master row's indicator expands or collapses the row.</summary>
@@ -122,8 +122,8 @@ namespace DevExpress.XtraGrid
         {
             GridView master = MainView as GridView;
             DataGridView.HitTestInfo hit = Presenter.Table.HitTest(e.X, e.Y);
-            if (master != null && e.Button == MouseButtons.Left && hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0)
-                master.SetMasterRowExpanded(hit.RowIndex, !master.GetMasterRowExpanded(hit.RowIndex));
+            if (master != null && e.Button == MouseButtons.Left && hit.Type == DataGridViewHitTestType.RowHeader && Presenter.RowHandle(hit.RowIndex) >= 0)
+                master.SetMasterRowExpanded(Presenter.RowHandle(hit.RowIndex), !master.GetMasterRowExpanded(Presenter.RowHandle(hit.RowIndex)));
         }
 
         /// <summary>Shows a detail view in its own grid, under a caption naming its master row, in the detail area below the master rows (kept in row order).</summary>

@@ -27,6 +27,9 @@ namespace DevExpress.XtraGrid
         private GridColumn editColumn;
         private object editOriginal;
         private object editItem;   // the row the editor opened on: a value is not stored into another row that took its place
+        private object added;      // the row the open editor added from the new-item row: dropped again when nothing was stored in it
+        private int newRow = -1;   // the table row of a grid view's new-item row (an empty row at its top or bottom), -1 for none
+        private bool top;          // the new-item row is the table's first row, so the view's rows follow it
 
         internal GridPresenter(GridControl grid)
         {
@@ -136,8 +139,12 @@ namespace DevExpress.XtraGrid
 
         internal void RefreshRow(int rowHandle)
         {
-            if (!posted && rowHandle >= 0 && rowHandle < table.RowCount) table.InvalidateRow(rowHandle);
+            if (!posted && rowHandle >= 0 && TableRow(rowHandle) < table.RowCount) table.InvalidateRow(TableRow(rowHandle));
         }
+
+        /// <summary>The row handle a table row shows (none for the new-item row), and the table row of a row handle.</summary>
+        internal int RowHandle(int row) { return row < 0 || row == newRow ? GridControl.InvalidRowHandle : top ? row - 1 : row; }
+        private int TableRow(int rowHandle) { return top && rowHandle >= 0 ? rowHandle + 1 : rowHandle; }
 
         internal void ShowFocus() { if (!posted) ApplyFocus(); }
 
@@ -167,7 +174,7 @@ namespace DevExpress.XtraGrid
         {
             ColumnView view = View;
             if (view == null || editing || table.CurrentCell == null) return false;
-            int row = table.CurrentCell.RowIndex, column = table.CurrentCell.ColumnIndex;
+            int column = table.CurrentCell.ColumnIndex;
             GridColumn c = ColumnAt(column);
             if (c == null) return false;
             view.FocusedColumn = c;   // the cell the grid made current on binding has focused no column yet
@@ -176,6 +183,17 @@ namespace DevExpress.XtraGrid
             bool editable = Editable(view, c);
             // A read-only column still opens a button editor, read-only, so its buttons can be pressed.
             if (!editable && !(c.ColumnEdit is RepositoryItemButtonEdit)) return false;
+            if (table.CurrentCell.RowIndex == newRow)
+            {
+                // Editing the new-item row adds a row to the data source (focused, where the view shows it) and edits that row.
+                if (!editable) return false;
+                int count = view.RowCount;
+                GridView.AddNewRow();
+                if (view.RowCount == count) return false;
+                added = RowKey(view.RowObject(view.FocusedRowHandle));
+                Sync();
+            }
+            int row = RowHandle(table.CurrentCell.RowIndex);
             editor = EditorFor(c, GridView != null ? GridView.CellEdit(row, c) : c.ColumnEdit);
             editRow = row;
             editColumn = c;
@@ -190,7 +208,7 @@ namespace DevExpress.XtraGrid
             editing = true;
             view.RaiseShownEditor();
             if (IsCheck(c)) return true;
-            control.Bounds = table.GetCellDisplayRectangle(column, row, false);
+            control.Bounds = table.GetCellDisplayRectangle(column, table.CurrentCell.RowIndex, false);
             control.Visible = true;
             control.BringToFront();
             control.PerformLayout();
@@ -271,6 +289,8 @@ namespace DevExpress.XtraGrid
             ColumnView view = View;
             if (view == null) return;
             if (store) Store(control.EditValue);
+            if (added != null && Equals(RowKey(view.RowObject(editRow)), added)) GridView.DeleteRow(editRow);
+            added = null;
             view.RaiseHiddenEditor();
             if (hadFocus) table.Focus();
         }
@@ -290,6 +310,7 @@ namespace DevExpress.XtraGrid
             GridView gridView = view as GridView;
             if (gridView != null && !gridView.RaiseValidatingEditor(editColumn, ref value)) return false;
             rowEdited = true;
+            added = null;
             view.SetValueFromEditor(editRow, editColumn, value);
             return true;
         }
@@ -305,7 +326,7 @@ namespace DevExpress.XtraGrid
 
         private void OnEditorKeyDown(object sender, KeyEventArgs e)
         {
-            int row = editRow;
+            int row = TableRow(editRow);
             switch (e.KeyCode)
             {
                 case Keys.Enter: case Keys.Tab: CommitEditor(); break;
@@ -334,12 +355,17 @@ namespace DevExpress.XtraGrid
             posted = false;
             if (grid.IsDisposed) return;
             ColumnView view = View;
-            if (columnsDirty || (editing && (view == null || view.RowCount != table.RowCount))) CloseEditor(false);
+            GridView gridView = GridView;
+            bool newItem = gridView != null && gridView.OptionsView.NewItemRowPosition != NewItemRowPosition.None;
+            if (columnsDirty || (editing && (view == null || view.RowCount + (newItem ? 1 : 0) != table.RowCount))) CloseEditor(false);
             syncing = true;
             try
             {
                 if (columnsDirty) BuildColumns(view);
                 int rows = view != null && table.ColumnCount > 0 ? view.RowCount : 0;
+                top = newItem && gridView.OptionsView.NewItemRowPosition == NewItemRowPosition.Top;
+                newRow = newItem && table.ColumnCount > 0 ? (top ? 0 : rows) : -1;
+                if (newRow >= 0) rows++;
                 if (table.RowCount != rows) table.RowCount = rows;
                 table.Invalidate();
                 if (footer != null) footer.Invalidate();
@@ -414,7 +440,7 @@ namespace DevExpress.XtraGrid
             syncing = true;
             try
             {
-                int row = view.FocusedRowHandle;
+                int row = TableRow(view.FocusedRowHandle);
                 if (row >= 0 && row < table.RowCount)
                 {
                     int column = view.FocusedColumn != null ? shown.IndexOf(view.FocusedColumn) : -1;
@@ -426,7 +452,7 @@ namespace DevExpress.XtraGrid
                     }
                 }
                 table.ClearSelection();
-                foreach (int h in view.Selected) if (h >= 0 && h < table.RowCount) table.Rows[h].Selected = true;
+                foreach (int h in view.Selected) if (h >= 0 && TableRow(h) < table.RowCount) table.Rows[TableRow(h)].Selected = true;
             }
             catch (InvalidOperationException) { }
             finally { syncing = false; }
@@ -534,14 +560,15 @@ namespace DevExpress.XtraGrid
         {
             ColumnView view = View;
             GridColumn c = ColumnAt(e.ColumnIndex);
-            if (view == null || c == null || e.RowIndex >= view.RowCount) return;
+            int row = RowHandle(e.RowIndex);
+            if (view == null || c == null || row < 0 || row >= view.RowCount) return;
             if (IsCheck(c))
             {
-                object v = view.GetRowCellValue(e.RowIndex, c);
+                object v = view.GetRowCellValue(row, c);
                 RepositoryItemCheckEdit item = c.ColumnEdit as RepositoryItemCheckEdit;
                 e.Value = item != null ? item.GetCheckState(v) == CheckState.Checked : v is bool && (bool)v;
             }
-            else e.Value = view.DisplayText(e.RowIndex, c);
+            else e.Value = view.DisplayText(row, c);
         }
 
         /// <summary>
@@ -577,7 +604,7 @@ namespace DevExpress.XtraGrid
                 if (ShowEditor(null) && !PressButtonUnderMouse()) OpenListUnderMouse();
             }
             else if (c != null && onFocused) ShowEditor(null);
-            if (GridView != null) GridView.RaiseRowClicks(e.RowIndex, c);
+            if (GridView != null) GridView.RaiseRowClicks(RowHandle(e.RowIndex), c);
         }
 
         private void OnCurrentCellChanged(object sender, EventArgs e)
@@ -586,7 +613,7 @@ namespace DevExpress.XtraGrid
             if (syncing || view == null || table.CurrentCell == null) return;
             CommitEditor();
             movedByMouse = Control.MouseButtons != MouseButtons.None;
-            view.SetFocus(table.CurrentCell.RowIndex, false);
+            view.SetFocus(RowHandle(table.CurrentCell.RowIndex), false);
             GridColumn c = ColumnAt(table.CurrentCell.ColumnIndex);
             if (c != null) view.FocusedColumn = c;
         }
@@ -596,15 +623,15 @@ namespace DevExpress.XtraGrid
             ColumnView view = View;
             if (syncing || view == null) return;
             view.Selected.Clear();
-            foreach (DataGridViewRow r in table.SelectedRows) view.Selected.Add(r.Index);
-            foreach (DataGridViewCell cell in table.SelectedCells) view.Selected.Add(cell.RowIndex);
+            foreach (DataGridViewRow r in table.SelectedRows) if (RowHandle(r.Index) >= 0) view.Selected.Add(RowHandle(r.Index));
+            foreach (DataGridViewCell cell in table.SelectedCells) if (RowHandle(cell.RowIndex) >= 0) view.Selected.Add(RowHandle(cell.RowIndex));
         }
 
         private void OnRowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
-            if (syncing || !rowEdited || View == null) return;
+            if (syncing || !rowEdited || View == null || RowHandle(e.RowIndex) < 0) return;
             rowEdited = false;
-            View.RaiseValidateRow(e.RowIndex);
+            View.RaiseValidateRow(RowHandle(e.RowIndex));
         }
 
         private void OnCellErrorTextNeeded(object sender, DataGridViewCellErrorTextNeededEventArgs e)
@@ -612,14 +639,15 @@ namespace DevExpress.XtraGrid
             ColumnView view = View;
             GridColumn c = ColumnAt(e.ColumnIndex);
             string text;
-            if (view != null && c != null && e.RowIndex == view.FocusedRowHandle && view.ColumnErrors.TryGetValue(c, out text)) e.ErrorText = text;
+            if (view != null && c != null && RowHandle(e.RowIndex) == view.FocusedRowHandle && view.ColumnErrors.TryGetValue(c, out text)) e.ErrorText = text;
         }
 
         /// <summary>The row and cell style events and the format conditions colour the cell.</summary>
         private void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             GridColumn c = ColumnAt(e.ColumnIndex);
-            if (GridView != null && c != null && e.RowIndex >= 0 && e.RowIndex < GridView.RowCount) GridView.StyleCell(e.RowIndex, c, e.CellStyle);
+            int row = RowHandle(e.RowIndex);
+            if (GridView != null && c != null && row >= 0 && row < GridView.RowCount) GridView.StyleCell(row, c, e.CellStyle);
         }
     }
 }
