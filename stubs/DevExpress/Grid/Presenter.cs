@@ -51,6 +51,7 @@ namespace DevExpress.XtraGrid
             grid.Controls.Add(table);
             table.CellValueNeeded += OnCellValueNeeded;
             table.CellClick += OnCellClick;
+            table.CellBeginEdit += (s, e) => e.Cancel = true;   // Mono begins an edit on a click on the current cell: the column's editor does the editing
             table.Scroll += (s, e) => CommitEditor();
             table.CurrentCellChanged += OnCurrentCellChanged;
             table.SelectionChanged += OnSelectionChanged;
