@@ -73,7 +73,6 @@ namespace DevExpress.XtraGrid.Views.Base
         private PropertyDescriptorCollection properties = new PropertyDescriptorCollection(null);
         private int[] order;
         private bool orderDirty;
-        private bool autoColumns;
         private int focused = GridControl.InvalidRowHandle;
         private readonly GridColumnCollection columns;
         private readonly GridColumnSortInfoCollection sortInfo;
@@ -151,21 +150,11 @@ namespace DevExpress.XtraGrid.Views.Base
             return items != null ? new ArrayList(new List<object>(System.Linq.Enumerable.Cast<object>(items))) : new ArrayList { source };
         }
 
-        /// <summary>Creates a shown column per field when the view has none, or had only such columns for another source.</summary>
+        /// <summary>Creates a shown column per field when the view has none; a view's columns stay when its source changes.</summary>
         private void PopulateIfEmpty()
         {
-            List<GridColumn> bound = new List<GridColumn>();
-            foreach (GridColumn c in columns) if (!c.IsUnbound) bound.Add(c);
-            if (bound.Count > 0 && !autoColumns) return;
-            if (bound.Count > 0)
-            {
-                bool same = bound.Count == properties.Count;
-                for (int i = 0; same && i < properties.Count; i++) same = bound[i].FieldName == properties[i].Name;
-                if (same) return;
-                foreach (GridColumn c in bound) columns.Remove(c);
-            }
+            foreach (GridColumn c in columns) if (!c.IsUnbound) return;
             foreach (PropertyDescriptor p in properties) columns.AddField(p.Name);
-            autoColumns = properties.Count > 0;
         }
 
         private void OnListChanged(object sender, ListChangedEventArgs e)
