@@ -56,11 +56,11 @@ namespace DevExpress.Utils
         /// <summary>Whether a font was set and is to be used.</summary>
         internal bool HasFont { get { return font != null && Options.UseFont; } }
 
-        /// <summary>Gives a control the font and colours this appearance sets.</summary>
-        internal void ApplyTo(Control control)
+        /// <summary>Gives a control the font and colours this appearance sets (the fore colour where asked).</summary>
+        internal void ApplyTo(Control control, bool foreColor = true)
         {
             if (HasFont) control.Font = Font;
-            if (Options.UseForeColor && !ForeColor.IsEmpty) control.ForeColor = ForeColor;
+            if (foreColor && Options.UseForeColor && !ForeColor.IsEmpty) control.ForeColor = ForeColor;
             if (Options.UseBackColor && !BackColor.IsEmpty && (BackColor.A == 255 || !(control is Form))) TrySetBackColor(control, BackColor);
         }
 
@@ -70,10 +70,10 @@ namespace DevExpress.Utils
             catch (ArgumentException) { }
         }
 
-        /// <summary>Applies this appearance to a control now and whenever it changes.</summary>
+        /// <summary>Applies this appearance to a container whenever it changes, but for its fore colour, which WinForms would hand to every child without one of its own: the controls placed in a group keep their own colours.</summary>
         internal AppearanceObject AttachTo(Control control)
         {
-            Changed += delegate { ApplyTo(control); control.Invalidate(); };
+            Changed += delegate { ApplyTo(control, false); control.Invalidate(); };
             return this;
         }
 
