@@ -25,6 +25,13 @@ namespace DevExpress.XtraEditors
         /// <summary>Whether the title bar shows the close button.</summary>
         public bool CloseBox { get; set; } = true;
 
+        /// <summary>The combo boxes on the form show their whole text (see ComboText) once its Load handlers have run.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            ComboText.FitAll(this);
+        }
+
         /// <summary>A dialog the code ends with Dispose gives its owner back, and the forms Mono's ShowDialog disabled (it enables them again only on FormClosed).</summary>
         protected override void Dispose(bool disposing)
         {
@@ -47,6 +54,12 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject Appearance { get { return appearance ?? (appearance = new AppearanceObject().AttachTo(this)); } }
         public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            ComboText.FitAll(this);
+        }
     }
 
     /// <summary>A container that scrolls its children.</summary>

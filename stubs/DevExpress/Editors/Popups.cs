@@ -1,10 +1,11 @@
-// Stand-in for DevExpress XtraEditors (no registry serves it): the drop-down editors (lookups, combo boxes, date, calculator, checked combo and popup container editors).
+// Stand-in for DevExpress XtraEditors (no registry serves it): the drop-down editors (lookups, combo boxes, date, calculator, checked combo and popup container editors), and Mono's combo boxes fitted to show their whole text.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Win;
@@ -282,7 +283,58 @@ namespace DevExpress.XtraEditors
 
         public static ComboBox CreateCombo()
         {
-            return new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, FlatStyle = FlatStyle.Flat, IntegralHeight = true, MaxDropDownItems = 12 };
+            return ComboText.Fit(new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, FlatStyle = FlatStyle.Flat, IntegralHeight = true, MaxDropDownItems = 12 });
+        }
+    }
+
+    /// <summary>
+    /// Mono draws a combo box's text in a box of one font height, lower than this machine's font needs (the lowest pixels are lost),
+    /// and a disabled list's text pale on white. A fitted combo box draws its items itself, the whole line, a disabled one grey on the
+    /// read-only back colour, and its text box (Mono holds a one-line box to one font height) takes the height inside its border,
+    /// one line without wrapping or Enter. The editors fit their own; a form or user control fits the plain ones on it when it loads.
+    /// </summary>
+    internal static class ComboText
+    {
+        private static readonly FieldInfo TextBoxField = typeof(ComboBox).GetField("textbox_ctrl", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        internal static ComboBox Fit(ComboBox combo)
+        {
+            if (combo.DrawMode != DrawMode.Normal) return combo;   // fitted already, or drawn by its own code
+            combo.DrawMode = DrawMode.OwnerDrawFixed;
+            combo.DrawItem += DrawItem;
+            combo.DropDownStyleChanged += delegate { FitTextBox(combo); };
+            FitTextBox(combo);
+            return combo;
+        }
+
+        internal static void FitAll(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child is ComboBox) Fit((ComboBox)child);
+                else FitAll(child);
+            }
+        }
+
+        private static void FitTextBox(ComboBox combo)
+        {
+            TextBox box = TextBoxField != null ? TextBoxField.GetValue(combo) as TextBox : null;
+            if (box == null || box.Multiline) return;
+            box.Multiline = true;
+            box.WordWrap = false;
+            box.KeyPress += (s, e) => e.Handled |= e.KeyChar == '\r' || e.KeyChar == '\n';
+            box.Height = combo.ClientSize.Height - 2 * box.Top;
+        }
+
+        private static void DrawItem(object sender, DrawItemEventArgs e)
+        {
+            ComboBox combo = (ComboBox)sender;
+            bool disabled = !combo.Enabled && (e.State & DrawItemState.ComboBoxEdit) != 0;
+            if (disabled) e.Graphics.FillRectangle(SystemBrushes.Control, e.Bounds);
+            else e.DrawBackground();
+            if (e.Index >= 0 && e.Index < combo.Items.Count)
+                TextRenderer.DrawText(e.Graphics, combo.GetItemText(combo.Items[e.Index]), e.Font, e.Bounds, disabled ? SystemColors.GrayText : e.ForeColor,
+                    TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis);
         }
     }
 
@@ -573,7 +625,7 @@ namespace DevExpress.XtraEditors
 
         internal override RepositoryItem CreateProperties() { return new RepositoryItemComboBox(); }
 
-        internal override Control CreateInner() { return new ComboBox { FlatStyle = FlatStyle.Flat, MaxDropDownItems = 12 }; }
+        internal override Control CreateInner() { return ComboText.Fit(new ComboBox { FlatStyle = FlatStyle.Flat, MaxDropDownItems = 12 }); }
 
         private ComboBox Combo { get { return (ComboBox)Inner; } }
 
