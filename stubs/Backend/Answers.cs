@@ -1,4 +1,4 @@
-// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments; ref/out arguments take the first row's values; an import gets back the rows it sent, filled from it; a new document's save is kept, later calls naming its number are answered with it, lists holding what it was made from hold it, and a step on it is kept; the photo upload keeps its files in the file server's folder.
+// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments; ref/out arguments take the first row's values; an import gets back the rows it sent (a table, or XML rows), filled from it; a new document's save is kept, later calls naming its number are answered with it, lists holding what it was made from hold it, and a step on it is kept; the photo upload keeps its files in the file server's folder.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -9,6 +9,8 @@ using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
 using System.Text.RegularExpressions;
+using System.Xml;
+using System.Xml.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -66,6 +68,7 @@ namespace Backend
             if (op == "WCF_DownloadImgSELLENO") return Photo(Convert.ToString(v_Args[v_Names.IndexOf("a_LinkFile")]), null);
             object[] v_Keys = v_Args.ToArray();
             foreach (int v_Output in v_Outputs) v_Keys[v_Output] = null;
+            Fields(v_Names, v_Args);
             List<DataTable> v_Sent = Batch(service, v_Names, v_Args, null);
             DataSet v_Data = Read(service, op, v_Names, v_Args, v_Sent, v_Keys);
             Batch(service, v_Names, v_Args, v_Data);
@@ -124,8 +127,8 @@ namespace Backend
         }
 
         /// <summary>
-        /// The data file's answer: an import's rows (Items), the rows matching the arguments, "@Name" in a cell the argument Name
-        /// (an array's items a row each). A call naming a new document (an argument, or an item of a comma-separated one,
+        /// The data file's answer: an import's rows (Items, its "*" cells left empty), the rows matching the arguments, "@Name" in a cell
+        /// the argument Name (an array's items a row each). A call naming a new document (an argument, or an item of a comma-separated one,
         /// holding its number) is answered as one naming the data's document it was made from, then in the document's own:
         /// a table of the name of one of its tables holds that table's rows that hold its code, each completed from the data row most alike it;
         /// a table holding the code of one of its tables (the first column holding text) keeps the rows of its codes; the
@@ -146,9 +149,13 @@ namespace Backend
             }
             object[] v_Keys = keys.Select(k => !Named(k).Any(v => v_Docs.Any(d => d.Key == v))
                 ? k : string.Join(",", Named(k).Select(v => v_Docs.Where(d => d.Key == v).Select(d => d.Model).DefaultIfEmpty(v).First()))).ToArray();
-            DataSet v_Data = Items(Load(service, name) as DataSet, sent);
-            DataSet v_All = v_Data?.Copy();
-            v_Data = Fill(Filter(v_Data, names.ToArray(), v_Keys), names, args);
+            DataSet v_All = Load(service, name) as DataSet;
+            List<string> v_Arguments = names.Where((n, i) => i < v_Keys.Length && Scalar(v_Keys[i]) && Held(v_Keys[i]).Length > 0).ToList();
+            DataSet v_Data = v_All == null ? null : Filter(Items(v_All.Copy(), sent, Filter(v_All.Copy(), names.ToArray(), v_Keys), v_Arguments), names.ToArray(), v_Keys);
+            foreach (DataTable v_Rows in v_Data == null ? new DataTable[0] : v_Data.Tables.Cast<DataTable>().Where(t => t.ExtendedProperties.ContainsKey("items")).ToArray())
+                foreach (DataRow v_Row in v_Rows.Rows)
+                    foreach (DataColumn v_Col in v_Rows.Columns) if (Held(v_Row[v_Col]) == "*") v_Row[v_Col] = DBNull.Value;
+            v_Data = Fill(v_Data, names, args);
             List<DataTable> v_Steps = v_Data == null ? new List<DataTable>()
                 : v_Data.Tables.Cast<DataTable>().Where(t => t.TableName != name && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))).ToList();
             foreach (DataTable v_Step in v_Steps) v_Data.Tables.Remove(v_Step);
@@ -342,14 +349,14 @@ namespace Backend
                 {
                     Func<string, int> v_Index = n => names.FindIndex(v => string.Equals(v, n, StringComparison.OrdinalIgnoreCase));
                     Dictionary<DataColumn, string> v_Cells = v_Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && Held(v_Row[c]).Contains("@")).ToDictionary(c => c, c => Held(v_Row[c]));
-                    List<int> v_Named = v_Cells.Values.SelectMany(t => Regex.Matches(t, @"@(\w+)").Cast<Match>()).Select(m => v_Index(m.Groups[1].Value)).Where(i => i >= 0).ToList();
+                    List<int> v_Named = v_Cells.Values.SelectMany(t => Regex.Matches(t, @"@(\w+(?:\.\w+)?)").Cast<Match>()).Select(m => v_Index(m.Groups[1].Value)).Where(i => i >= 0).ToList();
                     if (v_Named.Count == 0) continue;
                     int v_Count = v_Named.Select(i => args[i] is IList && !(args[i] is string) ? ((IList)args[i]).Count : 1).Max();
                     for (int n = 0; n < v_Count; n++)
                     {
                         DataRow v_New = n == 0 ? v_Row : v_Table.Rows.Add(v_Row.ItemArray);
                         foreach (KeyValuePair<DataColumn, string> v_Cell in v_Cells)
-                            v_New[v_Cell.Key] = Regex.Replace(v_Cell.Value, @"@(\w+)", m =>
+                            v_New[v_Cell.Key] = Regex.Replace(v_Cell.Value, @"@(\w+(?:\.\w+)?)", m =>
                             {
                                 int i = v_Index(m.Groups[1].Value);
                                 object v_Arg = i < 0 ? m.Value : args[i] is IList && !(args[i] is string) ? ((IList)args[i])[n] : args[i];
@@ -376,33 +383,44 @@ namespace Backend
         }
 
         /// <summary>
-        /// An import's answer: a table of the data whose rows hold "*" in columns the sent rows have (the item: its code or
-        /// IMEI) becomes the sent rows, each with the other columns (and those the sent rows leave empty) of the data row holding
-        /// its item, or of the row holding "*" (the data's error, or what any item gets) when no row does. Other tables stay as they are.
+        /// An import's answer: a table of the data whose rows hold "*" in columns the sent rows have, no argument names and the rows the
+        /// call's arguments choose (chosen) hold a value in (the item: its code or IMEI) becomes the sent rows, each with the other columns
+        /// (and those the sent rows leave empty, or that an argument names where the data row holds a value) of the data row holding its
+        /// item, or of the row holding "*" (the data's error, or what any item gets) when no row does, either taken first from the rows
+        /// chosen; "@Name" in such a row's text is the sent row's Name. Other tables stay as they are.
         /// </summary>
-        static DataSet Items(DataSet data, List<DataTable> sent)
+        static DataSet Items(DataSet data, List<DataTable> sent, DataSet chosen, List<string> arguments)
         {
             if (data == null || sent.Count == 0) return data;
             DataSet v_Answer = new DataSet();
             foreach (DataTable v_Table in data.Tables.Cast<DataTable>().ToList())
             {
                 data.Tables.Remove(v_Table);
-                List<DataColumn> v_Starred = v_Table.Columns.Cast<DataColumn>().Where(c => v_Table.Rows.Cast<DataRow>().Any(r => Held(r[c]) == "*")).ToList();
-                DataTable v_Sent = sent.FirstOrDefault(t => v_Starred.Any(c => t.Columns.Contains(c.ColumnName)));
+                List<DataRow> v_Chosen = chosen.Tables[v_Table.TableName].Rows.Cast<DataRow>().ToList();
+                Func<string, bool> v_Argument = c => arguments.Any(n => string.Equals(n, c, StringComparison.OrdinalIgnoreCase) || string.Equals(Bare(n), c, StringComparison.OrdinalIgnoreCase));
+                Func<DataTable, List<string>> v_ItemsOf = t => v_Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Where(c => t.Columns.Contains(c) && !v_Argument(c)
+                    && v_Table.Rows.Cast<DataRow>().Any(r => Held(r[c]) == "*") && v_Chosen.Any(r => Held(r[c]).Length > 0)).ToList();
+                DataTable v_Sent = sent.FirstOrDefault(t => v_ItemsOf(t).Count > 0);
                 if (v_Sent == null) { v_Answer.Tables.Add(v_Table); continue; }
-                List<DataColumn> v_Items = v_Starred.Where(c => v_Sent.Columns.Contains(c.ColumnName)).ToList();
-                List<DataRow> v_Known = v_Table.Rows.Cast<DataRow>().Where(r => v_Items.All(c => Held(r[c]) != "*")).ToList();
-                DataRow v_Error = v_Table.Rows.Cast<DataRow>().First(r => v_Items.Any(c => Held(r[c]) == "*"));
+                List<string> v_Items = v_ItemsOf(v_Sent);
+                List<DataRow> v_Data = v_Chosen.Concat(v_Table.Rows.Cast<DataRow>()).ToList();
+                DataRow v_Error = v_Data.First(r => v_Items.Any(c => Held(r[c]) == "*"));
                 DataTable v_Rows = new DataTable(v_Table.TableName);
+                v_Rows.ExtendedProperties["items"] = true;
                 Func<string, bool> v_Given = c => v_Sent.Columns.Contains(c) && v_Sent.Rows.Cast<DataRow>().Any(r => r[c] != DBNull.Value);
                 foreach (DataColumn v_Col in v_Table.Columns) v_Rows.Columns.Add(v_Col.ColumnName, v_Given(v_Col.ColumnName) ? v_Sent.Columns[v_Col.ColumnName].DataType : v_Col.DataType);
                 foreach (DataColumn v_Col in v_Sent.Columns) if (!v_Rows.Columns.Contains(v_Col.ColumnName)) v_Rows.Columns.Add(v_Col.ColumnName, v_Col.DataType);
                 foreach (DataRow v_Row in v_Sent.Rows)
                 {
-                    DataRow v_From = v_Known.FirstOrDefault(r => v_Items.All(c => string.Equals(Held(r[c]), Held(v_Row[c.ColumnName]), StringComparison.OrdinalIgnoreCase))) ?? v_Error;
+                    DataRow v_From = v_Data.FirstOrDefault(r => v_Items.All(c => Held(r[c]) != "*" && string.Equals(Held(r[c]), Held(v_Row[c]), StringComparison.OrdinalIgnoreCase))) ?? v_Error;
                     DataRow v_New = v_Rows.NewRow();
                     foreach (DataColumn v_Col in v_Rows.Columns)
-                        v_New[v_Col] = v_Given(v_Col.ColumnName) || !v_Table.Columns.Contains(v_Col.ColumnName) ? v_Row[v_Col.ColumnName] : v_From[v_Col.ColumnName];
+                    {
+                        object v_Held = v_Table.Columns.Contains(v_Col.ColumnName) ? v_From[v_Col.ColumnName] : DBNull.Value;
+                        if (v_Held is string) v_Held = Regex.Replace((string)v_Held, @"@(\w+)", m => v_Sent.Columns.Contains(m.Groups[1].Value) ? Held(v_Row[m.Groups[1].Value]) : m.Value);
+                        bool v_Chose = v_Argument(v_Col.ColumnName) && Held(v_Held).Length > 0 && Held(v_Held) != "*";
+                        Set(v_New, v_Col.ColumnName, v_Given(v_Col.ColumnName) && !v_Chose || !v_Table.Columns.Contains(v_Col.ColumnName) ? v_Row[v_Col.ColumnName] : v_Held);
+                    }
                     v_Rows.Rows.Add(v_New);
                 }
                 v_Answer.Tables.Add(v_Rows);
@@ -415,29 +433,76 @@ namespace Backend
             return Convert.ToString(value, CultureInfo.InvariantCulture).Trim();
         }
 
-        /// <summary>
-        /// A stored procedure called through an all-in-one operation: records the call and keeps its file's rows that match the parameters.
-        /// A parameter holding JSON (an object, or an array of objects) also names its fields for "@Name" cells (not for the matching):
-        /// an object's values, an array's a row for each item; a name already taken keeps its first value.
-        /// </summary>
+        /// <summary>A stored procedure called through an all-in-one operation: records the call and keeps its file's rows that match the parameters (Fields names the fields of those holding rows).</summary>
         static DataSet Procedure(string service, string proc, List<string> names, List<object> values)
         {
             Server.Record(new Call { Service = service, Operation = proc, Names = names.ToArray(), Args = values.ToArray() });
             object[] v_Keys = values.ToArray();
-            foreach (object v_Value in v_Keys)
+            Fields(names, values);
+            return Read(service, proc, names, values, values.OfType<DataTable>().ToList(), v_Keys);
+        }
+
+        /// <summary>
+        /// Names the fields of the arguments holding rows for "@Name" cells, not for the matching, each also as "Argument.Name" (a name
+        /// already taken keeps its first value): a table's, a text's holding XML rows (each element with attributes or children, none of
+        /// which has children, that is not inside another such; the rows are also sent, as a table argument of the text's name) and a
+        /// text's holding JSON (an object, or an array of objects). A JSON object names its values, the others a list of their rows' values.
+        /// </summary>
+        static void Fields(List<string> names, List<object> args)
+        {
+            for (int i = 0, v_Count = args.Count; i < v_Count; i++)
             {
+                string v_Text = (args[i] as string ?? "").Trim();
+                DataTable v_Rows = args[i] as DataTable ?? Xml(v_Text);
                 JToken v_Json = null;
-                try { if (Regex.IsMatch(Held(v_Value), @"^[\[{]")) v_Json = JsonConvert.DeserializeObject<JToken>(Held(v_Value), new JsonSerializerSettings { DateParseHandling = DateParseHandling.None }); }
+                try { if (v_Rows == null && Regex.IsMatch(v_Text, @"^[\[{]")) v_Json = JsonConvert.DeserializeObject<JToken>(v_Text, new JsonSerializerSettings { DateParseHandling = DateParseHandling.None }); }
                 catch (JsonException) { }
-                List<JObject> v_Items = v_Json is JObject ? new List<JObject> { (JObject)v_Json } : (v_Json as JArray ?? new JArray()).OfType<JObject>().ToList();
-                foreach (string v_Field in v_Items.SelectMany(o => o.Properties()).Select(p => p.Name).Distinct().Where(f => !names.Contains(f, StringComparer.OrdinalIgnoreCase)).ToList())
+                if (v_Rows != null && !(args[i] is DataTable))
                 {
-                    List<string> v_Fields = v_Items.Select(o => o[v_Field] is JValue ? Convert.ToString(((JValue)o[v_Field]).Value, CultureInfo.InvariantCulture) : "").ToList();
-                    names.Add(v_Field);
-                    values.Add(v_Json is JObject ? (object)v_Fields[0] : v_Fields);
+                    names.Add(names[i]);
+                    args.Add(v_Rows);
+                }
+                else if (v_Rows == null)
+                {
+                    v_Rows = new DataTable();
+                    foreach (JObject v_Item in v_Json is JObject ? new List<JObject> { (JObject)v_Json } : (v_Json as JArray ?? new JArray()).OfType<JObject>().ToList())
+                    {
+                        foreach (JProperty v_Prop in v_Item.Properties()) if (!v_Rows.Columns.Contains(v_Prop.Name)) v_Rows.Columns.Add(v_Prop.Name);
+                        v_Rows.Rows.Add(v_Rows.Columns.Cast<DataColumn>().Select(c => v_Item[c.ColumnName] is JValue ? Convert.ToString(((JValue)v_Item[c.ColumnName]).Value, CultureInfo.InvariantCulture) : "").ToArray());
+                    }
+                }
+                foreach (DataColumn v_Col in v_Rows.Columns)
+                {
+                    List<string> v_Values = v_Rows.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[v_Col], CultureInfo.InvariantCulture)).ToList();
+                    foreach (string v_Name in new[] { v_Col.ColumnName, names[i] + "." + v_Col.ColumnName }.Where(n => !names.Contains(n, StringComparer.OrdinalIgnoreCase)))
+                    {
+                        names.Add(v_Name);
+                        args.Add(v_Json is JObject ? (object)v_Values[0] : v_Values);
+                    }
                 }
             }
-            return Read(service, proc, names, values, new List<DataTable>(), v_Keys);
+        }
+
+        /// <summary>XML rows (Fields) as a table named after the first row's element, its columns their attributes and children; null for a text holding none.</summary>
+        static DataTable Xml(string text)
+        {
+            XElement v_Root = null;
+            try { if (text.StartsWith("<")) v_Root = XElement.Parse("<_>" + Regex.Replace(text, @"^<\?xml[^>]*\?>", "") + "</_>"); }
+            catch (XmlException) { }
+            Func<XElement, bool> v_IsRow = e => (e.Attributes().Any(a => !a.IsNamespaceDeclaration) || e.HasElements) && e.Elements().All(c => !c.HasElements);
+            List<XElement> v_Rows = v_Root == null ? new List<XElement>() : v_Root.Descendants().Where(e => v_IsRow(e) && (e.Parent == v_Root || !v_IsRow(e.Parent))).ToList();
+            if (v_Rows.Count == 0) return null;
+            DataTable v_Table = new DataTable(v_Rows[0].Name.LocalName);
+            Func<XElement, IEnumerable<KeyValuePair<string, string>>> v_Fields = e => e.Attributes().Where(a => !a.IsNamespaceDeclaration).Select(a => new KeyValuePair<string, string>(a.Name.LocalName, a.Value))
+                .Concat(e.Elements().Select(c => new KeyValuePair<string, string>(c.Name.LocalName, c.Value)));
+            foreach (string v_Name in v_Rows.SelectMany(v_Fields).Select(f => f.Key).Distinct(StringComparer.OrdinalIgnoreCase)) v_Table.Columns.Add(v_Name);
+            foreach (XElement v_Row in v_Rows)
+            {
+                DataRow v_New = v_Table.NewRow();
+                foreach (KeyValuePair<string, string> v_Field in v_Fields(v_Row)) v_New[v_Field.Key] = v_Field.Value;
+                v_Table.Rows.Add(v_New);
+            }
+            return v_Table;
         }
 
         /// <summary>The data file data/service/name.json: a data set (JSON object of tables), a table (JSON array of rows) or, for REST, any JSON; null when there is none.</summary>
@@ -499,7 +564,7 @@ namespace Backend
                 List<KeyValuePair<DataColumn, string>> v_Filters = new List<KeyValuePair<DataColumn, string>>();
                 for (int i = 0; i < args.Length; i++)
                 {
-                    if (!(args[i] is string || args[i] is bool || args[i] is decimal || (args[i] != null && args[i].GetType().IsPrimitive))) continue;
+                    if (!Scalar(args[i])) continue;
                     string v_Value = Convert.ToString(args[i], CultureInfo.InvariantCulture).Trim();
                     DataColumn v_Col = Column(v_Table, names[i]);
                     if ((v_Value == "0" || v_Value == "-1" || v_Value == "A") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Any(r => new[] { v_Value, "*" }.Contains(Held(r[v_Col])))) continue;
@@ -520,6 +585,12 @@ namespace Backend
                 foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Except(v_Exact.Count > 0 ? v_Exact : v_Wild).ToList()) v_Table.Rows.Remove(v_Row);
             }
             return data;
+        }
+
+        /// <summary>A value that chooses rows: a text, number or yes/no.</summary>
+        static bool Scalar(object value)
+        {
+            return value is string || value is bool || value is decimal || (value != null && value.GetType().IsPrimitive);
         }
 
         static DataColumn Column(DataTable table, string name)
