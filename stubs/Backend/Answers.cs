@@ -203,11 +203,15 @@ namespace Backend
 
         /// <summary>
         /// The table as the document's own (Read): a table of the name of one of its tables holds that table's rows, completed from the
-        /// data; another takes its values; the columns naming it, and cells holding the data's number, hold its number; a table
+        /// data and its values; another takes its values; the columns naming it, and cells holding the data's number, hold its number; a table
         /// of a step's name that holds no row of it holds the step's rows.
         /// </summary>
         static void Own(Kept doc, DataTable table, DataSet all, List<string> naming)
         {
+            Action<DataRow> v_Values = r =>
+            {
+                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => Column(table, v.Key) != null && Held(v.Value).Length > 0)) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
+            };
             DataTable v_Own = doc.Tables.FirstOrDefault(t => t.TableName == table.TableName);
             if (v_Own != null)
             {
@@ -219,6 +223,7 @@ namespace Backend
                     DataRow v_Like = v_Rows.OrderByDescending(r => v_Own.Columns.Cast<DataColumn>().Count(c => r.Table.Columns.Contains(c.ColumnName) && Held(r[c.ColumnName]) == Held(v_Row[c]))).FirstOrDefault();
                     DataRow v_New = table.NewRow();
                     foreach (DataColumn v_Col in v_Like == null ? new DataColumn[0] : v_Like.Table.Columns.Cast<DataColumn>().ToArray()) v_New[v_Col.ColumnName] = v_Like[v_Col];
+                    v_Values(v_New);
                     foreach (DataColumn v_Col in v_Own.Columns) Set(v_New, v_Col.ColumnName, v_Row[v_Col]);
                     table.Rows.Add(v_New);
                 }
@@ -232,11 +237,7 @@ namespace Backend
                     List<string> v_Codes = v_Kept.Rows.Cast<DataRow>().Select(r => Held(r[v_Code])).ToList();
                     foreach (DataRow v_Row in table.Rows.Cast<DataRow>().Where(r => !v_Codes.Contains(Held(r[v_Code.ColumnName]), StringComparer.OrdinalIgnoreCase)).ToList()) table.Rows.Remove(v_Row);
                 }
-                foreach (KeyValuePair<string, object> v_Value in doc.Values)
-                {
-                    DataColumn v_Col = Column(table, v_Value.Key);
-                    if (v_Col != null && Held(v_Value.Value).Length > 0) foreach (DataRow v_Row in table.Rows) Set(v_Row, v_Col.ColumnName, v_Value.Value);
-                }
+                foreach (DataRow v_Row in table.Rows) v_Values(v_Row);
             }
             foreach (DataRow v_Row in table.Rows)
                 foreach (DataColumn v_Col in table.Columns)
@@ -312,12 +313,18 @@ namespace Backend
 
         /// <summary>
         /// Keeps with the document the values a call of its save's operation sends and its answer row holds: the save, or a later
-        /// call that names the document and whose answer row holds its number (a step: the finish, the cancel).
+        /// call that names the document and whose answer row holds its number (a step: the finish, the cancel). An argument whose value
+        /// the row holds in its column (the kind of call that chose the row) is none of the document's values; the columns holding its
+        /// number keep it over the arguments of their names (a new one sent as 0).
         /// </summary>
         static void Keep(Kept doc, DataRow row, List<string> names, List<object> args)
         {
-            foreach (DataColumn v_Col in row.Table.Columns) if (Held(row[v_Col]) != "*") doc.Values[v_Col.ColumnName] = row[v_Col];
-            for (int i = 0; i < args.Count; i++) if (!(args[i] is DataTable) && (args[i] is string || !(args[i] is IEnumerable))) doc.Values[names[i]] = args[i];
+            List<int> v_Values = Enumerable.Range(0, args.Count).Where(i => !(args[i] is DataTable) && (args[i] is string || !(args[i] is IEnumerable))).ToList();
+            List<string> v_Chose = v_Values.Select(i => Column(row.Table, names[i])).Where((c, n) => c != null && Held(row[c]).Length > 0 && Held(row[c]) == Held(args[v_Values[n]])).Select(c => c.ColumnName).ToList();
+            foreach (DataColumn v_Col in row.Table.Columns) if (Held(row[v_Col]) != "*" && !v_Chose.Contains(v_Col.ColumnName)) doc.Values[v_Col.ColumnName] = row[v_Col];
+            foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName)) doc.Values[names[i]] = args[i];
+            foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) == doc.Key))
+                foreach (string v_Name in doc.Values.Keys.Where(k => k != v_Col.ColumnName && string.Equals(Bare(k), v_Col.ColumnName, StringComparison.OrdinalIgnoreCase)).ToList()) doc.Values.Remove(v_Name);
         }
 
         /// <summary>A table's code: its first text column that holds a value other than a number (an order line's item).</summary>
