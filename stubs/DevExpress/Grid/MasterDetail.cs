@@ -126,7 +126,7 @@ namespace DevExpress.XtraGrid
                 master.SetMasterRowExpanded(Presenter.RowHandle(hit.RowIndex), !master.GetMasterRowExpanded(Presenter.RowHandle(hit.RowIndex)));
         }
 
-        /// <summary>Shows a detail view in its own grid, under a caption naming its master row, in the detail area below the master rows (kept in row order).</summary>
+        /// <summary>Shows a detail view in its own grid, under its caption (the view's own, or one naming its master row), in the detail area below the master rows (kept in row order).</summary>
         internal void ShowDetail(GridView master, int rowHandle, GridView detail, IList rows, string relationName)
         {
             if (detailPanel == null)
@@ -151,7 +151,8 @@ namespace DevExpress.XtraGrid
             host.Enter += (s, e) => focusedDetail = detail;
             host.MouseDown += (s, e) => focusedDetail = detail;
             box.Controls.Add(host);
-            box.Controls.Add(new Label { Dock = DockStyle.Top, Height = 18, Text = (relationName ?? detail.Name) + ": " + string.Join(" | ", texts.ToArray()) });
+            string caption = !string.IsNullOrEmpty(detail.ViewCaption) ? detail.ViewCaption : (relationName ?? detail.Name) + ": " + string.Join(" | ", texts.ToArray());
+            box.Controls.Add(new Label { Dock = DockStyle.Top, Height = 18, Text = caption });
             int position = 0;
             foreach (Control c in detailPanel.Controls) if ((int)c.Tag < rowHandle) position++;
             detailPanel.Controls.Add(box);
