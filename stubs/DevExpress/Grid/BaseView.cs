@@ -169,7 +169,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal Type FieldType(string fieldName)
         {
-            PropertyDescriptor p = properties.Find(fieldName, true);
+            PropertyDescriptor p = RepositoryData.FindProperty(properties, fieldName);
             return p != null ? p.PropertyType : typeof(object);
         }
 
@@ -264,7 +264,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 DataColumn dc = rowView.Row.Table.Columns[fieldName];
                 return dc != null ? rowView.Row[dc] : null;
             }
-            PropertyDescriptor p = properties.Find(fieldName, true);
+            PropertyDescriptor p = RepositoryData.FindProperty(properties, fieldName);
             return p != null && item != null ? p.GetValue(item) : null;
         }
 
@@ -355,7 +355,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 rowView.Row[dc] = v ?? DBNull.Value;
                 return;
             }
-            PropertyDescriptor p = properties.Find(fieldName, true);
+            PropertyDescriptor p = RepositoryData.FindProperty(properties, fieldName);
             if (p == null || p.IsReadOnly || item == null) return;
             p.SetValue(item, Coerce(value, p.PropertyType));
             if (!(list is IBindingList)) DataChanged();

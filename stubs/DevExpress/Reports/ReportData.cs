@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Data;
+using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraReports.UI
 {
@@ -41,8 +42,8 @@ namespace DevExpress.XtraReports.UI
                 int dot = field.LastIndexOf('.');
                 return dot >= 0 && dataRow.Table.Columns.Contains(field.Substring(dot + 1)) ? dataRow[field.Substring(dot + 1)] : null;
             }
-            PropertyDescriptor pd = TypeDescriptor.GetProperties(row).Find(field, true);
-            if (pd == null && field.LastIndexOf('.') >= 0) pd = TypeDescriptor.GetProperties(row).Find(field.Substring(field.LastIndexOf('.') + 1), true);
+            PropertyDescriptor pd = RepositoryData.FindProperty(TypeDescriptor.GetProperties(row), field);
+            if (pd == null && field.LastIndexOf('.') >= 0) pd = RepositoryData.FindProperty(TypeDescriptor.GetProperties(row), field.Substring(field.LastIndexOf('.') + 1));
             return pd != null ? pd.GetValue(row) : null;
         }
 

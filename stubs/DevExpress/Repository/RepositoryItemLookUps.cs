@@ -35,6 +35,12 @@ namespace DevExpress.XtraEditors.Repository
             return names;
         }
 
+        /// <summary>The property a field name names: the one of that name, or where none has it, one whose name differs only in case.</summary>
+        public static PropertyDescriptor FindProperty(PropertyDescriptorCollection properties, string fieldName)
+        {
+            return properties.Find(fieldName, false) ?? properties.Find(fieldName, true);
+        }
+
         /// <summary>A row's field value; the row itself for an empty field name; null when the row has no such field.</summary>
         public static object GetValue(object row, string fieldName)
         {
@@ -42,7 +48,7 @@ namespace DevExpress.XtraEditors.Repository
             if (string.IsNullOrEmpty(fieldName)) return row;
             DataRow dataRow = row as DataRow;
             if (dataRow != null) return dataRow.Table.Columns.Contains(fieldName) ? dataRow[fieldName] : null;
-            PropertyDescriptor property = TypeDescriptor.GetProperties(row).Find(fieldName, true);
+            PropertyDescriptor property = FindProperty(TypeDescriptor.GetProperties(row), fieldName);
             return property == null ? null : property.GetValue(row);
         }
 
