@@ -184,7 +184,7 @@ namespace DevExpress.XtraEditors
             control.KeyPress += delegate (object s, KeyPressEventArgs e) { OnKeyPress(e); };
             control.PreviewKeyDown += delegate (object s, PreviewKeyDownEventArgs e)
             {
-                if (e.KeyCode == Keys.Enter && Parent is DataGridView) e.IsInputKey = true;   // a cell editor raises KeyDown for Enter before the grid closes it
+                if ((e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab) && Parent is DataGridView) e.IsInputKey = true;   // a cell editor raises KeyDown for Enter and Tab before the grid closes it
                 OnPreviewKeyDown(e);
             };
             control.Click += delegate (object s, EventArgs e) { OnClick(e); };
@@ -196,7 +196,7 @@ namespace DevExpress.XtraEditors
             Controls.Add(control);
         }
 
-        protected override void OnKeyDown(KeyEventArgs e) { properties.RaiseKeyDown(this, e); base.OnKeyDown(e); }   // the item's handlers first: a grid closes its cell editor on Enter after them
+        protected override void OnKeyDown(KeyEventArgs e) { properties.RaiseKeyDown(this, e); base.OnKeyDown(e); }   // the item's handlers first: a grid closes its cell editor on Enter or Tab after them
         protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); properties.RaiseKeyPress(this, e); }
         protected override void OnClick(EventArgs e) { base.OnClick(e); properties.RaiseClick(this, e); }
         protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); properties.RaiseDoubleClick(this, e); }

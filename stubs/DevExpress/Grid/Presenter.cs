@@ -108,6 +108,9 @@ namespace DevExpress.XtraGrid
 
             protected override bool ProcessCmdKey(ref Message msg, Keys keyData) { return !owner.EditorKeepsKey(keyData) && base.ProcessCmdKey(ref msg, keyData); }
             protected override bool ProcessKeyPreview(ref Message m) { return !owner.editing && base.ProcessKeyPreview(ref m); }
+
+            /// <summary>Moves on from a cell as Tab does (the closed editor's Tab reached its KeyDown handlers instead of the table).</summary>
+            internal void MoveOn(Keys keyData) { base.ProcessDialogKey(keyData); }
         }
 
         private bool EditorKeepsKey(Keys keyData)
@@ -330,7 +333,12 @@ namespace DevExpress.XtraGrid
             int row = TableRow(editRow);
             switch (e.KeyCode)
             {
-                case Keys.Enter: case Keys.Tab: CommitEditor(); break;
+                case Keys.Enter: CommitEditor(); break;
+                case Keys.Tab:
+                    e.SuppressKeyPress = true;   // the tab character is not typed into the closed editor
+                    CommitEditor();
+                    ((EditingTable)table).MoveOn(e.KeyData);
+                    break;
                 case Keys.Escape: CloseEditor(false); break;
                 case Keys.Up: case Keys.Down:
                     if (editor.Editor is PopupBaseEdit) return;
