@@ -30,6 +30,8 @@ namespace DevExpress.XtraGrid
         private object added;      // the row the open editor added from the new-item row: dropped again when nothing was stored in it
         private int newRow = -1;   // the table row of a grid view's new-item row (an empty row at its top or bottom), -1 for none
         private bool top;          // the new-item row is the table's first row, so the view's rows follow it
+        private object entry;      // the row added from a top new-item row: shown in that row's place while it stays focused
+        private int entryHandle = GridControl.InvalidRowHandle;
 
         internal GridPresenter(GridControl grid)
         {
@@ -146,11 +148,37 @@ namespace DevExpress.XtraGrid
             if (!posted && rowHandle >= 0 && TableRow(rowHandle) < table.RowCount) table.InvalidateRow(TableRow(rowHandle));
         }
 
-        /// <summary>The row handle a table row shows (none for the new-item row), and the table row of a row handle.</summary>
-        internal int RowHandle(int row) { return row < 0 || row == newRow ? GridControl.InvalidRowHandle : top ? row - 1 : row; }
-        private int TableRow(int rowHandle) { return top && rowHandle >= 0 ? rowHandle + 1 : rowHandle; }
+        /// <summary>The row handle a table row shows (none for the new-item row), and the table row of a row handle; a row being typed into a top new-item row is its first row.</summary>
+        internal int RowHandle(int row)
+        {
+            if (row < 0 || row == newRow) return GridControl.InvalidRowHandle;
+            if (!top) return row;
+            if (entryHandle < 0) return row - 1;
+            return row == 0 ? entryHandle : row - 1 < entryHandle ? row - 1 : row;
+        }
 
-        internal void ShowFocus() { if (!posted) ApplyFocus(); }
+        private int TableRow(int rowHandle)
+        {
+            if (!top || rowHandle < 0) return rowHandle;
+            if (entryHandle < 0) return rowHandle + 1;
+            return rowHandle == entryHandle ? 0 : rowHandle < entryHandle ? rowHandle + 1 : rowHandle;
+        }
+
+        /// <summary>The focus shown; a row typed into the top new-item row goes to its place once the focus has left it.</summary>
+        internal void ShowFocus()
+        {
+            if (entry != null && View != null && View.FocusedRowHandle != entryHandle) Post();
+            else if (!posted) ApplyFocus();
+        }
+
+        /// <summary>Finds the row typed into the top new-item row: the focused row, while it is the one added there.</summary>
+        private void FindEntry(ColumnView view)
+        {
+            entryHandle = GridControl.InvalidRowHandle;
+            if (entry == null) return;
+            if (top && view != null && view.FocusedRowHandle >= 0 && Equals(RowKey(view.RowObject(view.FocusedRowHandle)), entry)) entryHandle = view.FocusedRowHandle;
+            else entry = null;
+        }
 
         // ---- the cell editor: the column's editor over the focused cell ----
 
@@ -195,6 +223,7 @@ namespace DevExpress.XtraGrid
                 GridView.AddNewRow();
                 if (view.RowCount == count) return false;
                 added = RowKey(view.RowObject(view.FocusedRowHandle));
+                if (top) entry = added;
                 Sync();
             }
             int row = RowHandle(table.CurrentCell.RowIndex);
@@ -366,14 +395,16 @@ namespace DevExpress.XtraGrid
             ColumnView view = View;
             GridView gridView = GridView;
             bool newItem = gridView != null && gridView.OptionsView.NewItemRowPosition != NewItemRowPosition.None;
-            if (columnsDirty || (editing && (view == null || view.RowCount + (newItem ? 1 : 0) != table.RowCount))) CloseEditor(false);
+            top = newItem && gridView.OptionsView.NewItemRowPosition == NewItemRowPosition.Top;
+            FindEntry(view);
+            if (columnsDirty || (editing && (view == null || view.RowCount + (newItem && entry == null ? 1 : 0) != table.RowCount))) CloseEditor(false);
+            FindEntry(view);
             syncing = true;
             try
             {
                 if (columnsDirty) BuildColumns(view);
                 int rows = view != null && table.ColumnCount > 0 ? view.RowCount : 0;
-                top = newItem && gridView.OptionsView.NewItemRowPosition == NewItemRowPosition.Top;
-                newRow = newItem && table.ColumnCount > 0 ? (top ? 0 : rows) : -1;
+                newRow = newItem && entry == null && table.ColumnCount > 0 ? (top ? 0 : rows) : -1;
                 if (newRow >= 0) rows++;
                 if (table.RowCount != rows) table.RowCount = rows;
                 table.Invalidate();
@@ -623,6 +654,7 @@ namespace DevExpress.XtraGrid
             CommitEditor();
             movedByMouse = Control.MouseButtons != MouseButtons.None;
             view.SetFocus(RowHandle(table.CurrentCell.RowIndex), false);
+            if (entry != null && view.FocusedRowHandle != entryHandle) Post();   // the row typed into the top new-item row goes to its place
             GridColumn c = ColumnAt(table.CurrentCell.ColumnIndex);
             if (c != null) view.FocusedColumn = c;
         }
