@@ -131,7 +131,8 @@ namespace Backend
         /// the argument Name (an array's items a row each). A call naming a new document (an argument, or an item of a comma-separated one,
         /// holding its number) is answered as one naming the data's document it was made from, then in the document's own:
         /// a table of the name of one of its tables holds that table's rows that hold its code, each completed from the data row most alike it;
-        /// a table holding the code of one of its tables (the first column holding text) keeps the rows of its codes; the
+        /// a table holding the code of one of its tables (the first column holding text) keeps the rows of its codes, where the data holds
+        /// no table of that table's name (there the other tables are the document's other parts, not its lines' own); the
         /// other tables take its non-empty values in the columns of their names; the columns naming it, and cells holding the
         /// data's number, hold its number. A call naming no new document is answered with each one too, in the tables holding a row
         /// of the data's document it was made from, as that row taken as its own, where it matches the arguments. A table of the data
@@ -203,7 +204,8 @@ namespace Backend
 
         /// <summary>
         /// The table as the document's own (Read): a table of the name of one of its tables holds that table's rows, completed from the
-        /// data and its values; another takes its values; the columns naming it, and cells holding the data's number, hold its number; a table
+        /// data and its values; another keeps the rows of its tables' codes (where the data holds no table of that table's name) and takes its values;
+        /// the columns naming it, and cells holding the data's number, hold its number; a table
         /// of a step's name that holds no row of it holds the step's rows.
         /// </summary>
         static void Own(Kept doc, DataTable table, DataSet all, List<string> naming)
@@ -233,7 +235,7 @@ namespace Backend
                 foreach (DataTable v_Kept in doc.Tables)
                 {
                     DataColumn v_Code = Code(v_Kept);
-                    if (v_Code == null || !table.Columns.Contains(v_Code.ColumnName)) continue;
+                    if (v_Code == null || !table.Columns.Contains(v_Code.ColumnName) || all.Tables.Contains(v_Kept.TableName)) continue;
                     List<string> v_Codes = v_Kept.Rows.Cast<DataRow>().Select(r => Held(r[v_Code])).ToList();
                     foreach (DataRow v_Row in table.Rows.Cast<DataRow>().Where(r => !v_Codes.Contains(Held(r[v_Code.ColumnName]), StringComparer.OrdinalIgnoreCase)).ToList()) table.Rows.Remove(v_Row);
                 }
