@@ -133,14 +133,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (FocusedRowHandle < RowCount - 1) FocusedRowHandle = FocusedRowHandle < 0 ? 0 : FocusedRowHandle + 1;
         }
 
-        /// <summary>Adds a row to the data source at the end and focuses it.</summary>
+        /// <summary>Adds a row to the data source at the end and focuses it; a list that allows no new item stays as it is.</summary>
         public void AddNewRow()
         {
             IList rows = List;
             if (rows == null || rows.IsFixedSize || rows.IsReadOnly) return;
             int index;
             IBindingList bound = rows as IBindingList;
-            if (bound != null && bound.AllowNew)
+            if (bound != null && !bound.AllowNew) return;   // a bound list that takes no new item (AllowNew false) gets no row
+            if (bound != null)
             {
                 object item = bound.AddNew();
                 DataRowView rowView = item as DataRowView;
