@@ -30,6 +30,7 @@ namespace DevExpress.XtraEditors
         private object editValue;
         private Control inner;
         private int showing;
+        private bool typing;   // the user is changing the value: OldEditValue keeps the value held before
 
         public BaseEdit()
         {
@@ -55,7 +56,7 @@ namespace DevExpress.XtraEditors
             set { ChangeEditValue(value, false); }
         }
 
-        /// <summary>The value before the last change.</summary>
+        /// <summary>The value the editor held when the user began changing it (before the last change made from code).</summary>
         public object OldEditValue { get; private set; }
 
         public event EventHandler EditValueChanged;
@@ -90,13 +91,14 @@ namespace DevExpress.XtraEditors
         {
             if (SameValue(value, editValue) && value?.GetType() == editValue?.GetType())
             {
-                if (!fromUser) ShowValueSafely();
+                if (!fromUser) { typing = false; ShowValueSafely(); }
                 return true;
             }
             ChangingEventArgs changing = new ChangingEventArgs(editValue, value);
             RaiseEditValueChanging(changing);
             if (changing.Cancel) return false;
-            OldEditValue = editValue;
+            if (!typing) OldEditValue = editValue;
+            typing = fromUser;
             editValue = changing.NewValue;
             if (!fromUser || !SameValue(changing.NewValue, value)) ShowValueSafely();
             else UpdateText();
@@ -201,7 +203,7 @@ namespace DevExpress.XtraEditors
         protected override void OnClick(EventArgs e) { base.OnClick(e); properties.RaiseClick(this, e); }
         protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); properties.RaiseDoubleClick(this, e); }
         protected override void OnEnter(EventArgs e) { base.OnEnter(e); properties.RaiseEnter(this, e); }
-        protected override void OnLeave(EventArgs e) { base.OnLeave(e); properties.RaiseLeave(this, e); }
+        protected override void OnLeave(EventArgs e) { typing = false; base.OnLeave(e); properties.RaiseLeave(this, e); }
 
         /// <summary>Focus given to the editor goes on to the hosted control.</summary>
         protected override void OnGotFocus(EventArgs e)

@@ -352,8 +352,8 @@ namespace DevExpress.XtraGrid
 
         private static bool Same(object a, object b)
         {
-            if (a is DBNull) a = null;
-            if (b is DBNull) b = null;
+            if (a is DBNull || "".Equals(a)) a = null;   // an empty text over an empty cell changes nothing
+            if (b is DBNull || "".Equals(b)) b = null;
             return Equals(a, b) || (a != null && b != null && a.ToString() == b.ToString());
         }
 
