@@ -83,6 +83,14 @@ namespace DevExpress.XtraEditors
             else OnUserModified();
         }
 
+        /// <summary>Raises KeyPress for a key typed onto a grid cell, which opened this editor; the character to type, or null when a handler took the key.</summary>
+        internal string TypedKey(char c)
+        {
+            KeyPressEventArgs e = new KeyPressEventArgs(c);
+            OnKeyPress(e);
+            return e.Handled ? null : e.KeyChar.ToString();
+        }
+
         /// <summary>Called after the user changed the value.</summary>
         internal virtual void OnUserModified() { }
 

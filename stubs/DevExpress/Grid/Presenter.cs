@@ -250,6 +250,7 @@ namespace DevExpress.XtraGrid
             if (text != null && text.TextBox != null)
             {
                 text.SelectAll();
+                if (typed != null) typed = control.TypedKey(typed[0]);   // the key goes through the editor's KeyPress handlers, as typed keys do
                 if (typed != null) { text.TextBox.SelectedText = typed; text.TextBox.Select(text.TextBox.TextLength, 0); }
             }
             return true;
