@@ -250,6 +250,7 @@ namespace DevExpress.XtraGrid
             if (text != null && text.TextBox != null)
             {
                 text.SelectAll();
+                if (typed != null) typed = control.TypedKey(typed[0]);   // the key goes through the editor's KeyPress handlers, as typed keys do
                 if (typed != null) { text.TextBox.SelectedText = typed; text.TextBox.Select(text.TextBox.TextLength, 0); }
             }
             return true;
@@ -352,8 +353,8 @@ namespace DevExpress.XtraGrid
 
         private static bool Same(object a, object b)
         {
-            if (a is DBNull) a = null;
-            if (b is DBNull) b = null;
+            if (a is DBNull || "".Equals(a)) a = null;   // an empty text over an empty cell changes nothing
+            if (b is DBNull || "".Equals(b)) b = null;
             return Equals(a, b) || (a != null && b != null && a.ToString() == b.ToString());
         }
 
