@@ -15,7 +15,7 @@ namespace POSClient.Class
         public string ParentItem { get; set; }
         public string ParentCode { get; set; }
         public int LineIDPareant { get; set; }
-        public string LineStatus { get; set; }
+        public string LineStatus { get; set; } = "";
         public bool Line_Type { get; set; }
         public bool Status { get; set; }
         public bool Select { get; set; }
