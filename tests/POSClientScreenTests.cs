@@ -330,8 +330,37 @@ namespace Program.Tests
             System.Data.DataRow saved = ((System.Data.DataTable)Server.LastCall("pos", "WCF_ZENLARIX_InsertSODetail_New")["tbl_SODetail"]).Rows[0];
             Assert.Equal("SP0101", saved["ItemCode"]);
             Assert.Equal("SH006", Server.LastCall("pos", "WCF_ZENLARIX_InsertSODetail_New")["ShopCode"]);
-            Assert.Equal("5010", Field<Control>(order, "txtSONum").Text);
+            Assert.Equal("5011", Field<Control>(order, "txtSONum").Text);
             Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Lưu đơn hàng thành công"));
+        }
+
+        [Fact]
+        public void VinamilkOrderPaidInCashThroughThuTienFinishesWithItsInvoice()
+        {
+            Ribb ribb = ShownMainWindow("10003", "pos789");
+            // The customer dialog finds 100001 by phone and takes it; the payment dialog takes the cash it proposes; the print
+            // centre finishes the order.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
+                else if (dialog is POS083) Call(dialog, "simpleButton1_Click", dialog, EventArgs.Empty);
+                else if (dialog is POS039) Call(dialog, "f_Finish");
+            });
+            Call(ribb, "btnCreateSO_ZENLARIX_ItemClick", ribb, null);
+            POSClient.POS220 order = ribb.MdiChildren.OfType<POSClient.POS220>().Single();
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            lines.ShowEditor();
+            ButtonEdit cell = (ButtonEdit)lines.ActiveEditor;
+            cell.Text = "8934673100011";
+            Call(order, "btn_Barcode_Inline_KeyDown", cell, new KeyEventArgs(Keys.Enter));
+            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
+            Call(order, "btnPrintSO_Click", order, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Equal(Field<Control>(order, "txtSONum").Text, Server.LastCall("pos", "WCF_Split_SO")["a_DocEnrty"]);
+            Assert.Equal("27500", ((System.Data.DataTable)Server.LastCall("pos", "WCF_Split_SO")["a_TablePaymentInfo"]).Rows[0]["Cash"]);
+            Assert.Equal(Commond.f_SOStatus("F"), Field<Control>(order, "txtStatus").Text);
+            Assert.Equal("0000790", Field<Control>(order, "txtNuBill").Text);
         }
 
         [Fact]

@@ -995,6 +995,12 @@ namespace POSClient
 
                     // The changed warranty notes are saved, then the grid is redrawn to show them.
                     f_Update_DetailSO();
+                    // f_InsertSODetail's grid reset appended the blank entry line; the checks below and the
+                    // print read every line's item, so it goes.
+                    foreach (DTO_SaleOrderDetail sodetail in g_ListSODetail.Where(p => String.IsNullOrEmpty(p.ItemCode)).ToList())
+                    {
+                        g_ListSODetail.Remove(sodetail);
+                    }
                     gcSODetail.RefreshDataSource();
                 }
                 //Nếu thực hiện từ shop khác thì thoát

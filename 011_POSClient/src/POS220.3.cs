@@ -65,7 +65,7 @@ namespace POSClient
                         // The service must return exactly one row per line with an item code.
                         // Otherwise no line is touched, so a partial result never updates the
                         // lines.
-                        if (this.g_ListSODetail.Count<DTO_SaleOrderDetail>(c => c.ItemCode != "") == objDataTable2.Rows.Count)
+                        if (this.g_ListSODetail.Count<DTO_SaleOrderDetail>(c => !string.IsNullOrEmpty(c.ItemCode)) == objDataTable2.Rows.Count)
                         {
                             for (int i = 0; i < objDataTable2.Rows.Count; i++)
                             {

@@ -27,7 +27,7 @@ namespace POSClient.Class
         public string MetCode { get; set; }
         public string ObjectType { get; set; } = "";
         public string No_LoaiThe { get; set; }
-        public string VoucherType { get; set; }
+        public string VoucherType { get; set; } = "";
         public string MaVoucher { get; set; }
         public string Used { get; set; }
         public string ItemCode { get; set; }
