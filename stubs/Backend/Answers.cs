@@ -69,6 +69,8 @@ namespace Backend
             object[] v_Keys = v_Args.ToArray();
             foreach (int v_Output in v_Outputs) v_Keys[v_Output] = null;
             Fields(v_Names, v_Args);
+            // A REST call's rows are also chosen by the fields of the JSON it posts (body.Name): the voucher gateway's check of the voucher sent.
+            if (op == "WCF_CallAPI") v_Keys = v_Args.ToArray();
             List<DataTable> v_Sent = Batch(service, v_Names, v_Args, null);
             DataSet v_Data = Read(service, op, v_Names, v_Args, v_Sent, v_Keys);
             Batch(service, v_Names, v_Args, v_Data);
