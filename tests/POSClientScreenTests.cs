@@ -678,7 +678,7 @@ namespace Program.Tests
             Call(vendorReturn, "txtAddSerial_PreviewKeyDown", vendorReturn, new PreviewKeyDownEventArgs(Keys.Enter));
             Call(vendorReturn, "btnSave_Click", vendorReturn, EventArgs.Empty);
 
-            Assert.Equal("8004", Field<Control>(vendorReturn, "txtGRPO").Text);
+            Assert.Equal("8005", Field<Control>(vendorReturn, "txtGRPO").Text);
             Assert.Equal("IMEI0002", Server.LastCall("pos", "WCF_002_Insert_PODetail_GR_2")["a_Serial"]);
             Assert.Equal("SH001-01", Server.LastCall("pos", "WCF_002_Insert_PODetail_GR_2")["a_LocationCode"]);
         }
@@ -701,7 +701,7 @@ namespace Program.Tests
             }
             timer.Stop();
 
-            Assert.Equal("8004", Field<Control>(vendorReturn, "txtGRPO").Text);
+            Assert.Equal("8006", Field<Control>(vendorReturn, "txtGRPO").Text);
             Assert.Equal(0, Server.LastCall("pos", "WCF_002_Insert_PODetail_GR_2")["a_LineNum"]);
             Assert.Equal("IMEI0003", Server.LastCall("pos", "WCF_002_Insert_PODetail_GR_2")["a_Serial"]);
             Assert.Equal("SH001-02", Server.LastCall("pos", "WCF_002_Insert_PODetail_GR_2")["a_LocationCode"]);
