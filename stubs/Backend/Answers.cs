@@ -137,7 +137,7 @@ namespace Backend
         /// data's number, hold its number. A call naming no new document is answered with each one too, in the tables holding a row
         /// of the data's document it was made from, as that row taken as its own, where it matches the arguments. A table of the data
         /// named after another operation of the service is a step on the documents the call names: not answered, but kept with each
-        /// (Own), its first row's values theirs. A cell "+N" of the answer makes its row a new document: the first
+        /// (Own), its rows added to those that step kept (a step holding none empties them), its first row's values theirs. A cell "+N" of the answer makes its row a new document: the first
         /// number above N, in N's digits, that no data file of the service holds and that was not given before.
         /// </summary>
         static DataSet Read(string service, string name, List<string> names, List<object> args, List<DataTable> sent, object[] keys)
@@ -192,7 +192,9 @@ namespace Backend
                                 if (v_New.Success && v_Issued.ContainsKey(v_New.Groups[1].Value)) Set(v_Row, v_Col.ColumnName, v_Issued[v_New.Groups[1].Value]);
                                 else if (Held(v_Row[v_Col]) == v_Doc.Model) Set(v_Row, v_Col.ColumnName, v_Doc.Key);
                             }
-                        v_Doc.Steps[v_Set.TableName] = v_Set;
+                        DataTable v_Before;
+                        if (v_Set.Rows.Count > 0 && v_Doc.Steps.TryGetValue(v_Set.TableName, out v_Before)) (v_Doc.Steps[v_Set.TableName] = v_Before.Copy()).Merge(v_Set);
+                        else v_Doc.Steps[v_Set.TableName] = v_Set;
                         foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => v_Set.Rows.Count > 0 && Held(v_Set.Rows[0][c]).Length > 0))
                         {
                             foreach (string v_Name in v_Doc.Values.Keys.Where(k => string.Equals(Bare(k), v_Col.ColumnName, StringComparison.OrdinalIgnoreCase)).ToList()) v_Doc.Values.Remove(v_Name);
@@ -563,7 +565,7 @@ namespace Backend
         /// <summary>
         /// Keeps, in every table, the rows whose columns named like an argument (a_/p_ aside, case
         /// ignored, leading _ too) hold its value. An empty argument matches every row, and so does 0, -1 or A (a combo's "all" entry) when no
-        /// row holds it; a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly. Date columns choose no rows.
+        /// row holds it; a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value. Date columns choose no rows.
         /// </summary>
         public static DataSet Filter(DataSet data, string[] names, object[] args)
         {
@@ -571,21 +573,24 @@ namespace Backend
             foreach (DataTable v_Table in data.Tables)
             {
                 List<KeyValuePair<DataColumn, string>> v_Filters = new List<KeyValuePair<DataColumn, string>>();
+                List<string> v_Named = new List<string>();
                 for (int i = 0; i < args.Length; i++)
                 {
                     if (!Scalar(args[i])) continue;
                     string v_Value = Convert.ToString(args[i], CultureInfo.InvariantCulture).Trim();
                     DataColumn v_Col = Column(v_Table, names[i]);
                     if ((v_Value == "0" || v_Value == "-1" || v_Value == "A") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Any(r => new[] { v_Value, "*" }.Contains(Held(r[v_Col])))) continue;
-                    if (v_Value.Length > 0 && v_Col != null && v_Col.DataType != typeof(DateTime)) v_Filters.Add(new KeyValuePair<DataColumn, string>(v_Col, v_Value));
+                    if (v_Value.Length > 0 && v_Col != null && v_Col.DataType != typeof(DateTime)) { v_Filters.Add(new KeyValuePair<DataColumn, string>(v_Col, v_Value)); v_Named.Add("@" + names[i]); }
                 }
                 List<DataRow> v_Exact = new List<DataRow>(), v_Wild = new List<DataRow>();
                 foreach (DataRow v_Row in v_Table.Rows)
                 {
                     bool v_Ok = true, v_IsWild = false;
-                    foreach (KeyValuePair<DataColumn, string> v_Filter in v_Filters)
+                    for (int f = 0; f < v_Filters.Count; f++)
                     {
+                        KeyValuePair<DataColumn, string> v_Filter = v_Filters[f];
                         string v_Held = Held(v_Row[v_Filter.Key]);
+                        if (string.Equals(v_Held, v_Named[f], StringComparison.OrdinalIgnoreCase)) continue;
                         if (v_Held == "*" || (v_Held.Contains("*") && Regex.IsMatch(v_Filter.Value, "^" + Regex.Escape(v_Held).Replace(@"\*", ".*") + "$", RegexOptions.IgnoreCase))) v_IsWild = true;
                         else if (!v_Filter.Value.Split(',').Any(v => string.Equals(v_Held, v.Trim(), StringComparison.OrdinalIgnoreCase)) && !string.Equals(v_Held, v_Filter.Value, StringComparison.OrdinalIgnoreCase)) v_Ok = false;
                     }
