@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -705,6 +706,40 @@ namespace Program.Tests
             Assert.Equal(0, Server.LastCall("pos", "WCF_002_Insert_PODetail_GR_2")["a_LineNum"]);
             Assert.Equal("IMEI0003", Server.LastCall("pos", "WCF_002_Insert_PODetail_GR_2")["a_Serial"]);
             Assert.Equal("SH001-02", Server.LastCall("pos", "WCF_002_Insert_PODetail_GR_2")["a_LocationCode"]);
+        }
+
+        [Fact]
+        public void VendorReturnPrintsTheLinesItsLuuSent()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            DataTable printed = null;
+            // The vendor picker takes its first vendor, the price dialog 250,000 for the item typed; the print's lines are read.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS052) Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+                if (dialog is POS087)
+                {
+                    Field<Control>(dialog, "txtPrice").Text = "250000";
+                    Call(dialog, "btnOK_Click", dialog, EventArgs.Empty);
+                }
+                if (dialog is POS086) printed = (DataTable)Field<DevExpress.XtraGrid.GridControl>(dialog, "gcDetail").DataSource;
+            });
+            Call(ribb, "mnGRPOReturn_ItemClick", ribb, null);
+            POS073 vendorReturn = ribb.MdiChildren.OfType<POS073>().Single();
+            Field<Control>(vendorReturn, "txtAddSerial").Text = "IMEI0002";
+            Call(vendorReturn, "txtAddSerial_PreviewKeyDown", vendorReturn, new PreviewKeyDownEventArgs(Keys.Enter));
+            GridView lines = Field<GridView>(vendorReturn, "gvPODetail");
+            lines.FocusedRowHandle = 1;
+            lines.FocusedColumn = lines.Columns["ItemCode"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SP0002";
+            Call(vendorReturn, "btnItemCodeInLine_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            Call(vendorReturn, "btnSave_Click", vendorReturn, EventArgs.Empty);
+            Call(vendorReturn, "btnPrint_Click", vendorReturn, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Equal(new[] { "SP0001", "SP0002" }, printed.Rows.Cast<DataRow>().Select(r => r["ItemCode"].ToString()));
         }
 
         [Fact]
