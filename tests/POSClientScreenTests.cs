@@ -475,6 +475,28 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TopupListSavedAsANewVoucherIsFoundByItsNumber()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Import_DS_banTopUp_ItemClick", ribb, null);
+            POS368 screen = ribb.MdiChildren.OfType<POS368>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Template_Import_Topup.xlsx",
+                new object[] { 1, "DN0001", "0901234567", "VT", 100000 }, new object[] { 2, "DN0002", "0907654321", "MB", 200000 });
+            Call(screen, "btn_upload_file_Click", screen, EventArgs.Empty);
+            File.Delete(book);
+            Call(screen, "btn_save_Click", screen, EventArgs.Empty);
+            string number = Field<Control>(screen, "txt_sophieu").Text;
+
+            // The voucher's number is its own, above the data's TU0002; the search by it lists it.
+            Field<Control>(screen, "txt_sophieu_search").Text = number;
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            Assert.Equal("TU0003", number);
+            GridView found = Field<GridView>(screen, "gv_search");
+            Assert.Equal(1, found.RowCount);
+            Assert.Equal("TU0003", found.GetRowCellValue(0, "Sophieu"));
+        }
+
+        [Fact]
         public void CardPaymentFromThuTienAddsTheCardLineAndHandsItBackToThePayment()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

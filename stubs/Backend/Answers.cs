@@ -138,7 +138,7 @@ namespace Backend
         /// of the data's document it was made from, as that row taken as its own, where it matches the arguments. A table of the data
         /// named after another operation of the service is a step on the documents the call names: not answered, but kept with each
         /// (Own), its rows added to those that step kept (a step holding none empties them), its first row's values theirs. A cell "+N" of the answer makes its row a new document: the first
-        /// number above N, in N's digits, that no data file of the service holds and that was not given before.
+        /// number above N, in N's digits (after N's letters, as +TU0002), that no data file of the service holds and that was not given before.
         /// </summary>
         static DataSet Read(string service, string name, List<string> names, List<object> args, List<DataTable> sent, object[] keys)
         {
@@ -188,7 +188,7 @@ namespace Backend
                         foreach (DataRow v_Row in v_Set.Rows)
                             foreach (DataColumn v_Col in v_Set.Columns)
                             {
-                                Match v_New = Regex.Match(Held(v_Row[v_Col]), @"^\+(\d+)$");
+                                Match v_New = Regex.Match(Held(v_Row[v_Col]), @"^\+([A-Za-z]*\d+)$");
                                 if (v_New.Success && v_Issued.ContainsKey(v_New.Groups[1].Value)) Set(v_Row, v_Col.ColumnName, v_Issued[v_New.Groups[1].Value]);
                                 else if (Held(v_Row[v_Col]) == v_Doc.Model) Set(v_Row, v_Col.ColumnName, v_Doc.Key);
                             }
@@ -274,15 +274,16 @@ namespace Backend
                     Dictionary<string, string> v_Numbers = new Dictionary<string, string>();
                     foreach (DataColumn v_Col in v_Row.Table.Columns)
                     {
-                        Match v_New = Regex.Match(Held(v_Row[v_Col]), @"^\+(\d+)$");
+                        Match v_New = Regex.Match(Held(v_Row[v_Col]), @"^\+(([A-Za-z]*)(\d+))$");
                         if (!v_New.Success) continue;
                         if (!v_Numbers.ContainsKey(v_New.Groups[1].Value))
                         {
                             v_Held = v_Held ?? string.Join("\n", Directory.GetFiles(Path.Combine(Server.DataDir, service), "*.json", SearchOption.AllDirectories).Select(File.ReadAllText));
-                            string v_Format = new string('0', v_New.Groups[1].Value.Length);
-                            long v_Number = long.Parse(v_New.Groups[1].Value) + 1;
-                            while (s_Kept.ContainsKey(service + "/" + v_Number.ToString(v_Format)) || Regex.IsMatch(v_Held, @"(?<![\w.])" + v_Number.ToString(v_Format) + @"(?![\w.])")) v_Number++;
-                            v_Numbers[v_New.Groups[1].Value] = v_Number.ToString(v_Format, CultureInfo.InvariantCulture);
+                            string v_Format = new string('0', v_New.Groups[3].Value.Length);
+                            long v_Number = long.Parse(v_New.Groups[3].Value) + 1;
+                            Func<long, string> v_Text = n => v_New.Groups[2].Value + n.ToString(v_Format, CultureInfo.InvariantCulture);
+                            while (s_Kept.ContainsKey(service + "/" + v_Text(v_Number)) || Regex.IsMatch(v_Held, @"(?<![\w.])" + Regex.Escape(v_Text(v_Number)) + @"(?![\w.])")) v_Number++;
+                            v_Numbers[v_New.Groups[1].Value] = v_Text(v_Number);
                             s_Kept[service + "/" + v_Numbers[v_New.Groups[1].Value]] = new Kept { Key = v_Numbers[v_New.Groups[1].Value], Model = v_New.Groups[1].Value, Made = name };
                             if (!v_Issued.ContainsKey(v_New.Groups[1].Value)) v_Issued[v_New.Groups[1].Value] = v_Numbers[v_New.Groups[1].Value];
                         }
