@@ -475,7 +475,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void TopupListSavedAsANewVoucherIsFoundByItsNumber()
+        public void TopupListSavedAsANewVoucherHoldsBothLinesAndIsFoundByItsNumber()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mn_Import_DS_banTopUp_ItemClick", ribb, null);
@@ -487,7 +487,9 @@ namespace Program.Tests
             Call(screen, "btn_save_Click", screen, EventArgs.Empty);
             string number = Field<Control>(screen, "txt_sophieu").Text;
 
-            // The voucher's number is its own, above the data's TU0002; the search by it lists it.
+            // The voucher's number is its own, above the data's TU0002, and both lines are in it; the search by it lists it.
+            GridView lines = Field<GridView>(screen, "gv_import");
+            Assert.Equal(new object[] { "TU0003", "TU0003" }, new[] { lines.GetRowCellValue(0, "Sophieu"), lines.GetRowCellValue(1, "Sophieu") });
             Field<Control>(screen, "txt_sophieu_search").Text = number;
             Call(screen, "btn_search_Click", screen, EventArgs.Empty);
             Assert.Equal("TU0003", number);

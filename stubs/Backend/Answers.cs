@@ -257,7 +257,7 @@ namespace Backend
         }
 
         /// <summary>
-        /// Makes the rows of the answer holding "+N" new documents, kept with the call's values, its answer row's,
+        /// Makes the rows of the answer holding "+N" new documents (an import's rows, the lines saved together, one), kept with the call's values, its (first) answer row's,
         /// its tables and those of the documents it names. A call naming documents that makes none sends them its tables
         /// (each taking the place of theirs of its name). Gives the number first issued for each N.
         /// </summary>
@@ -267,11 +267,13 @@ namespace Backend
             Dictionary<string, string> v_Issued = new Dictionary<string, string>();
             bool v_Made = false;
             string v_Held = null;
+            Dictionary<string, string> v_Lines = new Dictionary<string, string>();
+            HashSet<string> v_Done = new HashSet<string>();
             lock (s_Kept)
             {
                 foreach (DataRow v_Row in data == null ? new List<DataRow>() : data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).ToList())
                 {
-                    Dictionary<string, string> v_Numbers = new Dictionary<string, string>();
+                    Dictionary<string, string> v_Numbers = v_Row.Table.ExtendedProperties.ContainsKey("items") ? v_Lines : new Dictionary<string, string>();
                     foreach (DataColumn v_Col in v_Row.Table.Columns)
                     {
                         Match v_New = Regex.Match(Held(v_Row[v_Col]), @"^\+(([A-Za-z]*)(\d+))$");
@@ -289,7 +291,7 @@ namespace Backend
                         }
                         v_Row[v_Col] = v_Numbers[v_New.Groups[1].Value];
                     }
-                    foreach (string v_Number in v_Numbers.Values)
+                    foreach (string v_Number in v_Numbers.Values.Where(v_Done.Add).ToList())
                     {
                         Kept v_Doc = s_Kept[service + "/" + v_Number];
                         Keep(v_Doc, v_Row, names, args);
