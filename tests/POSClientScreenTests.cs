@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -503,6 +504,30 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TopupListSavedAsANewVoucherHoldsBothLinesAndIsFoundByItsNumber()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Import_DS_banTopUp_ItemClick", ribb, null);
+            POS368 screen = ribb.MdiChildren.OfType<POS368>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Template_Import_Topup.xlsx",
+                new object[] { 1, "DN0001", "0901234567", "VT", 100000 }, new object[] { 2, "DN0002", "0907654321", "MB", 200000 });
+            Call(screen, "btn_upload_file_Click", screen, EventArgs.Empty);
+            File.Delete(book);
+            Call(screen, "btn_save_Click", screen, EventArgs.Empty);
+            string number = Field<Control>(screen, "txt_sophieu").Text;
+
+            // The voucher's number is its own, above the data's TU0002, and both lines are in it; the search by it lists it.
+            GridView lines = Field<GridView>(screen, "gv_import");
+            Assert.Equal(new object[] { "TU0003", "TU0003" }, new[] { lines.GetRowCellValue(0, "Sophieu"), lines.GetRowCellValue(1, "Sophieu") });
+            Field<Control>(screen, "txt_sophieu_search").Text = number;
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            Assert.Equal("TU0003", number);
+            GridView found = Field<GridView>(screen, "gv_search");
+            Assert.Equal(1, found.RowCount);
+            Assert.Equal("TU0003", found.GetRowCellValue(0, "Sophieu"));
+        }
+
+        [Fact]
         public void CardPaymentFromThuTienAddsTheCardLineAndHandsItBackToThePayment()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -707,7 +732,7 @@ namespace Program.Tests
             Call(vendorReturn, "txtAddSerial_PreviewKeyDown", vendorReturn, new PreviewKeyDownEventArgs(Keys.Enter));
             Call(vendorReturn, "btnSave_Click", vendorReturn, EventArgs.Empty);
 
-            Assert.Equal("8004", Field<Control>(vendorReturn, "txtGRPO").Text);
+            Assert.Equal("8005", Field<Control>(vendorReturn, "txtGRPO").Text);
             Assert.Equal("IMEI0002", Server.LastCall("pos", "WCF_002_Insert_PODetail_GR_2")["a_Serial"]);
             Assert.Equal("SH001-01", Server.LastCall("pos", "WCF_002_Insert_PODetail_GR_2")["a_LocationCode"]);
         }
@@ -730,10 +755,44 @@ namespace Program.Tests
             }
             timer.Stop();
 
-            Assert.Equal("8004", Field<Control>(vendorReturn, "txtGRPO").Text);
+            Assert.Equal("8006", Field<Control>(vendorReturn, "txtGRPO").Text);
             Assert.Equal(0, Server.LastCall("pos", "WCF_002_Insert_PODetail_GR_2")["a_LineNum"]);
             Assert.Equal("IMEI0003", Server.LastCall("pos", "WCF_002_Insert_PODetail_GR_2")["a_Serial"]);
             Assert.Equal("SH001-02", Server.LastCall("pos", "WCF_002_Insert_PODetail_GR_2")["a_LocationCode"]);
+        }
+
+        [Fact]
+        public void VendorReturnPrintsTheLinesItsLuuSent()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            DataTable printed = null;
+            // The vendor picker takes its first vendor, the price dialog 250,000 for the item typed; the print's lines are read.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS052) Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+                if (dialog is POS087)
+                {
+                    Field<Control>(dialog, "txtPrice").Text = "250000";
+                    Call(dialog, "btnOK_Click", dialog, EventArgs.Empty);
+                }
+                if (dialog is POS086) printed = (DataTable)Field<DevExpress.XtraGrid.GridControl>(dialog, "gcDetail").DataSource;
+            });
+            Call(ribb, "mnGRPOReturn_ItemClick", ribb, null);
+            POS073 vendorReturn = ribb.MdiChildren.OfType<POS073>().Single();
+            Field<Control>(vendorReturn, "txtAddSerial").Text = "IMEI0002";
+            Call(vendorReturn, "txtAddSerial_PreviewKeyDown", vendorReturn, new PreviewKeyDownEventArgs(Keys.Enter));
+            GridView lines = Field<GridView>(vendorReturn, "gvPODetail");
+            lines.FocusedRowHandle = 1;
+            lines.FocusedColumn = lines.Columns["ItemCode"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SP0002";
+            Call(vendorReturn, "btnItemCodeInLine_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            Call(vendorReturn, "btnSave_Click", vendorReturn, EventArgs.Empty);
+            Call(vendorReturn, "btnPrint_Click", vendorReturn, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Equal(new[] { "SP0001", "SP0002" }, printed.Rows.Cast<DataRow>().Select(r => r["ItemCode"].ToString()));
         }
 
         [Fact]
