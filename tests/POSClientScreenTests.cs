@@ -479,28 +479,37 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void BlockedItemImportSentAsXmlListsTheWorkbooksRowsAndMarksItsUnknownItem()
+        public void BlockedItemImportSentAsXmlListsTheWorkbooksRowsAndMarksItsUnknownItemAndItsSaveIsFoundByItem()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "btn_import_itemcode_block_ItemClick", ribb, null);
             POS373 screen = ribb.MdiChildren.OfType<POS373>().Single();
             Field<BaseEdit>(screen, "slk_loai_import").EditValue = 2;
             string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Template_import_chanbantheoma.xlsx",
-                new object[] { "SP0002", "20/12/2026", "31/12/2026", "Tạm ngưng bán ốp lưng", "Chặn bán theo mã" },
+                new object[] { "SP0001", "20/12/2026", "31/12/2026", "Tạm ngưng bán ốp lưng", "Chặn bán theo mã" },
                 new object[] { "SP9999", "20/12/2026", "31/12/2026", "Tạm ngưng bán", "Chặn bán theo mã" });
             Call(screen, "btn_import_file_Click", screen, EventArgs.Empty);
             File.Delete(book);
 
             // The rows went to the procedure as one XML text; they come back filled from their items.
-            Assert.Contains("<Masanpham>SP0002</Masanpham>", (string)Server.LastCall("pos", "sp_import_itemcode_block")["xml"]);
+            Assert.Contains("<Masanpham>SP0001</Masanpham>", (string)Server.LastCall("pos", "sp_import_itemcode_block")["xml"]);
             GridView rows = Field<GridView>(screen, "gv_info");
             Assert.Equal(2, rows.RowCount);
-            Assert.Equal("SP0002", rows.GetRowCellValue(0, "Itemcode"));
+            Assert.Equal("SP0001", rows.GetRowCellValue(0, "Itemcode"));
             Assert.Equal("20/12/2026", rows.GetRowCellValue(0, "Fromdate"));
             Assert.Equal("Tạm ngưng bán ốp lưng", rows.GetRowCellValue(0, "Msg"));
             Assert.Equal("SP9999", rows.GetRowCellValue(1, "Itemcode"));
             Assert.Equal("Mã sản phẩm không tồn tại", rows.GetRowCellValue(1, "Msg"));
             Assert.Equal("Kết quả import (2)", Field<Control>(screen, "tab_info").Text);
+
+            // Hoàn tất saves the rows checked (sent as the check answered them, of its kind); the search of the kind by item lists the saved one.
+            Call(screen, "btn_save_Click", screen, EventArgs.Empty);
+            Field<Control>(screen, "txt_masanpham").Text = "SP0001";
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            Assert.Equal(1, rows.RowCount);
+            Assert.Equal("SP0001", rows.GetRowCellValue(0, "Itemcode"));
+            Assert.Equal("20/12/2026", rows.GetRowCellValue(0, "Fromdate"));
+            Assert.Equal("Tạm ngưng bán ốp lưng", rows.GetRowCellValue(0, "Msg"));
         }
 
         [Fact]

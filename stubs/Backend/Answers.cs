@@ -137,7 +137,7 @@ namespace Backend
         /// no table of that table's name (there the other tables are the document's other parts, not its lines' own); the
         /// other tables take its non-empty values in the columns of their names; the columns naming it, and cells holding the
         /// data's number, hold its number. A call naming no new document is answered with each one too, in the tables holding a row
-        /// of the data's document it was made from, as that row taken as its own, where it matches the arguments. A table of the data
+        /// of the data's document it was made from, as that row taken as its own (its tables' rows completed from that row), where it matches the arguments. A table of the data
         /// named after another operation of the service is a step on the documents the call names: not answered, but kept with each
         /// (Own), its rows added to those that step kept (a step holding none empties them), its first row's values theirs. A cell "+N" of the answer makes its row a new document: the first
         /// number above N, in N's digits (after N's letters, as +TU0002), that no data file of the service holds and that was not given before.
@@ -178,7 +178,7 @@ namespace Backend
                     v_Made.Tables.Add(v_Rows);
                     foreach (DataRow v_Row in v_All.Tables[v_Table.TableName].Rows) if (v_Row.ItemArray.Any(c => Held(c) == v_Doc.Model)) v_Rows.ImportRow(v_Row);
                     if (v_Rows.Rows.Count == 0) continue;
-                    Own(v_Doc, v_Rows, v_All, new List<string>());
+                    Own(v_Doc, v_Rows, v_All, new List<string>(), v_Rows.Copy());
                     foreach (DataRow v_Row in Filter(v_Made, names.ToArray(), keys).Tables[0].Rows) v_Table.ImportRow(v_Row);
                 }
             Dictionary<string, string> v_Issued = New(service, name, v_Data, names, args, v_Docs);
@@ -208,11 +208,11 @@ namespace Backend
 
         /// <summary>
         /// The table as the document's own (Read): a table of the name of one of its tables holds that table's rows, completed from the
-        /// data and its values; another keeps the rows of its tables' codes (where the data holds no table of that table's name) and takes its values;
+        /// data (from like, where given: the rows a list holds it as) and its values; another keeps the rows of its tables' codes (where the data holds no table of that table's name) and takes its values;
         /// the columns naming it, and cells holding the data's number, hold its number; a table
         /// of a step's name that holds no row of it holds the step's rows.
         /// </summary>
-        static void Own(Kept doc, DataTable table, DataSet all, List<string> naming)
+        static void Own(Kept doc, DataTable table, DataSet all, List<string> naming, DataTable like = null)
         {
             Action<DataRow> v_Values = r =>
             {
@@ -221,7 +221,7 @@ namespace Backend
             DataTable v_Own = doc.Tables.FirstOrDefault(t => t.TableName == table.TableName);
             if (v_Own != null)
             {
-                List<DataRow> v_Rows = all.Tables[table.TableName].Rows.Cast<DataRow>().ToList();
+                List<DataRow> v_Rows = (like ?? all.Tables[table.TableName]).Rows.Cast<DataRow>().ToList();
                 table.Rows.Clear();
                 foreach (DataColumn v_Col in v_Own.Columns) if (!table.Columns.Contains(v_Col.ColumnName)) table.Columns.Add(v_Col.ColumnName, v_Col.DataType);
                 foreach (DataRow v_Row in v_Own.Rows.Cast<DataRow>().Where(r => Code(v_Own) == null || Held(r[Code(v_Own)]).Length > 0))
@@ -260,7 +260,7 @@ namespace Backend
 
         /// <summary>
         /// Makes the rows of the answer holding "+N" new documents (an import's rows, the lines saved together, one), kept with the call's values, its (first) answer row's,
-        /// its tables and those of the documents it names. A call naming documents that makes none sends them its tables
+        /// its tables and those of the documents it names (less their columns of the kind of call, Keep). A call naming documents that makes none sends them its tables
         /// (each taking the place of theirs of its name). Gives the number first issued for each N.
         /// </summary>
         static Dictionary<string, string> New(string service, string name, DataSet data, List<string> names, List<object> args, List<Kept> docs)
@@ -296,9 +296,11 @@ namespace Backend
                     foreach (string v_Number in v_Numbers.Values.Where(v_Done.Add).ToList())
                     {
                         Kept v_Doc = s_Kept[service + "/" + v_Number];
-                        Keep(v_Doc, v_Row, names, args);
-                        foreach (DataTable v_Table in v_Sent.Concat(docs.SelectMany(d => d.Tables)).Distinct())
+                        List<string> v_Kind = Keep(v_Doc, v_Row, names, args);
+                        foreach (DataTable v_Given in v_Sent.Concat(docs.SelectMany(d => d.Tables)).Distinct())
                         {
+                            DataTable v_Table = v_Given.Copy();
+                            foreach (string v_Name in v_Kind.Where(v_Table.Columns.Contains)) v_Table.Columns.Remove(v_Name);
                             int v_Same = v_Doc.Tables.FindIndex(t => t.TableName == v_Table.TableName);
                             if (v_Same < 0) v_Doc.Tables.Add(v_Table);
                             else
@@ -324,9 +326,9 @@ namespace Backend
         /// Keeps with the document the values a call of its save's operation sends and its answer row holds: the save, or a later
         /// call that names the document and whose answer row holds its number (a step: the finish, the cancel). An argument whose value
         /// the row holds in its column (the kind of call that chose the row) is none of the document's values; the columns holding its
-        /// number keep it over the arguments of their names (a new one sent as 0).
+        /// number keep it over the arguments of their names (a new one sent as 0). Gives the columns of the kind of call.
         /// </summary>
-        static void Keep(Kept doc, DataRow row, List<string> names, List<object> args)
+        static List<string> Keep(Kept doc, DataRow row, List<string> names, List<object> args)
         {
             List<int> v_Values = Enumerable.Range(0, args.Count).Where(i => !(args[i] is DataTable) && (args[i] is string || !(args[i] is IEnumerable))).ToList();
             List<string> v_Chose = v_Values.Select(i => Column(row.Table, names[i])).Where((c, n) => c != null && Held(row[c]).Length > 0 && Held(row[c]) == Held(args[v_Values[n]])).Select(c => c.ColumnName).ToList();
@@ -334,6 +336,7 @@ namespace Backend
             foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName)) doc.Values[names[i]] = args[i];
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) == doc.Key))
                 foreach (string v_Name in doc.Values.Keys.Where(k => k != v_Col.ColumnName && string.Equals(Bare(k), v_Col.ColumnName, StringComparison.OrdinalIgnoreCase)).ToList()) doc.Values.Remove(v_Name);
+            return v_Chose;
         }
 
         /// <summary>A table's code: its first text column that holds a value other than a number (an order line's item).</summary>
