@@ -86,6 +86,28 @@ namespace Program.Tests
             Assert.Equal(100231, Server.LastCall("crm", "f_LayThongTinInBienNhan")["MaPhieuBH"]);
         }
 
+        [Fact]
+        public void TicketFeeLinesSavedByTheShopManagerAreReloadedWithTheOthers()
+        {
+            SignIn("20001", "crm123", dialog => dialog.Close());
+            frmQuanLyPhieuBaoHanh ticket = SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231");
+            System.Data.DataTable fees = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(ticket, "gcBieuPhi").DataSource;
+            foreach (int amount in new[] { -20000, -15000 })
+            {
+                System.Data.DataRow line = fees.NewRow();
+                line["LoaiPhi"] = 40; line["NoiDung"] = "Shop ho tro"; line["SoTien"] = amount; line["MoTaLoi"] = 1; line["LKThayThe"] = 1;
+                fees.Rows.Add(line);
+            }
+            Field<SimpleButton>(ticket, "btnSave").PerformClick();
+
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(ticket, "gvBieuPhi");
+            Assert.Equal(4, rows.RowCount);
+            Assert.Equal("Chi phi sua chua ngoai bao hanh", rows.GetRowCellValue(1, "NoiDung"));
+            Assert.Equal(-20000m, Convert.ToDecimal(rows.GetRowCellValue(2, "SoTien")));
+            Assert.Equal(-15000m, Convert.ToDecimal(rows.GetRowCellValue(3, "SoTien")));
+            Assert.Equal(100231, Server.LastCall("crm", "f_LayBieuPhiQuanLyPhieu")["SoPhieuBH"]);
+        }
+
         /// <summary>Signs in the dispatcher 20002 (rights to every menu item), taking its first title.</summary>
         private static MainForm SignInDispatcher()
         {

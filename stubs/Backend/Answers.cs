@@ -1,4 +1,4 @@
-// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments; ref/out arguments take the first row's values; an import gets back the rows it sent (a table, or XML rows), filled from it; a new document's save is kept, later calls naming its number are answered with it, lists holding what it was made from hold it, and a step on it is kept; the photo upload keeps its files in the file server's folder.
+// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments; ref/out arguments take the first row's values; an import gets back the rows it sent (a table, or XML rows), filled from it; a new document's save is kept, later calls naming its number are answered with it, lists holding what it was made from hold it, and a step on it is kept; the rows a table sends back stand in the later reads of the document they name; the photo upload keeps its files in the file server's folder.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -73,6 +73,7 @@ namespace Backend
             if (op == "WCF_CallAPI") v_Keys = v_Args.ToArray();
             List<DataTable> v_Sent = Batch(service, v_Names, v_Args, null);
             DataSet v_Data = Read(service, op, v_Names, v_Args, v_Sent, v_Keys);
+            Rows(service, v_Names, v_Args, v_Data);
             Batch(service, v_Names, v_Args, v_Data);
             if (op == "WCF_UploadImgSELLENO" && v_Data != null)
                 for (int i = 0; i < v_Data.Tables[0].Rows.Count; i++) Photo(Convert.ToString(v_Data.Tables[0].Rows[i]["LinkFile"]), ((string[])v_Args[v_Names.IndexOf("a_stringFile")])[i]);
@@ -126,6 +127,42 @@ namespace Backend
         internal static void Forget()
         {
             lock (s_Kept) s_Kept.Clear();
+            lock (s_Rows) s_Rows.Clear();
+        }
+
+        static readonly List<KeyValuePair<string, DataTable>> s_Rows = new List<KeyValuePair<string, DataTable>>();
+
+        /// <summary>
+        /// The rows a call's tables send stay for the later reads of the documents they name: an answer table holding a row that the last
+        /// table of a name sent holds (the same value in the column of an argument of the read and in the table's first column) takes
+        /// that table's rows of the argument's value, each in place of its row of the same first column's value, or added where none is (a new line's -1).
+        /// </summary>
+        static void Rows(string service, List<string> names, List<object> args, DataSet answer)
+        {
+            lock (s_Rows)
+            {
+                foreach (DataTable v_Table in answer == null ? new DataTable[0] : answer.Tables.Cast<DataTable>().ToArray())
+                    for (int i = 0; i < names.Count; i++)
+                    {
+                        DataColumn v_Col = Scalar(args[i]) && Held(args[i]).Length > 0 ? Column(v_Table, names[i]) : null;
+                        Func<DataRow, bool> v_Named = r => Held(r[v_Col.ColumnName]) == Held(args[i]);
+                        foreach (DataTable v_Sent in v_Col == null ? new List<DataTable>() : s_Rows.Where(p => p.Key == service).Select(p => p.Value)
+                            .Where(t => t.Columns.Contains(v_Col.ColumnName) && v_Table.Columns.Contains(t.Columns[0].ColumnName)
+                                && t.Rows.Cast<DataRow>().Any(s => v_Named(s) && v_Table.Rows.Cast<DataRow>().Any(r => v_Named(r) && Held(r[t.Columns[0].ColumnName]) == Held(s[0]))))
+                            .GroupBy(t => t.TableName).Select(g => g.Last()).ToList())
+                        {
+                            string v_Id = v_Sent.Columns[0].ColumnName;
+                            List<DataRow> v_Rows = v_Table.Rows.Cast<DataRow>().Where(v_Named).ToList();
+                            foreach (DataRow v_Row in v_Sent.Rows.Cast<DataRow>().Where(v_Named))
+                            {
+                                DataRow v_Held = v_Rows.FirstOrDefault(r => Held(r[v_Id]) == Held(v_Row[v_Id]));
+                                if (v_Held == null) v_Table.Rows.Add(v_Held = v_Table.NewRow());
+                                foreach (DataColumn v_Cell in v_Sent.Columns) if (v_Table.Columns.Contains(v_Cell.ColumnName)) Set(v_Held, v_Cell.ColumnName, v_Row[v_Cell]);
+                            }
+                        }
+                    }
+                s_Rows.AddRange(args.OfType<DataTable>().Select(t => new KeyValuePair<string, DataTable>(service, t.Copy())));
+            }
         }
 
         /// <summary>
