@@ -130,7 +130,7 @@ namespace Backend
             lock (s_Rows) s_Rows.Clear();
         }
 
-        static readonly List<KeyValuePair<string, DataTable>> s_Rows = new List<KeyValuePair<string, DataTable>>();
+        static readonly Dictionary<string, DataTable> s_Rows = new Dictionary<string, DataTable>();
 
         /// <summary>
         /// The rows a call's tables send stay for the later reads of the documents they name: an answer table holding a row that the last
@@ -146,10 +146,10 @@ namespace Backend
                     {
                         DataColumn v_Col = Scalar(args[i]) && Held(args[i]).Length > 0 ? Column(v_Table, names[i]) : null;
                         Func<DataRow, bool> v_Named = r => Held(r[v_Col.ColumnName]) == Held(args[i]);
-                        foreach (DataTable v_Sent in v_Col == null ? new List<DataTable>() : s_Rows.Where(p => p.Key == service).Select(p => p.Value)
+                        foreach (DataTable v_Sent in v_Col == null ? new List<DataTable>() : s_Rows.Where(p => p.Key.StartsWith(service + "/")).Select(p => p.Value)
                             .Where(t => t.Columns.Contains(v_Col.ColumnName) && v_Table.Columns.Contains(t.Columns[0].ColumnName)
                                 && t.Rows.Cast<DataRow>().Any(s => v_Named(s) && v_Table.Rows.Cast<DataRow>().Any(r => v_Named(r) && Held(r[t.Columns[0].ColumnName]) == Held(s[0]))))
-                            .GroupBy(t => t.TableName).Select(g => g.Last()).ToList())
+                            .ToList())
                         {
                             string v_Id = v_Sent.Columns[0].ColumnName;
                             List<DataRow> v_Rows = v_Table.Rows.Cast<DataRow>().Where(v_Named).ToList();
@@ -161,7 +161,7 @@ namespace Backend
                             }
                         }
                     }
-                s_Rows.AddRange(args.OfType<DataTable>().Select(t => new KeyValuePair<string, DataTable>(service, t.Copy())));
+                foreach (DataTable v_Sent in args.OfType<DataTable>()) s_Rows[service + "/" + v_Sent.TableName] = v_Sent.Copy();
             }
         }
 
