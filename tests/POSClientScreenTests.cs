@@ -44,8 +44,10 @@ namespace Program.Tests
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (dialog == null || handled.Contains(dialog)) return;
+                List<Form> open = Application.OpenForms.Cast<Form>().ToList();
+                Form dialog = open.LastOrDefault(f => f.Modal && f.Visible);
+                // A wait form shown after the dialog pumps messages while the dialog's Load still runs: it is answered once that is done.
+                if (dialog == null || handled.Contains(dialog) || open.Skip(open.IndexOf(dialog) + 1).Any(f => f is DevExpress.XtraWaitForm.WaitForm)) return;
                 handled.Add(dialog);
                 dialog.BeginInvoke((Action)delegate
                 {
