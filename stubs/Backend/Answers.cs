@@ -128,6 +128,35 @@ namespace Backend
         {
             lock (s_Kept) s_Kept.Clear();
             lock (s_Rows) s_Rows.Clear();
+            lock (s_Changes) s_Changes.Clear();
+        }
+
+        static readonly List<Tuple<string, List<string>, DataRow>> s_Changes = new List<Tuple<string, List<string>, DataRow>>();
+
+        /// <summary>
+        /// A step naming no kept document changes the data: each row of its table gives the rows of that operation's data that hold
+        /// its values in the columns where its data holds an argument (@Name) its other values, for the later reads (a step whose data names no argument changes none).
+        /// </summary>
+        static void Change(string service, List<DataTable> steps, DataSet all)
+        {
+            foreach (DataTable v_Step in steps)
+            {
+                DataTable v_Raw = all.Tables[v_Step.TableName];
+                List<string> v_Keys = v_Raw.Columns.Cast<DataColumn>().Where(c => v_Raw.Rows.Cast<DataRow>().Any(r => Held(r[c]).Contains("@"))).Select(c => c.ColumnName).ToList();
+                if (v_Keys.Count > 0) lock (s_Changes) foreach (DataRow v_Row in v_Step.Rows) s_Changes.Add(Tuple.Create(service + "/" + v_Step.TableName, v_Keys, v_Row));
+            }
+        }
+
+        /// <summary>The data of an operation with the changes the steps made on it (Change), in every table holding their columns.</summary>
+        static DataSet Changed(string service, string name, DataSet data)
+        {
+            lock (s_Changes)
+                foreach (Tuple<string, List<string>, DataRow> v_Change in s_Changes.Where(c => data != null && c.Item1 == service + "/" + name))
+                    foreach (DataTable v_Table in data.Tables.Cast<DataTable>().Where(t => v_Change.Item2.All(t.Columns.Contains)))
+                        foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => v_Change.Item2.All(k => string.Equals(Held(r[k]), Held(v_Change.Item3[k]), StringComparison.OrdinalIgnoreCase))))
+                            foreach (DataColumn v_Col in v_Change.Item3.Table.Columns.Cast<DataColumn>().Where(c => !v_Change.Item2.Contains(c.ColumnName) && v_Table.Columns.Contains(c.ColumnName) && Held(v_Change.Item3[c]).Length > 0))
+                                Set(v_Row, v_Col.ColumnName, v_Change.Item3[v_Col]);
+            return data;
         }
 
         static readonly Dictionary<string, DataTable> s_Rows = new Dictionary<string, DataTable>();
@@ -189,7 +218,7 @@ namespace Backend
             }
             object[] v_Keys = keys.Select(k => !Named(k).Any(v => v_Docs.Any(d => d.Key == v))
                 ? k : string.Join(",", Named(k).Select(v => v_Docs.Where(d => d.Key == v).Select(d => d.Model).DefaultIfEmpty(v).First()))).ToArray();
-            DataSet v_All = Load(service, name) as DataSet;
+            DataSet v_All = Changed(service, name, Load(service, name) as DataSet);
             List<string> v_Arguments = names.Where((n, i) => i < v_Keys.Length && Scalar(v_Keys[i]) && Held(v_Keys[i]).Length > 0).ToList();
             DataSet v_Data = v_All == null ? null : Filter(Items(v_All.Copy(), sent, Filter(v_All.Copy(), names.ToArray(), v_Keys), v_Arguments), names.ToArray(), v_Keys);
             foreach (DataTable v_Rows in v_Data == null ? new DataTable[0] : v_Data.Tables.Cast<DataTable>().Where(t => t.ExtendedProperties.ContainsKey("items")).ToArray())
@@ -197,8 +226,9 @@ namespace Backend
                     foreach (DataColumn v_Col in v_Rows.Columns) if (Held(v_Row[v_Col]) == "*") v_Row[v_Col] = DBNull.Value;
             v_Data = Fill(v_Data, names, args);
             List<DataTable> v_Steps = v_Data == null ? new List<DataTable>()
-                : v_Data.Tables.Cast<DataTable>().Where(t => t.TableName != name && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))).ToList();
+                : v_Data.Tables.Cast<DataTable>().Where(t => (t.TableName != name || t != v_Data.Tables[0]) && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))).ToList();
             foreach (DataTable v_Step in v_Steps) v_Data.Tables.Remove(v_Step);
+            if (v_Docs.Count == 0) Change(service, v_Steps, v_All);
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs.Where(d => d.Made == name))
             {
                 DataRow v_Echo = v_Data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).FirstOrDefault(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key));
