@@ -111,7 +111,7 @@ namespace POSClient.Form
             //Tính thuế
             txtTaxPrice.Text = v_TongThue.ToString();
             //Vì chiết khấu theo hóa đơn nên lấy giá chưa thuế - chiết khấu theo hóa đơn
-            txtPriceAfterTax.Text = (double.Parse(txtPriceBeforeTax.Text) + double.Parse(txtTaxPrice.Text) - double.Parse(txtDiscountHeaderPrice.Text)).ToString("N0:0");
+            txtPriceAfterTax.Text = (double.Parse(txtPriceBeforeTax.Text) + double.Parse(txtTaxPrice.Text) - double.Parse(txtDiscountHeaderPrice.Text)).ToString();
 
             // The detail objects are changed in place, so the grid must be refreshed to show the
             // new tax and totals.
