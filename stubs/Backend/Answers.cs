@@ -1,4 +1,4 @@
-// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments; ref/out arguments take the first row's values; an import gets back the rows it sent (a table, or XML rows), filled from it; a new document's save is kept, later calls naming its number are answered with it, lists holding what it was made from hold it, and a step on it is kept; the rows a table sends back stand in the later reads of the document they name; the photo upload keeps its files in the file server's folder.
+// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments; ref/out arguments take the first row's values; an import gets back the rows it sent (a table, or XML rows), filled from it; a new document's save is kept, later calls naming its number are answered with it, lists holding what it was made from hold it, and a step on it is kept (a step on the data's own rows changes them); the rows a table sends back stand in the later reads of the document they name; the photo upload keeps its files in the file server's folder.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -135,14 +135,15 @@ namespace Backend
 
         /// <summary>
         /// A step naming no kept document changes the data: each row of its table gives the rows of that operation's data that hold
-        /// its values in the columns where its data holds an argument (@Name) its other values, for the later reads (a step whose data names no argument changes none).
+        /// its values in its first columns, those where its data holds an argument (@Name) before the first that holds none, its other values,
+        /// for the later reads (a step whose first column names no argument changes none).
         /// </summary>
         static void Change(string service, List<DataTable> steps, DataSet all)
         {
             foreach (DataTable v_Step in steps)
             {
                 DataTable v_Raw = all.Tables[v_Step.TableName];
-                List<string> v_Keys = v_Raw.Columns.Cast<DataColumn>().Where(c => v_Raw.Rows.Cast<DataRow>().Any(r => Held(r[c]).Contains("@"))).Select(c => c.ColumnName).ToList();
+                List<string> v_Keys = v_Raw.Columns.Cast<DataColumn>().TakeWhile(c => v_Raw.Rows.Count > 0 && Held(v_Raw.Rows[0][c]).Contains("@")).Select(c => c.ColumnName).ToList();
                 if (v_Keys.Count > 0) lock (s_Changes) foreach (DataRow v_Row in v_Step.Rows) s_Changes.Add(Tuple.Create(service + "/" + v_Step.TableName, v_Keys, v_Row));
             }
         }
