@@ -34,10 +34,11 @@ namespace POSClient.Form
                 DataTable l_dt = Commond.g_Client.WCF_COMMOND_GetShop_GetByUser(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, "VN");
                 if (l_dt != null)
                 {
-                    // Only the shop rows: the user's tree also holds its company node (FORM "COMPANY").
+                    // Only the shop rows: the user's tree also holds its company node (FORM "COMPANY"). A shop's
+                    // ID is its node's key; its code is the part after the last "_", as the main window reads it.
                     foreach (DataRow dr in l_dt.Rows.Cast<DataRow>().Where(r => !l_dt.Columns.Contains("FORM") || r["FORM"].ToString() == "SHOP"))
                     {
-                        g_ListShop.Add(new POS385.DTO_Shop(g_ListShop.Count + 1, false, dr["ID"].ToString(), dr["NAME"].ToString()));
+                        g_ListShop.Add(new POS385.DTO_Shop(g_ListShop.Count + 1, false, dr["ID"].ToString().Substring(dr["ID"].ToString().LastIndexOf('_') + 1), dr["NAME"].ToString()));
                     }
                 }
                 gcShop.DataSource = g_ListShop;
