@@ -309,6 +309,22 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void StockCountDifferenceConfirmedReadsConfirmedOnTheNextSearch()
+        {
+            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
+            Call(ribb, "mnXacNhanLechKK_ItemClick", ribb, null);
+            POS242 differences = ribb.MdiChildren.OfType<POS242>().Single();
+            Call(differences, "btnSearch_Click", differences, EventArgs.Empty);
+            GridView rows = Field<GridView>(differences, "gvResult");
+            rows.FocusedRowHandle = 0;
+            Call(differences, "btnConfirm_Click", differences, EventArgs.Empty);
+
+            // The confirmation (action U) of row 11 changes its row for the search that follows; row 12 stays unconfirmed.
+            Assert.Equal("Đã xác nhận", rows.GetRowCellValue(0, "TrangThai"));
+            Assert.Equal("Chưa xác nhận", rows.GetRowCellValue(1, "TrangThai"));
+        }
+
+        [Fact]
         public void VinamilkOrderFromItsOwnItemSavesTheScannedLine()
         {
             Ribb ribb = ShownMainWindow("10003", "pos789");
