@@ -1,4 +1,4 @@
-// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments; ref/out arguments take the first row's values; an import gets back the rows it sent (a table, or XML rows), filled from it; a new document's save is kept, later calls naming its number are answered with it, lists holding what it was made from hold it, and a step on it is kept; the rows a table sends back stand in the later reads of the document they name; the photo upload keeps its files in the file server's folder.
+// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments; ref/out arguments take the first row's values; an import gets back the rows it sent (a table, or XML rows), filled from it; a new document's save is kept, later calls naming its number are answered with it, lists holding what it was made from hold it, and a step on it, or on a document of the data, is kept; the rows a table sends back stand in the later reads of the document they name; the photo upload keeps its files in the file server's folder.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -128,6 +128,7 @@ namespace Backend
         {
             lock (s_Kept) s_Kept.Clear();
             lock (s_Rows) s_Rows.Clear();
+            lock (s_Marks) s_Marks.Clear();
         }
 
         static readonly Dictionary<string, DataTable> s_Rows = new Dictionary<string, DataTable>();
@@ -176,7 +177,8 @@ namespace Backend
         /// data's number, hold its number. A call naming no new document is answered with each one too, in the tables holding a row
         /// of the data's document it was made from, as that row taken as its own (its tables' rows completed from that row), where it matches the arguments. A table of the data
         /// named after another operation of the service is a step on the documents the call names: not answered, but kept with each
-        /// (Own), its rows added to those that step kept (a step holding none empties them), its first row's values theirs. A cell "+N" of the answer makes its row a new document: the first
+        /// (Own), its rows added to those that step kept (a step holding none empties them), its first row's values theirs; a call naming none keeps such a step
+        /// whose first column names an argument or a new number (one on a document of the data) for that operation's later answers (Mark). A cell "+N" of the answer makes its row a new document: the first
         /// number above N, in N's digits (after N's letters, as +TU0002), that no data file of the service holds and that was not given before.
         /// </summary>
         static DataSet Read(string service, string name, List<string> names, List<object> args, List<DataTable> sent, object[] keys)
@@ -190,6 +192,7 @@ namespace Backend
             object[] v_Keys = keys.Select(k => !Named(k).Any(v => v_Docs.Any(d => d.Key == v))
                 ? k : string.Join(",", Named(k).Select(v => v_Docs.Where(d => d.Key == v).Select(d => d.Model).DefaultIfEmpty(v).First()))).ToArray();
             DataSet v_All = Load(service, name) as DataSet;
+            Mark(service, name, v_All);
             List<string> v_Arguments = names.Where((n, i) => i < v_Keys.Length && Scalar(v_Keys[i]) && Held(v_Keys[i]).Length > 0).ToList();
             DataSet v_Data = v_All == null ? null : Filter(Items(v_All.Copy(), sent, Filter(v_All.Copy(), names.ToArray(), v_Keys), v_Arguments), names.ToArray(), v_Keys);
             foreach (DataTable v_Rows in v_Data == null ? new DataTable[0] : v_Data.Tables.Cast<DataTable>().Where(t => t.ExtendedProperties.ContainsKey("items")).ToArray())
@@ -240,7 +243,35 @@ namespace Backend
                             v_Doc.Values[v_Col.ColumnName] = v_Set.Rows[0][v_Col];
                         }
                     }
+            lock (s_Marks)
+                foreach (DataTable v_Step in v_Docs.Count > 0 ? new List<DataTable>() : v_Steps.Where(t => v_All.Tables[t.TableName].Rows.Cast<DataRow>().Any(r => Regex.IsMatch(Held(r[0]), @"^[@+]"))))
+                {
+                    foreach (DataRow v_Row in v_Step.Rows)
+                        foreach (DataColumn v_Col in v_Step.Columns)
+                        {
+                            Match v_New = Regex.Match(Held(v_Row[v_Col]), @"^\+([A-Za-z]*\d+)$");
+                            if (v_New.Success && v_Issued.ContainsKey(v_New.Groups[1].Value)) Set(v_Row, v_Col.ColumnName, v_Issued[v_New.Groups[1].Value]);
+                        }
+                    s_Marks.Add(new KeyValuePair<string, DataTable>(service + "/" + v_Step.TableName, v_Step));
+                }
+            Mark(service, name, v_Data);
             return v_Data;
+        }
+
+        static readonly List<KeyValuePair<string, DataTable>> s_Marks = new List<KeyValuePair<string, DataTable>>();
+
+        /// <summary>
+        /// The steps on documents of the data (Read: a call naming no kept document whose data holds a step whose first column names an
+        /// argument or a new number) in the data, and the answer, of the operation each is named after: the rows holding the value of its first column take its values.
+        /// </summary>
+        static void Mark(string service, string name, DataSet data)
+        {
+            lock (s_Marks)
+                foreach (DataTable v_Step in s_Marks.Where(m => m.Key == service + "/" + name).Select(m => m.Value))
+                    foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(v_Step.Columns[0].ColumnName)))
+                        foreach (DataRow v_Mark in v_Step.Rows.Cast<DataRow>().Where(m => Held(m[0]).Length > 0))
+                            foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => Held(r[v_Step.Columns[0].ColumnName]) == Held(v_Mark[0])))
+                                foreach (DataColumn v_Col in v_Step.Columns.Cast<DataColumn>().Where(c => v_Table.Columns.Contains(c.ColumnName) && Held(v_Mark[c]).Length > 0)) Set(v_Row, v_Col.ColumnName, v_Mark[v_Col]);
         }
 
         /// <summary>
