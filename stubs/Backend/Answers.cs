@@ -136,7 +136,7 @@ namespace Backend
         /// <summary>
         /// The rows a call's tables send stay for the later reads of the documents they name: an answer table holding a row that the last
         /// table of a name sent holds (the same value in the column of an argument of the read and in the table's first column) takes
-        /// that table's rows of the argument's value, each in place of its row of the same first column's value, or added where none is (a new line's -1).
+        /// that table's rows of the argument's value, each in place of its row of the same first column's value, or added where none is (a new line's -1); an import's rows are not such.
         /// </summary>
         static void Rows(string service, List<string> names, List<object> args, DataSet answer)
         {
@@ -162,7 +162,9 @@ namespace Backend
                             }
                         }
                     }
-                foreach (DataTable v_Sent in args.OfType<DataTable>()) s_Rows[service + "/" + v_Sent.TableName] = v_Sent.Copy();
+                // An import's rows (Items) are its answer's, not lines sent for the reads of a document.
+                if (answer == null || !answer.Tables.Cast<DataTable>().Any(t => t.ExtendedProperties.ContainsKey("items")))
+                    foreach (DataTable v_Sent in args.OfType<DataTable>()) s_Rows[service + "/" + v_Sent.TableName] = v_Sent.Copy();
             }
         }
 
@@ -327,7 +329,7 @@ namespace Backend
         }
 
         /// <summary>
-        /// Makes the rows of the answer holding "+N" new documents (an import's rows, the lines saved together, one), kept with the call's values, its (first) answer row's,
+        /// Makes the rows of the answer holding "+N" new documents (an import's rows, the lines saved together, one, its sent rows as answered), kept with the call's values, its (first) answer row's,
         /// its tables and those of the documents it names (less their columns of the kind of call, Keep). A call naming documents that makes none sends them its tables
         /// (each taking the place of theirs of its name). Gives the number first issued for each N.
         /// </summary>
@@ -339,6 +341,7 @@ namespace Backend
             string v_Held = null;
             Dictionary<string, string> v_Lines = new Dictionary<string, string>();
             HashSet<string> v_Done = new HashSet<string>();
+            Dictionary<Kept, List<string>> v_Kinds = new Dictionary<Kept, List<string>>();
             lock (s_Kept)
             {
                 foreach (DataRow v_Row in data == null ? new List<DataRow>() : data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).ToList())
@@ -365,6 +368,7 @@ namespace Backend
                     {
                         Kept v_Doc = s_Kept[service + "/" + v_Number];
                         List<string> v_Kind = Keep(v_Doc, v_Row, names, args);
+                        v_Kinds[v_Doc] = v_Kind;
                         foreach (DataTable v_Given in v_Sent.Concat(docs.SelectMany(d => d.Tables)).Distinct())
                         {
                             DataTable v_Table = v_Given.Copy();
@@ -380,6 +384,15 @@ namespace Backend
                         v_Made = true;
                     }
                 }
+                // An import's document keeps its sent rows as answered: each takes the columns its answer row filled in.
+                foreach (DataTable v_Rows in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().Where(t => t.ExtendedProperties.ContainsKey("items")))
+                    foreach (Kept v_Doc in v_Lines.Values.Distinct().Select(n => s_Kept[service + "/" + n]))
+                        foreach (DataTable v_Table in v_Doc.Tables.Where(t => v_Sent.Any(g => g.TableName == t.TableName) && t.Rows.Count == v_Rows.Rows.Count))
+                            foreach (DataColumn v_Col in v_Rows.Columns.Cast<DataColumn>().Where(c => !v_Table.Columns.Contains(c.ColumnName) && !v_Kinds[v_Doc].Contains(c.ColumnName)).ToList())
+                            {
+                                v_Table.Columns.Add(v_Col.ColumnName, v_Col.DataType);
+                                for (int i = 0; i < v_Rows.Rows.Count; i++) v_Table.Rows[i][v_Col.ColumnName] = v_Rows.Rows[i][v_Col];
+                            }
                 if (!v_Made)
                     foreach (Kept v_Doc in docs)
                     {
@@ -532,7 +545,7 @@ namespace Backend
         /// <summary>
         /// Names the fields of the arguments holding rows for "@Name" cells, not for the matching, each also as "Argument.Name" (a name
         /// already taken keeps its first value): a table's, a text's holding XML rows (each element with attributes or children, none of
-        /// which has children, that is not inside another such; the rows are also sent, as a table argument of the text's name) and a
+        /// which has children or attributes, that is not inside another such; the rows are also sent, as a table argument of the text's name) and a
         /// text's holding JSON (an object, or an array of objects). A JSON object names its values, the others a list of their rows' values.
         /// </summary>
         static void Fields(List<string> names, List<object> args)
@@ -570,13 +583,13 @@ namespace Backend
             }
         }
 
-        /// <summary>XML rows (Fields) as a table named after the first row's element, its columns their attributes and children; null for a text holding none.</summary>
+        /// <summary>XML rows (Fields) as a table named after the first row's element, its columns their attributes and children (plain values); null for a text holding none.</summary>
         static DataTable Xml(string text)
         {
             XElement v_Root = null;
             try { if (text.StartsWith("<")) v_Root = XElement.Parse("<_>" + Regex.Replace(text, @"^<\?xml[^>]*\?>", "") + "</_>"); }
             catch (XmlException) { }
-            Func<XElement, bool> v_IsRow = e => (e.Attributes().Any(a => !a.IsNamespaceDeclaration) || e.HasElements) && e.Elements().All(c => !c.HasElements);
+            Func<XElement, bool> v_IsRow = e => (e.Attributes().Any(a => !a.IsNamespaceDeclaration) || e.HasElements) && e.Elements().All(c => !c.HasElements && !c.HasAttributes);
             List<XElement> v_Rows = v_Root == null ? new List<XElement>() : v_Root.Descendants().Where(e => v_IsRow(e) && (e.Parent == v_Root || !v_IsRow(e.Parent))).ToList();
             if (v_Rows.Count == 0) return null;
             DataTable v_Table = new DataTable(v_Rows[0].Name.LocalName);
