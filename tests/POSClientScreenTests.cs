@@ -830,5 +830,35 @@ namespace Program.Tests
             Assert.Equal("6602", Field<Control>(transaction, "txt_MaGiaoDich").Text);
             Assert.Contains("<TKKT>112</TKKT>", (string)Server.LastCall("pos", "WCF_AIO_ToDataTable")["param"]);
         }
+
+        [Fact]
+        public void SupplierPulledByKeoNccIsListedInTheVendorPickerAfterward()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // The vendor picker, opened as Tìm kiếm PO - GR opens it, searches the suppliers on open; Kéo NCC pulls the code typed.
+            List<string> listed = null;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS052)
+                {
+                    GridView vendors = Field<GridView>(dialog, "gvVendor");
+                    listed = Enumerable.Range(0, vendors.RowCount).Select(i => Convert.ToString(vendors.GetRowCellValue(i, "VendorCode"))).ToList();
+                }
+                if (dialog is POS133)
+                {
+                    Field<Control>(dialog, "txt_Cardcode").Text = "NCC0001";
+                    Call(dialog, "btn_Keo_Click", dialog, EventArgs.Empty);
+                }
+            });
+            string code, name;
+            new POS052().f_FormShow_FromPOS016_AND_POS015(out code, out name);
+            Assert.DoesNotContain("NCC0001", listed);
+            Call(ribb, "btnKeoNCC_ItemClick", ribb, null);
+            new POS052().f_FormShow_FromPOS016_AND_POS015(out code, out name);
+            timer.Stop();
+
+            Assert.Contains("NCC0001", listed);
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.Contains("Đã kéo nhà cung cấp NCC0001"));
+        }
     }
 }
