@@ -1,4 +1,4 @@
-// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments; ref/out arguments take the first row's values; an import gets back the rows it sent (a table, or XML rows), filled from it; a new document's save is kept, later calls naming its number are answered with it, lists holding what it was made from hold it, and a step on it is kept (a step on the data's own rows changes them); the rows a table sends back stand in the later reads of the document they name; the photo upload keeps its files in the file server's folder.
+// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments; ref/out arguments take the first row's values; an import gets back the rows it sent (a table, or XML rows), filled from it; a new document's save is kept, later calls naming its number are answered with it, lists holding what it was made from hold it, and a step on it, or on a document of the data, is kept; the rows a table sends back stand in the later reads of the document they name; the photo upload keeps its files in the file server's folder.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -128,36 +128,7 @@ namespace Backend
         {
             lock (s_Kept) s_Kept.Clear();
             lock (s_Rows) s_Rows.Clear();
-            lock (s_Changes) s_Changes.Clear();
-        }
-
-        static readonly List<Tuple<string, List<string>, DataRow>> s_Changes = new List<Tuple<string, List<string>, DataRow>>();
-
-        /// <summary>
-        /// A step naming no kept document changes the data: each row of its table gives the rows of that operation's data that hold
-        /// its values in its first columns, those where its data holds an argument (@Name) before the first that holds none, its other values,
-        /// for the later reads (a step whose first column names no argument changes none).
-        /// </summary>
-        static void Change(string service, List<DataTable> steps, DataSet all)
-        {
-            foreach (DataTable v_Step in steps)
-            {
-                DataTable v_Raw = all.Tables[v_Step.TableName];
-                List<string> v_Keys = v_Raw.Columns.Cast<DataColumn>().TakeWhile(c => v_Raw.Rows.Count > 0 && Held(v_Raw.Rows[0][c]).Contains("@")).Select(c => c.ColumnName).ToList();
-                if (v_Keys.Count > 0) lock (s_Changes) foreach (DataRow v_Row in v_Step.Rows) s_Changes.Add(Tuple.Create(service + "/" + v_Step.TableName, v_Keys, v_Row));
-            }
-        }
-
-        /// <summary>The data of an operation with the changes the steps made on it (Change), in every table holding their columns.</summary>
-        static DataSet Changed(string service, string name, DataSet data)
-        {
-            lock (s_Changes)
-                foreach (Tuple<string, List<string>, DataRow> v_Change in s_Changes.Where(c => data != null && c.Item1 == service + "/" + name))
-                    foreach (DataTable v_Table in data.Tables.Cast<DataTable>().Where(t => v_Change.Item2.All(t.Columns.Contains)))
-                        foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => v_Change.Item2.All(k => string.Equals(Held(r[k]), Held(v_Change.Item3[k]), StringComparison.OrdinalIgnoreCase))))
-                            foreach (DataColumn v_Col in v_Change.Item3.Table.Columns.Cast<DataColumn>().Where(c => !v_Change.Item2.Contains(c.ColumnName) && v_Table.Columns.Contains(c.ColumnName) && Held(v_Change.Item3[c]).Length > 0))
-                                Set(v_Row, v_Col.ColumnName, v_Change.Item3[v_Col]);
-            return data;
+            lock (s_Marks) s_Marks.Clear();
         }
 
         static readonly Dictionary<string, DataTable> s_Rows = new Dictionary<string, DataTable>();
@@ -165,7 +136,7 @@ namespace Backend
         /// <summary>
         /// The rows a call's tables send stay for the later reads of the documents they name: an answer table holding a row that the last
         /// table of a name sent holds (the same value in the column of an argument of the read and in the table's first column) takes
-        /// that table's rows of the argument's value, each in place of its row of the same first column's value, or added where none is (a new line's -1).
+        /// that table's rows of the argument's value, each in place of its row of the same first column's value, or added where none is (a new line's -1); an import's rows are not such.
         /// </summary>
         static void Rows(string service, List<string> names, List<object> args, DataSet answer)
         {
@@ -191,7 +162,9 @@ namespace Backend
                             }
                         }
                     }
-                foreach (DataTable v_Sent in args.OfType<DataTable>()) s_Rows[service + "/" + v_Sent.TableName] = v_Sent.Copy();
+                // An import's rows (Items) are its answer's, not lines sent for the reads of a document.
+                if (answer == null || !answer.Tables.Cast<DataTable>().Any(t => t.ExtendedProperties.ContainsKey("items")))
+                    foreach (DataTable v_Sent in args.OfType<DataTable>()) s_Rows[service + "/" + v_Sent.TableName] = v_Sent.Copy();
             }
         }
 
@@ -206,7 +179,8 @@ namespace Backend
         /// data's number, hold its number. A call naming no new document is answered with each one too, in the tables holding a row
         /// of the data's document it was made from, as that row taken as its own (its tables' rows completed from that row), where it matches the arguments. A table of the data
         /// named after another operation of the service is a step on the documents the call names: not answered, but kept with each
-        /// (Own), its rows added to those that step kept (a step holding none empties them), its first row's values theirs. A cell "+N" of the answer makes its row a new document: the first
+        /// (Own), its rows added to those that step kept (a step holding none empties them), its first row's values theirs; a call naming none keeps such a step
+        /// whose first column names an argument or a new number (one on a document of the data) for that operation's later answers (Mark). A cell "+N" of the answer makes its row a new document: the first
         /// number above N, in N's digits (after N's letters, as +TU0002), that no data file of the service holds and that was not given before.
         /// </summary>
         static DataSet Read(string service, string name, List<string> names, List<object> args, List<DataTable> sent, object[] keys)
@@ -219,7 +193,8 @@ namespace Backend
             }
             object[] v_Keys = keys.Select(k => !Named(k).Any(v => v_Docs.Any(d => d.Key == v))
                 ? k : string.Join(",", Named(k).Select(v => v_Docs.Where(d => d.Key == v).Select(d => d.Model).DefaultIfEmpty(v).First()))).ToArray();
-            DataSet v_All = Changed(service, name, Load(service, name) as DataSet);
+            DataSet v_All = Load(service, name) as DataSet;
+            Mark(service, name, v_All);
             List<string> v_Arguments = names.Where((n, i) => i < v_Keys.Length && Scalar(v_Keys[i]) && Held(v_Keys[i]).Length > 0).ToList();
             DataSet v_Data = v_All == null ? null : Filter(Items(v_All.Copy(), sent, Filter(v_All.Copy(), names.ToArray(), v_Keys), v_Arguments), names.ToArray(), v_Keys);
             foreach (DataTable v_Rows in v_Data == null ? new DataTable[0] : v_Data.Tables.Cast<DataTable>().Where(t => t.ExtendedProperties.ContainsKey("items")).ToArray())
@@ -229,7 +204,6 @@ namespace Backend
             List<DataTable> v_Steps = v_Data == null ? new List<DataTable>()
                 : v_Data.Tables.Cast<DataTable>().Where(t => (t.TableName != name || t != v_Data.Tables[0]) && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))).ToList();
             foreach (DataTable v_Step in v_Steps) v_Data.Tables.Remove(v_Step);
-            if (v_Docs.Count == 0) Change(service, v_Steps, v_All);
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs.Where(d => d.Made == name))
             {
                 DataRow v_Echo = v_Data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).FirstOrDefault(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key));
@@ -271,7 +245,40 @@ namespace Backend
                             v_Doc.Values[v_Col.ColumnName] = v_Set.Rows[0][v_Col];
                         }
                     }
+            lock (s_Marks)
+                foreach (DataTable v_Step in v_Docs.Count > 0 ? new List<DataTable>() : v_Steps)
+                {
+                    DataTable v_Raw = v_All.Tables[v_Step.TableName];
+                    List<string> v_Columns = v_Raw.Columns.Cast<DataColumn>().TakeWhile(c => v_Raw.Rows.Cast<DataRow>().Any(r => Regex.IsMatch(Held(r[c]), @"@|^\+"))).Select(c => c.ColumnName).ToList();
+                    if (v_Columns.Count == 0) continue;
+                    foreach (DataRow v_Row in v_Step.Rows)
+                        foreach (DataColumn v_Col in v_Step.Columns)
+                        {
+                            Match v_New = Regex.Match(Held(v_Row[v_Col]), @"^\+([A-Za-z]*\d+)$");
+                            if (v_New.Success && v_Issued.ContainsKey(v_New.Groups[1].Value)) Set(v_Row, v_Col.ColumnName, v_Issued[v_New.Groups[1].Value]);
+                        }
+                    s_Marks.Add(Tuple.Create(service + "/" + v_Step.TableName, v_Columns, v_Step));
+                }
+            Mark(service, name, v_Data);
             return v_Data;
+        }
+
+        static readonly List<Tuple<string, List<string>, DataTable>> s_Marks = new List<Tuple<string, List<string>, DataTable>>();
+
+        /// <summary>
+        /// The steps on documents of the data (Read: a call naming no kept document whose data holds a step whose first columns name
+        /// arguments or a new number) in the data, and the answer, of the operation each is named after: the rows holding the values of
+        /// those columns take its other values.
+        /// </summary>
+        static void Mark(string service, string name, DataSet data)
+        {
+            lock (s_Marks)
+                foreach (Tuple<string, List<string>, DataTable> v_Step in s_Marks.Where(m => m.Item1 == service + "/" + name))
+                    foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().Where(t => v_Step.Item2.All(t.Columns.Contains)))
+                        foreach (DataRow v_Mark in v_Step.Item3.Rows.Cast<DataRow>().Where(m => Held(m[0]).Length > 0))
+                            foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => v_Step.Item2.All(k => string.Equals(Held(r[k]), Held(v_Mark[k]), StringComparison.OrdinalIgnoreCase))))
+                                foreach (DataColumn v_Col in v_Step.Item3.Columns.Cast<DataColumn>().Where(c => !v_Step.Item2.Contains(c.ColumnName) && v_Table.Columns.Contains(c.ColumnName) && Held(v_Mark[c]).Length > 0))
+                                    Set(v_Row, v_Col.ColumnName, v_Mark[v_Col]);
         }
 
         /// <summary>
@@ -327,7 +334,7 @@ namespace Backend
         }
 
         /// <summary>
-        /// Makes the rows of the answer holding "+N" new documents (an import's rows, the lines saved together, one), kept with the call's values, its (first) answer row's,
+        /// Makes the rows of the answer holding "+N" new documents (an import's rows, the lines saved together, one, its sent rows as answered), kept with the call's values, its (first) answer row's,
         /// its tables and those of the documents it names (less their columns of the kind of call, Keep). A call naming documents that makes none sends them its tables
         /// (each taking the place of theirs of its name). Gives the number first issued for each N.
         /// </summary>
@@ -339,6 +346,7 @@ namespace Backend
             string v_Held = null;
             Dictionary<string, string> v_Lines = new Dictionary<string, string>();
             HashSet<string> v_Done = new HashSet<string>();
+            Dictionary<Kept, List<string>> v_Kinds = new Dictionary<Kept, List<string>>();
             lock (s_Kept)
             {
                 foreach (DataRow v_Row in data == null ? new List<DataRow>() : data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).ToList())
@@ -365,6 +373,7 @@ namespace Backend
                     {
                         Kept v_Doc = s_Kept[service + "/" + v_Number];
                         List<string> v_Kind = Keep(v_Doc, v_Row, names, args);
+                        v_Kinds[v_Doc] = v_Kind;
                         foreach (DataTable v_Given in v_Sent.Concat(docs.SelectMany(d => d.Tables)).Distinct())
                         {
                             DataTable v_Table = v_Given.Copy();
@@ -380,6 +389,15 @@ namespace Backend
                         v_Made = true;
                     }
                 }
+                // An import's document keeps its sent rows as answered: each takes the columns its answer row filled in.
+                foreach (DataTable v_Rows in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().Where(t => t.ExtendedProperties.ContainsKey("items")))
+                    foreach (Kept v_Doc in v_Lines.Values.Distinct().Select(n => s_Kept[service + "/" + n]))
+                        foreach (DataTable v_Table in v_Doc.Tables.Where(t => v_Sent.Any(g => g.TableName == t.TableName) && t.Rows.Count == v_Rows.Rows.Count))
+                            foreach (DataColumn v_Col in v_Rows.Columns.Cast<DataColumn>().Where(c => !v_Table.Columns.Contains(c.ColumnName) && !v_Kinds[v_Doc].Contains(c.ColumnName)).ToList())
+                            {
+                                v_Table.Columns.Add(v_Col.ColumnName, v_Col.DataType);
+                                for (int i = 0; i < v_Rows.Rows.Count; i++) v_Table.Rows[i][v_Col.ColumnName] = v_Rows.Rows[i][v_Col];
+                            }
                 if (!v_Made)
                     foreach (Kept v_Doc in docs)
                     {
@@ -532,7 +550,7 @@ namespace Backend
         /// <summary>
         /// Names the fields of the arguments holding rows for "@Name" cells, not for the matching, each also as "Argument.Name" (a name
         /// already taken keeps its first value): a table's, a text's holding XML rows (each element with attributes or children, none of
-        /// which has children, that is not inside another such; the rows are also sent, as a table argument of the text's name) and a
+        /// which has children or attributes, that is not inside another such; the rows are also sent, as a table argument of the text's name) and a
         /// text's holding JSON (an object, or an array of objects). A JSON object names its values, the others a list of their rows' values.
         /// </summary>
         static void Fields(List<string> names, List<object> args)
@@ -570,13 +588,13 @@ namespace Backend
             }
         }
 
-        /// <summary>XML rows (Fields) as a table named after the first row's element, its columns their attributes and children; null for a text holding none.</summary>
+        /// <summary>XML rows (Fields) as a table named after the first row's element, its columns their attributes and children (plain values); null for a text holding none.</summary>
         static DataTable Xml(string text)
         {
             XElement v_Root = null;
             try { if (text.StartsWith("<")) v_Root = XElement.Parse("<_>" + Regex.Replace(text, @"^<\?xml[^>]*\?>", "") + "</_>"); }
             catch (XmlException) { }
-            Func<XElement, bool> v_IsRow = e => (e.Attributes().Any(a => !a.IsNamespaceDeclaration) || e.HasElements) && e.Elements().All(c => !c.HasElements);
+            Func<XElement, bool> v_IsRow = e => (e.Attributes().Any(a => !a.IsNamespaceDeclaration) || e.HasElements) && e.Elements().All(c => !c.HasElements && !c.HasAttributes);
             List<XElement> v_Rows = v_Root == null ? new List<XElement>() : v_Root.Descendants().Where(e => v_IsRow(e) && (e.Parent == v_Root || !v_IsRow(e.Parent))).ToList();
             if (v_Rows.Count == 0) return null;
             DataTable v_Table = new DataTable(v_Rows[0].Name.LocalName);
