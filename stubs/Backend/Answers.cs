@@ -1,4 +1,4 @@
-// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments; ref/out arguments take the first row's values; an import gets back the rows it sent (a table, or XML rows), filled from it; a new document's save is kept, later calls naming its number are answered with it, lists holding what it was made from hold it, and a step on it is kept; the rows a table sends back stand in the later reads of the document they name; the photo upload keeps its files in the file server's folder.
+// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments; ref/out arguments take the first row's values; an import gets back the rows it sent (a table, or XML rows), filled from it; a new document's save is kept, later calls naming its number are answered with it, lists holding what it was made from hold it, and a step on it is kept; the rows a table sends back stand in the later reads of the document they name; a save's rows for another operation change its later answers; the photo upload keeps its files in the file server's folder.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -128,6 +128,64 @@ namespace Backend
         {
             lock (s_Kept) s_Kept.Clear();
             lock (s_Rows) s_Rows.Clear();
+            lock (s_Changes) s_Changes.Clear();
+        }
+
+        static readonly Dictionary<string, List<DataTable>> s_Changes = new Dictionary<string, List<DataTable>>();
+
+        /// <summary>
+        /// Keeps the rows of a table of the data named after another operation, sent by a call that names and makes no new document and
+        /// whose first column holds an argument of the call (@Name), as changes of that operation's later answers (Change); a row whose
+        /// first column holds 0 or -1 (a new one) takes the first number above the highest that column holds.
+        /// </summary>
+        static void Changes(string service, DataTable step)
+        {
+            DataSet v_List = Load(service, step.TableName) as DataSet;
+            if (v_List == null || v_List.Tables.Count == 0) return;
+            lock (s_Changes)
+            {
+                Change(service, step.TableName, v_List);
+                DataTable v_Target = v_List.Tables.Contains(Path.GetFileName(step.TableName)) ? v_List.Tables[Path.GetFileName(step.TableName)] : v_List.Tables[0];
+                if (!v_Target.Columns.Contains(step.Columns[0].ColumnName)) return;
+                long v_Number, v_Last = v_Target.Rows.Cast<DataRow>().Select(r => long.TryParse(Held(r[step.Columns[0].ColumnName]), out v_Number) ? v_Number : 0).DefaultIfEmpty(0).Max();
+                DataTable v_Rows = step.Copy();
+                foreach (DataRow v_Row in v_Rows.Rows) if (Held(v_Row[0]) == "0" || Held(v_Row[0]) == "-1") Set(v_Row, v_Rows.Columns[0].ColumnName, ++v_Last);
+                List<DataTable> v_Kept;
+                if (!s_Changes.TryGetValue(service + "/" + step.TableName, out v_Kept)) s_Changes[service + "/" + step.TableName] = v_Kept = new List<DataTable>();
+                v_Kept.Add(v_Rows);
+            }
+        }
+
+        /// <summary>
+        /// The kept changes of an operation's answers (Changes), in order, on its data (its table of its name, or its first): each row takes the
+        /// place of the rows holding its first column's value there (its non-empty cells in their columns), or is added where none does; a row
+        /// holding nothing else in the table's columns takes those rows out.
+        /// </summary>
+        static void Change(string service, string name, DataSet data)
+        {
+            List<DataTable> v_Changes;
+            lock (s_Changes) v_Changes = data != null && data.Tables.Count > 0 && s_Changes.TryGetValue(service + "/" + name, out v_Changes) ? v_Changes.ToList() : new List<DataTable>();
+            foreach (DataTable v_Change in v_Changes)
+            {
+                DataTable v_Target = data.Tables.Contains(Path.GetFileName(name)) ? data.Tables[Path.GetFileName(name)] : data.Tables[0];
+                string v_Key = v_Change.Columns[0].ColumnName;
+                foreach (DataRow v_Row in v_Change.Rows)
+                {
+                    List<DataColumn> v_Cells = v_Change.Columns.Cast<DataColumn>().Skip(1).Where(c => v_Target.Columns.Contains(c.ColumnName) && Held(v_Row[c]).Length > 0).ToList();
+                    List<DataRow> v_Held = v_Target.Rows.Cast<DataRow>().Where(r => Held(r[v_Key]) == Held(v_Row[0])).ToList();
+                    if (v_Cells.Count == 0) foreach (DataRow v_Gone in v_Held) v_Target.Rows.Remove(v_Gone);
+                    else if (v_Held.Count == 0)
+                    {
+                        v_Held.Add(v_Target.NewRow());
+                        v_Target.Rows.Add(v_Held[0]);
+                    }
+                    foreach (DataRow v_Same in v_Cells.Count == 0 ? new List<DataRow>() : v_Held)
+                    {
+                        Set(v_Same, v_Key, v_Row[0]);
+                        foreach (DataColumn v_Cell in v_Cells) Set(v_Same, v_Cell.ColumnName, v_Row[v_Cell]);
+                    }
+                }
+            }
         }
 
         static readonly Dictionary<string, DataTable> s_Rows = new Dictionary<string, DataTable>();
@@ -190,6 +248,7 @@ namespace Backend
             object[] v_Keys = keys.Select(k => !Named(k).Any(v => v_Docs.Any(d => d.Key == v))
                 ? k : string.Join(",", Named(k).Select(v => v_Docs.Where(d => d.Key == v).Select(d => d.Model).DefaultIfEmpty(v).First()))).ToArray();
             DataSet v_All = Load(service, name) as DataSet;
+            Change(service, name, v_All);
             List<string> v_Arguments = names.Where((n, i) => i < v_Keys.Length && Scalar(v_Keys[i]) && Held(v_Keys[i]).Length > 0).ToList();
             DataSet v_Data = v_All == null ? null : Filter(Items(v_All.Copy(), sent, Filter(v_All.Copy(), names.ToArray(), v_Keys), v_Arguments), names.ToArray(), v_Keys);
             foreach (DataTable v_Rows in v_Data == null ? new DataTable[0] : v_Data.Tables.Cast<DataTable>().Where(t => t.ExtendedProperties.ContainsKey("items")).ToArray())
@@ -219,6 +278,8 @@ namespace Backend
                     foreach (DataRow v_Row in Filter(v_Made, names.ToArray(), keys).Tables[0].Rows) v_Table.ImportRow(v_Row);
                 }
             Dictionary<string, string> v_Issued = New(service, name, v_Data, names, args, v_Docs);
+            if (v_Docs.Count == 0 && v_Issued.Count == 0)
+                foreach (DataTable v_Step in v_Steps.Where(t => t.Columns.Count > 0 && v_All.Tables[t.TableName].Rows.Cast<DataRow>().Any(r => Held(r[0]).Contains("@")))) Changes(service, v_Step);
             lock (s_Kept)
                 foreach (Kept v_Doc in v_Docs)
                     foreach (DataTable v_Step in v_Steps)
@@ -397,7 +458,7 @@ namespace Backend
             catch (Exception) { }
         }
 
-        /// <summary>"@Name" in a text cell is the call's argument Name; a row naming an array argument becomes a row for each of its items.</summary>
+        /// <summary>"@Name" in a text cell is the call's argument Name ("@Today", where no argument has that name, today's date as dd/MM/yyyy); a row naming an array argument becomes a row for each of its items.</summary>
         static DataSet Fill(DataSet data, List<string> names, List<object> args)
         {
             foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().ToArray())
@@ -406,8 +467,8 @@ namespace Backend
                     Func<string, int> v_Index = n => names.FindIndex(v => string.Equals(v, n, StringComparison.OrdinalIgnoreCase));
                     Dictionary<DataColumn, string> v_Cells = v_Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && Held(v_Row[c]).Contains("@")).ToDictionary(c => c, c => Held(v_Row[c]));
                     List<int> v_Named = v_Cells.Values.SelectMany(t => Regex.Matches(t, @"@(\w+(?:\.\w+)?)").Cast<Match>()).Select(m => v_Index(m.Groups[1].Value)).Where(i => i >= 0).ToList();
-                    if (v_Named.Count == 0) continue;
-                    int v_Count = v_Named.Select(i => args[i] is IList && !(args[i] is string) ? ((IList)args[i]).Count : 1).Max();
+                    if (v_Named.Count == 0 && !v_Cells.Values.Any(t => t.Contains("@Today"))) continue;
+                    int v_Count = v_Named.Select(i => args[i] is IList && !(args[i] is string) ? ((IList)args[i]).Count : 1).DefaultIfEmpty(1).Max();
                     for (int n = 0; n < v_Count; n++)
                     {
                         DataRow v_New = n == 0 ? v_Row : v_Table.Rows.Add(v_Row.ItemArray);
@@ -415,7 +476,7 @@ namespace Backend
                             v_New[v_Cell.Key] = Regex.Replace(v_Cell.Value, @"@(\w+(?:\.\w+)?)", m =>
                             {
                                 int i = v_Index(m.Groups[1].Value);
-                                object v_Arg = i < 0 ? m.Value : args[i] is IList && !(args[i] is string) ? ((IList)args[i])[n] : args[i];
+                                object v_Arg = i < 0 ? (m.Value == "@Today" ? DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) : m.Value) : args[i] is IList && !(args[i] is string) ? ((IList)args[i])[n] : args[i];
                                 return Convert.ToString(v_Arg, CultureInfo.InvariantCulture);
                             });
                     }
@@ -487,6 +548,15 @@ namespace Backend
         static string Held(object value)
         {
             return Convert.ToString(value, CultureInfo.InvariantCulture).Trim();
+        }
+
+        /// <summary>A REST path's answer (HttpSide): its file's, read as an operation's from the fields of the request.</summary>
+        public static DataSet Rest(string path, string[] names, object[] args)
+        {
+            List<string> v_Names = names.ToList();
+            List<object> v_Args = args.ToList();
+            Fields(v_Names, v_Args);
+            return Read("rest", path, v_Names, v_Args, v_Args.OfType<DataTable>().ToList(), args);
         }
 
         /// <summary>A stored procedure called through an all-in-one operation: records the call and keeps its file's rows that match the parameters (Fields names the fields of those holding rows).</summary>

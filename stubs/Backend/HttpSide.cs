@@ -167,16 +167,16 @@ namespace Backend
             return v_Info.ToString();
         }
 
-        /// <summary>The data file of the path with the rows matching the fields, or an empty table when there is none; the loyalty service (akc/…) answers one object, the first matching row.</summary>
+        /// <summary>The data file of the path answered as an operation's from the fields (Answers.Rest), or an empty table when there is none; the loyalty service (akc/…) answers one object, the first matching row.</summary>
         static string Rest(string path, NameValueCollection fields)
         {
             Record("rest", path, fields);
             object v_Data = Answers.Load("rest", path);
             DataSet v_Set = v_Data as DataSet;
             if (v_Set == null) return v_Data == null ? "[]" : v_Data.ToString();
-            Answers.Filter(v_Set, fields.AllKeys, fields.AllKeys.Select(k => (object)fields[k]).ToArray());
-            if (path.StartsWith("akc/")) return (JArray.Parse(JsonConvert.SerializeObject(v_Set.Tables[0])).FirstOrDefault() ?? new JObject()).ToString();
-            return v_Set.ExtendedProperties.Contains("rows") ? JsonConvert.SerializeObject(v_Set.Tables[0]) : JsonConvert.SerializeObject(v_Set);
+            DataSet v_Answer = Answers.Rest(path, fields.AllKeys, fields.AllKeys.Select(k => (object)fields[k]).ToArray());
+            if (path.StartsWith("akc/")) return (JArray.Parse(JsonConvert.SerializeObject(v_Answer.Tables[0])).FirstOrDefault() ?? new JObject()).ToString();
+            return v_Set.ExtendedProperties.Contains("rows") ? JsonConvert.SerializeObject(v_Answer.Tables[0]) : JsonConvert.SerializeObject(v_Answer);
         }
     }
 }
