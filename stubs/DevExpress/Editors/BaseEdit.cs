@@ -34,7 +34,7 @@ namespace DevExpress.XtraEditors
 
         public BaseEdit()
         {
-            SetStyle(ControlStyles.Selectable, true);
+            SetStyle(ControlStyles.Selectable | ControlStyles.SupportsTransparentBackColor, true);
             base.TabStop = false;
             properties = CreateProperties();
             properties.PropertiesChanged += delegate { ApplyProperties(); };
