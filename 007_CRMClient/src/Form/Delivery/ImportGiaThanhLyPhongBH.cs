@@ -30,7 +30,7 @@ namespace CRMClient.Form.Delivery
                 string strConn = "Provider = Microsoft.Ace.OLEDB.12.0; Data source = " + open.FileName + "; Extended Properties = 'Excel 8.0; HDR=Yes'";
                 using (OleDbConnection conn = new OleDbConnection(strConn))
                 {
-                    g_dt = new DataTable();
+                    g_dt = new DataTable("GiaThanhLyPhongBH");
                     new OleDbDataAdapter(new OleDbCommand("SELECT * FROM [Sheet1$]", conn)).Fill(g_dt);
                 }
                 txtFile.Text = open.FileName;
