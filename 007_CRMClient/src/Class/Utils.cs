@@ -16,17 +16,22 @@ namespace CRMClient.Class
         public static System.Windows.Forms.Form shadow;
 
         /// <summary>
-        /// Opens a screen in a tab of the main tab control, or selects its tab when one with the key
-        /// is already open. The screen is a user control or a form (shown with TopLevel false); it
+        /// Opens a screen in a tab of the main tab control, or in place of the screen of the tab with the key
+        /// when one is already open (another ticket). The screen is a user control or a form (shown with TopLevel false); it
         /// gets the key as AccessibleName, which RemovePage uses to close it.
         /// </summary>
         public static void AddTab(XtraTabControl a_Tab, string a_Key, string a_Caption, UserControl a_UC, System.Windows.Forms.Form a_Form)
         {
             XtraTabPage page = a_Tab.TabPages.ToList().FirstOrDefault(p => p.AccessibleName == a_Key);
+            Control screen = (Control)a_UC ?? a_Form;
+            if (page != null && !page.Controls.Contains(screen))
+            {
+                RemovePage(a_Key, a_Tab);
+                page = null;
+            }
             if (page == null)
             {
                 page = new XtraTabPage { Text = a_Caption, AccessibleName = a_Key };
-                Control screen = (Control)a_UC ?? a_Form;
                 if (a_Form != null)
                 {
                     a_Form.TopLevel = false;
