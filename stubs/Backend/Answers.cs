@@ -136,7 +136,7 @@ namespace Backend
         /// <summary>
         /// Keeps the rows of a table of the data named after another operation, sent by a call that names and makes no new document and
         /// whose first column holds an argument of the call (@Name), as changes of that operation's later answers (Change); a row whose
-        /// first column holds 0 or -1 (a new one) takes the first number above the highest that column holds.
+        /// first column holds 0, -1 or nothing (a new one) takes the first number above the highest that column holds.
         /// </summary>
         static void Changes(string service, DataTable step)
         {
@@ -149,7 +149,7 @@ namespace Backend
                 if (!v_Target.Columns.Contains(step.Columns[0].ColumnName)) return;
                 long v_Number, v_Last = v_Target.Rows.Cast<DataRow>().Select(r => long.TryParse(Held(r[step.Columns[0].ColumnName]), out v_Number) ? v_Number : 0).DefaultIfEmpty(0).Max();
                 DataTable v_Rows = step.Copy();
-                foreach (DataRow v_Row in v_Rows.Rows) if (Held(v_Row[0]) == "0" || Held(v_Row[0]) == "-1") Set(v_Row, v_Rows.Columns[0].ColumnName, ++v_Last);
+                foreach (DataRow v_Row in v_Rows.Rows) if (new[] { "0", "-1", "" }.Contains(Held(v_Row[0]))) Set(v_Row, v_Rows.Columns[0].ColumnName, ++v_Last);
                 List<DataTable> v_Kept;
                 if (!s_Changes.TryGetValue(service + "/" + step.TableName, out v_Kept)) s_Changes[service + "/" + step.TableName] = v_Kept = new List<DataTable>();
                 v_Kept.Add(v_Rows);
@@ -255,6 +255,7 @@ namespace Backend
                 foreach (DataRow v_Row in v_Rows.Rows)
                     foreach (DataColumn v_Col in v_Rows.Columns) if (Held(v_Row[v_Col]) == "*") v_Row[v_Col] = DBNull.Value;
             v_Data = Fill(v_Data, names, args);
+            Totals(service, v_Data);
             List<DataTable> v_Steps = v_Data == null ? new List<DataTable>()
                 : v_Data.Tables.Cast<DataTable>().Where(t => t.TableName != name && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))).ToList();
             foreach (DataTable v_Step in v_Steps) v_Data.Tables.Remove(v_Step);
@@ -483,6 +484,31 @@ namespace Backend
                     if (v_Count == 0) v_Table.Rows.Remove(v_Row);
                 }
             return data;
+        }
+
+        /// <summary>
+        /// A text cell "=sum(Operation.Column, Argument=value) - sum(…)" (its @Name filled) holds the totals of the column in the rows each
+        /// operation answers that argument with (as a call of it: its kept documents, changes and the rows sent back), added or taken away.
+        /// </summary>
+        static void Totals(string service, DataSet data)
+        {
+            foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().ToArray())
+                foreach (DataRow v_Row in v_Table.Rows)
+                    foreach (DataColumn v_Col in v_Table.Columns.Cast<DataColumn>().Where(c => Held(v_Row[c]).StartsWith("=sum(")).ToList())
+                    {
+                        decimal v_Total = 0, v_Value;
+                        foreach (Match v_Term in Regex.Matches(Held(v_Row[v_Col]), @"([+-]?)\s*sum\((\w+)\.(\w+)(?:,\s*(\w+)=([^)]*))?\)"))
+                        {
+                            List<string> v_Names = v_Term.Groups[4].Success ? new List<string> { v_Term.Groups[4].Value } : new List<string>();
+                            List<object> v_Args = v_Term.Groups[4].Success ? new List<object> { v_Term.Groups[5].Value.Trim() } : new List<object>();
+                            DataSet v_Rows = Read(service, v_Term.Groups[2].Value, v_Names, v_Args, new List<DataTable>(), v_Args.ToArray());
+                            Rows(service, v_Names, v_Args, v_Rows);
+                            decimal v_Sum = v_Rows == null || v_Rows.Tables.Count == 0 || !v_Rows.Tables[0].Columns.Contains(v_Term.Groups[3].Value) ? 0
+                                : v_Rows.Tables[0].Rows.Cast<DataRow>().Sum(r => decimal.TryParse(Held(r[v_Term.Groups[3].Value]), NumberStyles.Any, CultureInfo.InvariantCulture, out v_Value) ? v_Value : 0);
+                            v_Total += v_Term.Groups[1].Value == "-" ? -v_Sum : v_Sum;
+                        }
+                        Set(v_Row, v_Col.ColumnName, v_Total.ToString(CultureInfo.InvariantCulture));
+                    }
         }
 
         /// <summary>
