@@ -822,7 +822,8 @@ namespace Backend
             Type v_Type = Nullable.GetUnderlyingType(type) ?? type;
             if (value == DBNull.Value) return type.IsValueType && v_Type == type ? Activator.CreateInstance(type) : null;
             if (v_Type == typeof(bool) && value is string) return (string)value == "1" || ((string)value != "0" && bool.Parse((string)value));
-            if (v_Type == typeof(DateTime) && value is string) return DateTime.Parse((string)value, CultureInfo.InvariantCulture);
+            DateTime v_Day;
+            if (v_Type == typeof(DateTime) && value is string) return DateTime.TryParseExact((string)value, "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out v_Day) ? v_Day : DateTime.Parse((string)value, CultureInfo.InvariantCulture);
             if (v_Type == typeof(string) && value is DateTime) return ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             return Convert.ChangeType(value, v_Type, CultureInfo.InvariantCulture);
         }
