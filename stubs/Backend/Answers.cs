@@ -134,11 +134,12 @@ namespace Backend
         static readonly Dictionary<string, List<DataTable>> s_Changes = new Dictionary<string, List<DataTable>>();
 
         /// <summary>
-        /// Keeps the rows of a table of the data named after another operation, sent by a call that names and makes no new document and
-        /// whose first column holds an argument of the call (@Name), as changes of that operation's later answers (Change); a row whose
-        /// first column holds 0, -1 or nothing (a new one) takes the first number above the highest that column holds.
+        /// Keeps the rows of a table of the data named after another operation, sent by a call that names no new document and
+        /// whose first column holds an argument of the call (@Name), as changes of that operation's later answers (Change); a "+N" in them is
+        /// the number the call's answer issued for N; a row whose first column holds 0, -1 or nothing (a new one) takes the first number above
+        /// the highest that column holds, or, where the call made a new document (the new one itself), changes nothing.
         /// </summary>
-        static void Changes(string service, DataTable step)
+        static void Changes(string service, DataTable step, Dictionary<string, string> issued)
         {
             DataSet v_List = Load(service, step.TableName) as DataSet;
             if (v_List == null || v_List.Tables.Count == 0) return;
@@ -149,7 +150,17 @@ namespace Backend
                 if (!v_Target.Columns.Contains(step.Columns[0].ColumnName)) return;
                 long v_Number, v_Last = v_Target.Rows.Cast<DataRow>().Select(r => long.TryParse(Held(r[step.Columns[0].ColumnName]), out v_Number) ? v_Number : 0).DefaultIfEmpty(0).Max();
                 DataTable v_Rows = step.Copy();
-                foreach (DataRow v_Row in v_Rows.Rows) if (new[] { "0", "-1", "" }.Contains(Held(v_Row[0]))) Set(v_Row, v_Rows.Columns[0].ColumnName, ++v_Last);
+                foreach (DataRow v_Row in v_Rows.Rows.Cast<DataRow>().ToList())
+                {
+                    foreach (DataColumn v_Col in v_Rows.Columns)
+                    {
+                        Match v_New = Regex.Match(Held(v_Row[v_Col]), @"^\+([A-Za-z]*\d+)$");
+                        if (v_New.Success && issued.ContainsKey(v_New.Groups[1].Value)) Set(v_Row, v_Col.ColumnName, issued[v_New.Groups[1].Value]);
+                    }
+                    if (!new[] { "0", "-1", "" }.Contains(Held(v_Row[0]))) continue;
+                    if (issued.Count > 0) v_Rows.Rows.Remove(v_Row);
+                    else Set(v_Row, v_Rows.Columns[0].ColumnName, ++v_Last);
+                }
                 List<DataTable> v_Kept;
                 if (!s_Changes.TryGetValue(service + "/" + step.TableName, out v_Kept)) s_Changes[service + "/" + step.TableName] = v_Kept = new List<DataTable>();
                 v_Kept.Add(v_Rows);
@@ -279,8 +290,8 @@ namespace Backend
                     foreach (DataRow v_Row in Filter(v_Made, names.ToArray(), keys).Tables[0].Rows) v_Table.ImportRow(v_Row);
                 }
             Dictionary<string, string> v_Issued = New(service, name, v_Data, names, args, v_Docs);
-            if (v_Docs.Count == 0 && v_Issued.Count == 0)
-                foreach (DataTable v_Step in v_Steps.Where(t => t.Columns.Count > 0 && v_All.Tables[t.TableName].Rows.Cast<DataRow>().Any(r => Held(r[0]).Contains("@")))) Changes(service, v_Step);
+            if (v_Docs.Count == 0)
+                foreach (DataTable v_Step in v_Steps.Where(t => t.Columns.Count > 0 && v_All.Tables[t.TableName].Rows.Cast<DataRow>().Any(r => Held(r[0]).Contains("@")))) Changes(service, v_Step, v_Issued);
             lock (s_Kept)
                 foreach (Kept v_Doc in v_Docs)
                     foreach (DataTable v_Step in v_Steps)
