@@ -646,14 +646,14 @@ namespace Backend
             }
         }
 
-        /// <summary>XML rows (Fields) as a table named after the first row's element, its columns their attributes and children; null for a text holding none.</summary>
+        /// <summary>XML rows (Fields) as a table named after the first row's element, its columns their attributes and children (the schema a table writes before its rows aside); null for a text holding none.</summary>
         static DataTable Xml(string text)
         {
             XElement v_Root = null;
             try { if (text.StartsWith("<")) v_Root = XElement.Parse("<_>" + Regex.Replace(text, @"^<\?xml[^>]*\?>", "") + "</_>"); }
             catch (XmlException) { }
             Func<XElement, bool> v_IsRow = e => (e.Attributes().Any(a => !a.IsNamespaceDeclaration) || e.HasElements) && e.Elements().All(c => !c.HasElements);
-            List<XElement> v_Rows = v_Root == null ? new List<XElement>() : v_Root.Descendants().Where(e => v_IsRow(e) && (e.Parent == v_Root || !v_IsRow(e.Parent))).ToList();
+            List<XElement> v_Rows = v_Root == null ? new List<XElement>() : v_Root.Descendants().Where(e => e.Name.NamespaceName != "http://www.w3.org/2001/XMLSchema" && v_IsRow(e) && (e.Parent == v_Root || !v_IsRow(e.Parent))).ToList();
             if (v_Rows.Count == 0) return null;
             DataTable v_Table = new DataTable(v_Rows[0].Name.LocalName);
             Func<XElement, IEnumerable<KeyValuePair<string, string>>> v_Fields = e => e.Attributes().Where(a => !a.IsNamespaceDeclaration).Select(a => new KeyValuePair<string, string>(a.Name.LocalName, a.Value))
