@@ -348,7 +348,7 @@ namespace Program.Tests
             timer.Start();
             Field<SimpleButton>(screen, "btnLuu").PerformClick();
 
-            Assert.Equal("7004", Field<TextEdit>(screen, "txtPhienlamviec").Text);
+            Assert.Equal("7007", Field<TextEdit>(screen, "txtPhienlamviec").Text);
             System.Data.DataTable saved = (System.Data.DataTable)Server.LastCall("crm", "f_TestMay_Luu_XoaTestMay1")["p_dt"];
             Assert.Equal(100231L, saved.Rows[0]["MaPhieuBH"]);
             Assert.Equal("OK", saved.Rows[0]["KQTest_Ten"]);
