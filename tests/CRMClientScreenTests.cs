@@ -263,6 +263,22 @@ namespace Program.Tests
             Assert.Equal("", Server.LastCall("crm", "f_LoadPhanCongKiemNhiemDieuPhoi")["p_smanhanvien"]);
         }
 
+        [Fact]
+        public void CommittedTimeDeletedIsGoneFromTheNextSearch()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnTGCK").PerformClick();
+            CRMClient.Form.Assign.MThoiGianCamKet_UC screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Assign.MThoiGianCamKet_UC>().Single();
+            Field<SimpleButton>(screen, "btnTim").PerformClick();
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvKetQua");
+            rows.FocusedRowHandle = 1;
+            Field<SimpleButton>(screen, "btnXoa").PerformClick();
+            Field<SimpleButton>(screen, "btnTim").PerformClick();
+
+            Assert.Equal(1, rows.RowCount);
+            Assert.Equal("1", rows.GetRowCellValue(0, "ID").ToString());
+            Assert.Contains("<ID>2</ID>", (string)Server.LastCall("crm", "WCF_MThoiGianCamKet_Save")["_xml"]);
+        }
+
         /// <summary>A workbook made from a template of the download folder, its rows under the header; the file dialog that opens next is given its path.</summary>
         internal static string Workbook(string template, params object[][] rows)
         {
