@@ -1,4 +1,4 @@
-// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments; ref/out arguments take the first row's values; an import gets back the rows it sent (a table, or XML rows), filled from it; a new document's save is kept, later calls naming its number are answered with it, lists holding what it was made from hold it, and a step on it, or on a document of the data, is kept; the rows a table sends back stand in the later reads of the document they name; the photo upload keeps its files in the file server's folder.
+// Stand-in for the back office's stored procedures: answers a call from the data file named after it, keeping the rows that match its arguments; ref/out arguments take the first row's values; an import gets back the rows it sent (a table, or XML rows), filled from it; a new document's save is kept, later calls naming its number are answered with it, lists holding what it was made from hold it, and a step on it, or on a document of the data, is kept; the rows a table sends back stand in the later reads of the document they name; a save's rows for another operation change its later answers; the photo upload keeps its files in the file server's folder.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -201,6 +201,7 @@ namespace Backend
                 foreach (DataRow v_Row in v_Rows.Rows)
                     foreach (DataColumn v_Col in v_Rows.Columns) if (Held(v_Row[v_Col]) == "*") v_Row[v_Col] = DBNull.Value;
             v_Data = Fill(v_Data, names, args);
+            Totals(service, v_Data);
             List<DataTable> v_Steps = v_Data == null ? new List<DataTable>()
                 : v_Data.Tables.Cast<DataTable>().Where(t => (t.TableName != name || t != v_Data.Tables[0]) && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))).ToList();
             foreach (DataTable v_Step in v_Steps) v_Data.Tables.Remove(v_Step);
@@ -249,36 +250,64 @@ namespace Backend
                 foreach (DataTable v_Step in v_Docs.Count > 0 ? new List<DataTable>() : v_Steps)
                 {
                     DataTable v_Raw = v_All.Tables[v_Step.TableName];
-                    List<string> v_Columns = v_Raw.Columns.Cast<DataColumn>().TakeWhile(c => v_Raw.Rows.Cast<DataRow>().Any(r => Regex.IsMatch(Held(r[c]), @"@|^\+"))).Select(c => c.ColumnName).ToList();
-                    if (v_Columns.Count == 0) continue;
-                    foreach (DataRow v_Row in v_Step.Rows)
+                    Func<DataColumn, string, bool> v_Holds = (c, p) => v_Raw.Rows.Cast<DataRow>().Any(r => Regex.IsMatch(Held(r[c]), p));
+                    if (v_Raw.Columns.Count == 0 || !v_Holds(v_Raw.Columns[0], @"@|^\+")) continue;
+                    List<string> v_Columns = v_Raw.Columns.Cast<DataColumn>().TakeWhile((c, i) => i == 0 || v_Holds(c, "^@(a_|p_)?" + Regex.Escape(c.ColumnName) + "$")).Select(c => c.ColumnName).ToList();
+                    DataSet v_List = Load(service, v_Step.TableName) as DataSet;
+                    Mark(service, v_Step.TableName, v_List);
+                    DataTable v_Target = v_List == null || v_List.Tables.Count == 0 ? null : v_List.Tables[0];
+                    long v_Number, v_Last = v_Target == null || !v_Target.Columns.Contains(v_Columns[0]) ? 0
+                        : v_Target.Rows.Cast<DataRow>().Select(r => long.TryParse(Held(r[v_Columns[0]]), out v_Number) ? v_Number : 0).DefaultIfEmpty(0).Max();
+                    foreach (DataRow v_Row in v_Step.Rows.Cast<DataRow>().ToList())
+                    {
                         foreach (DataColumn v_Col in v_Step.Columns)
                         {
                             Match v_New = Regex.Match(Held(v_Row[v_Col]), @"^\+([A-Za-z]*\d+)$");
                             if (v_New.Success && v_Issued.ContainsKey(v_New.Groups[1].Value)) Set(v_Row, v_Col.ColumnName, v_Issued[v_New.Groups[1].Value]);
                         }
+                        if (!new[] { "0", "-1", "" }.Contains(Held(v_Row[0]))) continue;
+                        if (v_Issued.Count > 0) v_Step.Rows.Remove(v_Row);
+                        else Set(v_Row, v_Step.Columns[0].ColumnName, ++v_Last);
+                    }
                     s_Marks.Add(Tuple.Create(service + "/" + v_Step.TableName, v_Columns, v_Step));
                 }
-            Mark(service, name, v_Data);
+            Mark(service, name, v_Data, false);
             return v_Data;
         }
 
         static readonly List<Tuple<string, List<string>, DataTable>> s_Marks = new List<Tuple<string, List<string>, DataTable>>();
 
         /// <summary>
-        /// The steps on documents of the data (Read: a call naming no kept document whose data holds a step whose first columns name
-        /// arguments or a new number) in the data, and the answer, of the operation each is named after: the rows holding the values of
-        /// those columns take its other values.
+        /// The steps on the data (Read: a call naming no kept document whose data holds a step whose first column names an argument or a
+        /// new number; a first column of 0, -1 or nothing takes the first number above the highest its list holds, or, where the call made a
+        /// new document, changes nothing) in the data, and the answer, of the operation each is named after, in order: the rows holding the
+        /// values of its first column (and of the columns after it holding the argument of their own name) take its other values; in the
+        /// operation's first table a row is added where none holds them (in the data, not again in the answer), and a step holding nothing else in that
+        /// table's columns takes them out.
         /// </summary>
-        static void Mark(string service, string name, DataSet data)
+        static void Mark(string service, string name, DataSet data, bool add = true)
         {
             lock (s_Marks)
                 foreach (Tuple<string, List<string>, DataTable> v_Step in s_Marks.Where(m => m.Item1 == service + "/" + name))
-                    foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().Where(t => v_Step.Item2.All(t.Columns.Contains)))
-                        foreach (DataRow v_Mark in v_Step.Item3.Rows.Cast<DataRow>().Where(m => Held(m[0]).Length > 0))
-                            foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => v_Step.Item2.All(k => string.Equals(Held(r[k]), Held(v_Mark[k]), StringComparison.OrdinalIgnoreCase))))
-                                foreach (DataColumn v_Col in v_Step.Item3.Columns.Cast<DataColumn>().Where(c => !v_Step.Item2.Contains(c.ColumnName) && v_Table.Columns.Contains(c.ColumnName) && Held(v_Mark[c]).Length > 0))
-                                    Set(v_Row, v_Col.ColumnName, v_Mark[v_Col]);
+                    foreach (DataRow v_Mark in v_Step.Item3.Rows.Cast<DataRow>().Where(m => Held(m[0]).Length > 0))
+                    {
+                        DataTable v_Target = data == null || data.Tables.Count == 0 ? null : data.Tables[0];
+                        bool v_Held = false;
+                        foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().Where(t => v_Step.Item2.All(t.Columns.Contains)))
+                        {
+                            List<DataColumn> v_Cells = v_Step.Item3.Columns.Cast<DataColumn>().Where(c => !v_Step.Item2.Contains(c.ColumnName) && v_Table.Columns.Contains(c.ColumnName) && Held(v_Mark[c]).Length > 0).ToList();
+                            foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => v_Step.Item2.All(k => string.Equals(Held(r[k]), Held(v_Mark[k]), StringComparison.OrdinalIgnoreCase))).ToList())
+                            {
+                                v_Held |= v_Table == v_Target;
+                                if (v_Cells.Count == 0 && v_Table == v_Target) v_Table.Rows.Remove(v_Row);
+                                foreach (DataColumn v_Col in v_Cells) Set(v_Row, v_Col.ColumnName, v_Mark[v_Col]);
+                            }
+                            if (!add || v_Held || v_Table != v_Target || v_Cells.Count == 0) continue;
+                            DataRow v_New = v_Table.Rows.Add();
+                            foreach (string v_Key in v_Step.Item2) Set(v_New, v_Key, v_Mark[v_Key]);
+                            foreach (DataColumn v_Col in v_Cells) Set(v_New, v_Col.ColumnName, v_Mark[v_Col]);
+                        }
+                    }
         }
 
         /// <summary>
@@ -446,7 +475,7 @@ namespace Backend
             catch (Exception) { }
         }
 
-        /// <summary>"@Name" in a text cell is the call's argument Name; a row naming an array argument becomes a row for each of its items.</summary>
+        /// <summary>"@Name" in a text cell is the call's argument Name ("@Today", where no argument has that name, today's date as dd/MM/yyyy); a row naming an array argument becomes a row for each of its items.</summary>
         static DataSet Fill(DataSet data, List<string> names, List<object> args)
         {
             foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().ToArray())
@@ -455,8 +484,8 @@ namespace Backend
                     Func<string, int> v_Index = n => names.FindIndex(v => string.Equals(v, n, StringComparison.OrdinalIgnoreCase));
                     Dictionary<DataColumn, string> v_Cells = v_Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && Held(v_Row[c]).Contains("@")).ToDictionary(c => c, c => Held(v_Row[c]));
                     List<int> v_Named = v_Cells.Values.SelectMany(t => Regex.Matches(t, @"@(\w+(?:\.\w+)?)").Cast<Match>()).Select(m => v_Index(m.Groups[1].Value)).Where(i => i >= 0).ToList();
-                    if (v_Named.Count == 0) continue;
-                    int v_Count = v_Named.Select(i => args[i] is IList && !(args[i] is string) ? ((IList)args[i]).Count : 1).Max();
+                    if (v_Named.Count == 0 && !v_Cells.Values.Any(t => t.Contains("@Today"))) continue;
+                    int v_Count = v_Named.Select(i => args[i] is IList && !(args[i] is string) ? ((IList)args[i]).Count : 1).DefaultIfEmpty(1).Max();
                     for (int n = 0; n < v_Count; n++)
                     {
                         DataRow v_New = n == 0 ? v_Row : v_Table.Rows.Add(v_Row.ItemArray);
@@ -464,13 +493,38 @@ namespace Backend
                             v_New[v_Cell.Key] = Regex.Replace(v_Cell.Value, @"@(\w+(?:\.\w+)?)", m =>
                             {
                                 int i = v_Index(m.Groups[1].Value);
-                                object v_Arg = i < 0 ? m.Value : args[i] is IList && !(args[i] is string) ? ((IList)args[i])[n] : args[i];
+                                object v_Arg = i < 0 ? (m.Value == "@Today" ? DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) : m.Value) : args[i] is IList && !(args[i] is string) ? ((IList)args[i])[n] : args[i];
                                 return Convert.ToString(v_Arg, CultureInfo.InvariantCulture);
                             });
                     }
                     if (v_Count == 0) v_Table.Rows.Remove(v_Row);
                 }
             return data;
+        }
+
+        /// <summary>
+        /// A text cell "=sum(Operation.Column, Argument=value) - sum(…)" (its @Name filled) holds the totals of the column in the rows each
+        /// operation answers that argument with (as a call of it: its kept documents, changes and the rows sent back), added or taken away.
+        /// </summary>
+        static void Totals(string service, DataSet data)
+        {
+            foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().ToArray())
+                foreach (DataRow v_Row in v_Table.Rows)
+                    foreach (DataColumn v_Col in v_Table.Columns.Cast<DataColumn>().Where(c => Held(v_Row[c]).StartsWith("=sum(")).ToList())
+                    {
+                        decimal v_Total = 0, v_Value;
+                        foreach (Match v_Term in Regex.Matches(Held(v_Row[v_Col]), @"([+-]?)\s*sum\((\w+)\.(\w+)(?:,\s*(\w+)=([^)]*))?\)"))
+                        {
+                            List<string> v_Names = v_Term.Groups[4].Success ? new List<string> { v_Term.Groups[4].Value } : new List<string>();
+                            List<object> v_Args = v_Term.Groups[4].Success ? new List<object> { v_Term.Groups[5].Value.Trim() } : new List<object>();
+                            DataSet v_Rows = Read(service, v_Term.Groups[2].Value, v_Names, v_Args, new List<DataTable>(), v_Args.ToArray());
+                            Rows(service, v_Names, v_Args, v_Rows);
+                            decimal v_Sum = v_Rows == null || v_Rows.Tables.Count == 0 || !v_Rows.Tables[0].Columns.Contains(v_Term.Groups[3].Value) ? 0
+                                : v_Rows.Tables[0].Rows.Cast<DataRow>().Sum(r => decimal.TryParse(Held(r[v_Term.Groups[3].Value]), NumberStyles.Any, CultureInfo.InvariantCulture, out v_Value) ? v_Value : 0);
+                            v_Total += v_Term.Groups[1].Value == "-" ? -v_Sum : v_Sum;
+                        }
+                        Set(v_Row, v_Col.ColumnName, v_Total.ToString(CultureInfo.InvariantCulture));
+                    }
         }
 
         /// <summary>
@@ -538,6 +592,15 @@ namespace Backend
             return Convert.ToString(value, CultureInfo.InvariantCulture).Trim();
         }
 
+        /// <summary>A REST path's answer (HttpSide): its file's, read as an operation's from the fields of the request.</summary>
+        public static DataSet Rest(string path, string[] names, object[] args)
+        {
+            List<string> v_Names = names.ToList();
+            List<object> v_Args = args.ToList();
+            Fields(v_Names, v_Args);
+            return Read("rest", path, v_Names, v_Args, v_Args.OfType<DataTable>().ToList(), args);
+        }
+
         /// <summary>A stored procedure called through an all-in-one operation: records the call and keeps its file's rows that match the parameters (Fields names the fields of those holding rows).</summary>
         static DataSet Procedure(string service, string proc, List<string> names, List<object> values)
         {
@@ -588,14 +651,14 @@ namespace Backend
             }
         }
 
-        /// <summary>XML rows (Fields) as a table named after the first row's element, its columns their attributes and children (plain values); null for a text holding none.</summary>
+        /// <summary>XML rows (Fields) as a table named after the first row's element, its columns their attributes and children (plain values; the schema a table writes before its rows aside); null for a text holding none.</summary>
         static DataTable Xml(string text)
         {
             XElement v_Root = null;
             try { if (text.StartsWith("<")) v_Root = XElement.Parse("<_>" + Regex.Replace(text, @"^<\?xml[^>]*\?>", "") + "</_>"); }
             catch (XmlException) { }
             Func<XElement, bool> v_IsRow = e => (e.Attributes().Any(a => !a.IsNamespaceDeclaration) || e.HasElements) && e.Elements().All(c => !c.HasElements && !c.HasAttributes);
-            List<XElement> v_Rows = v_Root == null ? new List<XElement>() : v_Root.Descendants().Where(e => v_IsRow(e) && (e.Parent == v_Root || !v_IsRow(e.Parent))).ToList();
+            List<XElement> v_Rows = v_Root == null ? new List<XElement>() : v_Root.Descendants().Where(e => e.Name.NamespaceName != "http://www.w3.org/2001/XMLSchema" && v_IsRow(e) && (e.Parent == v_Root || !v_IsRow(e.Parent))).ToList();
             if (v_Rows.Count == 0) return null;
             DataTable v_Table = new DataTable(v_Rows[0].Name.LocalName);
             Func<XElement, IEnumerable<KeyValuePair<string, string>>> v_Fields = e => e.Attributes().Where(a => !a.IsNamespaceDeclaration).Select(a => new KeyValuePair<string, string>(a.Name.LocalName, a.Value))
@@ -775,7 +838,8 @@ namespace Backend
             Type v_Type = Nullable.GetUnderlyingType(type) ?? type;
             if (value == DBNull.Value) return type.IsValueType && v_Type == type ? Activator.CreateInstance(type) : null;
             if (v_Type == typeof(bool) && value is string) return (string)value == "1" || ((string)value != "0" && bool.Parse((string)value));
-            if (v_Type == typeof(DateTime) && value is string) return DateTime.Parse((string)value, CultureInfo.InvariantCulture);
+            DateTime v_Day;
+            if (v_Type == typeof(DateTime) && value is string) return DateTime.TryParseExact((string)value, "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out v_Day) ? v_Day : DateTime.Parse((string)value, CultureInfo.InvariantCulture);
             if (v_Type == typeof(string) && value is DateTime) return ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             return Convert.ChangeType(value, v_Type, CultureInfo.InvariantCulture);
         }
