@@ -310,12 +310,14 @@ namespace POSClient.Form
                     // the same warning.
                     if (dt.Rows.Count == 0)
                     {
+                        UltilEffect.f_Close_WaitForm();
                         ModDialog.ShowCustomizeDialog("Danh sách không tồn tại thông tin hoặc STT không tồn tại!", "", iMessageButton.OK, iMessageType.Warning);
                         return;
                     }
                     // More than 2000 rows is refused here before anything reaches the service.
                     if (dt.Rows.Count > 2000)
                     {
+                        UltilEffect.f_Close_WaitForm();
                         ModDialog.ShowCustomizeDialog("Danh sách không vượt quá 2000 dòng!", "", iMessageButton.OK, iMessageType.Warning);
                         return;
                     }
@@ -334,6 +336,7 @@ namespace POSClient.Form
                     }
                     if (sumCol == 0)
                     {
+                        UltilEffect.f_Close_WaitForm();
                         UltilEffect.f_Notify("Mẫu nhập không phù hợp!", false);
                         return;
                     }
