@@ -457,6 +457,33 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ImeiImportFinishedIsFoundBySearchWithEachOfItsRows()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnImei_ItemClick", ribb, null);
+            POS085 screen = ribb.MdiChildren.OfType<POS085>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/IMei_Pattern.xlsx",
+                new object[] { 1, "IMEI0001", "SP0001" }, new object[] { 2, "IMEI0002", "SP0002" });
+            System.ComponentModel.BackgroundWorker worker = Field<System.ComponentModel.BackgroundWorker>(screen, "_bw");
+            Call(screen, "sbtnImport_Click", screen, EventArgs.Empty);
+            while (worker.IsBusy) Application.DoEvents();
+            File.Delete(book);
+            Call(screen, "btnSaveSO_Click", screen, EventArgs.Empty);
+            while (worker.IsBusy) Application.DoEvents();
+            Call(screen, "btnXuly_Click", screen, EventArgs.Empty);
+            while (worker.IsBusy) Application.DoEvents();
+
+            // Hoàn tất sends no rows: the batch's rows, as it answered them, are kept under the new number, and the search lists each.
+            GridView rows = Field<GridView>(screen, "gvIMP");
+            Field<Control>(screen, "txtU_ItemCode").Text = "SP0002";
+            Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+            Assert.Equal(1, rows.RowCount);
+            Assert.Equal("IMEI0002", rows.GetRowCellValue(0, "Imei"));
+            Assert.Equal("Op lung A10", rows.GetRowCellValue(0, "ItemName"));
+            Assert.Equal("4", rows.GetRowCellValue(0, "U_Status"));
+        }
+
+        [Fact]
         public void ExchangeBlockImportListsTheWorkbooksRowsAndMarksItsUnknownItem()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -297,7 +297,8 @@ namespace Backend
 
         /// <summary>
         /// Makes the rows of the answer holding "+N" new documents (an import's rows, the lines saved together, one), kept with the call's values, its (first) answer row's,
-        /// its tables and those of the documents it names (less their columns of the kind of call, Keep). A call naming documents that makes none sends them its tables
+        /// its tables and those of the documents it names (less their columns of the kind of call, Keep); where the call sends none (a later call of an import's batch,
+        /// its finish), the import's rows as answered. A call naming documents that makes none sends them its tables
         /// (each taking the place of theirs of its name). Gives the number first issued for each N.
         /// </summary>
         static Dictionary<string, string> New(string service, string name, DataSet data, List<string> names, List<object> args, List<Kept> docs)
@@ -308,6 +309,7 @@ namespace Backend
             string v_Held = null;
             Dictionary<string, string> v_Lines = new Dictionary<string, string>();
             HashSet<string> v_Done = new HashSet<string>();
+            List<Tuple<Kept, DataTable, List<string>>> v_Answered = new List<Tuple<Kept, DataTable, List<string>>>();
             lock (s_Kept)
             {
                 foreach (DataRow v_Row in data == null ? new List<DataRow>() : data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).ToList())
@@ -334,6 +336,7 @@ namespace Backend
                     {
                         Kept v_Doc = s_Kept[service + "/" + v_Number];
                         List<string> v_Kind = Keep(v_Doc, v_Row, names, args);
+                        if (v_Sent.Count == 0 && v_Row.Table.ExtendedProperties.ContainsKey("items")) v_Answered.Add(Tuple.Create(v_Doc, v_Row.Table, v_Kind));
                         foreach (DataTable v_Given in v_Sent.Concat(docs.SelectMany(d => d.Tables)).Distinct())
                         {
                             DataTable v_Table = v_Given.Copy();
@@ -348,6 +351,12 @@ namespace Backend
                         }
                         v_Made = true;
                     }
+                }
+                foreach (Tuple<Kept, DataTable, List<string>> v_Rows in v_Answered)
+                {
+                    DataTable v_Table = v_Rows.Item2.Copy();
+                    foreach (string v_Name in v_Rows.Item3.Where(v_Table.Columns.Contains)) v_Table.Columns.Remove(v_Name);
+                    v_Rows.Item1.Tables.Add(v_Table);
                 }
                 if (!v_Made)
                     foreach (Kept v_Doc in docs)
