@@ -484,6 +484,32 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void SurplusImportListsTheSheetsColumnsUnderTheNamesTheGridsRead()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnImportNK_KSNB_ItemClick", ribb, null);
+            POS204 screen = ribb.MdiChildren.OfType<POS204>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Import_ThongTinHangThua.xlsx",
+                new object[] { 1, "SH001", "SP0002", "", 3, "SH001-01", "N", "Hàng thừa khi kiểm kê" },
+                new object[] { 2, "SH001", "SP9999", "", 1, "SH001-02", "N", "Hàng thừa" });
+            Call(screen, "btnImport_Click", screen, EventArgs.Empty);
+            while (Field<System.ComponentModel.BackgroundWorker>(screen, "BackgroundWorker").IsBusy) Application.DoEvents();
+            File.Delete(book);
+
+            // The sheet's headers ("Mã sản phẩm", "Số lượng", "Kho nhập", "Giải trình") come back under the grid's names, the unknown item's too.
+            GridView rows = Field<GridView>(screen, "gvImport"), failed = Field<GridView>(screen, "gvImportErr");
+            Assert.Equal(1, rows.RowCount);
+            Assert.Equal("SP0002", rows.GetRowCellValue(0, "ItemCode"));
+            Assert.Equal("Op lung A10", rows.GetRowCellValue(0, "ItemName"));
+            Assert.Equal("3", rows.GetRowCellValue(0, "Quantity"));
+            Assert.Equal("Hàng thừa khi kiểm kê", rows.GetRowCellValue(0, "Explanation"));
+            Assert.Equal(1, failed.RowCount);
+            Assert.Equal("SP9999", failed.GetRowCellValue(0, "ItemCode"));
+            Assert.Equal("SH001-02", failed.GetRowCellValue(0, "WhsCode"));
+            Assert.Equal("Mã sản phẩm không tồn tại", failed.GetRowCellValue(0, "ErrorMessage"));
+        }
+
+        [Fact]
         public void ExchangeBlockImportListsTheWorkbooksRowsAndMarksItsUnknownItem()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

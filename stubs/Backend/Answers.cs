@@ -452,7 +452,7 @@ namespace Backend
         /// call's arguments choose (chosen) hold a value in (the item: its code or IMEI) becomes the sent rows, each with the other columns
         /// (and those the sent rows leave empty, or that an argument names where the data row holds a value) of the data row holding its
         /// item, or of the row holding "*" (the data's error, or what any item gets) when no row does, either taken first from the rows
-        /// chosen; "@Name" in such a row's text is the sent row's Name. Other tables stay as they are.
+        /// chosen; "@Name" in such a row's text is the sent row's Name ("@[Name]" for a name of other characters: a sheet's header "Mã SP"). Other tables stay as they are.
         /// </summary>
         static DataSet Items(DataSet data, List<DataTable> sent, DataSet chosen, List<string> arguments)
         {
@@ -482,7 +482,7 @@ namespace Backend
                     foreach (DataColumn v_Col in v_Rows.Columns)
                     {
                         object v_Held = v_Table.Columns.Contains(v_Col.ColumnName) ? v_From[v_Col.ColumnName] : DBNull.Value;
-                        if (v_Held is string) v_Held = Regex.Replace((string)v_Held, @"@(\w+)", m => v_Sent.Columns.Contains(m.Groups[1].Value) ? Held(v_Row[m.Groups[1].Value]) : m.Value);
+                        if (v_Held is string) v_Held = Regex.Replace((string)v_Held, @"@(\w+)|@\[([^\]]+)\]", m => v_Sent.Columns.Contains(m.Groups[1].Value + m.Groups[2].Value) ? Held(v_Row[m.Groups[1].Value + m.Groups[2].Value]) : m.Value);
                         bool v_Chose = v_Argument(v_Col.ColumnName) && Held(v_Held).Length > 0 && Held(v_Held) != "*";
                         Set(v_New, v_Col.ColumnName, v_Given(v_Col.ColumnName) && !v_Chose || !v_Table.Columns.Contains(v_Col.ColumnName) ? v_Row[v_Col.ColumnName] : v_Held);
                     }
