@@ -510,6 +510,27 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void BarcodeLabelsFinishedTellTheUnknownItemsReasonWhereTheirRowsSendABlankMessage()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "bar_ZenBarCode_ItemClick", ribb, null);
+            POS300 screen = ribb.MdiChildren.OfType<POS300>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Template_JM_BarCode.xlsx",
+                new object[] { "SuaA", "SP0001", "2", "Cong ty A", "12 Le Loi", "Viet Nam", "2026", "1L", "", "", "", "", "", "" },
+                new object[] { "Loi", "SP9999", "1", "Cong ty C", "5 Ly Tu Trong", "Viet Nam", "2026", "1 cai", "", "", "", "", "", "" });
+            Call(screen, "btn_Import_Click", screen, EventArgs.Empty);
+            File.Delete(book);
+            Call(screen, "btn_HoanTat_Click", screen, EventArgs.Empty);
+
+            // Hoàn tất sends each row's Msg blank: the answer fills it from the item's data row.
+            GridView rows = Field<GridView>(screen, "gvData");
+            Assert.Equal(2, rows.RowCount);
+            Assert.Equal("Hoàn tất thành công!", rows.GetRowCellValue(0, "Msg"));
+            Assert.Equal("SP9999", rows.GetRowCellValue(1, "ProductID"));
+            Assert.Equal("Mã sản phẩm không tồn tại", rows.GetRowCellValue(1, "Msg"));
+        }
+
+        [Fact]
         public void ExchangeBlockImportListsTheWorkbooksRowsAndMarksItsUnknownItem()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

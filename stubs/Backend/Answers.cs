@@ -450,7 +450,7 @@ namespace Backend
         /// <summary>
         /// An import's answer: a table of the data whose rows hold "*" in columns the sent rows have, no argument names and the rows the
         /// call's arguments choose (chosen) hold a value in (the item: its code or IMEI) becomes the sent rows, each with the other columns
-        /// (and those the sent rows leave empty, or that an argument names where the data row holds a value) of the data row holding its
+        /// (and those the sent rows leave empty, null or blank, or that an argument names where the data row holds a value) of the data row holding its
         /// item, or of the row holding "*" (the data's error, or what any item gets) when no row does, either taken first from the rows
         /// chosen; "@Name" in such a row's text is the sent row's Name ("@[Name]" for a name of other characters: a sheet's header "Mã SP"). Other tables stay as they are.
         /// </summary>
@@ -472,7 +472,7 @@ namespace Backend
                 DataRow v_Error = v_Data.First(r => v_Items.Any(c => Held(r[c]) == "*"));
                 DataTable v_Rows = new DataTable(v_Table.TableName);
                 v_Rows.ExtendedProperties["items"] = true;
-                Func<string, bool> v_Given = c => v_Sent.Columns.Contains(c) && v_Sent.Rows.Cast<DataRow>().Any(r => r[c] != DBNull.Value);
+                Func<string, bool> v_Given = c => v_Sent.Columns.Contains(c) && v_Sent.Rows.Cast<DataRow>().Any(r => Held(r[c]).Length > 0);
                 foreach (DataColumn v_Col in v_Table.Columns) v_Rows.Columns.Add(v_Col.ColumnName, v_Given(v_Col.ColumnName) ? v_Sent.Columns[v_Col.ColumnName].DataType : v_Col.DataType);
                 foreach (DataColumn v_Col in v_Sent.Columns) if (!v_Rows.Columns.Contains(v_Col.ColumnName)) v_Rows.Columns.Add(v_Col.ColumnName, v_Col.DataType);
                 foreach (DataRow v_Row in v_Sent.Rows)
