@@ -475,6 +475,80 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ImeiImportFinishedIsFoundBySearchWithEachOfItsRows()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnImei_ItemClick", ribb, null);
+            POS085 screen = ribb.MdiChildren.OfType<POS085>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/IMei_Pattern.xlsx",
+                new object[] { 1, "IMEI0001", "SP0001" }, new object[] { 2, "IMEI0002", "SP0002" });
+            System.ComponentModel.BackgroundWorker worker = Field<System.ComponentModel.BackgroundWorker>(screen, "_bw");
+            Call(screen, "sbtnImport_Click", screen, EventArgs.Empty);
+            while (worker.IsBusy) Application.DoEvents();
+            File.Delete(book);
+            Call(screen, "btnSaveSO_Click", screen, EventArgs.Empty);
+            while (worker.IsBusy) Application.DoEvents();
+            Call(screen, "btnXuly_Click", screen, EventArgs.Empty);
+            while (worker.IsBusy) Application.DoEvents();
+
+            // Hoàn tất sends no rows: the batch's rows, as it answered them, are kept under the new number, and the search lists each.
+            GridView rows = Field<GridView>(screen, "gvIMP");
+            Field<Control>(screen, "txtU_ItemCode").Text = "SP0002";
+            Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+            Assert.Equal(1, rows.RowCount);
+            Assert.Equal("IMEI0002", rows.GetRowCellValue(0, "Imei"));
+            Assert.Equal("Op lung A10", rows.GetRowCellValue(0, "ItemName"));
+            Assert.Equal("4", rows.GetRowCellValue(0, "U_Status"));
+        }
+
+        [Fact]
+        public void SurplusImportListsTheSheetsColumnsUnderTheNamesTheGridsRead()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnImportNK_KSNB_ItemClick", ribb, null);
+            POS204 screen = ribb.MdiChildren.OfType<POS204>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Import_ThongTinHangThua.xlsx",
+                new object[] { 1, "SH001", "SP0002", "", 3, "SH001-01", "N", "Hàng thừa khi kiểm kê" },
+                new object[] { 2, "SH001", "SP9999", "", 1, "SH001-02", "N", "Hàng thừa" });
+            Call(screen, "btnImport_Click", screen, EventArgs.Empty);
+            while (Field<System.ComponentModel.BackgroundWorker>(screen, "BackgroundWorker").IsBusy) Application.DoEvents();
+            File.Delete(book);
+
+            // The sheet's headers ("Mã sản phẩm", "Số lượng", "Kho nhập", "Giải trình") come back under the grid's names, the unknown item's too.
+            GridView rows = Field<GridView>(screen, "gvImport"), failed = Field<GridView>(screen, "gvImportErr");
+            Assert.Equal(1, rows.RowCount);
+            Assert.Equal("SP0002", rows.GetRowCellValue(0, "ItemCode"));
+            Assert.Equal("Op lung A10", rows.GetRowCellValue(0, "ItemName"));
+            Assert.Equal("3", rows.GetRowCellValue(0, "Quantity"));
+            Assert.Equal("Hàng thừa khi kiểm kê", rows.GetRowCellValue(0, "Explanation"));
+            Assert.Equal(1, failed.RowCount);
+            Assert.Equal("SP9999", failed.GetRowCellValue(0, "ItemCode"));
+            Assert.Equal("SH001-02", failed.GetRowCellValue(0, "WhsCode"));
+            Assert.Equal("Mã sản phẩm không tồn tại", failed.GetRowCellValue(0, "ErrorMessage"));
+        }
+
+        [Fact]
+        public void BarcodeLabelsFinishedTellTheUnknownItemsReasonWhereTheirRowsSendABlankMessage()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "bar_ZenBarCode_ItemClick", ribb, null);
+            POS300 screen = ribb.MdiChildren.OfType<POS300>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Template_JM_BarCode.xlsx",
+                new object[] { "SuaA", "SP0001", "2", "Cong ty A", "12 Le Loi", "Viet Nam", "2026", "1L", "", "", "", "", "", "" },
+                new object[] { "Loi", "SP9999", "1", "Cong ty C", "5 Ly Tu Trong", "Viet Nam", "2026", "1 cai", "", "", "", "", "", "" });
+            Call(screen, "btn_Import_Click", screen, EventArgs.Empty);
+            File.Delete(book);
+            Call(screen, "btn_HoanTat_Click", screen, EventArgs.Empty);
+
+            // Hoàn tất sends each row's Msg blank: the answer fills it from the item's data row.
+            GridView rows = Field<GridView>(screen, "gvData");
+            Assert.Equal(2, rows.RowCount);
+            Assert.Equal("Hoàn tất thành công!", rows.GetRowCellValue(0, "Msg"));
+            Assert.Equal("SP9999", rows.GetRowCellValue(1, "ProductID"));
+            Assert.Equal("Mã sản phẩm không tồn tại", rows.GetRowCellValue(1, "Msg"));
+        }
+
+        [Fact]
         public void ExchangeBlockImportListsTheWorkbooksRowsAndMarksItsUnknownItem()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -364,7 +364,8 @@ namespace Backend
 
         /// <summary>
         /// Makes the rows of the answer holding "+N" new documents (an import's rows, the lines saved together, one, its sent rows as answered), kept with the call's values, its (first) answer row's,
-        /// its tables and those of the documents it names (less their columns of the kind of call, Keep). A call naming documents that makes none sends them its tables
+        /// its tables and those of the documents it names (less their columns of the kind of call, Keep); where the call sends none (a later call of an import's batch,
+        /// its finish), the import's rows as answered. A call naming documents that makes none sends them its tables
         /// (each taking the place of theirs of its name). Gives the number first issued for each N.
         /// </summary>
         static Dictionary<string, string> New(string service, string name, DataSet data, List<string> names, List<object> args, List<Kept> docs)
@@ -376,6 +377,7 @@ namespace Backend
             Dictionary<string, string> v_Lines = new Dictionary<string, string>();
             HashSet<string> v_Done = new HashSet<string>();
             Dictionary<Kept, List<string>> v_Kinds = new Dictionary<Kept, List<string>>();
+            List<Tuple<Kept, DataTable, List<string>>> v_Answered = new List<Tuple<Kept, DataTable, List<string>>>();
             lock (s_Kept)
             {
                 foreach (DataRow v_Row in data == null ? new List<DataRow>() : data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).ToList())
@@ -403,6 +405,7 @@ namespace Backend
                         Kept v_Doc = s_Kept[service + "/" + v_Number];
                         List<string> v_Kind = Keep(v_Doc, v_Row, names, args);
                         v_Kinds[v_Doc] = v_Kind;
+                        if (v_Sent.Count == 0 && v_Row.Table.ExtendedProperties.ContainsKey("items")) v_Answered.Add(Tuple.Create(v_Doc, v_Row.Table, v_Kind));
                         foreach (DataTable v_Given in v_Sent.Concat(docs.SelectMany(d => d.Tables)).Distinct())
                         {
                             DataTable v_Table = v_Given.Copy();
@@ -427,6 +430,12 @@ namespace Backend
                                 v_Table.Columns.Add(v_Col.ColumnName, v_Col.DataType);
                                 for (int i = 0; i < v_Rows.Rows.Count; i++) v_Table.Rows[i][v_Col.ColumnName] = v_Rows.Rows[i][v_Col];
                             }
+                foreach (Tuple<Kept, DataTable, List<string>> v_Rows in v_Answered)
+                {
+                    DataTable v_Table = v_Rows.Item2.Copy();
+                    foreach (string v_Name in v_Rows.Item3.Where(v_Table.Columns.Contains)) v_Table.Columns.Remove(v_Name);
+                    v_Rows.Item1.Tables.Add(v_Table);
+                }
                 if (!v_Made)
                     foreach (Kept v_Doc in docs)
                     {
@@ -544,9 +553,9 @@ namespace Backend
         /// <summary>
         /// An import's answer: a table of the data whose rows hold "*" in columns the sent rows have, no argument names and the rows the
         /// call's arguments choose (chosen) hold a value in (the item: its code or IMEI) becomes the sent rows, each with the other columns
-        /// (and those the sent rows leave empty, or that an argument names where the data row holds a value) of the data row holding its
+        /// (and those the sent rows leave empty, null or blank, or that an argument names where the data row holds a value) of the data row holding its
         /// item, or of the row holding "*" (the data's error, or what any item gets) when no row does, either taken first from the rows
-        /// chosen; "@Name" in such a row's text is the sent row's Name. Other tables stay as they are.
+        /// chosen; "@Name" in such a row's text is the sent row's Name ("@[Name]" for a name of other characters: a sheet's header "Mã SP"). Other tables stay as they are.
         /// </summary>
         static DataSet Items(DataSet data, List<DataTable> sent, DataSet chosen, List<string> arguments)
         {
@@ -566,7 +575,7 @@ namespace Backend
                 DataRow v_Error = v_Data.First(r => v_Items.Any(c => Held(r[c]) == "*"));
                 DataTable v_Rows = new DataTable(v_Table.TableName);
                 v_Rows.ExtendedProperties["items"] = true;
-                Func<string, bool> v_Given = c => v_Sent.Columns.Contains(c) && v_Sent.Rows.Cast<DataRow>().Any(r => r[c] != DBNull.Value);
+                Func<string, bool> v_Given = c => v_Sent.Columns.Contains(c) && v_Sent.Rows.Cast<DataRow>().Any(r => Held(r[c]).Length > 0);
                 foreach (DataColumn v_Col in v_Table.Columns) v_Rows.Columns.Add(v_Col.ColumnName, v_Given(v_Col.ColumnName) ? v_Sent.Columns[v_Col.ColumnName].DataType : v_Col.DataType);
                 foreach (DataColumn v_Col in v_Sent.Columns) if (!v_Rows.Columns.Contains(v_Col.ColumnName)) v_Rows.Columns.Add(v_Col.ColumnName, v_Col.DataType);
                 foreach (DataRow v_Row in v_Sent.Rows)
@@ -576,7 +585,7 @@ namespace Backend
                     foreach (DataColumn v_Col in v_Rows.Columns)
                     {
                         object v_Held = v_Table.Columns.Contains(v_Col.ColumnName) ? v_From[v_Col.ColumnName] : DBNull.Value;
-                        if (v_Held is string) v_Held = Regex.Replace((string)v_Held, @"@(\w+)", m => v_Sent.Columns.Contains(m.Groups[1].Value) ? Held(v_Row[m.Groups[1].Value]) : m.Value);
+                        if (v_Held is string) v_Held = Regex.Replace((string)v_Held, @"@(\w+)|@\[([^\]]+)\]", m => v_Sent.Columns.Contains(m.Groups[1].Value + m.Groups[2].Value) ? Held(v_Row[m.Groups[1].Value + m.Groups[2].Value]) : m.Value);
                         bool v_Chose = v_Argument(v_Col.ColumnName) && Held(v_Held).Length > 0 && Held(v_Held) != "*";
                         Set(v_New, v_Col.ColumnName, v_Given(v_Col.ColumnName) && !v_Chose || !v_Table.Columns.Contains(v_Col.ColumnName) ? v_Row[v_Col.ColumnName] : v_Held);
                     }
