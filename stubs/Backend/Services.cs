@@ -16,10 +16,13 @@ namespace Backend
 {
     /// <summary>
     /// BasicHttpBinding's SOAP 1.1 over HTTP, every request on a pool thread of its own (Mono's ServiceHost
-    /// takes one request at a time and sleeps 100 ms before each, so clients sharing it queue behind each other).
+    /// takes one request at a time and sleeps 100 ms before each, so clients sharing it queue behind each other),
+    /// answered one at a time (Mono's formatters fill their cache of serializers unlocked, and the answers share what was kept).
     /// </summary>
     public static class Services
     {
+        static readonly object s_OneAtATime = new object();
+
         /// <summary>Serves the contract's operations at the address, each request's SOAPAction naming its operation.</summary>
         internal static IDisposable Host(string service, Type contract, string address)
         {
@@ -44,6 +47,9 @@ namespace Backend
         {
             Message v_Reply;
             int v_Status = 200;
+            MemoryStream v_Body = new MemoryStream();
+            lock (s_OneAtATime)
+            {
             try
             {
                 Message v_Request = encoder.ReadMessage(context.Request.InputStream, int.MaxValue, context.Request.ContentType);
@@ -62,8 +68,8 @@ namespace Backend
                 v_Status = 500;
                 v_Reply = Message.CreateMessage(MessageVersion.Soap11, MessageFault.CreateFault(new FaultCode("Server"), new FaultReason(ex.Message)), null);
             }
-            MemoryStream v_Body = new MemoryStream();
             encoder.WriteMessage(v_Reply, v_Body);
+            }
             HttpSide.Reply(context, v_Status, encoder.ContentType, v_Body.ToArray());
         }
     }
