@@ -362,13 +362,13 @@ namespace Backend
         /// <summary>
         /// Keeps with the document the values a call of its save's operation sends and its answer row holds: the save, or a later
         /// call that names the document and whose answer row holds its number (a step: the finish, the cancel). An argument whose value
-        /// the row holds in its column (the kind of call that chose the row) is none of the document's values; the columns holding its
+        /// the row holds in its column (the kind of call that chose the row, not a cell "@Name" that holds what was sent) is none of the document's values; the columns holding its
         /// number keep it over the arguments of their names (a new one sent as 0). Gives the columns of the kind of call.
         /// </summary>
         static List<string> Keep(Kept doc, DataRow row, List<string> names, List<object> args)
         {
             List<int> v_Values = Enumerable.Range(0, args.Count).Where(i => !(args[i] is DataTable) && (args[i] is string || !(args[i] is IEnumerable))).ToList();
-            List<string> v_Chose = v_Values.Select(i => Column(row.Table, names[i])).Where((c, n) => c != null && Held(row[c]).Length > 0 && Held(row[c]) == Held(args[v_Values[n]])).Select(c => c.ColumnName).ToList();
+            List<string> v_Chose = v_Values.Select(i => Column(row.Table, names[i])).Where((c, n) => c != null && !c.ExtendedProperties.ContainsKey("sent") && Held(row[c]).Length > 0 && Held(row[c]) == Held(args[v_Values[n]])).Select(c => c.ColumnName).ToList();
             foreach (DataColumn v_Col in row.Table.Columns) if (Held(row[v_Col]) != "*" && !v_Chose.Contains(v_Col.ColumnName)) doc.Values[v_Col.ColumnName] = row[v_Col];
             foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName)) doc.Values[names[i]] = args[i];
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) == doc.Key))
@@ -397,7 +397,7 @@ namespace Backend
             catch (Exception) { }
         }
 
-        /// <summary>"@Name" in a text cell is the call's argument Name; a row naming an array argument becomes a row for each of its items.</summary>
+        /// <summary>"@Name" in a text cell is the call's argument Name (its column marked "sent"); a row naming an array argument becomes a row for each of its items.</summary>
         static DataSet Fill(DataSet data, List<string> names, List<object> args)
         {
             foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().ToArray())
@@ -408,6 +408,7 @@ namespace Backend
                     List<int> v_Named = v_Cells.Values.SelectMany(t => Regex.Matches(t, @"@(\w+(?:\.\w+)?)").Cast<Match>()).Select(m => v_Index(m.Groups[1].Value)).Where(i => i >= 0).ToList();
                     if (v_Named.Count == 0) continue;
                     int v_Count = v_Named.Select(i => args[i] is IList && !(args[i] is string) ? ((IList)args[i]).Count : 1).Max();
+                    foreach (DataColumn v_Col in v_Cells.Keys) v_Col.ExtendedProperties["sent"] = true;
                     for (int n = 0; n < v_Count; n++)
                     {
                         DataRow v_New = n == 0 ? v_Row : v_Table.Rows.Add(v_Row.ItemArray);
