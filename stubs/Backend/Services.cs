@@ -16,13 +16,11 @@ namespace Backend
 {
     /// <summary>
     /// BasicHttpBinding's SOAP 1.1 over HTTP, every request on a pool thread of its own (Mono's ServiceHost
-    /// takes one request at a time and sleeps 100 ms before each, so clients sharing it queue behind each other),
-    /// answered one at a time (Mono's formatters fill their cache of serializers unlocked, and the answers share what was kept).
+    /// takes one request at a time and sleeps 100 ms before each, so clients sharing it queue behind each other); an operation's formatter
+    /// reads and writes one call at a time (Mono's fills its cache of serializers unlocked, so calls arriving together broke it).
     /// </summary>
     public static class Services
     {
-        static readonly object s_OneAtATime = new object();
-
         /// <summary>Serves the contract's operations at the address, each request's SOAPAction naming its operation.</summary>
         internal static IDisposable Host(string service, Type contract, string address)
         {
@@ -47,9 +45,6 @@ namespace Backend
         {
             Message v_Reply;
             int v_Status = 200;
-            MemoryStream v_Body = new MemoryStream();
-            lock (s_OneAtATime)
-            {
             try
             {
                 Message v_Request = encoder.ReadMessage(context.Request.InputStream, int.MaxValue, context.Request.ContentType);
@@ -59,17 +54,17 @@ namespace Backend
                 v_Request.Headers.Action = v_Action;
                 ParameterInfo[] v_Params = v_Operation.Key.GetParameters();
                 object[] v_Args = new object[v_Params.Length];
-                v_Operation.Value.DeserializeRequest(v_Request, v_Args);
+                lock (v_Operation.Value) v_Operation.Value.DeserializeRequest(v_Request, v_Args);
                 object v_Result = Answers.Operation(service, v_Operation.Key.Name, v_Params.Select(p => p.Name).ToArray(), v_Args, v_Operation.Key.ReturnType, v_Params.Select(p => p.ParameterType).ToArray());
-                v_Reply = v_Operation.Value.SerializeReply(MessageVersion.Soap11, v_Params.Where(p => p.ParameterType.IsByRef).Select(p => v_Args[p.Position]).ToArray(), v_Result);
+                lock (v_Operation.Value) v_Reply = v_Operation.Value.SerializeReply(MessageVersion.Soap11, v_Params.Where(p => p.ParameterType.IsByRef).Select(p => v_Args[p.Position]).ToArray(), v_Result).CreateBufferedCopy(int.MaxValue).CreateMessage();
             }
             catch (Exception ex)
             {
                 v_Status = 500;
                 v_Reply = Message.CreateMessage(MessageVersion.Soap11, MessageFault.CreateFault(new FaultCode("Server"), new FaultReason(ex.Message)), null);
             }
+            MemoryStream v_Body = new MemoryStream();
             encoder.WriteMessage(v_Reply, v_Body);
-            }
             HttpSide.Reply(context, v_Status, encoder.ContentType, v_Body.ToArray());
         }
     }
