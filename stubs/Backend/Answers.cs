@@ -199,6 +199,14 @@ namespace Backend
             List<DataTable> v_Steps = v_Data == null ? new List<DataTable>()
                 : v_Data.Tables.Cast<DataTable>().Where(t => t.TableName != name && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))).ToList();
             foreach (DataTable v_Step in v_Steps) v_Data.Tables.Remove(v_Step);
+            // A step whose first column is named after an argument is also one on the documents of the data that argument names (kept from then on as their own).
+            foreach (string v_Number in v_Steps.SelectMany(t => names.Where((n, i) => t.Columns.Count > 0 && Column(t, n) == t.Columns[0]).SelectMany(n => Named(args[names.IndexOf(n)]))).Where(v => v.Length > 0).Distinct().ToList())
+                lock (s_Kept)
+                {
+                    Kept v_Doc;
+                    if (!s_Kept.TryGetValue(service + "/" + v_Number, out v_Doc)) s_Kept[service + "/" + v_Number] = v_Doc = new Kept { Key = v_Number, Model = v_Number };
+                    if (!v_Docs.Contains(v_Doc)) v_Docs.Add(v_Doc);
+                }
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs.Where(d => d.Made == name))
             {
                 DataRow v_Echo = v_Data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).FirstOrDefault(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key));
@@ -215,6 +223,7 @@ namespace Backend
                     v_Made.Tables.Add(v_Rows);
                     foreach (DataRow v_Row in v_All.Tables[v_Table.TableName].Rows) if (v_Row.ItemArray.Any(c => Held(c) == v_Doc.Model)) v_Rows.ImportRow(v_Row);
                     if (v_Rows.Rows.Count == 0) continue;
+                    if (v_Doc.Model == v_Doc.Key) foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key)).ToList()) v_Table.Rows.Remove(v_Row);
                     Own(v_Doc, v_Rows, v_All, new List<string>(), v_Rows.Copy());
                     foreach (DataRow v_Row in Filter(v_Made, names.ToArray(), keys).Tables[0].Rows) v_Table.ImportRow(v_Row);
                 }
