@@ -199,8 +199,8 @@ namespace Backend
             List<DataTable> v_Steps = v_Data == null ? new List<DataTable>()
                 : v_Data.Tables.Cast<DataTable>().Where(t => t.TableName != name && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))).ToList();
             foreach (DataTable v_Step in v_Steps) v_Data.Tables.Remove(v_Step);
-            // A step whose first column is named after an argument is also one on the documents of the data that argument names (kept from then on as their own).
-            foreach (string v_Number in v_Steps.SelectMany(t => names.Where((n, i) => t.Columns.Count > 0 && Column(t, n) == t.Columns[0]).SelectMany(n => Named(args[names.IndexOf(n)]))).Where(v => v.Length > 0).Distinct().ToList())
+            // A step whose first column is an argument's, holding it ("@Name"), is also one on the documents of the data that argument names (kept from then on as their own).
+            foreach (string v_Number in v_Steps.SelectMany(t => names.Where((n, i) => t.Columns.Count > 0 && Column(t, n) == t.Columns[0] && t.Columns[0].ExtendedProperties.ContainsKey("sent")).SelectMany(n => Named(args[names.IndexOf(n)]))).Where(v => v.Length > 0).Distinct().ToList())
                 lock (s_Kept)
                 {
                     Kept v_Doc;
