@@ -42,6 +42,7 @@ namespace POSClient
             f_Calc_TotalPrice();
             f_Calc_AccountingInputPrice();
             f_Load_Employee();
+            f_Load_Default();
         }
 
         /// <summary>
@@ -154,6 +155,7 @@ namespace POSClient
                 g_CusTaxCode = POS001.f_Col(h, "LicTradNum");
                 DateTime l_Date;
                 dtpSaleDate.Value = DateTime.TryParse(POS001.f_Col(h, "DocDate"), out l_Date) ? l_Date : DataUserLogin.s_CurrentDate;
+                g_ExDate = DateTime.TryParse(POS001.f_Col(h, "U_ExDate"), out l_Date) ? l_Date : dtpSaleDate.Value;
                 // The type combo raises its handler, which clears the lines unless the form is
                 // marked as not yet opened; the lines are loaded after it.
                 g_FormOpenned = false;
