@@ -245,8 +245,13 @@ namespace Backend
                         else v_Doc.Steps[v_Set.TableName] = v_Set;
                         foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => v_Set.Rows.Count > 0 && Held(v_Set.Rows[0][c]).Length > 0))
                         {
+                            object v_Was;
+                            decimal v_Kept = 0, v_Now = 0;
+                            // A number sent ("@Name") adds to the one the document's steps kept: the amounts its payments took.
+                            bool v_Adds = v_Col.ExtendedProperties.ContainsKey("sent") && v_Doc.Values.TryGetValue(v_Col.ColumnName, out v_Was) && decimal.TryParse(Held(v_Was), NumberStyles.Number, CultureInfo.InvariantCulture, out v_Kept)
+                                && decimal.TryParse(Held(v_Set.Rows[0][v_Col]), NumberStyles.Number, CultureInfo.InvariantCulture, out v_Now);
                             foreach (string v_Name in v_Doc.Values.Keys.Where(k => string.Equals(Bare(k), v_Col.ColumnName, StringComparison.OrdinalIgnoreCase)).ToList()) v_Doc.Values.Remove(v_Name);
-                            v_Doc.Values[v_Col.ColumnName] = v_Set.Rows[0][v_Col];
+                            v_Doc.Values[v_Col.ColumnName] = v_Adds ? (object)(v_Kept + v_Now).ToString(CultureInfo.InvariantCulture) : v_Set.Rows[0][v_Col];
                         }
                     }
             return v_Data;
