@@ -49,7 +49,7 @@ namespace Backend
                 }
                 DataSet v_Set = Procedure(service, v_Proc, v_ParamNames, v_ParamValues);
                 if (op.EndsWith("DataSet")) return JsonConvert.SerializeObject(v_Set ?? new DataSet());
-                return JsonConvert.SerializeObject(v_Set != null && v_Set.Tables.Count > 0 ? v_Set.Tables[0] : new DataTable(v_Proc));
+                return JsonConvert.SerializeObject(v_Set != null && v_Set.Tables.Count > 0 ? v_Set.Tables.Cast<DataTable>().FirstOrDefault(t => t.Rows.Count > 0) ?? v_Set.Tables[0] : new DataTable(v_Proc));
             }
             int v_Store = v_Names.IndexOf("StoreCode");
             if (op == "ServiceAllInOne" && returnType == typeof(string) && v_Store >= 0)
@@ -199,8 +199,9 @@ namespace Backend
             List<DataTable> v_Steps = v_Data == null ? new List<DataTable>()
                 : v_Data.Tables.Cast<DataTable>().Where(t => t.TableName != name && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))).ToList();
             foreach (DataTable v_Step in v_Steps) v_Data.Tables.Remove(v_Step);
-            // A step whose first column is an argument's, holding it ("@Name"), is also one on the documents of the data that argument names (kept from then on as their own).
-            foreach (string v_Number in v_Steps.SelectMany(t => names.Where((n, i) => t.Columns.Count > 0 && Column(t, n) == t.Columns[0] && t.Columns[0].ExtendedProperties.ContainsKey("sent")).SelectMany(n => Named(args[names.IndexOf(n)]))).Where(v => v.Length > 0).Distinct().ToList())
+            // A step whose first column is an argument's, holding it ("@Name"), is also one on the documents of the data that argument names (kept from then on as their own); that column names them, it is none of their values.
+            List<DataColumn> v_Naming = v_Steps.Where(t => t.Columns.Count > 0 && t.Columns[0].ExtendedProperties.ContainsKey("sent") && names.Any(n => Column(t, n) == t.Columns[0])).Select(t => t.Columns[0]).ToList();
+            foreach (string v_Number in v_Naming.SelectMany(c => names.Where(n => Column(c.Table, n) == c).SelectMany(n => Named(args[names.IndexOf(n)]))).Where(v => v.Length > 0).Distinct().ToList())
                 lock (s_Kept)
                 {
                     Kept v_Doc;
@@ -243,7 +244,7 @@ namespace Backend
                         DataTable v_Before;
                         if (v_Set.Rows.Count > 0 && v_Doc.Steps.TryGetValue(v_Set.TableName, out v_Before)) (v_Doc.Steps[v_Set.TableName] = v_Before.Copy()).Merge(v_Set);
                         else v_Doc.Steps[v_Set.TableName] = v_Set;
-                        foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => v_Set.Rows.Count > 0 && Held(v_Set.Rows[0][c]).Length > 0))
+                        foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => v_Set.Rows.Count > 0 && Held(v_Set.Rows[0][c]).Length > 0 && !(c.Ordinal == 0 && v_Naming.Any(n => n.Table.TableName == v_Set.TableName))))
                         {
                             object v_Was;
                             decimal v_Kept = 0, v_Now = 0;
@@ -267,9 +268,9 @@ namespace Backend
         {
             Action<DataRow> v_Values = r =>
             {
-                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => Column(table, v.Key) != null && Held(v.Value).Length > 0)) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
+                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => Column(table, v.Key) != null && !Column(table, v.Key).ExtendedProperties.ContainsKey("sent") && Held(v.Value).Length > 0)) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
             };
-            DataTable v_Own = doc.Tables.FirstOrDefault(t => t.TableName == table.TableName);
+            DataTable v_Own = doc.Tables.FirstOrDefault(t => t.TableName == table.TableName.Split(':')[0]);   // a data table Name:… is read as the kept table Name
             if (v_Own != null)
             {
                 List<DataRow> v_Rows = (like ?? all.Tables[table.TableName]).Rows.Cast<DataRow>().ToList();
@@ -290,7 +291,7 @@ namespace Backend
                 foreach (DataTable v_Kept in doc.Tables)
                 {
                     DataColumn v_Code = Code(v_Kept);
-                    if (v_Code == null || !table.Columns.Contains(v_Code.ColumnName) || all.Tables.Contains(v_Kept.TableName)) continue;
+                    if (v_Code == null || !table.Columns.Contains(v_Code.ColumnName) || all.Tables.Cast<DataTable>().Any(t => t.TableName.Split(':')[0] == v_Kept.TableName)) continue;
                     List<string> v_Codes = v_Kept.Rows.Cast<DataRow>().Select(r => Held(r[v_Code])).ToList();
                     foreach (DataRow v_Row in table.Rows.Cast<DataRow>().Where(r => !v_Codes.Contains(Held(r[v_Code.ColumnName]), StringComparer.OrdinalIgnoreCase)).ToList()) table.Rows.Remove(v_Row);
                 }
@@ -322,6 +323,7 @@ namespace Backend
             string v_Held = null;
             Dictionary<string, string> v_Lines = new Dictionary<string, string>();
             HashSet<string> v_Done = new HashSet<string>();
+            Dictionary<string, List<DataRow>> v_Imports = new Dictionary<string, List<DataRow>>();
             lock (s_Kept)
             {
                 foreach (DataRow v_Row in data == null ? new List<DataRow>() : data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).ToList())
@@ -344,6 +346,8 @@ namespace Backend
                         }
                         v_Row[v_Col] = v_Numbers[v_New.Groups[1].Value];
                     }
+                    if (v_Row.Table.ExtendedProperties.ContainsKey("items"))
+                        foreach (string v_Number in v_Numbers.Values.Distinct()) (v_Imports.ContainsKey(v_Number) ? v_Imports[v_Number] : v_Imports[v_Number] = new List<DataRow>()).Add(v_Row);
                     foreach (string v_Number in v_Numbers.Values.Where(v_Done.Add).ToList())
                     {
                         Kept v_Doc = s_Kept[service + "/" + v_Number];
@@ -363,6 +367,10 @@ namespace Backend
                         v_Made = true;
                     }
                 }
+                // A document of an import's rows keeps, for an amount its rows sent (a number, not a code with a leading 0, in no argument's column), their sum (a voucher's total).
+                foreach (KeyValuePair<string, List<DataRow>> v_Import in v_Imports.Where(p => p.Value.Count > 1))
+                    foreach (DataColumn v_Col in v_Import.Value[0].Table.Columns.Cast<DataColumn>().Where(c => v_Sent.Any(t => t.Columns.Contains(c.ColumnName)) && !names.Where((n, i) => Scalar(args[i])).Any(n => Column(c.Table, n) == c) && v_Import.Value.All(r => Regex.IsMatch(Held(r[c]), @"^-?(0|[1-9]\d*)(\.\d+)?$"))))
+                        s_Kept[service + "/" + v_Import.Key].Values[v_Col.ColumnName] = v_Import.Value.Sum(r => decimal.Parse(Held(r[v_Col]), CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
                 if (!v_Made)
                     foreach (Kept v_Doc in docs)
                     {
