@@ -679,6 +679,22 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TransferRequestApprovedInTheKcxlSearchIsListedApprovedOnTheNextSearch()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTimYCDCAllKCXL_ItemClick", ribb, null);
+            POS023 search = ribb.MdiChildren.OfType<POS023>().Single();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            // Every request comes ticked; Duyệt, answered Yes, approves the open one (2101) and searches again.
+            Timer timer = AnswerDialogs(dialog => { if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick(); });
+            Call(search, "btnApproved_Click", search, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Equal(",2101", Server.LastCall("pos", "WCF_KCXL_RequestTranfer_Approled")["p_sDocEnTry"]);
+            Assert.Equal("D", Field<System.Data.DataTable>(search, "g_tbDetail").Select("DocEntry = '2101'").Single()["Status"]);
+        }
+
+        [Fact]
         public void TransferRequestLineFilledFromTheProductSearchTakesItsWarehouseFromTheStockListAndSaves()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
