@@ -119,6 +119,7 @@ namespace Backend
             public Dictionary<string, object> Values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             public List<DataTable> Tables = new List<DataTable>();
             public Dictionary<string, DataTable> Steps = new Dictionary<string, DataTable>();
+            public HashSet<string> Sent = new HashSet<string>(StringComparer.OrdinalIgnoreCase);   // the values a save's "@Name" cells hold: kept even empty
         }
 
         static readonly Dictionary<string, Kept> s_Kept = new Dictionary<string, Kept>();
@@ -268,7 +269,7 @@ namespace Backend
         {
             Action<DataRow> v_Values = r =>
             {
-                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => Column(table, v.Key) != null && !Column(table, v.Key).ExtendedProperties.ContainsKey("sent") && Held(v.Value).Length > 0)) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
+                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => Column(table, v.Key) != null && !Column(table, v.Key).ExtendedProperties.ContainsKey("sent") && (Held(v.Value).Length > 0 || doc.Sent.Contains(v.Key)))) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
             };
             DataTable v_Own = doc.Tables.FirstOrDefault(t => t.TableName == table.TableName.Split(':')[0]);   // a data table Name:… is read as the kept table Name
             if (v_Own != null)
@@ -392,6 +393,7 @@ namespace Backend
             List<int> v_Values = Enumerable.Range(0, args.Count).Where(i => !(args[i] is DataTable) && (args[i] is string || !(args[i] is IEnumerable))).ToList();
             List<string> v_Chose = v_Values.Select(i => Column(row.Table, names[i])).Where((c, n) => c != null && !c.ExtendedProperties.ContainsKey("sent") && Held(row[c]).Length > 0 && Held(row[c]) == Held(args[v_Values[n]])).Select(c => c.ColumnName).ToList();
             foreach (DataColumn v_Col in row.Table.Columns) if (Held(row[v_Col]) != "*" && !v_Chose.Contains(v_Col.ColumnName)) doc.Values[v_Col.ColumnName] = row[v_Col];
+            foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => c.ExtendedProperties.ContainsKey("sent"))) doc.Sent.Add(v_Col.ColumnName);
             foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName)) doc.Values[names[i]] = args[i];
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) == doc.Key))
                 foreach (string v_Name in doc.Values.Keys.Where(k => k != v_Col.ColumnName && string.Equals(Bare(k), v_Col.ColumnName, StringComparison.OrdinalIgnoreCase)).ToList()) doc.Values.Remove(v_Name);
