@@ -49,7 +49,7 @@ namespace Backend
                 }
                 DataSet v_Set = Procedure(service, v_Proc, v_ParamNames, v_ParamValues);
                 if (op.EndsWith("DataSet")) return JsonConvert.SerializeObject(v_Set ?? new DataSet());
-                return JsonConvert.SerializeObject(v_Set != null && v_Set.Tables.Count > 0 ? v_Set.Tables[0] : new DataTable(v_Proc));
+                return JsonConvert.SerializeObject(v_Set != null && v_Set.Tables.Count > 0 ? v_Set.Tables.Cast<DataTable>().FirstOrDefault(t => t.Rows.Count > 0) ?? v_Set.Tables[0] : new DataTable(v_Proc));
             }
             int v_Store = v_Names.IndexOf("StoreCode");
             if (op == "ServiceAllInOne" && returnType == typeof(string) && v_Store >= 0)
@@ -119,6 +119,7 @@ namespace Backend
             public Dictionary<string, object> Values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             public List<DataTable> Tables = new List<DataTable>();
             public Dictionary<string, DataTable> Steps = new Dictionary<string, DataTable>();
+            public HashSet<string> Sent = new HashSet<string>(StringComparer.OrdinalIgnoreCase);   // the values a save's "@Name" cells hold: kept even empty
         }
 
         static readonly Dictionary<string, Kept> s_Kept = new Dictionary<string, Kept>();
@@ -250,14 +251,13 @@ namespace Backend
                 foreach (DataTable v_Step in v_Docs.Count > 0 ? new List<DataTable>() : v_Steps)
                 {
                     DataTable v_Raw = v_All.Tables[v_Step.TableName];
-                    Func<DataColumn, string, bool> v_Holds = (c, p) => v_Raw.Rows.Cast<DataRow>().Any(r => Regex.IsMatch(Held(r[c]), p));
-                    if (v_Raw.Columns.Count == 0 || !v_Holds(v_Raw.Columns[0], @"@|^\+")) continue;
-                    List<string> v_Columns = v_Raw.Columns.Cast<DataColumn>().TakeWhile((c, i) => i == 0 || v_Holds(c, "^@(a_|p_)?" + Regex.Escape(c.ColumnName) + "$")).Select(c => c.ColumnName).ToList();
+                    if (v_Raw.Columns.Count == 0 || !v_Raw.Rows.Cast<DataRow>().Any(r => Regex.IsMatch(Held(r[0]), @"@|^\+"))) continue;
+                    string v_Key = v_Raw.Columns[0].ColumnName;
                     DataSet v_List = Load(service, v_Step.TableName) as DataSet;
                     Mark(service, v_Step.TableName, v_List);
                     DataTable v_Target = v_List == null || v_List.Tables.Count == 0 ? null : v_List.Tables[0];
-                    long v_Number, v_Last = v_Target == null || !v_Target.Columns.Contains(v_Columns[0]) ? 0
-                        : v_Target.Rows.Cast<DataRow>().Select(r => long.TryParse(Held(r[v_Columns[0]]), out v_Number) ? v_Number : 0).DefaultIfEmpty(0).Max();
+                    long v_Number, v_Last = v_Target == null || !v_Target.Columns.Contains(v_Key) ? 0
+                        : v_Target.Rows.Cast<DataRow>().Select(r => long.TryParse(Held(r[v_Key]), out v_Number) ? v_Number : 0).DefaultIfEmpty(0).Max();
                     foreach (DataRow v_Row in v_Step.Rows.Cast<DataRow>().ToList())
                     {
                         foreach (DataColumn v_Col in v_Step.Columns)
@@ -269,34 +269,34 @@ namespace Backend
                         if (v_Issued.Count > 0) v_Step.Rows.Remove(v_Row);
                         else Set(v_Row, v_Step.Columns[0].ColumnName, ++v_Last);
                     }
-                    s_Marks.Add(Tuple.Create(service + "/" + v_Step.TableName, v_Columns, v_Step));
+                    s_Marks.Add(Tuple.Create(service + "/" + v_Step.TableName, v_Key, v_Step));
                 }
             Mark(service, name, v_Data, false);
             return v_Data;
         }
 
-        static readonly List<Tuple<string, List<string>, DataTable>> s_Marks = new List<Tuple<string, List<string>, DataTable>>();
+        static readonly List<Tuple<string, string, DataTable>> s_Marks = new List<Tuple<string, string, DataTable>>();
 
         /// <summary>
         /// The steps on the data (Read: a call naming no kept document whose data holds a step whose first column names an argument or a
         /// new number; a first column of 0, -1 or nothing takes the first number above the highest its list holds, or, where the call made a
         /// new document, changes nothing) in the data, and the answer, of the operation each is named after, in order: the rows holding the
-        /// values of its first column (and of the columns after it holding the argument of their own name) take its other values; in the
+        /// value of its first column (an item of a comma-separated one) take its other values; in the
         /// operation's first table a row is added where none holds them (in the data, not again in the answer), and a step holding nothing else in that
         /// table's columns takes them out.
         /// </summary>
         static void Mark(string service, string name, DataSet data, bool add = true)
         {
             lock (s_Marks)
-                foreach (Tuple<string, List<string>, DataTable> v_Step in s_Marks.Where(m => m.Item1 == service + "/" + name))
+                foreach (Tuple<string, string, DataTable> v_Step in s_Marks.Where(m => m.Item1 == service + "/" + name))
                     foreach (DataRow v_Mark in v_Step.Item3.Rows.Cast<DataRow>().Where(m => Held(m[0]).Length > 0))
                     {
                         DataTable v_Target = data == null || data.Tables.Count == 0 ? null : data.Tables[0];
                         bool v_Held = false;
-                        foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().Where(t => v_Step.Item2.All(t.Columns.Contains)))
+                        foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(v_Step.Item2)))
                         {
-                            List<DataColumn> v_Cells = v_Step.Item3.Columns.Cast<DataColumn>().Where(c => !v_Step.Item2.Contains(c.ColumnName) && v_Table.Columns.Contains(c.ColumnName) && Held(v_Mark[c]).Length > 0).ToList();
-                            foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => v_Step.Item2.All(k => string.Equals(Held(r[k]), Held(v_Mark[k]), StringComparison.OrdinalIgnoreCase))).ToList())
+                            List<DataColumn> v_Cells = v_Step.Item3.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && v_Table.Columns.Contains(c.ColumnName) && Held(v_Mark[c]).Length > 0).ToList();
+                            foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => Named(v_Mark[0]).Where(v => v.Length > 0).Contains(Held(r[v_Step.Item2]), StringComparer.OrdinalIgnoreCase)).ToList())
                             {
                                 v_Held |= v_Table == v_Target;
                                 if (v_Cells.Count == 0 && v_Table == v_Target) v_Table.Rows.Remove(v_Row);
@@ -304,7 +304,7 @@ namespace Backend
                             }
                             if (!add || v_Held || v_Table != v_Target || v_Cells.Count == 0) continue;
                             DataRow v_New = v_Table.Rows.Add();
-                            foreach (string v_Key in v_Step.Item2) Set(v_New, v_Key, v_Mark[v_Key]);
+                            Set(v_New, v_Step.Item2, v_Mark[0]);
                             foreach (DataColumn v_Col in v_Cells) Set(v_New, v_Col.ColumnName, v_Mark[v_Col]);
                         }
                     }
@@ -320,9 +320,9 @@ namespace Backend
         {
             Action<DataRow> v_Values = r =>
             {
-                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => Column(table, v.Key) != null && Held(v.Value).Length > 0)) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
+                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => Column(table, v.Key) != null && !Column(table, v.Key).ExtendedProperties.ContainsKey("sent") && (Held(v.Value).Length > 0 || doc.Sent.Contains(v.Key)))) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
             };
-            DataTable v_Own = doc.Tables.FirstOrDefault(t => t.TableName == table.TableName);
+            DataTable v_Own = doc.Tables.FirstOrDefault(t => t.TableName == table.TableName.Split(':')[0]);   // a data table Name:… is read as the kept table Name
             if (v_Own != null)
             {
                 List<DataRow> v_Rows = (like ?? all.Tables[table.TableName]).Rows.Cast<DataRow>().ToList();
@@ -343,7 +343,7 @@ namespace Backend
                 foreach (DataTable v_Kept in doc.Tables)
                 {
                     DataColumn v_Code = Code(v_Kept);
-                    if (v_Code == null || !table.Columns.Contains(v_Code.ColumnName) || all.Tables.Contains(v_Kept.TableName)) continue;
+                    if (v_Code == null || !table.Columns.Contains(v_Code.ColumnName) || all.Tables.Cast<DataTable>().Any(t => t.TableName.Split(':')[0] == v_Kept.TableName)) continue;
                     List<string> v_Codes = v_Kept.Rows.Cast<DataRow>().Select(r => Held(r[v_Code])).ToList();
                     foreach (DataRow v_Row in table.Rows.Cast<DataRow>().Where(r => !v_Codes.Contains(Held(r[v_Code.ColumnName]), StringComparer.OrdinalIgnoreCase)).ToList()) table.Rows.Remove(v_Row);
                 }
@@ -378,6 +378,7 @@ namespace Backend
             HashSet<string> v_Done = new HashSet<string>();
             Dictionary<Kept, List<string>> v_Kinds = new Dictionary<Kept, List<string>>();
             List<Tuple<Kept, DataTable, List<string>>> v_Answered = new List<Tuple<Kept, DataTable, List<string>>>();
+            Dictionary<string, List<DataRow>> v_Imports = new Dictionary<string, List<DataRow>>();
             lock (s_Kept)
             {
                 foreach (DataRow v_Row in data == null ? new List<DataRow>() : data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).ToList())
@@ -400,6 +401,8 @@ namespace Backend
                         }
                         v_Row[v_Col] = v_Numbers[v_New.Groups[1].Value];
                     }
+                    if (v_Row.Table.ExtendedProperties.ContainsKey("items"))
+                        foreach (string v_Number in v_Numbers.Values.Distinct()) (v_Imports.ContainsKey(v_Number) ? v_Imports[v_Number] : v_Imports[v_Number] = new List<DataRow>()).Add(v_Row);
                     foreach (string v_Number in v_Numbers.Values.Where(v_Done.Add).ToList())
                     {
                         Kept v_Doc = s_Kept[service + "/" + v_Number];
@@ -436,6 +439,10 @@ namespace Backend
                     foreach (string v_Name in v_Rows.Item3.Where(v_Table.Columns.Contains)) v_Table.Columns.Remove(v_Name);
                     v_Rows.Item1.Tables.Add(v_Table);
                 }
+                // A document of an import's rows keeps, for an amount its rows sent (a number, not a code with a leading 0, in no argument's column), their sum (a voucher's total).
+                foreach (KeyValuePair<string, List<DataRow>> v_Import in v_Imports.Where(p => p.Value.Count > 1))
+                    foreach (DataColumn v_Col in v_Import.Value[0].Table.Columns.Cast<DataColumn>().Where(c => v_Sent.Any(t => t.Columns.Contains(c.ColumnName)) && !names.Where((n, i) => Scalar(args[i])).Any(n => Column(c.Table, n) == c) && v_Import.Value.All(r => Regex.IsMatch(Held(r[c]), @"^-?(0|[1-9]\d*)(\.\d+)?$"))))
+                        s_Kept[service + "/" + v_Import.Key].Values[v_Col.ColumnName] = v_Import.Value.Sum(r => decimal.Parse(Held(r[v_Col]), CultureInfo.InvariantCulture)).ToString(CultureInfo.InvariantCulture);
                 if (!v_Made)
                     foreach (Kept v_Doc in docs)
                     {
@@ -449,14 +456,15 @@ namespace Backend
         /// <summary>
         /// Keeps with the document the values a call of its save's operation sends and its answer row holds: the save, or a later
         /// call that names the document and whose answer row holds its number (a step: the finish, the cancel). An argument whose value
-        /// the row holds in its column (the kind of call that chose the row) is none of the document's values; the columns holding its
+        /// the row holds in its column (the kind of call that chose the row, not a cell "@Name" that holds what was sent) is none of the document's values; the columns holding its
         /// number keep it over the arguments of their names (a new one sent as 0). Gives the columns of the kind of call.
         /// </summary>
         static List<string> Keep(Kept doc, DataRow row, List<string> names, List<object> args)
         {
             List<int> v_Values = Enumerable.Range(0, args.Count).Where(i => !(args[i] is DataTable) && (args[i] is string || !(args[i] is IEnumerable))).ToList();
-            List<string> v_Chose = v_Values.Select(i => Column(row.Table, names[i])).Where((c, n) => c != null && Held(row[c]).Length > 0 && Held(row[c]) == Held(args[v_Values[n]])).Select(c => c.ColumnName).ToList();
+            List<string> v_Chose = v_Values.Select(i => Column(row.Table, names[i])).Where((c, n) => c != null && !c.ExtendedProperties.ContainsKey("sent") && Held(row[c]).Length > 0 && Held(row[c]) == Held(args[v_Values[n]])).Select(c => c.ColumnName).ToList();
             foreach (DataColumn v_Col in row.Table.Columns) if (Held(row[v_Col]) != "*" && !v_Chose.Contains(v_Col.ColumnName)) doc.Values[v_Col.ColumnName] = row[v_Col];
+            foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => c.ExtendedProperties.ContainsKey("sent"))) doc.Sent.Add(v_Col.ColumnName);
             foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName)) doc.Values[names[i]] = args[i];
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) == doc.Key))
                 foreach (string v_Name in doc.Values.Keys.Where(k => k != v_Col.ColumnName && string.Equals(Bare(k), v_Col.ColumnName, StringComparison.OrdinalIgnoreCase)).ToList()) doc.Values.Remove(v_Name);
@@ -484,7 +492,7 @@ namespace Backend
             catch (Exception) { }
         }
 
-        /// <summary>"@Name" in a text cell is the call's argument Name ("@Today", where no argument has that name, today's date as dd/MM/yyyy); a row naming an array argument becomes a row for each of its items.</summary>
+        /// <summary>"@Name" in a text cell is the call's argument Name (its column marked "sent"; "@Today", where no argument has that name, today's date as dd/MM/yyyy); a row naming an array argument becomes a row for each of its items.</summary>
         static DataSet Fill(DataSet data, List<string> names, List<object> args)
         {
             foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().ToArray())
@@ -495,6 +503,7 @@ namespace Backend
                     List<int> v_Named = v_Cells.Values.SelectMany(t => Regex.Matches(t, @"@(\w+(?:\.\w+)?)").Cast<Match>()).Select(m => v_Index(m.Groups[1].Value)).Where(i => i >= 0).ToList();
                     if (v_Named.Count == 0 && !v_Cells.Values.Any(t => t.Contains("@Today"))) continue;
                     int v_Count = v_Named.Select(i => args[i] is IList && !(args[i] is string) ? ((IList)args[i]).Count : 1).DefaultIfEmpty(1).Max();
+                    foreach (DataColumn v_Col in v_Cells.Where(c => Regex.Matches(c.Value, @"@(\w+(?:\.\w+)?)").Cast<Match>().Any(m => v_Index(m.Groups[1].Value) >= 0)).Select(c => c.Key)) v_Col.ExtendedProperties["sent"] = true;
                     for (int n = 0; n < v_Count; n++)
                     {
                         DataRow v_New = n == 0 ? v_Row : v_Table.Rows.Add(v_Row.ItemArray);

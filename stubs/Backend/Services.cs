@@ -16,7 +16,8 @@ namespace Backend
 {
     /// <summary>
     /// BasicHttpBinding's SOAP 1.1 over HTTP, every request on a pool thread of its own (Mono's ServiceHost
-    /// takes one request at a time and sleeps 100 ms before each, so clients sharing it queue behind each other).
+    /// takes one request at a time and sleeps 100 ms before each, so clients sharing it queue behind each other); an operation's formatter
+    /// reads and writes one call at a time (Mono's fills its cache of serializers unlocked, so calls arriving together broke it).
     /// </summary>
     public static class Services
     {
@@ -53,9 +54,9 @@ namespace Backend
                 v_Request.Headers.Action = v_Action;
                 ParameterInfo[] v_Params = v_Operation.Key.GetParameters();
                 object[] v_Args = new object[v_Params.Length];
-                v_Operation.Value.DeserializeRequest(v_Request, v_Args);
+                lock (v_Operation.Value) v_Operation.Value.DeserializeRequest(v_Request, v_Args);
                 object v_Result = Answers.Operation(service, v_Operation.Key.Name, v_Params.Select(p => p.Name).ToArray(), v_Args, v_Operation.Key.ReturnType, v_Params.Select(p => p.ParameterType).ToArray());
-                v_Reply = v_Operation.Value.SerializeReply(MessageVersion.Soap11, v_Params.Where(p => p.ParameterType.IsByRef).Select(p => v_Args[p.Position]).ToArray(), v_Result);
+                lock (v_Operation.Value) v_Reply = v_Operation.Value.SerializeReply(MessageVersion.Soap11, v_Params.Where(p => p.ParameterType.IsByRef).Select(p => v_Args[p.Position]).ToArray(), v_Result).CreateBufferedCopy(int.MaxValue).CreateMessage();
             }
             catch (Exception ex)
             {
