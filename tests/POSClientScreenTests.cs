@@ -968,5 +968,36 @@ namespace Program.Tests
             Assert.Contains("NCC0001", listed);
             Assert.Contains(Commond.g_List_Notification_History, n => n.Content.Contains("Đã kéo nhà cung cấp NCC0001"));
         }
+
+        [Fact]
+        public void DemoSlipOfACalllogPulledThenCancelledIsListedOnceCancelled()
+        {
+            Ribb ribb = ShownMainWindow("10002", "pos456");
+            // Kéo Callog Demo makes the calllog's demo slip; Hủy Callog Demo cancels the calllog, whose slip no row of the data holds.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS165)
+                {
+                    Field<Control>(dialog, "txt_Callog").Text = "70001";
+                    Call(dialog, "btn_Keo_Click", dialog, EventArgs.Empty);
+                }
+                if (dialog is POS206)
+                {
+                    Field<Control>(dialog, "txtCalllogID").Text = "70001";
+                    Call(dialog, "btnHuy_Click", dialog, EventArgs.Empty);
+                }
+            });
+            Call(ribb, "btn_KeoCallog_ItemClick", ribb, null);
+            Call(ribb, "btnHuyCalllogDM_ItemClick", ribb, null);
+            timer.Stop();
+            Call(ribb, "mnTimKiemXuatSD_ItemClick", ribb, null);
+            POS152 search = ribb.MdiChildren.OfType<POS152>().Single();
+            Field<Control>(search, "txtCalllogID").Text = "70001";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+
+            DataRow slip = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Select("Calllog = '70001'").Single();
+            Assert.Equal("15202", slip["ReceiptID"]);
+            Assert.Equal("C", slip["Status"]);
+        }
     }
 }

@@ -282,17 +282,22 @@ namespace Backend
         /// new number; a first column of 0, -1 or nothing takes the first number above the highest its list holds, or, where the call made a
         /// new document, changes nothing) in the data, and the answer, of the operation each is named after, in order: the rows holding the
         /// value of its first column (an item of a comma-separated one) take its other values; in the
-        /// operation's first table a row is added where none holds them (in the data, not again in the answer), and a step holding nothing else in that
+        /// operation's first table a row is added where none holds them, nor a kept document that table lists (it holds the number the document
+        /// was made from) as its number or its value in that column (in the data, not again in the answer), and a step holding nothing else in that
         /// table's columns takes them out.
         /// </summary>
         static void Mark(string service, string name, DataSet data, bool add = true)
         {
+            List<Kept> v_Docs;
+            lock (s_Kept) v_Docs = s_Kept.Where(p => p.Key.StartsWith(service + "/") && p.Value.Model != null).Select(p => p.Value).ToList();
             lock (s_Marks)
                 foreach (Tuple<string, string, DataTable> v_Step in s_Marks.Where(m => m.Item1 == service + "/" + name))
                     foreach (DataRow v_Mark in v_Step.Item3.Rows.Cast<DataRow>().Where(m => Held(m[0]).Length > 0))
                     {
                         DataTable v_Target = data == null || data.Tables.Count == 0 ? null : data.Tables[0];
-                        bool v_Held = false;
+                        object v_Value;
+                        bool v_Held = v_Target != null && v_Docs.Any(d => Named(v_Mark[0]).Any(v => v.Length > 0 && (v == d.Key || (d.Values.TryGetValue(v_Step.Item2, out v_Value) && Held(v_Value) == v)))
+                            && v_Target.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == d.Model)));
                         foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(v_Step.Item2)))
                         {
                             List<DataColumn> v_Cells = v_Step.Item3.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && v_Table.Columns.Contains(c.ColumnName) && Held(v_Mark[c]).Length > 0).ToList();
