@@ -279,6 +279,47 @@ namespace Program.Tests
             Assert.Contains("<ID>2</ID>", (string)Server.LastCall("crm", "WCF_MThoiGianCamKet_Save")["_xml"]);
         }
 
+        [Fact]
+        public void DetailCheckListsTheHandoversTicketsOfTheStateChosen()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnKiemTraChiTiet").PerformClick();
+            FormKiemTraChiTiet screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<FormKiemTraChiTiet>().Single();
+            TextEdit handover = Field<TextEdit>(screen, "txtMaBBBG");
+            handover.Text = "8001";
+            typeof(FormKiemTraChiTiet).GetMethod("txtMaBBBG_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { handover, new KeyEventArgs(Keys.Return) });
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grvChiTiet");
+
+            Field<RadioButton>(screen, "rbChuaKiemTra").Checked = true;
+            Assert.Equal(2, rows.RowCount);
+            Assert.Equal("Chưa kiểm tra", rows.GetRowCellValue(1, "TrangThaiBGPhieu"));
+            Field<RadioButton>(screen, "rbDaKiemTra").Checked = true;
+            Assert.Equal(0, rows.RowCount);
+            Assert.Equal(2, Server.LastCall("crm", "f_LayDsChiTietV2")["TrangThaiBGPhieu"]);
+        }
+
+        [Fact]
+        public void CostsTickedAndConfirmedAreListedConfirmed()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnXacNhanChiPhiThanhToan").PerformClick();
+            frmXacNhanThanhToanChiPhiBH screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmXacNhanThanhToanChiPhiBH>().Single();
+            LookUpEdit state = Field<LookUpEdit>(screen, "lkeTrangThai");
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvKetQua");
+            state.EditValue = 1L;
+            Field<SimpleButton>(screen, "btnTim").PerformClick();
+            rows.SetRowCellValue(0, "Chon", true);
+            Field<SimpleButton>(screen, "btnLuu").PerformClick();
+            state.EditValue = 2L;
+            Field<SimpleButton>(screen, "btnTim").PerformClick();
+
+            Assert.Equal(2, rows.RowCount);
+            Assert.Equal(100231L, rows.GetRowCellValue(0, "MaPhieuBH"));
+            Assert.Equal("Da xac nhan", rows.GetRowCellValue(0, "TrangThai"));
+            state.EditValue = 1L;
+            Field<SimpleButton>(screen, "btnTim").PerformClick();
+            Assert.Equal(1, rows.RowCount);
+            Assert.Equal(100232L, rows.GetRowCellValue(0, "MaPhieuBH"));
+        }
+
         /// <summary>A workbook made from a template of the download folder, its rows under the header; the file dialog that opens next is given its path.</summary>
         internal static string Workbook(string template, params object[][] rows)
         {

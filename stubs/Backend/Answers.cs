@@ -272,6 +272,8 @@ namespace Backend
                     s_Marks.Add(Tuple.Create(service + "/" + v_Step.TableName, v_Key, v_Step));
                 }
             Mark(service, name, v_Data, false);
+            foreach (DataTable v_Table in v_Data == null ? new DataTable[0] : v_Data.Tables.Cast<DataTable>().ToArray())
+                foreach (DataColumn v_Col in v_Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("@")).ToList()) v_Table.Columns.Remove(v_Col);
             return v_Data;
         }
 
@@ -492,7 +494,7 @@ namespace Backend
             catch (Exception) { }
         }
 
-        /// <summary>"@Name" in a text cell is the call's argument Name (its column marked "sent"; "@Today", where no argument has that name, today's date as dd/MM/yyyy); a row naming an array argument becomes a row for each of its items.</summary>
+        /// <summary>"@Name" in a text cell is the call's argument Name (its column marked "sent"; "@Today", where no argument has that name, today's date as dd/MM/yyyy); a row naming an array argument becomes a row for each of its items (those whose field Name holds the row's value in a column "@Name": the rows ticked).</summary>
         static DataSet Fill(DataSet data, List<string> names, List<object> args)
         {
             foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().ToArray())
@@ -504,9 +506,13 @@ namespace Backend
                     if (v_Named.Count == 0 && !v_Cells.Values.Any(t => t.Contains("@Today"))) continue;
                     int v_Count = v_Named.Select(i => args[i] is IList && !(args[i] is string) ? ((IList)args[i]).Count : 1).DefaultIfEmpty(1).Max();
                     foreach (DataColumn v_Col in v_Cells.Where(c => Regex.Matches(c.Value, @"@(\w+(?:\.\w+)?)").Cast<Match>().Any(m => v_Index(m.Groups[1].Value) >= 0)).Select(c => c.Key)) v_Col.ExtendedProperties["sent"] = true;
-                    for (int n = 0; n < v_Count; n++)
+                    // A column "@Name" of an argument holding rows keeps the items whose Name holds its value (the rows ticked).
+                    Func<DataColumn, IList> v_List = c => { int i = v_Index(c.ColumnName.Substring(1)); return i >= 0 && args[i] is IList && !(args[i] is string) ? (IList)args[i] : null; };
+                    List<DataColumn> v_Choosing = v_Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("@") && Held(v_Row[c]).Length > 0 && v_List(c) != null).ToList();
+                    List<int> v_Items = Enumerable.Range(0, v_Count).Where(n => v_Choosing.All(c => n < v_List(c).Count && string.Equals(Held(v_List(c)[n]), Held(v_Row[c]), StringComparison.OrdinalIgnoreCase))).ToList();
+                    foreach (int n in v_Items)
                     {
-                        DataRow v_New = n == 0 ? v_Row : v_Table.Rows.Add(v_Row.ItemArray);
+                        DataRow v_New = n == v_Items[0] ? v_Row : v_Table.Rows.Add(v_Row.ItemArray);
                         foreach (KeyValuePair<DataColumn, string> v_Cell in v_Cells)
                             v_New[v_Cell.Key] = Regex.Replace(v_Cell.Value, @"@(\w+(?:\.\w+)?)", m =>
                             {
@@ -515,7 +521,7 @@ namespace Backend
                                 return Convert.ToString(v_Arg, CultureInfo.InvariantCulture);
                             });
                     }
-                    if (v_Count == 0) v_Table.Rows.Remove(v_Row);
+                    if (v_Items.Count == 0) v_Table.Rows.Remove(v_Row);
                 }
             return data;
         }
@@ -740,7 +746,7 @@ namespace Backend
         /// <summary>
         /// Keeps, in every table, the rows whose columns named like an argument (a_/p_ aside, case
         /// ignored, leading _ too) hold its value. An empty argument matches every row, and so does 0, -1 or A (a combo's "all" entry) when no
-        /// row holds it; a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value. Date columns choose no rows.
+        /// row holds it; a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value; a column "@Name" (not answered) holds the value argument Name chooses the row by, where the column Name holds what the screen shows. Date columns choose no rows.
         /// </summary>
         public static DataSet Filter(DataSet data, string[] names, object[] args)
         {
@@ -753,7 +759,7 @@ namespace Backend
                 {
                     if (!Scalar(args[i])) continue;
                     string v_Value = Convert.ToString(args[i], CultureInfo.InvariantCulture).Trim();
-                    DataColumn v_Col = Column(v_Table, names[i]);
+                    DataColumn v_Col = v_Table.Columns["@" + names[i]] ?? v_Table.Columns["@" + Bare(names[i])] ?? Column(v_Table, names[i]);
                     if ((v_Value == "0" || v_Value == "-1" || v_Value == "A") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Any(r => new[] { v_Value, "*" }.Contains(Held(r[v_Col])))) continue;
                     if (v_Value.Length > 0 && v_Col != null && v_Col.DataType != typeof(DateTime)) { v_Filters.Add(new KeyValuePair<DataColumn, string>(v_Col, v_Value)); v_Named.Add("@" + names[i]); }
                 }
@@ -805,13 +811,14 @@ namespace Backend
                 Expand(v_Prop.Name, v_Prop.GetValue(value, null), names, args);
         }
 
-        /// <summary>The data as the return type; with no data, that type's empty value (an empty named table, an empty data set, "", 0, false; the clock for a DateTime).</summary>
+        /// <summary>The data as the return type (text from a table named Json: its rows as JSON); with no data, that type's empty value (an empty named table, an empty data set, "", 0, false; the clock for a DateTime).</summary>
         static object To(Type type, DataSet data, string name)
         {
             DataTable v_First = data != null && data.Tables.Count > 0 ? data.Tables[0] : null;
             if (type == typeof(void)) return null;
             if (type == typeof(DataSet)) return data ?? new DataSet();
             if (type == typeof(DataTable)) return v_First != null ? v_First.Copy() : new DataTable(name);
+            if (type == typeof(string) && v_First != null && v_First.TableName == "Json") return JsonConvert.SerializeObject(v_First);
             if (type.GetCustomAttributes(typeof(MessageContractAttribute), false).Length > 0)
             {
                 object v_Message = Activator.CreateInstance(type);
