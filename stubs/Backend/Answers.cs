@@ -143,7 +143,7 @@ namespace Backend
             foreach (DataTable v_Step in steps)
             {
                 DataTable v_Raw = all.Tables[v_Step.TableName];
-                List<string> v_Keys = v_Raw.Columns.Cast<DataColumn>().TakeWhile(c => v_Raw.Rows.Count > 0 && Held(v_Raw.Rows[0][c]).Contains("@")).Select(c => c.ColumnName).ToList();
+                List<string> v_Keys = Keys(v_Raw);
                 if (v_Keys.Count > 0) lock (s_Changes) foreach (DataRow v_Row in v_Step.Rows) s_Changes.Add(Tuple.Create(service + "/" + v_Step.TableName, v_Keys, v_Row));
             }
         }
@@ -207,7 +207,9 @@ namespace Backend
         /// of the data's document it was made from, as that row taken as its own (its tables' rows completed from that row), where it matches the arguments. A table of the data
         /// named after another operation of the service is a step on the documents the call names: not answered, but kept with each
         /// (Own), its rows added to those that step kept (a step holding none empties them), its first row's values theirs. A cell "+N" of the answer makes its row a new document: the first
-        /// number above N, in N's digits (after N's letters, as +TU0002), that no data file of the service holds and that was not given before.
+        /// number above N, in N's digits (after N's letters, as +TU0002), that no data file of the service holds and that was not given before;
+        /// in a later call of the save naming a document it made from N, "+N" is that document's number (its next Lưu). The answer of a call
+        /// holding a step, or of a later call of the save answering its number, takes none of the document's values or rows (Own).
         /// </summary>
         static DataSet Read(string service, string name, List<string> names, List<object> args, List<DataTable> sent, object[] keys)
         {
@@ -230,14 +232,18 @@ namespace Backend
                 : v_Data.Tables.Cast<DataTable>().Where(t => (t.TableName != name || t != v_Data.Tables[0]) && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))).ToList();
             foreach (DataTable v_Step in v_Steps) v_Data.Tables.Remove(v_Step);
             if (v_Docs.Count == 0) Change(service, v_Steps, v_All);
+            List<Kept> v_Echoed = new List<Kept>();
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs.Where(d => d.Made == name))
             {
+                foreach (DataRow v_Row in v_Data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()))
+                    foreach (DataColumn v_Col in v_Row.Table.Columns) if (Held(v_Row[v_Col]) == "+" + v_Doc.Model) Set(v_Row, v_Col.ColumnName, v_Doc.Key);
                 DataRow v_Echo = v_Data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).FirstOrDefault(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key));
                 if (v_Echo != null) lock (s_Kept) Keep(v_Doc, v_Echo, names, args);
+                if (v_Echo != null) v_Echoed.Add(v_Doc);
             }
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs)
                 foreach (DataTable v_Table in v_Data.Tables)
-                    Own(v_Doc, v_Table, v_All, names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList());
+                    Own(v_Doc, v_Table, v_All, names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList(), null, v_Steps.Count > 0 || v_Echoed.Contains(v_Doc));
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Others)
                 foreach (DataTable v_Table in v_Data.Tables)
                 {
@@ -265,6 +271,7 @@ namespace Backend
                         DataTable v_Before;
                         if (v_Set.Rows.Count > 0 && v_Doc.Steps.TryGetValue(v_Set.TableName, out v_Before)) (v_Doc.Steps[v_Set.TableName] = v_Before.Copy()).Merge(v_Set);
                         else v_Doc.Steps[v_Set.TableName] = v_Set;
+                        v_Doc.Steps[v_Set.TableName].ExtendedProperties["keys"] = Keys(v_All.Tables[v_Set.TableName]);
                         foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => v_Set.Rows.Count > 0 && Held(v_Set.Rows[0][c]).Length > 0))
                         {
                             foreach (string v_Name in v_Doc.Values.Keys.Where(k => string.Equals(Bare(k), v_Col.ColumnName, StringComparison.OrdinalIgnoreCase)).ToList()) v_Doc.Values.Remove(v_Name);
@@ -278,15 +285,16 @@ namespace Backend
         /// The table as the document's own (Read): a table of the name of one of its tables holds that table's rows, completed from the
         /// data (from like, where given: the rows a list holds it as) and its values; another keeps the rows of its tables' codes (where the data holds no table of that table's name) and takes its values;
         /// the columns naming it, and cells holding the data's number, hold its number; a table
-        /// of a step's name that holds no row of it holds the step's rows.
+        /// of a step's name that holds no row of it holds the step's rows, and a step whose first columns hold arguments (Keys) gives each of its rows
+        /// to its rows holding its values there (the line it names), or adds it as its first row with its values (a line added). The answer of a step, or of a later call of the save answering its number (step), is that call's own: it takes none of its values or rows.
         /// </summary>
-        static void Own(Kept doc, DataTable table, DataSet all, List<string> naming, DataTable like = null)
+        static void Own(Kept doc, DataTable table, DataSet all, List<string> naming, DataTable like = null, bool step = false)
         {
             Action<DataRow> v_Values = r =>
             {
                 foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => Column(table, v.Key) != null && Held(v.Value).Length > 0)) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
             };
-            DataTable v_Own = doc.Tables.FirstOrDefault(t => t.TableName == table.TableName);
+            DataTable v_Own = step ? null : doc.Tables.FirstOrDefault(t => t.TableName == table.TableName);
             if (v_Own != null)
             {
                 List<DataRow> v_Rows = (like ?? all.Tables[table.TableName]).Rows.Cast<DataRow>().ToList();
@@ -302,7 +310,7 @@ namespace Backend
                     table.Rows.Add(v_New);
                 }
             }
-            else
+            else if (!step)
             {
                 foreach (DataTable v_Kept in doc.Tables)
                 {
@@ -317,13 +325,30 @@ namespace Backend
                 foreach (DataColumn v_Col in table.Columns)
                     if (naming.Contains(v_Col.ColumnName) || Held(v_Row[v_Col]) == doc.Model) Set(v_Row, v_Col.ColumnName, doc.Key);
             DataTable v_Step;
-            if (doc.Steps.TryGetValue(table.TableName, out v_Step) && !table.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == doc.Key)))
-                foreach (DataRow v_Row in v_Step.Rows)
+            if (!doc.Steps.TryGetValue(table.TableName, out v_Step)) return;
+            List<string> v_Keys = (v_Step.ExtendedProperties["keys"] as List<string> ?? new List<string>()).ToList();
+            Func<List<DataRow>> v_Mine = () => table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == doc.Key)).ToList();
+            if (!v_Keys.All(table.Columns.Contains)) v_Keys.Clear();
+            if (v_Keys.Count == 0 && v_Mine().Count > 0) return;
+            foreach (DataRow v_Row in v_Step.Rows)
+            {
+                List<DataRow> v_Same = v_Keys.Count == 0 ? new List<DataRow>() : v_Mine().Where(r => v_Keys.All(k => Held(r[k]) == Held(v_Row[k]))).ToList();
+                if (v_Same.Count == 0)
                 {
                     DataRow v_New = table.NewRow();
-                    foreach (DataColumn v_Col in v_Step.Columns) if (table.Columns.Contains(v_Col.ColumnName)) Set(v_New, v_Col.ColumnName, v_Row[v_Col]);
+                    if (v_Keys.Count > 0 && v_Mine().Count > 0) v_New.ItemArray = v_Mine()[0].ItemArray;
                     table.Rows.Add(v_New);
+                    v_Same.Add(v_New);
                 }
+                foreach (DataRow v_Held in v_Same)
+                    foreach (DataColumn v_Col in v_Step.Columns) if (table.Columns.Contains(v_Col.ColumnName) && (v_Keys.Count == 0 || Held(v_Row[v_Col]).Length > 0)) Set(v_Held, v_Col.ColumnName, v_Row[v_Col]);
+            }
+        }
+
+        /// <summary>The columns of a step's table that choose the rows it changes: the leading ones its data's first row holds an argument (@Name) in.</summary>
+        static List<string> Keys(DataTable raw)
+        {
+            return raw.Columns.Cast<DataColumn>().TakeWhile(c => raw.Rows.Count > 0 && Held(raw.Rows[0][c]).Contains("@")).Select(c => c.ColumnName).ToList();
         }
 
         /// <summary>
@@ -393,13 +418,13 @@ namespace Backend
         /// <summary>
         /// Keeps with the document the values a call of its save's operation sends and its answer row holds: the save, or a later
         /// call that names the document and whose answer row holds its number (a step: the finish, the cancel). An argument whose value
-        /// the row holds in its column (the kind of call that chose the row) is none of the document's values; the columns holding its
+        /// the row's data holds in its column (the kind of call that chose the row, not an "@Name" it repeats) is none of the document's values; the columns holding its
         /// number keep it over the arguments of their names (a new one sent as 0). Gives the columns of the kind of call.
         /// </summary>
         static List<string> Keep(Kept doc, DataRow row, List<string> names, List<object> args)
         {
             List<int> v_Values = Enumerable.Range(0, args.Count).Where(i => !(args[i] is DataTable) && (args[i] is string || !(args[i] is IEnumerable))).ToList();
-            List<string> v_Chose = v_Values.Select(i => Column(row.Table, names[i])).Where((c, n) => c != null && Held(row[c]).Length > 0 && Held(row[c]) == Held(args[v_Values[n]])).Select(c => c.ColumnName).ToList();
+            List<string> v_Chose = v_Values.Select(i => Column(row.Table, names[i])).Where((c, n) => c != null && !row.Table.ExtendedProperties.ContainsKey("@" + c.ColumnName) && Held(row[c]).Length > 0 && Held(row[c]) == Held(args[v_Values[n]])).Select(c => c.ColumnName).ToList();
             foreach (DataColumn v_Col in row.Table.Columns) if (Held(row[v_Col]) != "*" && !v_Chose.Contains(v_Col.ColumnName)) doc.Values[v_Col.ColumnName] = row[v_Col];
             foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName)) doc.Values[names[i]] = args[i];
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) == doc.Key))
@@ -428,7 +453,7 @@ namespace Backend
             catch (Exception) { }
         }
 
-        /// <summary>"@Name" in a text cell is the call's argument Name; a row naming an array argument becomes a row for each of its items.</summary>
+        /// <summary>"@Name" in a text cell is the call's argument Name (its column marked "@Column": it repeats the argument); a row naming an array argument becomes a row for each of its items.</summary>
         static DataSet Fill(DataSet data, List<string> names, List<object> args)
         {
             foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().ToArray())
@@ -438,6 +463,7 @@ namespace Backend
                     Dictionary<DataColumn, string> v_Cells = v_Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && Held(v_Row[c]).Contains("@")).ToDictionary(c => c, c => Held(v_Row[c]));
                     List<int> v_Named = v_Cells.Values.SelectMany(t => Regex.Matches(t, @"@(\w+(?:\.\w+)?)").Cast<Match>()).Select(m => v_Index(m.Groups[1].Value)).Where(i => i >= 0).ToList();
                     if (v_Named.Count == 0) continue;
+                    foreach (DataColumn v_Col in v_Cells.Keys) v_Table.ExtendedProperties["@" + v_Col.ColumnName] = true;
                     int v_Count = v_Named.Select(i => args[i] is IList && !(args[i] is string) ? ((IList)args[i]).Count : 1).Max();
                     for (int n = 0; n < v_Count; n++)
                     {
@@ -532,8 +558,8 @@ namespace Backend
         /// <summary>
         /// Names the fields of the arguments holding rows for "@Name" cells, not for the matching, each also as "Argument.Name" (a name
         /// already taken keeps its first value): a table's, a text's holding XML rows (each element with attributes or children, none of
-        /// which has children, that is not inside another such; the rows are also sent, as a table argument of the text's name) and a
-        /// text's holding JSON (an object, or an array of objects). A JSON object names its values, the others a list of their rows' values.
+        /// which has children or attributes, that is not inside another such; the rows are also sent, as a table argument of the text's name) and a
+        /// text's holding JSON (an object, or an array of objects). A JSON object and XML of one row (a header) name its values, the others a list of their rows' values.
         /// </summary>
         static void Fields(List<string> names, List<object> args)
         {
@@ -564,7 +590,7 @@ namespace Backend
                     foreach (string v_Name in new[] { v_Col.ColumnName, names[i] + "." + v_Col.ColumnName }.Where(n => !names.Contains(n, StringComparer.OrdinalIgnoreCase)))
                     {
                         names.Add(v_Name);
-                        args.Add(v_Json is JObject ? (object)v_Values[0] : v_Values);
+                        args.Add(v_Json is JObject || (args[i] is string && v_Json == null && v_Values.Count == 1) ? (object)v_Values[0] : v_Values);
                     }
                 }
             }
@@ -576,7 +602,7 @@ namespace Backend
             XElement v_Root = null;
             try { if (text.StartsWith("<")) v_Root = XElement.Parse("<_>" + Regex.Replace(text, @"^<\?xml[^>]*\?>", "") + "</_>"); }
             catch (XmlException) { }
-            Func<XElement, bool> v_IsRow = e => (e.Attributes().Any(a => !a.IsNamespaceDeclaration) || e.HasElements) && e.Elements().All(c => !c.HasElements);
+            Func<XElement, bool> v_IsRow = e => (e.Attributes().Any(a => !a.IsNamespaceDeclaration) || e.HasElements) && e.Elements().All(c => !c.HasElements && !c.Attributes().Any(a => !a.IsNamespaceDeclaration));
             List<XElement> v_Rows = v_Root == null ? new List<XElement>() : v_Root.Descendants().Where(e => v_IsRow(e) && (e.Parent == v_Root || !v_IsRow(e.Parent))).ToList();
             if (v_Rows.Count == 0) return null;
             DataTable v_Table = new DataTable(v_Rows[0].Name.LocalName);
