@@ -117,6 +117,7 @@ namespace Backend
         {
             public string Key, Model, Made;
             public Dictionary<string, object> Values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            public HashSet<string> Blank = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             public List<DataTable> Tables = new List<DataTable>();
             public Dictionary<string, DataTable> Steps = new Dictionary<string, DataTable>();
         }
@@ -292,7 +293,7 @@ namespace Backend
         {
             Action<DataRow> v_Values = r =>
             {
-                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => Column(table, v.Key) != null && Held(v.Value).Length > 0)) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
+                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => Column(table, v.Key) != null && (Held(v.Value).Length > 0 || doc.Blank.Contains(v.Key))).OrderBy(v => Held(v.Value).Length > 0)) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
             };
             DataTable v_Own = step ? null : doc.Tables.FirstOrDefault(t => t.TableName == table.TableName);
             if (v_Own != null)
@@ -425,7 +426,11 @@ namespace Backend
         {
             List<int> v_Values = Enumerable.Range(0, args.Count).Where(i => !(args[i] is DataTable) && (args[i] is string || !(args[i] is IEnumerable))).ToList();
             List<string> v_Chose = v_Values.Select(i => Column(row.Table, names[i])).Where((c, n) => c != null && !row.Table.ExtendedProperties.ContainsKey("@" + c.ColumnName) && Held(row[c]).Length > 0 && Held(row[c]) == Held(args[v_Values[n]])).Select(c => c.ColumnName).ToList();
-            foreach (DataColumn v_Col in row.Table.Columns) if (Held(row[v_Col]) != "*" && !v_Chose.Contains(v_Col.ColumnName)) doc.Values[v_Col.ColumnName] = row[v_Col];
+            foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) != "*" && !v_Chose.Contains(c.ColumnName)))
+            {
+                doc.Values[v_Col.ColumnName] = row[v_Col];
+                if (Held(row[v_Col]).Length == 0) doc.Blank.Add(v_Col.ColumnName);
+            }
             foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName)) doc.Values[names[i]] = args[i];
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) == doc.Key))
                 foreach (string v_Name in doc.Values.Keys.Where(k => k != v_Col.ColumnName && string.Equals(Bare(k), v_Col.ColumnName, StringComparison.OrdinalIgnoreCase)).ToList()) doc.Values.Remove(v_Name);
