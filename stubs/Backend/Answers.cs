@@ -458,7 +458,7 @@ namespace Backend
             catch (Exception) { }
         }
 
-        /// <summary>"@Name" in a text cell is the call's argument Name (its column marked "@Column": it repeats the argument); a row naming an array argument becomes a row for each of its items.</summary>
+        /// <summary>"@Name" in a text cell is the call's argument Name (its column marked "@Column": the answer repeats the argument, not so an import's rows); a row naming an array argument becomes a row for each of its items.</summary>
         static DataSet Fill(DataSet data, List<string> names, List<object> args)
         {
             foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().ToArray())
@@ -468,7 +468,7 @@ namespace Backend
                     Dictionary<DataColumn, string> v_Cells = v_Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && Held(v_Row[c]).Contains("@")).ToDictionary(c => c, c => Held(v_Row[c]));
                     List<int> v_Named = v_Cells.Values.SelectMany(t => Regex.Matches(t, @"@(\w+(?:\.\w+)?)").Cast<Match>()).Select(m => v_Index(m.Groups[1].Value)).Where(i => i >= 0).ToList();
                     if (v_Named.Count == 0) continue;
-                    foreach (DataColumn v_Col in v_Cells.Keys) v_Table.ExtendedProperties["@" + v_Col.ColumnName] = true;
+                    foreach (DataColumn v_Col in v_Cells.Keys.Where(c => !v_Table.ExtendedProperties.ContainsKey("items"))) v_Table.ExtendedProperties["@" + v_Col.ColumnName] = true;
                     int v_Count = v_Named.Select(i => args[i] is IList && !(args[i] is string) ? ((IList)args[i]).Count : 1).Max();
                     for (int n = 0; n < v_Count; n++)
                     {
