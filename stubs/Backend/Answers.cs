@@ -244,7 +244,7 @@ namespace Backend
             }
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs)
                 foreach (DataTable v_Table in v_Data.Tables)
-                    Own(v_Doc, v_Table, v_All, names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList(), null, v_Steps.Count > 0 || v_Echoed.Contains(v_Doc));
+                    Own(v_Doc, v_Table, v_All, names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList(), null, v_Steps.Count > 0, v_Echoed.Contains(v_Doc));
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Others)
                 foreach (DataTable v_Table in v_Data.Tables)
                 {
@@ -287,15 +287,15 @@ namespace Backend
         /// data (from like, where given: the rows a list holds it as) and its values; another keeps the rows of its tables' codes (where the data holds no table of that table's name) and takes its values;
         /// the columns naming it, and cells holding the data's number, hold its number; a table
         /// of a step's name that holds no row of it holds the step's rows, and a step whose first columns hold arguments (Keys) gives each of its rows
-        /// to its rows holding its values there (the line it names), or adds it as its first row with its values (a line added). The answer of a step, or of a later call of the save answering its number (step), is that call's own: it takes none of its values or rows.
+        /// to its rows holding its values there (the line it names), or adds it as its first row with its values (a line added). The answer of a step (step) takes none of its values: it is the step's result; that of a later call of the save answering its number (echo), none of its values or rows.
         /// </summary>
-        static void Own(Kept doc, DataTable table, DataSet all, List<string> naming, DataTable like = null, bool step = false)
+        static void Own(Kept doc, DataTable table, DataSet all, List<string> naming, DataTable like = null, bool step = false, bool echo = false)
         {
             Action<DataRow> v_Values = r =>
             {
-                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => Column(table, v.Key) != null && (Held(v.Value).Length > 0 || doc.Blank.Contains(v.Key))).OrderBy(v => Held(v.Value).Length > 0)) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
+                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => !step && Column(table, v.Key) != null && (Held(v.Value).Length > 0 || doc.Blank.Contains(v.Key))).OrderBy(v => Held(v.Value).Length > 0)) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
             };
-            DataTable v_Own = step ? null : doc.Tables.FirstOrDefault(t => t.TableName == table.TableName);
+            DataTable v_Own = echo ? null : doc.Tables.FirstOrDefault(t => t.TableName == table.TableName);
             if (v_Own != null)
             {
                 List<DataRow> v_Rows = (like ?? all.Tables[table.TableName]).Rows.Cast<DataRow>().ToList();
@@ -311,7 +311,7 @@ namespace Backend
                     table.Rows.Add(v_New);
                 }
             }
-            else if (!step)
+            else if (!echo)
             {
                 foreach (DataTable v_Kept in doc.Tables)
                 {
