@@ -65,6 +65,19 @@ namespace Program.Tests
             return timer;
         }
 
+        /// <summary>Answers Yes to each prompt of ModDialog (its CustomizeDialog, shown modally over the dimming form) as it shows. The caller stops the timer.</summary>
+        static Timer AnswerYes()
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                CustomizeDialog prompt = Application.OpenForms.OfType<CustomizeDialog>().LastOrDefault(f => f.Visible);
+                if (prompt != null) prompt.Controls.Find("btnAccept", true).OfType<Button>().Single().PerformClick();
+            };
+            timer.Start();
+            return timer;
+        }
+
         /// <summary>Bán hàng's new order with the item code typed into the blank entry line's cell, then Enter, saved.</summary>
         static POSClient.POS001 SavedOrder(Ribb ribb, string itemCode)
         {
@@ -308,6 +321,99 @@ namespace Program.Tests
 
             Assert.Equal(",4001", Server.LastCall("pos", "WCF_POS150_VanChuyen_Save")["p_Chuoi_SoYCDC"]);
             Assert.Equal("SH002", Server.LastCall("pos", "WCF_POS150_VanChuyen_Save")["p_ShopNhan"]);
+        }
+
+        [Fact]
+        public void TransportSlipFinishedReadsFinishedAndIsListedWithThePxkTypedAndNoBill()
+        {
+            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
+            Call(ribb, "mniChungTuVanChuyen_ItemClick", ribb, null);
+            POS150 slip = ribb.MdiChildren.OfType<POS150>().Single();
+            Field<Control>(slip, "popEditShop").Text = "SH002";
+            Call(slip, "btnSearch_Click", slip, EventArgs.Empty);
+            GridView requests = (GridView)((GridView)Field<DevExpress.XtraGrid.GridControl>(slip, "gcDetail").MainView).GetDetailView(0, 0);
+            requests.SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(slip, "cCheck"), true);
+            Application.DoEvents();
+            Field<SpinEdit>(slip, "spnWeight").Value = 2;
+            Field<Control>(slip, "txtNoPack").Text = "1";
+            Field<Control>(slip, "txtPXK").Text = "PXK777";
+            Call(slip, "btnSave_Click", slip, EventArgs.Empty);
+            string number = Field<Control>(slip, "txtSoCTVanChuyen").Text;
+            Timer timer = AnswerYes();
+            Call(slip, "btnFinish_Click", slip, EventArgs.Empty);
+            timer.Stop();
+
+            // The finish's own answer says the slip is finished, not the state its save left on it.
+            Assert.Equal("Hoàn tất", Field<Control>(slip, "txtTrangThai").Text);
+            Call(ribb, "mniTimKiemChungTuVanChuyen_ItemClick", ribb, null);
+            POS151 slips = ribb.MdiChildren.OfType<POS151>().Single();
+            Call(slips, "btnSearch_Click", slips, EventArgs.Empty);
+            GridView rows = Field<GridView>(slips, "gvResult");
+            int row = Enumerable.Range(0, rows.RowCount).Single(i => number == Convert.ToString(rows.GetRowCellValue(i, "SoCTVanChuyen")));
+            // The PXK its save repeated is the slip's; the bill its save answered empty stays empty, not slip 7001's.
+            object listed = rows.GetRow(row);
+            Assert.Equal("PXK777", listed.GetType().GetProperty("SoPXK").GetValue(listed, null));
+            Assert.Equal("", listed.GetType().GetProperty("SoBillSELLENO").GetValue(listed, null));
+        }
+
+        [Fact]
+        public void BorrowVoucherSavedAgainAndFinishedKeepsItsNumber()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnuMuonmaycubaohanh_ItemClick", ribb, null);
+            POS155 voucher = ribb.MdiChildren.OfType<POS155>().Single();
+            // The warranty ticket typed on the blank line, then the used handset lent, each with Enter.
+            Call(voucher, "repositoryItemButtonEdit_WarrantityID_KeyDown", new ButtonEdit { Text = "100231" }, new KeyEventArgs(Keys.Enter));
+            Call(voucher, "repositoryItemButtonEdit_BorrowImei_KeyDown", new ButtonEdit { Text = "OLD0001" }, new KeyEventArgs(Keys.Enter));
+            Call(voucher, "btn_save_Click", voucher, EventArgs.Empty);
+            string number = Field<Control>(voucher, "txt_numReceipt").Text;
+            Call(voucher, "btn_save_Click", voucher, EventArgs.Empty);
+            Assert.Equal(number, Field<Control>(voucher, "txt_numReceipt").Text);
+            Timer timer = AnswerYes();
+            Call(voucher, "btn_finish_Click", voucher, EventArgs.Empty);
+            timer.Stop();
+            foreach (POS063 preview in Application.OpenForms.OfType<POS063>().ToList()) preview.Close();
+
+            // The voucher's number goes in its XML header (ReceiptIDOld): each later save names it and keeps it.
+            Assert.Equal(number, Field<Control>(voucher, "txt_numReceipt").Text);
+            Assert.Equal("F", Field<Control>(voucher, "txt_statusReceipt").Text);
+        }
+
+        [Fact]
+        public void BuyBackSavedOpensWithTheDeviceItWasSavedWith()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            string opened = null;
+            // The valuation dialog takes the serial typed; the buy-back criterion (502) is chosen; the opened buy-back's first device is read.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS025)
+                {
+                    Control serial = Field<Control>(dialog, "txteditU_Serial");
+                    serial.Text = "IMEI0001";
+                    Call(dialog, "txteditU_Serial_PreviewKeyDown", serial, new PreviewKeyDownEventArgs(Keys.Enter));
+                    Call(dialog, "sbtnTieptuc_Click", dialog, EventArgs.Empty);
+                }
+                else if (dialog is POS028)
+                {
+                    Field<GridView>(dialog, "gvHienthi").FocusedRowHandle = 1;
+                    Call(dialog, "sbtnChoose_Click", dialog, EventArgs.Empty);
+                }
+                else if (dialog is POS024) opened = Convert.ToString(Field<GridView>(dialog, "gvHienthi").GetRowCellValue(0, "U_Imei"));
+            });
+            Call(ribb, "mnNhapMayCu_ItemClick", ribb, null);
+            POS024 buyBack = ribb.MdiChildren.OfType<POS024>().Single();
+            Call(buyBack, "sbtnSaveSO_Click", buyBack, EventArgs.Empty);
+            Call(ribb, "mnTimMayCu_ItemClick", ribb, null);
+            POS027 search = ribb.MdiChildren.OfType<POS027>().Single();
+            Field<LookUpEdit>(search, "lkeditU_EplCod").EditValue = "10001";
+            Call(search, "btnFindSO_Click", search, EventArgs.Empty);
+            Field<GridView>(search, "gvHienthi").FocusedRowHandle = 0;
+            Call(search, "gvHienthi_DoubleClick", search, EventArgs.Empty);
+            timer.Stop();
+
+            // Its device lines were sent one call each (LineId 1); it opens with that device, not buy-back 4001's.
+            Assert.Equal("IMEI0001", opened);
         }
 
         [Fact]
