@@ -119,7 +119,7 @@ namespace Backend
             public Dictionary<string, object> Values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             public List<DataTable> Tables = new List<DataTable>();
             public Dictionary<string, DataTable> Steps = new Dictionary<string, DataTable>();
-            public HashSet<string> Sent = new HashSet<string>(StringComparer.OrdinalIgnoreCase);   // the values a save's "@Name" cells hold: kept even empty
+            public HashSet<string> Blank = new HashSet<string>(StringComparer.OrdinalIgnoreCase);   // the values its answer row holds empty: kept empty
         }
 
         static readonly Dictionary<string, Kept> s_Kept = new Dictionary<string, Kept>();
@@ -182,7 +182,9 @@ namespace Backend
         /// named after another operation of the service is a step on the documents the call names: not answered, but kept with each
         /// (Own), its rows added to those that step kept (a step holding none empties them), its first row's values theirs; a call naming none keeps such a step
         /// whose first column names an argument or a new number (one on a document of the data) for that operation's later answers (Mark). A cell "+N" of the answer makes its row a new document: the first
-        /// number above N, in N's digits (after N's letters, as +TU0002), that no data file of the service holds and that was not given before.
+        /// number above N, in N's digits (after N's letters, as +TU0002), that no data file of the service holds and that was not given before;
+        /// in a later call of the save naming a document it made from N, "+N" is that document's number (its next Lưu). The answer of a call
+        /// holding a step, or of a later call of the save answering its number, takes none of the document's values or rows (Own).
         /// </summary>
         static DataSet Read(string service, string name, List<string> names, List<object> args, List<DataTable> sent, object[] keys)
         {
@@ -206,14 +208,18 @@ namespace Backend
             List<DataTable> v_Steps = v_Data == null ? new List<DataTable>()
                 : v_Data.Tables.Cast<DataTable>().Where(t => (t.TableName != name || t != v_Data.Tables[0]) && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))).ToList();
             foreach (DataTable v_Step in v_Steps) v_Data.Tables.Remove(v_Step);
+            List<Kept> v_Echoed = new List<Kept>();
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs.Where(d => d.Made == name))
             {
+                foreach (DataRow v_Row in v_Data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()))
+                    foreach (DataColumn v_Col in v_Row.Table.Columns) if (Held(v_Row[v_Col]) == "+" + v_Doc.Model) Set(v_Row, v_Col.ColumnName, v_Doc.Key);
                 DataRow v_Echo = v_Data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).FirstOrDefault(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key));
                 if (v_Echo != null) lock (s_Kept) Keep(v_Doc, v_Echo, names, args);
+                if (v_Echo != null) v_Echoed.Add(v_Doc);
             }
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs)
                 foreach (DataTable v_Table in v_Data.Tables)
-                    Own(v_Doc, v_Table, v_All, names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList());
+                    Own(v_Doc, v_Table, v_All, names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList(), null, v_Steps.Count > 0, v_Echoed.Contains(v_Doc));
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Others)
                 foreach (DataTable v_Table in v_Data.Tables)
                 {
@@ -241,6 +247,7 @@ namespace Backend
                         DataTable v_Before;
                         if (v_Set.Rows.Count > 0 && v_Doc.Steps.TryGetValue(v_Set.TableName, out v_Before)) (v_Doc.Steps[v_Set.TableName] = v_Before.Copy()).Merge(v_Set);
                         else v_Doc.Steps[v_Set.TableName] = v_Set;
+                        v_Doc.Steps[v_Set.TableName].ExtendedProperties["keys"] = Keys(v_All.Tables[v_Set.TableName]);
                         foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => v_Set.Rows.Count > 0 && Held(v_Set.Rows[0][c]).Length > 0))
                         {
                             foreach (string v_Name in v_Doc.Values.Keys.Where(k => string.Equals(Bare(k), v_Col.ColumnName, StringComparison.OrdinalIgnoreCase)).ToList()) v_Doc.Values.Remove(v_Name);
@@ -321,15 +328,16 @@ namespace Backend
         /// The table as the document's own (Read): a table of the name of one of its tables holds that table's rows, completed from the
         /// data (from like, where given: the rows a list holds it as) and its values; another keeps the rows of its tables' codes (where the data holds no table of that table's name) and takes its values;
         /// the columns naming it, and cells holding the data's number, hold its number; a table
-        /// of a step's name that holds no row of it holds the step's rows.
+        /// of a step's name that holds no row of it holds the step's rows, and a step whose first columns hold arguments (Keys) gives each of its rows
+        /// to its rows holding its values there (the line it names), or adds it as its first row with its values (a line added). The answer of a step (step) takes none of its values: it is the step's result; that of a later call of the save answering its number (echo), none of its values or rows.
         /// </summary>
-        static void Own(Kept doc, DataTable table, DataSet all, List<string> naming, DataTable like = null)
+        static void Own(Kept doc, DataTable table, DataSet all, List<string> naming, DataTable like = null, bool step = false, bool echo = false)
         {
             Action<DataRow> v_Values = r =>
             {
-                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => Column(table, v.Key) != null && !Column(table, v.Key).ExtendedProperties.ContainsKey("sent") && (Held(v.Value).Length > 0 || doc.Sent.Contains(v.Key)))) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
+                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => !step && Column(table, v.Key) != null && !Column(table, v.Key).ExtendedProperties.ContainsKey("sent") && (Held(v.Value).Length > 0 || doc.Blank.Contains(v.Key))).OrderBy(v => Held(v.Value).Length > 0)) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
             };
-            DataTable v_Own = doc.Tables.FirstOrDefault(t => t.TableName == table.TableName.Split(':')[0]);   // a data table Name:… is read as the kept table Name
+            DataTable v_Own = echo ? null : doc.Tables.FirstOrDefault(t => t.TableName == table.TableName.Split(':')[0]);   // a data table Name:… is read as the kept table Name
             if (v_Own != null)
             {
                 List<DataRow> v_Rows = (like ?? all.Tables[table.TableName]).Rows.Cast<DataRow>().ToList();
@@ -345,7 +353,7 @@ namespace Backend
                     table.Rows.Add(v_New);
                 }
             }
-            else
+            else if (!echo)
             {
                 foreach (DataTable v_Kept in doc.Tables)
                 {
@@ -360,13 +368,30 @@ namespace Backend
                 foreach (DataColumn v_Col in table.Columns)
                     if (naming.Contains(v_Col.ColumnName) || Held(v_Row[v_Col]) == doc.Model) Set(v_Row, v_Col.ColumnName, doc.Key);
             DataTable v_Step;
-            if (doc.Steps.TryGetValue(table.TableName, out v_Step) && !table.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == doc.Key)))
-                foreach (DataRow v_Row in v_Step.Rows)
+            if (!doc.Steps.TryGetValue(table.TableName, out v_Step)) return;
+            List<string> v_Keys = (v_Step.ExtendedProperties["keys"] as List<string> ?? new List<string>()).ToList();
+            Func<List<DataRow>> v_Mine = () => table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == doc.Key)).ToList();
+            if (!v_Keys.All(table.Columns.Contains)) v_Keys.Clear();
+            if (v_Keys.Count == 0 && v_Mine().Count > 0) return;
+            foreach (DataRow v_Row in v_Step.Rows)
+            {
+                List<DataRow> v_Same = v_Keys.Count == 0 ? new List<DataRow>() : v_Mine().Where(r => v_Keys.All(k => Held(r[k]) == Held(v_Row[k]))).ToList();
+                if (v_Same.Count == 0)
                 {
                     DataRow v_New = table.NewRow();
-                    foreach (DataColumn v_Col in v_Step.Columns) if (table.Columns.Contains(v_Col.ColumnName)) Set(v_New, v_Col.ColumnName, v_Row[v_Col]);
+                    if (v_Keys.Count > 0 && v_Mine().Count > 0) v_New.ItemArray = v_Mine()[0].ItemArray;
                     table.Rows.Add(v_New);
+                    v_Same.Add(v_New);
                 }
+                foreach (DataRow v_Held in v_Same)
+                    foreach (DataColumn v_Col in v_Step.Columns) if (table.Columns.Contains(v_Col.ColumnName) && (v_Keys.Count == 0 || Held(v_Row[v_Col]).Length > 0)) Set(v_Held, v_Col.ColumnName, v_Row[v_Col]);
+            }
+        }
+
+        /// <summary>The columns of a kept document's step table that choose the rows it changes: the leading ones its data's first row holds an argument (@Name) in.</summary>
+        static List<string> Keys(DataTable raw)
+        {
+            return raw.Columns.Cast<DataColumn>().TakeWhile(c => raw.Rows.Count > 0 && Held(raw.Rows[0][c]).Contains("@")).Select(c => c.ColumnName).ToList();
         }
 
         /// <summary>
@@ -470,8 +495,11 @@ namespace Backend
         {
             List<int> v_Values = Enumerable.Range(0, args.Count).Where(i => !(args[i] is DataTable) && (args[i] is string || !(args[i] is IEnumerable))).ToList();
             List<string> v_Chose = v_Values.Select(i => Column(row.Table, names[i])).Where((c, n) => c != null && !c.ExtendedProperties.ContainsKey("sent") && Held(row[c]).Length > 0 && Held(row[c]) == Held(args[v_Values[n]])).Select(c => c.ColumnName).ToList();
-            foreach (DataColumn v_Col in row.Table.Columns) if (Held(row[v_Col]) != "*" && !v_Chose.Contains(v_Col.ColumnName)) doc.Values[v_Col.ColumnName] = row[v_Col];
-            foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => c.ExtendedProperties.ContainsKey("sent"))) doc.Sent.Add(v_Col.ColumnName);
+            foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) != "*" && !v_Chose.Contains(c.ColumnName)))
+            {
+                doc.Values[v_Col.ColumnName] = row[v_Col];
+                if (Held(row[v_Col]).Length == 0) doc.Blank.Add(v_Col.ColumnName);
+            }
             foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName)) doc.Values[names[i]] = args[i];
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) == doc.Key))
                 foreach (string v_Name in doc.Values.Keys.Where(k => k != v_Col.ColumnName && string.Equals(Bare(k), v_Col.ColumnName, StringComparison.OrdinalIgnoreCase)).ToList()) doc.Values.Remove(v_Name);
@@ -643,7 +671,7 @@ namespace Backend
         /// Names the fields of the arguments holding rows for "@Name" cells, not for the matching, each also as "Argument.Name" (a name
         /// already taken keeps its first value): a table's, a text's holding XML rows (each element with attributes or children, none of
         /// which has children or attributes, that is not inside another such; the rows are also sent, as a table argument of the text's name) and a
-        /// text's holding JSON (an object, or an array of objects). A JSON object names its values, the others a list of their rows' values.
+        /// text's holding JSON (an object, or an array of objects). A JSON object and XML of one row (a header) name its values, the others a list of their rows' values.
         /// </summary>
         static void Fields(List<string> names, List<object> args)
         {
@@ -674,7 +702,7 @@ namespace Backend
                     foreach (string v_Name in new[] { v_Col.ColumnName, names[i] + "." + v_Col.ColumnName }.Where(n => !names.Contains(n, StringComparer.OrdinalIgnoreCase)))
                     {
                         names.Add(v_Name);
-                        args.Add(v_Json is JObject ? (object)v_Values[0] : v_Values);
+                        args.Add(v_Json is JObject || (args[i] is string && v_Json == null && v_Values.Count == 1) ? (object)v_Values[0] : v_Values);
                     }
                 }
             }
