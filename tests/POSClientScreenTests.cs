@@ -588,14 +588,16 @@ namespace Program.Tests
             POS085 screen = ribb.MdiChildren.OfType<POS085>().Single();
             string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/IMei_Pattern.xlsx",
                 new object[] { 1, "IMEI0001", "SP0001" }, new object[] { 2, "IMEI0002", "SP0002" });
-            System.ComponentModel.BackgroundWorker worker = Field<System.ComponentModel.BackgroundWorker>(screen, "_bw");
+            // Each step runs on the screen's worker and goes on in its completion, which Mono runs after the worker stops being busy.
+            int completed = 0;
+            Field<System.ComponentModel.BackgroundWorker>(screen, "_bw").RunWorkerCompleted += delegate { completed++; };
             Call(screen, "sbtnImport_Click", screen, EventArgs.Empty);
-            while (worker.IsBusy) Application.DoEvents();
+            while (completed < 1) Application.DoEvents();
             File.Delete(book);
             Call(screen, "btnSaveSO_Click", screen, EventArgs.Empty);
-            while (worker.IsBusy) Application.DoEvents();
+            while (completed < 2) Application.DoEvents();
             Call(screen, "btnXuly_Click", screen, EventArgs.Empty);
-            while (worker.IsBusy) Application.DoEvents();
+            while (completed < 3) Application.DoEvents();
 
             // Hoàn tất sends no rows: the batch's rows, as it answered them, are kept under the new number, and the search lists each.
             GridView rows = Field<GridView>(screen, "gvIMP");

@@ -119,7 +119,7 @@ namespace Backend
             public Dictionary<string, object> Values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             public List<DataTable> Tables = new List<DataTable>();
             public Dictionary<string, DataTable> Steps = new Dictionary<string, DataTable>();
-            public HashSet<string> Blank = new HashSet<string>(StringComparer.OrdinalIgnoreCase);   // the values its answer row holds empty: kept empty
+            public HashSet<string> Blank = new HashSet<string>(StringComparer.OrdinalIgnoreCase);   // the values its answer row holds empty (not a text made of arguments and more): kept empty
         }
 
         static readonly Dictionary<string, Kept> s_Kept = new Dictionary<string, Kept>();
@@ -498,7 +498,7 @@ namespace Backend
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) != "*" && !v_Chose.Contains(c.ColumnName)))
             {
                 doc.Values[v_Col.ColumnName] = row[v_Col];
-                if (Held(row[v_Col]).Length == 0) doc.Blank.Add(v_Col.ColumnName);
+                if (Held(row[v_Col]).Length == 0 && !v_Col.ExtendedProperties.ContainsKey("made")) doc.Blank.Add(v_Col.ColumnName);
             }
             foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName)) doc.Values[names[i]] = args[i];
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) == doc.Key))
@@ -527,7 +527,7 @@ namespace Backend
             catch (Exception) { }
         }
 
-        /// <summary>"@Name" in a text cell is the call's argument Name (its column marked "sent"; "@Today", where no argument has that name, today's date as dd/MM/yyyy); a row naming an array argument becomes a row for each of its items (those whose field Name holds the row's value in a column "@Name": the rows ticked).</summary>
+        /// <summary>"@Name" in a text cell is the call's argument Name (its column marked "sent", and "made" where the cell makes a text of more than that; "@Today", where no argument has that name, today's date as dd/MM/yyyy); a row naming an array argument becomes a row for each of its items (those whose field Name holds the row's value in a column "@Name": the rows ticked).</summary>
         static DataSet Fill(DataSet data, List<string> names, List<object> args)
         {
             foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().ToArray())
@@ -538,7 +538,11 @@ namespace Backend
                     List<int> v_Named = v_Cells.Values.SelectMany(t => Regex.Matches(t, @"@(\w+(?:\.\w+)?)").Cast<Match>()).Select(m => v_Index(m.Groups[1].Value)).Where(i => i >= 0).ToList();
                     if (v_Named.Count == 0 && !v_Cells.Values.Any(t => t.Contains("@Today"))) continue;
                     int v_Count = v_Named.Select(i => args[i] is IList && !(args[i] is string) ? ((IList)args[i]).Count : 1).DefaultIfEmpty(1).Max();
-                    foreach (DataColumn v_Col in v_Cells.Where(c => Regex.Matches(c.Value, @"@(\w+(?:\.\w+)?)").Cast<Match>().Any(m => v_Index(m.Groups[1].Value) >= 0)).Select(c => c.Key)) v_Col.ExtendedProperties["sent"] = true;
+                    foreach (KeyValuePair<DataColumn, string> v_Cell in v_Cells.Where(c => Regex.Matches(c.Value, @"@(\w+(?:\.\w+)?)").Cast<Match>().Any(m => v_Index(m.Groups[1].Value) >= 0)))
+                    {
+                        v_Cell.Key.ExtendedProperties["sent"] = true;
+                        if (!Regex.IsMatch(v_Cell.Value, @"^@\w+(\.\w+)?$")) v_Cell.Key.ExtendedProperties["made"] = true;
+                    }
                     // A column "@Name" of an argument holding rows keeps the items whose Name holds its value (the rows ticked).
                     Func<DataColumn, IList> v_List = c => { int i = v_Index(c.ColumnName.Substring(1)); return i >= 0 && args[i] is IList && !(args[i] is string) ? (IList)args[i] : null; };
                     List<DataColumn> v_Choosing = v_Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("@") && Held(v_Row[c]).Length > 0 && v_List(c) != null).ToList();
