@@ -37,7 +37,9 @@ namespace DevExpress.XtraSplashScreen
             Rectangle area = owner != null ? owner.Bounds : Screen.PrimaryScreen.WorkingArea;
             form.Location = new Point(area.Left + (area.Width - form.Width) / 2, area.Top + (area.Height - form.Height) / 2);
             current = new SplashScreenManager { form = form, owner = owner, focused = owner != null ? FocusedIn(owner) : null };
+            form.Enabled = false;   // Mono gives the keyboard to a form it shows, even one shown without activation, unless it is disabled
             form.Show();
+            form.Enabled = true;
             form.Refresh();
             current.GiveBackFocus();
             Application.DoEvents();
@@ -57,7 +59,7 @@ namespace DevExpress.XtraSplashScreen
         /// <summary>Gives the keyboard back to the window and control that had it when the form showed.</summary>
         private void GiveBackFocus()
         {
-            if (owner == null || owner.IsDisposed || !owner.Visible) return;
+            if (owner == null || owner.IsDisposed || !owner.Visible || (focused != null && focused.Focused)) return;
             if (Form.ActiveForm != owner) owner.Activate();
             if (focused != null && !focused.IsDisposed && !focused.Focused && focused.CanFocus) focused.Focus();
         }
