@@ -73,6 +73,8 @@ namespace DevExpress.XtraGrid.Views.Base
         private PropertyDescriptorCollection properties = new PropertyDescriptorCollection(null);
         private int[] order;
         private bool orderDirty;
+        private object entering;          // the row being entered in the new item row (its key): in the list, but no data row yet
+        private int enteringIndex = -1;   // its index in the list
         private int focused = GridControl.InvalidRowHandle;
         private readonly GridColumnCollection columns;
         private readonly GridColumnSortInfoCollection sortInfo;
@@ -122,6 +124,7 @@ namespace DevExpress.XtraGrid.Views.Base
             properties = list != null ? ListBindingHelper.GetListItemProperties(list) : new PropertyDescriptorCollection(null);
             unbound.Clear();
             Selected.Clear();
+            entering = null;
             PopulateIfEmpty();
             orderDirty = true;
             if (DataSourceChanged != null) DataSourceChanged(this, EventArgs.Empty);
@@ -185,11 +188,13 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        /// <summary>The index in the data source list of a row handle, -1 for none.</summary>
+        /// <summary>The index in the data source list of a row handle (NewItemRowHandle: the row being entered), -1 for none.</summary>
         internal int ListIndex(int rowHandle)
         {
-            if (list == null || rowHandle < 0) return -1;
+            if (list == null) return -1;
             EnsureOrder();
+            if (rowHandle == GridControl.NewItemRowHandle) return enteringIndex;
+            if (rowHandle < 0) return -1;
             if (order != null) return rowHandle < order.Length ? order[rowHandle] : -1;
             return rowHandle < list.Count ? rowHandle : -1;
         }
@@ -199,6 +204,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (list == null || listIndex < 0 || listIndex >= list.Count) return GridControl.InvalidRowHandle;
             EnsureOrder();
+            if (listIndex == enteringIndex) return GridControl.NewItemRowHandle;
             return order != null ? Array.IndexOf(order, listIndex) : listIndex;
         }
 
@@ -214,16 +220,19 @@ namespace DevExpress.XtraGrid.Views.Base
             DataChanged();
         }
 
-        /// <summary>Sorts the rows by the sort entries; no entries keep the list's own order.</summary>
+        /// <summary>Sorts the rows by the sort entries (no entries keep the list's own order), leaving out the row being entered.</summary>
         private void EnsureOrder()
         {
-            if (!orderDirty && (order == null || order.Length == list.Count)) return;
+            if (!orderDirty && (order == null ? enteringIndex < 0 : order.Length == list.Count - (enteringIndex < 0 ? 0 : 1))) return;
             orderDirty = false;
-            if (sortInfo.Count == 0) { order = null; return; }
-            int[] sorted = new int[list.Count];
-            for (int i = 0; i < sorted.Length; i++) sorted[i] = i;
-            object[][] keys = new object[sorted.Length][];
-            for (int i = 0; i < sorted.Length; i++)
+            enteringIndex = -1;
+            for (int i = 0; entering != null && i < list.Count; i++) if (Equals(RowKey(i), entering)) enteringIndex = i;
+            if (enteringIndex < 0) entering = null;   // gone from the list
+            if (sortInfo.Count == 0 && entering == null) { order = null; return; }
+            int[] sorted = new int[list.Count - (entering == null ? 0 : 1)];
+            for (int i = 0, n = 0; i < list.Count; i++) if (i != enteringIndex) sorted[n++] = i;
+            object[][] keys = new object[list.Count][];
+            for (int i = 0; i < keys.Length; i++)
             {
                 keys[i] = new object[sortInfo.Count];
                 for (int k = 0; k < sortInfo.Count; k++) keys[i][k] = ListValue(i, sortInfo[k].Column);
@@ -418,9 +427,14 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void SetFocus(int rowHandle, bool select)
         {
+            if (rowHandle != GridControl.NewItemRowHandle)
+            {
+                int index = ListIndex(rowHandle);
+                if (TakeEntering() >= 0 && index >= 0) rowHandle = RowHandleOf(index);   // focus moving to another row accepts the row being entered
+            }
             int count = RowCount;
-            if (count == 0 || rowHandle == GridControl.InvalidRowHandle) rowHandle = GridControl.InvalidRowHandle;
-            else if (rowHandle != GridControl.AutoFilterRowHandle) rowHandle = rowHandle < 0 ? GridControl.InvalidRowHandle : Math.Min(rowHandle, count - 1);
+            if (rowHandle == GridControl.NewItemRowHandle ? !HasNewItemRow : count == 0 || rowHandle == GridControl.InvalidRowHandle) rowHandle = GridControl.InvalidRowHandle;
+            else if (rowHandle != GridControl.AutoFilterRowHandle && rowHandle != GridControl.NewItemRowHandle) rowHandle = rowHandle < 0 ? GridControl.InvalidRowHandle : Math.Min(rowHandle, count - 1);
             int previous = focused;
             if (select)
             {
@@ -438,16 +452,53 @@ namespace DevExpress.XtraGrid.Views.Base
             if (FocusedRowChanged != null) FocusedRowChanged(this, new FocusedRowChangedEventArgs(previous, rowHandle));
         }
 
-        /// <summary>After the rows changed: focus the first row of a list that got rows, keep the focus inside the rows.</summary>
+        /// <summary>After the rows changed: focus the first row of a list that got rows, keep the focus inside the rows (or on the new item row).</summary>
         private void ClampFocus()
         {
             int count = RowCount;
             int wanted = focused;
-            if (count == 0) wanted = GridControl.InvalidRowHandle;
-            else if (wanted < 0 && wanted != GridControl.AutoFilterRowHandle) wanted = 0;
+            bool newItemRow = wanted == GridControl.NewItemRowHandle && HasNewItemRow;
+            if (count == 0 && !newItemRow) wanted = GridControl.InvalidRowHandle;
+            else if (wanted < 0 && wanted != GridControl.AutoFilterRowHandle && !newItemRow) wanted = 0;
             else if (wanted >= count) wanted = count - 1;
             Selected.RemoveWhere(h => h >= count);
             if (wanted != focused) SetFocus(wanted, true);
+        }
+
+        /// <summary>Whether the focus may be on the new item row: a row is being entered there, or the grid view shows it.</summary>
+        private bool HasNewItemRow
+        {
+            get
+            {
+                DevExpress.XtraGrid.Views.Grid.GridView view = this as DevExpress.XtraGrid.Views.Grid.GridView;
+                return ListIndex(GridControl.NewItemRowHandle) >= 0 || (view != null && view.OptionsView.NewItemRowPosition != DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.None);
+            }
+        }
+
+        /// <summary>Makes a row of the list the row being entered in the new item row (NewItemRowHandle until it is accepted).</summary>
+        internal void BeginNewRow(int listIndex)
+        {
+            entering = RowKey(listIndex);
+            orderDirty = true;
+        }
+
+        /// <summary>Accepts the row being entered: it takes its data row handle, which the focus follows.</summary>
+        internal void EndNewRow()
+        {
+            int index = TakeEntering();
+            if (index >= 0 && focused == GridControl.NewItemRowHandle) SetFocus(RowHandleOf(index), true);
+        }
+
+        /// <summary>The list index of the row being entered, which becomes a data row (after the value of an editor open on it; one left untouched is dropped); -1 for none.</summary>
+        internal int TakeEntering()
+        {
+            if (ListIndex(GridControl.NewItemRowHandle) >= 0 && IsShown) GridControl.Presenter.CommitEditor();
+            int index = ListIndex(GridControl.NewItemRowHandle);
+            if (index < 0) return index;
+            entering = null;
+            orderDirty = true;
+            DataChanged();
+            return index;
         }
 
         public GridColumn FocusedColumn

@@ -21,6 +21,8 @@ namespace DevExpress.XtraGrid
         public const int InvalidRowHandle = int.MinValue;
         /// <summary>The handle of the auto-filter row.</summary>
         public const int AutoFilterRowHandle = int.MinValue + 1;
+        /// <summary>The handle of the new item row, and of the row being entered there until it is accepted.</summary>
+        public const int NewItemRowHandle = int.MinValue + 2;
 
         private object dataSource;
         private BaseView mainView;

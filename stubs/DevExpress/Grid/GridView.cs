@@ -133,7 +133,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (FocusedRowHandle < RowCount - 1) FocusedRowHandle = FocusedRowHandle < 0 ? 0 : FocusedRowHandle + 1;
         }
 
-        /// <summary>Adds a row to the data source at the end and focuses it; a list that allows no new item stays as it is.</summary>
+        /// <summary>Adds a row to the data source at the end, focused as the row being entered (NewItemRowHandle) until it is accepted; a list that allows no new item stays as it is.</summary>
         public void AddNewRow()
         {
             IList rows = List;
@@ -141,6 +141,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             int index;
             IBindingList bound = rows as IBindingList;
             if (bound != null && !bound.AllowNew) return;   // a bound list that takes no new item (AllowNew false) gets no row
+            EndNewRow();   // another row added accepts the one being entered
             if (bound != null)
             {
                 object item = bound.AddNew();
@@ -155,6 +156,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (itemType == null || itemType.IsAbstract || itemType.IsInterface || itemType == typeof(object)) return;
                 index = rows.Add(Activator.CreateInstance(itemType));
             }
+            BeginNewRow(index);
             RefreshDataCore();
             FocusedRowHandle = RowHandleOf(index);
         }
@@ -238,7 +240,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void ShowEditor() { if (IsShown) GridControl.Presenter.ShowEditor(null); }
         public void PostEditor() { if (IsShown) GridControl.Presenter.PostEditor(); }
-        public void UpdateCurrentRow() { CloseEditor(); }
+        public void UpdateCurrentRow() { CloseEditor(); EndNewRow(); }
         public void RefreshEditor(bool updateEditorValue) { if (IsShown && updateEditorValue) GridControl.Presenter.RefreshEditor(); }
 
         public bool Focus()

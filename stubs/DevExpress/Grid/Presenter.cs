@@ -29,9 +29,8 @@ namespace DevExpress.XtraGrid
         private object editItem;   // the row the editor opened on: a value is not stored into another row that took its place
         private object added;      // the row the open editor added from the new-item row: dropped again when nothing was stored in it
         private int newRow = -1;   // the table row of a grid view's new-item row (an empty row at its top or bottom), -1 for none
+        private int enteringRow = -1;   // the table row of the row being entered there: in that row's place at the top, above it at the bottom; -1 for none
         private bool top;          // the new-item row is the table's first row, so the view's rows follow it
-        private object entry;      // the row added from a top new-item row: shown in that row's place while it stays focused
-        private int entryHandle = GridControl.InvalidRowHandle;
 
         internal GridPresenter(GridControl grid)
         {
@@ -56,6 +55,7 @@ namespace DevExpress.XtraGrid
             table.CellBeginEdit += (s, e) => e.Cancel = true;   // Mono begins an edit on a click on the current cell: the column's editor does the editing
             table.Scroll += (s, e) => CommitEditor();
             table.CurrentCellChanged += OnCurrentCellChanged;
+            table.Leave += (s, e) => { if (View != null) View.EndNewRow(); };   // focus leaving the grid accepts the row being entered
             table.SelectionChanged += OnSelectionChanged;
             table.RowValidating += OnRowValidating;
             table.CellErrorTextNeeded += OnCellErrorTextNeeded;
@@ -145,40 +145,25 @@ namespace DevExpress.XtraGrid
 
         internal void RefreshRow(int rowHandle)
         {
-            if (!posted && rowHandle >= 0 && TableRow(rowHandle) < table.RowCount) table.InvalidateRow(TableRow(rowHandle));
+            int row = TableRow(rowHandle);
+            if (!posted && row >= 0 && row < table.RowCount) table.InvalidateRow(row);
         }
 
-        /// <summary>The row handle a table row shows (none for the new-item row), and the table row of a row handle; a row being typed into a top new-item row is its first row.</summary>
+        /// <summary>The row handle a table row shows (NewItemRowHandle for the new-item row and the row being entered there), and the table row of a row handle.</summary>
         internal int RowHandle(int row)
         {
-            if (row < 0 || row == newRow) return GridControl.InvalidRowHandle;
-            if (!top) return row;
-            if (entryHandle < 0) return row - 1;
-            return row == 0 ? entryHandle : row - 1 < entryHandle ? row - 1 : row;
+            if (row < 0) return GridControl.InvalidRowHandle;
+            if (row == newRow || row == enteringRow) return GridControl.NewItemRowHandle;
+            return top ? row - 1 : row;
         }
 
         private int TableRow(int rowHandle)
         {
-            if (!top || rowHandle < 0) return rowHandle;
-            if (entryHandle < 0) return rowHandle + 1;
-            return rowHandle == entryHandle ? 0 : rowHandle < entryHandle ? rowHandle + 1 : rowHandle;
+            if (rowHandle == GridControl.NewItemRowHandle) return enteringRow >= 0 ? enteringRow : newRow;
+            return top && rowHandle >= 0 ? rowHandle + 1 : rowHandle;
         }
 
-        /// <summary>The focus shown; a row typed into the top new-item row goes to its place once the focus has left it.</summary>
-        internal void ShowFocus()
-        {
-            if (entry != null && View != null && View.FocusedRowHandle != entryHandle) Post();
-            else if (!posted) ApplyFocus();
-        }
-
-        /// <summary>Finds the row typed into the top new-item row: the focused row, while it is the one added there.</summary>
-        private void FindEntry(ColumnView view)
-        {
-            entryHandle = GridControl.InvalidRowHandle;
-            if (entry == null) return;
-            if (top && view != null && view.FocusedRowHandle >= 0 && Equals(RowKey(view.RowObject(view.FocusedRowHandle)), entry)) entryHandle = view.FocusedRowHandle;
-            else entry = null;
-        }
+        internal void ShowFocus() { if (!posted) ApplyFocus(); }
 
         // ---- the cell editor: the column's editor over the focused cell ----
 
@@ -217,13 +202,11 @@ namespace DevExpress.XtraGrid
             if (!editable && !(c.ColumnEdit is RepositoryItemButtonEdit)) return false;
             if (table.CurrentCell.RowIndex == newRow)
             {
-                // Editing the new-item row adds a row to the data source (focused, where the view shows it) and edits that row.
+                // Editing the new-item row adds a row to the data source (the row being entered, shown in or above that row) and edits that row.
                 if (!editable) return false;
-                int count = view.RowCount;
                 GridView.AddNewRow();
-                if (view.RowCount == count) return false;
-                added = RowKey(view.RowObject(view.FocusedRowHandle));
-                if (top) entry = added;
+                if (view.ListIndex(GridControl.NewItemRowHandle) < 0) return false;
+                added = RowKey(view.RowObject(GridControl.NewItemRowHandle));
                 Sync();
             }
             int row = RowHandle(table.CurrentCell.RowIndex);
@@ -397,16 +380,14 @@ namespace DevExpress.XtraGrid
             GridView gridView = GridView;
             bool newItem = gridView != null && gridView.OptionsView.NewItemRowPosition != NewItemRowPosition.None;
             top = newItem && gridView.OptionsView.NewItemRowPosition == NewItemRowPosition.Top;
-            FindEntry(view);
-            if (columnsDirty || (editing && (view == null || view.RowCount + (newItem && entry == null ? 1 : 0) != table.RowCount))) CloseEditor(false);
-            FindEntry(view);
+            if (columnsDirty || (editing && (view == null || TableRows(view, newItem) != table.RowCount))) CloseEditor(false);
             syncing = true;
             try
             {
                 if (columnsDirty) BuildColumns(view);
-                int rows = view != null && table.ColumnCount > 0 ? view.RowCount : 0;
-                newRow = newItem && entry == null && table.ColumnCount > 0 ? (top ? 0 : rows) : -1;
-                if (newRow >= 0) rows++;
+                int rows = 0;
+                if (view != null && table.ColumnCount > 0) rows = TableRows(view, newItem);
+                else newRow = enteringRow = -1;
                 if (table.RowCount != rows) table.RowCount = rows;
                 table.Invalidate();
                 if (footer != null) footer.Invalidate();
@@ -414,6 +395,16 @@ namespace DevExpress.XtraGrid
             }
             finally { syncing = false; }
             ApplyFocus();
+        }
+
+        /// <summary>The table's rows: the view's rows, the row being entered and the new-item row (which shows the row being entered at the top).</summary>
+        private int TableRows(ColumnView view, bool newItem)
+        {
+            int rows = view.RowCount;
+            bool entering = view.ListIndex(GridControl.NewItemRowHandle) >= 0;
+            enteringRow = entering ? (top ? 0 : rows) : -1;
+            newRow = newItem && !(top && entering) ? (top ? 0 : rows + (entering ? 1 : 0)) : -1;
+            return rows + (entering ? 1 : 0) + (newRow >= 0 ? 1 : 0);
         }
 
         private void BuildColumns(ColumnView view)
@@ -602,7 +593,7 @@ namespace DevExpress.XtraGrid
             ColumnView view = View;
             GridColumn c = ColumnAt(e.ColumnIndex);
             int row = RowHandle(e.RowIndex);
-            if (view == null || c == null || row < 0 || row >= view.RowCount) return;
+            if (view == null || c == null || e.RowIndex == newRow || (row < 0 ? view.ListIndex(row) < 0 : row >= view.RowCount)) return;
             if (IsCheck(c))
             {
                 object v = view.GetRowCellValue(row, c);
@@ -654,8 +645,8 @@ namespace DevExpress.XtraGrid
             if (syncing || view == null || table.CurrentCell == null) return;
             CommitEditor();
             movedByMouse = Control.MouseButtons != MouseButtons.None;
+            if (table.CurrentCell.RowIndex == newRow) view.TakeEntering();   // the new-item row below the row being entered is another row
             view.SetFocus(RowHandle(table.CurrentCell.RowIndex), false);
-            if (entry != null && view.FocusedRowHandle != entryHandle) Post();   // the row typed into the top new-item row goes to its place
             GridColumn c = ColumnAt(table.CurrentCell.ColumnIndex);
             if (c != null) view.FocusedColumn = c;
         }
