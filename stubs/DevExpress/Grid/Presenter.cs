@@ -23,7 +23,7 @@ namespace DevExpress.XtraGrid
         private static readonly object TextKey = new object(), CheckKey = new object();
         private InPlaceEditor editor;
         private Panel footer, bandPanel;
-        private int editRow;
+        private int editRow, editTableRow;
         private GridColumn editColumn;
         private object editOriginal;
         private object editItem;   // the row the editor opened on: a value is not stored into another row that took its place
@@ -212,6 +212,7 @@ namespace DevExpress.XtraGrid
             int row = RowHandle(table.CurrentCell.RowIndex);
             editor = EditorFor(c, GridView != null ? GridView.CellEdit(row, c) : c.ColumnEdit);
             editRow = row;
+            editTableRow = table.CurrentCell.RowIndex;
             editColumn = c;
             editItem = RowKey(view.RowObject(row));
             editOriginal = view.GetRowCellValue(row, c);
@@ -380,7 +381,9 @@ namespace DevExpress.XtraGrid
             GridView gridView = GridView;
             bool newItem = gridView != null && gridView.OptionsView.NewItemRowPosition != NewItemRowPosition.None;
             top = newItem && gridView.OptionsView.NewItemRowPosition == NewItemRowPosition.Top;
-            if (columnsDirty || (editing && (view == null || TableRows(view, newItem) != table.RowCount))) CloseEditor(false);
+            if (view != null) TableRows(view, newItem);
+            // an open editor stays while its row keeps its place (rows added or removed after it)
+            if (columnsDirty || (editing && (view == null || TableRow(editRow) != editTableRow || !Equals(RowKey(view.RowObject(editRow)), editItem)))) CloseEditor(false);
             syncing = true;
             try
             {
