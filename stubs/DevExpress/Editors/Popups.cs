@@ -462,7 +462,8 @@ namespace DevExpress.XtraEditors
                 AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
                 BackgroundColor = SystemColors.Window
             };
-            Grid.CellDoubleClick += delegate (object s, DataGridViewCellEventArgs e) { if (e.RowIndex >= 0) Pick(); };
+            // a click on a row picks it, once the grid is done with the click (the pick closes the drop-down)
+            Grid.CellMouseClick += delegate (object s, DataGridViewCellMouseEventArgs e) { if (e.RowIndex >= 0 && e.Button == MouseButtons.Left) Grid.BeginInvoke(new MethodInvoker(Pick)); };
             ((SearchGrid)Grid).EnterPressed += delegate { Pick(); };
 
             Panel bottom = new Panel { Dock = DockStyle.Bottom, Height = 28 };
