@@ -1058,6 +1058,7 @@ namespace POSClient.Form
             this.gcBanGiaoTien.Size = new System.Drawing.Size(980, 220);
             this.gv_BanGiaoTien.GridControl = this.gcBanGiaoTien;
             this.gv_BanGiaoTien.Name = "gv_BanGiaoTien";
+            this.gv_BanGiaoTien.MouseUp += new System.Windows.Forms.MouseEventHandler(this.gv_BanGiaoTien_MouseUp);
             this.gv_BanGiaoTien.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.layoutViewColumn38, this.layoutViewColumn39, this.layoutViewColumn40, this.cSoTienConThieu, this.cSoTienHomNay, this.cDaBanGiaoHomNay, this.cTongTienCanBanGiao });
             this.gridView3.GridControl = this.gcBanGiaoTien;
             this.gridView3.Name = "gridView3";

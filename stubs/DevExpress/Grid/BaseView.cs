@@ -32,6 +32,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public event EventHandler DoubleClick;
         public event KeyEventHandler KeyDown;
+        public event MouseEventHandler MouseUp;
 
         public virtual int RowCount { get { return 0; } }
 
@@ -46,6 +47,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void RaiseDoubleClick(EventArgs e) { if (DoubleClick != null) DoubleClick(this, e); }
         internal void RaiseKeyDown(KeyEventArgs e) { if (KeyDown != null) KeyDown(this, e); }
+        internal void RaiseMouseUp(MouseEventArgs e) { if (MouseUp != null) MouseUp(this, e); }
 
         /// <summary>True when this view is the one its grid shows.</summary>
         internal bool IsShown { get { return gridControl != null && gridControl.MainView == this; } }

@@ -46,7 +46,13 @@ namespace DevExpress.XtraGrid.Columns
         public int MaxWidth { get; set; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
         public string UnboundExpression { get; set; }
-        public string ColumnEditName { get; set; }
+        /// <summary>The name of the column's editor (ColumnEdit's, when it has one).</summary>
+        public string ColumnEditName
+        {
+            get { return ColumnEdit != null ? ColumnEdit.Name : columnEditName; }
+            set { columnEditName = value; }
+        }
+        private string columnEditName;
 
         /// <summary>The view whose Columns holds this column.</summary>
         public ColumnView View { get; internal set; }

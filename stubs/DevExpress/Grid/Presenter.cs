@@ -62,7 +62,7 @@ namespace DevExpress.XtraGrid
             table.CellFormatting += OnCellFormatting;
             table.DataError += (s, e) => e.ThrowException = false;
             table.MouseDown += (s, e) => grid.ForwardMouseDown(e);
-            table.MouseUp += (s, e) => grid.ForwardMouseUp(e);
+            table.MouseUp += (s, e) => { grid.ForwardMouseUp(e); if (View != null) View.RaiseMouseUp(e); };
             table.MouseMove += (s, e) => grid.ForwardMouseMove(e);
             table.MouseClick += (s, e) => grid.ForwardMouseClick(e);
             table.MouseDoubleClick += (s, e) => grid.ForwardMouseDoubleClick(e);
