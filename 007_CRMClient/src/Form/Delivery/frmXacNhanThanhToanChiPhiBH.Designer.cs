@@ -81,7 +81,6 @@ namespace CRMClient.Form.Delivery
             // 
             this.gvKetQua.GridControl = this.gcKetQua;
             this.gvKetQua.Name = "gvKetQua";
-            this.gvKetQua.OptionsBehavior.Editable = false;
             this.gvKetQua.OptionsView.ShowGroupPanel = false;
             // 
             // frmXacNhanThanhToanChiPhiBH

@@ -35,6 +35,8 @@ namespace CRMClient.Form.Delivery
             {
                 UltilEffect.f_Show_WaitForm();
                 gcKetQua.DataSource = JsonConvert.DeserializeObject<DataTable>(Commond.g_Client.WCF_Get_ThongTin_ChiPhiThanhToanBH(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, (lkeTrangThai.EditValue == null ? "" : lkeTrangThai.EditValue.ToString()), "", ""));
+                // Only the Chon box of a row is ticked here; the costs themselves are read-only.
+                foreach (DevExpress.XtraGrid.Columns.GridColumn c in gvKetQua.Columns) c.OptionsColumn.AllowEdit = c.FieldName == "Chon";
             }
             catch (Exception ex)
             {
