@@ -629,6 +629,31 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TopupVoucherCancelledIsListedCancelledOnTheNextSearch()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Import_DS_banTopUp_ItemClick", ribb, null);
+            POS368 screen = ribb.MdiChildren.OfType<POS368>().Single();
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            GridView found = Field<GridView>(screen, "gv_search");
+            Assert.Equal("TU0001", found.GetRowCellValue(0, "Sophieu"));
+            found.SetRowCellValue(0, "Check_sophieu", true);
+            // Hủy (@type 4, then 5 once answered Yes) sends "TU0001," with the search's state, 1; the voucher is then cancelled, 4.
+            Timer timer = AnswerDialogs(dialog => { if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick(); });
+            Call(screen, "btn_cancel_Click", screen, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Equal("TU0001,", Server.LastCall("pos", "sp_import_DS_banTopUp")["sophieu"]);
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            Assert.Equal("TU0002", found.GetRowCellValue(0, "Sophieu"));
+            Field<LookUpEdit>(screen, "lk_trangthai").EditValue = "4";
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            Assert.Equal(1, found.RowCount);
+            Assert.Equal("TU0001", found.GetRowCellValue(0, "Sophieu"));
+            Assert.Equal("4", found.GetRowCellValue(0, "Tinhtrang"));
+        }
+
+        [Fact]
         public void CardPaymentFromThuTienAddsTheCardLineAndHandsItBackToThePayment()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

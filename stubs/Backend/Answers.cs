@@ -206,6 +206,10 @@ namespace Backend
             List<DataTable> v_Steps = v_Data == null ? new List<DataTable>()
                 : v_Data.Tables.Cast<DataTable>().Where(t => (t.TableName != name || t != v_Data.Tables[0]) && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))).ToList();
             foreach (DataTable v_Step in v_Steps) v_Data.Tables.Remove(v_Step);
+            // A step on its own operation changes nothing in the columns of the call's arguments, which chose it (the kind of call, @type).
+            foreach (DataTable v_Step in v_Steps.Where(t => t.TableName == name))
+                foreach (DataColumn v_Col in v_Step.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && names.Any(n => Column(v_Step, n) == c)).ToList())
+                    foreach (DataRow v_Row in v_Step.Rows) v_Row[v_Col] = DBNull.Value;
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs.Where(d => d.Made == name))
             {
                 DataRow v_Echo = v_Data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).FirstOrDefault(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key));
@@ -241,9 +245,10 @@ namespace Backend
                         DataTable v_Before;
                         if (v_Set.Rows.Count > 0 && v_Doc.Steps.TryGetValue(v_Set.TableName, out v_Before)) (v_Doc.Steps[v_Set.TableName] = v_Before.Copy()).Merge(v_Set);
                         else v_Doc.Steps[v_Set.TableName] = v_Set;
-                        foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => v_Set.Rows.Count > 0 && Held(v_Set.Rows[0][c]).Length > 0))
+                        // The step's first column naming the document ("@Name") is none of its values; a column a_Name is a value of Name.
+                        foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => v_Set.Rows.Count > 0 && Held(v_Set.Rows[0][c]).Length > 0 && !(c.Ordinal == 0 && v_Step.Columns[0].ExtendedProperties.ContainsKey("sent"))))
                         {
-                            foreach (string v_Name in v_Doc.Values.Keys.Where(k => string.Equals(Bare(k), v_Col.ColumnName, StringComparison.OrdinalIgnoreCase)).ToList()) v_Doc.Values.Remove(v_Name);
+                            foreach (string v_Name in v_Doc.Values.Keys.Where(k => string.Equals(Bare(k), Bare(v_Col.ColumnName), StringComparison.OrdinalIgnoreCase)).ToList()) v_Doc.Values.Remove(v_Name);
                             v_Doc.Values[v_Col.ColumnName] = v_Set.Rows[0][v_Col];
                         }
                     }
@@ -281,7 +286,7 @@ namespace Backend
         /// The steps on the data (Read: a call naming no kept document whose data holds a step whose first column names an argument or a
         /// new number; a first column of 0, -1 or nothing takes the first number above the highest its list holds, or, where the call made a
         /// new document, changes nothing) in the data, and the answer, of the operation each is named after, in order: the rows holding the
-        /// value of its first column (an item of a comma-separated one) take its other values; in the
+        /// value of its first column (an item of a comma-separated one) take its other values (a column a_Name in Name, which the call may send meaning another thing: the search's state); in the
         /// operation's first table a row is added where none holds them (in the data, not again in the answer), and a step holding nothing else in that
         /// table's columns takes them out.
         /// </summary>
@@ -295,17 +300,17 @@ namespace Backend
                         bool v_Held = false;
                         foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(v_Step.Item2)))
                         {
-                            List<DataColumn> v_Cells = v_Step.Item3.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && v_Table.Columns.Contains(c.ColumnName) && Held(v_Mark[c]).Length > 0).ToList();
+                            List<DataColumn> v_Cells = v_Step.Item3.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && Column(v_Table, c.ColumnName) != null && Held(v_Mark[c]).Length > 0).ToList();
                             foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => Named(v_Mark[0]).Where(v => v.Length > 0).Contains(Held(r[v_Step.Item2]), StringComparer.OrdinalIgnoreCase)).ToList())
                             {
                                 v_Held |= v_Table == v_Target;
                                 if (v_Cells.Count == 0 && v_Table == v_Target) v_Table.Rows.Remove(v_Row);
-                                foreach (DataColumn v_Col in v_Cells) Set(v_Row, v_Col.ColumnName, v_Mark[v_Col]);
+                                foreach (DataColumn v_Col in v_Cells) Set(v_Row, Column(v_Table, v_Col.ColumnName).ColumnName, v_Mark[v_Col]);
                             }
                             if (!add || v_Held || v_Table != v_Target || v_Cells.Count == 0) continue;
                             DataRow v_New = v_Table.Rows.Add();
                             Set(v_New, v_Step.Item2, v_Mark[0]);
-                            foreach (DataColumn v_Col in v_Cells) Set(v_New, v_Col.ColumnName, v_Mark[v_Col]);
+                            foreach (DataColumn v_Col in v_Cells) Set(v_New, Column(v_Table, v_Col.ColumnName).ColumnName, v_Mark[v_Col]);
                         }
                     }
         }
