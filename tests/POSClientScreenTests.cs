@@ -654,6 +654,25 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void MposOrderPulledOpensAsANewOrderHoldingItsLine()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnSearchOtherSO_ItemClick", ribb, null);
+            POS106 search = ribb.MdiChildren.OfType<POS106>().Single();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Assert.Equal(8101, Field<GridView>(search, "gvOtherSOResult").GetRowCellValue(0, "DocEntry"));
+            UltilEffect.g_Rib = ribb;   // the main window the order opens in, as its Load (dropped here) sets it
+            Call(search, "btnGetSO_Click", search, EventArgs.Empty);
+
+            // The new order (above 5003) is read by the line the pull records on its number, not as 5003's lines.
+            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            Assert.Equal("5005", Field<Control>(order, "txtSONum").Text);
+            Assert.Equal(1, lines.RowCount);
+            Assert.Equal("356789012345671", lines.GetRowCellValue(0, "Serial"));
+        }
+
+        [Fact]
         public void CardPaymentFromThuTienAddsTheCardLineAndHandsItBackToThePayment()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -192,10 +192,12 @@ namespace Backend
                 v_Docs = s_Kept.Values.Where(d => d.Model != null && args.Any(a => Named(a).Contains(d.Key))).ToList();
                 v_Others = s_Kept.Where(p => p.Key.StartsWith(service + "/") && p.Value.Model != null && !v_Docs.Contains(p.Value)).Select(p => p.Value).ToList();
             }
-            object[] v_Keys = keys.Select(k => !Named(k).Any(v => v_Docs.Any(d => d.Key == v))
-                ? k : string.Join(",", Named(k).Select(v => v_Docs.Where(d => d.Key == v).Select(d => d.Model).DefaultIfEmpty(v).First()))).ToArray();
             DataSet v_All = Load(service, name) as DataSet;
             Mark(service, name, v_All);
+            // A document with rows of its own in the data (a step on its new number) is read by them, not as the one it was made from.
+            List<Kept> v_Models = v_Docs.Where(d => v_All == null || !v_All.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == d.Key)))).ToList();
+            object[] v_Keys = keys.Select(k => !Named(k).Any(v => v_Models.Any(d => d.Key == v))
+                ? k : string.Join(",", Named(k).Select(v => v_Models.Where(d => d.Key == v).Select(d => d.Model).DefaultIfEmpty(v).First()))).ToArray();
             List<string> v_Arguments = names.Where((n, i) => i < v_Keys.Length && Scalar(v_Keys[i]) && Held(v_Keys[i]).Length > 0).ToList();
             DataSet v_Data = v_All == null ? null : Filter(Items(v_All.Copy(), sent, Filter(v_All.Copy(), names.ToArray(), v_Keys), v_Arguments), names.ToArray(), v_Keys);
             foreach (DataTable v_Rows in v_Data == null ? new DataTable[0] : v_Data.Tables.Cast<DataTable>().Where(t => t.ExtendedProperties.ContainsKey("items")).ToArray())
