@@ -91,6 +91,16 @@ namespace POSClient.Form
             {
                 g_InvNum[i] = a_ListInputInv[i].InvoiceNum;
             }
+            // A payment line settles the invoice it was made for (its DocEntry is the invoice's DocEntrySO); POS039's receipt sums
+            // each invoice's lines by that invoice's symbol and number.
+            foreach (DTO_SalePaymentInfomation l_Payment in g_ListSalePaymentInfo)
+            {
+                foreach (DTO_InputInvoice l_Invoice in a_ListInputInv.Where(v => v.DocEntrySO == l_Payment.DocEntry))
+                {
+                    l_Payment.InvoiceSymbol = l_Invoice.InvoiceSymbol;
+                    l_Payment.InvoiceNum = l_Invoice.InvoiceNum;
+                }
+            }
             a_ListInputInv_Done = g_ListInputInv;
             a_IsSuccess = g_IsSuccess;
             a_ListSalePaymentInfo = g_ListSalePaymentInfo;
