@@ -194,10 +194,12 @@ namespace Backend
                 v_Docs = s_Kept.Values.Where(d => d.Model != null && args.Any(a => Named(a).Contains(d.Key))).ToList();
                 v_Others = s_Kept.Where(p => p.Key.StartsWith(service + "/") && p.Value.Model != null && !v_Docs.Contains(p.Value)).Select(p => p.Value).ToList();
             }
-            object[] v_Keys = keys.Select(k => !Named(k).Any(v => v_Docs.Any(d => d.Key == v))
-                ? k : string.Join(",", Named(k).Select(v => v_Docs.Where(d => d.Key == v).Select(d => d.Model).DefaultIfEmpty(v).First()))).ToArray();
             DataSet v_All = Load(service, name) as DataSet;
             Mark(service, name, v_All);
+            // A document with rows of its own in the data (a step on its new number) is read by them, not as the one it was made from.
+            List<Kept> v_Models = v_Docs.Where(d => v_All == null || !v_All.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == d.Key)))).ToList();
+            object[] v_Keys = keys.Select(k => !Named(k).Any(v => v_Models.Any(d => d.Key == v))
+                ? k : string.Join(",", Named(k).Select(v => v_Models.Where(d => d.Key == v).Select(d => d.Model).DefaultIfEmpty(v).First()))).ToArray();
             List<string> v_Arguments = names.Where((n, i) => i < v_Keys.Length && Scalar(v_Keys[i]) && Held(v_Keys[i]).Length > 0).ToList();
             DataSet v_Data = v_All == null ? null : Filter(Items(v_All.Copy(), sent, Filter(v_All.Copy(), names.ToArray(), v_Keys), v_Arguments), names.ToArray(), v_Keys);
             foreach (DataTable v_Rows in v_Data == null ? new DataTable[0] : v_Data.Tables.Cast<DataTable>().Where(t => t.ExtendedProperties.ContainsKey("items")).ToArray())
@@ -209,6 +211,10 @@ namespace Backend
                 : v_Data.Tables.Cast<DataTable>().Where(t => (t.TableName != name || t != v_Data.Tables[0]) && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))).ToList();
             foreach (DataTable v_Step in v_Steps) v_Data.Tables.Remove(v_Step);
             List<Kept> v_Echoed = new List<Kept>();
+            // A step on its own operation changes nothing in the columns of the call's arguments, which chose it (the kind of call, @type).
+            foreach (DataTable v_Step in v_Steps.Where(t => t.TableName == name))
+                foreach (DataColumn v_Col in v_Step.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && names.Any(n => Column(v_Step, n) == c)).ToList())
+                    foreach (DataRow v_Row in v_Step.Rows) v_Row[v_Col] = DBNull.Value;
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs.Where(d => d.Made == name))
             {
                 foreach (DataRow v_Row in v_Data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()))
@@ -248,9 +254,10 @@ namespace Backend
                         if (v_Set.Rows.Count > 0 && v_Doc.Steps.TryGetValue(v_Set.TableName, out v_Before)) (v_Doc.Steps[v_Set.TableName] = v_Before.Copy()).Merge(v_Set);
                         else v_Doc.Steps[v_Set.TableName] = v_Set;
                         v_Doc.Steps[v_Set.TableName].ExtendedProperties["keys"] = Keys(v_All.Tables[v_Set.TableName]);
-                        foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => v_Set.Rows.Count > 0 && Held(v_Set.Rows[0][c]).Length > 0))
+                        // The step's first column naming the document ("@Name") is none of its values; a column a_Name is a value of Name.
+                        foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => v_Set.Rows.Count > 0 && Held(v_Set.Rows[0][c]).Length > 0 && !(c.Ordinal == 0 && v_Step.Columns[0].ExtendedProperties.ContainsKey("sent"))))
                         {
-                            foreach (string v_Name in v_Doc.Values.Keys.Where(k => string.Equals(Bare(k), v_Col.ColumnName, StringComparison.OrdinalIgnoreCase)).ToList()) v_Doc.Values.Remove(v_Name);
+                            foreach (string v_Name in v_Doc.Values.Keys.Where(k => string.Equals(Bare(k), Bare(v_Col.ColumnName), StringComparison.OrdinalIgnoreCase)).ToList()) v_Doc.Values.Remove(v_Name);
                             v_Doc.Values[v_Col.ColumnName] = v_Set.Rows[0][v_Col];
                         }
                     }
@@ -276,7 +283,7 @@ namespace Backend
                         if (v_Issued.Count > 0) v_Step.Rows.Remove(v_Row);
                         else Set(v_Row, v_Step.Columns[0].ColumnName, ++v_Last);
                     }
-                    s_Marks.Add(Tuple.Create(service + "/" + v_Step.TableName, v_Key, v_Step));
+                    s_Marks.Add(Tuple.Create(service + "/" + v_Step.TableName, v_Key, v_Step, v_Raw.Rows.Cast<DataRow>().All(r => Held(r[0]).StartsWith("+"))));
                 }
             Mark(service, name, v_Data, false);
             foreach (DataTable v_Table in v_Data == null ? new DataTable[0] : v_Data.Tables.Cast<DataTable>().ToArray())
@@ -284,15 +291,15 @@ namespace Backend
             return v_Data;
         }
 
-        static readonly List<Tuple<string, string, DataTable>> s_Marks = new List<Tuple<string, string, DataTable>>();
+        static readonly List<Tuple<string, string, DataTable, bool>> s_Marks = new List<Tuple<string, string, DataTable, bool>>();
 
         /// <summary>
         /// The steps on the data (Read: a call naming no kept document whose data holds a step whose first column names an argument or a
         /// new number; a first column of 0, -1 or nothing takes the first number above the highest its list holds, or, where the call made a
         /// new document, changes nothing) in the data, and the answer, of the operation each is named after, in order: the rows holding the
-        /// value of its first column (an item of a comma-separated one) take its other values; in the
+        /// value of its first column (an item of a comma-separated one) take its other values (a column a_Name in Name, which the call may send meaning another thing: the search's state); in the
         /// operation's first table a row is added where none holds them, nor a kept document that table lists (it holds the number the document
-        /// was made from) as its number or its value in that column (in the data, not again in the answer), and a step holding nothing else in that
+        /// was made from) as its number or its value in that column (unless the step names the new document, +N: its own rows) (in the data, not again in the answer), and a step holding nothing else in that
         /// table's columns takes them out.
         /// </summary>
         static void Mark(string service, string name, DataSet data, bool add = true)
@@ -300,26 +307,26 @@ namespace Backend
             List<Kept> v_Docs;
             lock (s_Kept) v_Docs = s_Kept.Where(p => p.Key.StartsWith(service + "/") && p.Value.Model != null).Select(p => p.Value).ToList();
             lock (s_Marks)
-                foreach (Tuple<string, string, DataTable> v_Step in s_Marks.Where(m => m.Item1 == service + "/" + name))
+                foreach (Tuple<string, string, DataTable, bool> v_Step in s_Marks.Where(m => m.Item1 == service + "/" + name))
                     foreach (DataRow v_Mark in v_Step.Item3.Rows.Cast<DataRow>().Where(m => Held(m[0]).Length > 0))
                     {
                         DataTable v_Target = data == null || data.Tables.Count == 0 ? null : data.Tables[0];
                         object v_Value;
-                        bool v_Held = v_Target != null && v_Docs.Any(d => Named(v_Mark[0]).Any(v => v.Length > 0 && (v == d.Key || (d.Values.TryGetValue(v_Step.Item2, out v_Value) && Held(v_Value) == v)))
+                        bool v_Held = v_Target != null && !v_Step.Item4 && v_Docs.Any(d => Named(v_Mark[0]).Any(v => v.Length > 0 && (v == d.Key || (d.Values.TryGetValue(v_Step.Item2, out v_Value) && Held(v_Value) == v)))
                             && v_Target.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == d.Model)));
                         foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(v_Step.Item2)))
                         {
-                            List<DataColumn> v_Cells = v_Step.Item3.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && v_Table.Columns.Contains(c.ColumnName) && Held(v_Mark[c]).Length > 0).ToList();
+                            List<DataColumn> v_Cells = v_Step.Item3.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && Column(v_Table, c.ColumnName) != null && Held(v_Mark[c]).Length > 0).ToList();
                             foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => Named(v_Mark[0]).Where(v => v.Length > 0).Contains(Held(r[v_Step.Item2]), StringComparer.OrdinalIgnoreCase)).ToList())
                             {
                                 v_Held |= v_Table == v_Target;
                                 if (v_Cells.Count == 0 && v_Table == v_Target) v_Table.Rows.Remove(v_Row);
-                                foreach (DataColumn v_Col in v_Cells) Set(v_Row, v_Col.ColumnName, v_Mark[v_Col]);
+                                foreach (DataColumn v_Col in v_Cells) Set(v_Row, Column(v_Table, v_Col.ColumnName).ColumnName, v_Mark[v_Col]);
                             }
                             if (!add || v_Held || v_Table != v_Target || v_Cells.Count == 0) continue;
                             DataRow v_New = v_Table.Rows.Add();
                             Set(v_New, v_Step.Item2, v_Mark[0]);
-                            foreach (DataColumn v_Col in v_Cells) Set(v_New, v_Col.ColumnName, v_Mark[v_Col]);
+                            foreach (DataColumn v_Col in v_Cells) Set(v_New, Column(v_Table, v_Col.ColumnName).ColumnName, v_Mark[v_Col]);
                         }
                     }
         }
