@@ -128,6 +128,32 @@ namespace Backend
         {
             lock (s_Kept) s_Kept.Clear();
             lock (s_Rows) s_Rows.Clear();
+            lock (s_Changes) s_Changes.Clear();
+        }
+
+        /// <summary>The rows calls changed or added in other operations' data (Change), by service/operation.</summary>
+        static readonly Dictionary<string, List<DataTable>> s_Changes = new Dictionary<string, List<DataTable>>();
+
+        /// <summary>
+        /// A table of a call's data named after another operation whose first cell names an argument (@Name) changes that operation's data
+        /// for the later calls: each of its rows, filled from the call, takes the place, in its columns, of the values of the rows holding its
+        /// first column's value, or is added where none does (a master data row saved, an invoice's state updated).
+        /// </summary>
+        static void Change(string service, string name, DataSet data)
+        {
+            List<DataTable> v_Changes;
+            lock (s_Changes)
+                if (data != null && s_Changes.TryGetValue(service + "/" + name, out v_Changes))
+                    foreach (DataTable v_Change in v_Changes)
+                        foreach (DataTable v_Table in data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(v_Change.Columns[0].ColumnName)))
+                            foreach (DataRow v_Row in v_Change.Rows)
+                            {
+                                string v_Key = v_Change.Columns[0].ColumnName;
+                                List<DataRow> v_Held = v_Table.Rows.Cast<DataRow>().Where(r => string.Equals(Held(r[v_Key]), Held(v_Row[0]), StringComparison.OrdinalIgnoreCase)).ToList();
+                                if (v_Held.Count == 0) v_Table.Rows.Add(v_Table.NewRow());
+                                foreach (DataRow v_Into in v_Held.DefaultIfEmpty(v_Table.Rows[v_Table.Rows.Count - 1]))
+                                    foreach (DataColumn v_Col in v_Change.Columns) if (v_Table.Columns.Contains(v_Col.ColumnName)) Set(v_Into, v_Col.ColumnName, v_Row[v_Col]);
+                            }
         }
 
         static readonly Dictionary<string, DataTable> s_Rows = new Dictionary<string, DataTable>();
@@ -190,6 +216,7 @@ namespace Backend
             object[] v_Keys = keys.Select(k => !Named(k).Any(v => v_Docs.Any(d => d.Key == v))
                 ? k : string.Join(",", Named(k).Select(v => v_Docs.Where(d => d.Key == v).Select(d => d.Model).DefaultIfEmpty(v).First()))).ToArray();
             DataSet v_All = Load(service, name) as DataSet;
+            Change(service, name, v_All);
             List<string> v_Arguments = names.Where((n, i) => i < v_Keys.Length && Scalar(v_Keys[i]) && Held(v_Keys[i]).Length > 0).ToList();
             DataSet v_Data = v_All == null ? null : Filter(Items(v_All.Copy(), sent, Filter(v_All.Copy(), names.ToArray(), v_Keys), v_Arguments), names.ToArray(), v_Keys);
             foreach (DataTable v_Rows in v_Data == null ? new DataTable[0] : v_Data.Tables.Cast<DataTable>().Where(t => t.ExtendedProperties.ContainsKey("items")).ToArray())
@@ -199,6 +226,15 @@ namespace Backend
             List<DataTable> v_Steps = v_Data == null ? new List<DataTable>()
                 : v_Data.Tables.Cast<DataTable>().Where(t => t.TableName != name && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))).ToList();
             foreach (DataTable v_Step in v_Steps) v_Data.Tables.Remove(v_Step);
+            foreach (DataTable v_Change in v_Steps.Where(t => v_All.Tables[t.TableName].Rows.Count > 0 && Held(v_All.Tables[t.TableName].Rows[0][0]).StartsWith("@")).ToList())
+            {
+                v_Steps.Remove(v_Change);
+                lock (s_Changes)
+                {
+                    if (!s_Changes.ContainsKey(service + "/" + v_Change.TableName)) s_Changes[service + "/" + v_Change.TableName] = new List<DataTable>();
+                    s_Changes[service + "/" + v_Change.TableName].Add(v_Change);
+                }
+            }
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs.Where(d => d.Made == name))
             {
                 DataRow v_Echo = v_Data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).FirstOrDefault(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key));
@@ -397,7 +433,8 @@ namespace Backend
             catch (Exception) { }
         }
 
-        /// <summary>"@Name" in a text cell is the call's argument Name; a row naming an array argument becomes a row for each of its items.</summary>
+        /// <summary>"@Name" in a text cell is the call's argument Name; a row naming an array argument becomes a row for each of its items, and
+        /// one naming a range of two whole number arguments, "@From..@To" (":@Width", in that many digits), a row for each number of it.</summary>
         static DataSet Fill(DataSet data, List<string> names, List<object> args)
         {
             foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().ToArray())
@@ -408,11 +445,15 @@ namespace Backend
                     List<int> v_Named = v_Cells.Values.SelectMany(t => Regex.Matches(t, @"@(\w+(?:\.\w+)?)").Cast<Match>()).Select(m => v_Index(m.Groups[1].Value)).Where(i => i >= 0).ToList();
                     if (v_Named.Count == 0) continue;
                     int v_Count = v_Named.Select(i => args[i] is IList && !(args[i] is string) ? ((IList)args[i]).Count : 1).Max();
+                    const string c_Range = @"@(\w+)\.\.@(\w+)(?::@(\w+))?";
+                    Func<Match, int, long> v_Bound = (m, g) => { long v_Number; return v_Index(m.Groups[g].Value) >= 0 && long.TryParse(Held(args[v_Index(m.Groups[g].Value)]), out v_Number) ? v_Number : -1; };
+                    Match v_Range = v_Cells.Values.Select(t => Regex.Match(t, c_Range)).FirstOrDefault(m => m.Success && v_Bound(m, 1) >= 0 && v_Bound(m, 2) >= 0);
+                    if (v_Range != null) v_Count = (int)Math.Max(0, v_Bound(v_Range, 2) - v_Bound(v_Range, 1) + 1);
                     for (int n = 0; n < v_Count; n++)
                     {
                         DataRow v_New = n == 0 ? v_Row : v_Table.Rows.Add(v_Row.ItemArray);
                         foreach (KeyValuePair<DataColumn, string> v_Cell in v_Cells)
-                            v_New[v_Cell.Key] = Regex.Replace(v_Cell.Value, @"@(\w+(?:\.\w+)?)", m =>
+                            v_New[v_Cell.Key] = Regex.Replace(v_Range == null ? v_Cell.Value : Regex.Replace(v_Cell.Value, c_Range, m => (v_Bound(v_Range, 1) + n).ToString(new string('0', (int)Math.Max(1, v_Bound(m, 3))), CultureInfo.InvariantCulture)), @"@(\w+(?:\.\w+)?)", m =>
                             {
                                 int i = v_Index(m.Groups[1].Value);
                                 object v_Arg = i < 0 ? m.Value : args[i] is IList && !(args[i] is string) ? ((IList)args[i])[n] : args[i];
