@@ -135,8 +135,8 @@ namespace Backend
         static readonly Dictionary<string, List<DataTable>> s_Changes = new Dictionary<string, List<DataTable>>();
 
         /// <summary>
-        /// A table of a call's data named after another operation whose first cell names an argument (@Name) changes that operation's data
-        /// for the later calls: each of its rows, filled from the call, takes the place, in its columns, of the values of the rows holding its
+        /// A table of the data of a call naming no new document, named after another operation, whose first cell names an argument (@Name), changes that
+        /// operation's data for the later calls: each of its rows, filled from the call, takes the place, in its columns, of the values of the rows holding its
         /// first column's value, or is added where none does (a master data row saved, an invoice's state updated).
         /// </summary>
         static void Change(string service, string name, DataSet data)
@@ -202,7 +202,8 @@ namespace Backend
         /// data's number, hold its number. A call naming no new document is answered with each one too, in the tables holding a row
         /// of the data's document it was made from, as that row taken as its own (its tables' rows completed from that row), where it matches the arguments. A table of the data
         /// named after another operation of the service is a step on the documents the call names: not answered, but kept with each
-        /// (Own), its rows added to those that step kept (a step holding none empties them), its first row's values theirs. A cell "+N" of the answer makes its row a new document: the first
+        /// (Own), its rows added to those that step kept (a step holding none empties them; one whose first cell names an argument, in place of those holding its first column's value;
+        /// where the call names none, that one changes the operation's data instead, Change), its first row's values theirs. A cell "+N" of the answer makes its row a new document: the first
         /// number above N, in N's digits (after N's letters, as +TU0002), that no data file of the service holds and that was not given before.
         /// </summary>
         static DataSet Read(string service, string name, List<string> names, List<object> args, List<DataTable> sent, object[] keys)
@@ -226,7 +227,8 @@ namespace Backend
             List<DataTable> v_Steps = v_Data == null ? new List<DataTable>()
                 : v_Data.Tables.Cast<DataTable>().Where(t => t.TableName != name && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))).ToList();
             foreach (DataTable v_Step in v_Steps) v_Data.Tables.Remove(v_Step);
-            foreach (DataTable v_Change in v_Steps.Where(t => v_All.Tables[t.TableName].Rows.Count > 0 && Held(v_All.Tables[t.TableName].Rows[0][0]).StartsWith("@")).ToList())
+            Func<DataTable, bool> v_Keyed = t => v_All.Tables[t.TableName].Rows.Count > 0 && Held(v_All.Tables[t.TableName].Rows[0][0]).StartsWith("@");
+            foreach (DataTable v_Change in v_Steps.Where(t => v_Docs.Count == 0 && v_Keyed(t)).ToList())
             {
                 v_Steps.Remove(v_Change);
                 lock (s_Changes)
@@ -268,7 +270,12 @@ namespace Backend
                                 else if (Held(v_Row[v_Col]) == v_Doc.Model) Set(v_Row, v_Col.ColumnName, v_Doc.Key);
                             }
                         DataTable v_Before;
-                        if (v_Set.Rows.Count > 0 && v_Doc.Steps.TryGetValue(v_Set.TableName, out v_Before)) (v_Doc.Steps[v_Set.TableName] = v_Before.Copy()).Merge(v_Set);
+                        if (v_Set.Rows.Count > 0 && v_Doc.Steps.TryGetValue(v_Set.TableName, out v_Before))
+                        {
+                            v_Doc.Steps[v_Set.TableName] = v_Before = v_Before.Copy();
+                            foreach (DataRow v_Row in v_Before.Rows.Cast<DataRow>().Where(r => v_Keyed(v_Step) && v_Set.Rows.Cast<DataRow>().Any(n => Held(n[0]) == Held(r[0]))).ToList()) v_Before.Rows.Remove(v_Row);
+                            v_Before.Merge(v_Set);
+                        }
                         else v_Doc.Steps[v_Set.TableName] = v_Set;
                         foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => v_Set.Rows.Count > 0 && Held(v_Set.Rows[0][c]).Length > 0))
                         {
