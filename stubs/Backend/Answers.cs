@@ -405,19 +405,24 @@ namespace Backend
         /// <summary>
         /// Keeps with the document the values a call of its save's operation sends and its answer row holds: the save, or a later
         /// call that names the document and whose answer row holds its number (a step: the finish, the cancel). An argument whose value
-        /// the row holds in its column (the kind of call that chose the row) is none of the document's values; the columns holding its
+        /// the row holds in its column (the kind of call that chose the row, not a cell "@Name" echoing it) is none of the document's values; the columns holding its
         /// number keep it over the arguments of their names (a new one sent as 0). Gives the columns of the kind of call.
         /// </summary>
         static List<string> Keep(Kept doc, DataRow row, List<string> names, List<object> args)
         {
             List<int> v_Values = Enumerable.Range(0, args.Count).Where(i => !(args[i] is DataTable) && (args[i] is string || !(args[i] is IEnumerable))).ToList();
-            List<string> v_Chose = v_Values.Select(i => Column(row.Table, names[i])).Where((c, n) => c != null && Held(row[c]).Length > 0 && Held(row[c]) == Held(args[v_Values[n]])).Select(c => c.ColumnName).ToList();
+            HashSet<string> v_Echoes;
+            if (!s_Echoes.TryGetValue(row, out v_Echoes)) v_Echoes = new HashSet<string>();
+            List<string> v_Chose = v_Values.Select(i => Column(row.Table, names[i])).Where((c, n) => c != null && !v_Echoes.Contains(c.ColumnName) && Held(row[c]).Length > 0 && Held(row[c]) == Held(args[v_Values[n]])).Select(c => c.ColumnName).ToList();
             foreach (DataColumn v_Col in row.Table.Columns) if (Held(row[v_Col]) != "*" && !v_Chose.Contains(v_Col.ColumnName)) doc.Values[v_Col.ColumnName] = row[v_Col];
             foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName)) doc.Values[names[i]] = args[i];
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) == doc.Key))
                 foreach (string v_Name in doc.Values.Keys.Where(k => k != v_Col.ColumnName && string.Equals(Bare(k), v_Col.ColumnName, StringComparison.OrdinalIgnoreCase)).ToList()) doc.Values.Remove(v_Name);
             return v_Chose;
         }
+
+        /// <summary>The columns of a row that Fill filled with an argument (a cell "@Name"): they echo the call, they did not choose the row.</summary>
+        static readonly System.Runtime.CompilerServices.ConditionalWeakTable<DataRow, HashSet<string>> s_Echoes = new System.Runtime.CompilerServices.ConditionalWeakTable<DataRow, HashSet<string>>();
 
         /// <summary>A table's code: its first text column that holds a value other than a number (an order line's item).</summary>
         static DataColumn Code(DataTable table)
@@ -459,6 +464,8 @@ namespace Backend
                     for (int n = 0; n < v_Count; n++)
                     {
                         DataRow v_New = n == 0 ? v_Row : v_Table.Rows.Add(v_Row.ItemArray);
+                        foreach (KeyValuePair<DataColumn, string> v_Cell in v_Cells.Where(c => Regex.IsMatch(c.Value, @"^@\w+$") && v_Index(c.Value.Substring(1)) >= 0))
+                            s_Echoes.GetOrCreateValue(v_New).Add(v_Cell.Key.ColumnName);
                         foreach (KeyValuePair<DataColumn, string> v_Cell in v_Cells)
                             v_New[v_Cell.Key] = Regex.Replace(v_Range == null ? v_Cell.Value : Regex.Replace(v_Cell.Value, c_Range, m => (v_Bound(v_Range, 1) + n).ToString(new string('0', (int)Math.Max(1, v_Bound(m, 3))), CultureInfo.InvariantCulture)), @"@(\w+(?:\.\w+)?)", m =>
                             {
