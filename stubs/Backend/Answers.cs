@@ -161,7 +161,8 @@ namespace Backend
         /// <summary>
         /// The rows a call's tables send stay for the later reads of the documents they name: an answer table holding a row that the last
         /// table of a name sent holds (the same value in the column of an argument of the read and in the table's first column) takes
-        /// that table's rows of the argument's value, each in place of its row of the same first column's value, or added where none is (a new line's -1).
+        /// that table's rows of the argument's value, each in place of its row of the same first column's value, or added where none is (a new line's -1);
+        /// an empty first column names no row.
         /// </summary>
         static void Rows(string service, List<string> names, List<object> args, DataSet answer)
         {
@@ -174,7 +175,7 @@ namespace Backend
                         Func<DataRow, bool> v_Named = r => Held(r[v_Col.ColumnName]) == Held(args[i]);
                         foreach (DataTable v_Sent in v_Col == null ? new List<DataTable>() : s_Rows.Where(p => p.Key.StartsWith(service + "/")).Select(p => p.Value)
                             .Where(t => t.Columns.Contains(v_Col.ColumnName) && v_Table.Columns.Contains(t.Columns[0].ColumnName)
-                                && t.Rows.Cast<DataRow>().Any(s => v_Named(s) && v_Table.Rows.Cast<DataRow>().Any(r => v_Named(r) && Held(r[t.Columns[0].ColumnName]) == Held(s[0]))))
+                                && t.Rows.Cast<DataRow>().Any(s => v_Named(s) && Held(s[0]).Length > 0 && v_Table.Rows.Cast<DataRow>().Any(r => v_Named(r) && Held(r[t.Columns[0].ColumnName]) == Held(s[0]))))
                             .ToList())
                         {
                             string v_Id = v_Sent.Columns[0].ColumnName;
