@@ -137,7 +137,7 @@ namespace Backend
         /// <summary>
         /// A table of the data of a call naming no new document, named after another operation, whose first cell names an argument (@Name), changes that
         /// operation's data for the later calls: each of its rows, filled from the call, takes the place, in its columns, of the values of the rows holding its
-        /// first column's value, or is added where none does (a master data row saved, an invoice's state updated).
+        /// first column's value (an empty cell leaves its value), or is added where none does (a master data row saved, an invoice's state updated).
         /// </summary>
         static void Change(string service, string name, DataSet data)
         {
@@ -152,7 +152,7 @@ namespace Backend
                                 List<DataRow> v_Held = v_Table.Rows.Cast<DataRow>().Where(r => string.Equals(Held(r[v_Key]), Held(v_Row[0]), StringComparison.OrdinalIgnoreCase)).ToList();
                                 if (v_Held.Count == 0) v_Table.Rows.Add(v_Table.NewRow());
                                 foreach (DataRow v_Into in v_Held.DefaultIfEmpty(v_Table.Rows[v_Table.Rows.Count - 1]))
-                                    foreach (DataColumn v_Col in v_Change.Columns) if (v_Table.Columns.Contains(v_Col.ColumnName)) Set(v_Into, v_Col.ColumnName, v_Row[v_Col]);
+                                    foreach (DataColumn v_Col in v_Change.Columns) if (v_Table.Columns.Contains(v_Col.ColumnName) && Held(v_Row[v_Col]).Length > 0) Set(v_Into, v_Col.ColumnName, v_Row[v_Col]);
                             }
         }
 
@@ -519,7 +519,7 @@ namespace Backend
                 DataRow v_Error = v_Data.First(r => v_Items.Any(c => Held(r[c]) == "*"));
                 DataTable v_Rows = new DataTable(v_Table.TableName);
                 v_Rows.ExtendedProperties["items"] = true;
-                Func<string, bool> v_Given = c => v_Sent.Columns.Contains(c) && v_Sent.Rows.Cast<DataRow>().Any(r => r[c] != DBNull.Value);
+                Func<string, bool> v_Given = c => v_Sent.Columns.Contains(c) && v_Sent.Rows.Cast<DataRow>().Any(r => Held(r[c]).Length > 0);
                 foreach (DataColumn v_Col in v_Table.Columns) v_Rows.Columns.Add(v_Col.ColumnName, v_Given(v_Col.ColumnName) ? v_Sent.Columns[v_Col.ColumnName].DataType : v_Col.DataType);
                 foreach (DataColumn v_Col in v_Sent.Columns) if (!v_Rows.Columns.Contains(v_Col.ColumnName)) v_Rows.Columns.Add(v_Col.ColumnName, v_Col.DataType);
                 foreach (DataRow v_Row in v_Sent.Rows)
