@@ -257,7 +257,7 @@ namespace Backend
                     Own(v_Doc, v_Rows, v_All, new List<string>(), v_Rows.Copy());
                     foreach (DataRow v_Row in Filter(v_Made, names.ToArray(), keys).Tables[0].Rows) v_Table.ImportRow(v_Row);
                 }
-            Dictionary<string, string> v_Issued = New(service, name, v_Data, names, args, v_Docs);
+            Dictionary<string, string> v_Issued = New(service, name, v_Data, names, args, v_Docs, sent);
             lock (s_Kept)
                 foreach (Kept v_Doc in v_Docs)
                     foreach (DataTable v_Step in v_Steps)
@@ -341,12 +341,13 @@ namespace Backend
 
         /// <summary>
         /// Makes the rows of the answer holding "+N" new documents (an import's rows, the lines saved together, one), kept with the call's values, its (first) answer row's,
-        /// its tables and those of the documents it names (less their columns of the kind of call, Keep). A call naming documents that makes none sends them its tables
+        /// its tables (those it sends, or its batch's: a save naming the key of the rows an import sent) and those of the documents it names (less their columns of the kind
+        /// of call, Keep). A call naming documents that makes none sends them its tables
         /// (each taking the place of theirs of its name). Gives the number first issued for each N.
         /// </summary>
-        static Dictionary<string, string> New(string service, string name, DataSet data, List<string> names, List<object> args, List<Kept> docs)
+        static Dictionary<string, string> New(string service, string name, DataSet data, List<string> names, List<object> args, List<Kept> docs, List<DataTable> sent)
         {
-            List<DataTable> v_Sent = args.OfType<DataTable>().ToList();
+            List<DataTable> v_Sent = sent;
             Dictionary<string, string> v_Issued = new Dictionary<string, string>();
             bool v_Made = false;
             string v_Held = null;
