@@ -469,15 +469,12 @@ namespace Backend
                         foreach (KeyValuePair<DataColumn, string> v_Cell in v_Cells.Where(c => Regex.IsMatch(c.Value, @"^@\w+$") && v_Index(c.Value.Substring(1)) >= 0))
                             s_Echoes.GetOrCreateValue(v_New).Add(v_Cell.Key.ColumnName);
                         foreach (KeyValuePair<DataColumn, string> v_Cell in v_Cells)
-                        {
-                            Match v_Width = Regex.Match(v_Cell.Value, c_Range);
                             v_New[v_Cell.Key] = Regex.Replace(v_Range == null ? v_Cell.Value : Regex.Replace(v_Cell.Value, c_Range, "\u0001"), @"@(\w+(?:\.\w+)?)", m =>
                             {
                                 int i = v_Index(m.Groups[1].Value);
                                 object v_Arg = i < 0 ? m.Value : args[i] is IList && !(args[i] is string) ? ((IList)args[i])[n] : args[i];
                                 return Convert.ToString(v_Arg, CultureInfo.InvariantCulture);
-                            }).Replace("\u0001", v_Range == null ? "" : (v_Bound(v_Range, 1) + n).ToString(new string('0', (int)Math.Max(1, v_Bound(v_Width, 3))), CultureInfo.InvariantCulture));
-                        }
+                            }).Replace("\u0001", v_Range == null ? "" : (v_Bound(v_Range, 1) + n).ToString(new string('0', (int)Math.Max(1, v_Bound(v_Range, 3))), CultureInfo.InvariantCulture));
                     }
                     if (v_Count == 0) v_Table.Rows.Remove(v_Row);
                 }
