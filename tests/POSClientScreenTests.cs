@@ -830,5 +830,182 @@ namespace Program.Tests
             Assert.Equal("6602", Field<Control>(transaction, "txt_MaGiaoDich").Text);
             Assert.Contains("<TKKT>112</TKKT>", (string)Server.LastCall("pos", "WCF_AIO_ToDataTable")["param"]);
         }
+
+        [Fact]
+        public void VoucherBatchSavedByTaoVoucherIsListedByItsSearchAndKeepsTheIssueItsCapNhatSets()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnVoucher_ItemClick", ribb, null);
+            POS076 vouchers = ribb.MdiChildren.OfType<POS076>().Single();
+            // Tạo Voucher: SP0002's vouchers in order (Tuần tự) from 5 to 7 after VC28 in six digits, priced 150000, the cost on one
+            // department; Lưu, its question answered Yes, then the screen closed (answered Yes too).
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS077)
+                {
+                    Field<LookUpEdit>(dialog, "lkeU_Type").ItemIndex = 0;
+                    Field<Control>(dialog, "txtU_ItmCod").Text = "SP0002";
+                    Field<Control>(dialog, "txtU_ItmName").Text = "Voucher 500K";
+                    Field<Control>(dialog, "txtU_Symbol").Text = "VC28";
+                    Field<Control>(dialog, "txtU_ToNumber").Text = "5";
+                    Field<Control>(dialog, "txtU_FromNumber").Text = "7";
+                    Field<Control>(dialog, "txtU_QtityVoch").Text = "3";
+                    Field<Control>(dialog, "txtU_LgthVoch").Text = "6";
+                    Field<BaseEdit>(dialog, "txtU_FacVal").EditValue = 150000m;
+                    Field<BaseEdit>(dialog, "txtU_FixFacVal").EditValue = 150000m;
+                    Field<BaseEdit>(dialog, "sueU_NG_CODE").EditValue = "DT";
+                    Field<Control>(dialog, "txtU_Percent").Text = "0";
+                    Field<Control>(dialog, "mmRuleText").Text = "The le VC28";
+                    Field<BindingList<DTO_CostAllocation>>(dialog, "gCost").Add(new DTO_CostAllocation("SP0002", "Voucher 500K", 150000, "PB01", "DT", "SS", 100, 150000, ""));
+                    Call(dialog, "btnSave_Click", dialog, EventArgs.Empty);
+                }
+                else if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick();
+            });
+            Call(vouchers, "btnAddNew_Click", vouchers, EventArgs.Empty);
+            timer.Stop();
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Tạo voucher thành công: 3 voucher SP0002"));
+
+            // The search by the symbol lists a voucher for each number, unused; one ticked issued and updated is the one the search of the issued finds.
+            Field<Control>(vouchers, "txtU_Symbol").Text = "VC28";
+            Call(vouchers, "btnSearch_Click", vouchers, EventArgs.Empty);
+            GridView found = Field<GridView>(vouchers, "gridViewSearch");
+            Assert.Equal(new[] { "VC28000005", "VC28000006", "VC28000007" }, Enumerable.Range(0, found.RowCount).Select(r => found.GetRowCellValue(r, "U_NuSeri")));
+            Assert.Equal(150000m, Convert.ToDecimal(found.GetRowCellValue(2, "U_FacVal")));
+            Assert.Equal("N", found.GetRowCellValue(2, "U_Status"));
+            found.SetRowCellValue(1, "U_IssBill", "Y");
+            Call(vouchers, "btnUpdate_Click", vouchers, EventArgs.Empty);
+            Field<LookUpEdit>(vouchers, "lkeU_IssBill").ItemIndex = 2;
+            Call(vouchers, "btnSearch_Click", vouchers, EventArgs.Empty);
+            Assert.Equal(1, found.RowCount);
+            Assert.Equal("VC28000006", found.GetRowCellValue(0, "U_NuSeri"));
+        }
+
+        [Fact]
+        public void FeeCriterionSavedThenFinishedShowsItsConditionOnceWithTheRateFinished()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnDinhNghiaTieuChiTinhPhi_ItemClick", ribb, null);
+            POS080 criterion = ribb.MdiChildren.OfType<POS080>().Single();
+            // A new criterion's condition: the line (Điện thoại) picked in the blank line, which adds the next blank one, and its rate;
+            // Lưu, then the rate changed and Hoàn tất, each question answered Yes.
+            Field<Control>(criterion, "txtU_Formula_name").Text = "Phi tra tivi";
+            GridView conditions = Field<GridView>(criterion, "gvDetail");
+            conditions.FocusedColumn = conditions.Columns["U_PRO_CODE"];
+            Application.DoEvents();
+            conditions.ShowEditor();
+            conditions.ActiveEditor.EditValue = "DT";
+            conditions.CloseEditor();
+            conditions.SetRowCellValue(0, "U_Fee_rate", 5d);
+            Timer timer = AnswerDialogs(dialog => { if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick(); });
+            Call(criterion, "btnAdd_Click", criterion, EventArgs.Empty);
+            string number = Field<Control>(criterion, "txtDocEntry").Text;
+            conditions.SetRowCellValue(0, "U_Fee_rate", 7d);
+            Call(criterion, "btnUpdate_Click", criterion, EventArgs.Empty);
+            timer.Stop();
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Hoàn tất thành công!"));
+
+            // The search lists it; its Chi tiết shows the one condition with the rate Hoàn tất sent.
+            Call(ribb, "mnTimKiemTieuChiTinhPhi_ItemClick", ribb, null);
+            POS089 search = ribb.MdiChildren.OfType<POS089>().Single();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gvResult");
+            found.FocusedRowHandle = Enumerable.Range(0, found.RowCount).Single(r => found.GetRowCellValue(r, "DocEntry").ToString() == number);
+            Assert.Equal("Phi tra tivi", found.GetRowCellValue(found.FocusedRowHandle, "U_Formula_name"));
+            List<DTO_PhiTraHang> shown = null;
+            timer = AnswerDialogs(dialog => { if (dialog is POS080) shown = Field<BindingList<DTO_PhiTraHang>>(dialog, "g_DTO_PhiTraHang").ToList(); });
+            Call(search, "btnDetail_Click", search, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal(new[] { "DT" }, shown.Select(c => c.U_PRO_CODE));
+            Assert.Equal(7d, shown[0].U_Fee_rate);
+        }
+
+        [Fact]
+        public void PriceParameterAddedByThemIsListedWithWhatWasTyped()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnCauHinhGia_ItemClick", ribb, null);
+            POS081 config = ribb.MdiChildren.OfType<POS081>().Single();
+            Field<Control>(config, "txtParaName").Text = "GIAM_TEST";
+            Field<Control>(config, "txtDocType").Text = "SO";
+            Field<Control>(config, "txtNganh").Text = "03";
+            Field<Control>(config, "txtLoai").Text = "0301";
+            Field<Control>(config, "txtNhan").Text = "SS";
+            Field<Control>(config, "txtOffPercent").Text = "7";
+            Field<Control>(config, "txtStatus").Text = "A";
+            Call(config, "btnAdd_Click", config, EventArgs.Empty);
+
+            // Thêm searches again with what was typed: the new parameter, of its own ID, holds it.
+            GridView found = Field<GridView>(config, "gvResult");
+            Assert.Equal(1, found.RowCount);
+            Assert.Equal("GIAM_TEST", found.GetRowCellValue(0, "ParaName"));
+            Assert.Equal("03", found.GetRowCellValue(0, "U_Nganh"));
+            Assert.Equal("7", found.GetRowCellValue(0, "OffPercent").ToString());
+            Assert.DoesNotContain(found.GetRowCellValue(0, "ID").ToString(), new[] { "1", "2" });
+        }
+
+        [Fact]
+        public void ReturnBlockSavedForAnItemIsListedBesideTheItemsOtherBlock()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnChanDoiTra_ItemClick", ribb, null);
+            POS125 blocks = ribb.MdiChildren.OfType<POS125>().Single();
+            // The blank line takes SP0002 up to 3000000, with no IMEI; Lưu, its question answered Yes.
+            GridView lines = Field<GridView>(blocks, "gvDetails");
+            lines.SetRowCellValue(0, "ItemCode", "SP0002");
+            lines.SetRowCellValue(0, "ToPrice", 3000000d);
+            Timer timer = AnswerDialogs(dialog => { if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick(); });
+            Call(blocks, "btnSave_Click", blocks, EventArgs.Empty);
+            timer.Stop();
+
+            // The search by the item lists the data's block 52 and the new one: the line saved with no IMEI stands for no other block.
+            Field<Control>(blocks, "Txt_ItemCode").Text = "SP0002";
+            Call(blocks, "btnSearch_Click", blocks, EventArgs.Empty);
+            Assert.Equal(2, lines.RowCount);
+            Assert.Equal(52, lines.GetRowCellValue(0, "DocEntry"));
+            Assert.Equal(1000000d, lines.GetRowCellValue(0, "ToPrice"));
+            Assert.NotEqual(52, lines.GetRowCellValue(1, "DocEntry"));
+            Assert.Equal(3000000d, lines.GetRowCellValue(1, "ToPrice"));
+        }
+
+        [Fact]
+        public void PriceEntryTakesTheNameOfTheItemCodeTyped()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnXemGiaSanPham_ItemClick", ribb, null);
+            POS184 prices = ribb.MdiChildren.OfType<POS184>().Single();
+            // Tạo's entry line: the code typed is sent with an empty name, and the name comes back from the item's.
+            Call(prices, "btnTao_Click", prices, EventArgs.Empty);
+            GridView entry = Field<GridView>(prices, "gvViewPrice");
+            entry.SetRowCellValue(0, "itemCode", "00202001");
+            Assert.Equal("Tai nghe B2", entry.GetRowCellValue(0, "itemName"));
+        }
+
+        [Fact]
+        public void BankReconciliationBatchImportedAndSavedIsListedWithTheSheetsRows()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnImportDoiSoatNganHang_ItemClick", ribb, null);
+            POS102 import = ribb.MdiChildren.OfType<POS102>().Single();
+            System.ComponentModel.BackgroundWorker worker = Field<System.ComponentModel.BackgroundWorker>(import, "BackgroundWorker");
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/DoiSoatNganHang_Pattern.xlsx",
+                new object[] { 1, "Vietcombank", "CTY BAN LE", new DateTime(2026, 12, 15), new DateTime(2026, 12, 16), "T0001", "4111xxxx3333", 1500000 },
+                new object[] { 2, "Vietcombank", "CTY BAN LE", new DateTime(2026, 12, 15), new DateTime(2026, 12, 16), "T0002", "5111xxxx4444", 2200000 });
+            Call(import, "btnImport_Click", import, EventArgs.Empty);
+            while (worker.IsBusy) Application.DoEvents();
+            File.Delete(book);
+            Assert.Equal(2, Field<GridView>(import, "gvImport").RowCount);
+            Call(import, "btnSave_Click", import, EventArgs.Empty);
+            while (worker.IsBusy) Application.DoEvents();
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Lưu thông tin thành công!"));
+
+            // The search lists the saved batch's rows, as the sheet held them.
+            Call(ribb, "mnTimKiemImportDoiSoatNganHang_ItemClick", ribb, null);
+            POS115 search = ribb.MdiChildren.OfType<POS115>().Single();
+            Call(search, "btnTim_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gvDetail");
+            List<string> cards = Enumerable.Range(0, found.RowCount).Select(r => found.GetRowCellValue(r, "SoThe").ToString()).ToList();
+            Assert.Contains("4111xxxx3333", cards);
+            Assert.Equal(2200000d, Convert.ToDouble(found.GetRowCellValue(cards.IndexOf("5111xxxx4444"), "SoTien")));
+        }
     }
 }
