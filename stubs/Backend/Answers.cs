@@ -137,7 +137,7 @@ namespace Backend
         /// <summary>
         /// The rows a call's tables send stay for the later reads of the documents they name: an answer table holding a row that the last
         /// table of a name sent holds (the same value in the column of an argument of the read and in the table's first column) takes
-        /// that table's rows of the argument's value, each in place of its row of the same first column's value, or added where none is (a new line's -1); an import's rows are not such.
+        /// that table's rows of the argument's value, each in place of its row of the same first column's value, or added where none is (a new line's -1); an empty first column names no row; an import's rows are not such.
         /// </summary>
         static void Rows(string service, List<string> names, List<object> args, DataSet answer)
         {
@@ -150,7 +150,7 @@ namespace Backend
                         Func<DataRow, bool> v_Named = r => Held(r[v_Col.ColumnName]) == Held(args[i]);
                         foreach (DataTable v_Sent in v_Col == null ? new List<DataTable>() : s_Rows.Where(p => p.Key.StartsWith(service + "/")).Select(p => p.Value)
                             .Where(t => t.Columns.Contains(v_Col.ColumnName) && v_Table.Columns.Contains(t.Columns[0].ColumnName)
-                                && t.Rows.Cast<DataRow>().Any(s => v_Named(s) && v_Table.Rows.Cast<DataRow>().Any(r => v_Named(r) && Held(r[t.Columns[0].ColumnName]) == Held(s[0]))))
+                                && t.Rows.Cast<DataRow>().Any(s => v_Named(s) && Held(s[0]).Length > 0 && v_Table.Rows.Cast<DataRow>().Any(r => v_Named(r) && Held(r[t.Columns[0].ColumnName]) == Held(s[0]))))
                             .ToList())
                         {
                             string v_Id = v_Sent.Columns[0].ColumnName;
@@ -237,7 +237,7 @@ namespace Backend
                     Own(v_Doc, v_Rows, v_All, new List<string>(), v_Rows.Copy());
                     foreach (DataRow v_Row in Filter(v_Made, names.ToArray(), keys).Tables[0].Rows) v_Table.ImportRow(v_Row);
                 }
-            Dictionary<string, string> v_Issued = New(service, name, v_Data, names, args, v_Docs);
+            Dictionary<string, string> v_Issued = New(service, name, v_Data, names, args, v_Docs, sent);
             lock (s_Kept)
                 foreach (Kept v_Doc in v_Docs)
                     foreach (DataTable v_Step in v_Steps)
@@ -251,7 +251,13 @@ namespace Backend
                                 else if (Held(v_Row[v_Col]) == v_Doc.Model) Set(v_Row, v_Col.ColumnName, v_Doc.Key);
                             }
                         DataTable v_Before;
-                        if (v_Set.Rows.Count > 0 && v_Doc.Steps.TryGetValue(v_Set.TableName, out v_Before)) (v_Doc.Steps[v_Set.TableName] = v_Before.Copy()).Merge(v_Set);
+                        if (v_Set.Rows.Count > 0 && v_Doc.Steps.TryGetValue(v_Set.TableName, out v_Before))
+                        {
+                            v_Doc.Steps[v_Set.TableName] = v_Before = v_Before.Copy();
+                            // A step whose first cell names an argument takes the place of the rows it kept holding the same first value.
+                            foreach (DataRow v_Row in v_Before.Rows.Cast<DataRow>().Where(r => Held(v_All.Tables[v_Set.TableName].Rows[0][0]).StartsWith("@") && v_Set.Rows.Cast<DataRow>().Any(n => Held(n[0]) == Held(r[0]))).ToList()) v_Before.Rows.Remove(v_Row);
+                            v_Before.Merge(v_Set);
+                        }
                         else v_Doc.Steps[v_Set.TableName] = v_Set;
                         v_Doc.Steps[v_Set.TableName].ExtendedProperties["keys"] = Keys(v_All.Tables[v_Set.TableName]);
                         // The step's first column naming the document ("@Name") is none of its values; a column a_Name is a value of Name.
@@ -403,13 +409,15 @@ namespace Backend
 
         /// <summary>
         /// Makes the rows of the answer holding "+N" new documents (an import's rows, the lines saved together, one, its sent rows as answered), kept with the call's values, its (first) answer row's,
-        /// its tables and those of the documents it names (less their columns of the kind of call, Keep); where the call sends none (a later call of an import's batch,
+        /// its tables (those it sends, or its batch's: a save naming the key of the rows an import sent, answered as no import) and those of the documents it names (less their columns of the kind of call, Keep); where the call sends none (a later call of an import's batch,
         /// its finish), the import's rows as answered. A call naming documents that makes none sends them its tables
         /// (each taking the place of theirs of its name). Gives the number first issued for each N.
         /// </summary>
-        static Dictionary<string, string> New(string service, string name, DataSet data, List<string> names, List<object> args, List<Kept> docs)
+        static Dictionary<string, string> New(string service, string name, DataSet data, List<string> names, List<object> args, List<Kept> docs, List<DataTable> sent)
         {
             List<DataTable> v_Sent = args.OfType<DataTable>().ToList();
+            // A save naming the key of the rows an import sent keeps the batch's rows, where its answer is no import's.
+            if (v_Sent.Count == 0 && (data == null || !data.Tables.Cast<DataTable>().Any(t => t.ExtendedProperties.ContainsKey("items")))) v_Sent = sent;
             Dictionary<string, string> v_Issued = new Dictionary<string, string>();
             bool v_Made = false;
             string v_Held = null;
@@ -534,7 +542,7 @@ namespace Backend
             catch (Exception) { }
         }
 
-        /// <summary>"@Name" in a text cell is the call's argument Name (its column marked "sent", and "made" where the cell makes a text of more than that; "@Today", where no argument has that name, today's date as dd/MM/yyyy); a row naming an array argument becomes a row for each of its items (those whose field Name holds the row's value in a column "@Name": the rows ticked).</summary>
+        /// <summary>"@Name" in a text cell is the call's argument Name (its column marked "sent", and "made" where the cell makes a text of more than that; "@Today", where no argument has that name, today's date as dd/MM/yyyy); a row naming an array argument becomes a row for each of its items (those whose field Name holds the row's value in a column "@Name": the rows ticked), and one naming a range of two whole number arguments, "@From..@To" (":@Width", in that many digits), a row for each number of it.</summary>
         static DataSet Fill(DataSet data, List<string> names, List<object> args)
         {
             foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().ToArray())
@@ -545,6 +553,11 @@ namespace Backend
                     List<int> v_Named = v_Cells.Values.SelectMany(t => Regex.Matches(t, @"@(\w+(?:\.\w+)?)").Cast<Match>()).Select(m => v_Index(m.Groups[1].Value)).Where(i => i >= 0).ToList();
                     if (v_Named.Count == 0 && !v_Cells.Values.Any(t => t.Contains("@Today"))) continue;
                     int v_Count = v_Named.Select(i => args[i] is IList && !(args[i] is string) ? ((IList)args[i]).Count : 1).DefaultIfEmpty(1).Max();
+                    // A range of two whole number arguments, "@From..@To" (":@Width", in that many digits), makes a row for each of its numbers.
+                    const string c_Range = @"@(\w+)\.\.@(\w+)(?::@(\w+))?";
+                    Func<Match, int, long> v_Bound = (m, g) => { long v_Number; return v_Index(m.Groups[g].Value) >= 0 && long.TryParse(Held(args[v_Index(m.Groups[g].Value)]), out v_Number) ? v_Number : -1; };
+                    Match v_Range = v_Cells.Values.Select(t => Regex.Match(t, c_Range)).FirstOrDefault(m => m.Success && v_Bound(m, 1) >= 0 && v_Bound(m, 2) >= 0);
+                    if (v_Range != null) v_Count = (int)Math.Max(0, v_Bound(v_Range, 2) - v_Bound(v_Range, 1) + 1);
                     foreach (KeyValuePair<DataColumn, string> v_Cell in v_Cells.Where(c => Regex.Matches(c.Value, @"@(\w+(?:\.\w+)?)").Cast<Match>().Any(m => v_Index(m.Groups[1].Value) >= 0)))
                     {
                         v_Cell.Key.ExtendedProperties["sent"] = true;
@@ -558,12 +571,12 @@ namespace Backend
                     {
                         DataRow v_New = n == v_Items[0] ? v_Row : v_Table.Rows.Add(v_Row.ItemArray);
                         foreach (KeyValuePair<DataColumn, string> v_Cell in v_Cells)
-                            v_New[v_Cell.Key] = Regex.Replace(v_Cell.Value, @"@(\w+(?:\.\w+)?)", m =>
+                            v_New[v_Cell.Key] = Regex.Replace(v_Range == null ? v_Cell.Value : Regex.Replace(v_Cell.Value, c_Range, "\u0001"), @"@(\w+(?:\.\w+)?)", m =>
                             {
                                 int i = v_Index(m.Groups[1].Value);
                                 object v_Arg = i < 0 ? (m.Value == "@Today" ? DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) : m.Value) : args[i] is IList && !(args[i] is string) ? ((IList)args[i])[n] : args[i];
                                 return Convert.ToString(v_Arg, CultureInfo.InvariantCulture);
-                            });
+                            }).Replace("\u0001", v_Range == null ? "" : (v_Bound(v_Range, 1) + n).ToString(new string('0', (int)Math.Max(1, v_Bound(v_Range, 3))), CultureInfo.InvariantCulture));
                     }
                     if (v_Items.Count == 0) v_Table.Rows.Remove(v_Row);
                 }
