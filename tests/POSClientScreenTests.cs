@@ -502,6 +502,35 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ImeiImportFinishedAndCancelledByUpdateIsListedCancelledOnceByTheNextSearch()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnImei_ItemClick", ribb, null);
+            POS085 screen = ribb.MdiChildren.OfType<POS085>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/IMei_Pattern.xlsx",
+                new object[] { 1, "IMEI0003", "SP0001" }, new object[] { 2, "IMEI0004", "SP0002" });
+            System.ComponentModel.BackgroundWorker worker = Field<System.ComponentModel.BackgroundWorker>(screen, "_bw");
+            foreach (string button in new[] { "sbtnImport_Click", "btnSaveSO_Click", "btnXuly_Click" })
+            {
+                Call(screen, button, screen, EventArgs.Empty);
+                while (worker.IsBusy) Application.DoEvents();
+            }
+            File.Delete(book);
+
+            // Cập nhật sets the finished IMEI to Hủy (2): a change of the search's answers, which the kept document's row takes there
+            // (the data holds no row of the IMEI to change, and none is added).
+            GridView rows = Field<GridView>(screen, "gvIMP");
+            Field<Control>(screen, "txtU_Imei").Text = "IMEI0003";
+            Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+            rows.SetRowCellValue(0, "U_Status", "2");
+            Call(screen, "btnUpdate_Click", screen, EventArgs.Empty);
+            Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+            Assert.Equal(1, rows.RowCount);
+            Assert.Equal("SP0001", rows.GetRowCellValue(0, "ItemCode"));
+            Assert.Equal("2", rows.GetRowCellValue(0, "U_Status"));
+        }
+
+        [Fact]
         public void SurplusImportListsTheSheetsColumnsUnderTheNamesTheGridsRead()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

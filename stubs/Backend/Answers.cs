@@ -282,8 +282,8 @@ namespace Backend
         /// new number; a first column of 0, -1 or nothing takes the first number above the highest its list holds, or, where the call made a
         /// new document, changes nothing) in the data, and the answer, of the operation each is named after, in order: the rows holding the
         /// value of its first column (an item of a comma-separated one) take its other values; in the
-        /// operation's first table a row is added where none holds them (in the data, not again in the answer), and a step holding nothing else in that
-        /// table's columns takes them out.
+        /// operation's first table a row is added where none holds them (in the data, not again in the answer; nor where a kept document's table does:
+        /// its list row takes them in the answer), and a step holding nothing else in that table's columns takes them out.
         /// </summary>
         static void Mark(string service, string name, DataSet data, bool add = true)
         {
@@ -303,6 +303,9 @@ namespace Backend
                                 foreach (DataColumn v_Col in v_Cells) Set(v_Row, v_Col.ColumnName, v_Mark[v_Col]);
                             }
                             if (!add || v_Held || v_Table != v_Target || v_Cells.Count == 0) continue;
+                            lock (s_Kept)
+                                if (s_Kept.Where(p => p.Key.StartsWith(service + "/") && p.Value.Model != null).SelectMany(p => p.Value.Tables)
+                                    .Any(t => t.Columns.Contains(v_Step.Item2) && t.Rows.Cast<DataRow>().Any(r => Named(v_Mark[0]).Contains(Held(r[v_Step.Item2]), StringComparer.OrdinalIgnoreCase)))) continue;
                             DataRow v_New = v_Table.Rows.Add();
                             Set(v_New, v_Step.Item2, v_Mark[0]);
                             foreach (DataColumn v_Col in v_Cells) Set(v_New, v_Col.ColumnName, v_Mark[v_Col]);
