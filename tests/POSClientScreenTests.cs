@@ -483,13 +483,14 @@ namespace Program.Tests
             string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/IMei_Pattern.xlsx",
                 new object[] { 1, "IMEI0001", "SP0001" }, new object[] { 2, "IMEI0002", "SP0002" });
             System.ComponentModel.BackgroundWorker worker = Field<System.ComponentModel.BackgroundWorker>(screen, "_bw");
+            // Each step's RunWorkerCompleted, which moves the screen to the state the next button needs, ends by setting _ComNum back to 0.
             Call(screen, "sbtnImport_Click", screen, EventArgs.Empty);
-            while (worker.IsBusy) Application.DoEvents();
+            while (worker.IsBusy || Field<int>(screen, "_ComNum") != 0) Application.DoEvents();
             File.Delete(book);
             Call(screen, "btnSaveSO_Click", screen, EventArgs.Empty);
-            while (worker.IsBusy) Application.DoEvents();
+            while (worker.IsBusy || Field<int>(screen, "_ComNum") != 0) Application.DoEvents();
             Call(screen, "btnXuly_Click", screen, EventArgs.Empty);
-            while (worker.IsBusy) Application.DoEvents();
+            while (worker.IsBusy || Field<int>(screen, "_ComNum") != 0) Application.DoEvents();
 
             // Hoàn tất sends no rows: the batch's rows, as it answered them, are kept under the new number, and the search lists each.
             GridView rows = Field<GridView>(screen, "gvIMP");
@@ -513,7 +514,7 @@ namespace Program.Tests
             foreach (string button in new[] { "sbtnImport_Click", "btnSaveSO_Click", "btnXuly_Click" })
             {
                 Call(screen, button, screen, EventArgs.Empty);
-                while (worker.IsBusy) Application.DoEvents();
+                while (worker.IsBusy || Field<int>(screen, "_ComNum") != 0) Application.DoEvents();
             }
             File.Delete(book);
 
