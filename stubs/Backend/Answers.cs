@@ -305,7 +305,8 @@ namespace Backend
         /// new document, changes nothing) in the data, and the answer, of the operation each is named after, in order: the rows holding the
         /// value of its first column (an item of a comma-separated one) take its other values (a column a_Name in Name, which the call may send meaning another thing: the search's state); in the
         /// operation's first table a row is added where none holds them, nor a kept document that table lists (it holds the number the document
-        /// was made from) as its number or its value in that column (unless the step names the new document, +N: its own rows) (in the data, not again in the answer), and a step holding nothing else in that
+        /// was made from) as its number or its value in that column (unless the step names the new document, +N: its own rows) (in the data, not again in the answer; nor where a kept document's table holds them:
+        /// its list row takes them in the answer), and a step holding nothing else in that
         /// table's columns takes them out.
         /// </summary>
         static void Mark(string service, string name, DataSet data, bool add = true)
@@ -330,6 +331,7 @@ namespace Backend
                                 foreach (DataColumn v_Col in v_Cells) Set(v_Row, Column(v_Table, v_Col.ColumnName).ColumnName, v_Mark[v_Col]);
                             }
                             if (!add || v_Held || v_Table != v_Target || v_Cells.Count == 0) continue;
+                            if (v_Docs.SelectMany(d => d.Tables).Any(t => t.Columns.Contains(v_Step.Item2) && t.Rows.Cast<DataRow>().Any(r => Named(v_Mark[0]).Contains(Held(r[v_Step.Item2]), StringComparer.OrdinalIgnoreCase)))) continue;
                             DataRow v_New = v_Table.Rows.Add();
                             Set(v_New, v_Step.Item2, v_Mark[0]);
                             foreach (DataColumn v_Col in v_Cells) Set(v_New, Column(v_Table, v_Col.ColumnName).ColumnName, v_Mark[v_Col]);
