@@ -566,8 +566,7 @@ namespace Program.Tests
             POS085 screen = ribb.MdiChildren.OfType<POS085>().Single();
             string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/IMei_Pattern.xlsx",
                 new object[] { 1, "356789012345671", "SP0001" }, new object[] { 2, "356789012345689", "SP9999" });
-            Call(screen, "sbtnImport_Click", screen, EventArgs.Empty);
-            while (Field<System.ComponentModel.BackgroundWorker>(screen, "_bw").IsBusy) Application.DoEvents();
+            CallAndComplete(screen, "sbtnImport_Click", Field<System.ComponentModel.BackgroundWorker>(screen, "_bw"));
             File.Delete(book);
 
             // The rows were sent with the import; the lists come from the later calls naming the batch's key.
@@ -588,16 +587,10 @@ namespace Program.Tests
             POS085 screen = ribb.MdiChildren.OfType<POS085>().Single();
             string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/IMei_Pattern.xlsx",
                 new object[] { 1, "IMEI0001", "SP0001" }, new object[] { 2, "IMEI0002", "SP0002" });
-            // Each step runs on the screen's worker and goes on in its completion, which Mono runs after the worker stops being busy.
-            int completed = 0;
-            Field<System.ComponentModel.BackgroundWorker>(screen, "_bw").RunWorkerCompleted += delegate { completed++; };
-            Call(screen, "sbtnImport_Click", screen, EventArgs.Empty);
-            while (completed < 1) Application.DoEvents();
+            // Each step runs on the screen's worker and goes on in its completion.
+            System.ComponentModel.BackgroundWorker worker = Field<System.ComponentModel.BackgroundWorker>(screen, "_bw");
+            foreach (string button in new[] { "sbtnImport_Click", "btnSaveSO_Click", "btnXuly_Click" }) CallAndComplete(screen, button, worker);
             File.Delete(book);
-            Call(screen, "btnSaveSO_Click", screen, EventArgs.Empty);
-            while (completed < 2) Application.DoEvents();
-            Call(screen, "btnXuly_Click", screen, EventArgs.Empty);
-            while (completed < 3) Application.DoEvents();
 
             // Hoàn tất sends no rows: the batch's rows, as it answered them, are kept under the new number, and the search lists each.
             GridView rows = Field<GridView>(screen, "gvIMP");
@@ -618,11 +611,7 @@ namespace Program.Tests
             string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/IMei_Pattern.xlsx",
                 new object[] { 1, "IMEI0003", "SP0001" }, new object[] { 2, "IMEI0004", "SP0002" });
             System.ComponentModel.BackgroundWorker worker = Field<System.ComponentModel.BackgroundWorker>(screen, "_bw");
-            foreach (string button in new[] { "sbtnImport_Click", "btnSaveSO_Click", "btnXuly_Click" })
-            {
-                Call(screen, button, screen, EventArgs.Empty);
-                while (worker.IsBusy || Field<int>(screen, "_ComNum") != 0) Application.DoEvents();
-            }
+            foreach (string button in new[] { "sbtnImport_Click", "btnSaveSO_Click", "btnXuly_Click" }) CallAndComplete(screen, button, worker);
             File.Delete(book);
 
             // Cập nhật sets the finished IMEI to Hủy (2): a change of the search's answers, which the kept document's row takes there
@@ -647,8 +636,7 @@ namespace Program.Tests
             string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Import_ThongTinHangThua.xlsx",
                 new object[] { 1, "SH001", "SP0002", "", 3, "SH001-01", "N", "Hàng thừa khi kiểm kê" },
                 new object[] { 2, "SH001", "SP9999", "", 1, "SH001-02", "N", "Hàng thừa" });
-            Call(screen, "btnImport_Click", screen, EventArgs.Empty);
-            while (Field<System.ComponentModel.BackgroundWorker>(screen, "BackgroundWorker").IsBusy) Application.DoEvents();
+            CallAndComplete(screen, "btnImport_Click", Field<System.ComponentModel.BackgroundWorker>(screen, "BackgroundWorker"));
             File.Delete(book);
 
             // The sheet's headers ("Mã sản phẩm", "Số lượng", "Kho nhập", "Giải trình") come back under the grid's names, the unknown item's too.
@@ -1340,12 +1328,10 @@ namespace Program.Tests
             string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/DoiSoatNganHang_Pattern.xlsx",
                 new object[] { 1, "Vietcombank", "CTY BAN LE", new DateTime(2026, 12, 15), new DateTime(2026, 12, 16), "T0001", "4111xxxx3333", 1500000 },
                 new object[] { 2, "Vietcombank", "CTY BAN LE", new DateTime(2026, 12, 15), new DateTime(2026, 12, 16), "T0002", "5111xxxx4444", 2200000 });
-            Call(import, "btnImport_Click", import, EventArgs.Empty);
-            while (worker.IsBusy) Application.DoEvents();
+            CallAndComplete(import, "btnImport_Click", worker);
             File.Delete(book);
             Assert.Equal(2, Field<GridView>(import, "gvImport").RowCount);
-            Call(import, "btnSave_Click", import, EventArgs.Empty);
-            while (worker.IsBusy) Application.DoEvents();
+            CallAndComplete(import, "btnSave_Click", worker);
             Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Lưu thông tin thành công!"));
 
             // The search lists the saved batch's rows, as the sheet held them.

@@ -77,6 +77,20 @@ namespace Program.Tests
         }
 
         /// <summary>
+        /// Presses a screen's button whose work runs on the worker, and waits until the worker's completion has run (Mono sets IsBusy
+        /// false before it runs RunWorkerCompleted).
+        /// </summary>
+        internal static void CallAndComplete(object screen, string button, System.ComponentModel.BackgroundWorker worker)
+        {
+            bool completed = false;
+            System.ComponentModel.RunWorkerCompletedEventHandler done = delegate { completed = true; };
+            worker.RunWorkerCompleted += done;
+            Call(screen, button, screen, EventArgs.Empty);
+            while (!completed) Application.DoEvents();
+            worker.RunWorkerCompleted -= done;
+        }
+
+        /// <summary>
         /// Runs Ribb's relogin: a timer types the user and password into the login dialog and presses
         /// its button once, and hands every other dialog that opens to onDialog.
         /// </summary>
