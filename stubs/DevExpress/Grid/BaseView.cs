@@ -172,6 +172,8 @@ namespace DevExpress.XtraGrid.Views.Base
             DataChanged();
         }
 
+        internal bool HasField(string fieldName) { return RepositoryData.FindProperty(properties, fieldName) != null; }
+
         internal Type FieldType(string fieldName)
         {
             PropertyDescriptor p = RepositoryData.FindProperty(properties, fieldName);

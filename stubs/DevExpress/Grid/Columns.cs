@@ -93,13 +93,13 @@ namespace DevExpress.XtraGrid.Columns
         private void OnEditChanged(object sender, EventArgs e) { if (View != null) View.Repaint(); }
 
         private UnboundColumnType unboundType;
-        /// <summary>Other than Bound when the column's values are not in the data source but held, supplied or computed (UnboundExpression) by the view.</summary>
+        /// <summary>Other than Bound when the column's values are not in the data source but held, supplied or computed (UnboundExpression) by the view; a column whose FieldName the data source holds shows that field all the same.</summary>
         public UnboundColumnType UnboundType
         {
             get { return unboundType; }
             set { unboundType = value; Changed(); }
         }
-        internal bool IsUnbound { get { return unboundType != UnboundColumnType.Bound; } }
+        internal bool IsUnbound { get { return unboundType != UnboundColumnType.Bound && (View == null || !View.HasField(fieldName)); } }
 
         /// <summary>The type of the column's values: the bound property's type, or the unbound type.</summary>
         public Type ColumnType
