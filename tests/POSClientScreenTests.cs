@@ -115,6 +115,22 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void StockViewShowsTheSerialsSaleableAndBookedQuantities()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnViewInventory_ItemClick", ribb, null);
+            POS042 stock = ribb.MdiChildren.OfType<POS042>().Single();
+            Field<Control>(stock, "txtSerial").Text = "IMEI0001";
+            Call(stock, "btnSearch_Click", stock, EventArgs.Empty);
+
+            // Both columns are set unbound in the designer while the list's rows hold fields of their names.
+            GridView view = Field<GridView>(stock, "gvSOResult");
+            Assert.Equal(1, view.RowCount);
+            Assert.Equal(0, view.GetRowCellValue(0, "QtyAvailable"));
+            Assert.Equal(1, view.GetRowCellValue(0, "Qty_Order"));
+        }
+
+        [Fact]
         public void FundReportPrintsTheShopsCashForTheChosenDates()
         {
             Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
