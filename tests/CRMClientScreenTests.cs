@@ -385,6 +385,24 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void MedicalEquipmentTicketImportedWithALetteredSerialReopensWithItsRow()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnImportTTBYT_LC").PerformClick();
+            frmImportPhieuTTBYT_LC screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmImportPhieuTTBYT_LC>().Single();
+            string book = Workbook("crm/Download/Template/PhieuBHTrangThietBiYTeDorlaRio.xlsx",
+                new object[] { 1, "SNAB12345", "TB0001", "", "8930001000011", "SH002", "Nguyen Van Lam", "20001", "Khong len nguon", 1, "OMRON", "Cai", "" });
+            Field<SimpleButton>(screen, "btnChoose").PerformClick();
+            File.Delete(book);
+            Field<SimpleButton>(screen, "btnSave").PerformClick();
+
+            frmQuanLyPhieuBaoHanh ticket = SearchTicket(main, "100303");
+
+            Assert.Equal("SNAB12345", Field<TextEdit>(ticket, "txtImei").Text);
+            Assert.Equal("Nguyen Van Lam", Field<TextEdit>(ticket, "txtTenKH").Text);
+        }
+
+        [Fact]
         public void DeviceTestLoadsTheTicketAndRecordsItsResult()
         {
             Field<BarItem>(SignInDispatcher(), "btnMenuTestmay").PerformClick();

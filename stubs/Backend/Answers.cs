@@ -368,6 +368,8 @@ namespace Backend
             }
             else if (!echo)
             {
+                // The document's values come first, so its own row holds its code (the ticket an import's row made, its serial).
+                foreach (DataRow v_Row in table.Rows) v_Values(v_Row);
                 foreach (DataTable v_Kept in doc.Tables)
                 {
                     DataColumn v_Code = Code(v_Kept);
@@ -375,7 +377,6 @@ namespace Backend
                     List<string> v_Codes = v_Kept.Rows.Cast<DataRow>().Select(r => Held(r[v_Code])).ToList();
                     foreach (DataRow v_Row in table.Rows.Cast<DataRow>().Where(r => !v_Codes.Contains(Held(r[v_Code.ColumnName]), StringComparer.OrdinalIgnoreCase)).ToList()) table.Rows.Remove(v_Row);
                 }
-                foreach (DataRow v_Row in table.Rows) v_Values(v_Row);
             }
             foreach (DataRow v_Row in table.Rows)
                 foreach (DataColumn v_Col in table.Columns)
