@@ -385,7 +385,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void MedicalEquipmentTicketImportedWithALetteredSerialReopensWithItsRow()
+        public void MedicalEquipmentTicketImportedWithALetteredSerialReopensWithItsRowAndTheCompletionImportsState()
         {
             MainForm main = SignInDispatcher();
             Field<BarItem>(main, "btnImportTTBYT_LC").PerformClick();
@@ -396,10 +396,20 @@ namespace Program.Tests
             File.Delete(book);
             Field<SimpleButton>(screen, "btnSave").PerformClick();
 
+            Assert.Equal("SNAB12345", Field<TextEdit>(SearchTicket(main, "100303"), "txtImei").Text);
+            Field<BarItem>(main, "btnImportPhieuHoanTat").PerformClick();
+            frmImportPhieuHoanTat completion = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmImportPhieuHoanTat>().Single();
+            Field<Control>(completion, "txtUser").Text = "20002";
+            book = Workbook("crm/Download/ImportPhieuHoanTat.xlsx", new object[] { 1, 100303, "" });
+            Field<SimpleButton>(completion, "btnImport").PerformClick();
+            File.Delete(book);
+            Field<SimpleButton>(completion, "btnUpdate").PerformClick();
+
             frmQuanLyPhieuBaoHanh ticket = SearchTicket(main, "100303");
 
             Assert.Equal("SNAB12345", Field<TextEdit>(ticket, "txtImei").Text);
             Assert.Equal("Nguyen Van Lam", Field<TextEdit>(ticket, "txtTenKH").Text);
+            Assert.Equal("Hoan tat", Field<TextEdit>(ticket, "txtTrangThaiKH").Text);
         }
 
         [Fact]

@@ -311,7 +311,8 @@ namespace Backend
         static void Mark(string service, string name, DataSet data, bool add = true)
         {
             List<Kept> v_Docs;
-            lock (s_Kept) v_Docs = s_Kept.Where(p => p.Key.StartsWith(service + "/") && p.Value.Model != null).Select(p => p.Value).ToList();
+            // A document a REST save made (the tickets of Import Tạo Phiếu TTBY LC) is the service's too.
+            lock (s_Kept) v_Docs = s_Kept.Where(p => (p.Key.StartsWith(service + "/") || p.Key.StartsWith("rest/")) && p.Value.Model != null).Select(p => p.Value).ToList();
             lock (s_Marks)
                 foreach (Tuple<string, string, DataTable, bool> v_Step in s_Marks.Where(m => m.Item1 == service + "/" + name))
                     foreach (DataRow v_Mark in v_Step.Item3.Rows.Cast<DataRow>().Where(m => Held(m[0]).Length > 0))
