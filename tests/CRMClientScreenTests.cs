@@ -385,6 +385,34 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void MedicalEquipmentTicketImportedWithALetteredSerialReopensWithItsRowAndTheCompletionImportsState()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnImportTTBYT_LC").PerformClick();
+            frmImportPhieuTTBYT_LC screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmImportPhieuTTBYT_LC>().Single();
+            string book = Workbook("crm/Download/Template/PhieuBHTrangThietBiYTeDorlaRio.xlsx",
+                new object[] { 1, "SNAB12345", "TB0001", "", "8930001000011", "SH002", "Nguyen Van Lam", "20001", "Khong len nguon", 1, "OMRON", "Cai", "" });
+            Field<SimpleButton>(screen, "btnChoose").PerformClick();
+            File.Delete(book);
+            Field<SimpleButton>(screen, "btnSave").PerformClick();
+
+            Assert.Equal("SNAB12345", Field<TextEdit>(SearchTicket(main, "100303"), "txtImei").Text);
+            Field<BarItem>(main, "btnImportPhieuHoanTat").PerformClick();
+            frmImportPhieuHoanTat completion = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmImportPhieuHoanTat>().Single();
+            Field<Control>(completion, "txtUser").Text = "20002";
+            book = Workbook("crm/Download/ImportPhieuHoanTat.xlsx", new object[] { 1, 100303, "" });
+            Field<SimpleButton>(completion, "btnImport").PerformClick();
+            File.Delete(book);
+            Field<SimpleButton>(completion, "btnUpdate").PerformClick();
+
+            frmQuanLyPhieuBaoHanh ticket = SearchTicket(main, "100303");
+
+            Assert.Equal("SNAB12345", Field<TextEdit>(ticket, "txtImei").Text);
+            Assert.Equal("Nguyen Van Lam", Field<TextEdit>(ticket, "txtTenKH").Text);
+            Assert.Equal("Hoan tat", Field<TextEdit>(ticket, "txtTrangThaiKH").Text);
+        }
+
+        [Fact]
         public void DeviceTestLoadsTheTicketAndRecordsItsResult()
         {
             Field<BarItem>(SignInDispatcher(), "btnMenuTestmay").PerformClick();

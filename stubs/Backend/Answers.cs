@@ -312,7 +312,8 @@ namespace Backend
         static void Mark(string service, string name, DataSet data, bool add = true)
         {
             List<Kept> v_Docs;
-            lock (s_Kept) v_Docs = s_Kept.Where(p => p.Key.StartsWith(service + "/") && p.Value.Model != null).Select(p => p.Value).ToList();
+            // A document a REST save made (the tickets of Import Tạo Phiếu TTBY LC) is the service's too.
+            lock (s_Kept) v_Docs = s_Kept.Where(p => (p.Key.StartsWith(service + "/") || p.Key.StartsWith("rest/")) && p.Value.Model != null).Select(p => p.Value).ToList();
             lock (s_Marks)
                 foreach (Tuple<string, string, DataTable, bool> v_Step in s_Marks.Where(m => m.Item1 == service + "/" + name))
                     foreach (DataRow v_Mark in v_Step.Item3.Rows.Cast<DataRow>().Where(m => Held(m[0]).Length > 0))
@@ -370,6 +371,8 @@ namespace Backend
             }
             else if (!echo)
             {
+                // The document's values come first, so its own row holds its code (the ticket an import's row made, its serial).
+                foreach (DataRow v_Row in table.Rows) v_Values(v_Row);
                 foreach (DataTable v_Kept in doc.Tables)
                 {
                     DataColumn v_Code = Code(v_Kept);
@@ -377,7 +380,6 @@ namespace Backend
                     List<string> v_Codes = v_Kept.Rows.Cast<DataRow>().Select(r => Held(r[v_Code])).ToList();
                     foreach (DataRow v_Row in table.Rows.Cast<DataRow>().Where(r => !v_Codes.Contains(Held(r[v_Code.ColumnName]), StringComparer.OrdinalIgnoreCase)).ToList()) table.Rows.Remove(v_Row);
                 }
-                foreach (DataRow v_Row in table.Rows) v_Values(v_Row);
             }
             foreach (DataRow v_Row in table.Rows)
                 foreach (DataColumn v_Col in table.Columns)
