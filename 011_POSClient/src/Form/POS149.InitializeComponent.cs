@@ -237,6 +237,7 @@ namespace POSClient.Form
             this.cItemCode.Caption = "Mã sản phẩm";
             this.cItemCode.Name = "cItemCode";
             this.cItemCode.Visible = true;
+            this.cItemCode.ColumnEdit = this.repositoryItemButtonEdit_MaSP;
             this.cItemName.FieldName = "ItemName";
             this.cItemName.Caption = "Tên sản phẩm";
             this.cItemName.Name = "cItemName";
