@@ -1328,5 +1328,23 @@ namespace Program.Tests
             Assert.Contains("4111xxxx3333", cards);
             Assert.Equal(2200000d, Convert.ToDouble(found.GetRowCellValue(cards.IndexOf("5111xxxx4444"), "SoTien")));
         }
+
+        [Fact]
+        public void ExclusionUpdatedByCapNhatIsListedWithTheValueTypedOnTheNextSearch()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnDataRole_ItemClick", ribb, null);
+            POS059 roles = ribb.MdiChildren.OfType<POS059>().Single();
+            Field<DevExpress.XtraTab.XtraTabControl>(roles, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(roles, "tab_LoaiTru");
+            Call(roles, "btn_TimKiem_LoaiTru_Click", roles, EventArgs.Empty);
+            GridView rows = Field<GridView>(roles, "gv_Data_LoaiTru");
+            // Lưu (Cập Nhập) sends some of the exclusions' columns under names ending in a space ("OverTo "): they hold what was typed.
+            rows.SetRowCellValue(0, "OverTo", 30);
+            Call(roles, "btn_Luu_LoaiTru_Click", roles, EventArgs.Empty);
+            Call(roles, "btn_TimKiem_LoaiTru_Click", roles, EventArgs.Empty);
+
+            Assert.Equal(5911, rows.GetRowCellValue(0, "DocEntry"));
+            Assert.Equal(30, rows.GetRowCellValue(0, "OverTo"));
+        }
     }
 }

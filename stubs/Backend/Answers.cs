@@ -696,6 +696,7 @@ namespace Backend
         /// already taken keeps its first value): a table's, a text's holding XML rows (each element with attributes or children, none of
         /// which has children or attributes, that is not inside another such; the rows are also sent, as a table argument of the text's name) and a
         /// text's holding JSON (an object, or an array of objects). A JSON object and XML of one row (a header) name its values, the others a list of their rows' values.
+        /// A field is named without the spaces around its name (POS059's exclusions send "ToPercent ").
         /// </summary>
         static void Fields(List<string> names, List<object> args)
         {
@@ -723,7 +724,7 @@ namespace Backend
                 foreach (DataColumn v_Col in v_Rows.Columns)
                 {
                     List<string> v_Values = v_Rows.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[v_Col], CultureInfo.InvariantCulture)).ToList();
-                    foreach (string v_Name in new[] { v_Col.ColumnName, names[i] + "." + v_Col.ColumnName }.Where(n => !names.Contains(n, StringComparer.OrdinalIgnoreCase)))
+                    foreach (string v_Name in new[] { v_Col.ColumnName.Trim(), names[i] + "." + v_Col.ColumnName.Trim() }.Where(n => !names.Contains(n, StringComparer.OrdinalIgnoreCase)))
                     {
                         names.Add(v_Name);
                         args.Add(v_Json is JObject || (args[i] is string && v_Json == null && v_Values.Count == 1) ? (object)v_Values[0] : v_Values);
