@@ -1346,5 +1346,32 @@ namespace Program.Tests
             Assert.Equal(5911, rows.GetRowCellValue(0, "DocEntry"));
             Assert.Equal(30, rows.GetRowCellValue(0, "OverTo"));
         }
+
+        [Fact]
+        public void StockCountScheduleSavedIsListedWithItsDatesInTheFormItsSearchsPickersTake()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnDatLichKiemKe_ItemClick", ribb, null);
+            POS035 schedule = ribb.MdiChildren.OfType<POS035>().Single();
+            DateTime from = DateTime.Today.AddDays(1);
+            Field<DateTimePicker>(schedule, "dtpTuNgay").Value = from;
+            Field<DateTimePicker>(schedule, "dtpDenNgay").Value = from.AddDays(1);
+            DevExpress.XtraTreeList.TreeList shops = Field<DevExpress.XtraTreeList.TreeList>(schedule, "TreeList_Shop");
+            shops.SetNodeCheckState(shops.FindNodeByFieldValue("ID", "00001_SH001"), CheckState.Checked, true);
+            Call(schedule, "TreeList_Shop_AfterCheckNode", shops, null);
+            Call(schedule, "popVungEdit_Closed", schedule, null);
+            Timer timer = AnswerDialogs(dialog => { if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick(); });
+            Call(schedule, "btnSave_Click", schedule, EventArgs.Empty);
+            timer.Stop();
+
+            // The save sends its dates as yyyy-M-d; the schedules' search answers them as its date pickers take them.
+            Call(ribb, "mnTimKiemDatLich_ItemClick", ribb, null);
+            POS036 search = ribb.MdiChildren.OfType<POS036>().Single();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            GridView rows = Field<GridView>(search, "gvDetails");
+            int row = Enumerable.Range(0, rows.RowCount).Single(r => Convert.ToString(rows.GetRowCellValue(r, "DocEntry")) == "63");
+            Assert.Equal(from.ToString("dd / MM / yyyy"), rows.GetRowCellValue(row, "FromDate"));
+            Assert.Equal(from.AddDays(1).ToString("dd / MM / yyyy"), rows.GetRowCellValue(row, "ToDate"));
+        }
     }
 }

@@ -535,9 +535,12 @@ namespace Backend
             return arg == null || arg is DataTable || (arg is IEnumerable && !(arg is string)) ? new string[0] : Held(arg).Split(',').Select(v => v.Trim());
         }
 
-        /// <summary>Puts the value, as the column's type, in the row's column; a value the type can't take leaves it.</summary>
+        /// <summary>Puts the value, as the column's type, in the row's column (a date in the column's date format, where its data gives one); a value the type can't take leaves it.</summary>
         static void Set(DataRow row, string column, object value)
         {
+            DateTime v_Day;
+            string v_Format = row.Table.Columns[column].ExtendedProperties["format"] as string;
+            if (v_Format != null && DateTime.TryParse(Held(value), CultureInfo.InvariantCulture, DateTimeStyles.None, out v_Day)) value = v_Day.ToString(v_Format, CultureInfo.InvariantCulture);
             try { row[column] = value == null || value == DBNull.Value ? DBNull.Value : Value(row.Table.Columns[column].DataType, value); }
             catch (Exception) { }
         }
@@ -776,7 +779,8 @@ namespace Backend
         }
 
         /// <summary>A table from JSON rows; a column's type is that of its first value (whole number int/long, other number decimal, true/false bool,
-        /// a date written yyyy-MM-dd with or without its time DateTime, as the database's date columns come, else string; a name Name:Type, that System type, as a tinyint column comes as Byte).</summary>
+        /// a date written yyyy-MM-dd with or without its time DateTime, as the database's date columns come, else string; a name Name:Type, that System type, as a tinyint column comes as Byte;
+        /// Name:String:format, a text column a date set in is written in that format, as POS036's date pickers take it).</summary>
         static DataTable Table(string name, JArray rows)
         {
             DataTable v_Table = new DataTable(name);
@@ -789,6 +793,7 @@ namespace Backend
                     : v_First.Type == JTokenType.Float ? typeof(decimal) : v_First.Type == JTokenType.Boolean ? typeof(bool)
                     : Regex.IsMatch(v_First.ToString(), @"^\d{4}-\d{2}-\d{2}([ T]\d{2}:\d{2}(:\d{2}(\.\d+)?)?)?$") ? typeof(DateTime) : typeof(string);
                 v_Table.Columns.Add(v_Col, v_Col.Contains(":") ? Type.GetType("System." + v_Col.Split(':')[1]) : v_Type);
+                if (v_Col.Split(':').Length > 2) v_Table.Columns[v_Col].ExtendedProperties["format"] = v_Col.Split(new[] { ':' }, 3)[2];
             }
             foreach (JObject v_Row in v_Rows)
             {
