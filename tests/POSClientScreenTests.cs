@@ -1359,5 +1359,50 @@ namespace Program.Tests
             Assert.Contains("4111xxxx3333", cards);
             Assert.Equal(2200000d, Convert.ToDouble(found.GetRowCellValue(cards.IndexOf("5111xxxx4444"), "SoTien")));
         }
+
+        [Fact]
+        public void ExclusionUpdatedByCapNhatIsListedWithTheValueTypedOnTheNextSearch()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnDataRole_ItemClick", ribb, null);
+            POS059 roles = ribb.MdiChildren.OfType<POS059>().Single();
+            Field<DevExpress.XtraTab.XtraTabControl>(roles, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(roles, "tab_LoaiTru");
+            Call(roles, "btn_TimKiem_LoaiTru_Click", roles, EventArgs.Empty);
+            GridView rows = Field<GridView>(roles, "gv_Data_LoaiTru");
+            // Lưu (Cập Nhập) sends some of the exclusions' columns under names ending in a space ("OverTo "): they hold what was typed.
+            rows.SetRowCellValue(0, "OverTo", 30);
+            Call(roles, "btn_Luu_LoaiTru_Click", roles, EventArgs.Empty);
+            Call(roles, "btn_TimKiem_LoaiTru_Click", roles, EventArgs.Empty);
+
+            Assert.Equal(5911, rows.GetRowCellValue(0, "DocEntry"));
+            Assert.Equal(30, rows.GetRowCellValue(0, "OverTo"));
+        }
+
+        [Fact]
+        public void StockCountScheduleSavedIsListedWithItsDatesInTheFormItsSearchsPickersTake()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnDatLichKiemKe_ItemClick", ribb, null);
+            POS035 schedule = ribb.MdiChildren.OfType<POS035>().Single();
+            DateTime from = DateTime.Today.AddDays(1);
+            Field<DateTimePicker>(schedule, "dtpTuNgay").Value = from;
+            Field<DateTimePicker>(schedule, "dtpDenNgay").Value = from.AddDays(1);
+            DevExpress.XtraTreeList.TreeList shops = Field<DevExpress.XtraTreeList.TreeList>(schedule, "TreeList_Shop");
+            shops.SetNodeCheckState(shops.FindNodeByFieldValue("ID", "00001_SH001"), CheckState.Checked, true);
+            Call(schedule, "TreeList_Shop_AfterCheckNode", shops, null);
+            Call(schedule, "popVungEdit_Closed", schedule, null);
+            Timer timer = AnswerDialogs(dialog => { if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick(); });
+            Call(schedule, "btnSave_Click", schedule, EventArgs.Empty);
+            timer.Stop();
+
+            // The save sends its dates as yyyy-M-d; the schedules' search answers them as its date pickers take them.
+            Call(ribb, "mnTimKiemDatLich_ItemClick", ribb, null);
+            POS036 search = ribb.MdiChildren.OfType<POS036>().Single();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            GridView rows = Field<GridView>(search, "gvDetails");
+            int row = Enumerable.Range(0, rows.RowCount).Single(r => Convert.ToString(rows.GetRowCellValue(r, "DocEntry")) == "63");
+            Assert.Equal(from.ToString("dd / MM / yyyy"), rows.GetRowCellValue(row, "FromDate"));
+            Assert.Equal(from.AddDays(1).ToString("dd / MM / yyyy"), rows.GetRowCellValue(row, "ToDate"));
+        }
     }
 }

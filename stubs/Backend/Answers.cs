@@ -539,9 +539,12 @@ namespace Backend
             return arg == null || arg is DataTable || (arg is IEnumerable && !(arg is string)) ? new string[0] : Held(arg).Split(',').Select(v => v.Trim());
         }
 
-        /// <summary>Puts the value, as the column's type, in the row's column; a value the type can't take leaves it.</summary>
+        /// <summary>Puts the value, as the column's type, in the row's column (a date in the column's date format, where its data gives one); a value the type can't take leaves it.</summary>
         static void Set(DataRow row, string column, object value)
         {
+            DateTime v_Day;
+            string v_Format = row.Table.Columns[column].ExtendedProperties["format"] as string;
+            if (v_Format != null && DateTime.TryParse(Held(value), CultureInfo.InvariantCulture, DateTimeStyles.None, out v_Day)) value = v_Day.ToString(v_Format, CultureInfo.InvariantCulture);
             try { row[column] = value == null || value == DBNull.Value ? DBNull.Value : Value(row.Table.Columns[column].DataType, value); }
             catch (Exception) { }
         }
@@ -700,6 +703,7 @@ namespace Backend
         /// already taken keeps its first value): a table's, a text's holding XML rows (each element with attributes or children, none of
         /// which has children or attributes, that is not inside another such; the rows are also sent, as a table argument of the text's name) and a
         /// text's holding JSON (an object, or an array of objects). A JSON object and XML of one row (a header) name its values, the others a list of their rows' values.
+        /// A field is named without the spaces around its name (POS059's exclusions send "ToPercent ").
         /// </summary>
         static void Fields(List<string> names, List<object> args)
         {
@@ -727,7 +731,7 @@ namespace Backend
                 foreach (DataColumn v_Col in v_Rows.Columns)
                 {
                     List<string> v_Values = v_Rows.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[v_Col], CultureInfo.InvariantCulture)).ToList();
-                    foreach (string v_Name in new[] { v_Col.ColumnName, names[i] + "." + v_Col.ColumnName }.Where(n => !names.Contains(n, StringComparer.OrdinalIgnoreCase)))
+                    foreach (string v_Name in new[] { v_Col.ColumnName.Trim(), names[i] + "." + v_Col.ColumnName.Trim() }.Where(n => !names.Contains(n, StringComparer.OrdinalIgnoreCase)))
                     {
                         names.Add(v_Name);
                         args.Add(v_Json is JObject || (args[i] is string && v_Json == null && v_Values.Count == 1) ? (object)v_Values[0] : v_Values);
@@ -779,7 +783,8 @@ namespace Backend
         }
 
         /// <summary>A table from JSON rows; a column's type is that of its first value (whole number int/long, other number decimal, true/false bool,
-        /// a date written yyyy-MM-dd with or without its time DateTime, as the database's date columns come, else string; a name Name:Type, that System type, as a tinyint column comes as Byte).</summary>
+        /// a date written yyyy-MM-dd with or without its time DateTime, as the database's date columns come, else string; a name Name:Type, that System type, as a tinyint column comes as Byte;
+        /// Name:String:format, a text column a date set in is written in that format, as POS036's date pickers take it).</summary>
         static DataTable Table(string name, JArray rows)
         {
             DataTable v_Table = new DataTable(name);
@@ -792,6 +797,7 @@ namespace Backend
                     : v_First.Type == JTokenType.Float ? typeof(decimal) : v_First.Type == JTokenType.Boolean ? typeof(bool)
                     : Regex.IsMatch(v_First.ToString(), @"^\d{4}-\d{2}-\d{2}([ T]\d{2}:\d{2}(:\d{2}(\.\d+)?)?)?$") ? typeof(DateTime) : typeof(string);
                 v_Table.Columns.Add(v_Col, v_Col.Contains(":") ? Type.GetType("System." + v_Col.Split(':')[1]) : v_Type);
+                if (v_Col.Split(':').Length > 2) v_Table.Columns[v_Col].ExtendedProperties["format"] = v_Col.Split(new[] { ':' }, 3)[2];
             }
             foreach (JObject v_Row in v_Rows)
             {
