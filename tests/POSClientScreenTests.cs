@@ -893,7 +893,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void TransferRequestTakesTheTypedItemFromTheDisplayWarehouseAndSavesIt()
+        public void TransferRequestTakesTheTypedItemFromTheDisplayWarehouseAndSavesItsLineForTheKcxlDetail()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
@@ -920,6 +920,23 @@ namespace Program.Tests
             Assert.Equal("SH001", Server.LastCall("pos", "WCF_COMMON_InsertHeader_RequestTranfer")["ShopRec"]);
             Assert.Contains("<U_ItemCode>SP0001</U_ItemCode><U_ItemName>Dien thoai A10</U_ItemName><U_Qutity>1</U_Qutity><U_WhsEx>SH001020</U_WhsEx>",
                 (string)Server.LastCall("pos", "WCF_COMMON_InsertDetail_RequestTranfer_2")["a_XML"]);
+
+            // Tìm YCĐC All KCXL finds the new request (read as the open request 2101) and its Chi tiết YCĐC shows the line saved, not 2101's
+            // (a keyed step's rows in place of the rows of the document it is read as).
+            Call(ribb, "mnTimYCDCAllKCXL_ItemClick", ribb, null);
+            POS023 search = ribb.MdiChildren.OfType<POS023>().Single();
+            Field<Control>(search, "txtSoYeuCau").Text = "2104";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            List<string> warehouses = new List<string>();
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                GridView details = Field<GridView>(dialog, "gvDetails");
+                for (int row = 0; row < details.RowCount; row++)
+                    if (details.GetRowCellValue(row, "U_ItemCode").ToString() != "") warehouses.Add(details.GetRowCellValue(row, "DocEntry") + " " + details.GetRowCellValue(row, "U_WhsCodeEx"));
+            });
+            Call(search, "btnDetailTranferReques_Click", search, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal(new[] { "2104 SH001020" }, warehouses);
         }
 
         [Fact]

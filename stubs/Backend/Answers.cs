@@ -225,7 +225,7 @@ namespace Backend
             }
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs)
                 foreach (DataTable v_Table in v_Data.Tables)
-                    Own(v_Doc, v_Table, v_All, names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList(), null, v_Steps.Count > 0, v_Echoed.Contains(v_Doc));
+                    Own(v_Doc, v_Table, v_All, names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList(), null, v_Steps.Count > 0, v_Echoed.Contains(v_Doc), v_Models.Contains(v_Doc));
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Others)
                 foreach (DataTable v_Table in v_Data.Tables)
                 {
@@ -342,9 +342,10 @@ namespace Backend
         /// data (from like, where given: the rows a list holds it as) and its values; another keeps the rows of its tables' codes (where the data holds no table of that table's name) and takes its values;
         /// the columns naming it, and cells holding the data's number, hold its number; a table
         /// of a step's name that holds no row of it holds the step's rows, and a step whose first columns hold arguments (Keys) gives each of its rows
-        /// to its rows holding its values there (the line it names), or adds it as its first row with its values (a line added). The answer of a step (step) takes none of its values: it is the step's result; that of a later call of the save answering its number (echo), none of its values or rows.
+        /// to its rows holding its values there (the line it names), or adds it as its first row with its values (a line added); on a new document read as the data's document it
+        /// was made from (model), such a step's rows take the place of that document's rows, each made from the first of them with all the step's values (POS017's lines). The answer of a step (step) takes none of its values: it is the step's result; that of a later call of the save answering its number (echo), none of its values or rows.
         /// </summary>
-        static void Own(Kept doc, DataTable table, DataSet all, List<string> naming, DataTable like = null, bool step = false, bool echo = false)
+        static void Own(Kept doc, DataTable table, DataSet all, List<string> naming, DataTable like = null, bool step = false, bool echo = false, bool model = false)
         {
             Action<DataRow> v_Values = r =>
             {
@@ -386,6 +387,10 @@ namespace Backend
             Func<List<DataRow>> v_Mine = () => table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == doc.Key)).ToList();
             if (!v_Keys.All(table.Columns.Contains)) v_Keys.Clear();
             if (v_Keys.Count == 0 && v_Mine().Count > 0) return;
+            // A new document read as the data's document it was made from (model) holds, in a table a keyed step gives rows to, only the step's rows, each made from that document's first row (POS017's lines).
+            List<DataRow> v_Model = model && v_Keys.Count > 0 ? v_Mine() : new List<DataRow>();
+            object[] v_Base = v_Model.Select(r => r.ItemArray).FirstOrDefault();
+            foreach (DataRow v_Row in v_Model) table.Rows.Remove(v_Row);
             foreach (DataRow v_Row in v_Step.Rows)
             {
                 List<DataRow> v_Same = v_Keys.Count == 0 ? new List<DataRow>() : v_Mine().Where(r => v_Keys.All(k => Held(r[k]) == Held(v_Row[k]))).ToList();
@@ -393,11 +398,12 @@ namespace Backend
                 {
                     DataRow v_New = table.NewRow();
                     if (v_Keys.Count > 0 && v_Mine().Count > 0) v_New.ItemArray = v_Mine()[0].ItemArray;
+                    if (v_Base != null) v_New.ItemArray = v_Base;
                     table.Rows.Add(v_New);
                     v_Same.Add(v_New);
                 }
                 foreach (DataRow v_Held in v_Same)
-                    foreach (DataColumn v_Col in v_Step.Columns) if (table.Columns.Contains(v_Col.ColumnName) && (v_Keys.Count == 0 || Held(v_Row[v_Col]).Length > 0)) Set(v_Held, v_Col.ColumnName, v_Row[v_Col]);
+                    foreach (DataColumn v_Col in v_Step.Columns) if (table.Columns.Contains(v_Col.ColumnName) && (v_Keys.Count == 0 || v_Base != null || Held(v_Row[v_Col]).Length > 0)) Set(v_Held, v_Col.ColumnName, v_Row[v_Col]);
             }
         }
 
