@@ -746,7 +746,7 @@ namespace Program.Tests
             GridView found = Field<GridView>(screen, "gv_search");
             Assert.Equal("TU0001", found.GetRowCellValue(0, "Sophieu"));
             found.SetRowCellValue(0, "Check_sophieu", true);
-            // Hủy (@type 4, then 5 once answered Yes) sends "TU0001," with the search's state, 1; the voucher is then cancelled, 4.
+            // Hủy (@type 4, then 5 once answered Yes) sends "TU0001," with the search's state, 1; the voucher is then cancelled, 4, listed by its state's name.
             Timer timer = AnswerDialogs(dialog => { if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick(); });
             Call(screen, "btn_cancel_Click", screen, EventArgs.Empty);
             timer.Stop();
@@ -758,7 +758,7 @@ namespace Program.Tests
             Call(screen, "btn_search_Click", screen, EventArgs.Empty);
             Assert.Equal(1, found.RowCount);
             Assert.Equal("TU0001", found.GetRowCellValue(0, "Sophieu"));
-            Assert.Equal("4", found.GetRowCellValue(0, "Tinhtrang"));
+            Assert.Equal("Đã hủy", found.GetRowCellValue(0, "Tinhtrang"));
         }
 
         [Fact]
