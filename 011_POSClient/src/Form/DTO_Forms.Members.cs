@@ -63,8 +63,7 @@ namespace POSClient.Form
     public partial class DTO_QA_DefineTools
     {
         public string ParaKeyType { get; set; }
-        /// <summary>A button the tools offer (fButtonsRender): a level 5 row whose ButtonStatus is "A", as the form's button filter (LORLALIX.6.cs, IsActiveButton) reads it.</summary>
-        public bool Visible { get { return LevelID == 5 && ButtonStatus == "A"; } }
+        public bool Visible { get; set; }
     }
 
     public partial class DTO_GARDANIX_DefineTools

@@ -96,7 +96,7 @@ namespace POSClient.Form
                     , v_NewRow["ParaKeyListJobtitle"].ToString()
                     , v_NewRow["ParaKeyListEmployeeCode"].ToString()
                     , int.Parse(v_NewRow["LevelID"].ToString())
-                    ));
+                    ) { Visible = v_NewRow["LevelID"].ToString() == "5" && v_NewRow["ButtonStatus"].ToString() == "A" });
             }
 
             // TAB
