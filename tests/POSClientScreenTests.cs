@@ -1289,6 +1289,29 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ReturnBlockSavedThenFinishedIsListedAmongTheFinishedBlocks()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnChanDoiTra_ItemClick", ribb, null);
+            POS125 blocks = ribb.MdiChildren.OfType<POS125>().Single();
+            // The blank line takes SP0001; Lưu, then Hoàn tất of the lines saved, each question answered Yes.
+            GridView lines = Field<GridView>(blocks, "gvDetails");
+            lines.SetRowCellValue(0, "ItemCode", "SP0001");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick(); });
+            Call(blocks, "btnSave_Click", blocks, EventArgs.Empty);
+            object number = lines.GetRowCellValue(0, "DocEntry");
+            Call(blocks, "btnFinish_Click", blocks, EventArgs.Empty);
+            timer.Stop();
+
+            // The search of the item's finished blocks (F) lists the data's block 51 and the new one, finished.
+            Field<Control>(blocks, "Txt_ItemCode").Text = "SP0001";
+            Field<ComboBox>(blocks, "cboDocStatus").SelectedValue = "F";
+            Call(blocks, "btnSearch_Click", blocks, EventArgs.Empty);
+            Assert.Equal(new object[] { 51, number }, Enumerable.Range(0, lines.RowCount).Select(r => lines.GetRowCellValue(r, "DocEntry")));
+            Assert.Equal("F", lines.GetRowCellValue(1, "Status"));
+        }
+
+        [Fact]
         public void PriceEntryTakesTheNameOfTheItemCodeTyped()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

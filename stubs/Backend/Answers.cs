@@ -74,6 +74,8 @@ namespace Backend
             List<DataTable> v_Sent = Batch(service, v_Names, v_Args, null);
             DataSet v_Data = Read(service, op, v_Names, v_Args, v_Sent, v_Keys);
             Rows(service, v_Names, v_Args, v_Data);
+            // The steps on the data hold over the rows a call sent with its step (POS125's Hoàn tất sends the lines' state before it).
+            Mark(service, op, v_Data, false);
             Batch(service, v_Names, v_Args, v_Data);
             if (op == "WCF_UploadImgSELLENO" && v_Data != null)
                 for (int i = 0; i < v_Data.Tables[0].Rows.Count; i++) Photo(Convert.ToString(v_Data.Tables[0].Rows[i]["LinkFile"]), ((string[])v_Args[v_Names.IndexOf("a_stringFile")])[i]);
@@ -235,6 +237,8 @@ namespace Backend
                     foreach (DataRow v_Row in v_All.Tables[v_Table.TableName].Rows) if (v_Row.ItemArray.Any(c => Held(c) == v_Doc.Model)) v_Rows.ImportRow(v_Row);
                     if (v_Rows.Rows.Count == 0) continue;
                     Own(v_Doc, v_Rows, v_All, new List<string>(), v_Rows.Copy());
+                    // The steps on the data hold for a kept document too before the arguments choose it (a saved block finished is listed by its new state).
+                    Mark(service, name, v_Made, false);
                     foreach (DataRow v_Row in Filter(v_Made, names.ToArray(), keys).Tables[0].Rows) v_Table.ImportRow(v_Row);
                 }
             Dictionary<string, string> v_Issued = New(service, name, v_Data, names, args, v_Docs, sent);
