@@ -386,11 +386,19 @@ namespace DevExpress.XtraTabbedMdi
             {
                 string text = ClosePageButtonShowMode == ClosePageButtonShowMode.Default ? child.Text : child.Text + "   \u00d7";
                 TabPage tab = new TabPage(text) { Tag = child };
+                // A child closed takes its tab away, the last one too (no child is activated then).
+                child.FormClosed -= OnChildClosed;
+                child.FormClosed += OnChildClosed;
                 strip.TabPages.Add(tab);
                 if (child == mdiParent.ActiveMdiChild) strip.SelectedTab = tab;
             }
             strip.Visible = strip.TabPages.Count > 0;
             syncing = false;
+        }
+
+        private void OnChildClosed(object sender, FormClosedEventArgs e)
+        {
+            if (mdiParent.IsHandleCreated && !mdiParent.Disposing) mdiParent.BeginInvoke((Action)delegate { if (!mdiParent.IsDisposed) OnChildActivate(mdiParent, EventArgs.Empty); });
         }
 
         private void OnStripMouseUp(object sender, MouseEventArgs e)
