@@ -1278,13 +1278,13 @@ namespace Program.Tests
             Call(blocks, "btnSave_Click", blocks, EventArgs.Empty);
             timer.Stop();
 
-            // The search by the item lists the data's block 52 and the new one: the line saved with no IMEI stands for no other block.
+            // The search by the item lists the data's block 9362 and the new one: the line saved with no IMEI stands for no other block.
             Field<Control>(blocks, "Txt_ItemCode").Text = "SP0002";
             Call(blocks, "btnSearch_Click", blocks, EventArgs.Empty);
             Assert.Equal(2, lines.RowCount);
-            Assert.Equal(52, lines.GetRowCellValue(0, "DocEntry"));
+            Assert.Equal(9362, lines.GetRowCellValue(0, "DocEntry"));
             Assert.Equal(1000000d, lines.GetRowCellValue(0, "ToPrice"));
-            Assert.NotEqual(52, lines.GetRowCellValue(1, "DocEntry"));
+            Assert.NotEqual(9362, lines.GetRowCellValue(1, "DocEntry"));
             Assert.Equal(3000000d, lines.GetRowCellValue(1, "ToPrice"));
         }
 
@@ -1303,11 +1303,11 @@ namespace Program.Tests
             Call(blocks, "btnFinish_Click", blocks, EventArgs.Empty);
             timer.Stop();
 
-            // The search of the item's finished blocks (F) lists the data's block 51 and the new one, finished.
+            // The search of the item's finished blocks (F) lists the data's block 9361 and the new one, finished.
             Field<Control>(blocks, "Txt_ItemCode").Text = "SP0001";
             Field<ComboBox>(blocks, "cboDocStatus").SelectedValue = "F";
             Call(blocks, "btnSearch_Click", blocks, EventArgs.Empty);
-            Assert.Equal(new object[] { 51, number }, Enumerable.Range(0, lines.RowCount).Select(r => lines.GetRowCellValue(r, "DocEntry")));
+            Assert.Equal(new object[] { 9361, number }, Enumerable.Range(0, lines.RowCount).Select(r => lines.GetRowCellValue(r, "DocEntry")));
             Assert.Equal("F", lines.GetRowCellValue(1, "Status"));
         }
 
