@@ -1328,14 +1328,37 @@ namespace Program.Tests
             Call(blocks, "btnSave_Click", blocks, EventArgs.Empty);
             timer.Stop();
 
-            // The search by the item lists the data's block 52 and the new one: the line saved with no IMEI stands for no other block.
+            // The search by the item lists the data's block 9362 and the new one: the line saved with no IMEI stands for no other block.
             Field<Control>(blocks, "Txt_ItemCode").Text = "SP0002";
             Call(blocks, "btnSearch_Click", blocks, EventArgs.Empty);
             Assert.Equal(2, lines.RowCount);
-            Assert.Equal(52, lines.GetRowCellValue(0, "DocEntry"));
+            Assert.Equal(9362, lines.GetRowCellValue(0, "DocEntry"));
             Assert.Equal(1000000d, lines.GetRowCellValue(0, "ToPrice"));
-            Assert.NotEqual(52, lines.GetRowCellValue(1, "DocEntry"));
+            Assert.NotEqual(9362, lines.GetRowCellValue(1, "DocEntry"));
             Assert.Equal(3000000d, lines.GetRowCellValue(1, "ToPrice"));
+        }
+
+        [Fact]
+        public void ReturnBlockSavedThenFinishedIsListedAmongTheFinishedBlocks()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnChanDoiTra_ItemClick", ribb, null);
+            POS125 blocks = ribb.MdiChildren.OfType<POS125>().Single();
+            // The blank line takes SP0001; Lưu, then Hoàn tất of the lines saved, each question answered Yes.
+            GridView lines = Field<GridView>(blocks, "gvDetails");
+            lines.SetRowCellValue(0, "ItemCode", "SP0001");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick(); });
+            Call(blocks, "btnSave_Click", blocks, EventArgs.Empty);
+            object number = lines.GetRowCellValue(0, "DocEntry");
+            Call(blocks, "btnFinish_Click", blocks, EventArgs.Empty);
+            timer.Stop();
+
+            // The search of the item's finished blocks (F) lists the data's block 9361 and the new one, finished.
+            Field<Control>(blocks, "Txt_ItemCode").Text = "SP0001";
+            Field<ComboBox>(blocks, "cboDocStatus").SelectedValue = "F";
+            Call(blocks, "btnSearch_Click", blocks, EventArgs.Empty);
+            Assert.Equal(new object[] { 9361, number }, Enumerable.Range(0, lines.RowCount).Select(r => lines.GetRowCellValue(r, "DocEntry")));
+            Assert.Equal("F", lines.GetRowCellValue(1, "Status"));
         }
 
         [Fact]
