@@ -413,6 +413,28 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void MedicalEquipmentTicketImportedIsListedByTheTicketSearchBySerial()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnImportTTBYT_LC").PerformClick();
+            frmImportPhieuTTBYT_LC screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmImportPhieuTTBYT_LC>().Single();
+            string book = Workbook("crm/Download/Template/PhieuBHTrangThietBiYTeDorlaRio.xlsx",
+                new object[] { 1, "SNAB12345", "TB0001", "", "8930001000011", "SH002", "Nguyen Van Lam", "20001", "Khong len nguon", 1, "OMRON", "Cai", "" });
+            Field<SimpleButton>(screen, "btnChoose").PerformClick();
+            File.Delete(book);
+            Field<SimpleButton>(screen, "btnSave").PerformClick();
+            Field<BarItem>(main, "btnSearchWarranty").PerformClick();
+            CRMClient.Form.Delivery.FormTimKiemPhieuBH search = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Delivery.FormTimKiemPhieuBH>().Single();
+            Field<TextEdit>(search, "txtImei").Text = "SNAB12345";
+            Field<SimpleButton>(search, "btnTim").PerformClick();
+
+            DevExpress.XtraGrid.Views.Grid.GridView rows = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(search, "gcKetQua").MainView;
+            Assert.Equal(1, rows.RowCount);
+            Assert.Equal("100303", rows.GetRowCellValue(0, "MaPhieuBH").ToString());
+            Assert.Equal("Nguyen Van Lam", rows.GetRowCellValue(0, "TenKhachHang"));
+        }
+
+        [Fact]
         public void DeviceTestLoadsTheTicketAndRecordsItsResult()
         {
             Field<BarItem>(SignInDispatcher(), "btnMenuTestmay").PerformClick();

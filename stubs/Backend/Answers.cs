@@ -194,7 +194,8 @@ namespace Backend
             lock (s_Kept)
             {
                 v_Docs = s_Kept.Values.Where(d => d.Model != null && args.Any(a => Named(a).Contains(d.Key))).ToList();
-                v_Others = s_Kept.Where(p => p.Key.StartsWith(service + "/") && p.Value.Model != null && !v_Docs.Contains(p.Value)).Select(p => p.Value).ToList();
+                // A document a REST save made (the tickets of Import Tạo Phiếu TTBY LC) is the service's too.
+                v_Others = s_Kept.Where(p => (p.Key.StartsWith(service + "/") || p.Key.StartsWith("rest/")) && p.Value.Model != null && !v_Docs.Contains(p.Value)).Select(p => p.Value).ToList();
             }
             DataSet v_All = Load(service, name) as DataSet;
             Mark(service, name, v_All);
@@ -229,7 +230,8 @@ namespace Backend
                 foreach (DataTable v_Table in v_Data.Tables)
                     Own(v_Doc, v_Table, v_All, names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList(), null, v_Steps.Count > 0, v_Echoed.Contains(v_Doc), v_Models.Contains(v_Doc));
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Others)
-                foreach (DataTable v_Table in v_Data.Tables)
+                // An import's rows are those it sent (Import tạo phiếu nội bộ's, not the tickets made from its data's rows).
+                foreach (DataTable v_Table in v_Data.Tables.Cast<DataTable>().Where(t => !t.ExtendedProperties.ContainsKey("items")))
                 {
                     DataSet v_Made = new DataSet();
                     DataTable v_Rows = v_Table.Clone();
