@@ -795,6 +795,23 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void InvoiceSearchListsTheInvoicesOfTheStatePickedAndAllUnderTatCa()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnInvoice_ItemClick", ribb, null);
+            POS068 screen = ribb.MdiChildren.OfType<POS068>().Single();
+            GridView found = Field<GridView>(screen, "GridViewTranferReques");
+            // Chưa sử dụng (0) lists the unused invoice alone, Tất cả (4) the used, damaged and unused ones.
+            Field<LookUpEdit>(screen, "lkeU_Status").EditValue = 0;
+            Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+            Assert.Equal(1, found.RowCount);
+            Assert.Equal("0000103", found.GetRowCellValue(0, "U_NuBill"));
+            Field<LookUpEdit>(screen, "lkeU_Status").EditValue = 4;
+            Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+            Assert.Equal(new[] { "0000101", "0000102", "0000103" }, Enumerable.Range(0, found.RowCount).Select(i => Convert.ToString(found.GetRowCellValue(i, "U_NuBill"))));
+        }
+
+        [Fact]
         public void MposOrderPulledOpensAsANewOrderHoldingItsLine()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

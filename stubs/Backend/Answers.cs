@@ -823,7 +823,7 @@ namespace Backend
         /// <summary>
         /// Keeps, in every table, the rows whose columns named like an argument (a_/p_ aside, case
         /// ignored, leading _ too) hold its value. An empty argument matches every row, and so does 0, -1 or A (a combo's "all" entry) when no
-        /// row holds it; a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value; a column "@Name" (not answered) holds the value argument Name chooses the row by, where the column Name holds what the screen shows. Date columns choose no rows.
+        /// row holds it; a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value; a column "@Name" (not answered) holds the value argument Name chooses the row by (or several, comma-separated), where the column Name holds what the screen shows. Date columns choose no rows.
         /// </summary>
         public static DataSet Filter(DataSet data, string[] names, object[] args)
         {
@@ -837,7 +837,7 @@ namespace Backend
                     if (!Scalar(args[i])) continue;
                     string v_Value = Convert.ToString(args[i], CultureInfo.InvariantCulture).Trim();
                     DataColumn v_Col = v_Table.Columns["@" + names[i]] ?? v_Table.Columns["@" + Bare(names[i])] ?? Column(v_Table, names[i]);
-                    if ((v_Value == "0" || v_Value == "-1" || v_Value == "A") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Any(r => new[] { v_Value, "*" }.Contains(Held(r[v_Col])))) continue;
+                    if ((v_Value == "0" || v_Value == "-1" || v_Value == "A") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Any(r => Choices(v_Col, r).Intersect(new[] { v_Value, "*" }).Any())) continue;
                     if (v_Value.Length > 0 && v_Col != null && v_Col.DataType != typeof(DateTime)) { v_Filters.Add(new KeyValuePair<DataColumn, string>(v_Col, v_Value)); v_Named.Add("@" + names[i]); }
                 }
                 List<DataRow> v_Exact = new List<DataRow>(), v_Wild = new List<DataRow>();
@@ -850,13 +850,19 @@ namespace Backend
                         string v_Held = Held(v_Row[v_Filter.Key]);
                         if (string.Equals(v_Held, v_Named[f], StringComparison.OrdinalIgnoreCase)) continue;
                         if (v_Held == "*" || (v_Held.Contains("*") && Regex.IsMatch(v_Filter.Value, "^" + Regex.Escape(v_Held).Replace(@"\*", ".*") + "$", RegexOptions.IgnoreCase))) v_IsWild = true;
-                        else if (!v_Filter.Value.Split(',').Any(v => string.Equals(v_Held, v.Trim(), StringComparison.OrdinalIgnoreCase)) && !string.Equals(v_Held, v_Filter.Value, StringComparison.OrdinalIgnoreCase)) v_Ok = false;
+                        else if (!Choices(v_Filter.Key, v_Row).Any(h => v_Filter.Value.Split(',').Any(v => string.Equals(h, v.Trim(), StringComparison.OrdinalIgnoreCase)) || string.Equals(h, v_Filter.Value, StringComparison.OrdinalIgnoreCase))) v_Ok = false;
                     }
                     if (v_Ok) (v_IsWild ? v_Wild : v_Exact).Add(v_Row);
                 }
                 foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Except(v_Exact.Count > 0 ? v_Exact : v_Wild).ToList()) v_Table.Rows.Remove(v_Row);
             }
             return data;
+        }
+
+        /// <summary>The values a row is chosen by in a column: a column "@Name" may hold several, comma-separated (an invoice's state and the search's "all", POS068); another, its one value.</summary>
+        static string[] Choices(DataColumn column, DataRow row)
+        {
+            return column.ColumnName.StartsWith("@") ? Held(row[column]).Split(',').Select(v => v.Trim()).ToArray() : new[] { Held(row[column]) };
         }
 
         /// <summary>A value that chooses rows: a text, number or yes/no.</summary>
