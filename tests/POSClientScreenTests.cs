@@ -770,6 +770,30 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PaymentRequestSavedWithTwoLinesShowsBothInItsDetail()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mniDeNghiThanhToan_ItemClick", ribb, null);
+            POS334 request = ribb.MdiChildren.OfType<POS334>().Single();
+            BindingList<DTO_DeNghiThanhToan> lines = Field<BindingList<DTO_DeNghiThanhToan>>(request, "g_list");
+            lines.Clear();
+            lines.Add(new DTO_DeNghiThanhToan("Chi phí vận chuyển", "Xe tai", 100000, 0, 0, ""));
+            lines.Add(new DTO_DeNghiThanhToan("Chi phí bốc xếp", "Boc hang", 50000, 0, 0, ""));
+            Call(request, "btn_Luu_Click", request, EventArgs.Empty);
+            string number = Field<Control>(request, "txt_SoPhieuDeNghi").Text;
+
+            // Lưu gives the new request's lines to the detail read, each a row of its own; Chi tiết of the request found shows both, not the last alone.
+            Call(ribb, "bar_TimKiemTamUngHoanTien_ItemClick", ribb, null);
+            POS327 search = ribb.MdiChildren.OfType<POS327>().Single();
+            Field<ComboBox>(search, "cbb_Loai").SelectedIndex = 1;
+            Field<Control>(search, "txt_SoPhieuTamUng").Text = number;
+            Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
+            Call(search, "btn_ChiTiet_Click", search, EventArgs.Empty);
+            POS334 detail = Application.OpenForms.OfType<POS334>().Single(f => f != request);
+            Assert.Equal(new[] { "Xe tai", "Boc hang" }, Field<BindingList<DTO_DeNghiThanhToan>>(detail, "g_list").Where(l => l.KhoanMucChiPhi != "").Select(l => l.NoiDungChiPhi));
+        }
+
+        [Fact]
         public void TopupVoucherCancelledIsListedCancelledOnTheNextSearch()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -323,13 +323,15 @@ namespace Backend
                     foreach (DataRow v_Mark in v_Step.Item3.Rows.Cast<DataRow>().Where(m => Held(m[0]).Length > 0))
                     {
                         DataTable v_Target = data == null || data.Tables.Count == 0 ? null : data.Tables[0];
+                        // A step's rows of one value are rows of their own (a request's lines): each is added, none sets the rows holding it.
+                        bool v_Lines = v_Step.Item3.Rows.Cast<DataRow>().Count(m => Held(m[0]) == Held(v_Mark[0])) > 1;
                         object v_Value;
                         bool v_Held = v_Target != null && !v_Step.Item4 && v_Docs.Any(d => Named(v_Mark[0]).Any(v => v.Length > 0 && (v == d.Key || (d.Values.TryGetValue(v_Step.Item2, out v_Value) && Held(v_Value) == v)))
                             && v_Target.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == d.Model)));
                         foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(v_Step.Item2)))
                         {
                             List<DataColumn> v_Cells = v_Step.Item3.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && Column(v_Table, c.ColumnName) != null && Held(v_Mark[c]).Length > 0).ToList();
-                            foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => Named(v_Mark[0]).Where(v => v.Length > 0).Contains(Held(r[v_Step.Item2]), StringComparer.OrdinalIgnoreCase)).ToList())
+                            foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => !v_Lines && Named(v_Mark[0]).Where(v => v.Length > 0).Contains(Held(r[v_Step.Item2]), StringComparer.OrdinalIgnoreCase)).ToList())
                             {
                                 v_Held |= v_Table == v_Target;
                                 if (v_Cells.Count == 0 && v_Table == v_Target) v_Table.Rows.Remove(v_Row);
