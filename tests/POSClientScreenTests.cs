@@ -758,7 +758,8 @@ namespace Program.Tests
             Call(screen, "btn_save_Click", screen, EventArgs.Empty);
             string number = Field<Control>(screen, "txt_sophieu").Text;
 
-            // The voucher's number is its own, above the data's TU0002, and both lines are in it; the search by it lists it.
+            // The voucher's number is its own, above the data's TU0002, and both lines are in it; the search by it lists it with its
+            // first line's company and the lines' total, and so does the search of its state that names no voucher.
             GridView lines = Field<GridView>(screen, "gv_import");
             Assert.Equal(new object[] { "TU0003", "TU0003" }, new[] { lines.GetRowCellValue(0, "Sophieu"), lines.GetRowCellValue(1, "Sophieu") });
             Field<Control>(screen, "txt_sophieu_search").Text = number;
@@ -766,7 +767,11 @@ namespace Program.Tests
             Assert.Equal("TU0003", number);
             GridView found = Field<GridView>(screen, "gv_search");
             Assert.Equal(1, found.RowCount);
-            Assert.Equal("TU0003", found.GetRowCellValue(0, "Sophieu"));
+            Assert.Equal(new object[] { "TU0003", "DN0001", 300000L, "Chờ duyệt" }, new[] { "Sophieu", "MaKH", "Tongtien", "Tinhtrang" }.Select(c => found.GetRowCellValue(0, c)));
+            Field<Control>(screen, "txt_sophieu_search").Text = "";
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            Assert.Equal(new object[] { "TU0001", "TU0002", "TU0003" }, Enumerable.Range(0, found.RowCount).Select(i => found.GetRowCellValue(i, "Sophieu")));
+            Assert.Equal(new object[] { "TU0003", "DN0001", 300000L, "Chờ duyệt" }, new[] { "Sophieu", "MaKH", "Tongtien", "Tinhtrang" }.Select(c => found.GetRowCellValue(2, c)));
         }
 
         [Fact]

@@ -183,7 +183,8 @@ namespace Backend
         /// of the data's document it was made from, as that row taken as its own (its tables' rows completed from that row), where it matches the arguments. A table of the data
         /// named after another operation of the service is a step on the documents the call names: not answered, but kept with each
         /// (Own), its rows added to those that step kept (a step holding none empties them), its first row's values theirs; a call naming none keeps such a step
-        /// whose first column names an argument or a new number (one on a document of the data) for that operation's later answers (Mark). A cell "+N" of the answer makes its row a new document: the first
+        /// whose first column names an argument or a new number (one on a document of the data) for that operation's later answers (Mark); a step table the
+        /// call's arguments leave no row of, where its data holds rows, is no step of the call (POS368's search by a saved voucher's number). A cell "+N" of the answer makes its row a new document: the first
         /// number above N, in N's digits (after N's letters, as +TU0002), that no data file of the service holds and that was not given before;
         /// in a later call of the save naming a document it made from N, "+N" is that document's number (its next Lưu). The answer of a call
         /// holding a step, or of a later call of the save answering its number, takes none of the document's values or rows (Own).
@@ -228,7 +229,7 @@ namespace Backend
             }
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs)
                 foreach (DataTable v_Table in v_Data.Tables)
-                    Own(v_Doc, v_Table, v_All, names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList(), null, v_Steps.Count > 0, v_Echoed.Contains(v_Doc), v_Models.Contains(v_Doc));
+                    Own(v_Doc, v_Table, v_All, names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList(), null, v_Steps.Any(t => t.Rows.Count > 0 || v_All.Tables[t.TableName].Rows.Count == 0), v_Echoed.Contains(v_Doc), v_Models.Contains(v_Doc));
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Others)
                 // An import's rows are those it sent (Import tạo phiếu nội bộ's, not the tickets made from its data's rows).
                 foreach (DataTable v_Table in v_Data.Tables.Cast<DataTable>().Where(t => !t.ExtendedProperties.ContainsKey("items")))
@@ -522,7 +523,8 @@ namespace Backend
         /// Keeps with the document the values a call of its save's operation sends and its answer row holds: the save, or a later
         /// call that names the document and whose answer row holds its number (a step: the finish, the cancel). An argument whose value
         /// the row holds in its column (the kind of call that chose the row, not a cell "@Name" that holds what was sent) is none of the document's values; the columns holding its
-        /// number keep it over the arguments of their names (a new one sent as 0). Gives the columns of the kind of call.
+        /// number keep it over the arguments of their names (a new one sent as 0); an argument that chooses rows by a column "@Name" beside a column Name that shows it
+        /// is kept in "@Name" (POS368's state). Gives the columns of the kind of call.
         /// </summary>
         static List<string> Keep(Kept doc, DataRow row, List<string> names, List<object> args)
         {
@@ -533,7 +535,7 @@ namespace Backend
                 doc.Values[v_Col.ColumnName] = row[v_Col];
                 if (Held(row[v_Col]).Length == 0 && !v_Col.ExtendedProperties.ContainsKey("made")) doc.Blank.Add(v_Col.ColumnName);
             }
-            foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName)) doc.Values[names[i]] = args[i];
+            foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName)) doc.Values[row.Table.Columns.Contains("@" + names[i]) && Column(row.Table, names[i]) != null ? "@" + names[i] : names[i]] = args[i];
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) == doc.Key))
                 foreach (string v_Name in doc.Values.Keys.Where(k => k != v_Col.ColumnName && string.Equals(Bare(k), v_Col.ColumnName, StringComparison.OrdinalIgnoreCase)).ToList()) doc.Values.Remove(v_Name);
             return v_Chose;
