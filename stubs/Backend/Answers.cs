@@ -195,8 +195,7 @@ namespace Backend
             lock (s_Kept)
             {
                 v_Docs = s_Kept.Values.Where(d => d.Model != null && args.Any(a => Named(a).Contains(d.Key))).ToList();
-                // A document a REST save made (the tickets of Import Tạo Phiếu TTBY LC) is the service's too.
-                v_Others = s_Kept.Where(p => (p.Key.StartsWith(service + "/") || p.Key.StartsWith("rest/")) && p.Value.Model != null && !v_Docs.Contains(p.Value)).Select(p => p.Value).ToList();
+                v_Others = Documents(service).Where(d => !v_Docs.Contains(d)).ToList();
             }
             DataSet v_All = Load(service, name) as DataSet;
             Mark(service, name, v_All);
@@ -304,6 +303,12 @@ namespace Backend
             return v_Data;
         }
 
+        /// <summary>The documents kept by the service's saves, made from its data (a REST save's too: the tickets of Import Tạo Phiếu TTBY LC).</summary>
+        static List<Kept> Documents(string service)
+        {
+            lock (s_Kept) return s_Kept.Where(p => (p.Key.StartsWith(service + "/") || p.Key.StartsWith("rest/")) && p.Value.Model != null).Select(p => p.Value).ToList();
+        }
+
         static readonly List<Tuple<string, string, DataTable, bool>> s_Marks = new List<Tuple<string, string, DataTable, bool>>();
 
         /// <summary>
@@ -318,9 +323,7 @@ namespace Backend
         /// </summary>
         static void Mark(string service, string name, DataSet data, bool add = true)
         {
-            List<Kept> v_Docs;
-            // A document a REST save made (the tickets of Import Tạo Phiếu TTBY LC) is the service's too.
-            lock (s_Kept) v_Docs = s_Kept.Where(p => (p.Key.StartsWith(service + "/") || p.Key.StartsWith("rest/")) && p.Value.Model != null).Select(p => p.Value).ToList();
+            List<Kept> v_Docs = Documents(service);
             lock (s_Marks)
                 foreach (Tuple<string, string, DataTable, bool> v_Step in s_Marks.Where(m => m.Item1 == service + "/" + name))
                     foreach (DataRow v_Mark in v_Step.Item3.Rows.Cast<DataRow>().Where(m => Held(m[0]).Length > 0))
@@ -410,8 +413,8 @@ namespace Backend
                 if (v_Same.Count == 0)
                 {
                     DataRow v_New = table.NewRow();
-                    if (v_Keys.Count > 0 && v_Mine().Count > 0) v_New.ItemArray = v_Mine()[0].ItemArray;
-                    if (v_Base != null) v_New.ItemArray = v_Base;
+                    object[] v_From = v_Base ?? (v_Keys.Count > 0 ? v_Mine().Select(r => r.ItemArray).FirstOrDefault() : null);
+                    if (v_From != null) v_New.ItemArray = v_From;
                     table.Rows.Add(v_New);
                     v_Same.Add(v_New);
                 }
@@ -572,8 +575,9 @@ namespace Backend
                 foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().ToList())
                 {
                     Func<string, int> v_Index = n => names.FindIndex(v => string.Equals(v, n, StringComparison.OrdinalIgnoreCase));
+                    const string c_Argument = @"@(\w+(?:\.\w+)?)";
                     Dictionary<DataColumn, string> v_Cells = v_Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && Held(v_Row[c]).Contains("@")).ToDictionary(c => c, c => Held(v_Row[c]));
-                    List<int> v_Named = v_Cells.Values.SelectMany(t => Regex.Matches(t, @"@(\w+(?:\.\w+)?)").Cast<Match>()).Select(m => v_Index(m.Groups[1].Value)).Where(i => i >= 0).ToList();
+                    List<int> v_Named = v_Cells.Values.SelectMany(t => Regex.Matches(t, c_Argument).Cast<Match>()).Select(m => v_Index(m.Groups[1].Value)).Where(i => i >= 0).ToList();
                     if (v_Named.Count == 0 && !v_Cells.Values.Any(t => t.Contains("@Today"))) continue;
                     int v_Count = v_Named.Select(i => args[i] is IList && !(args[i] is string) ? ((IList)args[i]).Count : 1).DefaultIfEmpty(1).Max();
                     // A range of two whole number arguments, "@From..@To" (":@Width", in that many digits), makes a row for each of its numbers.
@@ -581,7 +585,7 @@ namespace Backend
                     Func<Match, int, long> v_Bound = (m, g) => { long v_Number; return v_Index(m.Groups[g].Value) >= 0 && long.TryParse(Held(args[v_Index(m.Groups[g].Value)]), out v_Number) ? v_Number : -1; };
                     Match v_Range = v_Cells.Values.Select(t => Regex.Match(t, c_Range)).FirstOrDefault(m => m.Success && v_Bound(m, 1) >= 0 && v_Bound(m, 2) >= 0);
                     if (v_Range != null) v_Count = (int)Math.Max(0, v_Bound(v_Range, 2) - v_Bound(v_Range, 1) + 1);
-                    foreach (KeyValuePair<DataColumn, string> v_Cell in v_Cells.Where(c => Regex.Matches(c.Value, @"@(\w+(?:\.\w+)?)").Cast<Match>().Any(m => v_Index(m.Groups[1].Value) >= 0)))
+                    foreach (KeyValuePair<DataColumn, string> v_Cell in v_Cells.Where(c => Regex.Matches(c.Value, c_Argument).Cast<Match>().Any(m => v_Index(m.Groups[1].Value) >= 0)))
                     {
                         v_Cell.Key.ExtendedProperties["sent"] = true;
                         if (!Regex.IsMatch(v_Cell.Value, @"^@\w+(\.\w+)?$")) v_Cell.Key.ExtendedProperties["made"] = true;
@@ -594,7 +598,7 @@ namespace Backend
                     {
                         DataRow v_New = n == v_Items[0] ? v_Row : v_Table.Rows.Add(v_Row.ItemArray);
                         foreach (KeyValuePair<DataColumn, string> v_Cell in v_Cells)
-                            v_New[v_Cell.Key] = Regex.Replace(v_Range == null ? v_Cell.Value : Regex.Replace(v_Cell.Value, c_Range, "\u0001"), @"@(\w+(?:\.\w+)?)", m =>
+                            v_New[v_Cell.Key] = Regex.Replace(v_Range == null ? v_Cell.Value : Regex.Replace(v_Cell.Value, c_Range, "\u0001"), c_Argument, m =>
                             {
                                 int i = v_Index(m.Groups[1].Value);
                                 object v_Arg = i < 0 ? (m.Value == "@Today" ? DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) : m.Value) : args[i] is IList && !(args[i] is string) ? ((IList)args[i])[n] : args[i];
