@@ -108,6 +108,34 @@ namespace Program.Tests
             Assert.Equal(100231, Server.LastCall("crm", "f_LayBieuPhiQuanLyPhieu")["SoPhieuBH"]);
         }
 
+        [Fact]
+        public void CashOnlyFeePaymentIsTakenOffWhatIsOwed()
+        {
+            SignIn("20001", "crm123", dialog => dialog.Close());
+            frmQuanLyPhieuBaoHanh ticket = SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231");
+            // The receipt printed is closed; Thu Phí, confirmed, opens the bank dialog with what is still owed.
+            string owed = null;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                Button yes = dialog == null ? null : Controls(dialog).OfType<Button>().FirstOrDefault(c => c.Text.Contains("Yes"));
+                if (dialog is LoadNganHangDoiTra) owed = Field<TextEdit>(dialog, "txtTongThu").Text;
+                if (yes != null) yes.PerformClick();
+                else if (dialog != null) dialog.Close();
+            };
+            timer.Start();
+            // The bank dialog's one payment row, cash only, as it hands it to the ticket.
+            System.Data.DataTable cash = new System.Data.DataTable();
+            foreach (string column in new[] { "STT", "MaPhieuBH", "SoThe", "LoaiThe", "SoTien", "NganHang", "TienMat", "Loai" }) cash.Columns.Add(column);
+            cash.Rows.Add(1, 100231, "", "", "", "", "30000", 70);
+            typeof(frmQuanLyPhieuBaoHanh).GetMethod("frmNganHang_g_InvokeToButtonThuPhi", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { cash, EventArgs.Empty });
+            typeof(frmQuanLyPhieuBaoHanh).GetMethod("btnThuPhi_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { ticket, EventArgs.Empty });
+            timer.Stop();
+
+            Assert.Equal(50000m, decimal.Parse(owed.Replace(",", "").Replace(".", "")));
+        }
+
         /// <summary>Signs in the dispatcher 20002 (rights to every menu item), taking its first title.</summary>
         private static MainForm SignInDispatcher()
         {

@@ -139,7 +139,7 @@ namespace Backend
         /// <summary>
         /// The rows a call's tables send stay for the later reads of the documents they name: an answer table holding a row that the last
         /// table of a name sent holds (the same value in the column of an argument of the read and in the table's first column) takes
-        /// that table's rows of the argument's value, each in place of its row of the same first column's value, or added where none is (a new line's -1); an empty first column names no row; an import's rows are not such.
+        /// that table's rows of the argument's value, each in place of its row of the same first column's value (a first column other than the argument's), or added where none is (a new line's -1); an empty first column names no row; an import's rows are not such.
         /// </summary>
         static void Rows(string service, List<string> names, List<object> args, DataSet answer)
         {
@@ -151,7 +151,7 @@ namespace Backend
                         DataColumn v_Col = Scalar(args[i]) && Held(args[i]).Length > 0 ? Column(v_Table, names[i]) : null;
                         Func<DataRow, bool> v_Named = r => Held(r[v_Col.ColumnName]) == Held(args[i]);
                         foreach (DataTable v_Sent in v_Col == null ? new List<DataTable>() : s_Rows.Where(p => p.Key.StartsWith(service + "/")).Select(p => p.Value)
-                            .Where(t => t.Columns.Contains(v_Col.ColumnName) && v_Table.Columns.Contains(t.Columns[0].ColumnName)
+                            .Where(t => t.Columns.Contains(v_Col.ColumnName) && t.Columns[0].ColumnName != v_Col.ColumnName && v_Table.Columns.Contains(t.Columns[0].ColumnName)
                                 && t.Rows.Cast<DataRow>().Any(s => v_Named(s) && Held(s[0]).Length > 0 && v_Table.Rows.Cast<DataRow>().Any(r => v_Named(r) && Held(r[t.Columns[0].ColumnName]) == Held(s[0]))))
                             .ToList())
                         {
@@ -317,7 +317,7 @@ namespace Backend
         /// new document, changes nothing) in the data, and the answer, of the operation each is named after, in order: the rows holding the
         /// value of its first column (an item of a comma-separated one) take its other values (a column a_Name in Name, which the call may send meaning another thing: the search's state); in the
         /// operation's first table a row is added where none holds them, nor a kept document that table lists (it holds the number the document
-        /// was made from) as its number or its value in that column (unless the step names the new document, +N: its own rows) (in the data, not again in the answer; nor where a kept document's table holds them:
+        /// was made from) as its number or its value in that column (unless the step names the new document, +N: its own rows) (in the data, not again in the answer; nor where a kept document the table lists holds them in a table of its own:
         /// its list row takes them in the answer), and a step holding nothing else in that
         /// table's columns takes them out.
         /// </summary>
@@ -344,7 +344,7 @@ namespace Backend
                                 foreach (DataColumn v_Col in v_Cells) Set(v_Row, Column(v_Table, v_Col.ColumnName).ColumnName, v_Mark[v_Col]);
                             }
                             if (!add || v_Held || v_Table != v_Target || v_Cells.Count == 0) continue;
-                            if (v_Docs.SelectMany(d => d.Tables).Any(t => t.Columns.Contains(v_Step.Item2) && t.Rows.Cast<DataRow>().Any(r => Named(v_Mark[0]).Contains(Held(r[v_Step.Item2]), StringComparer.OrdinalIgnoreCase)))) continue;
+                            if (v_Docs.Where(d => v_Target.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == d.Model))).SelectMany(d => d.Tables).Any(t => t.Columns.Contains(v_Step.Item2) && t.Rows.Cast<DataRow>().Any(r => Named(v_Mark[0]).Contains(Held(r[v_Step.Item2]), StringComparer.OrdinalIgnoreCase)))) continue;
                             DataRow v_New = v_Table.Rows.Add();
                             Set(v_New, v_Step.Item2, v_Mark[0]);
                             foreach (DataColumn v_Col in v_Cells) Set(v_New, Column(v_Table, v_Col.ColumnName).ColumnName, v_Mark[v_Col]);
@@ -471,7 +471,7 @@ namespace Backend
                         v_Row[v_Col] = v_Numbers[v_New.Groups[1].Value];
                     }
                     if (v_Row.Table.ExtendedProperties.ContainsKey("items"))
-                        foreach (string v_Number in v_Numbers.Values.Distinct()) (v_Imports.ContainsKey(v_Number) ? v_Imports[v_Number] : v_Imports[v_Number] = new List<DataRow>()).Add(v_Row);
+                        foreach (string v_Number in v_Numbers.Values.Distinct().Where(n => v_Row.ItemArray.Any(c => Held(c) == n))) (v_Imports.ContainsKey(v_Number) ? v_Imports[v_Number] : v_Imports[v_Number] = new List<DataRow>()).Add(v_Row);
                     foreach (string v_Number in v_Numbers.Values.Where(v_Done.Add).ToList())
                     {
                         Kept v_Doc = s_Kept[service + "/" + v_Number];
@@ -526,7 +526,7 @@ namespace Backend
         /// Keeps with the document the values a call of its save's operation sends and its answer row holds: the save, or a later
         /// call that names the document and whose answer row holds its number (a step: the finish, the cancel). An argument whose value
         /// the row holds in its column (the kind of call that chose the row, not a cell "@Name" that holds what was sent) is none of the document's values; the columns holding its
-        /// number keep it over the arguments of their names (a new one sent as 0); an argument that chooses rows by a column "@Name" beside a column Name that shows it
+        /// number keep it over the arguments of their names (a new one sent as 0), and so does a cell made of arguments and more (a cash payment of one row's amount, "@SoTien@TienMat"); an argument that chooses rows by a column "@Name" beside a column Name that shows it
         /// is kept in "@Name" (POS368's state). Gives the columns of the kind of call.
         /// </summary>
         static List<string> Keep(Kept doc, DataRow row, List<string> names, List<object> args)
@@ -538,9 +538,12 @@ namespace Backend
                 doc.Values[v_Col.ColumnName] = row[v_Col];
                 if (Held(row[v_Col]).Length == 0 && !v_Col.ExtendedProperties.ContainsKey("made")) doc.Blank.Add(v_Col.ColumnName);
             }
-            foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName)) doc.Values[row.Table.Columns.Contains("@" + names[i]) && Column(row.Table, names[i]) != null ? "@" + names[i] : names[i]] = args[i];
+            foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName) && Column(row.Table, names[i])?.ExtendedProperties.ContainsKey("made") != true) doc.Values[row.Table.Columns.Contains("@" + names[i]) && Column(row.Table, names[i]) != null ? "@" + names[i] : names[i]] = args[i];
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) == doc.Key))
+            {
                 foreach (string v_Name in doc.Values.Keys.Where(k => k != v_Col.ColumnName && string.Equals(Bare(k), v_Col.ColumnName, StringComparison.OrdinalIgnoreCase)).ToList()) doc.Values.Remove(v_Name);
+                doc.Values[v_Col.ColumnName] = row[v_Col];
+            }
             return v_Chose;
         }
 
@@ -833,7 +836,7 @@ namespace Backend
         /// <summary>
         /// Keeps, in every table, the rows whose columns named like an argument (a_/p_ aside, case
         /// ignored, leading _ too) hold its value. An empty argument matches every row, and so does 0, -1 or A (a combo's "all" entry) when no
-        /// row holds it; a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value; a column "@Name" (not answered) holds the value argument Name chooses the row by (or several, comma-separated), where the column Name holds what the screen shows. Date columns choose no rows.
+        /// row holds it; a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value, and one holding "@Argument.Field" (a field of rows sent) any value; a column "@Name" (not answered) holds the value argument Name chooses the row by (or several, comma-separated), where the column Name holds what the screen shows. Date columns choose no rows.
         /// </summary>
         public static DataSet Filter(DataSet data, string[] names, object[] args)
         {
@@ -858,7 +861,7 @@ namespace Backend
                     {
                         KeyValuePair<DataColumn, string> v_Filter = v_Filters[f];
                         string v_Held = Held(v_Row[v_Filter.Key]);
-                        if (string.Equals(v_Held, v_Named[f], StringComparison.OrdinalIgnoreCase)) continue;
+                        if (string.Equals(v_Held, v_Named[f], StringComparison.OrdinalIgnoreCase) || (v_Held.StartsWith("@") && v_Held.Contains(".") && names.Contains(v_Held.Substring(1), StringComparer.OrdinalIgnoreCase))) continue;
                         if (v_Held == "*" || (v_Held.Contains("*") && Regex.IsMatch(v_Filter.Value, "^" + Regex.Escape(v_Held).Replace(@"\*", ".*") + "$", RegexOptions.IgnoreCase))) v_IsWild = true;
                         else if (!Choices(v_Filter.Key, v_Row).Any(h => v_Filter.Value.Split(',').Any(v => string.Equals(h, v.Trim(), StringComparison.OrdinalIgnoreCase)) || string.Equals(h, v_Filter.Value, StringComparison.OrdinalIgnoreCase))) v_Ok = false;
                     }

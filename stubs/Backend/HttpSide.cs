@@ -167,7 +167,7 @@ namespace Backend
             return v_Info.ToString();
         }
 
-        /// <summary>The data file of the path answered as an operation's from the fields (Answers.Rest), or an empty table when there is none; the loyalty service (akc/…) answers one object, the first matching row.</summary>
+        /// <summary>The data file of the path answered as an operation's from the fields (Answers.Rest), or an empty table when there is none; the loyalty service (akc/…) answers one object, the first matching row; a file of tables whose first is named after its path answers that one's rows (a step beside it).</summary>
         static string Rest(string path, NameValueCollection fields)
         {
             Record("rest", path, fields);
@@ -176,7 +176,7 @@ namespace Backend
             if (v_Set == null) return v_Data == null ? "[]" : v_Data.ToString();
             DataSet v_Answer = Answers.Rest(path, fields.AllKeys, fields.AllKeys.Select(k => (object)fields[k]).ToArray());
             if (path.StartsWith("akc/")) return (JArray.Parse(JsonConvert.SerializeObject(v_Answer.Tables[0])).FirstOrDefault() ?? new JObject()).ToString();
-            return v_Set.ExtendedProperties.Contains("rows") ? JsonConvert.SerializeObject(v_Answer.Tables[0]) : JsonConvert.SerializeObject(v_Answer);
+            return v_Set.ExtendedProperties.Contains("rows") || v_Set.Tables[0].TableName == path ? JsonConvert.SerializeObject(v_Answer.Tables[0]) : JsonConvert.SerializeObject(v_Answer);
         }
     }
 }
