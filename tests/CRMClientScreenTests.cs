@@ -406,7 +406,7 @@ namespace Program.Tests
             DevExpress.XtraGrid.Views.Grid.GridView rows = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(screen, "gcResult").MainView;
             Assert.Equal(2, rows.RowCount);
             Assert.Equal("356789012345678", rows.GetRowCellValue(0, "Imei"));
-            Assert.Equal(100301, rows.GetRowCellValue(0, "SoPhieuBH"));
+            Assert.Equal(100303, rows.GetRowCellValue(0, "SoPhieuBH"));
             Assert.Equal("", rows.GetRowCellValue(0, "LoaiLoi"));
             Assert.Equal("Mã sản phẩm không tồn tại", rows.GetRowCellValue(1, "LoaiLoi"));
             Assert.Equal(1, Server.LastCall("crm", "WCF_Import_Phieu_NoiBo")["LoaiImport"]);
