@@ -568,7 +568,7 @@ namespace Backend
             catch (Exception) { }
         }
 
-        /// <summary>"@Name" in a text cell is the call's argument Name (its column marked "sent", and "made" where the cell makes a text of more than that; "@Today", where no argument has that name, today's date as dd/MM/yyyy); a row naming an array argument becomes a row for each of its items (those whose field Name holds the row's value in a column "@Name": the rows ticked), and one naming a range of two whole number arguments, "@From..@To" (":@Width", in that many digits), a row for each number of it.</summary>
+        /// <summary>"@Name" in a text cell is the call's argument Name (its column marked "sent", and "made" where the cell makes a text of more than that; "@Today", where no argument has that name, today's date as dd/MM/yyyy, and "@Now" the clock as yyyy-MM-dd HH:mm:ss); a row naming an array argument becomes a row for each of its items (those whose field Name holds the row's value in a column "@Name": the rows ticked), and one naming a range of two whole number arguments, "@From..@To" (":@Width", in that many digits), a row for each number of it.</summary>
         static DataSet Fill(DataSet data, List<string> names, List<object> args)
         {
             foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().ToArray())
@@ -578,7 +578,7 @@ namespace Backend
                     const string c_Argument = @"@(\w+(?:\.\w+)?)";
                     Dictionary<DataColumn, string> v_Cells = v_Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && Held(v_Row[c]).Contains("@")).ToDictionary(c => c, c => Held(v_Row[c]));
                     List<int> v_Named = v_Cells.Values.SelectMany(t => Regex.Matches(t, c_Argument).Cast<Match>()).Select(m => v_Index(m.Groups[1].Value)).Where(i => i >= 0).ToList();
-                    if (v_Named.Count == 0 && !v_Cells.Values.Any(t => t.Contains("@Today"))) continue;
+                    if (v_Named.Count == 0 && !v_Cells.Values.Any(t => t.Contains("@Today") || t.Contains("@Now"))) continue;
                     int v_Count = v_Named.Select(i => args[i] is IList && !(args[i] is string) ? ((IList)args[i]).Count : 1).DefaultIfEmpty(1).Max();
                     // A range of two whole number arguments, "@From..@To" (":@Width", in that many digits), makes a row for each of its numbers.
                     const string c_Range = @"@(\w+)\.\.@(\w+)(?::@(\w+))?";
@@ -601,7 +601,7 @@ namespace Backend
                             v_New[v_Cell.Key] = Regex.Replace(v_Range == null ? v_Cell.Value : Regex.Replace(v_Cell.Value, c_Range, "\u0001"), c_Argument, m =>
                             {
                                 int i = v_Index(m.Groups[1].Value);
-                                object v_Arg = i < 0 ? (m.Value == "@Today" ? DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) : m.Value) : args[i] is IList && !(args[i] is string) ? ((IList)args[i])[n] : args[i];
+                                object v_Arg = i < 0 ? (m.Value == "@Today" ? DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) : m.Value == "@Now" ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) : m.Value) : args[i] is IList && !(args[i] is string) ? ((IList)args[i])[n] : args[i];
                                 return Convert.ToString(v_Arg, CultureInfo.InvariantCulture);
                             }).Replace("\u0001", v_Range == null ? "" : (v_Bound(v_Range, 1) + n).ToString(new string('0', (int)Math.Max(1, v_Bound(v_Range, 3))), CultureInfo.InvariantCulture));
                     }
