@@ -430,7 +430,7 @@ namespace Backend
         }
 
         /// <summary>
-        /// Makes the rows of the answer holding "+N" new documents (an import's rows, the lines saved together, one, its sent rows as answered), kept with the call's values, its (first) answer row's,
+        /// Makes the rows of the answer holding "+N" new documents (an import's rows, the lines saved together, one, its sent rows as answered with its number), kept with the call's values, its (first) answer row's,
         /// its tables (those it sends, or its batch's: a save naming the key of the rows an import sent, answered as no import) and those of the documents it names (less their columns of the kind of call, Keep); where the call sends none (a later call of an import's batch,
         /// its finish), the import's rows as answered. A call naming documents that makes none sends them its tables
         /// (each taking the place of theirs of its name). Gives the number first issued for each N.
@@ -497,15 +497,20 @@ namespace Backend
                 foreach (DataTable v_Rows in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().Where(t => t.ExtendedProperties.ContainsKey("items")))
                     foreach (Kept v_Doc in v_Lines.Values.Distinct().Select(n => s_Kept[service + "/" + n]))
                         foreach (DataTable v_Table in v_Doc.Tables.Where(t => v_Sent.Any(g => g.TableName == t.TableName) && t.Rows.Count == v_Rows.Rows.Count))
+                        {
                             foreach (DataColumn v_Col in v_Rows.Columns.Cast<DataColumn>().Where(c => !v_Table.Columns.Contains(c.ColumnName) && !v_Kinds[v_Doc].Contains(c.ColumnName)).ToList())
                             {
                                 v_Table.Columns.Add(v_Col.ColumnName, v_Col.DataType);
                                 for (int i = 0; i < v_Rows.Rows.Count; i++) v_Table.Rows[i][v_Col.ColumnName] = v_Rows.Rows[i][v_Col];
                             }
+                            // Only the rows answered with its number are its own: one refused (the data's error, no number: POS338's unknown user) is not kept.
+                            for (int i = v_Rows.Rows.Count - 1; i >= 0; i--) if (!v_Rows.Rows[i].ItemArray.Any(c => Held(c) == v_Doc.Key)) v_Table.Rows.RemoveAt(i);
+                        }
                 foreach (Tuple<Kept, DataTable, List<string>> v_Rows in v_Answered)
                 {
                     DataTable v_Table = v_Rows.Item2.Copy();
                     foreach (string v_Name in v_Rows.Item3.Where(v_Table.Columns.Contains)) v_Table.Columns.Remove(v_Name);
+                    foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => !r.ItemArray.Any(c => Held(c) == v_Rows.Item1.Key)).ToList()) v_Table.Rows.Remove(v_Row);
                     v_Rows.Item1.Tables.Add(v_Table);
                 }
                 // A document of an import's rows keeps, for an amount its rows sent (a number, not a code with a leading 0, in no argument's column), their sum (a voucher's total).
