@@ -1249,6 +1249,39 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void DemoCalllogCancelledBeforeItsPullIsRefusedAndItsSlipPulledAfterIsListedOpen()
+        {
+            Ribb ribb = ShownMainWindow("10002", "pos456");
+            // Hủy Callog Demo of 70001 before any Kéo Callog Demo, then Kéo Callog Demo of it.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS206)
+                {
+                    Field<Control>(dialog, "txtCalllogID").Text = "70001";
+                    Call(dialog, "btnHuy_Click", dialog, EventArgs.Empty);
+                }
+                if (dialog is POS165)
+                {
+                    Field<Control>(dialog, "txt_Callog").Text = "70001";
+                    Call(dialog, "btn_Keo_Click", dialog, EventArgs.Empty);
+                }
+            });
+            Call(ribb, "btnHuyCalllogDM_ItemClick", ribb, null);
+            Call(ribb, "btn_KeoCallog_ItemClick", ribb, null);
+            timer.Stop();
+            Call(ribb, "mnTimKiemXuatSD_ItemClick", ribb, null);
+            POS152 search = ribb.MdiChildren.OfType<POS152>().Single();
+            Field<Control>(search, "txtCalllogID").Text = "70001";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+
+            // The cancel found nothing to cancel and left no row: the slip pulled after it is the only one, open.
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Không tìm thấy Callog demo 70001"));
+            DataRow slip = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Select("Calllog = '70001'").Single();
+            Assert.Equal("15202", slip["ReceiptID"]);
+            Assert.Equal("O", slip["Status"]);
+        }
+
+        [Fact]
         public void VoucherBatchSavedByTaoVoucherIsListedByItsSearchAndKeepsTheIssueItsCapNhatSets()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
