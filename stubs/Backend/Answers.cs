@@ -840,7 +840,7 @@ namespace Backend
 
         /// <summary>
         /// Keeps, in every table, the rows whose columns named like an argument (a_/p_ aside, case
-        /// ignored, leading _ too) hold its value. An empty argument matches every row, and so does 0, -1 or A (a combo's "all" entry) when no
+        /// ignored, leading _ too) hold its value. An empty argument matches every row (but by a column @Name holding no "*": the rows listing it), and so does 0, -1 or A (a combo's "all" entry) when no
         /// row holds it; a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value; a column "@Name" (not answered) holds the value argument Name chooses the row by (or several, comma-separated), where the column Name holds what the screen shows. Date columns choose no rows.
         /// </summary>
         public static DataSet Filter(DataSet data, string[] names, object[] args)
@@ -856,7 +856,9 @@ namespace Backend
                     string v_Value = Convert.ToString(args[i], CultureInfo.InvariantCulture).Trim();
                     DataColumn v_Col = v_Table.Columns["@" + names[i]] ?? v_Table.Columns["@" + Bare(names[i])] ?? Column(v_Table, names[i]);
                     if ((v_Value == "0" || v_Value == "-1" || v_Value == "A") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Any(r => Choices(v_Col, r).Intersect(new[] { v_Value, "*" }).Any())) continue;
-                    if (v_Value.Length > 0 && v_Col != null && v_Col.DataType != typeof(DateTime)) { v_Filters.Add(new KeyValuePair<DataColumn, string>(v_Col, v_Value)); v_Named.Add("@" + names[i]); }
+                    // An empty argument chooses by a column @Name that holds no "*" the rows listing it (none: WCF_CheckValidItemCode's empty code names no item).
+                    bool v_Listed = v_Col != null && v_Col.ColumnName.StartsWith("@") && !v_Table.Rows.Cast<DataRow>().Any(r => Choices(v_Col, r).Contains("*"));
+                    if ((v_Value.Length > 0 || v_Listed) && v_Col != null && v_Col.DataType != typeof(DateTime)) { v_Filters.Add(new KeyValuePair<DataColumn, string>(v_Col, v_Value)); v_Named.Add("@" + names[i]); }
                 }
                 List<DataRow> v_Exact = new List<DataRow>(), v_Wild = new List<DataRow>();
                 foreach (DataRow v_Row in v_Table.Rows)
