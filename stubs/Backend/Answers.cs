@@ -184,7 +184,7 @@ namespace Backend
         /// named after another operation of the service is a step on the documents the call names: not answered, but kept with each
         /// (Own), its rows added to those that step kept (a step holding none empties them), its first row's values theirs; a call naming none keeps such a step
         /// whose first column names an argument or a new number (one on a document of the data) for that operation's later answers (Mark); a step table the
-        /// call's arguments leave no row of, where its data holds rows, is no step of the call (POS368's search by a saved voucher's number). A cell "+N" of the answer makes its row a new document: the first
+        /// call's arguments leave no row of, where its data holds rows, is no step of the call (POS368's search by a saved voucher's number), nor one a value of the data chooses by an argument the answer gave only its "*" row for (refused). A cell "+N" of the answer makes its row a new document: the first
         /// number above N, in N's digits (after N's letters, as +TU0002), that no data file of the service holds and that was not given before;
         /// in a later call of the save naming a document it made from N, "+N" is that document's number (its next Lưu). The answer of a call
         /// holding a step, or of a later call of the save answering its number, takes none of the document's values or rows (Own).
@@ -213,6 +213,9 @@ namespace Backend
             List<DataTable> v_Steps = v_Data == null ? new List<DataTable>()
                 : v_Data.Tables.Cast<DataTable>().Where(t => (t.TableName != name || t != v_Data.Tables[0]) && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))).ToList();
             foreach (DataTable v_Step in v_Steps) v_Data.Tables.Remove(v_Step);
+            // A call the data refuses by an argument (its answer only its "*" row: Filter) makes no step a value of the data chooses by it (Kéo NCC of no code, Hủy Callog Demo before Kéo Callog Demo).
+            List<string> v_Refused = v_Data == null || v_Data.Tables.Count == 0 ? null : v_Data.Tables[0].ExtendedProperties["refused"] as List<string>;
+            v_Steps.RemoveAll(t => v_Refused != null && v_Refused.Any(n => Column(t, n) != null && !Column(t, n).ExtendedProperties.ContainsKey("sent")));
             List<Kept> v_Echoed = new List<Kept>();
             // A step on its own operation changes nothing in the columns of the call's arguments, which chose it (the kind of call, @type).
             foreach (DataTable v_Step in v_Steps.Where(t => t.TableName == name))
@@ -430,7 +433,7 @@ namespace Backend
         }
 
         /// <summary>
-        /// Makes the rows of the answer holding "+N" new documents (an import's rows, the lines saved together, one, its sent rows as answered), kept with the call's values, its (first) answer row's,
+        /// Makes the rows of the answer holding "+N" new documents (an import's rows, the lines saved together, one, its sent rows as answered with its number), kept with the call's values, its (first) answer row's,
         /// its tables (those it sends, or its batch's: a save naming the key of the rows an import sent, answered as no import) and those of the documents it names (less their columns of the kind of call, Keep); where the call sends none (a later call of an import's batch,
         /// its finish), the import's rows as answered. A call naming documents that makes none sends them its tables
         /// (each taking the place of theirs of its name). Gives the number first issued for each N.
@@ -497,15 +500,20 @@ namespace Backend
                 foreach (DataTable v_Rows in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().Where(t => t.ExtendedProperties.ContainsKey("items")))
                     foreach (Kept v_Doc in v_Lines.Values.Distinct().Select(n => s_Kept[service + "/" + n]))
                         foreach (DataTable v_Table in v_Doc.Tables.Where(t => v_Sent.Any(g => g.TableName == t.TableName) && t.Rows.Count == v_Rows.Rows.Count))
+                        {
                             foreach (DataColumn v_Col in v_Rows.Columns.Cast<DataColumn>().Where(c => !v_Table.Columns.Contains(c.ColumnName) && !v_Kinds[v_Doc].Contains(c.ColumnName)).ToList())
                             {
                                 v_Table.Columns.Add(v_Col.ColumnName, v_Col.DataType);
                                 for (int i = 0; i < v_Rows.Rows.Count; i++) v_Table.Rows[i][v_Col.ColumnName] = v_Rows.Rows[i][v_Col];
                             }
+                            // Only the rows answered with its number are its own: one refused (the data's error, no number: POS338's unknown user) is not kept.
+                            for (int i = v_Rows.Rows.Count - 1; i >= 0; i--) if (!v_Rows.Rows[i].ItemArray.Any(c => Held(c) == v_Doc.Key)) v_Table.Rows.RemoveAt(i);
+                        }
                 foreach (Tuple<Kept, DataTable, List<string>> v_Rows in v_Answered)
                 {
                     DataTable v_Table = v_Rows.Item2.Copy();
                     foreach (string v_Name in v_Rows.Item3.Where(v_Table.Columns.Contains)) v_Table.Columns.Remove(v_Name);
+                    foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => !r.ItemArray.Any(c => Held(c) == v_Rows.Item1.Key)).ToList()) v_Table.Rows.Remove(v_Row);
                     v_Rows.Item1.Tables.Add(v_Table);
                 }
                 // A document of an import's rows keeps, for an amount its rows sent (a number, not a code with a leading 0, in no argument's column), their sum (a voucher's total).
@@ -571,7 +579,7 @@ namespace Backend
             catch (Exception) { }
         }
 
-        /// <summary>"@Name" in a text cell is the call's argument Name (its column marked "sent", and "made" where the cell makes a text of more than that; "@Today", where no argument has that name, today's date as dd/MM/yyyy); a row naming an array argument becomes a row for each of its items (those whose field Name holds the row's value in a column "@Name": the rows ticked), and one naming a range of two whole number arguments, "@From..@To" (":@Width", in that many digits), a row for each number of it.</summary>
+        /// <summary>"@Name" in a text cell is the call's argument Name (its column marked "sent", and "made" where the cell makes a text of more than that; "@Today", where no argument has that name, today's date as dd/MM/yyyy, and "@Now" the clock as yyyy-MM-dd HH:mm:ss); a row naming an array argument becomes a row for each of its items (those whose field Name holds the row's value in a column "@Name": the rows ticked), and one naming a range of two whole number arguments, "@From..@To" (":@Width", in that many digits), a row for each number of it.</summary>
         static DataSet Fill(DataSet data, List<string> names, List<object> args)
         {
             foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().ToArray())
@@ -581,7 +589,7 @@ namespace Backend
                     const string c_Argument = @"@(\w+(?:\.\w+)?)";
                     Dictionary<DataColumn, string> v_Cells = v_Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && Held(v_Row[c]).Contains("@")).ToDictionary(c => c, c => Held(v_Row[c]));
                     List<int> v_Named = v_Cells.Values.SelectMany(t => Regex.Matches(t, c_Argument).Cast<Match>()).Select(m => v_Index(m.Groups[1].Value)).Where(i => i >= 0).ToList();
-                    if (v_Named.Count == 0 && !v_Cells.Values.Any(t => t.Contains("@Today"))) continue;
+                    if (v_Named.Count == 0 && !v_Cells.Values.Any(t => t.Contains("@Today") || t.Contains("@Now"))) continue;
                     int v_Count = v_Named.Select(i => args[i] is IList && !(args[i] is string) ? ((IList)args[i]).Count : 1).DefaultIfEmpty(1).Max();
                     // A range of two whole number arguments, "@From..@To" (":@Width", in that many digits), makes a row for each of its numbers.
                     const string c_Range = @"@(\w+)\.\.@(\w+)(?::@(\w+))?";
@@ -604,7 +612,7 @@ namespace Backend
                             v_New[v_Cell.Key] = Regex.Replace(v_Range == null ? v_Cell.Value : Regex.Replace(v_Cell.Value, c_Range, "\u0001"), c_Argument, m =>
                             {
                                 int i = v_Index(m.Groups[1].Value);
-                                object v_Arg = i < 0 ? (m.Value == "@Today" ? DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) : m.Value) : args[i] is IList && !(args[i] is string) ? ((IList)args[i])[n] : args[i];
+                                object v_Arg = i < 0 ? (m.Value == "@Today" ? DateTime.Today.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) : m.Value == "@Now" ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) : m.Value) : args[i] is IList && !(args[i] is string) ? ((IList)args[i])[n] : args[i];
                                 return Convert.ToString(v_Arg, CultureInfo.InvariantCulture);
                             }).Replace("\u0001", v_Range == null ? "" : (v_Bound(v_Range, 1) + n).ToString(new string('0', (int)Math.Max(1, v_Bound(v_Range, 3))), CultureInfo.InvariantCulture));
                     }
@@ -835,7 +843,7 @@ namespace Backend
 
         /// <summary>
         /// Keeps, in every table, the rows whose columns named like an argument (a_/p_ aside, case
-        /// ignored, leading _ too) hold its value. An empty argument matches every row, and so does 0, -1 or A (a combo's "all" entry) when no
+        /// ignored, leading _ too) hold its value. An empty argument matches every row (but by a column @Name holding no "*": the rows listing it), and so does 0, -1 or A (a combo's "all" entry) when no
         /// row holds it; a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value, and one holding "@Argument.Field" (a field of rows sent) any value; a column "@Name" (not answered) holds the value argument Name chooses the row by (or several, comma-separated), where the column Name holds what the screen shows. Date columns choose no rows.
         /// </summary>
         public static DataSet Filter(DataSet data, string[] names, object[] args)
@@ -851,7 +859,9 @@ namespace Backend
                     string v_Value = Convert.ToString(args[i], CultureInfo.InvariantCulture).Trim();
                     DataColumn v_Col = v_Table.Columns["@" + names[i]] ?? v_Table.Columns["@" + Bare(names[i])] ?? Column(v_Table, names[i]);
                     if ((v_Value == "0" || v_Value == "-1" || v_Value == "A") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Any(r => Choices(v_Col, r).Intersect(new[] { v_Value, "*" }).Any())) continue;
-                    if (v_Value.Length > 0 && v_Col != null && v_Col.DataType != typeof(DateTime)) { v_Filters.Add(new KeyValuePair<DataColumn, string>(v_Col, v_Value)); v_Named.Add("@" + names[i]); }
+                    // An empty argument chooses by a column @Name that holds no "*" the rows listing it (none: WCF_CheckValidItemCode's empty code names no item).
+                    bool v_Listed = v_Col != null && v_Col.ColumnName.StartsWith("@") && !v_Table.Rows.Cast<DataRow>().Any(r => Choices(v_Col, r).Contains("*"));
+                    if ((v_Value.Length > 0 || v_Listed) && v_Col != null && v_Col.DataType != typeof(DateTime)) { v_Filters.Add(new KeyValuePair<DataColumn, string>(v_Col, v_Value)); v_Named.Add("@" + names[i]); }
                 }
                 List<DataRow> v_Exact = new List<DataRow>(), v_Wild = new List<DataRow>();
                 foreach (DataRow v_Row in v_Table.Rows)
@@ -867,6 +877,8 @@ namespace Backend
                     }
                     if (v_Ok) (v_IsWild ? v_Wild : v_Exact).Add(v_Row);
                 }
+                // The arguments only rows holding "*" answer (no row holds their values: the data refuses them, Read).
+                v_Table.ExtendedProperties["refused"] = v_Named.Where((n, f) => v_Exact.Count == 0 && v_Wild.Count > 0 && v_Wild.All(r => Held(r[v_Filters[f].Key]).Contains("*"))).Select(n => n.Substring(1)).ToList();
                 foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Except(v_Exact.Count > 0 ? v_Exact : v_Wild).ToList()) v_Table.Rows.Remove(v_Row);
             }
             return data;
