@@ -364,7 +364,7 @@ namespace Program.Tests
         }
 
         /// <summary>The file dialog that opens next is given the path.</summary>
-        static void Pick(string path)
+        internal static void Pick(string path)
         {
             // Mono's file dialog first opens in the user's Desktop (until it has a last folder): a fresh machine has none.
             Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory, Environment.SpecialFolderOption.DoNotVerify));

@@ -1503,6 +1503,8 @@ namespace Program.Tests
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnDatLichKiemKe_ItemClick", ribb, null);
             POS035 schedule = ribb.MdiChildren.OfType<POS035>().Single();
+            // Từ ngày starts from the client's today, the server's time the log-in answered.
+            Assert.Equal(DateTime.Today, Field<DateTimePicker>(schedule, "dtpTuNgay").Value.Date);
             DateTime from = DateTime.Today.AddDays(1);
             Field<DateTimePicker>(schedule, "dtpTuNgay").Value = from;
             Field<DateTimePicker>(schedule, "dtpDenNgay").Value = from.AddDays(1);
@@ -1522,6 +1524,50 @@ namespace Program.Tests
             int row = Enumerable.Range(0, rows.RowCount).Single(r => Convert.ToString(rows.GetRowCellValue(r, "DocEntry")) == "63");
             Assert.Equal(from.ToString("dd / MM / yyyy"), rows.GetRowCellValue(row, "FromDate"));
             Assert.Equal(from.AddDays(1).ToString("dd / MM / yyyy"), rows.GetRowCellValue(row, "ToDate"));
+        }
+
+        [Fact]
+        public void AssignersImportedAreListedByTheSearchButNotTheUnknownUser()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mniDinhNghiaPhanQuyenGARDANIX_ItemClick", ribb, null);
+            POS338 screen = Application.OpenForms.OfType<POS338>().Single();
+            // The import reads Sheet1, its headers naming the rows' fields: 19999 is no employee.
+            string book = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
+            using (OfficeOpenXml.ExcelPackage package = new OfficeOpenXml.ExcelPackage(new FileInfo(book)))
+            {
+                package.Workbook.Worksheets.Add("Sheet1").Cells["A1"].LoadFromArrays(new[] { new object[] { "User", "Shop", "ComName" },
+                    new object[] { "10003", "SH006", "CN HCM" }, new object[] { "10004", "SH001", "CN HCM" }, new object[] { "19999", "SH001", "CN HCM" } });
+                package.Save();
+            }
+            CRMClientScreenTests.Pick(book);
+            Call(screen, "btnImport_Click", screen, EventArgs.Empty);
+            File.Delete(book);
+            Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+
+            List<string> users = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(screen, "gcResult").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["User"])).ToList();
+            Assert.Contains("10003", users);
+            Assert.Contains("10004", users);
+            Assert.DoesNotContain("19999", users);
+        }
+
+        [Fact]
+        public void ExclusionAddedWithNoItemCodeIsNotFoundAndAddsNoRow()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            int rows = -1;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS250)) return;
+                Call(dialog, "btnAdd_Click", dialog, EventArgs.Empty);
+                rows = Field<BindingList<DTO_BannedItemCode>>(dialog, "bdItemCodeList").Count;
+            });
+            Call(ribb, "btnLoaiTruMSP150Ngay_ItemClick", ribb, null);
+            timer.Stop();
+
+            // Thêm with Mã sản phẩm empty names no item: the list keeps only the excluded SP0005.
+            Assert.Equal(1, rows);
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Không tìm thấy mã sản phẩm: "));
         }
     }
 }

@@ -110,6 +110,10 @@ namespace Program.Tests
                     Field<Control>(dialog, "txtUsername").Text = user;
                     Field<Control>(dialog, "txtPassword").Text = password;
                     Call(dialog, "btnFinish_Click", dialog, EventArgs.Empty);
+                    // A refused log-in leaves the dialog open: it is closed as the program's own close (no question to quit), so the caller goes on, not signed in.
+                    if (dialog.IsDisposed || !dialog.Visible) return;
+                    dialog.GetType().GetField("g_UserClose", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dialog, true);
+                    dialog.Close();
                 }
                 else onDialog(dialog);
             };
