@@ -1085,6 +1085,39 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void OtherIssueSerialButtonOnTheEntryRowAfterAProductLineOpensTheLookupAndLeavesNoBlankRow()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnxuatkho_ItemClick", ribb, null);
+            POS066 issue = ribb.MdiChildren.OfType<POS066>().Single();
+            GridView lines = Field<GridView>(issue, "grvSOItem"), serials = Field<GridView>(issue, "gvSerial");
+            // SP0001 typed into the product tab's entry row, Enter; the stock list (POS044) takes its warehouse; the serial lookup (POS047) is closed.
+            bool lookup = false;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POSClient.Form.FormCon.POS044) Call(dialog, "btnChon_Click", dialog, EventArgs.Empty);
+                lookup |= dialog is POSClient.Form.FormCon.POS047;
+            });
+            lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            lines.FocusedColumn = lines.Columns["ItemCode"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SP0001";
+            Call(issue, "repositoryItemButtonEditMa_SP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            lines.CloseEditor();
+            // Chi tiết imei reloads its list, which leaves no row focused: the entry row's editor, then its ... with no serial typed.
+            Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPageIndex = 1;
+            Application.DoEvents();
+            serials.ShowEditor();
+            Call(issue, "repositoryItemButtonSerial_ButtonPressed", serials.ActiveEditor, null);
+            serials.CloseEditor();
+            timer.Stop();
+
+            Assert.True(lookup);
+            Assert.Equal(0, serials.RowCount);
+        }
+
+        [Fact]
         public void VendorReturnOfASerialItemSavesWithItsSerial()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -434,7 +434,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (rowHandle != GridControl.NewItemRowHandle)
             {
                 int index = ListIndex(rowHandle);
-                if (TakeEntering() >= 0 && index >= 0) rowHandle = RowHandleOf(index);   // focus moving to another row accepts the row being entered
+                if (index >= 0 && TakeEntering() >= 0) rowHandle = RowHandleOf(index);   // focus moving to another row (not to none) accepts the row being entered
             }
             int count = RowCount;
             if (rowHandle == GridControl.NewItemRowHandle ? !HasNewItemRow : count == 0 || rowHandle == GridControl.InvalidRowHandle) rowHandle = GridControl.InvalidRowHandle;
