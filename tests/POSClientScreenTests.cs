@@ -1118,6 +1118,43 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ConfigurationChangeFinishMakesItsOwnTransfersAndTheInternalTransferPullListsOnlyItsLines()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnXDCH_ItemClick", ribb, null);
+            POS029 change = ribb.MdiChildren.OfType<POS029>().Single();
+            Call(change, "simpleButton2_Click", change, EventArgs.Empty);
+            GridView lines = Field<GridView>(change, "gvHienthiXD");
+            // SP0001 typed into the entry row, Enter; the stock list (POS042) takes IMEI0002; Lưu, then Hoàn tất (document 4004, made as buy-back 4001).
+            // Then Kéo LCNB từ MRP pulls LC001, whose lines name POS request 4001 for any transfer number.
+            List<string> pulled = new List<string>();
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS042) Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+                if (!(dialog is POS128)) return;
+                Field<Control>(dialog, "txtValue").Text = "LC001";
+                Call(dialog, "btnGet_Click", dialog, EventArgs.Empty);
+                pulled.AddRange(Field<System.Collections.IList>(dialog, "g_listDTO_LCNB").Cast<object>().Select(l => l.GetType().GetProperty("SoYCDC_POS").GetValue(l).ToString()));
+            });
+            lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            lines.FocusedColumn = lines.Columns["U_ItemCode"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SP0001";
+            Call(change, "repositoryItemMaSP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            lines.CloseEditor();
+            Call(change, "sbtnLuu_Click", change, EventArgs.Empty);
+            Call(change, "btnHoantat_Click", change, EventArgs.Empty);
+            Call(ribb, "btnKeoLCNB_ItemClick", ribb, null);
+            timer.Stop();
+
+            Assert.Equal("4004", Field<Control>(change, "txteditDocEntXD").Text);
+            Assert.Equal("7301", Field<Control>(change, "txteditSoPX").Text);
+            Assert.Equal("7302", Field<Control>(change, "txteditSoPN").Text);
+            Assert.Equal(new[] { "4001", "4001" }, pulled);
+        }
+
+        [Fact]
         public void VendorReturnOfASerialItemSavesWithItsSerial()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
