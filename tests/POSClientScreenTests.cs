@@ -1155,6 +1155,26 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ProductModelSavedIsListedBySearchWithNoNumber()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnDinhNghiaModelSanPham_ItemClick", ribb, null);
+            POS384 models = ribb.MdiChildren.OfType<POS384>().Single();
+            // A new Ecom model saved (its question answered Yes), then Tìm kiếm with no number, every type and state Hoạt động.
+            Field<Control>(models, "txt_TenModel").Text = "Galaxy Tab";
+            Field<BaseEdit>(models, "cbo_LoaiModel").EditValue = "2";
+            Timer timer = AnswerYes();
+            Call(models, "btnSave_Click", models, EventArgs.Empty);
+            timer.Stop();
+            Call(models, "btnSearch_Click", models, EventArgs.Empty);
+
+            GridView view = Field<GridView>(models, "gV_TimKiem");
+            Assert.Equal(new[] { "21", "22", "26" }, Enumerable.Range(0, view.RowCount).Select(r => view.GetRowCellValue(r, "ID").ToString()));
+            Assert.Equal("Galaxy Tab", view.GetRowCellValue(2, "Model"));
+            Assert.Equal("Ecom", view.GetRowCellValue(2, "TypeName"));
+        }
+
+        [Fact]
         public void VendorReturnOfASerialItemSavesWithItsSerial()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -121,7 +121,7 @@ namespace Backend
             public Dictionary<string, object> Values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             public List<DataTable> Tables = new List<DataTable>();
             public Dictionary<string, DataTable> Steps = new Dictionary<string, DataTable>();
-            public HashSet<string> Blank = new HashSet<string>(StringComparer.OrdinalIgnoreCase);   // the values its answer row holds empty (not a text made of arguments and more): kept empty
+            public HashSet<string> Blank = new HashSet<string>(StringComparer.OrdinalIgnoreCase);   // the values its answer row holds empty (not a text made of arguments and more, nor a column it lacks): kept empty
         }
 
         static readonly Dictionary<string, Kept> s_Kept = new Dictionary<string, Kept>();
@@ -538,7 +538,7 @@ namespace Backend
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) != "*" && !v_Chose.Contains(c.ColumnName)))
             {
                 doc.Values[v_Col.ColumnName] = row[v_Col];
-                if (Held(row[v_Col]).Length == 0 && !v_Col.ExtendedProperties.ContainsKey("made")) doc.Blank.Add(v_Col.ColumnName);
+                if (row[v_Col] != DBNull.Value && Held(row[v_Col]).Length == 0 && !v_Col.ExtendedProperties.ContainsKey("made")) doc.Blank.Add(v_Col.ColumnName);
             }
             foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName)) doc.Values[row.Table.Columns.Contains("@" + names[i]) && Column(row.Table, names[i]) != null ? "@" + names[i] : names[i]] = args[i];
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) == doc.Key))
