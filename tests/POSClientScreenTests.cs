@@ -1085,6 +1085,96 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void OtherIssueSerialButtonOnTheEntryRowAfterAProductLineOpensTheLookupAndLeavesNoBlankRow()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnxuatkho_ItemClick", ribb, null);
+            POS066 issue = ribb.MdiChildren.OfType<POS066>().Single();
+            GridView lines = Field<GridView>(issue, "grvSOItem"), serials = Field<GridView>(issue, "gvSerial");
+            // SP0001 typed into the product tab's entry row, Enter; the stock list (POS044) takes its warehouse; the serial lookup (POS047) is closed.
+            bool lookup = false;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POSClient.Form.FormCon.POS044) Call(dialog, "btnChon_Click", dialog, EventArgs.Empty);
+                lookup |= dialog is POSClient.Form.FormCon.POS047;
+            });
+            lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            lines.FocusedColumn = lines.Columns["ItemCode"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SP0001";
+            Call(issue, "repositoryItemButtonEditMa_SP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            lines.CloseEditor();
+            // Chi tiết imei reloads its list, which leaves no row focused: the entry row's editor, then its ... with no serial typed.
+            Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPageIndex = 1;
+            Application.DoEvents();
+            serials.ShowEditor();
+            Call(issue, "repositoryItemButtonSerial_ButtonPressed", serials.ActiveEditor, null);
+            serials.CloseEditor();
+            timer.Stop();
+
+            Assert.True(lookup);
+            Assert.Equal(0, serials.RowCount);
+        }
+
+        [Fact]
+        public void ConfigurationChangeFinishMakesItsOwnTransfersAndTheInternalTransferPullListsOnlyItsLines()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnXDCH_ItemClick", ribb, null);
+            POS029 change = ribb.MdiChildren.OfType<POS029>().Single();
+            Call(change, "simpleButton2_Click", change, EventArgs.Empty);
+            GridView lines = Field<GridView>(change, "gvHienthiXD");
+            // SP0001 typed into the entry row, Enter; the stock list (POS042) takes IMEI0002; Lưu, then Hoàn tất (document 4004, made as buy-back 4001).
+            // Then Kéo LCNB từ MRP pulls LC001, whose lines name POS request 4001 for any transfer number.
+            List<string> pulled = new List<string>();
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS042) Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+                if (!(dialog is POS128)) return;
+                Field<Control>(dialog, "txtValue").Text = "LC001";
+                Call(dialog, "btnGet_Click", dialog, EventArgs.Empty);
+                pulled.AddRange(Field<System.Collections.IList>(dialog, "g_listDTO_LCNB").Cast<object>().Select(l => l.GetType().GetProperty("SoYCDC_POS").GetValue(l).ToString()));
+            });
+            lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            lines.FocusedColumn = lines.Columns["U_ItemCode"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SP0001";
+            Call(change, "repositoryItemMaSP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            lines.CloseEditor();
+            Call(change, "sbtnLuu_Click", change, EventArgs.Empty);
+            Call(change, "btnHoantat_Click", change, EventArgs.Empty);
+            Call(ribb, "btnKeoLCNB_ItemClick", ribb, null);
+            timer.Stop();
+
+            Assert.Equal("4004", Field<Control>(change, "txteditDocEntXD").Text);
+            Assert.Equal("7301", Field<Control>(change, "txteditSoPX").Text);
+            Assert.Equal("7302", Field<Control>(change, "txteditSoPN").Text);
+            Assert.Equal(new[] { "4001", "4001" }, pulled);
+        }
+
+        [Fact]
+        public void ProductModelSavedIsListedBySearchWithNoNumber()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnDinhNghiaModelSanPham_ItemClick", ribb, null);
+            POS384 models = ribb.MdiChildren.OfType<POS384>().Single();
+            // A new Ecom model saved (its question answered Yes), then Tìm kiếm with no number, every type and state Hoạt động.
+            Field<Control>(models, "txt_TenModel").Text = "Galaxy Tab";
+            Field<BaseEdit>(models, "cbo_LoaiModel").EditValue = "2";
+            Timer timer = AnswerYes();
+            Call(models, "btnSave_Click", models, EventArgs.Empty);
+            timer.Stop();
+            Call(models, "btnSearch_Click", models, EventArgs.Empty);
+
+            GridView view = Field<GridView>(models, "gV_TimKiem");
+            Assert.Equal(new[] { "21", "22", "26" }, Enumerable.Range(0, view.RowCount).Select(r => view.GetRowCellValue(r, "ID").ToString()));
+            Assert.Equal("Galaxy Tab", view.GetRowCellValue(2, "Model"));
+            Assert.Equal("Ecom", view.GetRowCellValue(2, "TypeName"));
+        }
+
+        [Fact]
         public void VendorReturnOfASerialItemSavesWithItsSerial()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

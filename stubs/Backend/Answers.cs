@@ -121,7 +121,7 @@ namespace Backend
             public Dictionary<string, object> Values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             public List<DataTable> Tables = new List<DataTable>();
             public Dictionary<string, DataTable> Steps = new Dictionary<string, DataTable>();
-            public HashSet<string> Blank = new HashSet<string>(StringComparer.OrdinalIgnoreCase);   // the values its answer row holds empty (not a text made of arguments and more): kept empty
+            public HashSet<string> Blank = new HashSet<string>(StringComparer.OrdinalIgnoreCase);   // the values its answer row holds empty (not a text made of arguments and more, nor a column it lacks): kept empty
         }
 
         static readonly Dictionary<string, Kept> s_Kept = new Dictionary<string, Kept>();
@@ -178,9 +178,9 @@ namespace Backend
         /// a table of the name of one of its tables holds that table's rows that hold its code, each completed from the data row most alike it;
         /// a table holding the code of one of its tables (the first column holding text) keeps the rows of its codes, where the data holds
         /// no table of that table's name (there the other tables are the document's other parts, not its lines' own); the
-        /// other tables take its non-empty values in the columns of their names; the columns naming it, and cells holding the
+        /// other tables take its non-empty values in the columns of their names (a cell "+N" keeps its new number); the columns naming it, and cells holding the
         /// data's number, hold its number. A call naming no new document is answered with each one too, in the tables holding a row
-        /// of the data's document it was made from, as that row taken as its own (its tables' rows completed from that row), where it matches the arguments. A table of the data
+        /// of the data's document it was made from, as that row taken as its own (its tables' rows completed from that row), where its own values (no "*" of the data) match the arguments. A table of the data
         /// named after another operation of the service is a step on the documents the call names: not answered, but kept with each
         /// (Own), its rows added to those that step kept (a step holding none empties them), its first row's values theirs; a call naming none keeps such a step
         /// whose first column names an argument or a new number (one on a document of the data) for that operation's later answers (Mark); a step table the
@@ -242,6 +242,8 @@ namespace Backend
                     foreach (DataRow v_Row in v_All.Tables[v_Table.TableName].Rows) if (v_Row.ItemArray.Any(c => Held(c) == v_Doc.Model)) v_Rows.ImportRow(v_Row);
                     if (v_Rows.Rows.Count == 0) continue;
                     Own(v_Doc, v_Rows, v_All, new List<string>(), v_Rows.Copy());
+                    // The data's "*" (what any value gets) is none of the document's values: it is listed where its own values match the arguments.
+                    foreach (DataRow v_Row in v_Rows.Rows) foreach (DataColumn v_Col in v_Rows.Columns) if (Held(v_Row[v_Col]) == "*") v_Row[v_Col] = DBNull.Value;
                     // The steps on the data hold for a kept document too before the arguments choose it (a saved block finished is listed by its new state).
                     Mark(service, name, v_Made, false);
                     foreach (DataRow v_Row in Filter(v_Made, names.ToArray(), keys).Tables[0].Rows) v_Table.ImportRow(v_Row);
@@ -367,7 +369,7 @@ namespace Backend
         {
             Action<DataRow> v_Values = r =>
             {
-                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => !step && Column(table, v.Key) != null && !Column(table, v.Key).ExtendedProperties.ContainsKey("sent") && (Held(v.Value).Length > 0 || doc.Blank.Contains(v.Key))).OrderBy(v => Held(v.Value).Length > 0)) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
+                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => !step && Column(table, v.Key) != null && !Column(table, v.Key).ExtendedProperties.ContainsKey("sent") && (Held(v.Value).Length > 0 || doc.Blank.Contains(v.Key)) && !Regex.IsMatch(Held(r[Column(table, v.Key)]), @"^\+[A-Za-z]*\d+$")).OrderBy(v => Held(v.Value).Length > 0)) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
             };
             DataTable v_Own = echo ? null : doc.Tables.FirstOrDefault(t => t.TableName == table.TableName.Split(':')[0]);   // a data table Name:… is read as the kept table Name
             if (v_Own != null)
@@ -544,7 +546,7 @@ namespace Backend
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) != "*" && !v_Chose.Contains(c.ColumnName)))
             {
                 doc.Values[v_Col.ColumnName] = row[v_Col];
-                if (Held(row[v_Col]).Length == 0 && !v_Col.ExtendedProperties.ContainsKey("made")) doc.Blank.Add(v_Col.ColumnName);
+                if (row[v_Col] != DBNull.Value && Held(row[v_Col]).Length == 0 && !v_Col.ExtendedProperties.ContainsKey("made")) doc.Blank.Add(v_Col.ColumnName);
             }
             foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName) && Column(row.Table, names[i])?.ExtendedProperties.ContainsKey("made") != true) doc.Values[row.Table.Columns.Contains("@" + names[i]) && Column(row.Table, names[i]) != null ? "@" + names[i] : names[i]] = args[i];
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) == doc.Key))
