@@ -198,6 +198,7 @@ namespace Backend
                 v_Others = Documents(service).Where(d => !v_Docs.Contains(d)).ToList();
             }
             DataSet v_All = Load(service, name) as DataSet;
+            if (v_All != null) v_All.ExtendedProperties["name"] = name;
             Mark(service, name, v_All);
             // A document with rows of its own in the data (a step on its new number) is read by them, not as the one it was made from.
             List<Kept> v_Models = v_Docs.Where(d => v_All == null || !v_All.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == d.Key)))).ToList();
@@ -237,7 +238,8 @@ namespace Backend
                     DataTable v_Rows = v_Table.Clone();
                     v_Made.Tables.Add(v_Rows);
                     foreach (DataRow v_Row in v_All.Tables[v_Table.TableName].Rows) if (v_Row.ItemArray.Any(c => Held(c) == v_Doc.Model)) v_Rows.ImportRow(v_Row);
-                    if (v_Rows.Rows.Count == 0) continue;
+                    // A document with rows of its own there (a step keyed +N) is listed by them, not as the one it was made from.
+                    if (v_Rows.Rows.Count == 0 || v_All.Tables[v_Table.TableName].Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key))) continue;
                     Own(v_Doc, v_Rows, v_All, new List<string>(), v_Rows.Copy());
                     // The steps on the data hold for a kept document too before the arguments choose it (a saved block finished is listed by its new state).
                     Mark(service, name, v_Made, false);
@@ -260,8 +262,9 @@ namespace Backend
                         if (v_Set.Rows.Count > 0 && v_Doc.Steps.TryGetValue(v_Set.TableName, out v_Before))
                         {
                             v_Doc.Steps[v_Set.TableName] = v_Before = v_Before.Copy();
-                            // A step whose first cell names an argument takes the place of the rows it kept holding the same first value.
-                            foreach (DataRow v_Row in v_Before.Rows.Cast<DataRow>().Where(r => Held(v_All.Tables[v_Set.TableName].Rows[0][0]).StartsWith("@") && v_Set.Rows.Cast<DataRow>().Any(n => Held(n[0]) == Held(r[0]))).ToList()) v_Before.Rows.Remove(v_Row);
+                            // A step whose first cell names an argument takes the place of the rows it kept holding the same first value (where that is the document's number, the same second: an order's line).
+                            string v_Same = v_Set.Columns[Held(v_Set.Rows[0][0]) == v_Doc.Key && v_Set.Columns.Count > 1 ? 1 : 0].ColumnName;
+                            foreach (DataRow v_Row in v_Before.Rows.Cast<DataRow>().Where(r => Held(v_All.Tables[v_Set.TableName].Rows[0][0]).StartsWith("@") && r.Table.Columns.Contains(v_Same) && v_Set.Rows.Cast<DataRow>().Any(n => Held(n[v_Same]) == Held(r[v_Same]))).ToList()) v_Before.Rows.Remove(v_Row);
                             v_Before.Merge(v_Set);
                         }
                         else v_Doc.Steps[v_Set.TableName] = v_Set;
@@ -358,7 +361,7 @@ namespace Backend
         /// the columns naming it, and cells holding the data's number, hold its number; a table
         /// of a step's name that holds no row of it holds the step's rows, and a step whose first columns hold arguments (Keys) gives each of its rows
         /// to its rows holding its values there (the line it names), or adds it as its first row with its values (a line added); on a new document read as the data's document it
-        /// was made from (model), such a step's rows take the place of that document's rows, each made from the first of them with all the step's values (POS017's lines). The answer of a step (step) takes none of its values: it is the step's result; that of a later call of the save answering its number (echo), none of its values or rows.
+        /// was made from (model), such a step's rows take the place of that document's rows, each made from the first of them with all the step's values (POS017's lines); a step's cell holding nothing (a column of another step it was kept with) gives no value. The answer of a step (step) takes none of its values: it is the step's result; that of a later call of the save answering its number (echo), none of its values or rows.
         /// </summary>
         static void Own(Kept doc, DataTable table, DataSet all, List<string> naming, DataTable like = null, bool step = false, bool echo = false, bool model = false)
         {
@@ -389,7 +392,9 @@ namespace Backend
                 foreach (DataTable v_Kept in doc.Tables)
                 {
                     DataColumn v_Code = Code(v_Kept);
-                    if (v_Code == null || !table.Columns.Contains(v_Code.ColumnName) || all.Tables.Cast<DataTable>().Any(t => t.TableName.Split(':')[0] == v_Kept.TableName)) continue;
+                    // A column its own values fill (the count's state beside its lines' state) is none of its lines' codes there.
+                    if (v_Code == null || !table.Columns.Contains(v_Code.ColumnName) || all.Tables.Cast<DataTable>().Any(t => t.TableName.Split(':')[0] == v_Kept.TableName)
+                        || doc.Values.Any(v => Column(table, v.Key) == table.Columns[v_Code.ColumnName] && Held(v.Value).Length > 0 && !v_Kept.Rows.Cast<DataRow>().Any(r => Held(r[v_Code]) == Held(v.Value)))) continue;
                     List<string> v_Codes = v_Kept.Rows.Cast<DataRow>().Select(r => Held(r[v_Code])).ToList();
                     foreach (DataRow v_Row in table.Rows.Cast<DataRow>().Where(r => !v_Codes.Contains(Held(r[v_Code.ColumnName]), StringComparer.OrdinalIgnoreCase)).ToList()) table.Rows.Remove(v_Row);
                 }
@@ -398,10 +403,13 @@ namespace Backend
                 foreach (DataColumn v_Col in table.Columns)
                     if (naming.Contains(v_Col.ColumnName) || Held(v_Row[v_Col]) == doc.Model) Set(v_Row, v_Col.ColumnName, doc.Key);
             DataTable v_Step;
-            if (!doc.Steps.TryGetValue(table.TableName, out v_Step)) return;
+            // A step on an operation answering a data set is one on its first table (POS220's lines, SODetail).
+            if (!doc.Steps.TryGetValue(table.TableName, out v_Step) && !(all.Tables.Count > 0 && all.Tables[0].TableName == table.TableName && doc.Steps.TryGetValue(Convert.ToString(all.ExtendedProperties["name"]), out v_Step))) return;
             List<string> v_Keys = (v_Step.ExtendedProperties["keys"] as List<string> ?? new List<string>()).ToList();
             Func<List<DataRow>> v_Mine = () => table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == doc.Key)).ToList();
             if (!v_Keys.All(table.Columns.Contains)) v_Keys.Clear();
+            // A step that emptied the table (an order's lines deleted) leaves none of its rows, where no kept table of its lines chose them (POS220's order saved with no line).
+            if (v_Step.Rows.Count == 0 && !doc.Tables.Any(t => Code(t) != null && table.Columns.Contains(Code(t).ColumnName))) foreach (DataRow v_Row in v_Mine()) table.Rows.Remove(v_Row);
             if (v_Keys.Count == 0 && v_Mine().Count > 0) return;
             // A new document read as the data's document it was made from (model) holds, in a table a keyed step gives rows to, only the step's rows, each made from that document's first row (POS017's lines).
             List<DataRow> v_Model = model && v_Keys.Count > 0 ? v_Mine() : new List<DataRow>();
@@ -419,14 +427,14 @@ namespace Backend
                     v_Same.Add(v_New);
                 }
                 foreach (DataRow v_Held in v_Same)
-                    foreach (DataColumn v_Col in v_Step.Columns) if (table.Columns.Contains(v_Col.ColumnName) && (v_Keys.Count == 0 || v_Base != null || Held(v_Row[v_Col]).Length > 0)) Set(v_Held, v_Col.ColumnName, v_Row[v_Col]);
+                    foreach (DataColumn v_Col in v_Step.Columns) if (table.Columns.Contains(v_Col.ColumnName) && v_Row[v_Col] != DBNull.Value && (v_Keys.Count == 0 || v_Base != null || Held(v_Row[v_Col]).Length > 0)) Set(v_Held, v_Col.ColumnName, v_Row[v_Col]);
             }
         }
 
-        /// <summary>The columns of a kept document's step table that choose the rows it changes: the leading ones its data's first row holds an argument (@Name) in.</summary>
+        /// <summary>The columns of a kept document's step table that choose the rows it changes: the leading ones its data's first row holds an argument (@Name) in, not a sum of them (=sum(…)).</summary>
         static List<string> Keys(DataTable raw)
         {
-            return raw.Columns.Cast<DataColumn>().TakeWhile(c => raw.Rows.Count > 0 && Held(raw.Rows[0][c]).Contains("@")).Select(c => c.ColumnName).ToList();
+            return raw.Columns.Cast<DataColumn>().TakeWhile(c => raw.Rows.Count > 0 && Held(raw.Rows[0][c]).Contains("@") && !Held(raw.Rows[0][c]).StartsWith("=")).Select(c => c.ColumnName).ToList();
         }
 
         /// <summary>
@@ -527,13 +535,13 @@ namespace Backend
         /// call that names the document and whose answer row holds its number (a step: the finish, the cancel). An argument whose value
         /// the row holds in its column (the kind of call that chose the row, not a cell "@Name" that holds what was sent) is none of the document's values; the columns holding its
         /// number keep it over the arguments of their names (a new one sent as 0); an argument that chooses rows by a column "@Name" beside a column Name that shows it
-        /// is kept in "@Name" (POS368's state). Gives the columns of the kind of call.
+        /// is kept in "@Name" (POS368's state); a cell holding nothing (null: a column of the table's other rows, POS150's requests beside its slip) is none of its values. Gives the columns of the kind of call.
         /// </summary>
         static List<string> Keep(Kept doc, DataRow row, List<string> names, List<object> args)
         {
             List<int> v_Values = Enumerable.Range(0, args.Count).Where(i => !(args[i] is DataTable) && (args[i] is string || !(args[i] is IEnumerable))).ToList();
             List<string> v_Chose = v_Values.Select(i => Column(row.Table, names[i])).Where((c, n) => c != null && !c.ExtendedProperties.ContainsKey("sent") && Held(row[c]).Length > 0 && Held(row[c]) == Held(args[v_Values[n]])).Select(c => c.ColumnName).ToList();
-            foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) != "*" && !v_Chose.Contains(c.ColumnName)))
+            foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) != "*" && row[c] != DBNull.Value && !v_Chose.Contains(c.ColumnName)))
             {
                 doc.Values[v_Col.ColumnName] = row[v_Col];
                 if (Held(row[v_Col]).Length == 0 && !v_Col.ExtendedProperties.ContainsKey("made")) doc.Blank.Add(v_Col.ColumnName);
@@ -568,18 +576,24 @@ namespace Backend
             catch (Exception) { }
         }
 
-        /// <summary>"@Name" in a text cell is the call's argument Name (its column marked "sent", and "made" where the cell makes a text of more than that; "@Today", where no argument has that name, today's date as dd/MM/yyyy); a row naming an array argument becomes a row for each of its items (those whose field Name holds the row's value in a column "@Name": the rows ticked), and one naming a range of two whole number arguments, "@From..@To" (":@Width", in that many digits), a row for each number of it.</summary>
+        /// <summary>"@Name" in a text cell is the call's argument Name (its column marked "sent", and "made" where the cell makes a text of more than that; "@Today", where no argument has that name, today's date as dd/MM/yyyy); a row naming an array argument becomes a row for each of its items (those whose field Name holds the row's value in a column "@Name": the rows ticked), and one naming a range of two whole number arguments, "@From..@To" (":@Width", in that many digits), a row for each number of it; a cell "=sum(@Name)" ("=sum(@Name*@Other)", terms added or taken away) the sum of an argument's values (of the products of two arguments' items).</summary>
         static DataSet Fill(DataSet data, List<string> names, List<object> args)
         {
             foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().ToArray())
                 foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().ToList())
                 {
                     Func<string, int> v_Index = n => names.FindIndex(v => string.Equals(v, n, StringComparison.OrdinalIgnoreCase));
+                    // "=sum(@Name)" (or "@Name*@Other", terms added or taken away) is the sum of the argument's values, or of the products of two arguments' items (a slip's notes counted).
+                    Func<string, IList> v_Values = n => v_Index(n) < 0 ? new object[0] : args[v_Index(n)] as IList != null && !(args[v_Index(n)] is string) ? (IList)args[v_Index(n)] : new[] { args[v_Index(n)] };
+                    Func<string, int, decimal> v_Number = (n, i) => { decimal v_Value; return i < v_Values(n).Count && decimal.TryParse(Convert.ToString(v_Values(n)[i], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out v_Value) ? v_Value : 0; };
+                    foreach (DataColumn v_Col in v_Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && Regex.IsMatch(Held(v_Row[c]), @"^=[+-]?\s*sum\(@")).ToList())
+                        v_Row[v_Col] = Regex.Matches(Held(v_Row[v_Col]), @"([+-]?)\s*sum\(@([\w.]+)(?:\s*\*\s*@([\w.]+))?\)").Cast<Match>().Sum(m => (m.Groups[1].Value == "-" ? -1 : 1)
+                            * Enumerable.Range(0, v_Values(m.Groups[2].Value).Count).Sum(i => v_Number(m.Groups[2].Value, i) * (m.Groups[3].Success ? v_Number(m.Groups[3].Value, i) : 1))).ToString(CultureInfo.InvariantCulture);
                     const string c_Argument = @"@(\w+(?:\.\w+)?)";
                     Dictionary<DataColumn, string> v_Cells = v_Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && Held(v_Row[c]).Contains("@")).ToDictionary(c => c, c => Held(v_Row[c]));
                     List<int> v_Named = v_Cells.Values.SelectMany(t => Regex.Matches(t, c_Argument).Cast<Match>()).Select(m => v_Index(m.Groups[1].Value)).Where(i => i >= 0).ToList();
                     if (v_Named.Count == 0 && !v_Cells.Values.Any(t => t.Contains("@Today"))) continue;
-                    int v_Count = v_Named.Select(i => args[i] is IList && !(args[i] is string) ? ((IList)args[i]).Count : 1).DefaultIfEmpty(1).Max();
+                    int v_Count = v_Named.Where(i => args[i] is IList && !(args[i] is string)).Select(i => ((IList)args[i]).Count).DefaultIfEmpty(1).Max();
                     // A range of two whole number arguments, "@From..@To" (":@Width", in that many digits), makes a row for each of its numbers.
                     const string c_Range = @"@(\w+)\.\.@(\w+)(?::@(\w+))?";
                     Func<Match, int, long> v_Bound = (m, g) => { long v_Number; return v_Index(m.Groups[g].Value) >= 0 && long.TryParse(Held(args[v_Index(m.Groups[g].Value)]), out v_Number) ? v_Number : -1; };
@@ -849,6 +863,9 @@ namespace Backend
                     DataColumn v_Col = v_Table.Columns["@" + names[i]] ?? v_Table.Columns["@" + Bare(names[i])] ?? Column(v_Table, names[i]);
                     if ((v_Value == "0" || v_Value == "-1" || v_Value == "A") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Any(r => Choices(v_Col, r).Intersect(new[] { v_Value, "*" }).Any())) continue;
                     if (v_Value.Length > 0 && v_Col != null && v_Col.DataType != typeof(DateTime)) { v_Filters.Add(new KeyValuePair<DataColumn, string>(v_Col, v_Value)); v_Named.Add("@" + names[i]); }
+                    // An argument sent empty names no document: where its column holds a new number (+N), the rows holding "@Name" there (a call naming one) are not answered.
+                    if (v_Value.Length == 0 && v_Col != null && v_Table.Rows.Cast<DataRow>().Any(r => Regex.IsMatch(Held(r[v_Col]), @"^\+[A-Za-z]*\d+$")))
+                        foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => string.Equals(Held(r[v_Col]), "@" + names[i], StringComparison.OrdinalIgnoreCase)).ToList()) v_Table.Rows.Remove(v_Row);
                 }
                 List<DataRow> v_Exact = new List<DataRow>(), v_Wild = new List<DataRow>();
                 foreach (DataRow v_Row in v_Table.Rows)
