@@ -1490,5 +1490,203 @@ namespace Program.Tests
             Assert.Equal(from.ToString("dd / MM / yyyy"), rows.GetRowCellValue(row, "FromDate"));
             Assert.Equal(from.AddDays(1).ToString("dd / MM / yyyy"), rows.GetRowCellValue(row, "ToDate"));
         }
+
+        [Fact]
+        public void ServiceOrderOfTwoLinesReopensWithBothLines()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            Call(ribb, "mnSOService_ItemClick", ribb, null);
+            timer.Stop();
+            POS120 order = ribb.MdiChildren.OfType<POS120>().Single();
+            // Each line typed into the entry row, which then adds the next; Lưu sends each line by its own call.
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            foreach (Tuple<string, double> line in new[] { Tuple.Create("Dich vu cai dat", 1000000d), Tuple.Create("Bao tri may", 500000d) })
+            {
+                int row = lines.RowCount - 1;
+                lines.SetRowCellValue(row, "Desc", line.Item1);
+                lines.SetRowCellValue(row, "Price", line.Item2);
+                lines.SetRowCellValue(row, "Account", "511300100");
+                lines.SetRowCellValue(row, "GiaVon", 100000m);
+                Call(order, "f_Reset_Grid");
+            }
+            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
+            string number = Field<Control>(order, "txtSONum").Text;
+
+            // Reopened (as POS124 opens it), the order holds both lines, not only the last one sent.
+            order.f_FormShow_FromPOS124(number);
+            Assert.Equal(new[] { "Dich vu cai dat", "Bao tri may" }, Field<BindingList<POS120.DTO_SOService_Detail>>(order, "g_ListDetail").Select(l => l.Desc));
+        }
+
+        [Fact]
+        public void TransportSlipOfTwoRequestsOpensFromItsSearchWithBothRequests()
+        {
+            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
+            Call(ribb, "mniChungTuVanChuyen_ItemClick", ribb, null);
+            POS150 slip = ribb.MdiChildren.OfType<POS150>().Single();
+            Field<Control>(slip, "popEditShop").Text = "SH002";
+            Call(slip, "btnSearch_Click", slip, EventArgs.Empty);
+            GridView requests = (GridView)((GridView)Field<DevExpress.XtraGrid.GridControl>(slip, "gcDetail").MainView).GetDetailView(0, 0);
+            requests.SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(slip, "cCheck"), true);
+            requests.SetRowCellValue(1, Field<DevExpress.XtraGrid.Columns.GridColumn>(slip, "cCheck"), true);
+            Application.DoEvents();
+            Field<SpinEdit>(slip, "spnWeight").Value = 2;
+            Field<Control>(slip, "txtNoPack").Text = "1";
+            Call(slip, "btnSave_Click", slip, EventArgs.Empty);
+            string number = Field<Control>(slip, "txtSoCTVanChuyen").Text;
+
+            // The search's Chi tiết opens the slip with the requests it was saved with.
+            Call(ribb, "mniTimKiemChungTuVanChuyen_ItemClick", ribb, null);
+            POS151 slips = ribb.MdiChildren.OfType<POS151>().Single();
+            Call(slips, "btnSearch_Click", slips, EventArgs.Empty);
+            GridView rows = Field<GridView>(slips, "gvResult");
+            rows.FocusedRowHandle = Enumerable.Range(0, rows.RowCount).Single(i => number == Convert.ToString(rows.GetRowCellValue(i, "SoCTVanChuyen")));
+            List<object> shown = null;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS150) shown = ((System.Collections.IEnumerable)Field<object>(dialog, "g_BindingList_DTO_VanChuyen_Detail_ForSave")).Cast<object>().Select(r => r.GetType().GetProperty("SoYCDC").GetValue(r, null)).ToList();
+            });
+            Call(slips, "btnDetail_Click", slips, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal(new object[] { 4001, 4002 }, shown);
+        }
+
+        [Fact]
+        public void CustomerCreatedThenUpdatedIsFoundByPhoneWithTheNewAddress()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnCreateCustomer_ItemClick", ribb, null);
+            POS168 customers = ribb.MdiChildren.OfType<POS168>().Single();
+            Field<Control>(customers, "txtPhone").Text = "0909876543";
+            Field<Control>(customers, "txtCardName").Text = "Nguyen Van Moi";
+            Field<Control>(customers, "txtAddress").Text = "12 Tran Hung Dao";
+            Call(customers, "btnNewCus_Click", customers, EventArgs.Empty);
+            GridView found = Field<GridView>(customers, "gvCustomer");
+            // Tạo mới answers the new customer alone, not beside a row of Cập nhật's answer.
+            Assert.Equal(1, found.RowCount);
+            string code = Convert.ToString(found.GetRowCellValue(0, "CardCode"));
+            Assert.NotEqual("100002", code);
+
+            // Cập nhật of the new customer's address; the search by its phone then shows it.
+            Field<Control>(customers, "txtCardCode").Text = code;
+            Field<Control>(customers, "txtAddress").Text = "99 Le Loi, Quan 1";
+            Call(customers, "btnSave_Click", customers, EventArgs.Empty);
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Cập nhật thành công!"));
+            Call(customers, "btnClearForm_Click", customers, EventArgs.Empty);
+            Field<Control>(customers, "txtPhone").Text = "0909876543";
+            Call(customers, "btnSearch_Click", customers, EventArgs.Empty);
+            Assert.Equal(code, Convert.ToString(found.GetRowCellValue(0, "CardCode")));
+            Assert.Equal("99 Le Loi, Quan 1", found.GetRowCellValue(0, "Address"));
+        }
+
+        [Fact]
+        public void BorrowVoucherSavedIsListedWithItsOwnHandset()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnuMuonmaycubaohanh_ItemClick", ribb, null);
+            POS155 voucher = ribb.MdiChildren.OfType<POS155>().Single();
+            Call(voucher, "repositoryItemButtonEdit_WarrantityID_KeyDown", new ButtonEdit { Text = "100231" }, new KeyEventArgs(Keys.Enter));
+            Call(voucher, "repositoryItemButtonEdit_BorrowImei_KeyDown", new ButtonEdit { Text = "OLD0001" }, new KeyEventArgs(Keys.Enter));
+            Call(voucher, "btn_save_Click", voucher, EventArgs.Empty);
+            string number = Field<Control>(voucher, "txt_numReceipt").Text;
+
+            // The vouchers' search lists it with the handset lent and today's date, not voucher 3001's.
+            Call(ribb, "mnu_timkiemchungtumuonbaohanh_ItemClick", ribb, null);
+            POS156 search = ribb.MdiChildren.OfType<POS156>().Single();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            DataRow listed = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcResult").DataSource).Select("ReceiptID = '" + number + "'").Single();
+            Assert.Equal("OLD0001", listed["Imei"]);
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(listed["NgayMuon"]).Date);
+        }
+
+        [Fact]
+        public void BorrowVoucherSavedWithNoLineGetsItsNumber()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnuMuonmaycubaohanh_ItemClick", ribb, null);
+            POS155 voucher = ribb.MdiChildren.OfType<POS155>().Single();
+            // A failed save's message, were one shown, is closed.
+            Timer timer = AnswerDialogs(dialog => { });
+            Call(voucher, "btn_save_Click", voucher, EventArgs.Empty);
+            timer.Stop();
+
+            // Its lines' table sent empty fills no row of the answer: the voucher is answered, with a number of its own.
+            Assert.NotEqual("", Field<Control>(voucher, "txt_numReceipt").Text);
+            Assert.NotEqual("3001", Field<Control>(voucher, "txt_numReceipt").Text);
+        }
+
+        [Fact]
+        public void BankSlipSavedIsListedWithTheAmountCounted()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnHocTien_ItemClick", ribb, null);
+            POS264 money = ribb.MdiChildren.OfType<POS264>().Single();
+            Call(money, "btn_TienPhaiNopBangKe_Click", money, EventArgs.Empty);
+            // Three 500,000 notes and one 200,000 counted: 1,700,000.
+            BindingList<DTO_BangKe> notes = Field<BindingList<DTO_BangKe>>(money, "g_list_NopTienNganHang");
+            notes[0].SoTo = 3;
+            notes[1].SoTo = 1;
+            Field<LookUpEdit>(money, "cbb_NganHang").EditValue = "0071000123456";
+            Call(money, "btn_LuuBangke_Click", money, EventArgs.Empty);
+            string number = Field<Control>(money, "txt_SoChungTu").Text;
+
+            Call(money, "btn_TimKiemBangKe_Click", money, EventArgs.Empty);
+            DataRow listed = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(money, "gc_TimKiemBangKe").DataSource).Select("ID = '" + number + "'").Single();
+            Assert.Equal(1700000d, Convert.ToDouble(listed["Total_real"]));
+        }
+
+        [Fact]
+        public void VinamilkOrderSavedWithNoLineReopensWithNoLine()
+        {
+            Ribb ribb = ShownMainWindow("10003", "pos789");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            Call(ribb, "btnCreateSO_ZENLARIX_ItemClick", ribb, null);
+            POSClient.POS220 order = ribb.MdiChildren.OfType<POSClient.POS220>().Single();
+            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
+            timer.Stop();
+            string number = Field<Control>(order, "txtSONum").Text;
+
+            // Tìm đơn hàng opens it: the lines of order 5010, which it was made from, are none of its.
+            Call(ribb, "mnSearchSO_ItemClick", ribb, null);
+            POS007 search = ribb.MdiChildren.OfType<POS007>().Single();
+            Field<Control>(search, "txtCardCode").Text = "100001";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gvSOResult");
+            found.FocusedRowHandle = Enumerable.Range(0, found.RowCount).Single(i => number.Equals(found.GetRowCellValue(i, "DocNum")));
+            UltilEffect.g_Rib = ribb;   // the main window the order opens in, as its Load (dropped here) sets it
+            Call(search, "f_ChooseSO");
+            POSClient.POS220 opened = ribb.MdiChildren.OfType<POSClient.POS220>().Last();
+            Assert.Equal(number, Field<Control>(opened, "txtSONum").Text);
+            Assert.Empty(Field<System.Collections.IList>(opened, "g_ListSODetail"));
+        }
+
+        [Fact]
+        public void StockCountFinishedIsFoundByItsNumber()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoKiemKe_ItemClick", ribb, null);
+            POS034 count = ribb.MdiChildren.OfType<POS034>().Single();
+            Call(count, "btnBDKiemKe_Click", count, EventArgs.Empty);
+            GridView lines = Field<GridView>(count, "gvDetails");
+            lines.FocusedRowHandle = 0;
+            lines.FocusedColumn = lines.Columns["ItemCImei"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "IMEI0002";
+            Call(count, "rep_ButtonEdit_ItemCodeImei_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            Call(count, "btnSave_Click", count, EventArgs.Empty);
+            Call(count, "btnFinish_Click", count, EventArgs.Empty);
+            string number = Field<Control>(count, "txtDocEntry").Text;
+
+            // Tìm kiếm kiểm kê by its number lists it finished.
+            Call(ribb, "mnTimKiemKe_ItemClick", ribb, null);
+            POS033 search = ribb.MdiChildren.OfType<POS033>().Single();
+            Field<Control>(search, "txtPhieuKK").Text = number;
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gvDetails");
+            Assert.Equal(1, found.RowCount);
+            Assert.Equal(int.Parse(number), found.GetRowCellValue(0, "DocEntry"));
+            Assert.Equal("F", found.GetRowCellValue(0, "LineStatus"));
+        }
     }
 }
