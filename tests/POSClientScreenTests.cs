@@ -1019,6 +1019,31 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TransferRequestSecondItemTypedWithTabKeepsTheFocusOnItsLine()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
+            POS017 request = ribb.MdiChildren.OfType<POS017>().Single();
+            GridView lines = Field<GridView>(request, "grvSOItem");
+            // SP0001 into the first line with Enter, then SP0002 into the blank line with Tab, each key pressed in the cell's editor.
+            foreach (string item in new[] { "SP0001", "SP0002" })
+            {
+                lines.FocusedRowHandle = lines.RowCount - 1;
+                lines.FocusedColumn = lines.Columns["U_ItemCode"];
+                Application.DoEvents();
+                lines.ShowEditor();
+                lines.ActiveEditor.Text = item;
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(lines.ActiveEditor, new object[] { new KeyEventArgs(item == "SP0001" ? Keys.Enter : Keys.Tab) });
+                Application.DoEvents();
+            }
+
+            // Tab moves on along SP0002's line (to its name), so the warehouse typed next goes to that line, not to SP0001's.
+            Assert.Equal("SP0002", lines.GetRowCellValue(lines.FocusedRowHandle, "U_ItemCode"));
+            Assert.Equal("U_ItemName", lines.FocusedColumn.FieldName);
+        }
+
+        [Fact]
         public void TransferRequestApprovedInTheKcxlSearchIsListedApprovedOnTheNextSearch()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -351,6 +351,7 @@ namespace DevExpress.XtraGrid
                 case Keys.Tab:
                     e.SuppressKeyPress = true;   // the tab character is not typed into the closed editor
                     CommitEditor();
+                    if (posted) Sync();   // Tab moves on from the row the focus was given to (a handler's FocusedRowHandle), not from the one shown before
                     ((EditingTable)table).MoveOn(e.KeyData);
                     break;
                 case Keys.Escape: CloseEditor(false); break;
