@@ -197,7 +197,8 @@ namespace Program.Tests
         [Fact]
         public void CustomerTicketSavedWithItsPhotosOpensWithWhatWasTypedAndGivesThePhotosBack()
         {
-            MainForm main = SignInDispatcher();
+            SignIn("20001", "crm123", dialog => dialog.Close());
+            MainForm main = Application.OpenForms.OfType<MainForm>().Single();
             Server.FileDir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             string front = Path.Combine(Server.FileDir, "mat_truoc.jpg"), back = Path.Combine(Server.FileDir, "mat_sau.jpg");
             Directory.CreateDirectory(Server.FileDir);
@@ -246,6 +247,7 @@ namespace Program.Tests
             Assert.Equal("Khong len nguon", Field<MemoEdit>(ticket, "txtMoTaLoi").Text);
             Assert.Equal("Nguyen Van Tam", Field<TextEdit>(ticket, "txtTenNguoiLienHe").Text);
             Assert.Equal("0912345678", Field<TextEdit>(ticket, "txtSoDienThoaiLienhe").Text);
+            Assert.Equal("20001", Field<TextEdit>(ticket, "txtNhanVienTaoPhieu").Text);
             string name = null;
             timer.Tick += delegate
             {
