@@ -1175,6 +1175,31 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void UsedDeviceRatioSavedIsListedBySearchWithTheRatesTyped()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_dinhnghia_tyle_giamaycu_ItemClick", ribb, null);
+            POS377 ratios = ribb.MdiChildren.OfType<POS377>().Single();
+            // Used phones (04 / 0401) of brand SS from tomorrow, rates 85 85 80 75 65 60 55 50 45: Thêm, Lưu (its question answered Yes), then Tìm danh mục tỷ lệ's search.
+            Field<BaseEdit>(ratios, "slk_nganhhang").EditValue = "04";
+            Field<Control>(ratios, "bn_Loaihang").Text = "0401";
+            Field<Control>(ratios, "bn_Nhanhang").Text = "SS";
+            Field<Control>(ratios, "txt_Content_dinhnghia").Text = "Ty le SS";
+            Field<DateEdit>(ratios, "date_fromdate_dinhnghia").DateTime = DateTime.Today.AddDays(1);
+            string[] rates = { "85", "85", "80", "75", "65", "60", "55", "50", "45" };
+            for (int i = 0; i < rates.Length; i++) Field<Control>(ratios, "txt_hbh" + (12 - i)).Text = rates[i];
+            Call(ratios, "btn_add_Click", ratios, EventArgs.Empty);
+            Timer timer = AnswerYes();
+            Call(ratios, "btn_Save_dinhnghia_Click", ratios, EventArgs.Empty);
+            timer.Stop();
+            Call(ratios, "btn_search_timkiem_Click", ratios, EventArgs.Empty);
+
+            List<DTO_Tyle_Giamaycu_timkiem> found = Field<System.Collections.IList>(ratios, "g_list_Tyle_Timkiem").Cast<DTO_Tyle_Giamaycu_timkiem>().ToList();
+            DTO_Tyle_Giamaycu_timkiem saved = Assert.Single(found, r => r.Firmcode == "SS" && r.Itmgroupcode == "0401");
+            Assert.Equal(rates, new[] { saved.HBH12, saved.HBH11, saved.HBH10, saved.HBH09, saved.HBH08, saved.HBH07, saved.HBH06, saved.HBH05, saved.HBH04 });
+        }
+
+        [Fact]
         public void VendorReturnOfASerialItemSavesWithItsSerial()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -180,7 +180,7 @@ namespace Backend
         /// no table of that table's name (there the other tables are the document's other parts, not its lines' own); the
         /// other tables take its non-empty values in the columns of their names (a cell "+N" keeps its new number); the columns naming it, and cells holding the
         /// data's number, hold its number. A call naming no new document is answered with each one too, in the tables holding a row
-        /// of the data's document it was made from, as that row taken as its own (its tables' rows completed from that row), where its own values (no "*" of the data) match the arguments. A table of the data
+        /// of the data's document it was made from, as that row taken as its own (its tables' rows completed from that row), where its own values (no "*" of the data, where another operation made it) match the arguments. A table of the data
         /// named after another operation of the service is a step on the documents the call names: not answered, but kept with each
         /// (Own), its rows added to those that step kept (a step holding none empties them), its first row's values theirs; a call naming none keeps such a step
         /// whose first column names an argument or a new number (one on a document of the data) for that operation's later answers (Mark); a step table the
@@ -244,8 +244,8 @@ namespace Backend
                     // A document with rows of its own there (a step keyed +N) is listed by them, not as the one it was made from.
                     if (v_Rows.Rows.Count == 0 || v_All.Tables[v_Table.TableName].Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key))) continue;
                     Own(v_Doc, v_Rows, v_All, new List<string>(), v_Rows.Copy());
-                    // The data's "*" (what any value gets) is none of the document's values: it is listed where its own values match the arguments.
-                    foreach (DataRow v_Row in v_Rows.Rows) foreach (DataColumn v_Col in v_Rows.Columns) if (Held(v_Row[v_Col]) == "*") v_Row[v_Col] = DBNull.Value;
+                    // The data's "*" (what any value gets) is none of the values of a document another operation made: it is listed where its own values match the arguments.
+                    if (v_Doc.Made != name) foreach (DataRow v_Row in v_Rows.Rows) foreach (DataColumn v_Col in v_Rows.Columns) if (Held(v_Row[v_Col]) == "*") v_Row[v_Col] = DBNull.Value;
                     // The steps on the data hold for a kept document too before the arguments choose it (a saved block finished is listed by its new state).
                     Mark(service, name, v_Made, false);
                     foreach (DataRow v_Row in Filter(v_Made, names.ToArray(), keys).Tables[0].Rows) v_Table.ImportRow(v_Row);
