@@ -413,6 +413,28 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void InternalTicketImportGivesTwoRowsOfOneProductATicketEach()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnImportPhieuNoiBo").PerformClick();
+            frmImportPhieuNoiBo screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmImportPhieuNoiBo>().Single();
+            string book = Workbook("crm/Download/PhieuNoiBo.xlsx",
+                new object[] { 1, "356789012345678", "00123456", "Dien thoai A", "SH001", "Nguyen Van A", "20001", "Khong len nguon", 1, "" },
+                new object[] { 2, "356789012345680", "00123456", "Dien thoai A", "SH001", "Le Van C", "20001", "Loi loa", 1, "" });
+            Field<SimpleButton>(screen, "btnChoose").PerformClick();
+            File.Delete(book);
+            Field<RadioButton>(screen, "RDOBPBH").Checked = true;
+            Field<SimpleButton>(screen, "btnSave").PerformClick();
+
+            DevExpress.XtraGrid.Views.Grid.GridView rows = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(screen, "gcResult").MainView;
+            Assert.Equal(100303, rows.GetRowCellValue(0, "SoPhieuBH"));
+            Assert.Equal(100304, rows.GetRowCellValue(1, "SoPhieuBH"));
+            frmQuanLyPhieuBaoHanh ticket = SearchTicket(main, "100304");
+            Assert.Equal("356789012345680", Field<TextEdit>(ticket, "txtImei").Text);
+            Assert.Equal("Le Van C", Field<TextEdit>(ticket, "txtTenKH").Text);
+        }
+
+        [Fact]
         public void MedicalEquipmentTicketImportedWithALetteredSerialReopensWithItsRowAndTheCompletionImportsState()
         {
             MainForm main = SignInDispatcher();

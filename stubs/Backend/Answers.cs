@@ -470,6 +470,7 @@ namespace Backend
                     {
                         Match v_New = Regex.Match(Held(v_Row[v_Col]), @"^\+(([A-Za-z]*)(\d+))$");
                         if (!v_New.Success) continue;
+                        if (v_Col.ExtendedProperties.ContainsKey("own") && v_Numbers.ContainsKey(v_New.Groups[1].Value) && !v_Row.ItemArray.Any(c => Held(c) == v_Numbers[v_New.Groups[1].Value])) v_Numbers.Remove(v_New.Groups[1].Value);
                         if (!v_Numbers.ContainsKey(v_New.Groups[1].Value))
                         {
                             v_Held = v_Held ?? string.Join("\n", Directory.GetFiles(Path.Combine(Server.DataDir, service), "*.json", SearchOption.AllDirectories).Select(File.ReadAllText));
@@ -508,7 +509,7 @@ namespace Backend
                 }
                 // An import's document keeps its sent rows as answered: each takes the columns its answer row filled in.
                 foreach (DataTable v_Rows in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().Where(t => t.ExtendedProperties.ContainsKey("items")))
-                    foreach (Kept v_Doc in v_Lines.Values.Distinct().Select(n => s_Kept[service + "/" + n]))
+                    foreach (Kept v_Doc in v_Imports.Keys.Select(n => s_Kept[service + "/" + n]))
                         foreach (DataTable v_Table in v_Doc.Tables.Where(t => v_Sent.Any(g => g.TableName == t.TableName) && t.Rows.Count == v_Rows.Rows.Count))
                         {
                             foreach (DataColumn v_Col in v_Rows.Columns.Cast<DataColumn>().Where(c => !v_Table.Columns.Contains(c.ColumnName) && !v_Kinds[v_Doc].Contains(c.ColumnName)).ToList())
@@ -704,6 +705,8 @@ namespace Backend
                 Func<string, bool> v_Given = c => v_Sent.Columns.Contains(c) && v_Sent.Rows.Cast<DataRow>().Any(r => Held(r[c]).Length > 0);
                 foreach (DataColumn v_Col in v_Table.Columns) v_Rows.Columns.Add(v_Col.ColumnName, v_Given(v_Col.ColumnName) ? v_Sent.Columns[v_Col.ColumnName].DataType : v_Col.DataType);
                 foreach (DataColumn v_Col in v_Sent.Columns) if (!v_Rows.Columns.Contains(v_Col.ColumnName)) v_Rows.Columns.Add(v_Col.ColumnName, v_Col.DataType);
+                // A column in which the rows the arguments choose hold different new numbers (one an item's: Import tạo phiếu nội bộ's tickets) gives each row sent a number of its own (New).
+                foreach (DataColumn v_Col in v_Table.Columns) if (v_Chosen.Select(r => Held(r[v_Col.ColumnName])).Where(v => Regex.IsMatch(v, @"^\+[A-Za-z]*\d+$")).Distinct().Count() > 1) v_Rows.Columns[v_Col.ColumnName].ExtendedProperties["own"] = true;
                 foreach (DataRow v_Row in v_Sent.Rows)
                 {
                     DataRow v_From = v_Data.FirstOrDefault(r => v_Items.All(c => Held(r[c]) != "*" && string.Equals(Held(r[c]), Held(v_Row[c]), StringComparison.OrdinalIgnoreCase))) ?? v_Error;
