@@ -465,6 +465,30 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void InternalTicketImportedAfterAMedicalEquipmentTicketTakesTheNextNumber()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnImportTTBYT_LC").PerformClick();
+            frmImportPhieuTTBYT_LC equipment = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmImportPhieuTTBYT_LC>().Single();
+            string book = Workbook("crm/Download/Template/PhieuBHTrangThietBiYTeDorlaRio.xlsx",
+                new object[] { 1, "SNAB12345", "TB0001", "", "8930001000011", "SH002", "Nguyen Van Lam", "20001", "Khong len nguon", 1, "OMRON", "Cai", "" });
+            Field<SimpleButton>(equipment, "btnChoose").PerformClick();
+            File.Delete(book);
+            Field<SimpleButton>(equipment, "btnSave").PerformClick();
+            Field<BarItem>(main, "btnImportPhieuNoiBo").PerformClick();
+            frmImportPhieuNoiBo screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmImportPhieuNoiBo>().Single();
+            book = Workbook("crm/Download/PhieuNoiBo.xlsx", new object[] { 1, "356789012345678", "00123456", "Dien thoai A", "SH001", "Nguyen Van A", "20001", "Khong len nguon", 1, "" });
+            Field<SimpleButton>(screen, "btnChoose").PerformClick();
+            File.Delete(book);
+            Field<RadioButton>(screen, "RDOBPBH").Checked = true;
+            Field<SimpleButton>(screen, "btnSave").PerformClick();
+
+            // The equipment ticket, saved through the REST path, holds 100303: the internal ticket takes the next number, and each opens as its own.
+            Assert.Equal(100304, ((DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(screen, "gcResult").MainView).GetRowCellValue(0, "SoPhieuBH"));
+            Assert.Equal("SNAB12345", Field<TextEdit>(SearchTicket(main, "100303"), "txtImei").Text);
+        }
+
+        [Fact]
         public void MedicalEquipmentTicketImportedIsListedByTheTicketSearchBySerial()
         {
             MainForm main = SignInDispatcher();

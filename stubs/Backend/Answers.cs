@@ -477,7 +477,8 @@ namespace Backend
                             string v_Format = new string('0', v_New.Groups[3].Value.Length);
                             long v_Number = long.Parse(v_New.Groups[3].Value) + 1;
                             Func<long, string> v_Text = n => v_New.Groups[2].Value + n.ToString(v_Format, CultureInfo.InvariantCulture);
-                            while (s_Kept.ContainsKey(service + "/" + v_Text(v_Number)) || Regex.IsMatch(v_Held, @"(?<![\w.])" + Regex.Escape(v_Text(v_Number)) + @"(?![\w.])")) v_Number++;
+                            // A number kept by a REST save is taken too (the same tickets), and a REST save takes none of any service's.
+                            while (s_Kept.Keys.Any(k => (k.StartsWith(service + "/") || k.StartsWith("rest/") || service == "rest") && k.Substring(k.IndexOf('/') + 1) == v_Text(v_Number)) || Regex.IsMatch(v_Held, @"(?<![\w.])" + Regex.Escape(v_Text(v_Number)) + @"(?![\w.])")) v_Number++;
                             v_Numbers[v_New.Groups[1].Value] = v_Text(v_Number);
                             s_Kept[service + "/" + v_Numbers[v_New.Groups[1].Value]] = new Kept { Key = v_Numbers[v_New.Groups[1].Value], Model = v_New.Groups[1].Value, Made = name };
                             if (!v_Issued.ContainsKey(v_New.Groups[1].Value)) v_Issued[v_New.Groups[1].Value] = v_Numbers[v_New.Groups[1].Value];
