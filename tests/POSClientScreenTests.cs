@@ -1358,38 +1358,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void DemoSlipOfACalllogPulledThenCancelledIsListedOnceCancelled()
-        {
-            Ribb ribb = ShownMainWindow("10002", "pos456");
-            // Kéo Callog Demo makes the calllog's demo slip; Hủy Callog Demo cancels the calllog, whose slip no row of the data holds.
-            Timer timer = AnswerDialogs(dialog =>
-            {
-                if (dialog is POS165)
-                {
-                    Field<Control>(dialog, "txt_Callog").Text = "70001";
-                    Call(dialog, "btn_Keo_Click", dialog, EventArgs.Empty);
-                }
-                if (dialog is POS206)
-                {
-                    Field<Control>(dialog, "txtCalllogID").Text = "70001";
-                    Call(dialog, "btnHuy_Click", dialog, EventArgs.Empty);
-                }
-            });
-            Call(ribb, "btn_KeoCallog_ItemClick", ribb, null);
-            Call(ribb, "btnHuyCalllogDM_ItemClick", ribb, null);
-            timer.Stop();
-            Call(ribb, "mnTimKiemXuatSD_ItemClick", ribb, null);
-            POS152 search = ribb.MdiChildren.OfType<POS152>().Single();
-            Field<Control>(search, "txtCalllogID").Text = "70001";
-            Call(search, "btnSearch_Click", search, EventArgs.Empty);
-
-            DataRow slip = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Select("Calllog = '70001'").Single();
-            Assert.Equal("15202", slip["ReceiptID"]);
-            Assert.Equal("C", slip["Status"]);
-        }
-
-        [Fact]
-        public void DemoCalllogCancelledBeforeItsPullIsRefusedAndItsSlipPulledAfterIsListedOpen()
+        public void DemoCalllogCancelledBeforeItsPullIsRefusedAndItsSlipPulledAfterIsListedOnceOpenThenCancelled()
         {
             Ribb ribb = ShownMainWindow("10002", "pos456");
             // Hủy Callog Demo of 70001 before any Kéo Callog Demo, then Kéo Callog Demo of it.
@@ -1419,6 +1388,21 @@ namespace Program.Tests
             DataRow slip = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Select("Calllog = '70001'").Single();
             Assert.Equal("15202", slip["ReceiptID"]);
             Assert.Equal("O", slip["Status"]);
+
+            // Hủy Callog Demo after the pull cancels the calllog, whose slip no row of the data holds.
+            timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS206)
+                {
+                    Field<Control>(dialog, "txtCalllogID").Text = "70001";
+                    Call(dialog, "btnHuy_Click", dialog, EventArgs.Empty);
+                }
+            });
+            Call(ribb, "btnHuyCalllogDM_ItemClick", ribb, null);
+            timer.Stop();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            slip = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Select("Calllog = '70001'").Single();
+            Assert.Equal("C", slip["Status"]);
         }
 
         [Fact]
