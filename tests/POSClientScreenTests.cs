@@ -799,6 +799,35 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PaymentRequestCancelRefusedBeforeSavingLeavesTheNextRequestOpen()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mniDeNghiThanhToan_ItemClick", ribb, null);
+            POS334 request = ribb.MdiChildren.OfType<POS334>().Single();
+            // Hủy of a request never saved is refused, and is no step on the requests the search lists.
+            Call(request, "btn_Huy_Click", request, EventArgs.Empty);
+            Call(request, "btn_TaoMoi_Click", request, EventArgs.Empty);
+            BindingList<DTO_DeNghiThanhToan> lines = Field<BindingList<DTO_DeNghiThanhToan>>(request, "g_list");
+            lines.Clear();
+            lines.Add(new DTO_DeNghiThanhToan("Chi phí vận chuyển", "Xe tai", 100000, 0, 0, ""));
+            Call(request, "btn_Luu_Click", request, EventArgs.Empty);
+            string number = Field<Control>(request, "txt_SoPhieuDeNghi").Text;
+
+            Call(ribb, "bar_TimKiemTamUngHoanTien_ItemClick", ribb, null);
+            POS327 search = ribb.MdiChildren.OfType<POS327>().Single();
+            Field<ComboBox>(search, "cbb_Loai").SelectedIndex = 1;
+            Field<Control>(search, "txt_SoPhieuTamUng").Text = number;
+            Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gv_DataThanhToan");
+            Assert.Equal("Chờ duyệt", found.GetRowCellValue(0, "TenTrangThai"));
+
+            // The saved request's own Hủy still cancels it.
+            Call(request, "btn_Huy_Click", request, EventArgs.Empty);
+            Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
+            Assert.Equal("Hủy", found.GetRowCellValue(0, "TenTrangThai"));
+        }
+
+        [Fact]
         public void TopupVoucherCancelledIsListedCancelledOnTheNextSearch()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -184,7 +184,7 @@ namespace Backend
         /// named after another operation of the service is a step on the documents the call names: not answered, but kept with each
         /// (Own), its rows added to those that step kept (a step holding none empties them), its first row's values theirs; a call naming none keeps such a step
         /// whose first column names an argument or a new number (one on a document of the data) for that operation's later answers (Mark); a step table the
-        /// call's arguments leave no row of, where its data holds rows, is no step of the call (POS368's search by a saved voucher's number), nor one a value of the data chooses by an argument the answer gave only its "*" row for (refused). A cell "+N" of the answer makes its row a new document: the first
+        /// call's arguments leave no row of, where its data holds rows, is no step of the call (POS368's search by a saved voucher's number), nor one a value of the data chooses by an argument the answer gave only its "*" row for (refused), or keyed by it where it names nothing (0). A cell "+N" of the answer makes its row a new document: the first
         /// number above N, in N's digits (after N's letters, as +TU0002), that no data file of the service holds and that was not given before;
         /// in a later call of the save naming a document it made from N, "+N" is that document's number (its next Lưu). The answer of a call
         /// holding a step, or of a later call of the save answering its number, takes none of the document's values or rows (Own).
@@ -214,9 +214,10 @@ namespace Backend
             List<DataTable> v_Steps = v_Data == null ? new List<DataTable>()
                 : v_Data.Tables.Cast<DataTable>().Where(t => (t.TableName != name || t != v_Data.Tables[0]) && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))).ToList();
             foreach (DataTable v_Step in v_Steps) v_Data.Tables.Remove(v_Step);
-            // A call the data refuses by an argument (its answer only its "*" row: Filter) makes no step a value of the data chooses by it (Kéo NCC of no code, Hủy Callog Demo before Kéo Callog Demo).
+            // A call the data refuses by an argument (its answer only its "*" row: Filter) makes no step a value of the data chooses by it (Kéo NCC of no code, Hủy Callog Demo before Kéo Callog Demo), nor one keyed by it where it names nothing (0, -1 or empty: POS334's Hủy of a request never saved).
             List<string> v_Refused = v_Data == null || v_Data.Tables.Count == 0 ? null : v_Data.Tables[0].ExtendedProperties["refused"] as List<string>;
-            v_Steps.RemoveAll(t => v_Refused != null && v_Refused.Any(n => Column(t, n) != null && !Column(t, n).ExtendedProperties.ContainsKey("sent")));
+            v_Steps.RemoveAll(t => v_Refused != null && v_Refused.Any(n => (Column(t, n) != null && !Column(t, n).ExtendedProperties.ContainsKey("sent"))
+                || (new[] { "0", "-1", "" }.Contains(Held(args[names.IndexOf(n)])) && v_All.Tables[t.TableName].Rows.Cast<DataRow>().Any(r => string.Equals(Held(r[0]), "@" + n, StringComparison.OrdinalIgnoreCase)))));
             List<Kept> v_Echoed = new List<Kept>();
             // A step on its own operation changes nothing in the columns of the call's arguments, which chose it (the kind of call, @type).
             foreach (DataTable v_Step in v_Steps.Where(t => t.TableName == name))
