@@ -1814,6 +1814,26 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void BorrowVoucherSavedWithNoLineIsNoLoanOfTheSearch()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnuMuonmaycubaohanh_ItemClick", ribb, null);
+            POS155 voucher = ribb.MdiChildren.OfType<POS155>().Single();
+            Timer timer = AnswerDialogs(dialog => { });
+            Call(voucher, "btn_save_Click", voucher, EventArgs.Empty);
+            timer.Stop();
+            string number = Field<Control>(voucher, "txt_numReceipt").Text;
+
+            // The vouchers' search lists a loan a line: the voucher saved with none is not listed as voucher 3001's loan.
+            Call(ribb, "mnu_timkiemchungtumuonbaohanh_ItemClick", ribb, null);
+            POS156 search = ribb.MdiChildren.OfType<POS156>().Single();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            DataTable listed = (DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcResult").DataSource;
+            Assert.Empty(listed.Select("ReceiptID = '" + number + "'"));
+            Assert.Single(listed.Select("ReceiptID = '3001'"));
+        }
+
+        [Fact]
         public void BankSlipSavedIsListedWithTheAmountCounted()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

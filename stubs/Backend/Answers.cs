@@ -242,8 +242,9 @@ namespace Backend
                     DataTable v_Rows = v_Table.Clone();
                     v_Made.Tables.Add(v_Rows);
                     foreach (DataRow v_Row in v_All.Tables[v_Table.TableName].Rows) if (v_Row.ItemArray.Any(c => Held(c) == v_Doc.Model)) v_Rows.ImportRow(v_Row);
-                    // A document with rows of its own there (a step keyed +N) is listed by them, not as the one it was made from.
-                    if (v_Rows.Rows.Count == 0 || v_All.Tables[v_Table.TableName].Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key))) continue;
+                    // A document with rows of its own there (a step keyed +N) is listed by them, not as the one it was made from, even where its step made none (POS155's voucher saved with no line).
+                    if (v_Rows.Rows.Count == 0 || v_All.Tables[v_Table.TableName].Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key))
+                        || (Load(service, v_Doc.Made) is DataSet v_Save && v_Save.Tables.Contains(v_Table.TableName) && v_Save.Tables[v_Table.TableName].Rows.Cast<DataRow>().Any(r => Held(r[0]) == "+" + v_Doc.Model))) continue;
                     Own(v_Doc, v_Rows, v_All, new List<string>(), v_Rows.Copy());
                     // The data's "*" (what any value gets) is none of the document's values: it is listed where its own values match the arguments.
                     foreach (DataRow v_Row in v_Rows.Rows) foreach (DataColumn v_Col in v_Rows.Columns) if (Held(v_Row[v_Col]) == "*") v_Row[v_Col] = DBNull.Value;
