@@ -197,7 +197,8 @@ namespace Program.Tests
         [Fact]
         public void CustomerTicketSavedWithItsPhotosOpensWithWhatWasTypedAndGivesThePhotosBack()
         {
-            MainForm main = SignInDispatcher();
+            SignIn("20001", "crm123", dialog => dialog.Close());
+            MainForm main = Application.OpenForms.OfType<MainForm>().Single();
             Server.FileDir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             string front = Path.Combine(Server.FileDir, "mat_truoc.jpg"), back = Path.Combine(Server.FileDir, "mat_sau.jpg");
             Directory.CreateDirectory(Server.FileDir);
@@ -246,6 +247,7 @@ namespace Program.Tests
             Assert.Equal("Khong len nguon", Field<MemoEdit>(ticket, "txtMoTaLoi").Text);
             Assert.Equal("Nguyen Van Tam", Field<TextEdit>(ticket, "txtTenNguoiLienHe").Text);
             Assert.Equal("0912345678", Field<TextEdit>(ticket, "txtSoDienThoaiLienhe").Text);
+            Assert.Equal("20001", Field<TextEdit>(ticket, "txtNhanVienTaoPhieu").Text);
             string name = null;
             timer.Tick += delegate
             {
@@ -413,6 +415,28 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void InternalTicketImportGivesTwoRowsOfOneProductATicketEach()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnImportPhieuNoiBo").PerformClick();
+            frmImportPhieuNoiBo screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmImportPhieuNoiBo>().Single();
+            string book = Workbook("crm/Download/PhieuNoiBo.xlsx",
+                new object[] { 1, "356789012345678", "00123456", "Dien thoai A", "SH001", "Nguyen Van A", "20001", "Khong len nguon", 1, "" },
+                new object[] { 2, "356789012345680", "00123456", "Dien thoai A", "SH001", "Le Van C", "20001", "Loi loa", 1, "" });
+            Field<SimpleButton>(screen, "btnChoose").PerformClick();
+            File.Delete(book);
+            Field<RadioButton>(screen, "RDOBPBH").Checked = true;
+            Field<SimpleButton>(screen, "btnSave").PerformClick();
+
+            DevExpress.XtraGrid.Views.Grid.GridView rows = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(screen, "gcResult").MainView;
+            Assert.Equal(100303, rows.GetRowCellValue(0, "SoPhieuBH"));
+            Assert.Equal(100304, rows.GetRowCellValue(1, "SoPhieuBH"));
+            frmQuanLyPhieuBaoHanh ticket = SearchTicket(main, "100304");
+            Assert.Equal("356789012345680", Field<TextEdit>(ticket, "txtImei").Text);
+            Assert.Equal("Le Van C", Field<TextEdit>(ticket, "txtTenKH").Text);
+        }
+
+        [Fact]
         public void MedicalEquipmentTicketImportedWithALetteredSerialReopensWithItsRowAndTheCompletionImportsState()
         {
             MainForm main = SignInDispatcher();
@@ -438,6 +462,30 @@ namespace Program.Tests
             Assert.Equal("SNAB12345", Field<TextEdit>(ticket, "txtImei").Text);
             Assert.Equal("Nguyen Van Lam", Field<TextEdit>(ticket, "txtTenKH").Text);
             Assert.Equal("Hoan tat", Field<TextEdit>(ticket, "txtTrangThaiKH").Text);
+        }
+
+        [Fact]
+        public void InternalTicketImportedAfterAMedicalEquipmentTicketTakesTheNextNumber()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnImportTTBYT_LC").PerformClick();
+            frmImportPhieuTTBYT_LC equipment = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmImportPhieuTTBYT_LC>().Single();
+            string book = Workbook("crm/Download/Template/PhieuBHTrangThietBiYTeDorlaRio.xlsx",
+                new object[] { 1, "SNAB12345", "TB0001", "", "8930001000011", "SH002", "Nguyen Van Lam", "20001", "Khong len nguon", 1, "OMRON", "Cai", "" });
+            Field<SimpleButton>(equipment, "btnChoose").PerformClick();
+            File.Delete(book);
+            Field<SimpleButton>(equipment, "btnSave").PerformClick();
+            Field<BarItem>(main, "btnImportPhieuNoiBo").PerformClick();
+            frmImportPhieuNoiBo screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmImportPhieuNoiBo>().Single();
+            book = Workbook("crm/Download/PhieuNoiBo.xlsx", new object[] { 1, "356789012345678", "00123456", "Dien thoai A", "SH001", "Nguyen Van A", "20001", "Khong len nguon", 1, "" });
+            Field<SimpleButton>(screen, "btnChoose").PerformClick();
+            File.Delete(book);
+            Field<RadioButton>(screen, "RDOBPBH").Checked = true;
+            Field<SimpleButton>(screen, "btnSave").PerformClick();
+
+            // The equipment ticket, saved through the REST path, holds 100303: the internal ticket takes the next number, and each opens as its own.
+            Assert.Equal(100304, ((DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(screen, "gcResult").MainView).GetRowCellValue(0, "SoPhieuBH"));
+            Assert.Equal("SNAB12345", Field<TextEdit>(SearchTicket(main, "100303"), "txtImei").Text);
         }
 
         [Fact]

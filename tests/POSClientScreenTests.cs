@@ -1048,6 +1048,31 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TransferRequestSecondItemTypedWithTabKeepsTheFocusOnItsLine()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
+            POS017 request = ribb.MdiChildren.OfType<POS017>().Single();
+            GridView lines = Field<GridView>(request, "grvSOItem");
+            // SP0001 into the first line with Enter, then SP0002 into the blank line with Tab, each key pressed in the cell's editor.
+            foreach (string item in new[] { "SP0001", "SP0002" })
+            {
+                lines.FocusedRowHandle = lines.RowCount - 1;
+                lines.FocusedColumn = lines.Columns["U_ItemCode"];
+                Application.DoEvents();
+                lines.ShowEditor();
+                lines.ActiveEditor.Text = item;
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(lines.ActiveEditor, new object[] { new KeyEventArgs(item == "SP0001" ? Keys.Enter : Keys.Tab) });
+                Application.DoEvents();
+            }
+
+            // Tab moves on along SP0002's line (to its name), so the warehouse typed next goes to that line, not to SP0001's.
+            Assert.Equal("SP0002", lines.GetRowCellValue(lines.FocusedRowHandle, "U_ItemCode"));
+            Assert.Equal("U_ItemName", lines.FocusedColumn.FieldName);
+        }
+
+        [Fact]
         public void TransferRequestApprovedInTheKcxlSearchIsListedApprovedOnTheNextSearch()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -1201,6 +1226,31 @@ namespace Program.Tests
             Assert.Equal(new[] { "21", "22", "26" }, Enumerable.Range(0, view.RowCount).Select(r => view.GetRowCellValue(r, "ID").ToString()));
             Assert.Equal("Galaxy Tab", view.GetRowCellValue(2, "Model"));
             Assert.Equal("Ecom", view.GetRowCellValue(2, "TypeName"));
+        }
+
+        [Fact]
+        public void UsedDeviceRatioSavedIsListedBySearchWithTheRatesTyped()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_dinhnghia_tyle_giamaycu_ItemClick", ribb, null);
+            POS377 ratios = ribb.MdiChildren.OfType<POS377>().Single();
+            // Used phones (04 / 0401) of brand SS from tomorrow, rates 85 85 80 75 65 60 55 50 45: Thêm, Lưu (its question answered Yes), then Tìm danh mục tỷ lệ's search.
+            Field<BaseEdit>(ratios, "slk_nganhhang").EditValue = "04";
+            Field<Control>(ratios, "bn_Loaihang").Text = "0401";
+            Field<Control>(ratios, "bn_Nhanhang").Text = "SS";
+            Field<Control>(ratios, "txt_Content_dinhnghia").Text = "Ty le SS";
+            Field<DateEdit>(ratios, "date_fromdate_dinhnghia").DateTime = DateTime.Today.AddDays(1);
+            string[] rates = { "85", "85", "80", "75", "65", "60", "55", "50", "45" };
+            for (int i = 0; i < rates.Length; i++) Field<Control>(ratios, "txt_hbh" + (12 - i)).Text = rates[i];
+            Call(ratios, "btn_add_Click", ratios, EventArgs.Empty);
+            Timer timer = AnswerYes();
+            Call(ratios, "btn_Save_dinhnghia_Click", ratios, EventArgs.Empty);
+            timer.Stop();
+            Call(ratios, "btn_search_timkiem_Click", ratios, EventArgs.Empty);
+
+            List<DTO_Tyle_Giamaycu_timkiem> found = Field<System.Collections.IList>(ratios, "g_list_Tyle_Timkiem").Cast<DTO_Tyle_Giamaycu_timkiem>().ToList();
+            DTO_Tyle_Giamaycu_timkiem saved = Assert.Single(found, r => r.Firmcode == "SS" && r.Itmgroupcode == "0401");
+            Assert.Equal(rates, new[] { saved.HBH12, saved.HBH11, saved.HBH10, saved.HBH09, saved.HBH08, saved.HBH07, saved.HBH06, saved.HBH05, saved.HBH04 });
         }
 
         [Fact]

@@ -180,7 +180,7 @@ namespace Backend
         /// no table of that table's name (there the other tables are the document's other parts, not its lines' own); the
         /// other tables take its non-empty values in the columns of their names (a cell "+N" keeps its new number); the columns naming it, and cells holding the
         /// data's number, hold its number. A call naming no new document is answered with each one too, in the tables holding a row
-        /// of the data's document it was made from, as that row taken as its own (its tables' rows completed from that row), where its own values (no "*" of the data) match the arguments. A table of the data
+        /// of the data's document it was made from, as that row taken as its own (its tables' rows completed from that row), where its own values (no "*" of the data, where another operation made it) match the arguments. A table of the data
         /// named after another operation of the service is a step on the documents the call names: not answered, but kept with each
         /// (Own), its rows added to those that step kept (a step holding none empties them), its first row's values theirs; a call naming none keeps such a step
         /// whose first column names an argument or a new number (one on a document of the data) for that operation's later answers (Mark); a step table the
@@ -246,8 +246,8 @@ namespace Backend
                     if (v_Rows.Rows.Count == 0 || v_All.Tables[v_Table.TableName].Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key))
                         || (Load(service, v_Doc.Made) is DataSet v_Save && v_Save.Tables.Contains(v_Table.TableName) && v_Save.Tables[v_Table.TableName].Rows.Cast<DataRow>().Any(r => Held(r[0]) == "+" + v_Doc.Model))) continue;
                     Own(v_Doc, v_Rows, v_All, new List<string>(), v_Rows.Copy());
-                    // The data's "*" (what any value gets) is none of the document's values: it is listed where its own values match the arguments.
-                    foreach (DataRow v_Row in v_Rows.Rows) foreach (DataColumn v_Col in v_Rows.Columns) if (Held(v_Row[v_Col]) == "*") v_Row[v_Col] = DBNull.Value;
+                    // The data's "*" (what any value gets) is none of the values of a document another operation made: it is listed where its own values match the arguments.
+                    if (v_Doc.Made != name) foreach (DataRow v_Row in v_Rows.Rows) foreach (DataColumn v_Col in v_Rows.Columns) if (Held(v_Row[v_Col]) == "*") v_Row[v_Col] = DBNull.Value;
                     // The steps on the data hold for a kept document too before the arguments choose it (a saved block finished is listed by its new state).
                     Mark(service, name, v_Made, false);
                     foreach (DataRow v_Row in Filter(v_Made, names.ToArray(), keys).Tables[0].Rows) v_Table.ImportRow(v_Row);
@@ -472,13 +472,15 @@ namespace Backend
                     {
                         Match v_New = Regex.Match(Held(v_Row[v_Col]), @"^\+(([A-Za-z]*)(\d+))$");
                         if (!v_New.Success) continue;
+                        if (v_Col.ExtendedProperties.ContainsKey("own") && v_Numbers.ContainsKey(v_New.Groups[1].Value) && !v_Row.ItemArray.Any(c => Held(c) == v_Numbers[v_New.Groups[1].Value])) v_Numbers.Remove(v_New.Groups[1].Value);
                         if (!v_Numbers.ContainsKey(v_New.Groups[1].Value))
                         {
                             v_Held = v_Held ?? string.Join("\n", Directory.GetFiles(Path.Combine(Server.DataDir, service), "*.json", SearchOption.AllDirectories).Select(File.ReadAllText));
                             string v_Format = new string('0', v_New.Groups[3].Value.Length);
                             long v_Number = long.Parse(v_New.Groups[3].Value) + 1;
                             Func<long, string> v_Text = n => v_New.Groups[2].Value + n.ToString(v_Format, CultureInfo.InvariantCulture);
-                            while (s_Kept.ContainsKey(service + "/" + v_Text(v_Number)) || Regex.IsMatch(v_Held, @"(?<![\w.])" + Regex.Escape(v_Text(v_Number)) + @"(?![\w.])")) v_Number++;
+                            // A number kept by a REST save is taken too (the same tickets), and a REST save takes none of any service's.
+                            while (s_Kept.Keys.Any(k => (k.StartsWith(service + "/") || k.StartsWith("rest/") || service == "rest") && k.Substring(k.IndexOf('/') + 1) == v_Text(v_Number)) || Regex.IsMatch(v_Held, @"(?<![\w.])" + Regex.Escape(v_Text(v_Number)) + @"(?![\w.])")) v_Number++;
                             v_Numbers[v_New.Groups[1].Value] = v_Text(v_Number);
                             s_Kept[service + "/" + v_Numbers[v_New.Groups[1].Value]] = new Kept { Key = v_Numbers[v_New.Groups[1].Value], Model = v_New.Groups[1].Value, Made = name };
                             if (!v_Issued.ContainsKey(v_New.Groups[1].Value)) v_Issued[v_New.Groups[1].Value] = v_Numbers[v_New.Groups[1].Value];
@@ -510,7 +512,7 @@ namespace Backend
                 }
                 // An import's document keeps its sent rows as answered: each takes the columns its answer row filled in.
                 foreach (DataTable v_Rows in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().Where(t => t.ExtendedProperties.ContainsKey("items")))
-                    foreach (Kept v_Doc in v_Lines.Values.Distinct().Select(n => s_Kept[service + "/" + n]))
+                    foreach (Kept v_Doc in v_Imports.Keys.Select(n => s_Kept[service + "/" + n]))
                         foreach (DataTable v_Table in v_Doc.Tables.Where(t => v_Sent.Any(g => g.TableName == t.TableName) && t.Rows.Count == v_Rows.Rows.Count))
                         {
                             foreach (DataColumn v_Col in v_Rows.Columns.Cast<DataColumn>().Where(c => !v_Table.Columns.Contains(c.ColumnName) && !v_Kinds[v_Doc].Contains(c.ColumnName)).ToList())
@@ -706,6 +708,8 @@ namespace Backend
                 Func<string, bool> v_Given = c => v_Sent.Columns.Contains(c) && v_Sent.Rows.Cast<DataRow>().Any(r => Held(r[c]).Length > 0);
                 foreach (DataColumn v_Col in v_Table.Columns) v_Rows.Columns.Add(v_Col.ColumnName, v_Given(v_Col.ColumnName) ? v_Sent.Columns[v_Col.ColumnName].DataType : v_Col.DataType);
                 foreach (DataColumn v_Col in v_Sent.Columns) if (!v_Rows.Columns.Contains(v_Col.ColumnName)) v_Rows.Columns.Add(v_Col.ColumnName, v_Col.DataType);
+                // A column in which the rows the arguments choose hold different new numbers (one an item's: Import tạo phiếu nội bộ's tickets) gives each row sent a number of its own (New).
+                foreach (DataColumn v_Col in v_Table.Columns) if (v_Chosen.Select(r => Held(r[v_Col.ColumnName])).Where(v => Regex.IsMatch(v, @"^\+[A-Za-z]*\d+$")).Distinct().Count() > 1) v_Rows.Columns[v_Col.ColumnName].ExtendedProperties["own"] = true;
                 foreach (DataRow v_Row in v_Sent.Rows)
                 {
                     DataRow v_From = v_Data.FirstOrDefault(r => v_Items.All(c => Held(r[c]) != "*" && string.Equals(Held(r[c]), Held(v_Row[c]), StringComparison.OrdinalIgnoreCase))) ?? v_Error;
