@@ -184,7 +184,7 @@ namespace Backend
         /// named after another operation of the service is a step on the documents the call names: not answered, but kept with each
         /// (Own), its rows added to those that step kept (a step holding none empties them), its first row's values theirs; a call naming none keeps such a step
         /// whose first column names an argument or a new number (one on a document of the data) for that operation's later answers (Mark); a step table the
-        /// call's arguments leave no row of, where its data holds rows, is no step of the call (POS368's search by a saved voucher's number), nor one a value of the data chooses by an argument the answer gave only its "*" row for (refused). A cell "+N" of the answer makes its row a new document: the first
+        /// call's arguments leave no row of, where its data holds rows, is no step of the call (POS368's search by a saved voucher's number), nor one a value of the data chooses by an argument the answer gave only its "*" row for (refused), or keyed by it where it names nothing (0). A cell "+N" of the answer makes its row a new document: the first
         /// number above N, in N's digits (after N's letters, as +TU0002), that no data file of the service holds and that was not given before;
         /// in a later call of the save naming a document it made from N, "+N" is that document's number (its next Lưu). The answer of a call
         /// holding a step, or of a later call of the save answering its number, takes none of the document's values or rows (Own).
@@ -214,9 +214,10 @@ namespace Backend
             List<DataTable> v_Steps = v_Data == null ? new List<DataTable>()
                 : v_Data.Tables.Cast<DataTable>().Where(t => (t.TableName != name || t != v_Data.Tables[0]) && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))).ToList();
             foreach (DataTable v_Step in v_Steps) v_Data.Tables.Remove(v_Step);
-            // A call the data refuses by an argument (its answer only its "*" row: Filter) makes no step a value of the data chooses by it (Kéo NCC of no code, Hủy Callog Demo before Kéo Callog Demo).
+            // A call the data refuses by an argument (its answer only its "*" row: Filter) makes no step a value of the data chooses by it (Kéo NCC of no code, Hủy Callog Demo before Kéo Callog Demo), nor one keyed by it where it names nothing (0, -1 or empty: POS334's Hủy of a request never saved).
             List<string> v_Refused = v_Data == null || v_Data.Tables.Count == 0 ? null : v_Data.Tables[0].ExtendedProperties["refused"] as List<string>;
-            v_Steps.RemoveAll(t => v_Refused != null && v_Refused.Any(n => Column(t, n) != null && !Column(t, n).ExtendedProperties.ContainsKey("sent")));
+            v_Steps.RemoveAll(t => v_Refused != null && v_Refused.Any(n => (Column(t, n) != null && !Column(t, n).ExtendedProperties.ContainsKey("sent"))
+                || (new[] { "0", "-1", "" }.Contains(Held(args[names.IndexOf(n)])) && v_All.Tables[t.TableName].Rows.Cast<DataRow>().Any(r => string.Equals(Held(r[0]), "@" + n, StringComparison.OrdinalIgnoreCase)))));
             List<Kept> v_Echoed = new List<Kept>();
             // A step on its own operation changes nothing in the columns of the call's arguments, which chose it (the kind of call, @type).
             foreach (DataTable v_Step in v_Steps.Where(t => t.TableName == name))
@@ -241,8 +242,9 @@ namespace Backend
                     DataTable v_Rows = v_Table.Clone();
                     v_Made.Tables.Add(v_Rows);
                     foreach (DataRow v_Row in v_All.Tables[v_Table.TableName].Rows) if (v_Row.ItemArray.Any(c => Held(c) == v_Doc.Model)) v_Rows.ImportRow(v_Row);
-                    // A document with rows of its own there (a step keyed +N) is listed by them, not as the one it was made from.
-                    if (v_Rows.Rows.Count == 0 || v_All.Tables[v_Table.TableName].Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key))) continue;
+                    // A document with rows of its own there (a step keyed +N) is listed by them, not as the one it was made from, even where its step made none (POS155's voucher saved with no line).
+                    if (v_Rows.Rows.Count == 0 || v_All.Tables[v_Table.TableName].Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key))
+                        || (Load(service, v_Doc.Made) is DataSet v_Save && v_Save.Tables.Contains(v_Table.TableName) && v_Save.Tables[v_Table.TableName].Rows.Cast<DataRow>().Any(r => Held(r[0]) == "+" + v_Doc.Model))) continue;
                     Own(v_Doc, v_Rows, v_All, new List<string>(), v_Rows.Copy());
                     // The data's "*" (what any value gets) is none of the values of a document another operation made: it is listed where its own values match the arguments.
                     if (v_Doc.Made != name) foreach (DataRow v_Row in v_Rows.Rows) foreach (DataColumn v_Col in v_Rows.Columns) if (Held(v_Row[v_Col]) == "*") v_Row[v_Col] = DBNull.Value;
