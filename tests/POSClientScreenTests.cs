@@ -828,6 +828,31 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PaymentRequestCategoryPickedByKeysInTheOpenListIsTheLines()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mniDeNghiThanhToan_ItemClick", ribb, null);
+            POS334 request = ribb.MdiChildren.OfType<POS334>().Single();
+            GridView view = Field<GridView>(request, "gv_Data");
+            view.FocusedColumn = Field<DevExpress.XtraGrid.Columns.GridColumn>(request, "cKhoanMucChiPhi");
+            Application.DoEvents();
+            view.ShowEditor();
+            LookUpEdit cell = (LookUpEdit)view.ActiveEditor;
+            cell.ShowPopup();
+            ComboBox list = cell.Controls.OfType<ComboBox>().Single();
+            // Down then Enter in the open list, each key as the message loop gives it: the row reached is the line's category when Closed is raised,
+            // and a new entry line follows it.
+            foreach (Keys key in new[] { Keys.Down, Keys.Enter })
+            {
+                Message message = Message.Create(list.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+                list.PreProcessControlMessage(ref message);
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(list, new object[] { message });
+            }
+            Assert.Equal(2, view.RowCount);
+            Assert.Equal(new[] { "Chi phí vận chuyển", "" }, new[] { 0, 1 }.Select(row => view.GetRowCellDisplayText(row, view.FocusedColumn)));
+        }
+
+        [Fact]
         public void TopupVoucherCancelledIsListedCancelledOnTheNextSearch()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -175,12 +175,18 @@ namespace DevExpress.XtraEditors
             else ShowPopup();
         }
 
+        private static readonly MethodInfo CommitPick = typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic);
+
         /// <summary>Hooks a hosted combo box's drop-down to the popup events.</summary>
         internal void HookComboPopup(ComboBox combo)
         {
+            // Mono closes the list on Enter with no SelectionChangeCommitted for the row reached by keys: Enter takes that row first, as a click does.
+            bool enter = false;
+            combo.PreviewKeyDown += (s, e) => enter = e.KeyCode == Keys.Enter && combo.DroppedDown && combo.SelectedIndex >= 0;
             combo.DropDown += delegate { RaisePopup(); };
             combo.DropDownClosed += delegate
             {
+                if (enter) { enter = false; CommitPick.Invoke(combo, new object[] { EventArgs.Empty }); }
                 RaiseQueryCloseUp(new CancelEventArgs());
                 CloseUpEventArgs closeUp = new CloseUpEventArgs(EditValue, true);
                 RaiseCloseUp(closeUp);
