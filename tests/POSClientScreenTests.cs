@@ -828,6 +828,37 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PaymentRequestSavedAgainAndCancelledKeepsItsListingAndLines()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mniDeNghiThanhToan_ItemClick", ribb, null);
+            POS334 request = ribb.MdiChildren.OfType<POS334>().Single();
+            BindingList<DTO_DeNghiThanhToan> lines = Field<BindingList<DTO_DeNghiThanhToan>>(request, "g_list");
+            lines.Clear();
+            lines.Add(new DTO_DeNghiThanhToan("KM01", "Xe tai", 100000, 0, 0, ""));
+            Call(request, "btn_Luu_Click", request, EventArgs.Empty);
+            string number = Field<Control>(request, "txt_SoPhieuDeNghi").Text;
+            // Lưu again keeps the request listed: the save's Hủy row, which its state O chooses none of, is no step of it.
+            Call(request, "btn_Luu_Click", request, EventArgs.Empty);
+
+            Call(ribb, "bar_TimKiemTamUngHoanTien_ItemClick", ribb, null);
+            POS327 search = ribb.MdiChildren.OfType<POS327>().Single();
+            Field<ComboBox>(search, "cbb_Loai").SelectedIndex = 1;
+            Field<Control>(search, "txt_SoPhieuTamUng").Text = number;
+            Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gv_DataThanhToan");
+            Assert.Equal(new object[] { number, "Chờ duyệt" }, new[] { found.GetRowCellValue(0, "DocEntry").ToString(), found.GetRowCellValue(0, "TenTrangThai") });
+
+            // Hủy, which sends no line, leaves the request's line for Chi tiết.
+            Call(request, "btn_Huy_Click", request, EventArgs.Empty);
+            Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
+            Assert.Equal("Hủy", found.GetRowCellValue(0, "TenTrangThai"));
+            Call(search, "btn_ChiTiet_Click", search, EventArgs.Empty);
+            POS334 detail = Application.OpenForms.OfType<POS334>().Single(f => f != request);
+            Assert.Equal(new[] { "Xe tai" }, Field<BindingList<DTO_DeNghiThanhToan>>(detail, "g_list").Where(l => l.KhoanMucChiPhi != "").Select(l => l.NoiDungChiPhi));
+        }
+
+        [Fact]
         public void PaymentRequestCategoryPickedByKeysInTheOpenListIsTheLines()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -209,6 +209,7 @@ namespace Backend
             foreach (DataTable v_Rows in v_Data == null ? new DataTable[0] : v_Data.Tables.Cast<DataTable>().Where(t => t.ExtendedProperties.ContainsKey("items")).ToArray())
                 foreach (DataRow v_Row in v_Rows.Rows)
                     foreach (DataColumn v_Col in v_Rows.Columns) if (Held(v_Row[v_Col]) == "*") v_Row[v_Col] = DBNull.Value;
+            List<string> v_Chosen = v_Data == null ? new List<string>() : v_Data.Tables.Cast<DataTable>().Where(t => t.Rows.Count > 0).Select(t => t.TableName).ToList();
             v_Data = Fill(v_Data, names, args);
             Totals(service, v_Data);
             List<DataTable> v_Steps = v_Data == null ? new List<DataTable>()
@@ -218,6 +219,8 @@ namespace Backend
             List<string> v_Refused = v_Data == null || v_Data.Tables.Count == 0 ? null : v_Data.Tables[0].ExtendedProperties["refused"] as List<string>;
             v_Steps.RemoveAll(t => v_Refused != null && v_Refused.Any(n => (Column(t, n) != null && !Column(t, n).ExtendedProperties.ContainsKey("sent"))
                 || (new[] { "0", "-1", "" }.Contains(Held(args[names.IndexOf(n)])) && v_All.Tables[t.TableName].Rows.Cast<DataRow>().Any(r => string.Equals(Held(r[0]), "@" + n, StringComparison.OrdinalIgnoreCase)))));
+            // A step table the call's arguments leave no row of, where its data holds rows, is no step of the call (POS334's Lưu of a saved request, which no Hủy row chooses).
+            v_Steps.RemoveAll(t => !v_Chosen.Contains(t.TableName) && v_All.Tables[t.TableName].Rows.Count > 0);
             List<Kept> v_Echoed = new List<Kept>();
             // A step on its own operation changes nothing in the columns of the call's arguments, which chose it (the kind of call, @type).
             foreach (DataTable v_Step in v_Steps.Where(t => t.TableName == name))
