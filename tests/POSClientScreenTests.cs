@@ -945,6 +945,26 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void MposOrderPulledIsNoTransferRequestOfTheOrderItWasReadAs()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnSearchOtherSO_ItemClick", ribb, null);
+            POS106 search = ribb.MdiChildren.OfType<POS106>().Single();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            UltilEffect.g_Rib = ribb;
+            Call(search, "btnGetSO_Click", search, EventArgs.Empty);
+            Assert.Equal("5005", Field<Control>(ribb.MdiChildren.OfType<POSClient.POS001>().Single(), "txtSONum").Text);
+
+            // Request 4002 names order 5003 as its order: the order pulled, read as 5003, is no request of its own.
+            Call(ribb, "mniChungTuVanChuyen_ItemClick", ribb, null);
+            POS150 slip = ribb.MdiChildren.OfType<POS150>().Single();
+            Field<Control>(slip, "popEditShop").Text = "SH002";
+            Call(slip, "btnSearch_Click", slip, EventArgs.Empty);
+            GridView requests = (GridView)((GridView)Field<DevExpress.XtraGrid.GridControl>(slip, "gcDetail").MainView).GetDetailView(0, 0);
+            Assert.Equal(new object[] { 4001, 4002 }, Enumerable.Range(0, requests.RowCount).Select(i => requests.GetRowCellValue(i, "SoYCDC")));
+        }
+
+        [Fact]
         public void CardPaymentFromThuTienAddsTheCardLineAndHandsItBackToThePayment()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
