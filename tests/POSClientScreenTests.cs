@@ -909,6 +909,36 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TopupVoucherSavedAndApprovedIsListedOnceApproved()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Import_DS_banTopUp_ItemClick", ribb, null);
+            POS368 screen = ribb.MdiChildren.OfType<POS368>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Template_Import_Topup.xlsx",
+                new object[] { 1, "DN0001", "0901234567", "VT", 100000 }, new object[] { 2, "DN0002", "0907654321", "MB", 200000 });
+            Call(screen, "btn_upload_file_Click", screen, EventArgs.Empty);
+            File.Delete(book);
+            Call(screen, "btn_save_Click", screen, EventArgs.Empty);
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            GridView found = Field<GridView>(screen, "gv_search");
+            found.SetRowCellValue(2, "Check_sophieu", true);
+            // Duyệt sends "TU0003," (each number ticked followed by a comma); POS370's kind Công nợ (1) approves it.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick();
+                if (dialog is POS370) { Field<LookUpEdit>(dialog, "lk_loai").EditValue = "1"; Call(dialog, "btn_finish_Click", dialog, EventArgs.Empty); }
+            });
+            Call(screen, "btn_approve_Click", screen, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Equal("TU0003,", Server.LastCall("pos", "sp_load_loaitopup_tienve")["sophieu"]);
+            Field<LookUpEdit>(screen, "lk_trangthai").EditValue = "2";
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            Assert.Equal(new object[] { "TU0003" }, Enumerable.Range(0, found.RowCount).Select(i => found.GetRowCellValue(i, "Sophieu")));
+            Assert.Equal("Đã duyệt", found.GetRowCellValue(0, "Tinhtrang"));
+        }
+
+        [Fact]
         public void InvoiceSearchListsTheInvoicesOfTheStatePickedAndAllUnderTatCa()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
