@@ -381,7 +381,7 @@ namespace Backend
         {
             Action<DataRow> v_Values = r =>
             {
-                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => !step && Column(table, v.Key) != null && !Column(table, v.Key).ExtendedProperties.ContainsKey("sent") && (Held(v.Value).Length > 0 || doc.Blank.Contains(v.Key)) && !Regex.IsMatch(Held(r[Column(table, v.Key)]), @"^\+[A-Za-z]*\d+$")).OrderBy(v => Held(v.Value).Length > 0)) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
+                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => !step && Column(table, v.Key) != null && !Column(table, v.Key).ExtendedProperties.ContainsKey("sent") && (Held(v.Value).Length > 0 || doc.Blank.Contains(v.Key)) && !IsNewNumber(r[Column(table, v.Key)])).OrderBy(v => Held(v.Value).Length > 0)) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
             };
             DataTable v_Own = echo ? null : doc.Tables.FirstOrDefault(t => t.TableName == table.TableName.Split(':')[0]);   // a data table Name:… is read as the kept table Name
             if (v_Own != null)
@@ -565,7 +565,7 @@ namespace Backend
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) != "*" && row[c] != DBNull.Value && !v_Chose.Contains(c.ColumnName)))
             {
                 doc.Values[v_Col.ColumnName] = row[v_Col];
-                if (row[v_Col] != DBNull.Value && Held(row[v_Col]).Length == 0 && !v_Col.ExtendedProperties.ContainsKey("made")) doc.Blank.Add(v_Col.ColumnName);
+                if (Held(row[v_Col]).Length == 0 && !v_Col.ExtendedProperties.ContainsKey("made")) doc.Blank.Add(v_Col.ColumnName);
             }
             foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName) && Column(row.Table, names[i])?.ExtendedProperties.ContainsKey("made") != true) doc.Values[row.Table.Columns.Contains("@" + names[i]) && Column(row.Table, names[i]) != null ? "@" + names[i] : names[i]] = args[i];
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) == doc.Key))
@@ -716,7 +716,7 @@ namespace Backend
                 foreach (DataColumn v_Col in v_Table.Columns) v_Rows.Columns.Add(v_Col.ColumnName, v_Given(v_Col.ColumnName) ? v_Sent.Columns[v_Col.ColumnName].DataType : v_Col.DataType);
                 foreach (DataColumn v_Col in v_Sent.Columns) if (!v_Rows.Columns.Contains(v_Col.ColumnName)) v_Rows.Columns.Add(v_Col.ColumnName, v_Col.DataType);
                 // A column in which the rows the arguments choose hold different new numbers (one an item's: Import tạo phiếu nội bộ's tickets) gives each row sent a number of its own (New).
-                foreach (DataColumn v_Col in v_Table.Columns) if (v_Chosen.Select(r => Held(r[v_Col.ColumnName])).Where(v => Regex.IsMatch(v, @"^\+[A-Za-z]*\d+$")).Distinct().Count() > 1) v_Rows.Columns[v_Col.ColumnName].ExtendedProperties["own"] = true;
+                foreach (DataColumn v_Col in v_Table.Columns) if (v_Chosen.Select(r => Held(r[v_Col.ColumnName])).Where(IsNewNumber).Distinct().Count() > 1) v_Rows.Columns[v_Col.ColumnName].ExtendedProperties["own"] = true;
                 foreach (DataRow v_Row in v_Sent.Rows)
                 {
                     DataRow v_From = v_Data.FirstOrDefault(r => v_Items.All(c => Held(r[c]) != "*" && string.Equals(Held(r[c]), Held(v_Row[c]), StringComparison.OrdinalIgnoreCase))) ?? v_Error;
@@ -733,6 +733,12 @@ namespace Backend
                 v_Answer.Tables.Add(v_Rows);
             }
             return v_Answer;
+        }
+
+        /// <summary>Whether a cell holds a new number, "+N" (N's letters, then its digits).</summary>
+        static bool IsNewNumber(object value)
+        {
+            return Regex.IsMatch(Held(value), @"^\+[A-Za-z]*\d+$");
         }
 
         static string Held(object value)
@@ -892,7 +898,7 @@ namespace Backend
                     bool v_Listed = v_Col != null && v_Col.ColumnName.StartsWith("@") && !v_Table.Rows.Cast<DataRow>().Any(r => Choices(v_Col, r).Contains("*"));
                     if ((v_Value.Length > 0 || v_Listed) && v_Col != null && v_Col.DataType != typeof(DateTime)) { v_Filters.Add(new KeyValuePair<DataColumn, string>(v_Col, v_Value)); v_Named.Add("@" + names[i]); }
                     // An argument sent empty names no document: where its column holds a new number (+N), the rows holding "@Name" there (a call naming one) are not answered.
-                    if (v_Value.Length == 0 && v_Col != null && v_Table.Rows.Cast<DataRow>().Any(r => Regex.IsMatch(Held(r[v_Col]), @"^\+[A-Za-z]*\d+$")))
+                    if (v_Value.Length == 0 && v_Col != null && v_Table.Rows.Cast<DataRow>().Any(r => IsNewNumber(r[v_Col])))
                         foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => string.Equals(Held(r[v_Col]), "@" + names[i], StringComparison.OrdinalIgnoreCase)).ToList()) v_Table.Rows.Remove(v_Row);
                 }
                 List<DataRow> v_Exact = new List<DataRow>(), v_Wild = new List<DataRow>();
