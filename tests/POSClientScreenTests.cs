@@ -2046,5 +2046,30 @@ namespace Program.Tests
             Assert.Equal(int.Parse(number), found.GetRowCellValue(0, "DocEntry"));
             Assert.Equal("F", found.GetRowCellValue(0, "LineStatus"));
         }
+
+        [Fact]
+        public void SaleFinishedInThePrintCentreGetsItsEinvoiceUnderTheInvoiceNumberOfItsFinish()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            string issued = null;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
+                else if (dialog is POS020) Call(dialog, "btnOK_Click", dialog, EventArgs.Empty);
+                else if (dialog is POS083) Call(dialog, "simpleButton1_Click", dialog, EventArgs.Empty);
+                else if (dialog is POS039)
+                {
+                    Call(dialog, "f_Finish");
+                    issued = Convert.ToString(((POS039)dialog).g_dtBill_EinvDone.Rows[0][0]);
+                }
+            });
+            POSClient.POS001 order = SavedOrder(ribb, "SP0001");
+            Call(order, "btnPrintSO_Click", order, EventArgs.Empty);
+            timer.Stop();
+
+            // The e-invoice the print centre issues for the order reads the number its finish got (WCF_Split_SO), not a second one.
+            Assert.Equal("0000790", issued);
+            Assert.Equal(issued, Field<Control>(order, "txtNuBill").Text);
+        }
     }
 }

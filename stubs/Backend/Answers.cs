@@ -178,7 +178,7 @@ namespace Backend
         /// a table of the name of one of its tables holds that table's rows that hold its code, each completed from the data row most alike it;
         /// a table holding the code of one of its tables (the first column holding text) keeps the rows of its codes, where the data holds
         /// no table of that table's name (there the other tables are the document's other parts, not its lines' own); the
-        /// other tables take its non-empty values in the columns of their names (a cell "+N" keeps its new number); the columns naming it, and cells holding the
+        /// other tables take its non-empty values in the columns of their names (a cell "+N" keeps its new number, unless its value is a number issued for N: the invoice its finish got); the columns naming it, and cells holding the
         /// data's number, hold its number. A call naming no new document is answered with each one too, in the tables holding a row
         /// of the data's document it was made from (its number where its save answered it, or in the table's number column), as that row taken as its own (its tables' rows completed from that row), where its own values (no "*" of the data, where another operation made it) match the arguments. A table of the data
         /// named after another operation of the service is a step on the documents the call names: not answered, but kept with each
@@ -381,7 +381,7 @@ namespace Backend
         {
             Action<DataRow> v_Values = r =>
             {
-                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => !step && Column(table, v.Key) != null && !Column(table, v.Key).ExtendedProperties.ContainsKey("sent") && (Held(v.Value).Length > 0 || doc.Blank.Contains(v.Key)) && !IsNewNumber(r[Column(table, v.Key)])).OrderBy(v => Held(v.Value).Length > 0)) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
+                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => !step && Column(table, v.Key) != null && !Column(table, v.Key).ExtendedProperties.ContainsKey("sent") && (Held(v.Value).Length > 0 || doc.Blank.Contains(v.Key)) && (!IsNewNumber(r[Column(table, v.Key)]) || Issued(r[Column(table, v.Key)], v.Value))).OrderBy(v => Held(v.Value).Length > 0)) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
             };
             DataTable v_Own = echo ? null : doc.Tables.FirstOrDefault(t => t.TableName == table.TableName.Split(':')[0]);   // a data table Name:… is read as the kept table Name
             if (v_Own != null)
@@ -733,6 +733,12 @@ namespace Backend
                 v_Answer.Tables.Add(v_Rows);
             }
             return v_Answer;
+        }
+
+        /// <summary>Whether a value is a number issued for the new number a cell holds, "+N" (the invoice a finish gave the order, which its e-invoice reads).</summary>
+        static bool Issued(object cell, object value)
+        {
+            lock (s_Kept) return s_Kept.Values.Any(d => d.Model != null && "+" + d.Model == Held(cell) && d.Key == Held(value));
         }
 
         /// <summary>Whether a cell holds a new number, "+N" (N's letters, then its digits).</summary>
