@@ -2071,5 +2071,14 @@ namespace Program.Tests
             Assert.Equal("0000790", issued);
             Assert.Equal(issued, Field<Control>(order, "txtNuBill").Text);
         }
+
+        [Fact]
+        public void UsedDeviceDocumentCheckWithNoNumberFindsNone()
+        {
+            Relogin("10002", "pos456", dialog => dialog.Close());
+            // Tool For Support's Kiểm tra of a used-device document (type 1) with Số chứng từ máy cũ empty.
+            System.Data.DataTable found = Commond.g_Client.WCF_Support_Check_AllInOne(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, 1, "", "", "", "", "", DateTime.Now);
+            Assert.Equal("0", Convert.ToString(found.Rows[0]["Result"]));
+        }
     }
 }
