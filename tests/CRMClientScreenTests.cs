@@ -536,5 +536,27 @@ namespace Program.Tests
             Assert.Equal(100231L, saved.Rows[0]["MaPhieuBH"]);
             Assert.Equal("OK", saved.Rows[0]["KQTest_Ten"]);
         }
+
+        [Fact]
+        public void NewWarrantyCentresRoutesAreListedByTheRouteDefinitions()
+        {
+            SignInDispatcher();
+            // Thêm TTBH's Hoàn Thành of a new centre (-1) of one maker/group pair with a priority route for a shop and one for a warehouse, as its screen sends them.
+            System.Data.DataTable pairs = new System.Data.DataTable("TB_TTBHHang_SanPham");
+            foreach (string column in new[] { "ID", "MaHang", "MaNhomHangCRM", "TenNhomHangCRM", "MaTTBHFRTInside", "MaTTBHFRT", "HienThiWeb" }) pairs.Columns.Add(column);
+            pairs.Rows.Add(0, "9", "101", "Hang A - Dien thoai", "00001", "1", true);
+            System.Data.DataTable routes = new System.Data.DataTable("TB_DinhNghiaHuongDiPBH");
+            foreach (string column in new[] { "ID_Update", "Tinh_TP", "Quan_Huyen", "LoaiShop", "Hang", "TenHang", "NhomHangBH_Ma", "NhomHangBH_Ten", "MaTTBHFRT", "TenTTBHFRT", "HinhThucBH", "DoUuTien", "KhongDuocGiaoSELLENO", "UuTienHTBG" }) routes.Columns.Add(column);
+            routes.Rows.Add(0, "79", "770", "Shop", "9", "", "101", "", "00001", "TTBH Ho Chi Minh", 1, 1, 0, 0);
+            routes.Rows.Add(0, "79", "760", "Kho", "9", "", "101", "", "00001", "TTBH Ho Chi Minh", 1, 1, 0, 0);
+            System.Data.DataTable made = Commond.g_Client.f_TaoTTBHHang_DinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
+                DataUserLogin.p_Code, -1, "Hang A", "1 Le Loi", "79", "Ho Chi Minh", "770", "Quan 3", 1, "0281234567", pairs, routes, Convert.ToInt32(DataUserLogin.s_UserID));
+            string centre = Convert.ToString(made.Rows[0]["MaTTBHMoi"]);
+
+            // Định Nghĩa Hướng Đi Phiếu Bảo Hành's Tìm with no criterion (its priority routes, as it opens) lists both routes under the new centre.
+            System.Data.DataTable listed = Commond.g_Client.WCF_MasterDinhNghiaHuongDi_LoadData(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
+                DataUserLogin.p_Code, "", "", "", "", "", "", 0, "", 1, DateTime.Today, DateTime.Today.AddYears(3));
+            Assert.Equal(new[] { "Kho", "Shop" }, listed.Rows.Cast<System.Data.DataRow>().Where(r => Convert.ToString(r["MaTTBH"]) == centre).Select(r => Convert.ToString(r["LoaiShop"])).OrderBy(t => t));
+        }
     }
 }
