@@ -1285,7 +1285,7 @@ namespace Program.Tests
             POS029 change = ribb.MdiChildren.OfType<POS029>().Single();
             Call(change, "simpleButton2_Click", change, EventArgs.Empty);
             GridView lines = Field<GridView>(change, "gvHienthiXD");
-            // SP0001 typed into the entry row, Enter; the stock list (POS042) takes IMEI0002; Lưu, then Hoàn tất (document 4004, made as buy-back 4001).
+            // SP0001 typed into the entry row, Enter; the stock list (POS042) takes IMEI0002; Lưu, then Hoàn tất (document 4503, made as configuration change 4501).
             // Then Kéo LCNB từ MRP pulls LC001, whose lines name POS request 4001 for any transfer number.
             List<string> pulled = new List<string>();
             Timer timer = AnswerDialogs(dialog =>
@@ -1308,7 +1308,7 @@ namespace Program.Tests
             Call(ribb, "btnKeoLCNB_ItemClick", ribb, null);
             timer.Stop();
 
-            Assert.Equal("4004", Field<Control>(change, "txteditDocEntXD").Text);
+            Assert.Equal("4503", Field<Control>(change, "txteditDocEntXD").Text);
             Assert.Equal("7301", Field<Control>(change, "txteditSoPX").Text);
             Assert.Equal("7302", Field<Control>(change, "txteditSoPN").Text);
             Assert.Equal(new[] { "4001", "4001" }, pulled);
@@ -2079,6 +2079,62 @@ namespace Program.Tests
             // Tool For Support's Kiểm tra of a used-device document (type 1) with Số chứng từ máy cũ empty.
             System.Data.DataTable found = Commond.g_Client.WCF_Support_Check_AllInOne(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, 1, "", "", "", "", "", DateTime.Now);
             Assert.Equal("0", Convert.ToString(found.Rows[0]["Result"]));
+        }
+
+        [Fact]
+        public void SavedDocumentsAreListedByNoListOfAnotherKind()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Nhập máy cũ saves a buy-back (read as buy-back 4001) of the serial typed and the criterion chosen; Chứng từ vận chuyển saves and finishes a slip (read as slip 7001).
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS025)
+                {
+                    Control serial = Field<Control>(dialog, "txteditU_Serial");
+                    serial.Text = "IMEI0001";
+                    Call(dialog, "txteditU_Serial_PreviewKeyDown", serial, new PreviewKeyDownEventArgs(Keys.Enter));
+                    Call(dialog, "sbtnTieptuc_Click", dialog, EventArgs.Empty);
+                }
+                else if (dialog is POS028)
+                {
+                    Field<GridView>(dialog, "gvHienthi").FocusedRowHandle = 1;
+                    Call(dialog, "sbtnChoose_Click", dialog, EventArgs.Empty);
+                }
+            });
+            Call(ribb, "mnNhapMayCu_ItemClick", ribb, null);
+            POS024 buyBack = ribb.MdiChildren.OfType<POS024>().Single();
+            Call(buyBack, "sbtnSaveSO_Click", buyBack, EventArgs.Empty);
+            timer.Stop();
+            Call(ribb, "mniChungTuVanChuyen_ItemClick", ribb, null);
+            POS150 slip = ribb.MdiChildren.OfType<POS150>().Single();
+            Field<Control>(slip, "popEditShop").Text = "SH002";
+            Call(slip, "btnSearch_Click", slip, EventArgs.Empty);
+            GridView requests = (GridView)((GridView)Field<DevExpress.XtraGrid.GridControl>(slip, "gcDetail").MainView).GetDetailView(0, 0);
+            requests.SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(slip, "cCheck"), true);
+            Application.DoEvents();
+            Field<SpinEdit>(slip, "spnWeight").Value = 2;
+            Field<Control>(slip, "txtNoPack").Text = "1";
+            Call(slip, "btnSave_Click", slip, EventArgs.Empty);
+            string sent = Field<Control>(slip, "txtSoCTVanChuyen").Text;
+            timer = AnswerYes();
+            Call(slip, "btnFinish_Click", slip, EventArgs.Empty);
+            timer.Stop();
+
+            // Tìm kiếm KCXL and the slip's transfer requests list the data's documents 4001 and 4002 alone; Tìm kiếm PO - GR's POs hold no slip.
+            Call(ribb, "btnTimKiemKhoCXL_ItemClick", ribb, null);
+            POS147 store = ribb.MdiChildren.OfType<POS147>().Single();
+            Call(store, "btnSearch_Click", store, EventArgs.Empty);
+            GridView stored = Field<GridView>(store, "gvMain");
+            Assert.Equal(new[] { "4001", "4002" }, Enumerable.Range(0, stored.RowCount).Select(i => Convert.ToString(stored.GetRowCellValue(i, "DocEntry"))));
+            Call(slip, "btnSearch_Click", slip, EventArgs.Empty);
+            requests = (GridView)((GridView)Field<DevExpress.XtraGrid.GridControl>(slip, "gcDetail").MainView).GetDetailView(0, 0);
+            Assert.Equal(new object[] { 4001, 4002 }, Enumerable.Range(0, requests.RowCount).Select(i => requests.GetRowCellValue(i, "SoYCDC")));
+            Call(ribb, "mnMuaHang_ItemClick", ribb, null);
+            POS016 orders = ribb.MdiChildren.OfType<POS016>().Single();
+            Field<ComboBox>(orders, "cboSearchType").SelectedValue = "1";
+            Call(orders, "btnSearch_Click", orders, EventArgs.Empty);
+            GridView found = Field<GridView>(orders, "gvResult");
+            Assert.DoesNotContain(sent, Enumerable.Range(0, found.RowCount).Select(i => Convert.ToString(found.GetRowCellValue(i, "PONum"))));
         }
     }
 }

@@ -180,7 +180,7 @@ namespace Backend
         /// no table of that table's name (there the other tables are the document's other parts, not its lines' own); the
         /// other tables take its non-empty values in the columns of their names (a cell "+N" keeps its new number, unless its value is a number issued for N: the invoice its finish got); the columns naming it, and cells holding the
         /// data's number, hold its number. A call naming no new document is answered with each one too, in the tables holding a row
-        /// of the data's document it was made from (its number where its save answered it, or in the table's number column), as that row taken as its own (its tables' rows completed from that row), where its own values (no "*" of the data, where another operation made it) match the arguments. A table of the data
+        /// of the data's document it was made from (its number where its save answered it, or in the table's number column) and of its kind (its own values fill another of the row's columns, not a date; one the call chooses rows by, where only the number column holds it), as that row taken as its own (its tables' rows completed from that row), where its own values (no "*" of the data, where another operation made it) match the arguments. A table of the data
         /// named after another operation of the service is a step on the documents the call names: not answered, but kept with each
         /// (Own), its rows added to those that step kept (a step holding none empties them), its first row's values theirs; a call naming none keeps such a step
         /// whose first column names an argument or a new number (one on a document of the data) for that operation's later answers (Mark); a step table the
@@ -246,7 +246,11 @@ namespace Backend
                     v_Made.Tables.Add(v_Rows);
                     // A row holds it where it holds the number in a column its values hold its own number in, or in the table's number column (the first whose values differ row to row), not where another column names it (request 4002's order 5003).
                     DataColumn v_Number = v_All.Tables[v_Table.TableName].Columns.Cast<DataColumn>().FirstOrDefault(c => c.Table.Rows.Cast<DataRow>().Select(r => Held(r[c])).Distinct().Count() == c.Table.Rows.Count);
-                    foreach (DataRow v_Row in v_All.Tables[v_Table.TableName].Rows) if (v_Row.Table.Columns.Cast<DataColumn>().Any(c => Held(v_Row[c]) == v_Doc.Model && (c == v_Number || v_Doc.Values.Any(v => Held(v.Value) == v_Doc.Key && Column(v_Row.Table, v.Key) == c)))) v_Rows.ImportRow(v_Row);
+                    // It is that row's kind of document where its own values fill another column of the row, not a date (KCXL's 4001 holds none of a buy-back's), and, where the row holds
+                    // the number in no column of its save's, one the call chooses rows by (transfer request 4001 and PO 7001 hold none of a buy-back's or a slip's).
+                    Func<DataRow, bool> v_Kind = r => v_Doc.Values.Any(v => Held(v.Value).Length > 0 && Column(r.Table, v.Key) is DataColumn c && c.DataType != typeof(DateTime) && Held(r[c]) != v_Doc.Model
+                        && (names.Any(n => Column(r.Table, n) == c) || r.Table.Columns.Cast<DataColumn>().Any(k => Held(r[k]) == v_Doc.Model && v_Doc.Values.Any(w => Held(w.Value) == v_Doc.Key && Column(r.Table, w.Key) == k))));
+                    foreach (DataRow v_Row in v_All.Tables[v_Table.TableName].Rows) if (v_Row.Table.Columns.Cast<DataColumn>().Any(c => Held(v_Row[c]) == v_Doc.Model && (c == v_Number || v_Doc.Values.Any(v => Held(v.Value) == v_Doc.Key && Column(v_Row.Table, v.Key) == c))) && v_Kind(v_Row)) v_Rows.ImportRow(v_Row);
                     // A document with rows of its own there (a step keyed +N) is listed by them, not as the one it was made from, even where its step made none (POS155's voucher saved with no line).
                     if (v_Rows.Rows.Count == 0 || v_All.Tables[v_Table.TableName].Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key))
                         || (Load(service, v_Doc.Made) is DataSet v_Save && v_Save.Tables.Contains(v_Table.TableName) && v_Save.Tables[v_Table.TableName].Rows.Cast<DataRow>().Any(r => Held(r[0]) == "+" + v_Doc.Model))) continue;
