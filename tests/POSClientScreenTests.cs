@@ -2046,5 +2046,39 @@ namespace Program.Tests
             Assert.Equal(int.Parse(number), found.GetRowCellValue(0, "DocEntry"));
             Assert.Equal("F", found.GetRowCellValue(0, "LineStatus"));
         }
+
+        [Fact]
+        public void PaymentRequestShipmentSavedShowsItsNumberOnTheRequestAndInItsListing()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mniDeNghiThanhToan_ItemClick", ribb, null);
+            POS334 request = ribb.MdiChildren.OfType<POS334>().Single();
+            BindingList<DTO_DeNghiThanhToan> lines = Field<BindingList<DTO_DeNghiThanhToan>>(request, "g_list");
+            lines.Clear();
+            lines.Add(new DTO_DeNghiThanhToan("Chi phí vận chuyển", "Xe tai", 100000, 0, 0, ""));
+            Call(request, "btn_Luu_Click", request, EventArgs.Empty);
+            string number = Field<Control>(request, "txt_SoPhieuDeNghi").Text;
+            // Gửi YC opens the shipment (POS336): carrier NVC01, 2 kg, Lưu.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS336)) return;
+                Field<Control>(dialog, "txtMaNVC").Text = "NVC01";
+                Field<Control>(dialog, "txtTrongLuong").Text = "2";
+                Call(dialog, "btnSave_Click", dialog, EventArgs.Empty);
+            });
+            Call(request, "btn_GuiYC_Click", request, EventArgs.Empty);
+            timer.Stop();
+            string shipment = Field<Control>(request, "txt_SoVanChuyen").Text;
+            Assert.NotEqual("0", shipment);
+            Assert.Equal("NVC01", Server.LastCall("pos", "WCF_DeNghiThanhToan_VanChuyenSave")["manhavanchuyen"]);
+
+            Call(ribb, "bar_TimKiemTamUngHoanTien_ItemClick", ribb, null);
+            POS327 search = ribb.MdiChildren.OfType<POS327>().Single();
+            Field<ComboBox>(search, "cbb_Loai").SelectedIndex = 1;
+            Field<Control>(search, "txt_SoPhieuTamUng").Text = number;
+            Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gv_DataThanhToan");
+            Assert.Equal(new[] { shipment, "O" }, new[] { found.GetRowCellValue(0, "SoVanChuyen").ToString(), found.GetRowCellValue(0, "TinhTrangVanChuyen").ToString() });
+        }
     }
 }
