@@ -2080,5 +2080,18 @@ namespace Program.Tests
             GridView found = Field<GridView>(search, "gv_DataThanhToan");
             Assert.Equal(new[] { shipment, "O" }, new[] { found.GetRowCellValue(0, "SoVanChuyen").ToString(), found.GetRowCellValue(0, "TinhTrangVanChuyen").ToString() });
         }
+
+        [Fact]
+        public void AdvanceVoucherSavedIsListedWithTheSumOfItsLines()
+        {
+            ShownMainWindow("10001", "pos123");
+            POSClient.ServiceReference1.IService client = (POSClient.ServiceReference1.IService)(object)Commond.g_Client;
+            string lines = "<LineItem><SubDocEntry>5001</SubDocEntry><Money>1200000</Money><Description>a</Description></LineItem>"
+                + "<LineItem><SubDocEntry>5002</SubDocEntry><Money>750000</Money><Description>b</Description></LineItem>";
+            DataTable saved = client.WCF_AdvancePayment_Save(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, 0, 2, "10001", "", "SH001", "", lines, "", "", "");
+            int number = Convert.ToInt32(saved.Rows[0]["DocEntry"]);
+            DataTable listed = client.WCF_AdvancePayment_Search(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, number, 2, "10001", "", "SH001", "", "", "");
+            Assert.Equal(1950000m, Convert.ToDecimal(listed.Rows.Cast<DataRow>().Single()["TotalMoney"]));
+        }
     }
 }
