@@ -2093,5 +2093,39 @@ namespace Program.Tests
             DataTable listed = client.WCF_AdvancePayment_Search(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, number, 2, "10001", "", "SH001", "", "", "");
             Assert.Equal(1950000m, Convert.ToDecimal(listed.Rows.Cast<DataRow>().Single()["TotalMoney"]));
         }
+
+        [Fact]
+        public void ScratchCardProgrammeSavedIsAppliedAndThenNoLongerActive()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "bar_CTKMLayTheCao_ItemClick", ribb, null);
+            POS325 screen = ribb.MdiChildren.OfType<POS325>().Single();
+            Call(screen, "btn_TaoMoi_Click", screen, EventArgs.Empty);
+            Field<Control>(screen, "txt_TenCTKM").Text = "The cao mua A10";
+            Field<LookUpEdit>(screen, "cbb_PhongBan").EditValue = "MKT";
+            Call(screen, "btn_Luu_Click", screen, EventArgs.Empty);
+            string number = Field<Control>(screen, "txt_MaCTKM").Text;
+            BindingList<DTO_CTKMLayTheCao> found = Field<BindingList<DTO_CTKMLayTheCao>>(screen, "g_list");
+
+            // Áp dụng finishes it: shown finished, and found among the finished ones (Làm mới, Hoàn tất).
+            Call(screen, "btn_HoanTat_Click", screen, EventArgs.Empty);
+            Assert.Equal("F", Field<ComboBox>(screen, "cbb_TinhTrang").SelectedValue);
+            Call(screen, "btn_Clear_Click", screen, EventArgs.Empty);
+            Field<ComboBox>(screen, "cbb_TinhTrang").SelectedValue = "F";
+            Call(screen, "btn_TimKiem_Click", screen, EventArgs.Empty);
+            Assert.Equal(new[] { number + " F 1" }, found.Select(p => p.MaCTKM + " " + p.TinhTrang + " " + p.isActived));
+
+            // Hết hiệu lực of the programme opened from the list keeps its state and lists it among those no longer active.
+            Call(screen, "Gv_Data_RowClick", null, null);
+            Call(screen, "btn_HuyBo_Click", screen, EventArgs.Empty);
+            Assert.Equal("F", Field<ComboBox>(screen, "cbb_TinhTrang").SelectedValue);
+            Call(screen, "btn_Clear_Click", screen, EventArgs.Empty);
+            Field<ComboBox>(screen, "cbb_TinhTrang").SelectedValue = "F";
+            Call(screen, "btn_TimKiem_Click", screen, EventArgs.Empty);
+            Assert.Empty(found);
+            Field<ComboBox>(screen, "cbb_CTKMConHieuLuc").SelectedValue = 0;
+            Call(screen, "btn_TimKiem_Click", screen, EventArgs.Empty);
+            Assert.Equal(new[] { number + " F 0" }, found.Select(p => p.MaCTKM + " " + p.TinhTrang + " " + p.isActived));
+        }
     }
 }
