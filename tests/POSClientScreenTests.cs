@@ -2127,5 +2127,33 @@ namespace Program.Tests
             Call(screen, "btn_TimKiem_Click", screen, EventArgs.Empty);
             Assert.Equal(new[] { number + " F 0" }, found.Select(p => p.MaCTKM + " " + p.TinhTrang + " " + p.isActived));
         }
+
+        [Fact]
+        public void ApprovalRequestsCancelledByTheirImportsAreNoLongerAwaitingApproval()
+        {
+            ShownMainWindow("10001", "pos123");
+            POSClient.ServiceReference1.IService client = (POSClient.ServiceReference1.IService)(object)Commond.g_Client;
+            string connection = DataUserLogin.s_SQLConnectionString, key = DataUserLogin.s_KeyCertify_Service;
+            DataTable sold = new DataTable("dt");
+            sold.Columns.Add("ShopCode");
+            sold.Columns.Add("ItemCode");
+            sold.Rows.Add("SH001", "SP0001");
+            string md = client.WCF_Insert_MDMH_Import(connection, key, sold, "10001").Rows[0]["U_SONum"].ToString();
+            client.WCF_COMMOND_SendCallog_ThanhLyMDMH(DataUserLogin.s_ConnectionString, key, md, "10001", "1");
+            client.WCF_COMMOND_SendCallog_ThanhLyMDMH(DataUserLogin.s_ConnectionString, key, md, "10001", "0");
+            DataTable changed = new DataTable("dt");
+            changed.Columns.Add("ShopCode");
+            changed.Columns.Add("ItemCode_Ex");
+            changed.Columns.Add("ItemCode_Im");
+            changed.Rows.Add("SH001", "SP0001", "SP0002");
+            string kt = client.WCF_KhoTong_Import_XDCH(connection, key, changed, "10001", "SH001").Rows[0]["U_SONum"].ToString();
+            client.WCF_KhoTong_Send_Approve_XDCH(DataUserLogin.s_ConnectionString, key, int.Parse(kt), "10001", 1);
+            client.WCF_KhoTong_Send_Approve_XDCH(DataUserLogin.s_ConnectionString, key, int.Parse(kt), "10001", 0);
+
+            // Tìm Y/C duyệt lists neither as awaiting approval (N).
+            Func<string, string, object> status = (type, number) => client.WCF_COMMOND_GetAllApproval(DataUserLogin.s_ConnectionString, key, "10001", "", "", type, "", "", "", "", "", "", "", "", "", "", "")
+                .Rows.Cast<DataRow>().Single(r => r["U_SONum"].ToString() == number)["Status"];
+            Assert.Equal(new object[] { "D", "D" }, new[] { status("MD", md), status("KT", kt) });
+        }
     }
 }
