@@ -2155,5 +2155,32 @@ namespace Program.Tests
                 .Rows.Cast<DataRow>().Single(r => r["U_SONum"].ToString() == number)["Status"];
             Assert.Equal(new object[] { "D", "D" }, new[] { status("MD", md), status("KT", kt) });
         }
+
+        [Fact]
+        public void PaymentRequestEditedAndSavedAgainShowsItsNewLinesInItsDetail()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mniDeNghiThanhToan_ItemClick", ribb, null);
+            POS334 request = ribb.MdiChildren.OfType<POS334>().Single();
+            BindingList<DTO_DeNghiThanhToan> lines = Field<BindingList<DTO_DeNghiThanhToan>>(request, "g_list");
+            lines.Clear();
+            lines.Add(new DTO_DeNghiThanhToan("Chi phí vận chuyển", "Xe tai", 300000, 0, 0, ""));
+            lines.Add(new DTO_DeNghiThanhToan("Chi phí bốc xếp", "Boc xep", 50000, 0, 0, ""));
+            Call(request, "btn_Luu_Click", request, EventArgs.Empty);
+            string number = Field<Control>(request, "txt_SoPhieuDeNghi").Text;
+            // Line 2 raised to 80,000, Lưu again (twice: each save's lines take the place of the last's).
+            lines[1].SoTienDeXuat = 80000;
+            Call(request, "btn_Luu_Click", request, EventArgs.Empty);
+            Call(request, "btn_Luu_Click", request, EventArgs.Empty);
+
+            Call(ribb, "bar_TimKiemTamUngHoanTien_ItemClick", ribb, null);
+            POS327 search = ribb.MdiChildren.OfType<POS327>().Single();
+            Field<ComboBox>(search, "cbb_Loai").SelectedIndex = 1;
+            Field<Control>(search, "txt_SoPhieuTamUng").Text = number;
+            Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
+            Call(search, "btn_ChiTiet_Click", search, EventArgs.Empty);
+            POS334 detail = Application.OpenForms.OfType<POS334>().Single(f => f != request);
+            Assert.Equal(new[] { "Xe tai 300000", "Boc xep 80000" }, Field<BindingList<DTO_DeNghiThanhToan>>(detail, "g_list").Where(l => l.KhoanMucChiPhi != "").Select(l => l.NoiDungChiPhi + " " + l.SoTienDeXuat));
+        }
     }
 }

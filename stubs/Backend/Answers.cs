@@ -273,7 +273,10 @@ namespace Backend
                                 else if (Held(v_Row[v_Col]).Contains(",") && Named(v_Row[v_Col]).Contains(v_Doc.Key) && Keys(v_All.Tables[v_Set.TableName]).Contains(v_Col.ColumnName)) Set(v_Row, v_Col.ColumnName, v_Doc.Key);
                             }
                         DataTable v_Before;
-                        if (v_Set.Rows.Count > 0 && v_Doc.Steps.TryGetValue(v_Set.TableName, out v_Before))
+                        // An unkeyed step of the document's own save called again (POS334's request saved again: its lines) takes the place of the rows it kept, and of the document's rows where read.
+                        bool v_Again = v_Doc.Made == name && Keys(v_All.Tables[v_Set.TableName]).Count == 0;
+                        if (v_Again) v_Set.ExtendedProperties["again"] = true;
+                        if (v_Set.Rows.Count > 0 && !v_Again && v_Doc.Steps.TryGetValue(v_Set.TableName, out v_Before))
                         {
                             v_Doc.Steps[v_Set.TableName] = v_Before = v_Before.Copy();
                             // A step whose first cell names an argument takes the place of the rows it kept holding the same first value (where that is the document's number, the same second: an order's line).
@@ -301,6 +304,8 @@ namespace Backend
                     DataTable v_Target = v_List == null || v_List.Tables.Count == 0 ? null : v_List.Tables[0];
                     long v_Number, v_Last = v_Target == null || !v_Target.Columns.Contains(v_Key) ? 0
                         : v_Target.Rows.Cast<DataRow>().Select(r => long.TryParse(Held(r[v_Key]), out v_Number) ? v_Number : 0).DefaultIfEmpty(0).Max();
+                    // The step names the new documents (+N) where the rows the call chose do (POS334's first Lưu, not its later ones).
+                    bool v_Own = v_Step.Rows.Cast<DataRow>().All(r => IsNewNumber(r[0]));
                     foreach (DataRow v_Row in v_Step.Rows.Cast<DataRow>().ToList())
                     {
                         foreach (DataColumn v_Col in v_Step.Columns)
@@ -312,7 +317,7 @@ namespace Backend
                         if (v_Issued.Count > 0) v_Step.Rows.Remove(v_Row);
                         else Set(v_Row, v_Step.Columns[0].ColumnName, ++v_Last);
                     }
-                    s_Marks.Add(Tuple.Create(service + "/" + v_Step.TableName, v_Key, v_Step, v_Raw.Rows.Cast<DataRow>().All(r => Held(r[0]).StartsWith("+"))));
+                    s_Marks.Add(Tuple.Create(service + "/" + v_Step.TableName, v_Key, v_Step, v_Own));
                 }
             Mark(service, name, v_Data, false);
             foreach (DataTable v_Table in v_Data == null ? new DataTable[0] : v_Data.Tables.Cast<DataTable>().ToArray())
@@ -422,6 +427,7 @@ namespace Backend
             List<string> v_Keys = (v_Step.ExtendedProperties["keys"] as List<string> ?? new List<string>()).ToList();
             Func<List<DataRow>> v_Mine = () => table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == doc.Key)).ToList();
             if (!v_Keys.All(table.Columns.Contains)) v_Keys.Clear();
+            if (v_Step.ExtendedProperties.ContainsKey("again")) foreach (DataRow v_Row in v_Mine()) table.Rows.Remove(v_Row);
             // A step that emptied the table (an order's lines deleted) leaves none of its rows, where no kept table of its lines chose them (POS220's order saved with no line).
             if (v_Step.Rows.Count == 0 && !doc.Tables.Any(t => Code(t) != null && table.Columns.Contains(Code(t).ColumnName))) foreach (DataRow v_Row in v_Mine()) table.Rows.Remove(v_Row);
             if (v_Keys.Count == 0 && v_Mine().Count > 0) return;
