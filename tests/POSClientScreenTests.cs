@@ -2214,5 +2214,74 @@ namespace Program.Tests
             int row = Enumerable.Range(0, found.RowCount).Single(i => number.Equals(found.GetRowCellValue(i, "DocNum")));
             Assert.Equal(27500d, Convert.ToDouble(found.GetRowCellValue(row, "Total")));
         }
+
+        [Fact]
+        public void TopupVoucherSavedWhileTheSearchShowsAnotherStateIsListedAwaitingApproval()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Import_DS_banTopUp_ItemClick", ribb, null);
+            POS368 screen = ribb.MdiChildren.OfType<POS368>().Single();
+            LookUpEdit state = Field<LookUpEdit>(screen, "lk_trangthai");
+            state.EditValue = "3";
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Template_Import_Topup.xlsx",
+                new object[] { 1, "DN0001", "0901234567", "VT", 100000 }, new object[] { 2, "DN0002", "0907654321", "MB", 200000 });
+            Call(screen, "btn_upload_file_Click", screen, EventArgs.Empty);
+            File.Delete(book);
+            Call(screen, "btn_save_Click", screen, EventArgs.Empty);
+            string number = Field<Control>(screen, "txt_sophieu").Text;
+
+            // Saved while the search shows Không duyệt (3), it awaits approval (1): listed there, not under Không duyệt.
+            GridView found = Field<GridView>(screen, "gv_search");
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            Assert.DoesNotContain(number, Enumerable.Range(0, found.RowCount).Select(i => found.GetRowCellValue(i, "Sophieu")));
+            state.EditValue = "1";
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            Assert.Contains(number, Enumerable.Range(0, found.RowCount).Select(i => found.GetRowCellValue(i, "Sophieu")));
+        }
+
+        [Fact]
+        public void TopupVoucherApprovedIsFoundWholeByItsNumber()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Import_DS_banTopUp_ItemClick", ribb, null);
+            POS368 screen = ribb.MdiChildren.OfType<POS368>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Template_Import_Topup.xlsx",
+                new object[] { 1, "DN0001", "0901234567", "VT", 100000 }, new object[] { 2, "DN0002", "0907654321", "MB", 200000 });
+            Call(screen, "btn_upload_file_Click", screen, EventArgs.Empty);
+            File.Delete(book);
+            Call(screen, "btn_save_Click", screen, EventArgs.Empty);
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            GridView found = Field<GridView>(screen, "gv_search");
+            found.SetRowCellValue(2, "Check_sophieu", true);
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick();
+                if (dialog is POS370) { Field<LookUpEdit>(dialog, "lk_loai").EditValue = "1"; Call(dialog, "btn_finish_Click", dialog, EventArgs.Empty); }
+            });
+            Call(screen, "btn_approve_Click", screen, EventArgs.Empty);
+            timer.Stop();
+
+            // Đã duyệt and its number: the voucher with its company, shop, total and maker, as the search of its state lists it.
+            Field<LookUpEdit>(screen, "lk_trangthai").EditValue = "2";
+            Field<Control>(screen, "txt_sophieu_search").Text = "TU0003";
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            Assert.Equal(new object[] { "TU0003", "DN0001", "SH001", 300000L, "Đã duyệt", "10001" }, new[] { "Sophieu", "MaKH", "Shopcode", "Tongtien", "Tinhtrang", "Nguoiimport" }.Select(c => found.GetRowCellValue(0, c)));
+        }
+
+        [Fact]
+        public void TopupListRowWithNoCompanyIsAnsweredAsAnUnknownCompany()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Import_DS_banTopUp_ItemClick", ribb, null);
+            POS368 screen = ribb.MdiChildren.OfType<POS368>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Template_Import_Topup.xlsx",
+                new object[] { 1, "DN0001", "0901234567", "VT", 100000 }, new object[] { 2, "", "0907654321", "MB", 200000 });
+            Call(screen, "btn_upload_file_Click", screen, EventArgs.Empty);
+            File.Delete(book);
+
+            DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(screen, "gc_import").DataSource;
+            Assert.Equal(new[] { "", "Mã doanh nghiệp không tồn tại" }, rows.Rows.Cast<DataRow>().Select(r => r["ErrMsg"].ToString()));
+        }
+
     }
 }

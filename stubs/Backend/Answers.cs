@@ -434,6 +434,15 @@ namespace Backend
             // A new document read as the data's document it was made from (model) holds, in a table a keyed step gives rows to, only the step's rows, each made from that document's first row (POS017's lines).
             List<DataRow> v_Model = model && v_Keys.Count > 0 ? v_Mine() : new List<DataRow>();
             object[] v_Base = v_Model.Select(r => r.ItemArray).FirstOrDefault();
+            // Where the arguments left none of them (chosen by its own values, not those of the document it is read as), the first is made from that document's row in the data with its own values (POS368's voucher approved, found by its number and state).
+            DataRow v_Read = v_Base != null || !model || v_Keys.Count == 0 || !all.Tables.Contains(table.TableName) ? null : all.Tables[table.TableName].Rows.Cast<DataRow>().FirstOrDefault(r => r.ItemArray.Any(c => Held(c) == doc.Model));
+            if (v_Read != null)
+            {
+                DataRow v_Made = table.NewRow();
+                foreach (DataColumn v_Col in table.Columns) if (v_Read.Table.Columns.Contains(v_Col.ColumnName)) v_Made[v_Col] = v_Read[v_Col.ColumnName];
+                v_Values(v_Made);
+                v_Base = v_Made.ItemArray;
+            }
             foreach (DataRow v_Row in v_Model) table.Rows.Remove(v_Row);
             foreach (DataRow v_Row in v_Step.Rows)
             {
@@ -562,7 +571,7 @@ namespace Backend
         /// call that names the document and whose answer row holds its number (a step: the finish, the cancel). An argument whose value
         /// the row holds in its column (the kind of call that chose the row, not a cell "@Name" that holds what was sent) is none of the document's values; the columns holding its
         /// number keep it over the arguments of their names (a new one sent as 0), and so does a cell made of arguments and more (a cash payment of one row's amount, "@SoTien@TienMat"); an argument that chooses rows by a column "@Name" beside a column Name that shows it
-        /// is kept in "@Name" (POS368's state); a cell holding nothing (null: a column of the table's other rows, POS150's requests beside its slip) is none of its values. Gives the columns of the kind of call.
+        /// is kept in "@Name", where the row chosen names that value there (not "*", any value: POS368's saved voucher keeps the state it is read as); a cell holding nothing (null: a column of the table's other rows, POS150's requests beside its slip) is none of its values. Gives the columns of the kind of call.
         /// </summary>
         static List<string> Keep(Kept doc, DataRow row, List<string> names, List<object> args)
         {
@@ -573,7 +582,12 @@ namespace Backend
                 doc.Values[v_Col.ColumnName] = row[v_Col];
                 if (Held(row[v_Col]).Length == 0 && !v_Col.ExtendedProperties.ContainsKey("made")) doc.Blank.Add(v_Col.ColumnName);
             }
-            foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName) && Column(row.Table, names[i])?.ExtendedProperties.ContainsKey("made") != true) doc.Values[row.Table.Columns.Contains("@" + names[i]) && Column(row.Table, names[i]) != null ? "@" + names[i] : names[i]] = args[i];
+            foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName) && Column(row.Table, names[i])?.ExtendedProperties.ContainsKey("made") != true)
+                {
+                    bool v_Shown = row.Table.Columns.Contains("@" + names[i]) && Column(row.Table, names[i]) != null;
+                    // A row that does not name the value there (chosen by any, "*") takes none from it: the state shown is that of the document it is read as (POS368's voucher saved while the search's state is Không duyệt, awaiting approval).
+                    if (!v_Shown || Choices(row.Table.Columns["@" + names[i]], row).Contains(Held(args[i]))) doc.Values[v_Shown ? "@" + names[i] : names[i]] = args[i];
+                }
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) == doc.Key))
             {
                 foreach (string v_Name in doc.Values.Keys.Where(k => k != v_Col.ColumnName && string.Equals(Bare(k), v_Col.ColumnName, StringComparison.OrdinalIgnoreCase)).ToList()) doc.Values.Remove(v_Name);
@@ -725,7 +739,8 @@ namespace Backend
                 foreach (DataColumn v_Col in v_Table.Columns) if (v_Chosen.Select(r => Held(r[v_Col.ColumnName])).Where(IsNewNumber).Distinct().Count() > 1) v_Rows.Columns[v_Col.ColumnName].ExtendedProperties["own"] = true;
                 foreach (DataRow v_Row in v_Sent.Rows)
                 {
-                    DataRow v_From = v_Data.FirstOrDefault(r => v_Items.All(c => Held(r[c]) != "*" && string.Equals(Held(r[c]), Held(v_Row[c]), StringComparison.OrdinalIgnoreCase))) ?? v_Error;
+                    // An item the file leaves empty is none of the rows the call does not choose (POS368's company code left empty is unknown, not a search row).
+                    DataRow v_From = v_Data.FirstOrDefault(r => v_Items.All(c => Held(r[c]) != "*" && (Held(v_Row[c]).Length > 0 || v_Chosen.Contains(r)) && string.Equals(Held(r[c]), Held(v_Row[c]), StringComparison.OrdinalIgnoreCase))) ?? v_Error;
                     DataRow v_New = v_Rows.NewRow();
                     foreach (DataColumn v_Col in v_Rows.Columns)
                     {
