@@ -2283,5 +2283,23 @@ namespace Program.Tests
             Assert.Equal(new[] { "", "Mã doanh nghiệp không tồn tại" }, rows.Rows.Cast<DataRow>().Select(r => r["ErrMsg"].ToString()));
         }
 
+        [Fact]
+        public void SamsungOrderImportFinishedIsFoundByItsNumber()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            POSClient.ServiceReference1.IService client = (POSClient.ServiceReference1.IService)(object)Commond.g_Client;
+            DataTable sheet = new DataTable("dt_Import");
+            foreach (string column in new[] { "STT", "SoPDK", "MaCuaHang", "MaSanPham", "Imei", "MaKhoCon", "DonGia", "SoLuong", "SoTienTraTruoc", "MaNhanVien" }) sheet.Columns.Add(column);
+            sheet.Rows.Add("1", "101", "SH001", "SP0001", "IMEI0002", "SH001-01", "12990000", "1", "0", "10001");
+            string number = client.WCF_Import_SO_SamSung(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "10001", "soss-16122026120000", 1, sheet).Rows[0]["DocNum"].ToString();
+
+            // Tìm đơn hàng by its number lists the order the import made, open, in its shop, with its price.
+            Call(ribb, "mnSearchSO_ItemClick", ribb, null);
+            POS007 search = ribb.MdiChildren.OfType<POS007>().Single();
+            Field<Control>(search, "txtSONum").Text = number;
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gvSOResult");
+            Assert.Equal(new object[] { number, "SH001", "O", 12990000d }, new[] { "DocNum", "ShopCode", "Status", "Total" }.Select(c => c == "Total" ? (object)Convert.ToDouble(found.GetRowCellValue(0, c)) : found.GetRowCellValue(0, c)));
+        }
     }
 }
