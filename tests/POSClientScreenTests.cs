@@ -2136,5 +2136,260 @@ namespace Program.Tests
             GridView found = Field<GridView>(orders, "gvResult");
             Assert.DoesNotContain(sent, Enumerable.Range(0, found.RowCount).Select(i => Convert.ToString(found.GetRowCellValue(i, "PONum"))));
         }
+
+        [Fact]
+        public void PaymentRequestShipmentSavedShowsItsNumberOnTheRequestAndInItsListing()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mniDeNghiThanhToan_ItemClick", ribb, null);
+            POS334 request = ribb.MdiChildren.OfType<POS334>().Single();
+            BindingList<DTO_DeNghiThanhToan> lines = Field<BindingList<DTO_DeNghiThanhToan>>(request, "g_list");
+            lines.Clear();
+            lines.Add(new DTO_DeNghiThanhToan("Chi phí vận chuyển", "Xe tai", 100000, 0, 0, ""));
+            Call(request, "btn_Luu_Click", request, EventArgs.Empty);
+            string number = Field<Control>(request, "txt_SoPhieuDeNghi").Text;
+            // Gửi YC opens the shipment (POS336): carrier NVC01, 2 kg, Lưu.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS336)) return;
+                Field<Control>(dialog, "txtMaNVC").Text = "NVC01";
+                Field<Control>(dialog, "txtTrongLuong").Text = "2";
+                Call(dialog, "btnSave_Click", dialog, EventArgs.Empty);
+            });
+            Call(request, "btn_GuiYC_Click", request, EventArgs.Empty);
+            timer.Stop();
+            string shipment = Field<Control>(request, "txt_SoVanChuyen").Text;
+            Assert.NotEqual("0", shipment);
+            Assert.Equal("NVC01", Server.LastCall("pos", "WCF_DeNghiThanhToan_VanChuyenSave")["manhavanchuyen"]);
+
+            Call(ribb, "bar_TimKiemTamUngHoanTien_ItemClick", ribb, null);
+            POS327 search = ribb.MdiChildren.OfType<POS327>().Single();
+            Field<ComboBox>(search, "cbb_Loai").SelectedIndex = 1;
+            Field<Control>(search, "txt_SoPhieuTamUng").Text = number;
+            Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gv_DataThanhToan");
+            Assert.Equal(new[] { shipment, "O" }, new[] { found.GetRowCellValue(0, "SoVanChuyen").ToString(), found.GetRowCellValue(0, "TinhTrangVanChuyen").ToString() });
+        }
+
+        [Fact]
+        public void AdvanceVoucherSavedIsListedWithTheSumOfItsLines()
+        {
+            ShownMainWindow("10001", "pos123");
+            POSClient.ServiceReference1.IService client = (POSClient.ServiceReference1.IService)(object)Commond.g_Client;
+            string lines = "<LineItem><SubDocEntry>5001</SubDocEntry><Money>1200000</Money><Description>a</Description></LineItem>"
+                + "<LineItem><SubDocEntry>5002</SubDocEntry><Money>750000</Money><Description>b</Description></LineItem>";
+            DataTable saved = client.WCF_AdvancePayment_Save(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, 0, 2, "10001", "", "SH001", "", lines, "", "", "");
+            int number = Convert.ToInt32(saved.Rows[0]["DocEntry"]);
+            DataTable listed = client.WCF_AdvancePayment_Search(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, number, 2, "10001", "", "SH001", "", "", "");
+            Assert.Equal(1950000m, Convert.ToDecimal(listed.Rows.Cast<DataRow>().Single()["TotalMoney"]));
+        }
+
+        [Fact]
+        public void ScratchCardProgrammeSavedIsAppliedAndThenNoLongerActive()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "bar_CTKMLayTheCao_ItemClick", ribb, null);
+            POS325 screen = ribb.MdiChildren.OfType<POS325>().Single();
+            Call(screen, "btn_TaoMoi_Click", screen, EventArgs.Empty);
+            Field<Control>(screen, "txt_TenCTKM").Text = "The cao mua A10";
+            Field<LookUpEdit>(screen, "cbb_PhongBan").EditValue = "MKT";
+            Call(screen, "btn_Luu_Click", screen, EventArgs.Empty);
+            string number = Field<Control>(screen, "txt_MaCTKM").Text;
+            BindingList<DTO_CTKMLayTheCao> found = Field<BindingList<DTO_CTKMLayTheCao>>(screen, "g_list");
+
+            // Áp dụng finishes it: shown finished, and found among the finished ones (Làm mới, Hoàn tất).
+            Call(screen, "btn_HoanTat_Click", screen, EventArgs.Empty);
+            Assert.Equal("F", Field<ComboBox>(screen, "cbb_TinhTrang").SelectedValue);
+            Call(screen, "btn_Clear_Click", screen, EventArgs.Empty);
+            Field<ComboBox>(screen, "cbb_TinhTrang").SelectedValue = "F";
+            Call(screen, "btn_TimKiem_Click", screen, EventArgs.Empty);
+            Assert.Equal(new[] { number + " F 1" }, found.Select(p => p.MaCTKM + " " + p.TinhTrang + " " + p.isActived));
+
+            // Hết hiệu lực of the programme opened from the list keeps its state and lists it among those no longer active.
+            Call(screen, "Gv_Data_RowClick", null, null);
+            Call(screen, "btn_HuyBo_Click", screen, EventArgs.Empty);
+            Assert.Equal("F", Field<ComboBox>(screen, "cbb_TinhTrang").SelectedValue);
+            Call(screen, "btn_Clear_Click", screen, EventArgs.Empty);
+            Field<ComboBox>(screen, "cbb_TinhTrang").SelectedValue = "F";
+            Call(screen, "btn_TimKiem_Click", screen, EventArgs.Empty);
+            Assert.Empty(found);
+            Field<ComboBox>(screen, "cbb_CTKMConHieuLuc").SelectedValue = 0;
+            Call(screen, "btn_TimKiem_Click", screen, EventArgs.Empty);
+            Assert.Equal(new[] { number + " F 0" }, found.Select(p => p.MaCTKM + " " + p.TinhTrang + " " + p.isActived));
+        }
+
+        [Fact]
+        public void ApprovalRequestsCancelledByTheirImportsAreNoLongerAwaitingApproval()
+        {
+            ShownMainWindow("10001", "pos123");
+            POSClient.ServiceReference1.IService client = (POSClient.ServiceReference1.IService)(object)Commond.g_Client;
+            string connection = DataUserLogin.s_SQLConnectionString, key = DataUserLogin.s_KeyCertify_Service;
+            DataTable sold = new DataTable("dt");
+            sold.Columns.Add("ShopCode");
+            sold.Columns.Add("ItemCode");
+            sold.Rows.Add("SH001", "SP0001");
+            string md = client.WCF_Insert_MDMH_Import(connection, key, sold, "10001").Rows[0]["U_SONum"].ToString();
+            client.WCF_COMMOND_SendCallog_ThanhLyMDMH(DataUserLogin.s_ConnectionString, key, md, "10001", "1");
+            client.WCF_COMMOND_SendCallog_ThanhLyMDMH(DataUserLogin.s_ConnectionString, key, md, "10001", "0");
+            DataTable changed = new DataTable("dt");
+            changed.Columns.Add("ShopCode");
+            changed.Columns.Add("ItemCode_Ex");
+            changed.Columns.Add("ItemCode_Im");
+            changed.Rows.Add("SH001", "SP0001", "SP0002");
+            string kt = client.WCF_KhoTong_Import_XDCH(connection, key, changed, "10001", "SH001").Rows[0]["U_SONum"].ToString();
+            client.WCF_KhoTong_Send_Approve_XDCH(DataUserLogin.s_ConnectionString, key, int.Parse(kt), "10001", 1);
+            client.WCF_KhoTong_Send_Approve_XDCH(DataUserLogin.s_ConnectionString, key, int.Parse(kt), "10001", 0);
+
+            // Tìm Y/C duyệt lists neither as awaiting approval (N).
+            Func<string, string, object> status = (type, number) => client.WCF_COMMOND_GetAllApproval(DataUserLogin.s_ConnectionString, key, "10001", "", "", type, "", "", "", "", "", "", "", "", "", "", "")
+                .Rows.Cast<DataRow>().Single(r => r["U_SONum"].ToString() == number)["Status"];
+            Assert.Equal(new object[] { "D", "D" }, new[] { status("MD", md), status("KT", kt) });
+        }
+
+        [Fact]
+        public void PaymentRequestEditedAndSavedAgainShowsItsNewLinesInItsDetail()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mniDeNghiThanhToan_ItemClick", ribb, null);
+            POS334 request = ribb.MdiChildren.OfType<POS334>().Single();
+            BindingList<DTO_DeNghiThanhToan> lines = Field<BindingList<DTO_DeNghiThanhToan>>(request, "g_list");
+            lines.Clear();
+            lines.Add(new DTO_DeNghiThanhToan("Chi phí vận chuyển", "Xe tai", 300000, 0, 0, ""));
+            lines.Add(new DTO_DeNghiThanhToan("Chi phí bốc xếp", "Boc xep", 50000, 0, 0, ""));
+            Call(request, "btn_Luu_Click", request, EventArgs.Empty);
+            string number = Field<Control>(request, "txt_SoPhieuDeNghi").Text;
+            // Line 2 raised to 80,000, Lưu again (twice: each save's lines take the place of the last's).
+            lines[1].SoTienDeXuat = 80000;
+            Call(request, "btn_Luu_Click", request, EventArgs.Empty);
+            Call(request, "btn_Luu_Click", request, EventArgs.Empty);
+
+            Call(ribb, "bar_TimKiemTamUngHoanTien_ItemClick", ribb, null);
+            POS327 search = ribb.MdiChildren.OfType<POS327>().Single();
+            Field<ComboBox>(search, "cbb_Loai").SelectedIndex = 1;
+            Field<Control>(search, "txt_SoPhieuTamUng").Text = number;
+            Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
+            Call(search, "btn_ChiTiet_Click", search, EventArgs.Empty);
+            POS334 detail = Application.OpenForms.OfType<POS334>().Single(f => f != request);
+            Assert.Equal(new[] { "Xe tai 300000", "Boc xep 80000" }, Field<BindingList<DTO_DeNghiThanhToan>>(detail, "g_list").Where(l => l.KhoanMucChiPhi != "").Select(l => l.NoiDungChiPhi + " " + l.SoTienDeXuat));
+        }
+
+        [Fact]
+        public void VinamilkOrderFinishedIsListedWithItsTotal()
+        {
+            Ribb ribb = ShownMainWindow("10003", "pos789");
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
+                else if (dialog is POS083) Call(dialog, "simpleButton1_Click", dialog, EventArgs.Empty);
+                else if (dialog is POS039) Call(dialog, "f_Finish");
+            });
+            Call(ribb, "btnCreateSO_ZENLARIX_ItemClick", ribb, null);
+            POSClient.POS220 order = ribb.MdiChildren.OfType<POSClient.POS220>().Single();
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            lines.ShowEditor();
+            ButtonEdit cell = (ButtonEdit)lines.ActiveEditor;
+            cell.Text = "8934673100011";
+            Call(order, "btn_Barcode_Inline_KeyDown", cell, new KeyEventArgs(Keys.Enter));
+            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
+            Call(order, "btnPrintSO_Click", order, EventArgs.Empty);
+            timer.Stop();
+            string number = Field<Control>(order, "txtSONum").Text;
+
+            // Tìm đơn hàng lists it finished with the lines' total, which its finish paid.
+            Call(ribb, "mnSearchSO_ItemClick", ribb, null);
+            POS007 search = ribb.MdiChildren.OfType<POS007>().Single();
+            Field<Control>(search, "txtCardCode").Text = "100001";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gvSOResult");
+            int row = Enumerable.Range(0, found.RowCount).Single(i => number.Equals(found.GetRowCellValue(i, "DocNum")));
+            Assert.Equal(27500d, Convert.ToDouble(found.GetRowCellValue(row, "Total")));
+        }
+
+        [Fact]
+        public void TopupVoucherSavedWhileTheSearchShowsAnotherStateIsListedAwaitingApproval()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Import_DS_banTopUp_ItemClick", ribb, null);
+            POS368 screen = ribb.MdiChildren.OfType<POS368>().Single();
+            LookUpEdit state = Field<LookUpEdit>(screen, "lk_trangthai");
+            state.EditValue = "3";
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Template_Import_Topup.xlsx",
+                new object[] { 1, "DN0001", "0901234567", "VT", 100000 }, new object[] { 2, "DN0002", "0907654321", "MB", 200000 });
+            Call(screen, "btn_upload_file_Click", screen, EventArgs.Empty);
+            File.Delete(book);
+            Call(screen, "btn_save_Click", screen, EventArgs.Empty);
+            string number = Field<Control>(screen, "txt_sophieu").Text;
+
+            // Saved while the search shows Không duyệt (3), it awaits approval (1): listed there, not under Không duyệt.
+            GridView found = Field<GridView>(screen, "gv_search");
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            Assert.DoesNotContain(number, Enumerable.Range(0, found.RowCount).Select(i => found.GetRowCellValue(i, "Sophieu")));
+            state.EditValue = "1";
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            Assert.Contains(number, Enumerable.Range(0, found.RowCount).Select(i => found.GetRowCellValue(i, "Sophieu")));
+        }
+
+        [Fact]
+        public void TopupVoucherApprovedIsFoundWholeByItsNumber()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Import_DS_banTopUp_ItemClick", ribb, null);
+            POS368 screen = ribb.MdiChildren.OfType<POS368>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Template_Import_Topup.xlsx",
+                new object[] { 1, "DN0001", "0901234567", "VT", 100000 }, new object[] { 2, "DN0002", "0907654321", "MB", 200000 });
+            Call(screen, "btn_upload_file_Click", screen, EventArgs.Empty);
+            File.Delete(book);
+            Call(screen, "btn_save_Click", screen, EventArgs.Empty);
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            GridView found = Field<GridView>(screen, "gv_search");
+            found.SetRowCellValue(2, "Check_sophieu", true);
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick();
+                if (dialog is POS370) { Field<LookUpEdit>(dialog, "lk_loai").EditValue = "1"; Call(dialog, "btn_finish_Click", dialog, EventArgs.Empty); }
+            });
+            Call(screen, "btn_approve_Click", screen, EventArgs.Empty);
+            timer.Stop();
+
+            // Đã duyệt and its number: the voucher with its company, shop, total and maker, as the search of its state lists it.
+            Field<LookUpEdit>(screen, "lk_trangthai").EditValue = "2";
+            Field<Control>(screen, "txt_sophieu_search").Text = "TU0003";
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            Assert.Equal(new object[] { "TU0003", "DN0001", "SH001", 300000L, "Đã duyệt", "10001" }, new[] { "Sophieu", "MaKH", "Shopcode", "Tongtien", "Tinhtrang", "Nguoiimport" }.Select(c => found.GetRowCellValue(0, c)));
+        }
+
+        [Fact]
+        public void TopupListRowWithNoCompanyIsAnsweredAsAnUnknownCompany()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Import_DS_banTopUp_ItemClick", ribb, null);
+            POS368 screen = ribb.MdiChildren.OfType<POS368>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Template_Import_Topup.xlsx",
+                new object[] { 1, "DN0001", "0901234567", "VT", 100000 }, new object[] { 2, "", "0907654321", "MB", 200000 });
+            Call(screen, "btn_upload_file_Click", screen, EventArgs.Empty);
+            File.Delete(book);
+
+            DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(screen, "gc_import").DataSource;
+            Assert.Equal(new[] { "", "Mã doanh nghiệp không tồn tại" }, rows.Rows.Cast<DataRow>().Select(r => r["ErrMsg"].ToString()));
+        }
+
+        [Fact]
+        public void SamsungOrderImportFinishedIsFoundByItsNumber()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            POSClient.ServiceReference1.IService client = (POSClient.ServiceReference1.IService)(object)Commond.g_Client;
+            DataTable sheet = new DataTable("dt_Import");
+            foreach (string column in new[] { "STT", "SoPDK", "MaCuaHang", "MaSanPham", "Imei", "MaKhoCon", "DonGia", "SoLuong", "SoTienTraTruoc", "MaNhanVien" }) sheet.Columns.Add(column);
+            sheet.Rows.Add("1", "101", "SH001", "SP0001", "IMEI0002", "SH001-01", "12990000", "1", "0", "10001");
+            string number = client.WCF_Import_SO_SamSung(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "10001", "soss-16122026120000", 1, sheet).Rows[0]["DocNum"].ToString();
+
+            // Tìm đơn hàng by its number lists the order the import made, open, in its shop, with its price.
+            Call(ribb, "mnSearchSO_ItemClick", ribb, null);
+            POS007 search = ribb.MdiChildren.OfType<POS007>().Single();
+            Field<Control>(search, "txtSONum").Text = number;
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gvSOResult");
+            Assert.Equal(new object[] { number, "SH001", "O", 12990000d }, new[] { "DocNum", "ShopCode", "Status", "Total" }.Select(c => c == "Total" ? (object)Convert.ToDouble(found.GetRowCellValue(0, c)) : found.GetRowCellValue(0, c)));
+        }
     }
 }

@@ -277,7 +277,10 @@ namespace Backend
                                 else if (Held(v_Row[v_Col]).Contains(",") && Named(v_Row[v_Col]).Contains(v_Doc.Key) && Keys(v_All.Tables[v_Set.TableName]).Contains(v_Col.ColumnName)) Set(v_Row, v_Col.ColumnName, v_Doc.Key);
                             }
                         DataTable v_Before;
-                        if (v_Set.Rows.Count > 0 && v_Doc.Steps.TryGetValue(v_Set.TableName, out v_Before))
+                        // An unkeyed step of the document's own save called again (POS334's request saved again: its lines) takes the place of the rows it kept, and of the document's rows where read.
+                        bool v_Again = v_Doc.Made == name && Keys(v_All.Tables[v_Set.TableName]).Count == 0;
+                        if (v_Again) v_Set.ExtendedProperties["again"] = true;
+                        if (v_Set.Rows.Count > 0 && !v_Again && v_Doc.Steps.TryGetValue(v_Set.TableName, out v_Before))
                         {
                             v_Doc.Steps[v_Set.TableName] = v_Before = v_Before.Copy();
                             // A step whose first cell names an argument takes the place of the rows it kept holding the same first value (where that is the document's number, the same second: an order's line).
@@ -305,6 +308,8 @@ namespace Backend
                     DataTable v_Target = v_List == null || v_List.Tables.Count == 0 ? null : v_List.Tables[0];
                     long v_Number, v_Last = v_Target == null || !v_Target.Columns.Contains(v_Key) ? 0
                         : v_Target.Rows.Cast<DataRow>().Select(r => long.TryParse(Held(r[v_Key]), out v_Number) ? v_Number : 0).DefaultIfEmpty(0).Max();
+                    // The step names the new documents (+N) where the rows the call chose do (POS334's first Lưu, not its later ones).
+                    bool v_Own = v_Step.Rows.Cast<DataRow>().All(r => IsNewNumber(r[0]));
                     foreach (DataRow v_Row in v_Step.Rows.Cast<DataRow>().ToList())
                     {
                         foreach (DataColumn v_Col in v_Step.Columns)
@@ -316,7 +321,7 @@ namespace Backend
                         if (v_Issued.Count > 0) v_Step.Rows.Remove(v_Row);
                         else Set(v_Row, v_Step.Columns[0].ColumnName, ++v_Last);
                     }
-                    s_Marks.Add(Tuple.Create(service + "/" + v_Step.TableName, v_Key, v_Step, v_Raw.Rows.Cast<DataRow>().All(r => Held(r[0]).StartsWith("+"))));
+                    s_Marks.Add(Tuple.Create(service + "/" + v_Step.TableName, v_Key, v_Step, v_Own));
                 }
             Mark(service, name, v_Data, false);
             foreach (DataTable v_Table in v_Data == null ? new DataTable[0] : v_Data.Tables.Cast<DataTable>().ToArray())
@@ -426,12 +431,22 @@ namespace Backend
             List<string> v_Keys = (v_Step.ExtendedProperties["keys"] as List<string> ?? new List<string>()).ToList();
             Func<List<DataRow>> v_Mine = () => table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == doc.Key)).ToList();
             if (!v_Keys.All(table.Columns.Contains)) v_Keys.Clear();
+            if (v_Step.ExtendedProperties.ContainsKey("again")) foreach (DataRow v_Row in v_Mine()) table.Rows.Remove(v_Row);
             // A step that emptied the table (an order's lines deleted) leaves none of its rows, where no kept table of its lines chose them (POS220's order saved with no line).
             if (v_Step.Rows.Count == 0 && !doc.Tables.Any(t => Code(t) != null && table.Columns.Contains(Code(t).ColumnName))) foreach (DataRow v_Row in v_Mine()) table.Rows.Remove(v_Row);
             if (v_Keys.Count == 0 && v_Mine().Count > 0) return;
             // A new document read as the data's document it was made from (model) holds, in a table a keyed step gives rows to, only the step's rows, each made from that document's first row (POS017's lines).
             List<DataRow> v_Model = model && v_Keys.Count > 0 ? v_Mine() : new List<DataRow>();
             object[] v_Base = v_Model.Select(r => r.ItemArray).FirstOrDefault();
+            // Where the arguments left none of them (chosen by its own values, not those of the document it is read as), the first is made from that document's row in the data with its own values (POS368's voucher approved, found by its number and state).
+            DataRow v_Read = v_Base != null || !model || v_Keys.Count == 0 || !all.Tables.Contains(table.TableName) ? null : all.Tables[table.TableName].Rows.Cast<DataRow>().FirstOrDefault(r => r.ItemArray.Any(c => Held(c) == doc.Model));
+            if (v_Read != null)
+            {
+                DataRow v_Made = table.NewRow();
+                foreach (DataColumn v_Col in table.Columns) if (v_Read.Table.Columns.Contains(v_Col.ColumnName)) v_Made[v_Col] = v_Read[v_Col.ColumnName];
+                v_Values(v_Made);
+                v_Base = v_Made.ItemArray;
+            }
             foreach (DataRow v_Row in v_Model) table.Rows.Remove(v_Row);
             foreach (DataRow v_Row in v_Step.Rows)
             {
@@ -560,7 +575,7 @@ namespace Backend
         /// call that names the document and whose answer row holds its number (a step: the finish, the cancel). An argument whose value
         /// the row holds in its column (the kind of call that chose the row, not a cell "@Name" that holds what was sent) is none of the document's values; the columns holding its
         /// number keep it over the arguments of their names (a new one sent as 0), and so does a cell made of arguments and more (a cash payment of one row's amount, "@SoTien@TienMat"); an argument that chooses rows by a column "@Name" beside a column Name that shows it
-        /// is kept in "@Name" (POS368's state); a cell holding nothing (null: a column of the table's other rows, POS150's requests beside its slip) is none of its values. Gives the columns of the kind of call.
+        /// is kept in "@Name", where the row chosen names that value there (not "*", any value: POS368's saved voucher keeps the state it is read as); a cell holding nothing (null: a column of the table's other rows, POS150's requests beside its slip) is none of its values. Gives the columns of the kind of call.
         /// </summary>
         static List<string> Keep(Kept doc, DataRow row, List<string> names, List<object> args)
         {
@@ -571,7 +586,12 @@ namespace Backend
                 doc.Values[v_Col.ColumnName] = row[v_Col];
                 if (Held(row[v_Col]).Length == 0 && !v_Col.ExtendedProperties.ContainsKey("made")) doc.Blank.Add(v_Col.ColumnName);
             }
-            foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName) && Column(row.Table, names[i])?.ExtendedProperties.ContainsKey("made") != true) doc.Values[row.Table.Columns.Contains("@" + names[i]) && Column(row.Table, names[i]) != null ? "@" + names[i] : names[i]] = args[i];
+            foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName) && Column(row.Table, names[i])?.ExtendedProperties.ContainsKey("made") != true)
+                {
+                    bool v_Shown = row.Table.Columns.Contains("@" + names[i]) && Column(row.Table, names[i]) != null;
+                    // A row that does not name the value there (chosen by any, "*") takes none from it: the state shown is that of the document it is read as (POS368's voucher saved while the search's state is Không duyệt, awaiting approval).
+                    if (!v_Shown || Choices(row.Table.Columns["@" + names[i]], row).Contains(Held(args[i]))) doc.Values[v_Shown ? "@" + names[i] : names[i]] = args[i];
+                }
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) == doc.Key))
             {
                 foreach (string v_Name in doc.Values.Keys.Where(k => k != v_Col.ColumnName && string.Equals(Bare(k), v_Col.ColumnName, StringComparison.OrdinalIgnoreCase)).ToList()) doc.Values.Remove(v_Name);
@@ -723,7 +743,8 @@ namespace Backend
                 foreach (DataColumn v_Col in v_Table.Columns) if (v_Chosen.Select(r => Held(r[v_Col.ColumnName])).Where(IsNewNumber).Distinct().Count() > 1) v_Rows.Columns[v_Col.ColumnName].ExtendedProperties["own"] = true;
                 foreach (DataRow v_Row in v_Sent.Rows)
                 {
-                    DataRow v_From = v_Data.FirstOrDefault(r => v_Items.All(c => Held(r[c]) != "*" && string.Equals(Held(r[c]), Held(v_Row[c]), StringComparison.OrdinalIgnoreCase))) ?? v_Error;
+                    // An item the file leaves empty is none of the rows the call does not choose (POS368's company code left empty is unknown, not a search row).
+                    DataRow v_From = v_Data.FirstOrDefault(r => v_Items.All(c => Held(r[c]) != "*" && (Held(v_Row[c]).Length > 0 || v_Chosen.Contains(r)) && string.Equals(Held(r[c]), Held(v_Row[c]), StringComparison.OrdinalIgnoreCase))) ?? v_Error;
                     DataRow v_New = v_Rows.NewRow();
                     foreach (DataColumn v_Col in v_Rows.Columns)
                     {
