@@ -2046,5 +2046,40 @@ namespace Program.Tests
             Assert.Equal(int.Parse(number), found.GetRowCellValue(0, "DocEntry"));
             Assert.Equal("F", found.GetRowCellValue(0, "LineStatus"));
         }
+
+        [Fact]
+        public void TransferRequestSentFromItsScreenIsApprovedInTheKcxlSearch()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
+            POS017 request = ribb.MdiChildren.OfType<POS017>().Single();
+            GridView lines = Field<GridView>(request, "grvSOItem");
+            lines.FocusedColumn = lines.Columns["U_ItemCode"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SP0001";
+            Call(request, "RepositoryItemButtonEditMaSP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            lines.FocusedRowHandle = 0;
+            lines.FocusedColumn = lines.Columns["U_WhsCodeEx"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SH001020";
+            Call(request, "repositoryItemButtonEdit_WhsEx_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            lines.CloseEditor();
+            Call(request, "btnLuu_Click", request, EventArgs.Empty);
+            string number = Field<Control>(request, "txtSoYeuCau").Text;
+            Timer timer = AnswerYes();
+            Call(request, "btnGuiYeuCau_Click", request, EventArgs.Empty);
+
+            // Tìm YCĐC All KCXL lists the request sent as sent (O), so its Duyệt approves it.
+            Call(ribb, "mnTimYCDCAllKCXL_ItemClick", ribb, null);
+            POS023 search = ribb.MdiChildren.OfType<POS023>().Single();
+            Field<Control>(search, "txtSoYeuCau").Text = number;
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Call(search, "btnApproved_Click", search, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal("," + number, Server.LastCall("pos", "WCF_KCXL_RequestTranfer_Approled")["p_sDocEnTry"]);
+            Assert.Equal("D", Field<System.Data.DataTable>(search, "g_tbDetail").Rows[0]["Status"]);
+        }
     }
 }
