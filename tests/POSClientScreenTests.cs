@@ -2081,5 +2081,38 @@ namespace Program.Tests
             Assert.Equal("," + number, Server.LastCall("pos", "WCF_KCXL_RequestTranfer_Approled")["p_sDocEnTry"]);
             Assert.Equal("D", Field<System.Data.DataTable>(search, "g_tbDetail").Rows[0]["Status"]);
         }
+
+        [Fact]
+        public void UsageIssueOfADeviceLineSavesItsSerialTypedInTheImeiDetail()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnuXuatsudung_ItemClick", ribb, null);
+            POS149 issue = ribb.MdiChildren.OfType<POS149>().Single();
+            // SP0001 typed with Enter takes its warehouse from the stock list (POS044); IMEI0002 typed with Enter in the IMEI detail.
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POSClient.Form.FormCon.POS044) Call(dialog, "btnChon_Click", dialog, EventArgs.Empty); });
+            GridView lines = Field<GridView>(issue, "gridView_Data");
+            lines.FocusedRowHandle = 0;
+            lines.FocusedColumn = lines.Columns["ItemCode"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SP0001";
+            Call(issue, "repositoryItemButtonEdit_MaSP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            timer.Stop();
+            lines.FocusedRowHandle = 0;
+            Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(issue, "xtraTabPage2");
+            GridView serials = Field<GridView>(issue, "Grv_Imei");
+            serials.FocusedRowHandle = 0;
+            serials.FocusedColumn = serials.Columns["Imei_Detail"];
+            Application.DoEvents();
+            serials.ShowEditor();
+            serials.ActiveEditor.Text = "IMEI0002";
+            Call(issue, "repositoryItemButtonEdit_ImeiDetail_KeyDown", serials.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            Field<Control>(issue, "txt_note").Text = "xuat dung thu";
+            Call(issue, "btn_save_Click", issue, EventArgs.Empty);
+
+            Assert.Equal("8005", Field<Control>(issue, "txt_numReceipt").Text);
+            System.Data.DataTable sent = (System.Data.DataTable)Server.LastCall("pos", "WCF_POS_ReceiptCalllogs_Insert")["p_Table"];
+            Assert.Equal("SP0001 IMEI0002 SH001-01", sent.Rows[0]["ItemCode"] + " " + sent.Rows[0]["Imei"] + " " + sent.Rows[0]["WhsCode"]);
+        }
     }
 }

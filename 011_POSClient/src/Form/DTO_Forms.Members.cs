@@ -55,8 +55,9 @@ namespace POSClient.Form
 
     public partial class DTO_ImeiDetail
     {
-        public string ItemCode { get; set; }
-        public string WhsCode { get; set; }
+        // The serial's item and warehouse, which the screen fills as ItemCode_Detail and KhoCon_Detail.
+        public string ItemCode { get { return ItemCode_Detail; } set { ItemCode_Detail = value; } }
+        public string WhsCode { get { return KhoCon_Detail; } set { KhoCon_Detail = value; } }
         public int LineId { get; set; }
     }
 

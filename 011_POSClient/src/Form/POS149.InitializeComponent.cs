@@ -217,6 +217,7 @@ namespace POSClient.Form
             this.cImei_Detail.Caption = "Imei";
             this.cImei_Detail.Name = "cImei_Detail";
             this.cImei_Detail.Visible = true;
+            this.cImei_Detail.ColumnEdit = this.repositoryItemButtonEdit_ImeiDetail;
             this.cItemCode_Detail.FieldName = "ItemCode_Detail";
             this.cItemCode_Detail.Caption = "Mã SP";
             this.cItemCode_Detail.Name = "cItemCode_Detail";
