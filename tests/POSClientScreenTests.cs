@@ -2149,5 +2149,32 @@ namespace Program.Tests
             timer.Stop();
             Assert.Equal(new[] { number + " SP0001 IMEI0002 1", "SH001 SH001010" }, shown);
         }
+
+        [Fact]
+        public void VendorReturnMadeWithTaoMoiAfterASavedOneFinishesWithTheSerialOfTheOtherLocation()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // IMEI0002's return saved, then after Tạo mới IMEI0003's (SH001-02), saved and finished with its invoice, answered Yes.
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS052) Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty); });
+            Call(ribb, "mnGRPOReturn_ItemClick", ribb, null);
+            POS073 vendorReturn = ribb.MdiChildren.OfType<POS073>().Single();
+            foreach (string imei in new[] { "IMEI0002", "IMEI0003" })
+            {
+                if (imei == "IMEI0003") Call(vendorReturn, "btnNew_Click", vendorReturn, EventArgs.Empty);
+                Field<Control>(vendorReturn, "txtAddSerial").Text = imei;
+                Call(vendorReturn, "txtAddSerial_PreviewKeyDown", vendorReturn, new PreviewKeyDownEventArgs(Keys.Enter));
+                Call(vendorReturn, "btnSave_Click", vendorReturn, EventArgs.Empty);
+            }
+            timer.Stop();
+            Field<Control>(vendorReturn, "txtInvoiceSymbol").Text = "AA/19E";
+            Field<Control>(vendorReturn, "txtInvoiceNum").Text = "123";
+            Timer yes = AnswerYes();
+            Call(vendorReturn, "btnFinish_Click", vendorReturn, EventArgs.Empty);
+            yes.Stop();
+
+            Assert.Equal("8006", Field<Control>(vendorReturn, "txtGRPO").Text);
+            Assert.Equal("SH001-02", Server.LastCall("pos", "WCF_001_book_Item_from_ReturnSO")["a_WhsCode"]);
+            Assert.Equal(POSClient.Class.Commond.f_SOStatus("F"), Field<Control>(vendorReturn, "txtStatus").Text);
+        }
     }
 }
