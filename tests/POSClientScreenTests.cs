@@ -2176,5 +2176,32 @@ namespace Program.Tests
             Assert.Equal("SH001-02", Server.LastCall("pos", "WCF_001_book_Item_from_ReturnSO")["a_WhsCode"]);
             Assert.Equal(POSClient.Class.Commond.f_SOStatus("F"), Field<Control>(vendorReturn, "txtStatus").Text);
         }
+
+        [Fact]
+        public void BankReconciliationSearchByCardMachineListsThatMachinesRowsOnly()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnImportDoiSoatNganHang_ItemClick", ribb, null);
+            POS102 import = ribb.MdiChildren.OfType<POS102>().Single();
+            System.ComponentModel.BackgroundWorker worker = Field<System.ComponentModel.BackgroundWorker>(import, "BackgroundWorker");
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/DoiSoatNganHang_Pattern.xlsx",
+                new object[] { 1, "Vietcombank", "CTY BAN LE", new DateTime(2026, 12, 15), new DateTime(2026, 12, 16), "T0001", "4111xxxx3333", 1500000 },
+                new object[] { 2, "Vietcombank", "CTY BAN LE", new DateTime(2026, 12, 15), new DateTime(2026, 12, 16), "T0002", "5111xxxx4444", 2200000 });
+            CallAndComplete(import, "btnImport_Click", worker);
+            File.Delete(book);
+            CallAndComplete(import, "btnSave_Click", worker);
+
+            // Mã máy quẹt thẻ typed: T0002 lists the saved batch's T0002 row, T001 the data's two rows of T001.
+            Call(ribb, "mnTimKiemImportDoiSoatNganHang_ItemClick", ribb, null);
+            POS115 search = ribb.MdiChildren.OfType<POS115>().Single();
+            GridView found = Field<GridView>(search, "gvDetail");
+            foreach (string machine in new[] { "T0002", "T001" })
+            {
+                Field<Control>(search, "txtMaMayQuetThe").Text = machine;
+                Call(search, "btnTim_Click", search, EventArgs.Empty);
+                Assert.Equal(machine == "T0002" ? new[] { "T0002 5111xxxx4444" } : new[] { "T001 4111xxxx1111", "T001 5111xxxx2222" },
+                    Enumerable.Range(0, found.RowCount).Select(r => found.GetRowCellValue(r, "MaMayQuetThe") + " " + found.GetRowCellValue(r, "SoThe")));
+            }
+        }
     }
 }
