@@ -2203,5 +2203,28 @@ namespace Program.Tests
                     Enumerable.Range(0, found.RowCount).Select(r => found.GetRowCellValue(r, "MaMayQuetThe") + " " + found.GetRowCellValue(r, "SoThe")));
             }
         }
+
+        [Fact]
+        public void BorrowVoucherFinishedIsListedLentByItsStatesName()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnuMuonmaycubaohanh_ItemClick", ribb, null);
+            POS155 voucher = ribb.MdiChildren.OfType<POS155>().Single();
+            Call(voucher, "repositoryItemButtonEdit_WarrantityID_KeyDown", new ButtonEdit { Text = "100231" }, new KeyEventArgs(Keys.Enter));
+            Call(voucher, "repositoryItemButtonEdit_BorrowImei_KeyDown", new ButtonEdit { Text = "OLD0001" }, new KeyEventArgs(Keys.Enter));
+            Call(voucher, "btn_save_Click", voucher, EventArgs.Empty);
+            string number = Field<Control>(voucher, "txt_numReceipt").Text;
+            Timer timer = AnswerYes();
+            Call(voucher, "btn_finish_Click", voucher, EventArgs.Empty);
+            timer.Stop();
+            foreach (POS063 preview in Application.OpenForms.OfType<POS063>().ToList()) preview.Close();
+
+            // The vouchers' search lists it by its state's name after the finish (lent), as it does the data's vouchers.
+            Call(ribb, "mnu_timkiemchungtumuonbaohanh_ItemClick", ribb, null);
+            POS156 search = ribb.MdiChildren.OfType<POS156>().Single();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            DataRow listed = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcResult").DataSource).Select("ReceiptID = '" + number + "'").Single();
+            Assert.Equal("Đang mượn", listed["TrangThai"]);
+        }
     }
 }

@@ -367,6 +367,18 @@ namespace Backend
                             foreach (DataColumn v_Col in v_Cells) Set(v_New, Column(v_Table, v_Col.ColumnName).ColumnName, v_Mark[v_Col]);
                         }
                     }
+            // A document listed by the step its save made on the data (+N) takes, in its rows there, the later steps kept on it (POS155's voucher finished, listed by POS156 in its new state).
+            foreach (Kept v_Doc in data == null ? new List<Kept>() : v_Docs)
+                foreach (DataTable v_Table in data.Tables)
+                {
+                    DataTable v_Later;
+                    if (!v_Doc.Steps.TryGetValue(v_Table.TableName, out v_Later) || !(Load(service, v_Doc.Made) is DataSet v_Save && v_Save.Tables.Contains(v_Table.TableName)
+                        && v_Save.Tables[v_Table.TableName].Rows.Cast<DataRow>().Any(r => Held(r[0]) == "+" + v_Doc.Model))) continue;
+                    foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key)))
+                        foreach (DataRow v_Step in v_Later.Rows)
+                            foreach (DataColumn v_Col in v_Later.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && !c.ColumnName.StartsWith("@") && v_Table.Columns.Contains(c.ColumnName) && v_Step[c] != DBNull.Value))
+                                Set(v_Row, v_Col.ColumnName, v_Step[v_Col]);
+                }
         }
 
         /// <summary>
