@@ -536,5 +536,29 @@ namespace Program.Tests
             Assert.Equal(100231L, saved.Rows[0]["MaPhieuBH"]);
             Assert.Equal("OK", saved.Rows[0]["KQTest_Ten"]);
         }
+
+        [Fact]
+        public void InternalTicketSavedShowsItsDeviceInTheConditionCheck()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnTaoPhieuBHNoiBo").PerformClick();
+            FrmDanhSachHangBhNoiBo list = Application.OpenForms.OfType<FrmDanhSachHangBhNoiBo>().Single();
+            typeof(FrmDanhSachHangBhNoiBo).GetMethod("gcKetQua_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { list, System.EventArgs.Empty });
+            TaoPhieuBaoHanh ticket = Application.OpenForms.OfType<TaoPhieuBaoHanh>().Single();
+            LookUpEdit form = Field<LookUpEdit>(ticket, "lkeHinhThucBaoHanh");
+            form.EditValue = ((System.Data.DataTable)form.Properties.DataSource).Rows[0][form.Properties.ValueMember];
+            Field<TextEdit>(ticket, "txtSoDienThoaiKhachHang").Text = "0909888777";
+            Field<SimpleButton>(ticket, "btnNext").PerformClick();
+            typeof(TaoPhieuBaoHanh).GetMethod("LuuPhieuBaoHanh", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { "L" });
+            string number = Field<LabelControl>(ticket, "lblSoPhieuBH").Text;
+
+            // Xem thông tin tình trạng máy: the new ticket's number typed, Enter: its device is shown, where the number was unknown.
+            Field<BarItem>(main, "btnKiemTraNgoaiQuan").PerformClick();
+            FormKiemTraTinhTrangMay check = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<FormKiemTraTinhTrangMay>().Single();
+            Field<TextEdit>(check, "txtSoPhieu").Text = number;
+            typeof(FormKiemTraTinhTrangMay).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
+            Assert.Equal(Field<TextEdit>(ticket, "txtTenSanPham").Text, Field<TextEdit>(check, "txtSanPham").Text);
+            Assert.NotEqual("", Field<TextEdit>(check, "txtSanPham").Text);
+        }
     }
 }
