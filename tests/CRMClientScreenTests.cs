@@ -558,5 +558,29 @@ namespace Program.Tests
                 DataUserLogin.p_Code, "", "", "", "", "", "", 0, "", 1, DateTime.Today, DateTime.Today.AddYears(3));
             Assert.Equal(new[] { "Kho", "Shop" }, listed.Rows.Cast<System.Data.DataRow>().Where(r => Convert.ToString(r["MaTTBH"]) == centre).Select(r => Convert.ToString(r["LoaiShop"])).OrderBy(t => t));
         }
+
+        [Fact]
+        public void InternalTicketSavedShowsItsDeviceInTheConditionCheck()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnTaoPhieuBHNoiBo").PerformClick();
+            FrmDanhSachHangBhNoiBo list = Application.OpenForms.OfType<FrmDanhSachHangBhNoiBo>().Single();
+            typeof(FrmDanhSachHangBhNoiBo).GetMethod("gcKetQua_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { list, System.EventArgs.Empty });
+            TaoPhieuBaoHanh ticket = Application.OpenForms.OfType<TaoPhieuBaoHanh>().Single();
+            LookUpEdit form = Field<LookUpEdit>(ticket, "lkeHinhThucBaoHanh");
+            form.EditValue = ((System.Data.DataTable)form.Properties.DataSource).Rows[0][form.Properties.ValueMember];
+            Field<TextEdit>(ticket, "txtSoDienThoaiKhachHang").Text = "0909888777";
+            Field<SimpleButton>(ticket, "btnNext").PerformClick();
+            typeof(TaoPhieuBaoHanh).GetMethod("LuuPhieuBaoHanh", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { "L" });
+            string number = Field<LabelControl>(ticket, "lblSoPhieuBH").Text;
+
+            // Xem thông tin tình trạng máy: the new ticket's number typed, Enter: its device is shown, where the number was unknown.
+            Field<BarItem>(main, "btnKiemTraNgoaiQuan").PerformClick();
+            FormKiemTraTinhTrangMay check = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<FormKiemTraTinhTrangMay>().Single();
+            Field<TextEdit>(check, "txtSoPhieu").Text = number;
+            typeof(FormKiemTraTinhTrangMay).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
+            Assert.Equal(Field<TextEdit>(ticket, "txtTenSanPham").Text, Field<TextEdit>(check, "txtSanPham").Text);
+            Assert.NotEqual("", Field<TextEdit>(check, "txtSanPham").Text);
+        }
     }
 }

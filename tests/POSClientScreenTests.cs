@@ -2391,5 +2391,221 @@ namespace Program.Tests
             GridView found = Field<GridView>(search, "gvSOResult");
             Assert.Equal(new object[] { number, "SH001", "O", 12990000d }, new[] { "DocNum", "ShopCode", "Status", "Total" }.Select(c => c == "Total" ? (object)Convert.ToDouble(found.GetRowCellValue(0, c)) : found.GetRowCellValue(0, c)));
         }
+
+        [Fact]
+        public void TransferRequestSentFromItsScreenIsApprovedInTheKcxlSearch()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
+            POS017 request = ribb.MdiChildren.OfType<POS017>().Single();
+            GridView lines = Field<GridView>(request, "grvSOItem");
+            lines.FocusedColumn = lines.Columns["U_ItemCode"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SP0001";
+            Call(request, "RepositoryItemButtonEditMaSP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            lines.FocusedRowHandle = 0;
+            lines.FocusedColumn = lines.Columns["U_WhsCodeEx"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SH001020";
+            Call(request, "repositoryItemButtonEdit_WhsEx_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            lines.CloseEditor();
+            Call(request, "btnLuu_Click", request, EventArgs.Empty);
+            string number = Field<Control>(request, "txtSoYeuCau").Text;
+            Timer timer = AnswerYes();
+            Call(request, "btnGuiYeuCau_Click", request, EventArgs.Empty);
+
+            // Tìm YCĐC All KCXL lists the request sent as sent (O), so its Duyệt approves it.
+            Call(ribb, "mnTimYCDCAllKCXL_ItemClick", ribb, null);
+            POS023 search = ribb.MdiChildren.OfType<POS023>().Single();
+            Field<Control>(search, "txtSoYeuCau").Text = number;
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Call(search, "btnApproved_Click", search, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal("," + number, Server.LastCall("pos", "WCF_KCXL_RequestTranfer_Approled")["p_sDocEnTry"]);
+            Assert.Equal("D", Field<System.Data.DataTable>(search, "g_tbDetail").Rows[0]["Status"]);
+        }
+
+        [Fact]
+        public void UsageIssueOfADeviceLineSavesItsSerialTypedInTheImeiDetail()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnuXuatsudung_ItemClick", ribb, null);
+            POS149 issue = ribb.MdiChildren.OfType<POS149>().Single();
+            // SP0001 typed with Enter takes its warehouse from the stock list (POS044); IMEI0002 typed with Enter in the IMEI detail.
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POSClient.Form.FormCon.POS044) Call(dialog, "btnChon_Click", dialog, EventArgs.Empty); });
+            GridView lines = Field<GridView>(issue, "gridView_Data");
+            lines.FocusedRowHandle = 0;
+            lines.FocusedColumn = lines.Columns["ItemCode"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SP0001";
+            Call(issue, "repositoryItemButtonEdit_MaSP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            timer.Stop();
+            lines.FocusedRowHandle = 0;
+            Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(issue, "xtraTabPage2");
+            GridView serials = Field<GridView>(issue, "Grv_Imei");
+            serials.FocusedRowHandle = 0;
+            serials.FocusedColumn = serials.Columns["Imei_Detail"];
+            Application.DoEvents();
+            serials.ShowEditor();
+            serials.ActiveEditor.Text = "IMEI0002";
+            Call(issue, "repositoryItemButtonEdit_ImeiDetail_KeyDown", serials.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            Field<Control>(issue, "txt_note").Text = "xuat dung thu";
+            Call(issue, "btn_save_Click", issue, EventArgs.Empty);
+
+            Assert.Equal("8005", Field<Control>(issue, "txt_numReceipt").Text);
+            System.Data.DataTable sent = (System.Data.DataTable)Server.LastCall("pos", "WCF_POS_ReceiptCalllogs_Insert")["p_Table"];
+            Assert.Equal("SP0001 IMEI0002 SH001-01", sent.Rows[0]["ItemCode"] + " " + sent.Rows[0]["Imei"] + " " + sent.Rows[0]["WhsCode"]);
+        }
+
+        [Fact]
+        public void StockCountFinishedOpensFromItsSearchWithTheLineCountedInItsShopAndWarehouse()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoKiemKe_ItemClick", ribb, null);
+            POS034 count = ribb.MdiChildren.OfType<POS034>().Single();
+            Call(count, "btnBDKiemKe_Click", count, EventArgs.Empty);
+            GridView lines = Field<GridView>(count, "gvDetails");
+            lines.FocusedRowHandle = 0;
+            lines.FocusedColumn = lines.Columns["ItemCImei"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "IMEI0002";
+            Call(count, "rep_ButtonEdit_ItemCodeImei_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            Call(count, "btnSave_Click", count, EventArgs.Empty);
+            Call(count, "btnFinish_Click", count, EventArgs.Empty);
+            string number = Field<Control>(count, "txtDocEntry").Text;
+
+            // Tìm kiếm kiểm kê by its number, Chi tiết: the count opens with the line its Lưu sent, in its shop and warehouse.
+            Call(ribb, "mnTimKiemKe_ItemClick", ribb, null);
+            POS033 search = ribb.MdiChildren.OfType<POS033>().Single();
+            Field<Control>(search, "txtPhieuKK").Text = number;
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            List<string> shown = new List<string>();
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                GridView details = Field<GridView>(dialog, "gvDetails");
+                for (int row = 0; row < details.RowCount; row++) shown.Add(details.GetRowCellValue(row, "DocEntry") + " " + details.GetRowCellValue(row, "ItemCode") + " " + details.GetRowCellValue(row, "Imei") + " " + details.GetRowCellValue(row, "R_Quantity"));
+                shown.Add(Field<SearchLookUpEdit>(dialog, "cboshop").EditValue + " " + Field<SearchLookUpEdit>(dialog, "cbo_Kho").EditValue);
+            });
+            Call(search, "btnChitiet_Click", search, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal(new[] { number + " SP0001 IMEI0002 1", "SH001 SH001010" }, shown);
+        }
+
+        [Fact]
+        public void VendorReturnMadeWithTaoMoiAfterASavedOneFinishesWithTheSerialOfTheOtherLocation()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // IMEI0002's return saved, then after Tạo mới IMEI0003's (SH001-02), saved and finished with its invoice, answered Yes.
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS052) Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty); });
+            Call(ribb, "mnGRPOReturn_ItemClick", ribb, null);
+            POS073 vendorReturn = ribb.MdiChildren.OfType<POS073>().Single();
+            foreach (string imei in new[] { "IMEI0002", "IMEI0003" })
+            {
+                if (imei == "IMEI0003") Call(vendorReturn, "btnNew_Click", vendorReturn, EventArgs.Empty);
+                Field<Control>(vendorReturn, "txtAddSerial").Text = imei;
+                Call(vendorReturn, "txtAddSerial_PreviewKeyDown", vendorReturn, new PreviewKeyDownEventArgs(Keys.Enter));
+                Call(vendorReturn, "btnSave_Click", vendorReturn, EventArgs.Empty);
+            }
+            timer.Stop();
+            Field<Control>(vendorReturn, "txtInvoiceSymbol").Text = "AA/19E";
+            Field<Control>(vendorReturn, "txtInvoiceNum").Text = "123";
+            Timer yes = AnswerYes();
+            Call(vendorReturn, "btnFinish_Click", vendorReturn, EventArgs.Empty);
+            yes.Stop();
+
+            Assert.Equal("8006", Field<Control>(vendorReturn, "txtGRPO").Text);
+            Assert.Equal("SH001-02", Server.LastCall("pos", "WCF_001_book_Item_from_ReturnSO")["a_WhsCode"]);
+            Assert.Equal(POSClient.Class.Commond.f_SOStatus("F"), Field<Control>(vendorReturn, "txtStatus").Text);
+        }
+
+        [Fact]
+        public void BankReconciliationSearchByCardMachineListsThatMachinesRowsOnly()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnImportDoiSoatNganHang_ItemClick", ribb, null);
+            POS102 import = ribb.MdiChildren.OfType<POS102>().Single();
+            System.ComponentModel.BackgroundWorker worker = Field<System.ComponentModel.BackgroundWorker>(import, "BackgroundWorker");
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/DoiSoatNganHang_Pattern.xlsx",
+                new object[] { 1, "Vietcombank", "CTY BAN LE", new DateTime(2026, 12, 15), new DateTime(2026, 12, 16), "T0001", "4111xxxx3333", 1500000 },
+                new object[] { 2, "Vietcombank", "CTY BAN LE", new DateTime(2026, 12, 15), new DateTime(2026, 12, 16), "T0002", "5111xxxx4444", 2200000 });
+            CallAndComplete(import, "btnImport_Click", worker);
+            File.Delete(book);
+            CallAndComplete(import, "btnSave_Click", worker);
+
+            // Mã máy quẹt thẻ typed: T0002 lists the saved batch's T0002 row, T001 the data's two rows of T001.
+            Call(ribb, "mnTimKiemImportDoiSoatNganHang_ItemClick", ribb, null);
+            POS115 search = ribb.MdiChildren.OfType<POS115>().Single();
+            GridView found = Field<GridView>(search, "gvDetail");
+            foreach (string machine in new[] { "T0002", "T001" })
+            {
+                Field<Control>(search, "txtMaMayQuetThe").Text = machine;
+                Call(search, "btnTim_Click", search, EventArgs.Empty);
+                Assert.Equal(machine == "T0002" ? new[] { "T0002 5111xxxx4444" } : new[] { "T001 4111xxxx1111", "T001 5111xxxx2222" },
+                    Enumerable.Range(0, found.RowCount).Select(r => found.GetRowCellValue(r, "MaMayQuetThe") + " " + found.GetRowCellValue(r, "SoThe")));
+            }
+        }
+
+        [Fact]
+        public void BorrowVoucherFinishedIsListedLentByItsStatesName()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnuMuonmaycubaohanh_ItemClick", ribb, null);
+            POS155 voucher = ribb.MdiChildren.OfType<POS155>().Single();
+            Call(voucher, "repositoryItemButtonEdit_WarrantityID_KeyDown", new ButtonEdit { Text = "100231" }, new KeyEventArgs(Keys.Enter));
+            Call(voucher, "repositoryItemButtonEdit_BorrowImei_KeyDown", new ButtonEdit { Text = "OLD0001" }, new KeyEventArgs(Keys.Enter));
+            Call(voucher, "btn_save_Click", voucher, EventArgs.Empty);
+            string number = Field<Control>(voucher, "txt_numReceipt").Text;
+            Timer timer = AnswerYes();
+            Call(voucher, "btn_finish_Click", voucher, EventArgs.Empty);
+            timer.Stop();
+            foreach (POS063 preview in Application.OpenForms.OfType<POS063>().ToList()) preview.Close();
+
+            // The vouchers' search lists it by its state's name after the finish (lent), as it does the data's vouchers.
+            Call(ribb, "mnu_timkiemchungtumuonbaohanh_ItemClick", ribb, null);
+            POS156 search = ribb.MdiChildren.OfType<POS156>().Single();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            DataRow listed = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcResult").DataSource).Select("ReceiptID = '" + number + "'").Single();
+            Assert.Equal("Đang mượn", listed["TrangThai"]);
+        }
+
+        [Fact]
+        public void TransferRequestLineToTheShopsOtherWarehouseTypedInMaKhoNhanKeepsItsOwnPrice()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
+            POS017 request = ribb.MdiChildren.OfType<POS017>().Single();
+            GridView lines = Field<GridView>(request, "grvSOItem");
+            // SP0001 and SP0002 typed with Enter; each line's Mã kho nhận typed, the shop's display warehouse SH001020, then its Mã kho xuất, SH001010, each with Enter.
+            foreach (string item in new[] { "SP0001", "SP0002" })
+            {
+                lines.FocusedRowHandle = lines.RowCount - 1;
+                lines.FocusedColumn = lines.Columns["U_ItemCode"];
+                Application.DoEvents();
+                lines.ShowEditor();
+                lines.ActiveEditor.Text = item;
+                Call(request, "RepositoryItemButtonEditMaSP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            }
+            foreach (string column in new[] { "U_WhsCodeRec", "U_WhsCodeEx" })
+                for (int row = 0; row < 2; row++)
+                {
+                    lines.FocusedRowHandle = row;
+                    lines.FocusedColumn = lines.Columns[column];
+                    Application.DoEvents();
+                    lines.ShowEditor();
+                    lines.ActiveEditor.Text = column == "U_WhsCodeRec" ? "SH001020" : "SH001010";
+                    Call(request, column == "U_WhsCodeRec" ? "repositoryItemButtonEdit1_MaKhoNhan_KeyDown" : "repositoryItemButtonEdit_WhsEx_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+                    lines.CloseEditor();
+                    // The warehouse asked with no item leaves the line its own price.
+                    if (column == "U_WhsCodeRec") Assert.Equal(row == 0 ? 5000000m : 250000m, lines.GetRowCellValue(row, "U_LastPurPrc"));
+                }
+            Call(request, "btnLuu_Click", request, EventArgs.Empty);
+
+            string sent = (string)Server.LastCall("pos", "WCF_COMMON_InsertDetail_RequestTranfer_2")["a_XML"];
+            Assert.Matches("<U_ItemCode>SP0001</U_ItemCode>.*<U_WhsRec>SH001020</U_WhsRec>.*<Price>5000000</Price>.*<U_ItemCode>SP0002</U_ItemCode>.*<U_WhsRec>SH001020</U_WhsRec>.*<Price>250000</Price>", sent);
+        }
     }
 }
