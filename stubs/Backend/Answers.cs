@@ -279,7 +279,7 @@ namespace Backend
                         DataTable v_Before;
                         // An unkeyed step of the document's own save called again (POS334's request saved again: its lines) takes the place of the rows it kept, and of the document's rows where read.
                         bool v_Again = v_Doc.Made == name && Keys(v_All.Tables[v_Set.TableName]).Count == 0;
-                        if (v_Again) v_Set.ExtendedProperties["again"] = true;
+                        if (v_Again) v_Set.ExtendedProperties["again"] = v_Set.Rows.Count;
                         if (v_Set.Rows.Count > 0 && !v_Again && v_Doc.Steps.TryGetValue(v_Set.TableName, out v_Before))
                         {
                             v_Doc.Steps[v_Set.TableName] = v_Before = v_Before.Copy();
@@ -376,7 +376,7 @@ namespace Backend
                             foreach (DataColumn v_Col in v_Cells) Set(v_New, Column(v_Table, v_Col.ColumnName).ColumnName, v_Mark[v_Col]);
                         }
                     }
-            // A document listed by the step its save made on the data (+N) takes, in its rows there, the later steps kept on it (POS155's voucher finished, listed by POS156 in its new state).
+            // A document listed by the step its save made on the data (+N) takes, in its rows there, the later steps kept on it (POS155's voucher finished, listed by POS156 in its new state), not the rows of its own save called again, which stand in them (POS334's lines).
             foreach (Kept v_Doc in data == null ? new List<Kept>() : v_Docs)
                 foreach (DataTable v_Table in data.Tables)
                 {
@@ -384,7 +384,7 @@ namespace Backend
                     if (!v_Doc.Steps.TryGetValue(v_Table.TableName, out v_Later) || !(Load(service, v_Doc.Made) is DataSet v_Save && v_Save.Tables.Contains(v_Table.TableName)
                         && v_Save.Tables[v_Table.TableName].Rows.Cast<DataRow>().Any(r => Held(r[0]) == "+" + v_Doc.Model))) continue;
                     foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key)))
-                        foreach (DataRow v_Step in v_Later.Rows)
+                        foreach (DataRow v_Step in v_Later.Rows.Cast<DataRow>().Skip(v_Later.ExtendedProperties["again"] as int? ?? 0))
                             foreach (DataColumn v_Col in v_Later.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && !c.ColumnName.StartsWith("@") && v_Table.Columns.Contains(c.ColumnName) && v_Step[c] != DBNull.Value))
                                 Set(v_Row, v_Col.ColumnName, v_Step[v_Col]);
                 }
