@@ -582,5 +582,27 @@ namespace Program.Tests
             Assert.Equal(Field<TextEdit>(ticket, "txtTenSanPham").Text, Field<TextEdit>(check, "txtSanPham").Text);
             Assert.NotEqual("", Field<TextEdit>(check, "txtSanPham").Text);
         }
+
+        [Fact]
+        public void InternalTicketSavedWithAConditionTickedAndNoDescriptionPrintsTheConditionsName()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnTaoPhieuBHNoiBo").PerformClick();
+            FrmDanhSachHangBhNoiBo list = Application.OpenForms.OfType<FrmDanhSachHangBhNoiBo>().Single();
+            typeof(FrmDanhSachHangBhNoiBo).GetMethod("gcKetQua_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { list, System.EventArgs.Empty });
+            TaoPhieuBaoHanh ticket = Application.OpenForms.OfType<TaoPhieuBaoHanh>().Single();
+            LookUpEdit form = Field<LookUpEdit>(ticket, "lkeHinhThucBaoHanh");
+            form.EditValue = ((System.Data.DataTable)form.Properties.DataSource).Rows[0][form.Properties.ValueMember];
+            Field<TextEdit>(ticket, "txtSoDienThoaiKhachHang").Text = "0909888777";
+            DevExpress.XtraGrid.Views.Grid.GridView states = Field<DevExpress.XtraGrid.Views.Grid.GridView>(ticket, "gvTrangThaiMay");
+            states.SetRowCellValue(Enumerable.Range(0, states.RowCount).Single(i => Convert.ToInt32(states.GetRowCellValue(i, "MaTinhTrang")) == 1), "KHGiaoShop", true);
+            Field<SimpleButton>(ticket, "btnNext").PerformClick();
+            typeof(TaoPhieuBaoHanh).GetMethod("LuuPhieuBaoHanh", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { "L" });
+
+            // The receipt's Tình trạng names the condition ticked, where it was blank with no description typed.
+            System.Data.DataSet receipt = Commond.g_Client.f_LayThongTinInBienNhan(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
+                DataUserLogin.p_Code, Convert.ToInt32(Field<LabelControl>(ticket, "lblSoPhieuBH").Text), 0);
+            Assert.Equal("Tray xuoc nhe", receipt.Tables[0].Rows[0]["TinhTrangSP"]);
+        }
     }
 }

@@ -649,6 +649,9 @@ namespace Backend
                     foreach (DataColumn v_Col in v_Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && Regex.IsMatch(Held(v_Row[c]), @"^=[+-]?\s*sum\(@")).ToList())
                         v_Row[v_Col] = Regex.Matches(Held(v_Row[v_Col]), @"([+-]?)\s*sum\(@([\w.]+)(?:\s*\*\s*@([\w.]+))?\)").Cast<Match>().Sum(m => (m.Groups[1].Value == "-" ? -1 : 1)
                             * Enumerable.Range(0, v_Values(m.Groups[2].Value).Count).Sum(i => v_Number(m.Groups[2].Value, i) * (m.Groups[3].Success ? v_Number(m.Groups[3].Value, i) : 1))).ToString(CultureInfo.InvariantCulture);
+                    // "=join(Operation.Column, Argument=@Name)" takes the argument's values (its items) comma-separated, for Totals to name.
+                    foreach (DataColumn v_Col in v_Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && Held(v_Row[c]).StartsWith("=join(")).ToList())
+                        v_Row[v_Col] = Regex.Replace(Held(v_Row[v_Col]), @"^(=join\(\w+\.\w+,\s*\w+=)@([\w.]+)\)", m => m.Groups[1].Value + string.Join(",", v_Values(m.Groups[2].Value).Cast<object>().Select(v => Convert.ToString(v, CultureInfo.InvariantCulture))) + ")");
                     const string c_Argument = @"@(\w+(?:\.\w+)?)";
                     Dictionary<DataColumn, string> v_Cells = v_Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && Held(v_Row[c]).Contains("@")).ToDictionary(c => c, c => Held(v_Row[c]));
                     List<int> v_Named = v_Cells.Values.SelectMany(t => Regex.Matches(t, c_Argument).Cast<Match>()).Select(m => v_Index(m.Groups[1].Value)).Where(i => i >= 0).ToList();
@@ -706,6 +709,22 @@ namespace Backend
                             v_Total += v_Term.Groups[1].Value == "-" ? -v_Sum : v_Sum;
                         }
                         Set(v_Row, v_Col.ColumnName, v_Total.ToString(CultureInfo.InvariantCulture));
+                    }
+            // "=join(Operation.Column, Argument=a,b) text": the column of the rows the operation answers each value with, then the text, the ones not empty joined by ", " (the conditions ticked, by name).
+            foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().ToArray())
+                foreach (DataRow v_Row in v_Table.Rows)
+                    foreach (DataColumn v_Col in v_Table.Columns.Cast<DataColumn>().Where(c => Held(v_Row[c]).StartsWith("=join(")).ToList())
+                    {
+                        Match v_Join = Regex.Match(Held(v_Row[v_Col]), @"^=join\((\w+)\.(\w+),\s*(\w+)=([^)]*)\)(.*)$", RegexOptions.Singleline);
+                        List<string> v_Parts = new List<string>();
+                        foreach (string v_Value in v_Join.Groups[4].Value.Split(',').Select(v => v.Trim()).Where(v => v.Length > 0))
+                        {
+                            DataSet v_Rows = Read(service, v_Join.Groups[1].Value, new List<string> { v_Join.Groups[3].Value }, new List<object> { v_Value }, new List<DataTable>(), new object[] { v_Value });
+                            if (v_Rows != null && v_Rows.Tables.Count > 0 && v_Rows.Tables[0].Columns.Contains(v_Join.Groups[2].Value))
+                                v_Parts.AddRange(v_Rows.Tables[0].Rows.Cast<DataRow>().Select(r => Held(r[v_Join.Groups[2].Value])));
+                        }
+                        v_Parts.Add(v_Join.Groups[5].Value.Trim());
+                        Set(v_Row, v_Col.ColumnName, string.Join(", ", v_Parts.Where(t => t.Length > 0)));
                     }
         }
 
