@@ -2359,7 +2359,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void TopupListRowWithNoCompanyIsAnsweredAsAnUnknownCompany()
+        public void TopupListRowWithNoCompanyIsListedUnderItsErrors()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mn_Import_DS_banTopUp_ItemClick", ribb, null);
@@ -2369,8 +2369,11 @@ namespace Program.Tests
             Call(screen, "btn_upload_file_Click", screen, EventArgs.Empty);
             File.Delete(book);
 
+            // The row of a known company is listed under Kết quả, the row with none under Lỗi with its error.
             DataTable rows = (DataTable)Field<DevExpress.XtraGrid.GridControl>(screen, "gc_import").DataSource;
-            Assert.Equal(new[] { "", "Mã doanh nghiệp không tồn tại" }, rows.Rows.Cast<DataRow>().Select(r => r["ErrMsg"].ToString()));
+            DataTable errors = (DataTable)Field<DevExpress.XtraGrid.GridControl>(screen, "gc_import_err").DataSource;
+            Assert.Equal(new[] { "DN0001" }, rows.Rows.Cast<DataRow>().Select(r => r["MaKH"].ToString()));
+            Assert.Equal(new[] { "2 Mã doanh nghiệp không tồn tại" }, errors.Rows.Cast<DataRow>().Select(r => r["STT"] + " " + r["ErrMsg"]));
         }
 
         [Fact]

@@ -753,6 +753,7 @@ namespace Backend
         {
             if (data == null || sent.Count == 0) return data;
             DataSet v_Answer = new DataSet();
+            Dictionary<string, List<DataRow>> v_Unknown = new Dictionary<string, List<DataRow>>();
             foreach (DataTable v_Table in data.Tables.Cast<DataTable>().ToList())
             {
                 data.Tables.Remove(v_Table);
@@ -772,10 +773,15 @@ namespace Backend
                 foreach (DataColumn v_Col in v_Sent.Columns) if (!v_Rows.Columns.Contains(v_Col.ColumnName)) v_Rows.Columns.Add(v_Col.ColumnName, v_Col.DataType);
                 // A column in which the rows the arguments choose hold different new numbers (one an item's: Import tạo phiếu nội bộ's tickets) gives each row sent a number of its own (New).
                 foreach (DataColumn v_Col in v_Table.Columns) if (v_Chosen.Select(r => Held(r[v_Col.ColumnName])).Where(IsNewNumber).Distinct().Count() > 1) v_Rows.Columns[v_Col.ColumnName].ExtendedProperties["own"] = true;
-                foreach (DataRow v_Row in v_Sent.Rows)
+                // A later table whose rows chosen hold only "*" for the items (the import's errors) takes the rows sent that no item row knows, in place of this one (POS368's Lỗi).
+                DataTable v_Errors = data.Tables.Cast<DataTable>().FirstOrDefault(t => chosen.Tables.Contains(t.TableName) && chosen.Tables[t.TableName].Rows.Count > 0 && v_Items.All(t.Columns.Contains)
+                    && chosen.Tables[t.TableName].Rows.Cast<DataRow>().All(r => v_Items.All(c => Held(r[c]) == "*")) && v_Data.Any(r => v_Items.All(c => Held(r[c]) != "*")));
+                if (v_Errors != null) v_Unknown[v_Errors.TableName] = new List<DataRow>();
+                foreach (DataRow v_Row in v_Unknown.ContainsKey(v_Table.TableName) ? v_Unknown[v_Table.TableName] : v_Sent.Rows.Cast<DataRow>().ToList())
                 {
                     // An item the file leaves empty is none of the rows the call does not choose (POS368's company code left empty is unknown, not a search row).
                     DataRow v_From = v_Data.FirstOrDefault(r => v_Items.All(c => Held(r[c]) != "*" && (Held(v_Row[c]).Length > 0 || v_Chosen.Contains(r)) && string.Equals(Held(r[c]), Held(v_Row[c]), StringComparison.OrdinalIgnoreCase))) ?? v_Error;
+                    if (v_From == v_Error && v_Errors != null) { v_Unknown[v_Errors.TableName].Add(v_Row); continue; }
                     DataRow v_New = v_Rows.NewRow();
                     foreach (DataColumn v_Col in v_Rows.Columns)
                     {
