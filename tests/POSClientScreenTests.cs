@@ -2573,6 +2573,11 @@ namespace Program.Tests
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
             DataRow listed = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcResult").DataSource).Select("ReceiptID = '" + number + "'").Single();
             Assert.Equal("Đang mượn", listed["TrangThai"]);
+            // Searched by its number, it alone is listed, in that state.
+            Field<Control>(search, "txtReceiptID").Text = number;
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            DataTable found = (DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcResult").DataSource;
+            Assert.Equal(new[] { number + " Đang mượn" }, found.Rows.Cast<DataRow>().Select(r => r["ReceiptID"] + " " + r["TrangThai"]));
         }
 
         [Fact]

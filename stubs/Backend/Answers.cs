@@ -272,7 +272,7 @@ namespace Backend
                             {
                                 Match v_New = Regex.Match(Held(v_Row[v_Col]), @"^\+([A-Za-z]*\d+)$");
                                 if (v_New.Success && v_Issued.ContainsKey(v_New.Groups[1].Value)) Set(v_Row, v_Col.ColumnName, v_Issued[v_New.Groups[1].Value]);
-                                else if (Held(v_Row[v_Col]) == v_Doc.Model) Set(v_Row, v_Col.ColumnName, v_Doc.Key);
+                                else if (Held(v_Row[v_Col]) == v_Doc.Model || (v_Doc.Made == name && Held(v_Row[v_Col]) == "+" + v_Doc.Model)) Set(v_Row, v_Col.ColumnName, v_Doc.Key);
                                 // A key cell naming the documents in a comma-separated list holds this one's number, so the step changes its own row (POS368's Duyệt of "TU0003,").
                                 else if (Held(v_Row[v_Col]).Contains(",") && Named(v_Row[v_Col]).Contains(v_Doc.Key) && Keys(v_All.Tables[v_Set.TableName]).Contains(v_Col.ColumnName)) Set(v_Row, v_Col.ColumnName, v_Doc.Key);
                             }
