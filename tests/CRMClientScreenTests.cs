@@ -570,6 +570,9 @@ namespace Program.Tests
             LookUpEdit form = Field<LookUpEdit>(ticket, "lkeHinhThucBaoHanh");
             form.EditValue = ((System.Data.DataTable)form.Properties.DataSource).Rows[0][form.Properties.ValueMember];
             Field<TextEdit>(ticket, "txtSoDienThoaiKhachHang").Text = "0909888777";
+            DevExpress.XtraGrid.Views.Grid.GridView states = Field<DevExpress.XtraGrid.Views.Grid.GridView>(ticket, "gvTrangThaiMay");
+            for (int i = 0; i < states.RowCount; i++) states.SetRowCellValue(i, "KHGiaoShop", true);
+            Field<MemoEdit>(ticket, "txtDienTraiTinhTrangMay").Text = "Mop canh phai";
             Field<SimpleButton>(ticket, "btnNext").PerformClick();
             typeof(TaoPhieuBaoHanh).GetMethod("LuuPhieuBaoHanh", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { "L" });
             string number = Field<LabelControl>(ticket, "lblSoPhieuBH").Text;
@@ -581,6 +584,10 @@ namespace Program.Tests
             typeof(FormKiemTraTinhTrangMay).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
             Assert.Equal(Field<TextEdit>(ticket, "txtTenSanPham").Text, Field<TextEdit>(check, "txtSanPham").Text);
             Assert.NotEqual("", Field<TextEdit>(check, "txtSanPham").Text);
+            // Its own conditions, those ticked, and the description typed, where it showed another ticket's.
+            System.Data.DataTable conditions = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(check, "gcStatusDevice").DataSource;
+            Assert.Equal(new[] { "Tray xuoc nhe", "Khac" }, conditions.Rows.Cast<System.Data.DataRow>().Select(r => r["TenTinhTrang"].ToString()));
+            Assert.Equal("Mop canh phai", Field<MemoEdit>(check, "txtKHGiaoShop").Text);
         }
 
         [Fact]

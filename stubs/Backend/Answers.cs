@@ -649,9 +649,10 @@ namespace Backend
                     foreach (DataColumn v_Col in v_Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && Regex.IsMatch(Held(v_Row[c]), @"^=[+-]?\s*sum\(@")).ToList())
                         v_Row[v_Col] = Regex.Matches(Held(v_Row[v_Col]), @"([+-]?)\s*sum\(@([\w.]+)(?:\s*\*\s*@([\w.]+))?\)").Cast<Match>().Sum(m => (m.Groups[1].Value == "-" ? -1 : 1)
                             * Enumerable.Range(0, v_Values(m.Groups[2].Value).Count).Sum(i => v_Number(m.Groups[2].Value, i) * (m.Groups[3].Success ? v_Number(m.Groups[3].Value, i) : 1))).ToString(CultureInfo.InvariantCulture);
-                    // "=join(Operation.Column, Argument=@Name)" takes the argument's values (its items) comma-separated, for Totals to name.
+                    // "=join(Operation.Column, Argument=@Name)" takes the argument's values (its items) comma-separated, for Totals to name; in a row made for each item (a cell @Name), that item's value.
                     foreach (DataColumn v_Col in v_Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && Held(v_Row[c]).StartsWith("=join(")).ToList())
-                        v_Row[v_Col] = Regex.Replace(Held(v_Row[v_Col]), @"^(=join\(\w+\.\w+,\s*\w+=)@([\w.]+)\)", m => m.Groups[1].Value + string.Join(",", v_Values(m.Groups[2].Value).Cast<object>().Select(v => Convert.ToString(v, CultureInfo.InvariantCulture))) + ")");
+                        v_Row[v_Col] = Regex.Replace(Held(v_Row[v_Col]), @"^(=join\(\w+\.\w+,\s*\w+=)@([\w.]+)\)", m => v_Table.Columns.Cast<DataColumn>().Any(c => Held(v_Row[c]) == "@" + m.Groups[2].Value) ? m.Value
+                            : m.Groups[1].Value + string.Join(",", v_Values(m.Groups[2].Value).Cast<object>().Select(v => Convert.ToString(v, CultureInfo.InvariantCulture))) + ")");
                     const string c_Argument = @"@(\w+(?:\.\w+)?)";
                     Dictionary<DataColumn, string> v_Cells = v_Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && Held(v_Row[c]).Contains("@")).ToDictionary(c => c, c => Held(v_Row[c]));
                     List<int> v_Named = v_Cells.Values.SelectMany(t => Regex.Matches(t, c_Argument).Cast<Match>()).Select(m => v_Index(m.Groups[1].Value)).Where(i => i >= 0).ToList();
