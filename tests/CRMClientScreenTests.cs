@@ -610,6 +610,19 @@ namespace Program.Tests
             System.Data.DataSet receipt = Commond.g_Client.f_LayThongTinInBienNhan(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
                 DataUserLogin.p_Code, Convert.ToInt32(Field<LabelControl>(ticket, "lblSoPhieuBH").Text), 0);
             Assert.Equal("Tray xuoc nhe", receipt.Tables[0].Rows[0]["TinhTrangSP"]);
+
+            // A ticket saved with nothing ticked and no description prints Tình trạng blank, not the condition of the ticket it is read as.
+            ticket.Close();
+            typeof(FrmDanhSachHangBhNoiBo).GetMethod("gcKetQua_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { list, System.EventArgs.Empty });
+            ticket = Application.OpenForms.OfType<TaoPhieuBaoHanh>().Single();
+            form = Field<LookUpEdit>(ticket, "lkeHinhThucBaoHanh");
+            form.EditValue = ((System.Data.DataTable)form.Properties.DataSource).Rows[0][form.Properties.ValueMember];
+            Field<TextEdit>(ticket, "txtSoDienThoaiKhachHang").Text = "0909888777";
+            Field<SimpleButton>(ticket, "btnNext").PerformClick();
+            typeof(TaoPhieuBaoHanh).GetMethod("LuuPhieuBaoHanh", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { "L" });
+            receipt = Commond.g_Client.f_LayThongTinInBienNhan(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
+                DataUserLogin.p_Code, Convert.ToInt32(Field<LabelControl>(ticket, "lblSoPhieuBH").Text), 0);
+            Assert.Equal("", Convert.ToString(receipt.Tables[0].Rows[0]["TinhTrangSP"]));
         }
     }
 }

@@ -666,7 +666,8 @@ namespace Backend
                     foreach (KeyValuePair<DataColumn, string> v_Cell in v_Cells.Where(c => Regex.Matches(c.Value, c_Argument).Cast<Match>().Any(m => v_Index(m.Groups[1].Value) >= 0)))
                     {
                         v_Cell.Key.ExtendedProperties["sent"] = true;
-                        if (!Regex.IsMatch(v_Cell.Value, @"^@\w+(\.\w+)?$")) v_Cell.Key.ExtendedProperties["made"] = true;
+                        // A cell made of arguments and more is no value sent, save a "=join(…)" of what was ticked and typed: held empty where nothing was (a ticket's Tình trạng).
+                        if (!Regex.IsMatch(v_Cell.Value, @"^@\w+(\.\w+)?$") && !v_Cell.Value.StartsWith("=join(")) v_Cell.Key.ExtendedProperties["made"] = true;
                     }
                     // A column "@Name" of an argument holding rows keeps the items whose Name holds its value (the rows ticked).
                     Func<DataColumn, IList> v_List = c => { int i = v_Index(c.ColumnName.Substring(1)); return i >= 0 && args[i] is IList && !(args[i] is string) ? (IList)args[i] : null; };
