@@ -13,8 +13,14 @@ command -v npm >/dev/null || { apt-get update -qq && DEBIAN_FRONTEND=noninteract
 export MONO_IOMAP=all
 dotnet build Program.slnx -nologo -v q -clp:ErrorsOnly
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-status=0
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/Program.Tests.dll -xml tests/bin/results.xml || status=$?
+# Mono's native code (the X11 and GDI+ layers) now and then aborts or hangs the run outside any test: such a run writes
+# no results and is started again, once; a run whose tests fail is not.
+for attempt in 1 2; do
+  rm -f tests/bin/results.xml
+  status=0
+  xvfb-run -a timeout -k 10 900 mono "$runner" tests/bin/Debug/net48/Program.Tests.dll -xml tests/bin/results.xml || status=$?
+  [ -s tests/bin/results.xml ] && break
+done
 python3 - <<'PY'
 import xml.etree.ElementTree as ET
 a = ET.parse('tests/bin/results.xml').getroot().find('assembly')
