@@ -559,22 +559,32 @@ namespace Program.Tests
             Assert.Equal(new[] { "Kho", "Shop" }, listed.Rows.Cast<System.Data.DataRow>().Where(r => Convert.ToString(r["MaTTBH"]) == centre).Select(r => Convert.ToString(r["LoaiShop"])).OrderBy(t => t));
         }
 
+        /// <summary>Opens Tạo Phiếu BH Nội Bộ's first device as a ticket of the first kind for phone 0909888777, fills it further and saves it.</summary>
+        static TaoPhieuBaoHanh SavedInternalTicket(FrmDanhSachHangBhNoiBo list, Action<TaoPhieuBaoHanh> fill)
+        {
+            typeof(FrmDanhSachHangBhNoiBo).GetMethod("gcKetQua_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { list, System.EventArgs.Empty });
+            TaoPhieuBaoHanh ticket = Application.OpenForms.OfType<TaoPhieuBaoHanh>().Single();
+            LookUpEdit form = Field<LookUpEdit>(ticket, "lkeHinhThucBaoHanh");
+            form.EditValue = ((System.Data.DataTable)form.Properties.DataSource).Rows[0][form.Properties.ValueMember];
+            Field<TextEdit>(ticket, "txtSoDienThoaiKhachHang").Text = "0909888777";
+            fill(ticket);
+            Field<SimpleButton>(ticket, "btnNext").PerformClick();
+            typeof(TaoPhieuBaoHanh).GetMethod("LuuPhieuBaoHanh", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { "L" });
+            return ticket;
+        }
+
         [Fact]
         public void InternalTicketSavedShowsItsDeviceInTheConditionCheck()
         {
             MainForm main = SignInDispatcher();
             Field<BarItem>(main, "btnTaoPhieuBHNoiBo").PerformClick();
             FrmDanhSachHangBhNoiBo list = Application.OpenForms.OfType<FrmDanhSachHangBhNoiBo>().Single();
-            typeof(FrmDanhSachHangBhNoiBo).GetMethod("gcKetQua_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { list, System.EventArgs.Empty });
-            TaoPhieuBaoHanh ticket = Application.OpenForms.OfType<TaoPhieuBaoHanh>().Single();
-            LookUpEdit form = Field<LookUpEdit>(ticket, "lkeHinhThucBaoHanh");
-            form.EditValue = ((System.Data.DataTable)form.Properties.DataSource).Rows[0][form.Properties.ValueMember];
-            Field<TextEdit>(ticket, "txtSoDienThoaiKhachHang").Text = "0909888777";
-            DevExpress.XtraGrid.Views.Grid.GridView states = Field<DevExpress.XtraGrid.Views.Grid.GridView>(ticket, "gvTrangThaiMay");
-            for (int i = 0; i < states.RowCount; i++) states.SetRowCellValue(i, "KHGiaoShop", true);
-            Field<MemoEdit>(ticket, "txtDienTraiTinhTrangMay").Text = "Mop canh phai";
-            Field<SimpleButton>(ticket, "btnNext").PerformClick();
-            typeof(TaoPhieuBaoHanh).GetMethod("LuuPhieuBaoHanh", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { "L" });
+            TaoPhieuBaoHanh ticket = SavedInternalTicket(list, made =>
+            {
+                DevExpress.XtraGrid.Views.Grid.GridView states = Field<DevExpress.XtraGrid.Views.Grid.GridView>(made, "gvTrangThaiMay");
+                for (int i = 0; i < states.RowCount; i++) states.SetRowCellValue(i, "KHGiaoShop", true);
+                Field<MemoEdit>(made, "txtDienTraiTinhTrangMay").Text = "Mop canh phai";
+            });
             string number = Field<LabelControl>(ticket, "lblSoPhieuBH").Text;
 
             // Xem thông tin tình trạng máy: the new ticket's number typed, Enter: its device is shown, where the number was unknown.
@@ -596,15 +606,11 @@ namespace Program.Tests
             MainForm main = SignInDispatcher();
             Field<BarItem>(main, "btnTaoPhieuBHNoiBo").PerformClick();
             FrmDanhSachHangBhNoiBo list = Application.OpenForms.OfType<FrmDanhSachHangBhNoiBo>().Single();
-            typeof(FrmDanhSachHangBhNoiBo).GetMethod("gcKetQua_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { list, System.EventArgs.Empty });
-            TaoPhieuBaoHanh ticket = Application.OpenForms.OfType<TaoPhieuBaoHanh>().Single();
-            LookUpEdit form = Field<LookUpEdit>(ticket, "lkeHinhThucBaoHanh");
-            form.EditValue = ((System.Data.DataTable)form.Properties.DataSource).Rows[0][form.Properties.ValueMember];
-            Field<TextEdit>(ticket, "txtSoDienThoaiKhachHang").Text = "0909888777";
-            DevExpress.XtraGrid.Views.Grid.GridView states = Field<DevExpress.XtraGrid.Views.Grid.GridView>(ticket, "gvTrangThaiMay");
-            states.SetRowCellValue(Enumerable.Range(0, states.RowCount).Single(i => Convert.ToInt32(states.GetRowCellValue(i, "MaTinhTrang")) == 1), "KHGiaoShop", true);
-            Field<SimpleButton>(ticket, "btnNext").PerformClick();
-            typeof(TaoPhieuBaoHanh).GetMethod("LuuPhieuBaoHanh", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { "L" });
+            TaoPhieuBaoHanh ticket = SavedInternalTicket(list, made =>
+            {
+                DevExpress.XtraGrid.Views.Grid.GridView states = Field<DevExpress.XtraGrid.Views.Grid.GridView>(made, "gvTrangThaiMay");
+                states.SetRowCellValue(Enumerable.Range(0, states.RowCount).Single(i => Convert.ToInt32(states.GetRowCellValue(i, "MaTinhTrang")) == 1), "KHGiaoShop", true);
+            });
 
             // The receipt's Tình trạng names the condition ticked, where it was blank with no description typed.
             System.Data.DataSet receipt = Commond.g_Client.f_LayThongTinInBienNhan(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
@@ -613,13 +619,7 @@ namespace Program.Tests
 
             // A ticket saved with nothing ticked and no description prints Tình trạng blank, not the condition of the ticket it is read as.
             ticket.Close();
-            typeof(FrmDanhSachHangBhNoiBo).GetMethod("gcKetQua_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { list, System.EventArgs.Empty });
-            ticket = Application.OpenForms.OfType<TaoPhieuBaoHanh>().Single();
-            form = Field<LookUpEdit>(ticket, "lkeHinhThucBaoHanh");
-            form.EditValue = ((System.Data.DataTable)form.Properties.DataSource).Rows[0][form.Properties.ValueMember];
-            Field<TextEdit>(ticket, "txtSoDienThoaiKhachHang").Text = "0909888777";
-            Field<SimpleButton>(ticket, "btnNext").PerformClick();
-            typeof(TaoPhieuBaoHanh).GetMethod("LuuPhieuBaoHanh", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { "L" });
+            ticket = SavedInternalTicket(list, made => { });
             receipt = Commond.g_Client.f_LayThongTinInBienNhan(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
                 DataUserLogin.p_Code, Convert.ToInt32(Field<LabelControl>(ticket, "lblSoPhieuBH").Text), 0);
             Assert.Equal("", Convert.ToString(receipt.Tables[0].Rows[0]["TinhTrangSP"]));

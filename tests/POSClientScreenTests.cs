@@ -2019,7 +2019,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void StockCountFinishedIsFoundByItsNumber()
+        public void StockCountFinishedIsFoundByItsNumberAndOpensWithItsLineInItsShopAndWarehouse()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnTaoKiemKe_ItemClick", ribb, null);
@@ -2045,6 +2045,18 @@ namespace Program.Tests
             Assert.Equal(1, found.RowCount);
             Assert.Equal(int.Parse(number), found.GetRowCellValue(0, "DocEntry"));
             Assert.Equal("F", found.GetRowCellValue(0, "LineStatus"));
+
+            // Chi tiết: the count opens with the line its Lưu sent, in its shop and warehouse.
+            List<string> shown = new List<string>();
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                GridView details = Field<GridView>(dialog, "gvDetails");
+                for (int row = 0; row < details.RowCount; row++) shown.Add(details.GetRowCellValue(row, "DocEntry") + " " + details.GetRowCellValue(row, "ItemCode") + " " + details.GetRowCellValue(row, "Imei") + " " + details.GetRowCellValue(row, "R_Quantity"));
+                shown.Add(Field<SearchLookUpEdit>(dialog, "cboshop").EditValue + " " + Field<SearchLookUpEdit>(dialog, "cbo_Kho").EditValue);
+            });
+            Call(search, "btnChitiet_Click", search, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal(new[] { number + " SP0001 IMEI0002 1", "SH001 SH001010" }, shown);
         }
 
         [Fact]
@@ -2461,41 +2473,6 @@ namespace Program.Tests
             Assert.Equal("8005", Field<Control>(issue, "txt_numReceipt").Text);
             System.Data.DataTable sent = (System.Data.DataTable)Server.LastCall("pos", "WCF_POS_ReceiptCalllogs_Insert")["p_Table"];
             Assert.Equal("SP0001 IMEI0002 SH001-01", sent.Rows[0]["ItemCode"] + " " + sent.Rows[0]["Imei"] + " " + sent.Rows[0]["WhsCode"]);
-        }
-
-        [Fact]
-        public void StockCountFinishedOpensFromItsSearchWithTheLineCountedInItsShopAndWarehouse()
-        {
-            Ribb ribb = ShownMainWindow("10001", "pos123");
-            Call(ribb, "mnTaoKiemKe_ItemClick", ribb, null);
-            POS034 count = ribb.MdiChildren.OfType<POS034>().Single();
-            Call(count, "btnBDKiemKe_Click", count, EventArgs.Empty);
-            GridView lines = Field<GridView>(count, "gvDetails");
-            lines.FocusedRowHandle = 0;
-            lines.FocusedColumn = lines.Columns["ItemCImei"];
-            Application.DoEvents();
-            lines.ShowEditor();
-            lines.ActiveEditor.Text = "IMEI0002";
-            Call(count, "rep_ButtonEdit_ItemCodeImei_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
-            Call(count, "btnSave_Click", count, EventArgs.Empty);
-            Call(count, "btnFinish_Click", count, EventArgs.Empty);
-            string number = Field<Control>(count, "txtDocEntry").Text;
-
-            // Tìm kiếm kiểm kê by its number, Chi tiết: the count opens with the line its Lưu sent, in its shop and warehouse.
-            Call(ribb, "mnTimKiemKe_ItemClick", ribb, null);
-            POS033 search = ribb.MdiChildren.OfType<POS033>().Single();
-            Field<Control>(search, "txtPhieuKK").Text = number;
-            Call(search, "btnSearch_Click", search, EventArgs.Empty);
-            List<string> shown = new List<string>();
-            Timer timer = AnswerDialogs(dialog =>
-            {
-                GridView details = Field<GridView>(dialog, "gvDetails");
-                for (int row = 0; row < details.RowCount; row++) shown.Add(details.GetRowCellValue(row, "DocEntry") + " " + details.GetRowCellValue(row, "ItemCode") + " " + details.GetRowCellValue(row, "Imei") + " " + details.GetRowCellValue(row, "R_Quantity"));
-                shown.Add(Field<SearchLookUpEdit>(dialog, "cboshop").EditValue + " " + Field<SearchLookUpEdit>(dialog, "cbo_Kho").EditValue);
-            });
-            Call(search, "btnChitiet_Click", search, EventArgs.Empty);
-            timer.Stop();
-            Assert.Equal(new[] { number + " SP0001 IMEI0002 1", "SH001 SH001010" }, shown);
         }
 
         [Fact]
