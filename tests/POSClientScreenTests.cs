@@ -2003,6 +2003,9 @@ namespace Program.Tests
             Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
             timer.Stop();
             string number = Field<Control>(order, "txtSONum").Text;
+            // Given its number for no amount, it books none of order 5010's lines, so the count check of the booking has nothing to object to.
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Lưu đơn hàng thành công"));
+            Assert.DoesNotContain(Commond.g_List_Notification_History, n => n.Content.EndsWith("Form not equals database"));
 
             // Tìm đơn hàng opens it: the lines of order 5010, which it was made from, are none of its.
             Call(ribb, "mnSearchSO_ItemClick", ribb, null);
