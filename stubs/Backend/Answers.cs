@@ -253,7 +253,7 @@ namespace Backend
                     foreach (DataRow v_Row in v_All.Tables[v_Table.TableName].Rows) if (v_Row.Table.Columns.Cast<DataColumn>().Any(c => Held(v_Row[c]) == v_Doc.Model && (c == v_Number || v_Doc.Values.Any(v => Held(v.Value) == v_Doc.Key && Column(v_Row.Table, v.Key) == c))) && v_Kind(v_Row)) v_Rows.ImportRow(v_Row);
                     // A document with rows of its own there (a step keyed +N) is listed by them, not as the one it was made from, even where its step made none (POS155's voucher saved with no line).
                     if (v_Rows.Rows.Count == 0 || v_All.Tables[v_Table.TableName].Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key))
-                        || (Load(service, v_Doc.Made) is DataSet v_Save && v_Save.Tables.Contains(v_Table.TableName) && v_Save.Tables[v_Table.TableName].Rows.Cast<DataRow>().Any(r => Held(r[0]) == "+" + v_Doc.Model))) continue;
+                        || OwnRows(service, v_Doc, v_Table.TableName)) continue;
                     Own(v_Doc, v_Rows, v_All, new List<string>(), v_Rows.Copy());
                     // The data's "*" (what any value gets) is none of the values of a document another operation made: it is listed where its own values match the arguments.
                     if (v_Doc.Made != name) foreach (DataRow v_Row in v_Rows.Rows) foreach (DataColumn v_Col in v_Rows.Columns) if (Held(v_Row[v_Col]) == "*") v_Row[v_Col] = DBNull.Value;
@@ -381,8 +381,7 @@ namespace Backend
                 foreach (DataTable v_Table in data.Tables)
                 {
                     DataTable v_Later;
-                    if (!v_Doc.Steps.TryGetValue(v_Table.TableName, out v_Later) || !(Load(service, v_Doc.Made) is DataSet v_Save && v_Save.Tables.Contains(v_Table.TableName)
-                        && v_Save.Tables[v_Table.TableName].Rows.Cast<DataRow>().Any(r => Held(r[0]) == "+" + v_Doc.Model))) continue;
+                    if (!v_Doc.Steps.TryGetValue(v_Table.TableName, out v_Later) || !OwnRows(service, v_Doc, v_Table.TableName)) continue;
                     foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key)))
                         foreach (DataRow v_Step in v_Later.Rows.Cast<DataRow>().Skip(v_Later.ExtendedProperties["again"] as int? ?? 0))
                             foreach (DataColumn v_Col in v_Later.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && !c.ColumnName.StartsWith("@") && v_Table.Columns.Contains(c.ColumnName) && v_Step[c] != DBNull.Value))
@@ -797,6 +796,12 @@ namespace Backend
                 v_Answer.Tables.Add(v_Rows);
             }
             return v_Answer;
+        }
+
+        /// <summary>Whether the save that made a document keeps rows of its own in a table of the data: a step of that name keyed by its new number, "+N" (POS155's loan, a row a line).</summary>
+        static bool OwnRows(string service, Kept doc, string table)
+        {
+            return Load(service, doc.Made) is DataSet v_Save && v_Save.Tables.Contains(table) && v_Save.Tables[table].Rows.Cast<DataRow>().Any(r => Held(r[0]) == "+" + doc.Model);
         }
 
         /// <summary>Whether a value is a number issued for the new number a cell holds, "+N" (the invoice a finish gave the order, which its e-invoice reads).</summary>
