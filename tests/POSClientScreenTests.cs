@@ -476,7 +476,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void VinamilkOrderPaidInCashThroughThuTienFinishesWithItsInvoice()
+        public void VinamilkOrderPaidInCashThroughThuTienFinishesWithItsInvoiceAndIsListedWithItsTotal()
         {
             Ribb ribb = ShownMainWindow("10003", "pos789");
             // The customer dialog finds 100001 by phone and takes it; the payment dialog takes the cash it proposes; the print
@@ -502,6 +502,16 @@ namespace Program.Tests
             Assert.Equal("27500", ((System.Data.DataTable)Server.LastCall("pos", "WCF_Split_SO")["a_TablePaymentInfo"]).Rows[0]["Cash"]);
             Assert.Equal(Commond.f_SOStatus("F"), Field<Control>(order, "txtStatus").Text);
             Assert.Equal("0000790", Field<Control>(order, "txtNuBill").Text);
+            string number = Field<Control>(order, "txtSONum").Text;
+
+            // Tìm đơn hàng lists it finished with the lines' total, which its finish paid.
+            Call(ribb, "mnSearchSO_ItemClick", ribb, null);
+            POS007 search = ribb.MdiChildren.OfType<POS007>().Single();
+            Field<Control>(search, "txtCardCode").Text = "100001";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gvSOResult");
+            int row = Enumerable.Range(0, found.RowCount).Single(i => number.Equals(found.GetRowCellValue(i, "DocNum")));
+            Assert.Equal(27500d, Convert.ToDouble(found.GetRowCellValue(row, "Total")));
         }
 
         [Fact]
@@ -2286,38 +2296,6 @@ namespace Program.Tests
             Call(search, "btn_ChiTiet_Click", search, EventArgs.Empty);
             POS334 detail = Application.OpenForms.OfType<POS334>().Single(f => f != request);
             Assert.Equal(new[] { "Xe tai 300000", "Boc xep 80000" }, Field<BindingList<DTO_DeNghiThanhToan>>(detail, "g_list").Where(l => l.KhoanMucChiPhi != "").Select(l => l.NoiDungChiPhi + " " + l.SoTienDeXuat));
-        }
-
-        [Fact]
-        public void VinamilkOrderFinishedIsListedWithItsTotal()
-        {
-            Ribb ribb = ShownMainWindow("10003", "pos789");
-            Timer timer = AnswerDialogs(dialog =>
-            {
-                if (dialog is POS002) TakeCustomerByPhone(dialog);
-                else if (dialog is POS083) Call(dialog, "simpleButton1_Click", dialog, EventArgs.Empty);
-                else if (dialog is POS039) Call(dialog, "f_Finish");
-            });
-            Call(ribb, "btnCreateSO_ZENLARIX_ItemClick", ribb, null);
-            POSClient.POS220 order = ribb.MdiChildren.OfType<POSClient.POS220>().Single();
-            GridView lines = Field<GridView>(order, "gvSODetail");
-            lines.ShowEditor();
-            ButtonEdit cell = (ButtonEdit)lines.ActiveEditor;
-            cell.Text = "8934673100011";
-            Call(order, "btn_Barcode_Inline_KeyDown", cell, new KeyEventArgs(Keys.Enter));
-            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
-            Call(order, "btnPrintSO_Click", order, EventArgs.Empty);
-            timer.Stop();
-            string number = Field<Control>(order, "txtSONum").Text;
-
-            // Tìm đơn hàng lists it finished with the lines' total, which its finish paid.
-            Call(ribb, "mnSearchSO_ItemClick", ribb, null);
-            POS007 search = ribb.MdiChildren.OfType<POS007>().Single();
-            Field<Control>(search, "txtCardCode").Text = "100001";
-            Call(search, "btnSearch_Click", search, EventArgs.Empty);
-            GridView found = Field<GridView>(search, "gvSOResult");
-            int row = Enumerable.Range(0, found.RowCount).Single(i => number.Equals(found.GetRowCellValue(i, "DocNum")));
-            Assert.Equal(27500d, Convert.ToDouble(found.GetRowCellValue(row, "Total")));
         }
 
         [Fact]
