@@ -583,7 +583,7 @@ namespace Program.Tests
             Assert.DoesNotContain(code, routes.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["MaTTBHHang"])));
         }
 
-        /// <summary>Opens Tạo Phiếu BH Nội Bộ's first device as a ticket of the first kind for phone 0909888777, fills it further and saves it.</summary>
+        /// <summary>Opens Tạo Phiếu BH Nội Bộ's first device as a ticket of the first kind for phone 0909888777, fills it further and saves it by Hoàn Thành, its two photos attached when it asks for them.</summary>
         static TaoPhieuBaoHanh SavedInternalTicket(FrmDanhSachHangBhNoiBo list, Action<TaoPhieuBaoHanh> fill)
         {
             typeof(FrmDanhSachHangBhNoiBo).GetMethod("gcKetQua_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { list, System.EventArgs.Empty });
@@ -592,8 +592,31 @@ namespace Program.Tests
             form.EditValue = ((System.Data.DataTable)form.Properties.DataSource).Rows[0][form.Properties.ValueMember];
             Field<TextEdit>(ticket, "txtSoDienThoaiKhachHang").Text = "0909888777";
             fill(ticket);
-            Field<SimpleButton>(ticket, "btnNext").PerformClick();
-            typeof(TaoPhieuBaoHanh).GetMethod("LuuPhieuBaoHanh", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { "L" });
+            Field<MemoEdit>(ticket, "txtMoTaLoi").Text = "Khong len nguon";
+            Server.FileDir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            string[] photos = { Path.Combine(Server.FileDir, "mat_truoc.jpg"), Path.Combine(Server.FileDir, "mat_sau.jpg") };
+            Directory.CreateDirectory(Server.FileDir);
+            foreach (string photo in photos) new Bitmap(4, 4).Save(photo, System.Drawing.Imaging.ImageFormat.Jpeg);
+            // Hoàn Thành asks for the photos (two at least), which are attached; the receipt it then shows is closed.
+            List<Form> handled = new List<Form>();
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null || handled.Contains(dialog) || dialog.GetType().Namespace == "System.Windows.Forms") return;
+                handled.Add(dialog);
+                dialog.BeginInvoke((Action)delegate
+                {
+                    if (!(dialog is FormDinhKemFile)) { dialog.Close(); return; }
+                    Pick("\"" + photos[0] + "\" \"" + photos[1] + "\"");
+                    Field<SimpleButton>(dialog, "btnDinhKemFile").PerformClick();
+                    Field<SimpleButton>(dialog, "btnDong").PerformClick();
+                });
+            };
+            timer.Start();
+            for (int i = 0; i < 3; i++) Field<SimpleButton>(ticket, "btnNext").PerformClick();
+            timer.Stop();
+            Directory.Delete(Server.FileDir, true);
             return ticket;
         }
 

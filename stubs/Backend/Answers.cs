@@ -183,7 +183,7 @@ namespace Backend
         /// of the data's document it was made from (its number where its save answered it, or in the table's number column) and of its kind (its own values fill another of the row's columns, not a date; one the call chooses rows by, where only the number column holds it), as that row taken as its own (its tables' rows completed from that row), where its own values (no "*" of the data, where another operation made it) match the arguments. A table of the data
         /// named after another operation of the service is a step on the documents the call names: not answered, but kept with each
         /// (Own), its rows added to those that step kept (a step holding none empties them), its first row's values theirs; a call naming none keeps such a step
-        /// whose first column names an argument or a new number (one on a document of the data) for that operation's later answers (Mark); a step table the
+        /// whose first column names an argument or a new number (one on a document of the data) for that operation's later answers (Mark), as any call does one keyed by a new number it issues (not on the documents it names); a step table the
         /// call's arguments leave no row of, where its data holds rows, is no step of the call (POS368's search by a saved voucher's number), nor one a value of the data chooses by an argument the answer gave only its "*" row for (refused), or keyed by it where it names nothing (0). A cell "+N" of the answer makes its row a new document: the first
         /// number above N, in N's digits (after N's letters, as +TU0002), that no data file of the service holds and that was not given before;
         /// in a later call of the save naming a document it made from N, "+N" is that document's number (its next Lưu). The answer of a call
@@ -262,9 +262,11 @@ namespace Backend
                     foreach (DataRow v_Row in Filter(v_Made, names.ToArray(), keys).Tables[0].Rows) v_Table.ImportRow(v_Row);
                 }
             Dictionary<string, string> v_Issued = New(service, name, v_Data, names, args, v_Docs, sent);
+            // A step keyed by a new number the call issued (+N) is on the new document, not on those the call names (a ticket's conditions, saved naming its photos' attachments).
+            List<DataTable> v_OnNew = v_Steps.Where(t => v_All.Tables[t.TableName].Rows.Cast<DataRow>().Any(r => IsNewNumber(r[0]) && v_Issued.ContainsKey(Held(r[0]).Substring(1)))).ToList();
             lock (s_Kept)
                 foreach (Kept v_Doc in v_Docs)
-                    foreach (DataTable v_Step in v_Steps)
+                    foreach (DataTable v_Step in v_Steps.Except(v_OnNew))
                     {
                         DataTable v_Set = v_Step.Copy();
                         foreach (DataRow v_Row in v_Set.Rows)
@@ -298,7 +300,7 @@ namespace Backend
                         }
                     }
             lock (s_Marks)
-                foreach (DataTable v_Step in v_Docs.Count > 0 ? new List<DataTable>() : v_Steps)
+                foreach (DataTable v_Step in v_Docs.Count > 0 ? v_OnNew : v_Steps)
                 {
                     DataTable v_Raw = v_All.Tables[v_Step.TableName];
                     if (v_Raw.Columns.Count == 0 || !v_Raw.Rows.Cast<DataRow>().Any(r => Regex.IsMatch(Held(r[0]), @"@|^\+"))) continue;
