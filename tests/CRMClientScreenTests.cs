@@ -648,7 +648,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void InternalTicketSavedWithAConditionTickedAndNoDescriptionPrintsTheConditionsName()
+        public void InternalTicketSavedWithAConditionAndAnAccessoryTickedPrintsTheirNames()
         {
             MainForm main = SignInDispatcher();
             Field<BarItem>(main, "btnTaoPhieuBHNoiBo").PerformClick();
@@ -657,19 +657,24 @@ namespace Program.Tests
             {
                 DevExpress.XtraGrid.Views.Grid.GridView states = Field<DevExpress.XtraGrid.Views.Grid.GridView>(made, "gvTrangThaiMay");
                 states.SetRowCellValue(Enumerable.Range(0, states.RowCount).Single(i => Convert.ToInt32(states.GetRowCellValue(i, "MaTinhTrang")) == 1), "KHGiaoShop", true);
+                DevExpress.XtraGrid.Views.Grid.GridView accessories = Field<DevExpress.XtraGrid.Views.Grid.GridView>(made, "gvPhuKienKemTheo");
+                int box = Enumerable.Range(0, accessories.RowCount).Single(i => Convert.ToInt32(accessories.GetRowCellValue(i, "MaPK")) == 2);
+                accessories.SetRowCellValue(box, "KHGiaoShop", true);
+                accessories.SetRowCellValue(box, "SoLuong", 1);
             });
 
-            // The receipt's Tình trạng names the condition ticked, where it was blank with no description typed.
+            // The receipt's Tình trạng names the condition ticked, where it was blank with no description typed, and Phụ kiện the accessory ticked (Hop may), where it printed ticket 100240's Sac.
             System.Data.DataSet receipt = Commond.g_Client.f_LayThongTinInBienNhan(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
                 DataUserLogin.p_Code, Convert.ToInt32(Field<LabelControl>(ticket, "lblSoPhieuBH").Text), 0);
             Assert.Equal("Tray xuoc nhe", receipt.Tables[0].Rows[0]["TinhTrangSP"]);
+            Assert.Equal("Hop may", receipt.Tables[0].Rows[0]["PhuKienDiKem"]);
 
-            // A ticket saved with nothing ticked and no description prints Tình trạng blank, not the condition of the ticket it is read as.
+            // A ticket saved with nothing ticked and no description prints Tình trạng and Phụ kiện blank, not those of the ticket it is read as.
             ticket.Close();
             ticket = SavedInternalTicket(list, made => { });
             receipt = Commond.g_Client.f_LayThongTinInBienNhan(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
                 DataUserLogin.p_Code, Convert.ToInt32(Field<LabelControl>(ticket, "lblSoPhieuBH").Text), 0);
-            Assert.Equal("", Convert.ToString(receipt.Tables[0].Rows[0]["TinhTrangSP"]));
+            Assert.Equal(new[] { "", "" }, new[] { Convert.ToString(receipt.Tables[0].Rows[0]["TinhTrangSP"]), Convert.ToString(receipt.Tables[0].Rows[0]["PhuKienDiKem"]) });
         }
     }
 }
