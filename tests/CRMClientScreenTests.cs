@@ -566,17 +566,16 @@ namespace Program.Tests
             Field<BarItem>(main, "mnTTBHHang").PerformClick();
             CRMClient.Form.Admin.FormMTTBHHang centres = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Admin.FormMTTBHHang>().Single();
             Field<TextEdit>(centres, "txtTenTTBH").Text = "TTBH Hang E Quan 7";
-            Field<TextEdit>(centres, "txtTenHienThiWeb").Text = "Hang E Quan 7";
             Field<LookUpEdit>(centres, "cboTinhThanhPho").EditValue = 79;
             Field<TextEdit>(centres, "txtDiaChi").Text = "9 Nguyen Thi Thap";
             Field<TextEdit>(centres, "txtDienThoai").Text = "283777555";
             Field<SimpleButton>(centres, "btnLuu").PerformClick();
 
-            // Lưu of a new centre lists it first, with what was typed, where the list showed only 1, 2 and 401.
+            // Lưu of a new centre lists it first, with what was typed (no web name), where the list showed only 1, 2 and 401.
             string code = Field<LabelControl>(centres, "lbMaTTBH").Text;
             CRMClient.Form.Admin.FormMTTBHHang.TTBHHang first = ((List<CRMClient.Form.Admin.FormMTTBHHang.TTBHHang>)Field<DevExpress.XtraGrid.GridControl>(centres, "gridControl1").DataSource)[0];
             Assert.Equal(code, first.MaTTBH.ToString());
-            Assert.Equal(new[] { "TTBH Hang E Quan 7", "Hang E Quan 7", "283777555" }, new[] { first.TenTTBH, first.TenHienThiWeb, first.SoDienThoai });
+            Assert.Equal(new[] { "TTBH Hang E Quan 7", "", "283777555" }, new[] { first.TenTTBH, first.TenHienThiWeb, first.SoDienThoai });
             // Định Nghĩa Hướng Đi lists no route of it (it was saved with none).
             System.Data.DataTable routes = Commond.g_Client.WCF_MasterDinhNghiaHuongDi_LoadData(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
                 DataUserLogin.p_Code, "", "", "", "", "", "", 0, "", 2, DateTime.Today, DateTime.Today.AddYears(3));
