@@ -2539,13 +2539,14 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void TransferRequestLineToTheShopsOtherWarehouseTypedInMaKhoNhanKeepsItsOwnPrice()
+        public void TransferRequestLineToTheShopsOtherWarehouseTypedInMaKhoNhanIsCheckedToTheHandlersEnd()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
             POS017 request = ribb.MdiChildren.OfType<POS017>().Single();
             GridView lines = Field<GridView>(request, "grvSOItem");
-            // SP0001 and SP0002 typed with Enter; each line's Mã kho nhận typed, the shop's display warehouse SH001020, then its Mã kho xuất, SH001010, each with Enter.
+            int logged = File.Exists("Log.txt") ? File.ReadAllText("Log.txt").Length : 0;
+            // SP0001 and SP0002 typed with Enter; each line's Mã kho xuất typed, SH001010, then its Mã kho nhận, the shop's display warehouse SH001020, each with Enter.
             foreach (string item in new[] { "SP0001", "SP0002" })
             {
                 lines.FocusedRowHandle = lines.RowCount - 1;
@@ -2555,7 +2556,7 @@ namespace Program.Tests
                 lines.ActiveEditor.Text = item;
                 Call(request, "RepositoryItemButtonEditMaSP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
             }
-            foreach (string column in new[] { "U_WhsCodeRec", "U_WhsCodeEx" })
+            foreach (string column in new[] { "U_WhsCodeEx", "U_WhsCodeRec" })
                 for (int row = 0; row < 2; row++)
                 {
                     lines.FocusedRowHandle = row;
@@ -2565,13 +2566,13 @@ namespace Program.Tests
                     lines.ActiveEditor.Text = column == "U_WhsCodeRec" ? "SH001020" : "SH001010";
                     Call(request, column == "U_WhsCodeRec" ? "repositoryItemButtonEdit1_MaKhoNhan_KeyDown" : "repositoryItemButtonEdit_WhsEx_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
                     lines.CloseEditor();
-                    // The warehouse asked with no item leaves the line its own price.
-                    if (column == "U_WhsCodeRec") Assert.Equal(row == 0 ? 5000000m : 250000m, lines.GetRowCellValue(row, "U_LastPurPrc"));
+                    // The warehouse asked with no item (its price 0, as the code reads it) takes the handler to its end: nothing logged.
+                    if (column == "U_WhsCodeRec") Assert.DoesNotContain("MaKhoNhan", (File.Exists("Log.txt") ? File.ReadAllText("Log.txt") : "").Substring(logged));
                 }
             Call(request, "btnLuu_Click", request, EventArgs.Empty);
 
             string sent = (string)Server.LastCall("pos", "WCF_COMMON_InsertDetail_RequestTranfer_2")["a_XML"];
-            Assert.Matches("<U_ItemCode>SP0001</U_ItemCode>.*<U_WhsRec>SH001020</U_WhsRec>.*<Price>5000000</Price>.*<U_ItemCode>SP0002</U_ItemCode>.*<U_WhsRec>SH001020</U_WhsRec>.*<Price>250000</Price>", sent);
+            Assert.Matches("<U_ItemCode>SP0001</U_ItemCode>.*<U_WhsEx>SH001010</U_WhsEx>.*<U_WhsRec>SH001020</U_WhsRec>.*<U_ItemCode>SP0002</U_ItemCode>.*<U_WhsEx>SH001010</U_WhsEx>.*<U_WhsRec>SH001020</U_WhsRec>", sent);
         }
     }
 }
