@@ -2272,6 +2272,20 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ApprovalRequestIsFoundByItsDocumentsNumber()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnSearchApproval_ItemClick", ribb, null);
+            POS030 search = ribb.MdiChildren.OfType<POS030>().Single();
+            // Hồ sơ đổi trả, Số chứng từ 7001: the request of that document, as the list shows it.
+            Field<ComboBox>(search, "cboApprovalType").SelectedValue = "K";
+            Field<TextBox>(search, "txtApprovalNum").Text = "7001";
+            Call(search, "btnSearchApproval_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gvResult");
+            Assert.Equal(new object[] { "AP0007", "7001" }, new[] { found.RowCount == 1 ? found.GetRowCellValue(0, "ApprovalNum") : found.RowCount, found.GetRowCellValue(0, "U_SONum") });
+        }
+
+        [Fact]
         public void PaymentRequestEditedAndSavedAgainShowsItsNewLinesInItsDetail()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
