@@ -2160,6 +2160,14 @@ namespace Program.Tests
             Call(orders, "btnSearch_Click", orders, EventArgs.Empty);
             GridView found = Field<GridView>(orders, "gvResult");
             Assert.DoesNotContain(sent, Enumerable.Range(0, found.RowCount).Select(i => Convert.ToString(found.GetRowCellValue(i, "PONum"))));
+            // Searched by number, Tìm kiếm KCXL finds no buy-back, and Tìm kiếm PO - GR no slip.
+            Field<Control>(store, "txtDocEntry").Text = Field<Control>(buyBack, "txteditSoCT").Text;
+            Call(store, "btnSearch_Click", store, EventArgs.Empty);
+            Field<Control>(orders, "txtPrivatePO").Text = sent;
+            timer = AnswerYes();
+            Call(orders, "btnSearch_Click", orders, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal(new[] { 0, 0 }, new[] { stored.RowCount, Field<System.Collections.IList>(orders, "g_ListPOHeader").Cast<object>().Count(p => Convert.ToString(p.GetType().GetProperty("PONum").GetValue(p)) == sent) });
         }
 
         [Fact]

@@ -200,6 +200,11 @@ namespace Backend
             DataSet v_All = Load(service, name) as DataSet;
             if (v_All != null) v_All.ExtendedProperties["name"] = name;
             Mark(service, name, v_All);
+            // A call of another operation names a document only where the data's rows holding the one it was made from are of its kind, or none does (Tìm kiếm KCXL's 4004, a buy-back, is no KCXL 4001);
+            // a call naming no other of their columns (a read of the document, not a search: its promotions), or making a step on it (a table of another operation's name: the finish), names it.
+            v_Docs.RemoveAll(d => d.Made != name && v_All != null && !v_All.Tables.Cast<DataTable>().Any(t => t.TableName != name && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))) && v_All.Tables.Cast<DataTable>()
+                .SelectMany(t => t.Rows.Cast<DataRow>()).Where(r => Holds(d, r)).ToList() is List<DataRow> v_Held && v_Held.Count > 0
+                && !v_Held.Any(r => Kind(d, r, names) || !names.Where((n, i) => !Named(args[i]).Contains(d.Key)).Any(n => Column(r.Table, n) != null)));
             // A document with rows of its own in the data (a step on its new number) is read by them, not as the one it was made from.
             List<Kept> v_Models = v_Docs.Where(d => v_All == null || !v_All.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == d.Key)))).ToList();
             object[] v_Keys = keys.Select(k => !Named(k).Any(v => v_Models.Any(d => d.Key == v))
@@ -244,13 +249,7 @@ namespace Backend
                     DataSet v_Made = new DataSet();
                     DataTable v_Rows = v_Table.Clone();
                     v_Made.Tables.Add(v_Rows);
-                    // A row holds it where it holds the number in a column its values hold its own number in, or in the table's number column (the first whose values differ row to row), not where another column names it (request 4002's order 5003).
-                    DataColumn v_Number = v_All.Tables[v_Table.TableName].Columns.Cast<DataColumn>().FirstOrDefault(c => c.Table.Rows.Cast<DataRow>().Select(r => Held(r[c])).Distinct().Count() == c.Table.Rows.Count);
-                    // It is that row's kind of document where its own values fill another column of the row, not a date (KCXL's 4001 holds none of a buy-back's), and, where the row holds
-                    // the number in no column of its save's, one the call chooses rows by (transfer request 4001 and PO 7001 hold none of a buy-back's or a slip's).
-                    Func<DataRow, bool> v_Kind = r => v_Doc.Values.Any(v => Held(v.Value).Length > 0 && Column(r.Table, v.Key) is DataColumn c && c.DataType != typeof(DateTime) && Held(r[c]) != v_Doc.Model
-                        && (names.Any(n => Column(r.Table, n) == c) || r.Table.Columns.Cast<DataColumn>().Any(k => Held(r[k]) == v_Doc.Model && v_Doc.Values.Any(w => Held(w.Value) == v_Doc.Key && Column(r.Table, w.Key) == k))));
-                    foreach (DataRow v_Row in v_All.Tables[v_Table.TableName].Rows) if (v_Row.Table.Columns.Cast<DataColumn>().Any(c => Held(v_Row[c]) == v_Doc.Model && (c == v_Number || v_Doc.Values.Any(v => Held(v.Value) == v_Doc.Key && Column(v_Row.Table, v.Key) == c))) && v_Kind(v_Row)) v_Rows.ImportRow(v_Row);
+                    foreach (DataRow v_Row in v_All.Tables[v_Table.TableName].Rows) if (Holds(v_Doc, v_Row) && Kind(v_Doc, v_Row, names)) v_Rows.ImportRow(v_Row);
                     // A document with rows of its own there (a step keyed +N) is listed by them, not as the one it was made from, even where its step made none (POS155's voucher saved with no line).
                     if (v_Rows.Rows.Count == 0 || v_All.Tables[v_Table.TableName].Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key))
                         || OwnRows(service, v_Doc, v_Table.TableName)) continue;
@@ -327,6 +326,26 @@ namespace Backend
             foreach (DataTable v_Table in v_Data == null ? new DataTable[0] : v_Data.Tables.Cast<DataTable>().ToArray())
                 foreach (DataColumn v_Col in v_Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("@")).ToList()) v_Table.Columns.Remove(v_Col);
             return v_Data;
+        }
+
+        /// <summary>
+        /// Whether the data's row holds the document it was made from: the number in a column its values hold its own number in, or in the table's number column (the first whose values differ row to row),
+        /// not where another column names it (request 4002's order 5003).
+        /// </summary>
+        static bool Holds(Kept doc, DataRow row)
+        {
+            DataColumn v_Number = row.Table.Columns.Cast<DataColumn>().FirstOrDefault(c => c.Table.Rows.Cast<DataRow>().Select(r => Held(r[c])).Distinct().Count() == c.Table.Rows.Count);
+            return row.Table.Columns.Cast<DataColumn>().Any(c => Held(row[c]) == doc.Model && (c == v_Number || doc.Values.Any(v => Held(v.Value) == doc.Key && Column(row.Table, v.Key) == c)));
+        }
+
+        /// <summary>
+        /// Whether the document is of the kind of the data's row it was made from: its own values fill another column of the row, not a date (KCXL's 4001 holds none of a buy-back's), and, where the row holds
+        /// the number in no column of its save's, one the call chooses rows by (transfer request 4001 and PO 7001 hold none of a buy-back's or a slip's).
+        /// </summary>
+        static bool Kind(Kept doc, DataRow row, List<string> names)
+        {
+            return doc.Values.Any(v => Held(v.Value).Length > 0 && Column(row.Table, v.Key) is DataColumn c && c.DataType != typeof(DateTime) && Held(row[c]) != doc.Model
+                && (names.Any(n => Column(row.Table, n) == c) || row.Table.Columns.Cast<DataColumn>().Any(k => Held(row[k]) == doc.Model && doc.Values.Any(w => Held(w.Value) == doc.Key && Column(row.Table, w.Key) == k))));
         }
 
         /// <summary>The documents kept by the service's saves, made from its data (a REST save's too: the tickets of Import Tạo Phiếu TTBY LC).</summary>
