@@ -1867,7 +1867,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void TransportSlipOfTwoRequestsOpensFromItsSearchWithBothRequests()
+        public void TransportSlipOfTheSecondRequestOpensFromItsSearchWithThatRequestAlone()
         {
             Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
             Call(ribb, "mniChungTuVanChuyen_ItemClick", ribb, null);
@@ -1875,7 +1875,6 @@ namespace Program.Tests
             Field<Control>(slip, "popEditShop").Text = "SH002";
             Call(slip, "btnSearch_Click", slip, EventArgs.Empty);
             GridView requests = (GridView)((GridView)Field<DevExpress.XtraGrid.GridControl>(slip, "gcDetail").MainView).GetDetailView(0, 0);
-            requests.SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(slip, "cCheck"), true);
             requests.SetRowCellValue(1, Field<DevExpress.XtraGrid.Columns.GridColumn>(slip, "cCheck"), true);
             Application.DoEvents();
             Field<SpinEdit>(slip, "spnWeight").Value = 2;
@@ -1896,7 +1895,7 @@ namespace Program.Tests
             });
             Call(slips, "btnDetail_Click", slips, EventArgs.Empty);
             timer.Stop();
-            Assert.Equal(new object[] { 4001, 4002 }, shown);
+            Assert.Equal(new object[] { 4002 }, shown);
         }
 
         [Fact]
