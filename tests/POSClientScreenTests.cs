@@ -2201,6 +2201,12 @@ namespace Program.Tests
             Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
             GridView found = Field<GridView>(search, "gv_DataThanhToan");
             Assert.Equal(new[] { shipment, "O" }, new[] { found.GetRowCellValue(0, "SoVanChuyen").ToString(), found.GetRowCellValue(0, "TinhTrangVanChuyen").ToString() });
+            // Cancelled, then searched by the shipment's number alone, the request is listed once, whole.
+            Call(request, "btn_Huy_Click", request, EventArgs.Empty);
+            Field<Control>(search, "txt_SoPhieuTamUng").Text = "";
+            Field<Control>(search, "txt_SoVanChuyen").Text = shipment;
+            Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
+            Assert.Equal(new object[] { 1, number, "Hủy", "SH001" }, new object[] { found.RowCount, Convert.ToString(found.GetRowCellValue(0, "DocEntry")), found.GetRowCellValue(0, "TenTrangThai"), found.GetRowCellValue(0, "ShopCode") });
         }
 
         [Fact]

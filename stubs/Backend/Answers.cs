@@ -275,6 +275,8 @@ namespace Backend
                                 // A key cell naming the documents in a comma-separated list holds this one's number, so the step changes its own row (POS368's Duyệt of "TU0003,").
                                 else if (Held(v_Row[v_Col]).Contains(",") && Named(v_Row[v_Col]).Contains(v_Doc.Key) && Keys(v_All.Tables[v_Set.TableName]).Contains(v_Col.ColumnName)) Set(v_Row, v_Col.ColumnName, v_Doc.Key);
                             }
+                        // A step whose first column names another document the call names is one on that document, not on this one (POS334's Hủy of request 9401 is none on its shipment 7106).
+                        if (v_Set.Rows.Count > 0 && !v_Set.Rows.Cast<DataRow>().Any(r => Held(r[0]) == v_Doc.Key) && v_Docs.Any(o => o != v_Doc && v_Set.Rows.Cast<DataRow>().Any(r => Held(r[0]) == o.Key))) continue;
                         DataTable v_Before;
                         // An unkeyed step of the document's own save called again (POS334's request saved again: its lines) takes the place of the rows it kept, and of the document's rows where read.
                         bool v_Again = v_Doc.Made == name && Keys(v_All.Tables[v_Set.TableName]).Count == 0;
