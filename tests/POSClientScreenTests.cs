@@ -2350,6 +2350,52 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TopupVoucherSavedAfterAnotherIsCancelledIsFoundWholeAwaitingApprovalAndIsApproved()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Import_DS_banTopUp_ItemClick", ribb, null);
+            POS368 screen = ribb.MdiChildren.OfType<POS368>().Single();
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            GridView found = Field<GridView>(screen, "gv_search");
+            found.SetRowCellValue(1, "Check_sophieu", true);
+            Action<Form> answer = dialog =>
+            {
+                if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick();
+                if (dialog is POS370) { Field<LookUpEdit>(dialog, "lk_loai").EditValue = "1"; Call(dialog, "btn_finish_Click", dialog, EventArgs.Empty); }
+            };
+            // TU0002 cancelled, then a voucher saved (read as TU0002).
+            Timer timer = AnswerDialogs(answer);
+            Call(screen, "btn_cancel_Click", screen, EventArgs.Empty);
+            timer.Stop();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Template_Import_Topup.xlsx",
+                new object[] { 1, "DN0001", "0901234567", "VT", 100000 }, new object[] { 2, "DN0002", "0907654321", "MB", 200000 });
+            Call(screen, "btn_upload_file_Click", screen, EventArgs.Empty);
+            File.Delete(book);
+            Call(screen, "btn_save_Click", screen, EventArgs.Empty);
+            string number = Field<Control>(screen, "txt_sophieu").Text;
+
+            // Chờ duyệt and its number: the voucher whole, awaiting approval; Duyệt approves it.
+            Field<Control>(screen, "txt_sophieu_search").Text = number;
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            Assert.Equal(new object[] { number, "DN0001", "SH001", 300000L, "Chờ duyệt" }, new[] { "Sophieu", "MaKH", "Shopcode", "Tongtien", "Tinhtrang" }.Select(c => found.GetRowCellValue(0, c)));
+            found.SetRowCellValue(0, "Check_sophieu", true);
+            timer = AnswerDialogs(answer);
+            Call(screen, "btn_approve_Click", screen, EventArgs.Empty);
+            timer.Stop();
+            Field<Control>(screen, "txt_sophieu_search").Text = "";
+            Field<LookUpEdit>(screen, "lk_trangthai").EditValue = "2";
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            Assert.Equal(new object[] { number }, Enumerable.Range(0, found.RowCount).Select(i => found.GetRowCellValue(i, "Sophieu")));
+            // Its Chi tiết, approved, shows its two lines.
+            found.SetRowCellValue(0, "Check_sophieu", true);
+            DataTable lines = null;
+            timer = AnswerDialogs(dialog => { if (dialog is POS370_1) { lines = (DataTable)Field<DevExpress.XtraGrid.GridControl>(dialog, "gcResult").DataSource; dialog.Close(); } });
+            Call(screen, "btn_detail_Click", screen, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal(new[] { "0901234567 100000", "0907654321 200000" }, lines.Rows.Cast<DataRow>().Select(r => r["SDT"] + " " + r["TongTien"]));
+        }
+
+        [Fact]
         public void TopupVoucherApprovedIsFoundWholeByItsNumber()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -207,6 +207,10 @@ namespace Backend
                 && !v_Held.Any(r => Kind(d, r, names) || !names.Where((n, i) => !Named(args[i]).Contains(d.Key)).Any(n => Column(r.Table, n) != null)));
             // A document with rows of its own in the data (a step on its new number) is read by them, not as the one it was made from.
             List<Kept> v_Models = v_Docs.Where(d => v_All == null || !v_All.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == d.Key)))).ToList();
+            // The data's document a new one is read as, and listed by, is the one written, not with the steps later made on it (POS368's TU0002 cancelled: the vouchers saved after it await approval).
+            DataSet v_Written = Load(service, name) as DataSet;
+            if (v_Models.Count > 0 && v_Written != null) Mark(service, name, v_All = v_Written.Copy(), true, v_Models.Select(d => d.Model).ToList());
+            if (v_All != null) v_All.ExtendedProperties["name"] = name;
             object[] v_Keys = keys.Select(k => !Named(k).Any(v => v_Models.Any(d => d.Key == v))
                 ? k : string.Join(",", Named(k).Select(v => v_Models.Where(d => d.Key == v).Select(d => d.Model).DefaultIfEmpty(v).First()))).ToArray();
             List<string> v_Arguments = names.Where((n, i) => i < v_Keys.Length && Scalar(v_Keys[i]) && Held(v_Keys[i]).Length > 0).ToList();
@@ -239,6 +243,8 @@ namespace Backend
                 if (v_Echo != null) lock (s_Kept) Keep(v_Doc, v_Echo, names, args);
                 if (v_Echo != null) v_Echoed.Add(v_Doc);
             }
+            // An empty first table of a data set whose answer is another table's rows (POS368's Chi tiết, @type 10, its lines beside the vouchers' list) takes no step on the operation itself.
+            if (v_Data != null && v_Data.Tables.Count > 1 && v_Data.Tables[0].Rows.Count == 0 && v_Data.Tables.Cast<DataTable>().Any(t => t.Rows.Count > 0)) v_Data.Tables[0].ExtendedProperties["unchosen"] = true;
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs)
                 foreach (DataTable v_Table in v_Data.Tables)
                     Own(v_Doc, v_Table, v_All, names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList(), null, v_Steps.Any(t => t.Rows.Count > 0 || v_All.Tables[t.TableName].Rows.Count == 0), v_Echoed.Contains(v_Doc), v_Models.Contains(v_Doc));
@@ -249,7 +255,7 @@ namespace Backend
                     DataSet v_Made = new DataSet();
                     DataTable v_Rows = v_Table.Clone();
                     v_Made.Tables.Add(v_Rows);
-                    foreach (DataRow v_Row in v_All.Tables[v_Table.TableName].Rows) if (Holds(v_Doc, v_Row) && Kind(v_Doc, v_Row, names)) v_Rows.ImportRow(v_Row);
+                    foreach (DataRow v_Row in v_Written.Tables[v_Table.TableName].Rows) if (Holds(v_Doc, v_Row) && Kind(v_Doc, v_Row, names)) v_Rows.ImportRow(v_Row);
                     // A document with rows of its own there (a step keyed +N) is listed by them, not as the one it was made from, even where its step made none (POS155's voucher saved with no line).
                     if (v_Rows.Rows.Count == 0 || v_All.Tables[v_Table.TableName].Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key))
                         || OwnRows(service, v_Doc, v_Table.TableName)) continue;
@@ -368,12 +374,12 @@ namespace Backend
         /// its list row takes them in the answer), and a step holding nothing else in that
         /// table's columns takes them out.
         /// </summary>
-        static void Mark(string service, string name, DataSet data, bool add = true)
+        static void Mark(string service, string name, DataSet data, bool add = true, List<string> skip = null)
         {
             List<Kept> v_Docs = Documents(service);
             lock (s_Marks)
                 foreach (Tuple<string, string, DataTable, bool> v_Step in s_Marks.Where(m => m.Item1 == service + "/" + name))
-                    foreach (DataRow v_Mark in v_Step.Item3.Rows.Cast<DataRow>().Where(m => Held(m[0]).Length > 0))
+                    foreach (DataRow v_Mark in v_Step.Item3.Rows.Cast<DataRow>().Where(m => Held(m[0]).Length > 0 && (skip == null || !Named(m[0]).Intersect(skip).Any())))
                     {
                         DataTable v_Target = data == null || data.Tables.Count == 0 ? null : data.Tables[0];
                         // A step's rows of one value are rows of their own (a request's lines): each is added, none sets the rows holding it.
@@ -459,7 +465,7 @@ namespace Backend
                     if (naming.Contains(v_Col.ColumnName) || Held(v_Row[v_Col]) == doc.Model) Set(v_Row, v_Col.ColumnName, doc.Key);
             DataTable v_Step;
             // A step on an operation answering a data set is one on its first table (POS220's lines, SODetail).
-            if (!doc.Steps.TryGetValue(table.TableName, out v_Step) && !(all.Tables.Count > 0 && all.Tables[0].TableName == table.TableName && doc.Steps.TryGetValue(Convert.ToString(all.ExtendedProperties["name"]), out v_Step))) return;
+            if (!doc.Steps.TryGetValue(table.TableName, out v_Step) && !(!table.ExtendedProperties.ContainsKey("unchosen") && all.Tables.Count > 0 && all.Tables[0].TableName == table.TableName && doc.Steps.TryGetValue(Convert.ToString(all.ExtendedProperties["name"]), out v_Step))) return;
             List<string> v_Keys = (v_Step.ExtendedProperties["keys"] as List<string> ?? new List<string>()).ToList();
             Func<List<DataRow>> v_Mine = () => table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == doc.Key)).ToList();
             if (!v_Keys.All(table.Columns.Contains)) v_Keys.Clear();
