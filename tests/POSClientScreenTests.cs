@@ -2449,16 +2449,21 @@ namespace Program.Tests
             POSClient.ServiceReference1.IService client = (POSClient.ServiceReference1.IService)(object)Commond.g_Client;
             DataTable sheet = new DataTable("dt_Import");
             foreach (string column in new[] { "STT", "SoPDK", "MaCuaHang", "MaSanPham", "Imei", "MaKhoCon", "DonGia", "SoLuong", "SoTienTraTruoc", "MaNhanVien" }) sheet.Columns.Add(column);
-            sheet.Rows.Add("1", "101", "SH001", "SP0001", "IMEI0002", "SH001-01", "12990000", "1", "0", "10001");
+            sheet.Rows.Add("1", "101", "SH001", "SP0002", "", "SH001-01", "150000", "2", "0", "10001");
             string number = client.WCF_Import_SO_SamSung(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "10001", "soss-16122026120000", 1, sheet).Rows[0]["DocNum"].ToString();
 
-            // Tìm đơn hàng by its number lists the order the import made, open, in its shop, with its price.
+            // Tìm đơn hàng by its number lists the order the import made, open, in its shop, with its price times its quantity; Chọn opens it with its own line.
             Call(ribb, "mnSearchSO_ItemClick", ribb, null);
             POS007 search = ribb.MdiChildren.OfType<POS007>().Single();
             Field<Control>(search, "txtSONum").Text = number;
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
             GridView found = Field<GridView>(search, "gvSOResult");
-            Assert.Equal(new object[] { number, "SH001", "O", 12990000d }, new[] { "DocNum", "ShopCode", "Status", "Total" }.Select(c => c == "Total" ? (object)Convert.ToDouble(found.GetRowCellValue(0, c)) : found.GetRowCellValue(0, c)));
+            Assert.Equal(new object[] { number, "SH001", "O", 300000d }, new[] { "DocNum", "ShopCode", "Status", "Total" }.Select(c => c == "Total" ? (object)Convert.ToDouble(found.GetRowCellValue(0, c)) : found.GetRowCellValue(0, c)));
+            found.FocusedRowHandle = 0;
+            UltilEffect.g_Rib = ribb;
+            Call(search, "f_ChooseSO");
+            POSClient.POS001 opened = ribb.MdiChildren.OfType<POSClient.POS001>().Last();
+            Assert.Equal(new[] { "SP0002 2" }, Field<BindingList<DTO_SaleOrderDetail>>(opened, "g_ListSODetail").Where(l => l.ItemCode != "").Select(l => l.ItemCode + " " + l.Quantity));
         }
 
         [Fact]
