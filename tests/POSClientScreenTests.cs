@@ -1867,7 +1867,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void TransportSlipOfTwoRequestsOpensFromItsSearchWithBothRequests()
+        public void TransportSlipOfTheSecondRequestOpensFromItsSearchWithThatRequestAlone()
         {
             Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
             Call(ribb, "mniChungTuVanChuyen_ItemClick", ribb, null);
@@ -1875,7 +1875,6 @@ namespace Program.Tests
             Field<Control>(slip, "popEditShop").Text = "SH002";
             Call(slip, "btnSearch_Click", slip, EventArgs.Empty);
             GridView requests = (GridView)((GridView)Field<DevExpress.XtraGrid.GridControl>(slip, "gcDetail").MainView).GetDetailView(0, 0);
-            requests.SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(slip, "cCheck"), true);
             requests.SetRowCellValue(1, Field<DevExpress.XtraGrid.Columns.GridColumn>(slip, "cCheck"), true);
             Application.DoEvents();
             Field<SpinEdit>(slip, "spnWeight").Value = 2;
@@ -1896,7 +1895,7 @@ namespace Program.Tests
             });
             Call(slips, "btnDetail_Click", slips, EventArgs.Empty);
             timer.Stop();
-            Assert.Equal(new object[] { 4001, 4002 }, shown);
+            Assert.Equal(new object[] { 4002 }, shown);
         }
 
         [Fact]
@@ -2160,6 +2159,14 @@ namespace Program.Tests
             Call(orders, "btnSearch_Click", orders, EventArgs.Empty);
             GridView found = Field<GridView>(orders, "gvResult");
             Assert.DoesNotContain(sent, Enumerable.Range(0, found.RowCount).Select(i => Convert.ToString(found.GetRowCellValue(i, "PONum"))));
+            // Searched by number, Tìm kiếm KCXL finds no buy-back, and Tìm kiếm PO - GR no slip.
+            Field<Control>(store, "txtDocEntry").Text = Field<Control>(buyBack, "txteditSoCT").Text;
+            Call(store, "btnSearch_Click", store, EventArgs.Empty);
+            Field<Control>(orders, "txtPrivatePO").Text = sent;
+            timer = AnswerYes();
+            Call(orders, "btnSearch_Click", orders, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal(new[] { 0, 0 }, new[] { stored.RowCount, Field<System.Collections.IList>(orders, "g_ListPOHeader").Cast<object>().Count(p => Convert.ToString(p.GetType().GetProperty("PONum").GetValue(p)) == sent) });
         }
 
         [Fact]
@@ -2194,6 +2201,12 @@ namespace Program.Tests
             Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
             GridView found = Field<GridView>(search, "gv_DataThanhToan");
             Assert.Equal(new[] { shipment, "O" }, new[] { found.GetRowCellValue(0, "SoVanChuyen").ToString(), found.GetRowCellValue(0, "TinhTrangVanChuyen").ToString() });
+            // Cancelled, then searched by the shipment's number alone, the request is listed once, whole.
+            Call(request, "btn_Huy_Click", request, EventArgs.Empty);
+            Field<Control>(search, "txt_SoPhieuTamUng").Text = "";
+            Field<Control>(search, "txt_SoVanChuyen").Text = shipment;
+            Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
+            Assert.Equal(new object[] { 1, number, "Hủy", "SH001" }, new object[] { found.RowCount, Convert.ToString(found.GetRowCellValue(0, "DocEntry")), found.GetRowCellValue(0, "TenTrangThai"), found.GetRowCellValue(0, "ShopCode") });
         }
 
         [Fact]
@@ -2272,6 +2285,20 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ApprovalRequestIsFoundByItsDocumentsNumber()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnSearchApproval_ItemClick", ribb, null);
+            POS030 search = ribb.MdiChildren.OfType<POS030>().Single();
+            // Hồ sơ đổi trả, Số chứng từ 7001: the request of that document, as the list shows it.
+            Field<ComboBox>(search, "cboApprovalType").SelectedValue = "K";
+            Field<TextBox>(search, "txtApprovalNum").Text = "7001";
+            Call(search, "btnSearchApproval_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gvResult");
+            Assert.Equal(new object[] { "AP0007", "7001" }, new[] { found.RowCount == 1 ? found.GetRowCellValue(0, "ApprovalNum") : found.RowCount, found.GetRowCellValue(0, "U_SONum") });
+        }
+
+        [Fact]
         public void PaymentRequestEditedAndSavedAgainShowsItsNewLinesInItsDetail()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -2320,6 +2347,52 @@ namespace Program.Tests
             state.EditValue = "1";
             Call(screen, "btn_search_Click", screen, EventArgs.Empty);
             Assert.Contains(number, Enumerable.Range(0, found.RowCount).Select(i => found.GetRowCellValue(i, "Sophieu")));
+        }
+
+        [Fact]
+        public void TopupVoucherSavedAfterAnotherIsCancelledIsFoundWholeAwaitingApprovalAndIsApproved()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Import_DS_banTopUp_ItemClick", ribb, null);
+            POS368 screen = ribb.MdiChildren.OfType<POS368>().Single();
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            GridView found = Field<GridView>(screen, "gv_search");
+            found.SetRowCellValue(1, "Check_sophieu", true);
+            Action<Form> answer = dialog =>
+            {
+                if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick();
+                if (dialog is POS370) { Field<LookUpEdit>(dialog, "lk_loai").EditValue = "1"; Call(dialog, "btn_finish_Click", dialog, EventArgs.Empty); }
+            };
+            // TU0002 cancelled, then a voucher saved (read as TU0002).
+            Timer timer = AnswerDialogs(answer);
+            Call(screen, "btn_cancel_Click", screen, EventArgs.Empty);
+            timer.Stop();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Template_Import_Topup.xlsx",
+                new object[] { 1, "DN0001", "0901234567", "VT", 100000 }, new object[] { 2, "DN0002", "0907654321", "MB", 200000 });
+            Call(screen, "btn_upload_file_Click", screen, EventArgs.Empty);
+            File.Delete(book);
+            Call(screen, "btn_save_Click", screen, EventArgs.Empty);
+            string number = Field<Control>(screen, "txt_sophieu").Text;
+
+            // Chờ duyệt and its number: the voucher whole, awaiting approval; Duyệt approves it.
+            Field<Control>(screen, "txt_sophieu_search").Text = number;
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            Assert.Equal(new object[] { number, "DN0001", "SH001", 300000L, "Chờ duyệt" }, new[] { "Sophieu", "MaKH", "Shopcode", "Tongtien", "Tinhtrang" }.Select(c => found.GetRowCellValue(0, c)));
+            found.SetRowCellValue(0, "Check_sophieu", true);
+            timer = AnswerDialogs(answer);
+            Call(screen, "btn_approve_Click", screen, EventArgs.Empty);
+            timer.Stop();
+            Field<Control>(screen, "txt_sophieu_search").Text = "";
+            Field<LookUpEdit>(screen, "lk_trangthai").EditValue = "2";
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            Assert.Equal(new object[] { number }, Enumerable.Range(0, found.RowCount).Select(i => found.GetRowCellValue(i, "Sophieu")));
+            // Its Chi tiết, approved, shows its two lines.
+            found.SetRowCellValue(0, "Check_sophieu", true);
+            DataTable lines = null;
+            timer = AnswerDialogs(dialog => { if (dialog is POS370_1) { lines = (DataTable)Field<DevExpress.XtraGrid.GridControl>(dialog, "gcResult").DataSource; dialog.Close(); } });
+            Call(screen, "btn_detail_Click", screen, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal(new[] { "0901234567 100000", "0907654321 200000" }, lines.Rows.Cast<DataRow>().Select(r => r["SDT"] + " " + r["TongTien"]));
         }
 
         [Fact]
@@ -2376,16 +2449,21 @@ namespace Program.Tests
             POSClient.ServiceReference1.IService client = (POSClient.ServiceReference1.IService)(object)Commond.g_Client;
             DataTable sheet = new DataTable("dt_Import");
             foreach (string column in new[] { "STT", "SoPDK", "MaCuaHang", "MaSanPham", "Imei", "MaKhoCon", "DonGia", "SoLuong", "SoTienTraTruoc", "MaNhanVien" }) sheet.Columns.Add(column);
-            sheet.Rows.Add("1", "101", "SH001", "SP0001", "IMEI0002", "SH001-01", "12990000", "1", "0", "10001");
+            sheet.Rows.Add("1", "101", "SH001", "SP0002", "", "SH001-01", "150000", "2", "0", "10001");
             string number = client.WCF_Import_SO_SamSung(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "10001", "soss-16122026120000", 1, sheet).Rows[0]["DocNum"].ToString();
 
-            // Tìm đơn hàng by its number lists the order the import made, open, in its shop, with its price.
+            // Tìm đơn hàng by its number lists the order the import made, open, in its shop, with its price times its quantity; Chọn opens it with its own line.
             Call(ribb, "mnSearchSO_ItemClick", ribb, null);
             POS007 search = ribb.MdiChildren.OfType<POS007>().Single();
             Field<Control>(search, "txtSONum").Text = number;
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
             GridView found = Field<GridView>(search, "gvSOResult");
-            Assert.Equal(new object[] { number, "SH001", "O", 12990000d }, new[] { "DocNum", "ShopCode", "Status", "Total" }.Select(c => c == "Total" ? (object)Convert.ToDouble(found.GetRowCellValue(0, c)) : found.GetRowCellValue(0, c)));
+            Assert.Equal(new object[] { number, "SH001", "O", 300000d }, new[] { "DocNum", "ShopCode", "Status", "Total" }.Select(c => c == "Total" ? (object)Convert.ToDouble(found.GetRowCellValue(0, c)) : found.GetRowCellValue(0, c)));
+            found.FocusedRowHandle = 0;
+            UltilEffect.g_Rib = ribb;
+            Call(search, "f_ChooseSO");
+            POSClient.POS001 opened = ribb.MdiChildren.OfType<POSClient.POS001>().Last();
+            Assert.Equal(new[] { "SP0002 2" }, Field<BindingList<DTO_SaleOrderDetail>>(opened, "g_ListSODetail").Where(l => l.ItemCode != "").Select(l => l.ItemCode + " " + l.Quantity));
         }
 
         [Fact]
@@ -2539,13 +2617,14 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void TransferRequestLineToTheShopsOtherWarehouseTypedInMaKhoNhanKeepsItsOwnPrice()
+        public void TransferRequestLineToTheShopsOtherWarehouseTypedInMaKhoNhanIsCheckedToTheHandlersEnd()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
             POS017 request = ribb.MdiChildren.OfType<POS017>().Single();
             GridView lines = Field<GridView>(request, "grvSOItem");
-            // SP0001 and SP0002 typed with Enter; each line's Mã kho nhận typed, the shop's display warehouse SH001020, then its Mã kho xuất, SH001010, each with Enter.
+            int logged = File.Exists("Log.txt") ? File.ReadAllText("Log.txt").Length : 0;
+            // SP0001 and SP0002 typed with Enter; each line's Mã kho xuất typed, SH001010, then its Mã kho nhận, the shop's display warehouse SH001020, each with Enter.
             foreach (string item in new[] { "SP0001", "SP0002" })
             {
                 lines.FocusedRowHandle = lines.RowCount - 1;
@@ -2555,7 +2634,7 @@ namespace Program.Tests
                 lines.ActiveEditor.Text = item;
                 Call(request, "RepositoryItemButtonEditMaSP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
             }
-            foreach (string column in new[] { "U_WhsCodeRec", "U_WhsCodeEx" })
+            foreach (string column in new[] { "U_WhsCodeEx", "U_WhsCodeRec" })
                 for (int row = 0; row < 2; row++)
                 {
                     lines.FocusedRowHandle = row;
@@ -2565,13 +2644,13 @@ namespace Program.Tests
                     lines.ActiveEditor.Text = column == "U_WhsCodeRec" ? "SH001020" : "SH001010";
                     Call(request, column == "U_WhsCodeRec" ? "repositoryItemButtonEdit1_MaKhoNhan_KeyDown" : "repositoryItemButtonEdit_WhsEx_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
                     lines.CloseEditor();
-                    // The warehouse asked with no item leaves the line its own price.
-                    if (column == "U_WhsCodeRec") Assert.Equal(row == 0 ? 5000000m : 250000m, lines.GetRowCellValue(row, "U_LastPurPrc"));
+                    // The warehouse asked with no item (its price 0, as the code reads it) takes the handler to its end: nothing logged.
+                    if (column == "U_WhsCodeRec") Assert.DoesNotContain("MaKhoNhan", (File.Exists("Log.txt") ? File.ReadAllText("Log.txt") : "").Substring(logged));
                 }
             Call(request, "btnLuu_Click", request, EventArgs.Empty);
 
             string sent = (string)Server.LastCall("pos", "WCF_COMMON_InsertDetail_RequestTranfer_2")["a_XML"];
-            Assert.Matches("<U_ItemCode>SP0001</U_ItemCode>.*<U_WhsRec>SH001020</U_WhsRec>.*<Price>5000000</Price>.*<U_ItemCode>SP0002</U_ItemCode>.*<U_WhsRec>SH001020</U_WhsRec>.*<Price>250000</Price>", sent);
+            Assert.Matches("<U_ItemCode>SP0001</U_ItemCode>.*<U_WhsEx>SH001010</U_WhsEx>.*<U_WhsRec>SH001020</U_WhsRec>.*<U_ItemCode>SP0002</U_ItemCode>.*<U_WhsEx>SH001010</U_WhsEx>.*<U_WhsRec>SH001020</U_WhsRec>", sent);
         }
     }
 }

@@ -200,8 +200,17 @@ namespace Backend
             DataSet v_All = Load(service, name) as DataSet;
             if (v_All != null) v_All.ExtendedProperties["name"] = name;
             Mark(service, name, v_All);
+            // A call of another operation names a document only where the data's rows holding the one it was made from are of its kind, or none does (Tìm kiếm KCXL's 4004, a buy-back, is no KCXL 4001);
+            // a call naming no other of their columns (a read of the document, not a search: its promotions), or making a step on it (a table of another operation's name: the finish), names it.
+            v_Docs.RemoveAll(d => d.Made != name && v_All != null && !v_All.Tables.Cast<DataTable>().Any(t => t.TableName != name && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))) && v_All.Tables.Cast<DataTable>()
+                .SelectMany(t => t.Rows.Cast<DataRow>()).Where(r => Holds(d, r)).ToList() is List<DataRow> v_Held && v_Held.Count > 0
+                && !v_Held.Any(r => Kind(d, r, names) || !names.Where((n, i) => !Named(args[i]).Contains(d.Key)).Any(n => Column(r.Table, n) != null)));
             // A document with rows of its own in the data (a step on its new number) is read by them, not as the one it was made from.
             List<Kept> v_Models = v_Docs.Where(d => v_All == null || !v_All.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == d.Key)))).ToList();
+            // The data's document a new one is read as, and listed by, is the one written, not with the steps later made on it (POS368's TU0002 cancelled: the vouchers saved after it await approval).
+            DataSet v_Written = Load(service, name) as DataSet;
+            if (v_Models.Count > 0 && v_Written != null) Mark(service, name, v_All = v_Written.Copy(), true, v_Models.Select(d => d.Model).ToList());
+            if (v_All != null) v_All.ExtendedProperties["name"] = name;
             object[] v_Keys = keys.Select(k => !Named(k).Any(v => v_Models.Any(d => d.Key == v))
                 ? k : string.Join(",", Named(k).Select(v => v_Models.Where(d => d.Key == v).Select(d => d.Model).DefaultIfEmpty(v).First()))).ToArray();
             List<string> v_Arguments = names.Where((n, i) => i < v_Keys.Length && Scalar(v_Keys[i]) && Held(v_Keys[i]).Length > 0).ToList();
@@ -234,6 +243,8 @@ namespace Backend
                 if (v_Echo != null) lock (s_Kept) Keep(v_Doc, v_Echo, names, args);
                 if (v_Echo != null) v_Echoed.Add(v_Doc);
             }
+            // An empty first table of a data set whose answer is another table's rows (POS368's Chi tiết, @type 10, its lines beside the vouchers' list) takes no step on the operation itself.
+            if (v_Data != null && v_Data.Tables.Count > 1 && v_Data.Tables[0].Rows.Count == 0 && v_Data.Tables.Cast<DataTable>().Any(t => t.Rows.Count > 0)) v_Data.Tables[0].ExtendedProperties["unchosen"] = true;
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs)
                 foreach (DataTable v_Table in v_Data.Tables)
                     Own(v_Doc, v_Table, v_All, names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList(), null, v_Steps.Any(t => t.Rows.Count > 0 || v_All.Tables[t.TableName].Rows.Count == 0), v_Echoed.Contains(v_Doc), v_Models.Contains(v_Doc));
@@ -244,13 +255,7 @@ namespace Backend
                     DataSet v_Made = new DataSet();
                     DataTable v_Rows = v_Table.Clone();
                     v_Made.Tables.Add(v_Rows);
-                    // A row holds it where it holds the number in a column its values hold its own number in, or in the table's number column (the first whose values differ row to row), not where another column names it (request 4002's order 5003).
-                    DataColumn v_Number = v_All.Tables[v_Table.TableName].Columns.Cast<DataColumn>().FirstOrDefault(c => c.Table.Rows.Cast<DataRow>().Select(r => Held(r[c])).Distinct().Count() == c.Table.Rows.Count);
-                    // It is that row's kind of document where its own values fill another column of the row, not a date (KCXL's 4001 holds none of a buy-back's), and, where the row holds
-                    // the number in no column of its save's, one the call chooses rows by (transfer request 4001 and PO 7001 hold none of a buy-back's or a slip's).
-                    Func<DataRow, bool> v_Kind = r => v_Doc.Values.Any(v => Held(v.Value).Length > 0 && Column(r.Table, v.Key) is DataColumn c && c.DataType != typeof(DateTime) && Held(r[c]) != v_Doc.Model
-                        && (names.Any(n => Column(r.Table, n) == c) || r.Table.Columns.Cast<DataColumn>().Any(k => Held(r[k]) == v_Doc.Model && v_Doc.Values.Any(w => Held(w.Value) == v_Doc.Key && Column(r.Table, w.Key) == k))));
-                    foreach (DataRow v_Row in v_All.Tables[v_Table.TableName].Rows) if (v_Row.Table.Columns.Cast<DataColumn>().Any(c => Held(v_Row[c]) == v_Doc.Model && (c == v_Number || v_Doc.Values.Any(v => Held(v.Value) == v_Doc.Key && Column(v_Row.Table, v.Key) == c))) && v_Kind(v_Row)) v_Rows.ImportRow(v_Row);
+                    foreach (DataRow v_Row in v_Written.Tables[v_Table.TableName].Rows) if (Holds(v_Doc, v_Row) && Kind(v_Doc, v_Row, names)) v_Rows.ImportRow(v_Row);
                     // A document with rows of its own there (a step keyed +N) is listed by them, not as the one it was made from, even where its step made none (POS155's voucher saved with no line).
                     if (v_Rows.Rows.Count == 0 || v_All.Tables[v_Table.TableName].Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key))
                         || OwnRows(service, v_Doc, v_Table.TableName)) continue;
@@ -278,6 +283,8 @@ namespace Backend
                                 // A key cell naming the documents in a comma-separated list holds this one's number, so the step changes its own row (POS368's Duyệt of "TU0003,").
                                 else if (Held(v_Row[v_Col]).Contains(",") && Named(v_Row[v_Col]).Contains(v_Doc.Key) && Keys(v_All.Tables[v_Set.TableName]).Contains(v_Col.ColumnName)) Set(v_Row, v_Col.ColumnName, v_Doc.Key);
                             }
+                        // A step whose first column names another document the call names is one on that document, not on this one (POS334's Hủy of request 9401 is none on its shipment 7106).
+                        if (v_Set.Rows.Count > 0 && !v_Set.Rows.Cast<DataRow>().Any(r => Held(r[0]) == v_Doc.Key) && v_Docs.Any(o => o != v_Doc && v_Set.Rows.Cast<DataRow>().Any(r => Held(r[0]) == o.Key))) continue;
                         DataTable v_Before;
                         // An unkeyed step of the document's own save called again (POS334's request saved again: its lines) takes the place of the rows it kept, and of the document's rows where read.
                         bool v_Again = v_Doc.Made == name && Keys(v_All.Tables[v_Set.TableName]).Count == 0;
@@ -331,6 +338,26 @@ namespace Backend
             return v_Data;
         }
 
+        /// <summary>
+        /// Whether the data's row holds the document it was made from: the number in a column its values hold its own number in, or in the table's number column (the first whose values differ row to row),
+        /// not where another column names it (request 4002's order 5003).
+        /// </summary>
+        static bool Holds(Kept doc, DataRow row)
+        {
+            DataColumn v_Number = row.Table.Columns.Cast<DataColumn>().FirstOrDefault(c => c.Table.Rows.Cast<DataRow>().Select(r => Held(r[c])).Distinct().Count() == c.Table.Rows.Count);
+            return row.Table.Columns.Cast<DataColumn>().Any(c => Held(row[c]) == doc.Model && (c == v_Number || doc.Values.Any(v => Held(v.Value) == doc.Key && Column(row.Table, v.Key) == c)));
+        }
+
+        /// <summary>
+        /// Whether the document is of the kind of the data's row it was made from: its own values fill another column of the row, not a date (KCXL's 4001 holds none of a buy-back's), and, where the row holds
+        /// the number in no column of its save's, one the call chooses rows by (transfer request 4001 and PO 7001 hold none of a buy-back's or a slip's).
+        /// </summary>
+        static bool Kind(Kept doc, DataRow row, List<string> names)
+        {
+            return doc.Values.Any(v => Held(v.Value).Length > 0 && Column(row.Table, v.Key) is DataColumn c && c.DataType != typeof(DateTime) && Held(row[c]) != doc.Model
+                && (names.Any(n => Column(row.Table, n) == c) || row.Table.Columns.Cast<DataColumn>().Any(k => Held(row[k]) == doc.Model && doc.Values.Any(w => Held(w.Value) == doc.Key && Column(row.Table, w.Key) == k))));
+        }
+
         /// <summary>The documents kept by the service's saves, made from its data (a REST save's too: the tickets of Import Tạo Phiếu TTBY LC).</summary>
         static List<Kept> Documents(string service)
         {
@@ -349,12 +376,12 @@ namespace Backend
         /// its list row takes them in the answer), and a step holding nothing else in that
         /// table's columns takes them out.
         /// </summary>
-        static void Mark(string service, string name, DataSet data, bool add = true)
+        static void Mark(string service, string name, DataSet data, bool add = true, List<string> skip = null)
         {
             List<Kept> v_Docs = Documents(service);
             lock (s_Marks)
                 foreach (Tuple<string, string, DataTable, bool> v_Step in s_Marks.Where(m => m.Item1 == service + "/" + name))
-                    foreach (DataRow v_Mark in v_Step.Item3.Rows.Cast<DataRow>().Where(m => Held(m[0]).Length > 0))
+                    foreach (DataRow v_Mark in v_Step.Item3.Rows.Cast<DataRow>().Where(m => Held(m[0]).Length > 0 && (skip == null || !Named(m[0]).Intersect(skip).Any())))
                     {
                         DataTable v_Target = data == null || data.Tables.Count == 0 ? null : data.Tables[0];
                         // A step's rows of one value are rows of their own (a request's lines): each is added, none sets the rows holding it.
@@ -440,7 +467,7 @@ namespace Backend
                     if (naming.Contains(v_Col.ColumnName) || Held(v_Row[v_Col]) == doc.Model) Set(v_Row, v_Col.ColumnName, doc.Key);
             DataTable v_Step;
             // A step on an operation answering a data set is one on its first table (POS220's lines, SODetail).
-            if (!doc.Steps.TryGetValue(table.TableName, out v_Step) && !(all.Tables.Count > 0 && all.Tables[0].TableName == table.TableName && doc.Steps.TryGetValue(Convert.ToString(all.ExtendedProperties["name"]), out v_Step))) return;
+            if (!doc.Steps.TryGetValue(table.TableName, out v_Step) && !(!table.ExtendedProperties.ContainsKey("unchosen") && all.Tables.Count > 0 && all.Tables[0].TableName == table.TableName && doc.Steps.TryGetValue(Convert.ToString(all.ExtendedProperties["name"]), out v_Step))) return;
             List<string> v_Keys = (v_Step.ExtendedProperties["keys"] as List<string> ?? new List<string>()).ToList();
             Func<List<DataRow>> v_Mine = () => table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == doc.Key)).ToList();
             if (!v_Keys.All(table.Columns.Contains)) v_Keys.Clear();
@@ -790,6 +817,9 @@ namespace Backend
                     {
                         object v_Held = v_Table.Columns.Contains(v_Col.ColumnName) ? v_From[v_Col.ColumnName] : DBNull.Value;
                         if (v_Held is string) v_Held = Regex.Replace((string)v_Held, @"@(\w+)|@\[([^\]]+)\]", m => v_Sent.Columns.Contains(m.Groups[1].Value + m.Groups[2].Value) ? Held(v_Row[m.Groups[1].Value + m.Groups[2].Value]) : m.Value);
+                        // "=sum(@Name*@Other)" of a row sent: the product of its two values (an imported order's total, price times quantity).
+                        Match v_Sum = Regex.Match(Held(v_Held), @"^=sum\((-?[\d.]+)(?:\s*\*\s*(-?[\d.]+))?\)$");
+                        if (v_Sum.Success) v_Held = (decimal.Parse(v_Sum.Groups[1].Value, CultureInfo.InvariantCulture) * (v_Sum.Groups[2].Success ? decimal.Parse(v_Sum.Groups[2].Value, CultureInfo.InvariantCulture) : 1)).ToString(CultureInfo.InvariantCulture);
                         bool v_Chose = v_Argument(v_Col.ColumnName) && Held(v_Held).Length > 0 && Held(v_Held) != "*";
                         Set(v_New, v_Col.ColumnName, v_Given(v_Col.ColumnName) && !v_Chose || !v_Table.Columns.Contains(v_Col.ColumnName) ? v_Row[v_Col.ColumnName] : v_Held);
                     }
