@@ -1284,7 +1284,53 @@ namespace Program.Tests
             timer.Stop();
 
             Assert.True(lookup);
-            Assert.Equal(0, serials.RowCount);
+            Assert.Equal(0, serials.DataRowCount);
+        }
+
+        [Fact]
+        public void OtherIssueOfOneLineSavesAndASecondLineOfTheSameProductAndWarehouseIsRefused()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnxuatkho_ItemClick", ribb, null);
+            POS066 issue = ribb.MdiChildren.OfType<POS066>().Single();
+            GridView lines = Field<GridView>(issue, "grvSOItem"), serials = Field<GridView>(issue, "gvSerial");
+            // SP0001 typed into the entry row twice, each taking SH001-01 from the stock list (POS044), the serial lookup (POS047) closed and the repeat declined (No).
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POSClient.Form.FormCon.POS044) Call(dialog, "btnChon_Click", dialog, EventArgs.Empty);
+                if (dialog is CustomizeDialog) Field<Button>(dialog, "btnUnaccept").PerformClick();
+            });
+            Action typeProduct = () =>
+            {
+                lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                lines.FocusedColumn = lines.Columns["ItemCode"];
+                Application.DoEvents();
+                lines.ShowEditor();
+                lines.ActiveEditor.Text = "SP0001";
+                Call(issue, "repositoryItemButtonEditMa_SP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+                lines.CloseEditor();
+            };
+            typeProduct();
+            lines.SetRowCellValue(lines.FocusedRowHandle, "U_AccCode", "6328");
+            lines.SetRowCellValue(lines.FocusedRowHandle, "OcrCode_PB", "KD");
+            // Chi tiết imei: IMEI0002 typed into its entry row, Enter; Lưu.
+            Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPageIndex = 1;
+            serials.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            serials.FocusedColumn = serials.Columns["Serial"];
+            Application.DoEvents();
+            serials.ShowEditor();
+            serials.ActiveEditor.Text = "IMEI0002";
+            Call(issue, "repositoryItemButtonSerial_KeyDown", serials.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            serials.CloseEditor();
+            Call(issue, "btnSaveSO_Click", issue, EventArgs.Empty);
+            Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPageIndex = 0;
+            typeProduct();
+            timer.Stop();
+
+            var line = Server.LastCall("pos", "WCF_IXVETEC_CreateWTQ1");
+            Assert.Equal(Field<Control>(issue, "txtDocEnTry").Text, line["DocEnTry"].ToString());
+            Assert.Equal("IMEI0002", line["SerialNum"]);
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Không được chọn trùng sản phẩm và kho. Chọn lại ?"));
         }
 
         [Fact]

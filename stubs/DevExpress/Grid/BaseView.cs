@@ -182,7 +182,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ---- rows ----
 
-        public override int RowCount
+        public override int RowCount { get { return DataRows; } }
+
+        /// <summary>The data rows (the row being entered aside), which the view itself works on.</summary>
+        internal int DataRows
         {
             get
             {
@@ -395,7 +398,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The first row whose field holds the value, InvalidRowHandle when none does.</summary>
         public int LocateByValue(string fieldName, object value)
         {
-            for (int h = 0; h < RowCount; h++)
+            for (int h = 0; h < DataRows; h++)
             {
                 object v = GetRowCellValue(h, fieldName);
                 if (Equals(v, value) || (v != null && value != null && v.ToString() == value.ToString())) return h;
@@ -436,7 +439,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 int index = ListIndex(rowHandle);
                 if (index >= 0 && TakeEntering() >= 0) rowHandle = RowHandleOf(index);   // focus moving to another row (not to none) accepts the row being entered
             }
-            int count = RowCount;
+            int count = DataRows;
             if (rowHandle == GridControl.NewItemRowHandle ? !HasNewItemRow : count == 0 || rowHandle == GridControl.InvalidRowHandle) rowHandle = GridControl.InvalidRowHandle;
             else if (rowHandle != GridControl.AutoFilterRowHandle && rowHandle != GridControl.NewItemRowHandle) rowHandle = rowHandle < 0 ? GridControl.InvalidRowHandle : Math.Min(rowHandle, count - 1);
             int previous = focused;
@@ -459,7 +462,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>After the rows changed: focus the first row of a list that got rows, keep the focus inside the rows (or on the new item row).</summary>
         private void ClampFocus()
         {
-            int count = RowCount;
+            int count = DataRows;
             int wanted = focused;
             bool newItemRow = wanted == GridControl.NewItemRowHandle && HasNewItemRow;
             if (count == 0 && !newItemRow) wanted = GridControl.InvalidRowHandle;
@@ -619,11 +622,11 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             string field = string.IsNullOrEmpty(item.FieldName) ? column.FieldName : item.FieldName;
             string kind = item.SummaryType.ToString();
-            if (kind == "Count") return RowCount;
+            if (kind == "Count") return DataRows;
             decimal total = 0;
             int count = 0;
             object min = null, max = null;
-            for (int h = 0; h < RowCount; h++)
+            for (int h = 0; h < DataRows; h++)
             {
                 object v = GetRowCellValue(h, field);
                 if (v == null || v is DBNull) continue;
@@ -647,7 +650,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             System.Drawing.Font font = Control.DefaultFont;
             int width = TextRenderer.MeasureText(column.Caption ?? string.Empty, font).Width;
-            int rows = Math.Min(RowCount, 200);
+            int rows = Math.Min(DataRows, 200);
             for (int h = 0; h < rows; h++) width = Math.Max(width, TextRenderer.MeasureText(DisplayText(h, column), font).Width);
             return Math.Max(column.MinWidth, width + 12);
         }
@@ -692,7 +695,7 @@ namespace DevExpress.XtraGrid.Views.Base
             shown = columns.Shown();
             values = new List<object[]>();
             texts = new List<string[]>();
-            for (int h = 0; h < RowCount; h++)
+            for (int h = 0; h < DataRows; h++)
             {
                 object[] v = new object[shown.Count];
                 string[] t = new string[shown.Count];

@@ -87,10 +87,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         // ---- rows ----
 
         /// <summary>The data rows (the stand-in shows no group rows, so all rows are data rows).</summary>
-        public int DataRowCount { get { return RowCount; } }
+        public int DataRowCount { get { return DataRows; } }
 
-        public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < RowCount; }
-        public bool IsLastRow { get { return FocusedRowHandle >= 0 && FocusedRowHandle == RowCount - 1; } }
+        /// <summary>The rows shown: the data rows and the new item row where it is shown at the bottom.</summary>
+        public override int RowCount { get { return DataRows + (OptionsView.NewItemRowPosition == NewItemRowPosition.Bottom ? 1 : 0); } }
+
+        public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < DataRows; }
+        public bool IsLastRow { get { return FocusedRowHandle >= 0 && FocusedRowHandle == DataRows - 1; } }
         public bool IsGroupRow(int rowHandle) { return false; }
         public int GroupCount { get; set; }
 
@@ -130,7 +133,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void MoveNext()
         {
-            if (FocusedRowHandle < RowCount - 1) FocusedRowHandle = FocusedRowHandle < 0 ? 0 : FocusedRowHandle + 1;
+            if (FocusedRowHandle < DataRows - 1) FocusedRowHandle = FocusedRowHandle < 0 ? 0 : FocusedRowHandle + 1;
         }
 
         /// <summary>Adds a row to the data source at the end, focused as the row being entered (NewItemRowHandle) until it is accepted; a list that allows no new item stays as it is.</summary>

@@ -404,7 +404,7 @@ namespace DevExpress.XtraGrid
         /// <summary>The table's rows: the view's rows, the row being entered and the new-item row (which shows the row being entered at the top).</summary>
         private int TableRows(ColumnView view, bool newItem)
         {
-            int rows = view.RowCount;
+            int rows = view.DataRows;
             bool entering = view.ListIndex(GridControl.NewItemRowHandle) >= 0;
             enteringRow = entering ? (top ? 0 : rows) : -1;
             newRow = newItem && !(top && entering) ? (top ? 0 : rows + (entering ? 1 : 0)) : -1;
@@ -597,7 +597,7 @@ namespace DevExpress.XtraGrid
             ColumnView view = View;
             GridColumn c = ColumnAt(e.ColumnIndex);
             int row = RowHandle(e.RowIndex);
-            if (view == null || c == null || e.RowIndex == newRow || (row < 0 ? view.ListIndex(row) < 0 : row >= view.RowCount)) return;
+            if (view == null || c == null || e.RowIndex == newRow || (row < 0 ? view.ListIndex(row) < 0 : row >= view.DataRows)) return;
             if (IsCheck(c))
             {
                 object v = view.GetRowCellValue(row, c);
@@ -684,7 +684,7 @@ namespace DevExpress.XtraGrid
         {
             GridColumn c = ColumnAt(e.ColumnIndex);
             int row = RowHandle(e.RowIndex);
-            if (GridView != null && c != null && row >= 0 && row < GridView.RowCount) GridView.StyleCell(row, c, e.CellStyle);
+            if (GridView != null && c != null && row >= 0 && row < GridView.DataRows) GridView.StyleCell(row, c, e.CellStyle);
         }
     }
 }
