@@ -538,25 +538,37 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void NewWarrantyCentresRoutesAreListedByTheRouteDefinitions()
+        public void NewWarrantyCentresRoutesAreListedByTheRouteDefinitionsUnderThePriorityChosen()
         {
-            SignInDispatcher();
-            // Thêm TTBH's Hoàn Thành of a new centre (-1) of one maker/group pair with a priority route for a shop and one for a warehouse, as its screen sends them.
+            MainForm main = SignInDispatcher();
+            // Thêm TTBH's Hoàn Thành of a new centre (-1) of one maker/group pair with a priority route for the shops of district 770 and one of no priority for those of 760, as its screen sends them.
             System.Data.DataTable pairs = new System.Data.DataTable("TB_TTBHHang_SanPham");
             foreach (string column in new[] { "ID", "MaHang", "MaNhomHangCRM", "TenNhomHangCRM", "MaTTBHFRTInside", "MaTTBHFRT", "HienThiWeb" }) pairs.Columns.Add(column);
             pairs.Rows.Add(0, "9", "101", "Hang A - Dien thoai", "00001", "1", true);
             System.Data.DataTable routes = new System.Data.DataTable("TB_DinhNghiaHuongDiPBH");
             foreach (string column in new[] { "ID_Update", "Tinh_TP", "Quan_Huyen", "LoaiShop", "Hang", "TenHang", "NhomHangBH_Ma", "NhomHangBH_Ten", "MaTTBHFRT", "TenTTBHFRT", "HinhThucBH", "DoUuTien", "KhongDuocGiaoSELLENO", "UuTienHTBG" }) routes.Columns.Add(column);
-            routes.Rows.Add(0, "79", "770", "Shop", "9", "", "101", "", "00001", "TTBH Ho Chi Minh", 1, 1, 0, 0);
-            routes.Rows.Add(0, "79", "760", "Kho", "9", "", "101", "", "00001", "TTBH Ho Chi Minh", 1, 1, 0, 0);
+            routes.Rows.Add(-1, "79", "770", "Shop", "9", "", "101", "", "00001", "TTBH Ho Chi Minh", 1, 1, 0, 0);
+            routes.Rows.Add(-1, "79", "760", "Shop", "9", "", "101", "", "00001", "TTBH Ho Chi Minh", 1, 0, 0, 0);
             System.Data.DataTable made = Commond.g_Client.f_TaoTTBHHang_DinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
                 DataUserLogin.p_Code, -1, "Hang A", "1 Le Loi", "79", "Ho Chi Minh", "770", "Quan 3", 1, "0281234567", pairs, routes, Convert.ToInt32(DataUserLogin.s_UserID));
             string centre = Convert.ToString(made.Rows[0]["MaTTBHMoi"]);
 
-            // Định Nghĩa Hướng Đi Phiếu Bảo Hành's Tìm with no criterion (its priority routes, as it opens) lists both routes under the new centre.
-            System.Data.DataTable listed = Commond.g_Client.WCF_MasterDinhNghiaHuongDi_LoadData(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
-                DataUserLogin.p_Code, "", "", "", "", "", "", 0, "", 1, DateTime.Today, DateTime.Today.AddYears(3));
-            Assert.Equal(new[] { "Kho", "Shop" }, listed.Rows.Cast<System.Data.DataRow>().Where(r => Convert.ToString(r["MaTTBH"]) == centre).Select(r => Convert.ToString(r["LoaiShop"])).OrderBy(t => t));
+            // Định Nghĩa Hướng Đi Phiếu Bảo Hành's Tìm of the routes through TTBH Ho Chi Minh under Ưu Tiên (as it opens), then under each choice clicked.
+            Field<BarItem>(main, "mnDinhNghiaHuongDiPhieuBH").PerformClick();
+            CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC>().Single();
+            RadioButton[] choices = Field<RadioGroup>(screen, "radioGroupUuTien").Controls[0].Controls.OfType<RadioButton>().ToArray();
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvPhanCongPhuTrach");
+            Field<LookUpEdit>(screen, "lueTTBHFRT").EditValue = "00001";
+            Func<int, string[]> listed = choice =>
+            {
+                if (choice >= 0) choices[choice].PerformClick();
+                Field<SimpleButton>(screen, "btnTim").PerformClick();
+                return Enumerable.Range(0, rows.RowCount).Select(r => Convert.ToString(rows.GetRowCellValue(r, "MaTTBH")) == centre ? Convert.ToString(rows.GetRowCellValue(r, "Quan_Huyen")) : "data").OrderBy(t => t, StringComparer.Ordinal).ToArray();
+            };
+            Assert.Equal(new[] { "770" }, listed(-1));
+            Assert.Equal(new[] { "760", "data", "data" }, listed(0));
+            Assert.Equal(new[] { "760", "770", "data", "data" }, listed(2));
+            Assert.Equal(new[] { false, false, true }, choices.Select(c => c.Checked));
         }
 
         /// <summary>Opens Tạo Phiếu BH Nội Bộ's first device as a ticket of the first kind for phone 0909888777, fills it further and saves it.</summary>

@@ -139,7 +139,7 @@ namespace Backend
         /// <summary>
         /// The rows a call's tables send stay for the later reads of the documents they name: an answer table holding a row that the last
         /// table of a name sent holds (the same value in the column of an argument of the read and in the table's first column) takes
-        /// that table's rows of the argument's value, each in place of its row of the same first column's value (a first column other than the argument's), or added where none is (a new line's -1); an empty first column names no row; an import's rows are not such.
+        /// that table's rows of the argument's value, each in place of its row of the same first column's value (a first column other than the argument's), or added where none is (a new line's -1); a first column of 0, -1 or nothing (a new row's) names no row; an import's rows are not such.
         /// </summary>
         static void Rows(string service, List<string> names, List<object> args, DataSet answer)
         {
@@ -152,7 +152,7 @@ namespace Backend
                         Func<DataRow, bool> v_Named = r => Held(r[v_Col.ColumnName]) == Held(args[i]);
                         foreach (DataTable v_Sent in v_Col == null ? new List<DataTable>() : s_Rows.Where(p => p.Key.StartsWith(service + "/")).Select(p => p.Value)
                             .Where(t => t.Columns.Contains(v_Col.ColumnName) && t.Columns[0].ColumnName != v_Col.ColumnName && v_Table.Columns.Contains(t.Columns[0].ColumnName)
-                                && t.Rows.Cast<DataRow>().Any(s => v_Named(s) && Held(s[0]).Length > 0 && v_Table.Rows.Cast<DataRow>().Any(r => v_Named(r) && Held(r[t.Columns[0].ColumnName]) == Held(s[0]))))
+                                && t.Rows.Cast<DataRow>().Any(s => v_Named(s) && !new[] { "0", "-1", "" }.Contains(Held(s[0])) && v_Table.Rows.Cast<DataRow>().Any(r => v_Named(r) && Held(r[t.Columns[0].ColumnName]) == Held(s[0]))))
                             .ToList())
                         {
                             string v_Id = v_Sent.Columns[0].ColumnName;
@@ -416,6 +416,12 @@ namespace Backend
                     foreach (DataColumn v_Col in v_Like == null ? new DataColumn[0] : v_Like.Table.Columns.Cast<DataColumn>().ToArray()) v_New[v_Col.ColumnName] = v_Like[v_Col];
                     v_Values(v_New);
                     foreach (DataColumn v_Col in v_Own.Columns) Set(v_New, v_Col.ColumnName, v_Row[v_Col]);
+                    // A column @Name beside a column Name the kept row holds chooses it by its own value there, in place of the data row's (a route saved with priority is listed under Ưu Tiên).
+                    foreach (DataColumn v_Col in table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("@") && v_Like != null && Column(v_Own, c.ColumnName.Substring(1)) != null && Column(v_Like.Table, c.ColumnName.Substring(1)) != null).ToList())
+                    {
+                        string v_Shown = Column(v_Like.Table, v_Col.ColumnName.Substring(1)).ColumnName;
+                        v_New[v_Col] = string.Join(",", Choices(v_Col, v_New).Select(v => v == Held(v_Like[v_Shown]) ? Held(v_New[v_Shown]) : v));
+                    }
                     table.Rows.Add(v_New);
                 }
             }

@@ -81,6 +81,7 @@ namespace DevExpress.XtraEditors
     public partial class RadioGroup
     {
         private readonly FlowLayoutPanel panel = new FlowLayoutPanel { WrapContents = true, BackColor = Color.Transparent };
+        private int chosen = -1;   // the chosen item: items may share a value
         private int lastIndex = -1;
 
         public RadioGroup()
@@ -96,15 +97,39 @@ namespace DevExpress.XtraEditors
 
         public event EventHandler SelectedIndexChanged;
 
-        /// <summary>The index of the chosen item (-1 for none); setting it chooses that item.</summary>
+        /// <summary>The index of the chosen item (-1 for none); setting it chooses that item, even where items share a value.</summary>
         public int SelectedIndex
         {
-            get
-            {
-                for (int i = 0; i < Properties.Items.Count; i++) if (SameValue(Properties.Items[i].Value, EditValue)) return i;
-                return -1;
-            }
-            set { EditValue = value < 0 || value >= Properties.Items.Count ? null : Properties.Items[value].Value; }
+            get { return chosen; }
+            set { Choose(value < 0 || value >= Properties.Items.Count ? -1 : value, false); }
+        }
+
+        /// <summary>Setting the value from outside chooses the first item of that value.</summary>
+        public override object EditValue
+        {
+            get { return base.EditValue; }
+            set { Choose(IndexOf(value), value, false); }
+        }
+
+        private int IndexOf(object value)
+        {
+            for (int i = 0; i < Properties.Items.Count; i++) if (SameValue(Properties.Items[i].Value, value)) return i;
+            return -1;
+        }
+
+        private void Choose(int index, bool fromUser) { Choose(index, index < 0 ? null : Properties.Items[index].Value, fromUser); }
+
+        /// <summary>Chooses the item and takes the value; the old choice stays where a handler cancels the change. Exactly one item is drawn chosen.</summary>
+        private void Choose(int index, object value, bool fromUser)
+        {
+            int old = chosen;
+            chosen = index;
+            if (!ChangeEditValue(value, fromUser)) chosen = old;
+            ShowValueSafely();
+            if (chosen == lastIndex) return;
+            lastIndex = chosen;
+            EventHandler handler = SelectedIndexChanged;
+            if (handler != null) handler(this, EventArgs.Empty);
         }
 
         private void Rebuild()
@@ -116,12 +141,13 @@ namespace DevExpress.XtraEditors
                 RadioGroupItem item = Properties.Items[i];
                 int index = i;
                 RadioButton button = new RadioButton { Text = item.Description, AutoSize = true, Enabled = item.Enabled, AutoCheck = false };
-                button.Click += delegate { if (!Properties.ReadOnly && button.Enabled) SetEditValueFromUser(Properties.Items[index].Value); };
+                button.Click += delegate { if (!Properties.ReadOnly && button.Enabled && !Showing) Choose(index, true); };
                 item.Changed -= OnItemChanged;
                 item.Changed += OnItemChanged;
                 panel.Controls.Add(button);
             }
             panel.ResumeLayout();
+            if (chosen < 0 || chosen >= Properties.Items.Count || !SameValue(Properties.Items[chosen].Value, EditValue)) lastIndex = chosen = IndexOf(EditValue);
             ShowValueSafely();
         }
 
@@ -133,24 +159,13 @@ namespace DevExpress.XtraEditors
 
         internal override void ShowValue(object value)
         {
-            int selected = SelectedIndex;
-            for (int i = 0; i < panel.Controls.Count; i++) ((RadioButton)panel.Controls[i]).Checked = i == selected;
+            for (int i = 0; i < panel.Controls.Count; i++) ((RadioButton)panel.Controls[i]).Checked = i == chosen;
         }
 
         internal override string GetDisplayText(object value)
         {
             int index = SelectedIndex;
             return index < 0 ? string.Empty : Properties.Items[index].Description;
-        }
-
-        protected override void OnEditValueChanged()
-        {
-            base.OnEditValueChanged();
-            int index = SelectedIndex;
-            if (index == lastIndex) return;
-            lastIndex = index;
-            EventHandler handler = SelectedIndexChanged;
-            if (handler != null) handler(this, EventArgs.Empty);
         }
     }
 
