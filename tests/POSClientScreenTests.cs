@@ -2058,17 +2058,17 @@ namespace Program.Tests
             Assert.Equal(int.Parse(number), found.GetRowCellValue(0, "DocEntry"));
             Assert.Equal("F", found.GetRowCellValue(0, "LineStatus"));
 
-            // Chi tiết: the count opens with the line its Lưu sent, in its shop and warehouse.
+            // Chi tiết: the count opens with the line its Lưu sent, its serial and the price its finish showed, in its shop and warehouse.
             List<string> shown = new List<string>();
             Timer timer = AnswerDialogs(dialog =>
             {
                 GridView details = Field<GridView>(dialog, "gvDetails");
-                for (int row = 0; row < details.RowCount; row++) shown.Add(details.GetRowCellValue(row, "DocEntry") + " " + details.GetRowCellValue(row, "ItemCode") + " " + details.GetRowCellValue(row, "Imei") + " " + details.GetRowCellValue(row, "R_Quantity"));
+                for (int row = 0; row < details.RowCount; row++) shown.Add(details.GetRowCellValue(row, "DocEntry") + " " + details.GetRowCellValue(row, "ItemCode") + " " + details.GetRowCellValue(row, "Imei") + " " + details.GetRowCellValue(row, "ItemCImei") + " " + details.GetRowCellValue(row, "R_Quantity") + " " + details.GetRowCellValue(row, "R_Price"));
                 shown.Add(Field<SearchLookUpEdit>(dialog, "cboshop").EditValue + " " + Field<SearchLookUpEdit>(dialog, "cbo_Kho").EditValue);
             });
             Call(search, "btnChitiet_Click", search, EventArgs.Empty);
             timer.Stop();
-            Assert.Equal(new[] { number + " SP0001 IMEI0002 1", "SH001 SH001010" }, shown);
+            Assert.Equal(new[] { number + " SP0001 IMEI0002 IMEI0002 1 12990000", "SH001 SH001010" }, shown);
         }
 
         [Fact]
@@ -2502,7 +2502,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void UsageIssueOfADeviceLineSavesItsSerialTypedInTheImeiDetail()
+        public void UsageIssueOfADeviceLineSavesItsSerialTypedInTheImeiDetailAndIsFoundByItsNumberWithIt()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnuXuatsudung_ItemClick", ribb, null);
@@ -2532,6 +2532,14 @@ namespace Program.Tests
             Assert.Equal("8005", Field<Control>(issue, "txt_numReceipt").Text);
             System.Data.DataTable sent = (System.Data.DataTable)Server.LastCall("pos", "WCF_POS_ReceiptCalllogs_Insert")["p_Table"];
             Assert.Equal("SP0001 IMEI0002 SH001-01", sent.Rows[0]["ItemCode"] + " " + sent.Rows[0]["Imei"] + " " + sent.Rows[0]["WhsCode"]);
+
+            // Tìm kiếm Xuất/Nhập hàng Demo by its number lists it with its own serial and date, no calllog.
+            Call(ribb, "mnTimKiemXuatSD_ItemClick", ribb, null);
+            POS152 search = ribb.MdiChildren.OfType<POS152>().Single();
+            Field<Control>(search, "txtReceiptNum").Text = "8005";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            DataRow found = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Single();
+            Assert.Equal("8005  IMEI0002 " + DateTime.Today.ToString("d"), found["ReceiptID"] + " " + found["Calllog"] + " " + found["imei"] + " " + ((DateTime)found["CreateDate"]).ToString("d"));
         }
 
         [Fact]

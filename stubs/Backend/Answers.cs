@@ -434,6 +434,8 @@ namespace Backend
             if (v_Own != null)
             {
                 List<DataRow> v_Rows = (like ?? all.Tables[table.TableName]).Rows.Cast<DataRow>().ToList();
+                // Where the data holds rows keyed +N (N the document it was made from), its rows are made from them (POS034's new count's lines).
+                if (v_Rows.Any(r => r.ItemArray.Any(c => Held(c) == "+" + doc.Model))) v_Rows = v_Rows.Where(r => r.ItemArray.Any(c => Held(c) == "+" + doc.Model)).ToList();
                 table.Rows.Clear();
                 foreach (DataColumn v_Col in v_Own.Columns) if (!table.Columns.Contains(v_Col.ColumnName)) table.Columns.Add(v_Col.ColumnName, v_Col.DataType);
                 foreach (DataRow v_Row in v_Own.Rows.Cast<DataRow>().Where(r => Code(v_Own) == null || Held(r[Code(v_Own)]).Length > 0))
@@ -443,6 +445,9 @@ namespace Backend
                     foreach (DataColumn v_Col in v_Like == null ? new DataColumn[0] : v_Like.Table.Columns.Cast<DataColumn>().ToArray()) v_New[v_Col.ColumnName] = v_Like[v_Col];
                     v_Values(v_New);
                     foreach (DataColumn v_Col in v_Own.Columns) Set(v_New, v_Col.ColumnName, v_Row[v_Col]);
+                    // A cell "@Name" of that row is the kept row's Name (the count's serial, sent as Imei, in ItemCImei).
+                    foreach (DataColumn v_Col in v_Like == null ? new DataColumn[0] : v_Like.Table.Columns.Cast<DataColumn>().Where(c => Held(v_Like[c]).StartsWith("@") && v_Own.Columns.Contains(Held(v_Like[c]).Substring(1))).ToArray())
+                        Set(v_New, v_Col.ColumnName, v_Row[Held(v_Like[v_Col]).Substring(1)]);
                     table.Rows.Add(v_New);
                 }
             }
