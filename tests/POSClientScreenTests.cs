@@ -2510,6 +2510,9 @@ namespace Program.Tests
             Call(search, "f_ChooseSO");
             POSClient.POS001 opened = ribb.MdiChildren.OfType<POSClient.POS001>().Last();
             Assert.Equal(new[] { "SP0002 2" }, Field<BindingList<DTO_SaleOrderDetail>>(opened, "g_ListSODetail").Where(l => l.ItemCode != "").Select(l => l.ItemCode + " " + l.Quantity));
+            // Xác nhận tiền (POS264) lists it awaiting payment with the same total.
+            DataTable awaiting = client.WCF_Load_ListSO_Payment_innovation(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "SH001", "10001", "", 0);
+            Assert.Equal(300000d, Convert.ToDouble(awaiting.Rows.Cast<DataRow>().Single(r => r["DocEntry"].ToString() == number)["U_TMonBi"]));
         }
 
         [Fact]
