@@ -152,7 +152,7 @@ namespace Backend
                         Func<DataRow, bool> v_Named = r => Held(r[v_Col.ColumnName]) == Held(args[i]);
                         foreach (DataTable v_Sent in v_Col == null ? new List<DataTable>() : s_Rows.Where(p => p.Key.StartsWith(service + "/")).Select(p => p.Value)
                             .Where(t => t.Columns.Contains(v_Col.ColumnName) && t.Columns[0].ColumnName != v_Col.ColumnName && v_Table.Columns.Contains(t.Columns[0].ColumnName)
-                                && t.Rows.Cast<DataRow>().Any(s => v_Named(s) && !new[] { "0", "-1", "" }.Contains(Held(s[0])) && v_Table.Rows.Cast<DataRow>().Any(r => v_Named(r) && Held(r[t.Columns[0].ColumnName]) == Held(s[0]))))
+                                && t.Rows.Cast<DataRow>().Any(s => v_Named(s) && !Nothing(s[0]) && v_Table.Rows.Cast<DataRow>().Any(r => v_Named(r) && Held(r[t.Columns[0].ColumnName]) == Held(s[0]))))
                             .ToList())
                         {
                             string v_Id = v_Sent.Columns[0].ColumnName;
@@ -199,16 +199,17 @@ namespace Backend
             }
             DataSet v_All = Load(service, name) as DataSet;
             if (v_All != null) v_All.ExtendedProperties["name"] = name;
+            // The data as written, before the steps later made on it.
+            DataSet v_Written = v_All == null ? null : v_All.Copy();
             Mark(service, name, v_All);
             // A call of another operation names a document only where the data's rows holding the one it was made from are of its kind, or none does (Tìm kiếm KCXL's 4004, a buy-back, is no KCXL 4001);
             // a call naming no other of their columns (a read of the document, not a search: its promotions), or making a step on it (a table of another operation's name: the finish), names it.
-            v_Docs.RemoveAll(d => d.Made != name && v_All != null && !v_All.Tables.Cast<DataTable>().Any(t => t.TableName != name && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))) && v_All.Tables.Cast<DataTable>()
+            v_Docs.RemoveAll(d => d.Made != name && v_All != null && !v_All.Tables.Cast<DataTable>().Any(t => t.TableName != name && Operation(service, t.TableName)) && v_All.Tables.Cast<DataTable>()
                 .SelectMany(t => t.Rows.Cast<DataRow>()).Where(r => Holds(d, r)).ToList() is List<DataRow> v_Held && v_Held.Count > 0
                 && !v_Held.Any(r => Kind(d, r, names) || !names.Where((n, i) => !Named(args[i]).Contains(d.Key)).Any(n => Column(r.Table, n) != null)));
             // A document with rows of its own in the data (a step on its new number) is read by them, not as the one it was made from.
             List<Kept> v_Models = v_Docs.Where(d => v_All == null || !v_All.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == d.Key)))).ToList();
             // The data's document a new one is read as, and listed by, is the one written, not with the steps later made on it (POS368's TU0002 cancelled: the vouchers saved after it await approval).
-            DataSet v_Written = Load(service, name) as DataSet;
             if (v_Models.Count > 0 && v_Written != null) Mark(service, name, v_All = v_Written.Copy(), true, v_Models.Select(d => d.Model).ToList());
             if (v_All != null) v_All.ExtendedProperties["name"] = name;
             object[] v_Keys = keys.Select(k => !Named(k).Any(v => v_Models.Any(d => d.Key == v))
@@ -222,12 +223,12 @@ namespace Backend
             v_Data = Fill(v_Data, names, args);
             Totals(service, v_Data);
             List<DataTable> v_Steps = v_Data == null ? new List<DataTable>()
-                : v_Data.Tables.Cast<DataTable>().Where(t => (t.TableName != name || t != v_Data.Tables[0]) && File.Exists(Path.Combine(Server.DataDir, service, t.TableName + ".json"))).ToList();
+                : v_Data.Tables.Cast<DataTable>().Where(t => (t.TableName != name || t != v_Data.Tables[0]) && Operation(service, t.TableName)).ToList();
             foreach (DataTable v_Step in v_Steps) v_Data.Tables.Remove(v_Step);
             // A call the data refuses by an argument (its answer only its "*" row: Filter) makes no step a value of the data chooses by it (Kéo NCC of no code, Hủy Callog Demo before Kéo Callog Demo), nor one keyed by it where it names nothing (0, -1 or empty: POS334's Hủy of a request never saved).
             List<string> v_Refused = v_Data == null || v_Data.Tables.Count == 0 ? null : v_Data.Tables[0].ExtendedProperties["refused"] as List<string>;
             v_Steps.RemoveAll(t => v_Refused != null && v_Refused.Any(n => (Column(t, n) != null && !Column(t, n).ExtendedProperties.ContainsKey("sent"))
-                || (new[] { "0", "-1", "" }.Contains(Held(args[names.IndexOf(n)])) && v_All.Tables[t.TableName].Rows.Cast<DataRow>().Any(r => string.Equals(Held(r[0]), "@" + n, StringComparison.OrdinalIgnoreCase)))));
+                || (Nothing(args[names.IndexOf(n)]) && v_All.Tables[t.TableName].Rows.Cast<DataRow>().Any(r => string.Equals(Held(r[0]), "@" + n, StringComparison.OrdinalIgnoreCase)))));
             // A step table the call's arguments leave no row of, where its data holds rows, is no step of the call (POS334's Lưu of a saved request, which no Hủy row chooses).
             v_Steps.RemoveAll(t => !v_Chosen.Contains(t.TableName) && v_All.Tables[t.TableName].Rows.Count > 0);
             List<Kept> v_Echoed = new List<Kept>();
@@ -326,7 +327,7 @@ namespace Backend
                             Match v_New = Regex.Match(Held(v_Row[v_Col]), @"^\+([A-Za-z]*\d+)$");
                             if (v_New.Success && v_Issued.ContainsKey(v_New.Groups[1].Value)) Set(v_Row, v_Col.ColumnName, v_Issued[v_New.Groups[1].Value]);
                         }
-                        if (!new[] { "0", "-1", "" }.Contains(Held(v_Row[0]))) continue;
+                        if (!Nothing(v_Row[0])) continue;
                         if (v_Issued.Count > 0) v_Step.Rows.Remove(v_Row);
                         else Set(v_Row, v_Step.Columns[0].ColumnName, ++v_Last);
                     }
@@ -337,6 +338,12 @@ namespace Backend
                 foreach (DataColumn v_Col in v_Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("@")).ToList()) v_Table.Columns.Remove(v_Col);
             return v_Data;
         }
+
+        /// <summary>Whether a data file is named after the table: the table is another operation of the service (a step).</summary>
+        static bool Operation(string service, string table) { return File.Exists(Path.Combine(Server.DataDir, service, table + ".json")); }
+
+        /// <summary>Whether the value names nothing: 0, -1 or empty (a new row, a document never saved).</summary>
+        static bool Nothing(object value) { return new[] { "0", "-1", "" }.Contains(Held(value)); }
 
         /// <summary>
         /// Whether the data's row holds the document it was made from: the number in a column its values hold its own number in, or in the table's number column (the first whose values differ row to row),
