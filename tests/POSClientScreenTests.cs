@@ -2495,8 +2495,10 @@ namespace Program.Tests
             POSClient.ServiceReference1.IService client = (POSClient.ServiceReference1.IService)(object)Commond.g_Client;
             DataTable sheet = new DataTable("dt_Import");
             foreach (string column in new[] { "STT", "SoPDK", "MaCuaHang", "MaSanPham", "Imei", "MaKhoCon", "DonGia", "SoLuong", "SoTienTraTruoc", "MaNhanVien" }) sheet.Columns.Add(column);
-            sheet.Rows.Add("1", "101", "SH001", "SP0002", "", "SH001-01", "150000", "2", "0", "10001");
-            string number = client.WCF_Import_SO_SamSung(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "10001", "soss-16122026120000", 1, sheet).Rows[0]["DocNum"].ToString();
+            sheet.Rows.Add("1", "101", "SH001", "SP0001", "IMEI0003", "SH001-01", "5000000", "1", "0", "10001");
+            sheet.Rows.Add("2", "102", "SH001", "SP0002", "", "SH001-01", "150000", "2", "0", "10001");
+            DataTable made = client.WCF_Import_SO_SamSung(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "10001", "soss-16122026120000", 1, sheet);
+            string phone = made.Rows[0]["DocNum"].ToString(), number = made.Rows[1]["DocNum"].ToString();
 
             // Tìm đơn hàng by its number lists the order the import made, open, in its shop, with its price times its quantity; Chọn opens it with its own line.
             Call(ribb, "mnSearchSO_ItemClick", ribb, null);
@@ -2513,6 +2515,13 @@ namespace Program.Tests
             // Xác nhận tiền (POS264) lists it awaiting payment with the same total.
             DataTable awaiting = client.WCF_Load_ListSO_Payment_innovation(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "SH001", "10001", "", 0);
             Assert.Equal(300000d, Convert.ToDouble(awaiting.Rows.Cast<DataRow>().Single(r => r["DocEntry"].ToString() == number)["U_TMonBi"]));
+            // The phone row's order too opens open (Đang mở), and is listed in POS264 at its own total.
+            Field<Control>(search, "txtSONum").Text = phone;
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            found.FocusedRowHandle = 0;
+            Call(search, "f_ChooseSO");
+            Assert.Equal("(2) Thu tiền", Field<Control>(ribb.MdiChildren.OfType<POSClient.POS001>().Last(), "btnPrintSO").Text);
+            Assert.Equal(5000000d, Convert.ToDouble(awaiting.Rows.Cast<DataRow>().Single(r => r["DocEntry"].ToString() == phone)["U_TMonBi"]));
         }
 
         [Fact]
