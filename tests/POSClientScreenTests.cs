@@ -966,6 +966,26 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void InvoiceIssuedIsFoundAloneByItsNumber()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            POSClient.ServiceReference1.IService client = (POSClient.ServiceReference1.IService)(object)Commond.g_Client;
+            client.WCF_069_Insert_Bill(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, "SH001", "Q03", "AA/26E", 3, "", 301, 303, DateTime.Today, DateTime.Today, 7, "", "", "10001", "C01", "01GTKT0/001", 1, 0, DateTime.Today, 1, 0);
+
+            // Số hóa đơn 0000302 typed under Tất cả lists that invoice alone; emptied, the book's all.
+            Call(ribb, "mnInvoice_ItemClick", ribb, null);
+            POS068 screen = ribb.MdiChildren.OfType<POS068>().Single();
+            GridView found = Field<GridView>(screen, "GridViewTranferReques");
+            Field<LookUpEdit>(screen, "lkeU_Status").EditValue = 4;
+            Field<Control>(screen, "txteditU_NuBill").Text = "0000302";
+            Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+            Assert.Equal(new[] { "AA/26E0000302" }, Enumerable.Range(0, found.RowCount).Select(i => Convert.ToString(found.GetRowCellValue(i, "Bill"))));
+            Field<Control>(screen, "txteditU_NuBill").Text = "";
+            Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+            Assert.Equal(6, found.RowCount);
+        }
+
+        [Fact]
         public void MposOrderPulledOpensAsANewOrderHoldingItsLine()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
