@@ -656,6 +656,15 @@ namespace Program.Tests
             System.Data.DataTable conditions = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(check, "gcStatusDevice").DataSource;
             Assert.Equal(new[] { "Tray xuoc nhe", "Khac" }, conditions.Rows.Cast<System.Data.DataRow>().Select(r => r["TenTinhTrang"].ToString()));
             Assert.Equal("Mop canh phai", Field<MemoEdit>(check, "txtKHGiaoShop").Text);
+
+            // A ticket saved with nothing ticked and no description shows none ticked and no description, where it showed the data's marks (Tray xuoc vo, "Tray goc tren ben trai").
+            ticket.Close();
+            ticket = SavedInternalTicket(list, made => { });
+            Field<TextEdit>(check, "txtSoPhieu").Text = Field<LabelControl>(ticket, "lblSoPhieuBH").Text;
+            typeof(FormKiemTraTinhTrangMay).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
+            conditions = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(check, "gcStatusDevice").DataSource;
+            Assert.DoesNotContain(true, conditions.Rows.Cast<System.Data.DataRow>().SelectMany(r => new[] { "KHGiaoShop", "ShopGiaoTTBHFRT", "ShopGiaoTTBHFRT_CallLog", "HangTraTTBHFRT", "ShopNhanMay" }.Select(c => r[c])));
+            Assert.Equal(new[] { "", "", "", "" }, new[] { "txtKHGiaoShop", "txtShopGiaoTTBHFRT", "txtHangTraTTBHFRT", "txtShopNhanMay" }.Select(m => Field<MemoEdit>(check, m).Text));
         }
 
         [Fact]
