@@ -2029,7 +2029,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void BorrowVoucherSavedWithNoLineIsNoLoanOfTheSearch()
+        public void BorrowVoucherSavedWithNoLineIsNoLoanOfTheSearchTillItsLineIsSavedAndFinished()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnuMuonmaycubaohanh_ItemClick", ribb, null);
@@ -2046,6 +2046,22 @@ namespace Program.Tests
             DataTable listed = (DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcResult").DataSource;
             Assert.Empty(listed.Select("ReceiptID = '" + number + "'"));
             Assert.Single(listed.Select("ReceiptID = '3001'"));
+
+            // Its line then typed, saved and finished, it is listed as that save left it: its handset, lent.
+            Call(voucher, "repositoryItemButtonEdit_WarrantityID_KeyDown", new ButtonEdit { Text = "100231" }, new KeyEventArgs(Keys.Enter));
+            Call(voucher, "repositoryItemButtonEdit_BorrowImei_KeyDown", new ButtonEdit { Text = "OLD0001" }, new KeyEventArgs(Keys.Enter));
+            Call(voucher, "btn_save_Click", voucher, EventArgs.Empty);
+            timer = AnswerYes();
+            Call(voucher, "btn_finish_Click", voucher, EventArgs.Empty);
+            timer.Stop();
+            foreach (POS063 preview in Application.OpenForms.OfType<POS063>().ToList()) preview.Close();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            listed = (DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcResult").DataSource;
+            Assert.Equal(new[] { "OLD0001 Đang mượn" }, listed.Select("ReceiptID = '" + number + "'").Select(r => r["Imei"] + " " + r["TrangThai"]));
+            Field<Control>(search, "txtReceiptID").Text = number;
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            listed = (DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcResult").DataSource;
+            Assert.Equal(new[] { number + " OLD0001 Đang mượn" }, listed.Rows.Cast<DataRow>().Select(r => r["ReceiptID"] + " " + r["Imei"] + " " + r["TrangThai"]));
         }
 
         [Fact]

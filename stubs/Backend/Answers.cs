@@ -412,14 +412,25 @@ namespace Backend
                             foreach (DataColumn v_Col in v_Cells) Set(v_New, Column(v_Table, v_Col.ColumnName).ColumnName, v_Mark[v_Col]);
                         }
                     }
-            // A document listed by the step its save made on the data (+N) takes, in its rows there, the later steps kept on it (POS155's voucher finished, listed by POS156 in its new state), not the rows of its own save called again, which stand in them (POS334's lines).
+            // A document listed by the step its save made on the data (+N) takes, in its rows there, the later steps kept on it (POS155's voucher finished, listed by POS156 in its new state), not the rows of its own save called again, which stand in them (POS334's lines):
+            // in the operation's data (add), before the arguments choose its rows, those rows take the place of the rows its first save left, even of none (POS155's voucher first saved with no line is listed as its latest save left it).
             foreach (Kept v_Doc in data == null ? new List<Kept>() : v_Docs)
                 foreach (DataTable v_Table in data.Tables)
                 {
                     DataTable v_Later;
                     if (!v_Doc.Steps.TryGetValue(v_Table.TableName, out v_Later) || !OwnRows(service, v_Doc, v_Table.TableName)) continue;
+                    int v_Again = v_Later.ExtendedProperties["again"] as int? ?? 0;
+                    if (add && v_Again > 0 && v_Table.TableName == name)
+                    {
+                        foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key)).ToList()) v_Table.Rows.Remove(v_Row);
+                        foreach (DataRow v_Step in v_Later.Rows.Cast<DataRow>().Take(v_Again))
+                        {
+                            DataRow v_New = v_Table.Rows.Add();
+                            foreach (DataColumn v_Col in v_Later.Columns.Cast<DataColumn>().Where(c => v_Table.Columns.Contains(c.ColumnName))) Set(v_New, v_Col.ColumnName, v_Step[v_Col]);
+                        }
+                    }
                     foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key)))
-                        foreach (DataRow v_Step in v_Later.Rows.Cast<DataRow>().Skip(v_Later.ExtendedProperties["again"] as int? ?? 0))
+                        foreach (DataRow v_Step in v_Later.Rows.Cast<DataRow>().Skip(v_Again))
                             foreach (DataColumn v_Col in v_Later.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && !c.ColumnName.StartsWith("@") && v_Table.Columns.Contains(c.ColumnName) && v_Step[c] != DBNull.Value))
                                 Set(v_Row, v_Col.ColumnName, v_Step[v_Col]);
                 }
