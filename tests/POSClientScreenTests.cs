@@ -2601,17 +2601,20 @@ namespace Program.Tests
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnuXuatsudung_ItemClick", ribb, null);
             POS149 issue = ribb.MdiChildren.OfType<POS149>().Single();
-            // SP0001 typed with Enter takes its warehouse from the stock list (POS044); IMEI0002 typed with Enter in the IMEI detail.
+            // SP0002, then SP0001, each typed with Enter, take their warehouse from the stock list (POS044); SP0001's IMEI0002 typed with Enter in the IMEI detail.
             Timer timer = AnswerDialogs(dialog => { if (dialog is POSClient.Form.FormCon.POS044) Call(dialog, "btnChon_Click", dialog, EventArgs.Empty); });
             GridView lines = Field<GridView>(issue, "gridView_Data");
-            lines.FocusedRowHandle = 0;
-            lines.FocusedColumn = lines.Columns["ItemCode"];
-            Application.DoEvents();
-            lines.ShowEditor();
-            lines.ActiveEditor.Text = "SP0001";
-            Call(issue, "repositoryItemButtonEdit_MaSP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            foreach (string item in new[] { "SP0002", "SP0001" })
+            {
+                lines.FocusedRowHandle = lines.DataRowCount - 1;
+                lines.FocusedColumn = lines.Columns["ItemCode"];
+                Application.DoEvents();
+                lines.ShowEditor();
+                lines.ActiveEditor.Text = item;
+                Call(issue, "repositoryItemButtonEdit_MaSP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            }
             timer.Stop();
-            lines.FocusedRowHandle = 0;
+            lines.FocusedRowHandle = 1;
             Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(issue, "xtraTabPage2");
             GridView serials = Field<GridView>(issue, "Grv_Imei");
             serials.FocusedRowHandle = 0;
@@ -2625,9 +2628,9 @@ namespace Program.Tests
 
             Assert.Equal("8005", Field<Control>(issue, "txt_numReceipt").Text);
             System.Data.DataTable sent = (System.Data.DataTable)Server.LastCall("pos", "WCF_POS_ReceiptCalllogs_Insert")["p_Table"];
-            Assert.Equal("SP0001 IMEI0002 SH001-01", sent.Rows[0]["ItemCode"] + " " + sent.Rows[0]["Imei"] + " " + sent.Rows[0]["WhsCode"]);
+            Assert.Equal("SP0001 IMEI0002 SH001-01", sent.Rows[1]["ItemCode"] + " " + sent.Rows[1]["Imei"] + " " + sent.Rows[1]["WhsCode"]);
 
-            // Tìm kiếm Xuất/Nhập hàng Demo by its number lists it with its own serial and date, no calllog.
+            // Tìm kiếm Xuất/Nhập hàng Demo by its number lists it with its own serial (its second line's) and date, no calllog.
             Call(ribb, "mnTimKiemXuatSD_ItemClick", ribb, null);
             POS152 search = ribb.MdiChildren.OfType<POS152>().Single();
             Field<Control>(search, "txtReceiptNum").Text = "8005";
