@@ -2533,6 +2533,8 @@ namespace Program.Tests
             foreach (string column in new[] { "STT", "SoPDK", "MaCuaHang", "MaSanPham", "Imei", "MaKhoCon", "DonGia", "SoLuong", "SoTienTraTruoc", "MaNhanVien" }) sheet.Columns.Add(column);
             sheet.Rows.Add("1", "101", "SH001", "SP0001", "IMEI0003", "SH001-01", "5000000", "1", "0", "10001");
             sheet.Rows.Add("2", "102", "SH001", "SP0002", "", "SH001-01", "150000", "2", "0", "10001");
+            // Lưu checks the rows (TrangThai 0), then Hoàn tất makes their orders (1), as the screen calls them.
+            client.WCF_Import_SO_SamSung(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "10001", "soss-16122026120000", 0, sheet);
             DataTable made = client.WCF_Import_SO_SamSung(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "10001", "soss-16122026120000", 1, sheet);
             string phone = made.Rows[0]["DocNum"].ToString(), number = made.Rows[1]["DocNum"].ToString();
 
@@ -2548,16 +2550,15 @@ namespace Program.Tests
             Call(search, "f_ChooseSO");
             POSClient.POS001 opened = ribb.MdiChildren.OfType<POSClient.POS001>().Last();
             Assert.Equal(new[] { "SP0002 2" }, Field<BindingList<DTO_SaleOrderDetail>>(opened, "g_ListSODetail").Where(l => l.ItemCode != "").Select(l => l.ItemCode + " " + l.Quantity));
-            // Xác nhận tiền (POS264) lists it awaiting payment with the same total.
+            // Xác nhận tiền (POS264) lists it and the phone row's order awaiting payment with their totals, beside the shop's open orders, once each.
             DataTable awaiting = client.WCF_Load_ListSO_Payment_innovation(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "SH001", "10001", "", 0);
-            Assert.Equal(300000d, Convert.ToDouble(awaiting.Rows.Cast<DataRow>().Single(r => r["DocEntry"].ToString() == number)["U_TMonBi"]));
-            // The phone row's order too opens open (Đang mở), and is listed in POS264 at its own total.
+            Assert.Equal(new[] { "5002 450000", "5003 12990000", phone + " 5000000", number + " 300000" }, awaiting.Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + Convert.ToDecimal(r["U_TMonBi"])));
+            // The phone row's order too opens open (Đang mở), with Thu tiền.
             Field<Control>(search, "txtSONum").Text = phone;
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
             found.FocusedRowHandle = 0;
             Call(search, "f_ChooseSO");
             Assert.Equal("(2) Thu tiền", Field<Control>(ribb.MdiChildren.OfType<POSClient.POS001>().Last(), "btnPrintSO").Text);
-            Assert.Equal(5000000d, Convert.ToDouble(awaiting.Rows.Cast<DataRow>().Single(r => r["DocEntry"].ToString() == phone)["U_TMonBi"]));
         }
 
         [Fact]

@@ -327,9 +327,9 @@ namespace Backend
                             Match v_New = Regex.Match(Held(v_Row[v_Col]), @"^\+([A-Za-z]*\d+)$");
                             if (v_New.Success && v_Issued.ContainsKey(v_New.Groups[1].Value)) Set(v_Row, v_Col.ColumnName, v_Issued[v_New.Groups[1].Value]);
                         }
-                        if (!Nothing(v_Row[0])) continue;
-                        if (v_Issued.Count > 0) v_Step.Rows.Remove(v_Row);
-                        else Set(v_Row, v_Step.Columns[0].ColumnName, ++v_Last);
+                        // A row keyed by a new number the call did not issue names no document (Import SO Samsung's Lưu, its state 0 choosing every row of its finish's steps).
+                        if (IsNewNumber(v_Row[0]) || (Nothing(v_Row[0]) && v_Issued.Count > 0)) v_Step.Rows.Remove(v_Row);
+                        else if (Nothing(v_Row[0])) Set(v_Row, v_Step.Columns[0].ColumnName, ++v_Last);
                     }
                     s_Marks.Add(Tuple.Create(service + "/" + v_Step.TableName, v_Key, v_Step, v_Own));
                 }
