@@ -434,6 +434,25 @@ namespace Program.Tests
             frmQuanLyPhieuBaoHanh ticket = SearchTicket(main, "100304");
             Assert.Equal("356789012345680", Field<TextEdit>(ticket, "txtImei").Text);
             Assert.Equal("Le Van C", Field<TextEdit>(ticket, "txtTenKH").Text);
+
+            // Xem thông tin tình trạng máy opens it with its device and its group's conditions, none ticked, where it was unknown ("Số phiếu này không tồn tại.").
+            string device = null;
+            System.Data.DataTable conditions = null;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                FormKiemTraTinhTrangMay check = Application.OpenForms.OfType<FormKiemTraTinhTrangMay>().FirstOrDefault(f => f.Visible);
+                if (check == null) return;
+                timer.Stop();
+                device = Field<TextEdit>(check, "txtSanPham").Text;
+                conditions = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(check, "gcStatusDevice").DataSource;
+                check.Close();
+            };
+            timer.Start();
+            typeof(frmQuanLyPhieuBaoHanh).GetMethod("hlpTinhTrangMay_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { ticket, EventArgs.Empty });
+            timer.Stop();
+            Assert.Equal("Dien thoai A", device);
+            Assert.Equal(new[] { "Tray xuoc nhe False", "Khac False" }, conditions.Rows.Cast<System.Data.DataRow>().Select(r => r["TenTinhTrang"] + " " + r["KHGiaoShop"]));
         }
 
         [Fact]
