@@ -684,6 +684,18 @@ namespace Program.Tests
             conditions = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(check, "gcStatusDevice").DataSource;
             Assert.DoesNotContain(true, conditions.Rows.Cast<System.Data.DataRow>().SelectMany(r => new[] { "KHGiaoShop", "ShopGiaoTTBHFRT", "ShopGiaoTTBHFRT_CallLog", "HangTraTTBHFRT", "ShopNhanMay" }.Select(c => r[c])));
             Assert.Equal(new[] { "", "", "", "" }, new[] { "txtKHGiaoShop", "txtShopGiaoTTBHFRT", "txtHangTraTTBHFRT", "txtShopNhanMay" }.Select(m => Field<MemoEdit>(check, m).Text));
+
+            // One of two ticked (Tray xuoc nhe, not Khac): both of its group's conditions, that one ticked, where it showed that row alone.
+            ticket.Close();
+            ticket = SavedInternalTicket(list, made =>
+            {
+                DevExpress.XtraGrid.Views.Grid.GridView states = Field<DevExpress.XtraGrid.Views.Grid.GridView>(made, "gvTrangThaiMay");
+                states.SetRowCellValue(Enumerable.Range(0, states.RowCount).Single(i => Convert.ToInt32(states.GetRowCellValue(i, "MaTinhTrang")) == 1), "KHGiaoShop", true);
+            });
+            Field<TextEdit>(check, "txtSoPhieu").Text = Field<LabelControl>(ticket, "lblSoPhieuBH").Text;
+            typeof(FormKiemTraTinhTrangMay).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
+            conditions = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(check, "gcStatusDevice").DataSource;
+            Assert.Equal(new[] { "Tray xuoc nhe True", "Khac False" }, conditions.Rows.Cast<System.Data.DataRow>().Select(r => r["TenTinhTrang"] + " " + r["KHGiaoShop"]));
         }
 
         [Fact]

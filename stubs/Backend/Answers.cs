@@ -268,8 +268,8 @@ namespace Backend
                     foreach (DataRow v_Row in Filter(v_Made, names.ToArray(), keys).Tables[0].Rows) v_Table.ImportRow(v_Row);
                 }
             Dictionary<string, string> v_Issued = New(service, name, v_Data, names, args, v_Docs, sent);
-            // A step keyed by a new number the call issued (+N) is on the new document, not on those the call names (a ticket's conditions, saved naming its photos' attachments).
-            List<DataTable> v_OnNew = v_Steps.Where(t => v_All.Tables[t.TableName].Rows.Cast<DataRow>().Any(r => IsNewNumber(r[0]) && v_Issued.ContainsKey(Held(r[0]).Substring(1)))).ToList();
+            // A step keyed by a new number the call issued (+N, or +N/… : a mark of the new ticket) is on the new document, not on those the call names (a ticket's conditions, saved naming its photos' attachments).
+            List<DataTable> v_OnNew = v_Steps.Where(t => v_All.Tables[t.TableName].Rows.Cast<DataRow>().Any(r => NewKey(r[0]) is string v_N && v_Issued.ContainsKey(v_N))).ToList();
             lock (s_Kept)
                 foreach (Kept v_Doc in v_Docs)
                     foreach (DataTable v_Step in v_Steps.Except(v_OnNew))
@@ -324,11 +324,11 @@ namespace Backend
                     {
                         foreach (DataColumn v_Col in v_Step.Columns)
                         {
-                            Match v_New = Regex.Match(Held(v_Row[v_Col]), @"^\+([A-Za-z]*\d+)$");
-                            if (v_New.Success && v_Issued.ContainsKey(v_New.Groups[1].Value)) Set(v_Row, v_Col.ColumnName, v_Issued[v_New.Groups[1].Value]);
+                            Match v_New = Regex.Match(Held(v_Row[v_Col]), @"^\+([A-Za-z]*\d+)(/.*)?$");
+                            if (v_New.Success && v_Issued.ContainsKey(v_New.Groups[1].Value)) Set(v_Row, v_Col.ColumnName, v_Issued[v_New.Groups[1].Value] + v_New.Groups[2].Value);
                         }
                         // A row keyed by a new number the call did not issue names no document (Import SO Samsung's Lưu, its state 0 choosing every row of its finish's steps).
-                        if (IsNewNumber(v_Row[0]) || (Nothing(v_Row[0]) && v_Issued.Count > 0)) v_Step.Rows.Remove(v_Row);
+                        if (NewKey(v_Row[0]) != null || (Nothing(v_Row[0]) && v_Issued.Count > 0)) v_Step.Rows.Remove(v_Row);
                         else if (Nothing(v_Row[0])) Set(v_Row, v_Step.Columns[0].ColumnName, ++v_Last);
                     }
                     s_Marks.Add(Tuple.Create(service + "/" + v_Step.TableName, v_Key, v_Step, v_Own));
@@ -494,6 +494,8 @@ namespace Backend
             foreach (DataRow v_Row in table.Rows)
                 foreach (DataColumn v_Col in table.Columns)
                     if (naming.Contains(v_Col.ColumnName) || Held(v_Row[v_Col]) == doc.Model) Set(v_Row, v_Col.ColumnName, doc.Key);
+                    // A mark of the document it is read as (its number, "/" and a number: 100240/1) is its own (100241/1), which the steps on the data keyed by it change.
+                    else if (Regex.IsMatch(Held(v_Row[v_Col]), "^" + Regex.Escape(doc.Model) + @"/\d+$")) Set(v_Row, v_Col.ColumnName, doc.Key + Held(v_Row[v_Col]).Substring(doc.Model.Length));
             DataTable v_Step;
             // A step on an operation answering a data set is one on its first table (POS220's lines, SODetail).
             if (!doc.Steps.TryGetValue(table.TableName, out v_Step) && !(!table.ExtendedProperties.ContainsKey("unchosen") && all.Tables.Count > 0 && all.Tables[0].TableName == table.TableName && doc.Steps.TryGetValue(Convert.ToString(all.ExtendedProperties["name"]), out v_Step))) return;
@@ -869,6 +871,13 @@ namespace Backend
         static bool Issued(object cell, object value)
         {
             lock (s_Kept) return s_Kept.Values.Any(d => d.Model != null && "+" + d.Model == Held(cell) && d.Key == Held(value));
+        }
+
+        /// <summary>The new number N a step's key names, "+N", alone or before "/" (a mark of the new ticket, +100240/1); null where it names none.</summary>
+        static string NewKey(object value)
+        {
+            Match v_New = Regex.Match(Held(value), @"^\+([A-Za-z]*\d+)(?:/|$)");
+            return v_New.Success ? v_New.Groups[1].Value : null;
         }
 
         /// <summary>Whether a cell holds a new number, "+N" (N's letters, then its digits).</summary>
