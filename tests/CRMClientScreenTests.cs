@@ -696,6 +696,22 @@ namespace Program.Tests
             typeof(FormKiemTraTinhTrangMay).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
             conditions = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(check, "gcStatusDevice").DataSource;
             Assert.Equal(new[] { "Tray xuoc nhe True", "Khac False" }, conditions.Rows.Cast<System.Data.DataRow>().Select(r => r["TenTinhTrang"] + " " + r["KHGiaoShop"]));
+
+            // Ticket 100231 saved at its step (TTBH) with both rows ticked, then again with the first unticked and a new note: reopened, the first is unticked, where it stayed ticked.
+            DevExpress.XtraGrid.Views.Grid.GridView marks = Field<DevExpress.XtraGrid.Views.Grid.GridView>(check, "gvStatusDevice");
+            foreach (bool[] ticks in new[] { new[] { true, true }, new[] { false, true } })
+            {
+                Field<TextEdit>(check, "txtSoPhieu").Text = "100231";
+                typeof(FormKiemTraTinhTrangMay).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
+                for (int i = 0; i < ticks.Length; i++) marks.SetRowCellValue(i, "ShopGiaoTTBHFRT", ticks[i]);
+                Field<MemoEdit>(check, "txtShopGiaoTTBHFRT").Text = ticks[0] ? "Nhu luc nhan" : "Tray them goc duoi";
+                Field<SimpleButton>(check, "btnLuu").PerformClick();
+            }
+            Field<TextEdit>(check, "txtSoPhieu").Text = "100231";
+            typeof(FormKiemTraTinhTrangMay).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
+            conditions = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(check, "gcStatusDevice").DataSource;
+            Assert.Equal(new object[] { false, true }, conditions.Rows.Cast<System.Data.DataRow>().Select(r => r["ShopGiaoTTBHFRT"]));
+            Assert.Equal("Tray them goc duoi", Field<MemoEdit>(check, "txtShopGiaoTTBHFRT").Text);
         }
 
         [Fact]

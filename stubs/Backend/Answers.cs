@@ -331,6 +331,13 @@ namespace Backend
                         if (NewKey(v_Row[0]) != null || (Nothing(v_Row[0]) && v_Issued.Count > 0)) v_Step.Rows.Remove(v_Row);
                         else if (Nothing(v_Row[0])) Set(v_Row, v_Step.Columns[0].ColumnName, ++v_Last);
                     }
+                    // A step keyed by an argument and a field of the rows sent in one cell (a ticket's marks, @_SoPhieu/@MaTinhTrangMay) is all the call sent for that argument's value: it takes the place of the one the same call made for it before (Kiểm Tra Ngoại Quan's Lưu again: a mark not sent again is unticked).
+                    foreach (List<int> v_Named in v_Raw.Rows.Cast<DataRow>().Select(r => Regex.Matches(Held(r[0]), @"@(\w+(?:\.\w+)?)").Cast<Match>().Select(m => names.FindIndex(n => string.Equals(n, m.Groups[1].Value, StringComparison.OrdinalIgnoreCase))).Where(i => i >= 0).ToList())
+                        .Where(l => l.Any(i => Scalar(args[i])) && l.Any(i => args[i] is IList && !(args[i] is string))).Take(1))
+                    {
+                        v_Step.ExtendedProperties["whole"] = name + "|" + string.Join("|", v_Named.Where(i => Scalar(args[i])).Select(i => Held(args[i])));
+                        s_Marks.RemoveAll(m => m.Item1 == service + "/" + v_Step.TableName && Equals(m.Item3.ExtendedProperties["whole"], v_Step.ExtendedProperties["whole"]));
+                    }
                     s_Marks.Add(Tuple.Create(service + "/" + v_Step.TableName, v_Key, v_Step, v_Own));
                 }
             Mark(service, name, v_Data, false);
