@@ -434,6 +434,25 @@ namespace Program.Tests
             frmQuanLyPhieuBaoHanh ticket = SearchTicket(main, "100304");
             Assert.Equal("356789012345680", Field<TextEdit>(ticket, "txtImei").Text);
             Assert.Equal("Le Van C", Field<TextEdit>(ticket, "txtTenKH").Text);
+
+            // Xem thông tin tình trạng máy opens it with its device and its group's conditions, none ticked, where it was unknown ("Số phiếu này không tồn tại.").
+            string device = null;
+            System.Data.DataTable conditions = null;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                FormKiemTraTinhTrangMay check = Application.OpenForms.OfType<FormKiemTraTinhTrangMay>().FirstOrDefault(f => f.Visible);
+                if (check == null) return;
+                timer.Stop();
+                device = Field<TextEdit>(check, "txtSanPham").Text;
+                conditions = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(check, "gcStatusDevice").DataSource;
+                check.Close();
+            };
+            timer.Start();
+            typeof(frmQuanLyPhieuBaoHanh).GetMethod("hlpTinhTrangMay_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { ticket, EventArgs.Empty });
+            timer.Stop();
+            Assert.Equal("Dien thoai A", device);
+            Assert.Equal(new[] { "Tray xuoc nhe False", "Khac False" }, conditions.Rows.Cast<System.Data.DataRow>().Select(r => r["TenTinhTrang"] + " " + r["KHGiaoShop"]));
         }
 
         [Fact]
@@ -665,6 +684,34 @@ namespace Program.Tests
             conditions = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(check, "gcStatusDevice").DataSource;
             Assert.DoesNotContain(true, conditions.Rows.Cast<System.Data.DataRow>().SelectMany(r => new[] { "KHGiaoShop", "ShopGiaoTTBHFRT", "ShopGiaoTTBHFRT_CallLog", "HangTraTTBHFRT", "ShopNhanMay" }.Select(c => r[c])));
             Assert.Equal(new[] { "", "", "", "" }, new[] { "txtKHGiaoShop", "txtShopGiaoTTBHFRT", "txtHangTraTTBHFRT", "txtShopNhanMay" }.Select(m => Field<MemoEdit>(check, m).Text));
+
+            // One of two ticked (Tray xuoc nhe, not Khac): both of its group's conditions, that one ticked, where it showed that row alone.
+            ticket.Close();
+            ticket = SavedInternalTicket(list, made =>
+            {
+                DevExpress.XtraGrid.Views.Grid.GridView states = Field<DevExpress.XtraGrid.Views.Grid.GridView>(made, "gvTrangThaiMay");
+                states.SetRowCellValue(Enumerable.Range(0, states.RowCount).Single(i => Convert.ToInt32(states.GetRowCellValue(i, "MaTinhTrang")) == 1), "KHGiaoShop", true);
+            });
+            Field<TextEdit>(check, "txtSoPhieu").Text = Field<LabelControl>(ticket, "lblSoPhieuBH").Text;
+            typeof(FormKiemTraTinhTrangMay).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
+            conditions = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(check, "gcStatusDevice").DataSource;
+            Assert.Equal(new[] { "Tray xuoc nhe True", "Khac False" }, conditions.Rows.Cast<System.Data.DataRow>().Select(r => r["TenTinhTrang"] + " " + r["KHGiaoShop"]));
+
+            // Ticket 100231 saved at its step (TTBH) with both rows ticked, then again with the first unticked and a new note: reopened, the first is unticked, where it stayed ticked.
+            DevExpress.XtraGrid.Views.Grid.GridView marks = Field<DevExpress.XtraGrid.Views.Grid.GridView>(check, "gvStatusDevice");
+            foreach (bool[] ticks in new[] { new[] { true, true }, new[] { false, true } })
+            {
+                Field<TextEdit>(check, "txtSoPhieu").Text = "100231";
+                typeof(FormKiemTraTinhTrangMay).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
+                for (int i = 0; i < ticks.Length; i++) marks.SetRowCellValue(i, "ShopGiaoTTBHFRT", ticks[i]);
+                Field<MemoEdit>(check, "txtShopGiaoTTBHFRT").Text = ticks[0] ? "Nhu luc nhan" : "Tray them goc duoi";
+                Field<SimpleButton>(check, "btnLuu").PerformClick();
+            }
+            Field<TextEdit>(check, "txtSoPhieu").Text = "100231";
+            typeof(FormKiemTraTinhTrangMay).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
+            conditions = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(check, "gcStatusDevice").DataSource;
+            Assert.Equal(new object[] { false, true }, conditions.Rows.Cast<System.Data.DataRow>().Select(r => r["ShopGiaoTTBHFRT"]));
+            Assert.Equal("Tray them goc duoi", Field<MemoEdit>(check, "txtShopGiaoTTBHFRT").Text);
         }
 
         [Fact]
