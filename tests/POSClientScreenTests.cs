@@ -383,6 +383,8 @@ namespace Program.Tests
             Call(voucher, "repositoryItemButtonEdit_BorrowImei_KeyDown", new ButtonEdit { Text = "OLD0001" }, new KeyEventArgs(Keys.Enter));
             Call(voucher, "btn_save_Click", voucher, EventArgs.Empty);
             string number = Field<Control>(voucher, "txt_numReceipt").Text;
+            // The handset lent retyped, then saved again and finished.
+            Call(voucher, "repositoryItemButtonEdit_BorrowImei_KeyDown", new ButtonEdit { Text = "OLD0002" }, new KeyEventArgs(Keys.Enter));
             Call(voucher, "btn_save_Click", voucher, EventArgs.Empty);
             Assert.Equal(number, Field<Control>(voucher, "txt_numReceipt").Text);
             Timer timer = AnswerYes();
@@ -393,6 +395,14 @@ namespace Program.Tests
             // The voucher's number goes in its XML header (ReceiptIDOld): each later save names it and keeps it.
             Assert.Equal(number, Field<Control>(voucher, "txt_numReceipt").Text);
             Assert.Equal("F", Field<Control>(voucher, "txt_statusReceipt").Text);
+            // Tìm kiếm CT mượn bảo hành lists it as its latest save left it, with the handset retyped, plainly and by its number.
+            Call(ribb, "mnu_timkiemchungtumuonbaohanh_ItemClick", ribb, null);
+            POS156 search = ribb.MdiChildren.OfType<POS156>().Single();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Assert.Equal(new[] { "OLD0002" }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcResult").DataSource).Select("ReceiptID = '" + number + "'").Select(r => r["Imei"]));
+            Field<Control>(search, "txtReceiptID").Text = number;
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Assert.Equal(new[] { number + " OLD0002" }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcResult").DataSource).Rows.Cast<DataRow>().Select(r => r["ReceiptID"] + " " + r["Imei"]));
         }
 
         [Fact]
@@ -2389,10 +2399,11 @@ namespace Program.Tests
             BindingList<DTO_DeNghiThanhToan> lines = Field<BindingList<DTO_DeNghiThanhToan>>(request, "g_list");
             lines.Clear();
             lines.Add(new DTO_DeNghiThanhToan("Chi phí vận chuyển", "Xe tai", 300000, 0, 0, ""));
-            lines.Add(new DTO_DeNghiThanhToan("Chi phí bốc xếp", "Boc xep", 50000, 0, 0, ""));
             Call(request, "btn_Luu_Click", request, EventArgs.Empty);
             string number = Field<Control>(request, "txt_SoPhieuDeNghi").Text;
-            // Line 2 raised to 80,000, Lưu again (twice: each save's lines take the place of the last's).
+            // A line added, Lưu again; then line 2 raised to 80,000, Lưu again (twice: each save's lines take the place of the last's, the first save's one line too).
+            lines.Add(new DTO_DeNghiThanhToan("Chi phí bốc xếp", "Boc xep", 50000, 0, 0, ""));
+            Call(request, "btn_Luu_Click", request, EventArgs.Empty);
             lines[1].SoTienDeXuat = 80000;
             Call(request, "btn_Luu_Click", request, EventArgs.Empty);
             Call(request, "btn_Luu_Click", request, EventArgs.Empty);
