@@ -1859,9 +1859,14 @@ namespace Program.Tests
             Call(schedule, "popVungEdit_Closed", schedule, null);
             Timer timer = AnswerDialogs(dialog => { if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick(); });
             Call(schedule, "btnSave_Click", schedule, EventArgs.Empty);
+            // Its note changed, saved again: it keeps its number and its shop's line.
+            Field<Control>(schedule, "txtRemark").Text = "Kiem ke bo sung";
+            Call(schedule, "btnSave_Click", schedule, EventArgs.Empty);
             timer.Stop();
+            Assert.Equal("63", Field<Control>(schedule, "txtDocEntry").Text);
+            Assert.Equal(1, Field<GridView>(schedule, "gvDetails").DataRowCount);
 
-            // The save sends its dates as yyyy-M-d; the schedules' search answers them as its date pickers take them.
+            // The save sends its dates as yyyy-M-d; the schedules' search answers them as its date pickers take them, with the note saved last.
             Call(ribb, "mnTimKiemDatLich_ItemClick", ribb, null);
             POS036 search = ribb.MdiChildren.OfType<POS036>().Single();
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
@@ -1869,6 +1874,7 @@ namespace Program.Tests
             int row = Enumerable.Range(0, rows.RowCount).Single(r => Convert.ToString(rows.GetRowCellValue(r, "DocEntry")) == "63");
             Assert.Equal(from.ToString("dd / MM / yyyy"), rows.GetRowCellValue(row, "FromDate"));
             Assert.Equal(from.AddDays(1).ToString("dd / MM / yyyy"), rows.GetRowCellValue(row, "ToDate"));
+            Assert.Equal("Kiem ke bo sung", rows.GetRowCellValue(row, "Remark"));
         }
 
         [Fact]
