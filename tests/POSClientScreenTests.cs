@@ -2143,6 +2143,8 @@ namespace Program.Tests
             lines.ActiveEditor.Text = "IMEI0002";
             Call(count, "rep_ButtonEdit_ItemCodeImei_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
             Call(count, "btnSave_Click", count, EventArgs.Empty);
+            // The line Lưu answers shows its serial, not the item code sent beside it.
+            Assert.Equal(new[] { "SP0001 IMEI0002" }, Enumerable.Range(0, lines.DataRowCount).Select(r => lines.GetRowCellValue(r, "ItemCode") + " " + lines.GetRowCellValue(r, "ItemCImei")).Where(l => l != " "));
             Call(count, "btnFinish_Click", count, EventArgs.Empty);
             string number = Field<Control>(count, "txtDocEntry").Text;
 

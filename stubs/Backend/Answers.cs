@@ -847,12 +847,15 @@ namespace Backend
                     foreach (DataColumn v_Col in v_Rows.Columns)
                     {
                         object v_Held = v_Table.Columns.Contains(v_Col.ColumnName) ? v_From[v_Col.ColumnName] : DBNull.Value;
+                        // A cell naming another value of the row sent alone holds that one over the column sent (POS034's line: its serial, Imei, in ItemCImei, where the item code was sent).
+                        Match v_Other = Regex.Match(Held(v_Held), @"^@(\w+)$|^@\[([^\]]+)\]$");
+                        bool v_Named = v_Other.Success && v_Sent.Columns.Contains(v_Other.Groups[1].Value + v_Other.Groups[2].Value);
                         if (v_Held is string) v_Held = Regex.Replace((string)v_Held, @"@(\w+)|@\[([^\]]+)\]", m => v_Sent.Columns.Contains(m.Groups[1].Value + m.Groups[2].Value) ? Held(v_Row[m.Groups[1].Value + m.Groups[2].Value]) : m.Value);
                         // "=sum(@Name*@Other)" of a row sent: the product of its two values (an imported order's total, price times quantity).
                         Match v_Sum = Regex.Match(Held(v_Held), @"^=sum\((-?[\d.]+)(?:\s*\*\s*(-?[\d.]+))?\)$");
                         if (v_Sum.Success) v_Held = (decimal.Parse(v_Sum.Groups[1].Value, CultureInfo.InvariantCulture) * (v_Sum.Groups[2].Success ? decimal.Parse(v_Sum.Groups[2].Value, CultureInfo.InvariantCulture) : 1)).ToString(CultureInfo.InvariantCulture);
                         bool v_Chose = v_Argument(v_Col.ColumnName) && Held(v_Held).Length > 0 && Held(v_Held) != "*";
-                        Set(v_New, v_Col.ColumnName, v_Given(v_Col.ColumnName) && !v_Chose || !v_Table.Columns.Contains(v_Col.ColumnName) ? v_Row[v_Col.ColumnName] : v_Held);
+                        Set(v_New, v_Col.ColumnName, v_Given(v_Col.ColumnName) && !v_Chose && !v_Named || !v_Table.Columns.Contains(v_Col.ColumnName) ? v_Row[v_Col.ColumnName] : v_Held);
                     }
                     v_Rows.Rows.Add(v_New);
                 }
