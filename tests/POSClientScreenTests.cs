@@ -296,6 +296,10 @@ namespace Program.Tests
             GridView view = Field<GridView>(search, "gvSOResult");
             int row = Enumerable.Range(0, view.RowCount).Single(i => number.Equals(view.GetRowCellValue(i, "DocNum")));
             Assert.Equal("F", view.GetRowCellValue(row, "Status"));
+            // Paid, it is no longer awaiting payment: Xác nhận tiền (POS264)'s Đơn hàng tab lists the shop's open orders alone.
+            Call(ribb, "mnHocTien_ItemClick", ribb, null);
+            POS264 money = ribb.MdiChildren.OfType<POS264>().Single();
+            Assert.Equal(new[] { "5002 Mở", "5003 Mở" }, Field<BindingList<POS264.DTO_Result_HocTien>>(money, "g_lst_SO").Select(o => o.DocEntry + " " + o.DocStatus_Name));
         }
 
         [Fact]
