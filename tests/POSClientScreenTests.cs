@@ -2556,6 +2556,9 @@ namespace Program.Tests
             foreach (string column in new[] { "STT", "SoPDK", "MaCuaHang", "MaSanPham", "Imei", "MaKhoCon", "DonGia", "SoLuong", "SoTienTraTruoc", "MaNhanVien" }) sheet.Columns.Add(column);
             sheet.Rows.Add("1", "101", "SH001", "SP0001", "IMEI0003", "SH001-01", "5000000", "1", "0", "10001");
             sheet.Rows.Add("2", "102", "SH001", "SP0002", "", "SH001-01", "150000", "2", "0", "10001");
+            // An unknown product and a row with none are the import's errors, no orders.
+            sheet.Rows.Add("3", "103", "SH001", "SP9999", "", "SH001-01", "100000", "1", "0", "10001");
+            sheet.Rows.Add("4", "104", "SH001", "", "", "SH001-01", "100000", "1", "0", "10001");
             // Lưu checks the rows (TrangThai 0), then Hoàn tất makes their orders (1), as the screen calls them.
             client.WCF_Import_SO_SamSung(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "10001", "soss-16122026120000", 0, sheet);
             DataTable made = client.WCF_Import_SO_SamSung(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "10001", "soss-16122026120000", 1, sheet);
@@ -2573,9 +2576,10 @@ namespace Program.Tests
             Call(search, "f_ChooseSO");
             POSClient.POS001 opened = ribb.MdiChildren.OfType<POSClient.POS001>().Last();
             Assert.Equal(new[] { "SP0002 2" }, Field<BindingList<DTO_SaleOrderDetail>>(opened, "g_ListSODetail").Where(l => l.ItemCode != "").Select(l => l.ItemCode + " " + l.Quantity));
-            // Xác nhận tiền (POS264) lists it and the phone row's order awaiting payment with their totals, beside the shop's open orders, once each.
+            // Xác nhận tiền (POS264) lists it and the phone row's order awaiting payment with their totals and employee, beside the shop's open orders, once each.
             DataTable awaiting = client.WCF_Load_ListSO_Payment_innovation(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "SH001", "10001", "", 0);
             Assert.Equal(new[] { "5002 450000", "5003 12990000", phone + " 5000000", number + " 300000" }, awaiting.Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + Convert.ToDecimal(r["U_TMonBi"])));
+            Assert.Equal(new[] { "10001 - Nguyen Van An" }, awaiting.Rows.Cast<DataRow>().Select(r => r["U_EplName"]).Distinct());
             // The phone row's order too opens open (Đang mở), with Thu tiền.
             Field<Control>(search, "txtSONum").Text = phone;
             Call(search, "btnSearch_Click", search, EventArgs.Empty);

@@ -318,8 +318,10 @@ namespace Backend
                     DataTable v_Target = v_List == null || v_List.Tables.Count == 0 ? null : v_List.Tables[0];
                     long v_Number, v_Last = v_Target == null || !v_Target.Columns.Contains(v_Key) ? 0
                         : v_Target.Rows.Cast<DataRow>().Select(r => long.TryParse(Held(r[v_Key]), out v_Number) ? v_Number : 0).DefaultIfEmpty(0).Max();
-                    // The step names the new documents (+N) where the rows the call chose do (POS334's first Lưu, not its later ones).
-                    bool v_Own = v_Step.Rows.Cast<DataRow>().All(r => IsNewNumber(r[0]));
+                    // A row keyed by nothing names no document where the call issued new numbers or the data keys the step's rows by them (+N): an import's unknown item, on its Lưu too.
+                    bool v_Unknown = v_Issued.Count > 0 || v_Raw.Rows.Cast<DataRow>().Any(r => IsNewNumber(r[0]));
+                    // The step names the new documents (+N) where the rows the call chose do (POS334's first Lưu, not its later ones), those it drops below aside.
+                    bool v_Own = v_Step.Rows.Cast<DataRow>().Where(r => !(Nothing(r[0]) && v_Unknown)).All(r => IsNewNumber(r[0]));
                     foreach (DataRow v_Row in v_Step.Rows.Cast<DataRow>().ToList())
                     {
                         foreach (DataColumn v_Col in v_Step.Columns)
@@ -328,7 +330,7 @@ namespace Backend
                             if (v_New.Success && v_Issued.ContainsKey(v_New.Groups[1].Value)) Set(v_Row, v_Col.ColumnName, v_Issued[v_New.Groups[1].Value]);
                         }
                         // A row keyed by a new number the call did not issue names no document (Import SO Samsung's Lưu, its state 0 choosing every row of its finish's steps).
-                        if (IsNewNumber(v_Row[0]) || (Nothing(v_Row[0]) && v_Issued.Count > 0)) v_Step.Rows.Remove(v_Row);
+                        if (IsNewNumber(v_Row[0]) || (Nothing(v_Row[0]) && v_Unknown)) v_Step.Rows.Remove(v_Row);
                         else if (Nothing(v_Row[0])) Set(v_Row, v_Step.Columns[0].ColumnName, ++v_Last);
                     }
                     s_Marks.Add(Tuple.Create(service + "/" + v_Step.TableName, v_Key, v_Step, v_Own));
