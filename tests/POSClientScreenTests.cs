@@ -2555,7 +2555,7 @@ namespace Program.Tests
             DataTable sheet = new DataTable("dt_Import");
             foreach (string column in new[] { "STT", "SoPDK", "MaCuaHang", "MaSanPham", "Imei", "MaKhoCon", "DonGia", "SoLuong", "SoTienTraTruoc", "MaNhanVien" }) sheet.Columns.Add(column);
             sheet.Rows.Add("1", "101", "SH001", "SP0001", "IMEI0003", "SH001-01", "5000000", "1", "0", "10001");
-            sheet.Rows.Add("2", "102", "SH001", "SP0002", "", "SH001-01", "150000", "2", "0", "10001");
+            sheet.Rows.Add("2", "102", "SH001", "SP0002", "", "SH001-01", "150000", "2", "0", "10002");
             // An unknown product and a row with none are the import's errors, no orders.
             sheet.Rows.Add("3", "103", "SH001", "SP9999", "", "SH001-01", "100000", "1", "0", "10001");
             sheet.Rows.Add("4", "104", "SH001", "", "", "SH001-01", "100000", "1", "0", "10001");
@@ -2564,7 +2564,13 @@ namespace Program.Tests
             DataTable made = client.WCF_Import_SO_SamSung(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "10001", "soss-16122026120000", 1, sheet);
             string phone = made.Rows[0]["DocNum"].ToString(), number = made.Rows[1]["DocNum"].ToString();
 
-            // Tìm đơn hàng by its number lists the order the import made, open, in its shop, with its price times its quantity; Chọn opens it with its own line.
+            // Xác nhận tiền (POS264) lists each order awaiting payment to its employee, with its total and name, once; 10001's beside the shop's open orders.
+            Func<string, IEnumerable<string>> awaiting = user => client.WCF_Load_ListSO_Payment_innovation(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "SH001", user, "", 0).Rows.Cast<DataRow>()
+                .Select(r => r["DocEntry"] + " " + Convert.ToDecimal(r["U_TMonBi"]) + " " + r["U_EplName"]);
+            Assert.Equal(new[] { "5002 450000 10001 - Nguyen Van An", "5003 12990000 10001 - Nguyen Van An", phone + " 5000000 10001 - Nguyen Van An" }, awaiting("10001"));
+            Assert.Equal(new[] { number + " 300000 10002 - Tran Thi Binh" }, awaiting("10002"));
+
+            // Tìm đơn hàng by its number lists the order the import made, open, in its shop, with its price times its quantity; Chọn opens it with its own line and its employee.
             Call(ribb, "mnSearchSO_ItemClick", ribb, null);
             POS007 search = ribb.MdiChildren.OfType<POS007>().Single();
             Field<Control>(search, "txtSONum").Text = number;
@@ -2576,10 +2582,15 @@ namespace Program.Tests
             Call(search, "f_ChooseSO");
             POSClient.POS001 opened = ribb.MdiChildren.OfType<POSClient.POS001>().Last();
             Assert.Equal(new[] { "SP0002 2" }, Field<BindingList<DTO_SaleOrderDetail>>(opened, "g_ListSODetail").Where(l => l.ItemCode != "").Select(l => l.ItemCode + " " + l.Quantity));
-            // Xác nhận tiền (POS264) lists it and the phone row's order awaiting payment with their totals and employee, beside the shop's open orders, once each.
-            DataTable awaiting = client.WCF_Load_ListSO_Payment_innovation(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "SH001", "10001", "", 0);
-            Assert.Equal(new[] { "5002 450000", "5003 12990000", phone + " 5000000", number + " 300000" }, awaiting.Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + Convert.ToDecimal(r["U_TMonBi"])));
-            Assert.Equal(new[] { "10001 - Nguyen Van An" }, awaiting.Rows.Cast<DataRow>().Select(r => r["U_EplName"]).Distinct());
+            ComboBox employee = Field<ComboBox>(opened, "cboEmployeeName");
+            Assert.Equal("10002", employee.SelectedValue);
+            // Its customer taken and another employee chosen, Lưu reloads the employee saved.
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            Call(opened, "txtCardCode_ButtonPressed", Field<ButtonEdit>(opened, "txtCardCode"), null);
+            employee.SelectedValue = "10001";
+            Call(opened, "btnSaveSO_Click", opened, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal("10001", employee.SelectedValue);
             // The phone row's order too opens open (Đang mở), with Thu tiền.
             Field<Control>(search, "txtSONum").Text = phone;
             Call(search, "btnSearch_Click", search, EventArgs.Empty);

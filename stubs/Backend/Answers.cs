@@ -300,8 +300,8 @@ namespace Backend
                         }
                         else v_Doc.Steps[v_Set.TableName] = v_Set;
                         v_Doc.Steps[v_Set.TableName].ExtendedProperties["keys"] = Keys(v_All.Tables[v_Set.TableName]);
-                        // The step's first column naming the document ("@Name") is none of its values; a column a_Name is a value of Name.
-                        foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => v_Set.Rows.Count > 0 && Held(v_Set.Rows[0][c]).Length > 0 && !(c.Ordinal == 0 && v_Step.Columns[0].ExtendedProperties.ContainsKey("sent"))))
+                        // The step's first column naming the document ("@Name", or a sum of it: its number) is none of its values; a column a_Name is a value of Name.
+                        foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => v_Set.Rows.Count > 0 && Held(v_Set.Rows[0][c]).Length > 0 && !(c.Ordinal == 0 && (v_Step.Columns[0].ExtendedProperties.ContainsKey("sent") || Held(v_Set.Rows[0][c]) == v_Doc.Key))))
                         {
                             foreach (string v_Name in v_Doc.Values.Keys.Where(k => string.Equals(Bare(k), Bare(v_Col.ColumnName), StringComparison.OrdinalIgnoreCase)).ToList()) v_Doc.Values.Remove(v_Name);
                             v_Doc.Values[v_Col.ColumnName] = v_Set.Rows[0][v_Col];
