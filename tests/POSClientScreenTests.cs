@@ -2584,13 +2584,27 @@ namespace Program.Tests
             Assert.Equal(new[] { "SP0002 2" }, Field<BindingList<DTO_SaleOrderDetail>>(opened, "g_ListSODetail").Where(l => l.ItemCode != "").Select(l => l.ItemCode + " " + l.Quantity));
             ComboBox employee = Field<ComboBox>(opened, "cboEmployeeName");
             Assert.Equal("10002", employee.SelectedValue);
-            // Its customer taken and another employee chosen, Lưu reloads the employee saved.
-            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            // Its customer taken and another employee chosen, Lưu reloads the employee saved; then paid in cash through Thu tiền, it is no longer awaiting payment.
+            List<string> printed = new List<string>();
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
+                else if (dialog is POS083) Call(dialog, "simpleButton1_Click", dialog, EventArgs.Empty);
+                else if (dialog is POS039)
+                {
+                    Call(dialog, "f_Finish");
+                    printed.AddRange(Field<DevExpress.XtraTab.XtraTabControl>(dialog, "xtraTabControl").TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Select(t => t.Text));
+                }
+            });
             Call(opened, "txtCardCode_ButtonPressed", Field<ButtonEdit>(opened, "txtCardCode"), null);
             employee.SelectedValue = "10001";
             Call(opened, "btnSaveSO_Click", opened, EventArgs.Empty);
-            timer.Stop();
             Assert.Equal("10001", employee.SelectedValue);
+            Call(opened, "btnPrintSO_Click", opened, EventArgs.Empty);
+            timer.Stop();
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Đã hoàn tất đơn hàng"));
+            Assert.Contains("Biên nhận thanh toán", printed);
+            Assert.Empty(awaiting("10002"));
             // The phone row's order too opens open (Đang mở), with Thu tiền.
             Field<Control>(search, "txtSONum").Text = phone;
             Call(search, "btnSearch_Click", search, EventArgs.Empty);

@@ -424,6 +424,9 @@ namespace Backend
                     DataTable v_Later;
                     if (!v_Doc.Steps.TryGetValue(v_Table.TableName, out v_Later) || !OwnRows(service, v_Doc, v_Table.TableName)) continue;
                     int v_Again = v_Later.ExtendedProperties["again"] as int? ?? 0;
+                    // A later step holding no row takes its rows out, where no kept table of its lines chose them, as it does the rows it is read with (Import SO Samsung's order paid: no longer awaiting payment).
+                    if (v_Later.Rows.Count == 0 && !v_Later.ExtendedProperties.ContainsKey("again") && !v_Doc.Tables.Any(t => Code(t) != null && v_Table.Columns.Contains(Code(t).ColumnName)))
+                        foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key)).ToList()) v_Table.Rows.Remove(v_Row);
                     if (add && v_Again > 0 && v_Table.TableName == name)
                     {
                         foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key)).ToList()) v_Table.Rows.Remove(v_Row);
