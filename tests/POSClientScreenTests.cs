@@ -2690,6 +2690,17 @@ namespace Program.Tests
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
             DataRow found = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Single();
             Assert.Equal("8005  IMEI0002 " + DateTime.Today.ToString("d"), found["ReceiptID"] + " " + found["Calllog"] + " " + found["imei"] + " " + ((DateTime)found["CreateDate"]).ToString("d"));
+            // With no number it is listed among the slips of the days asked (today), and by its serial; a number no slip holds finds none.
+            Func<string, string, IEnumerable<object>> listed = (receipt, imei) =>
+            {
+                Field<Control>(search, "txtReceiptNum").Text = receipt;
+                Field<Control>(search, "txtImei").Text = imei;
+                Call(search, "btnSearch_Click", search, EventArgs.Empty);
+                return ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["ReceiptID"]);
+            };
+            Assert.Equal(new object[] { "8005" }, listed("", ""));
+            Assert.Equal(new object[] { "8005" }, listed("", "IMEI0002"));
+            Assert.Empty(listed("99999", ""));
         }
 
         [Fact]

@@ -1025,7 +1025,7 @@ namespace Backend
         /// <summary>
         /// Keeps, in every table, the rows whose columns named like an argument (a_/p_ aside, case
         /// ignored, leading _ too) hold its value. An empty argument matches every row (but by a column @Name holding no "*": the rows listing it), and so does 0, -1 or A (a combo's "all" entry) when no
-        /// row holds it; a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value, and one holding "@Argument.Field" (a field of rows sent) any value; a column "@Name" (not answered) holds the value argument Name chooses the row by (or several, comma-separated), where the column Name holds what the screen shows. Date columns choose no rows.
+        /// row holds it; a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value, and one holding "@Argument.Field" (a field of rows sent) any value; a column "@Name" (not answered) holds the value argument Name chooses the row by (or several, comma-separated), where the column Name holds what the screen shows. Date columns choose no rows, but a column "@From..@To" names one that two date arguments choose rows by (its day within theirs).
         /// </summary>
         public static DataSet Filter(DataSet data, string[] names, object[] args)
         {
@@ -1046,6 +1046,16 @@ namespace Backend
                     // An argument sent empty names no document: where its column holds a new number (+N), the rows holding "@Name" there (a call naming one) are not answered.
                     if (v_Value.Length == 0 && v_Col != null && v_Table.Rows.Cast<DataRow>().Any(r => IsNewNumber(r[v_Col])))
                         foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => string.Equals(Held(r[v_Col]), "@" + names[i], StringComparison.OrdinalIgnoreCase)).ToList()) v_Table.Rows.Remove(v_Row);
+                }
+                // A column "@From..@To" (not answered) names the row's date column that two date arguments choose rows by: its day within theirs; a row with no date there is any day's (POS152's slips by CreateDate).
+                foreach (DataColumn v_Range in v_Table.Columns.Cast<DataColumn>().Where(c => Regex.IsMatch(c.ColumnName, @"^@\w+\.\.@\w+$")).ToList())
+                {
+                    DateTime[] v_Ends = v_Range.ColumnName.Split(new[] { ".." }, StringSplitOptions.None).Select(e => Array.FindIndex(names, n => string.Equals(n, e.Substring(1), StringComparison.OrdinalIgnoreCase)))
+                        .Select(i => i >= 0 && DateTime.TryParse(Held(args[i]), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime v_End) ? v_End.Date : DateTime.MinValue).ToArray();
+                    if (v_Ends.Contains(DateTime.MinValue)) continue;
+                    foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().ToList())
+                        if (Column(v_Table, Held(v_Row[v_Range])) is DataColumn v_Date && DateTime.TryParse(Held(v_Row[v_Date]), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime v_Day)
+                            && (v_Day.Date < v_Ends[0] || v_Day.Date > v_Ends[1])) v_Table.Rows.Remove(v_Row);
                 }
                 List<DataRow> v_Exact = new List<DataRow>(), v_Wild = new List<DataRow>();
                 foreach (DataRow v_Row in v_Table.Rows)
