@@ -296,6 +296,10 @@ namespace Program.Tests
             GridView view = Field<GridView>(search, "gvSOResult");
             int row = Enumerable.Range(0, view.RowCount).Single(i => number.Equals(view.GetRowCellValue(i, "DocNum")));
             Assert.Equal("F", view.GetRowCellValue(row, "Status"));
+            // Paid, it is no longer awaiting payment: Xác nhận tiền (POS264)'s Đơn hàng tab lists the shop's open orders alone.
+            Call(ribb, "mnHocTien_ItemClick", ribb, null);
+            POS264 money = ribb.MdiChildren.OfType<POS264>().Single();
+            Assert.Equal(new[] { "5002 Mở", "5003 Mở" }, Field<BindingList<POS264.DTO_Result_HocTien>>(money, "g_lst_SO").Select(o => o.DocEntry + " " + o.DocStatus_Name));
         }
 
         [Fact]
@@ -383,6 +387,8 @@ namespace Program.Tests
             Call(voucher, "repositoryItemButtonEdit_BorrowImei_KeyDown", new ButtonEdit { Text = "OLD0001" }, new KeyEventArgs(Keys.Enter));
             Call(voucher, "btn_save_Click", voucher, EventArgs.Empty);
             string number = Field<Control>(voucher, "txt_numReceipt").Text;
+            // The handset lent retyped, then saved again and finished.
+            Call(voucher, "repositoryItemButtonEdit_BorrowImei_KeyDown", new ButtonEdit { Text = "OLD0002" }, new KeyEventArgs(Keys.Enter));
             Call(voucher, "btn_save_Click", voucher, EventArgs.Empty);
             Assert.Equal(number, Field<Control>(voucher, "txt_numReceipt").Text);
             Timer timer = AnswerYes();
@@ -393,6 +399,14 @@ namespace Program.Tests
             // The voucher's number goes in its XML header (ReceiptIDOld): each later save names it and keeps it.
             Assert.Equal(number, Field<Control>(voucher, "txt_numReceipt").Text);
             Assert.Equal("F", Field<Control>(voucher, "txt_statusReceipt").Text);
+            // Tìm kiếm CT mượn bảo hành lists it as its latest save left it, with the handset retyped, plainly and by its number.
+            Call(ribb, "mnu_timkiemchungtumuonbaohanh_ItemClick", ribb, null);
+            POS156 search = ribb.MdiChildren.OfType<POS156>().Single();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Assert.Equal(new[] { "OLD0002" }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcResult").DataSource).Select("ReceiptID = '" + number + "'").Select(r => r["Imei"]));
+            Field<Control>(search, "txtReceiptID").Text = number;
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Assert.Equal(new[] { number + " OLD0002" }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcResult").DataSource).Rows.Cast<DataRow>().Select(r => r["ReceiptID"] + " " + r["Imei"]));
         }
 
         [Fact]
@@ -1849,9 +1863,14 @@ namespace Program.Tests
             Call(schedule, "popVungEdit_Closed", schedule, null);
             Timer timer = AnswerDialogs(dialog => { if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick(); });
             Call(schedule, "btnSave_Click", schedule, EventArgs.Empty);
+            // Its note changed, saved again: it keeps its number and its shop's line.
+            Field<Control>(schedule, "txtRemark").Text = "Kiem ke bo sung";
+            Call(schedule, "btnSave_Click", schedule, EventArgs.Empty);
             timer.Stop();
+            Assert.Equal("63", Field<Control>(schedule, "txtDocEntry").Text);
+            Assert.Equal(1, Field<GridView>(schedule, "gvDetails").DataRowCount);
 
-            // The save sends its dates as yyyy-M-d; the schedules' search answers them as its date pickers take them.
+            // The save sends its dates as yyyy-M-d; the schedules' search answers them as its date pickers take them, with the note saved last.
             Call(ribb, "mnTimKiemDatLich_ItemClick", ribb, null);
             POS036 search = ribb.MdiChildren.OfType<POS036>().Single();
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
@@ -1859,6 +1878,7 @@ namespace Program.Tests
             int row = Enumerable.Range(0, rows.RowCount).Single(r => Convert.ToString(rows.GetRowCellValue(r, "DocEntry")) == "63");
             Assert.Equal(from.ToString("dd / MM / yyyy"), rows.GetRowCellValue(row, "FromDate"));
             Assert.Equal(from.AddDays(1).ToString("dd / MM / yyyy"), rows.GetRowCellValue(row, "ToDate"));
+            Assert.Equal("Kiem ke bo sung", rows.GetRowCellValue(row, "Remark"));
         }
 
         [Fact]
@@ -2127,6 +2147,8 @@ namespace Program.Tests
             lines.ActiveEditor.Text = "IMEI0002";
             Call(count, "rep_ButtonEdit_ItemCodeImei_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
             Call(count, "btnSave_Click", count, EventArgs.Empty);
+            // The line Lưu answers shows its serial, not the item code sent beside it.
+            Assert.Equal(new[] { "SP0001 IMEI0002" }, Enumerable.Range(0, lines.DataRowCount).Select(r => lines.GetRowCellValue(r, "ItemCode") + " " + lines.GetRowCellValue(r, "ItemCImei")).Where(l => l != " "));
             Call(count, "btnFinish_Click", count, EventArgs.Empty);
             string number = Field<Control>(count, "txtDocEntry").Text;
 
@@ -2389,10 +2411,11 @@ namespace Program.Tests
             BindingList<DTO_DeNghiThanhToan> lines = Field<BindingList<DTO_DeNghiThanhToan>>(request, "g_list");
             lines.Clear();
             lines.Add(new DTO_DeNghiThanhToan("Chi phí vận chuyển", "Xe tai", 300000, 0, 0, ""));
-            lines.Add(new DTO_DeNghiThanhToan("Chi phí bốc xếp", "Boc xep", 50000, 0, 0, ""));
             Call(request, "btn_Luu_Click", request, EventArgs.Empty);
             string number = Field<Control>(request, "txt_SoPhieuDeNghi").Text;
-            // Line 2 raised to 80,000, Lưu again (twice: each save's lines take the place of the last's).
+            // A line added, Lưu again; then line 2 raised to 80,000, Lưu again (twice: each save's lines take the place of the last's, the first save's one line too).
+            lines.Add(new DTO_DeNghiThanhToan("Chi phí bốc xếp", "Boc xep", 50000, 0, 0, ""));
+            Call(request, "btn_Luu_Click", request, EventArgs.Empty);
             lines[1].SoTienDeXuat = 80000;
             Call(request, "btn_Luu_Click", request, EventArgs.Empty);
             Call(request, "btn_Luu_Click", request, EventArgs.Empty);
@@ -2532,13 +2555,22 @@ namespace Program.Tests
             DataTable sheet = new DataTable("dt_Import");
             foreach (string column in new[] { "STT", "SoPDK", "MaCuaHang", "MaSanPham", "Imei", "MaKhoCon", "DonGia", "SoLuong", "SoTienTraTruoc", "MaNhanVien" }) sheet.Columns.Add(column);
             sheet.Rows.Add("1", "101", "SH001", "SP0001", "IMEI0003", "SH001-01", "5000000", "1", "0", "10001");
-            sheet.Rows.Add("2", "102", "SH001", "SP0002", "", "SH001-01", "150000", "2", "0", "10001");
+            sheet.Rows.Add("2", "102", "SH001", "SP0002", "", "SH001-01", "150000", "2", "0", "10002");
+            // An unknown product and a row with none are the import's errors, no orders.
+            sheet.Rows.Add("3", "103", "SH001", "SP9999", "", "SH001-01", "100000", "1", "0", "10001");
+            sheet.Rows.Add("4", "104", "SH001", "", "", "SH001-01", "100000", "1", "0", "10001");
             // Lưu checks the rows (TrangThai 0), then Hoàn tất makes their orders (1), as the screen calls them.
             client.WCF_Import_SO_SamSung(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "10001", "soss-16122026120000", 0, sheet);
             DataTable made = client.WCF_Import_SO_SamSung(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "10001", "soss-16122026120000", 1, sheet);
             string phone = made.Rows[0]["DocNum"].ToString(), number = made.Rows[1]["DocNum"].ToString();
 
-            // Tìm đơn hàng by its number lists the order the import made, open, in its shop, with its price times its quantity; Chọn opens it with its own line.
+            // Xác nhận tiền (POS264) lists each order awaiting payment to its employee, with its total and name, once; 10001's beside the shop's open orders.
+            Func<string, IEnumerable<string>> awaiting = user => client.WCF_Load_ListSO_Payment_innovation(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "SH001", user, "", 0).Rows.Cast<DataRow>()
+                .Select(r => r["DocEntry"] + " " + Convert.ToDecimal(r["U_TMonBi"]) + " " + r["U_EplName"]);
+            Assert.Equal(new[] { "5002 450000 10001 - Nguyen Van An", "5003 12990000 10001 - Nguyen Van An", phone + " 5000000 10001 - Nguyen Van An" }, awaiting("10001"));
+            Assert.Equal(new[] { number + " 300000 10002 - Tran Thi Binh" }, awaiting("10002"));
+
+            // Tìm đơn hàng by its number lists the order the import made, open, in its shop, with its price times its quantity; Chọn opens it with its own line and its employee.
             Call(ribb, "mnSearchSO_ItemClick", ribb, null);
             POS007 search = ribb.MdiChildren.OfType<POS007>().Single();
             Field<Control>(search, "txtSONum").Text = number;
@@ -2550,9 +2582,29 @@ namespace Program.Tests
             Call(search, "f_ChooseSO");
             POSClient.POS001 opened = ribb.MdiChildren.OfType<POSClient.POS001>().Last();
             Assert.Equal(new[] { "SP0002 2" }, Field<BindingList<DTO_SaleOrderDetail>>(opened, "g_ListSODetail").Where(l => l.ItemCode != "").Select(l => l.ItemCode + " " + l.Quantity));
-            // Xác nhận tiền (POS264) lists it and the phone row's order awaiting payment with their totals, beside the shop's open orders, once each.
-            DataTable awaiting = client.WCF_Load_ListSO_Payment_innovation(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "SH001", "10001", "", 0);
-            Assert.Equal(new[] { "5002 450000", "5003 12990000", phone + " 5000000", number + " 300000" }, awaiting.Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + Convert.ToDecimal(r["U_TMonBi"])));
+            ComboBox employee = Field<ComboBox>(opened, "cboEmployeeName");
+            Assert.Equal("10002", employee.SelectedValue);
+            // Its customer taken and another employee chosen, Lưu reloads the employee saved; then paid in cash through Thu tiền, it is no longer awaiting payment.
+            List<string> printed = new List<string>();
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
+                else if (dialog is POS083) Call(dialog, "simpleButton1_Click", dialog, EventArgs.Empty);
+                else if (dialog is POS039)
+                {
+                    Call(dialog, "f_Finish");
+                    printed.AddRange(Field<DevExpress.XtraTab.XtraTabControl>(dialog, "xtraTabControl").TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Select(t => t.Text));
+                }
+            });
+            Call(opened, "txtCardCode_ButtonPressed", Field<ButtonEdit>(opened, "txtCardCode"), null);
+            employee.SelectedValue = "10001";
+            Call(opened, "btnSaveSO_Click", opened, EventArgs.Empty);
+            Assert.Equal("10001", employee.SelectedValue);
+            Call(opened, "btnPrintSO_Click", opened, EventArgs.Empty);
+            timer.Stop();
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Đã hoàn tất đơn hàng"));
+            Assert.Contains("Biên nhận thanh toán", printed);
+            Assert.Empty(awaiting("10002"));
             // The phone row's order too opens open (Đang mở), with Thu tiền.
             Field<Control>(search, "txtSONum").Text = phone;
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
@@ -2638,6 +2690,17 @@ namespace Program.Tests
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
             DataRow found = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Single();
             Assert.Equal("8005  IMEI0002 " + DateTime.Today.ToString("d"), found["ReceiptID"] + " " + found["Calllog"] + " " + found["imei"] + " " + ((DateTime)found["CreateDate"]).ToString("d"));
+            // With no number it is listed among the slips of the days asked (today), and by its serial; a number no slip holds finds none.
+            Func<string, string, IEnumerable<object>> listed = (receipt, imei) =>
+            {
+                Field<Control>(search, "txtReceiptNum").Text = receipt;
+                Field<Control>(search, "txtImei").Text = imei;
+                Call(search, "btnSearch_Click", search, EventArgs.Empty);
+                return ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["ReceiptID"]);
+            };
+            Assert.Equal(new object[] { "8005" }, listed("", ""));
+            Assert.Equal(new object[] { "8005" }, listed("", "IMEI0002"));
+            Assert.Empty(listed("99999", ""));
         }
 
         [Fact]

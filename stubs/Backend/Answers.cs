@@ -300,8 +300,8 @@ namespace Backend
                         }
                         else v_Doc.Steps[v_Set.TableName] = v_Set;
                         v_Doc.Steps[v_Set.TableName].ExtendedProperties["keys"] = Keys(v_All.Tables[v_Set.TableName]);
-                        // The step's first column naming the document ("@Name") is none of its values; a column a_Name is a value of Name.
-                        foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => v_Set.Rows.Count > 0 && Held(v_Set.Rows[0][c]).Length > 0 && !(c.Ordinal == 0 && v_Step.Columns[0].ExtendedProperties.ContainsKey("sent"))))
+                        // The step's first column naming the document ("@Name", or a sum of it: its number) is none of its values; a column a_Name is a value of Name.
+                        foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => v_Set.Rows.Count > 0 && Held(v_Set.Rows[0][c]).Length > 0 && !(c.Ordinal == 0 && (v_Step.Columns[0].ExtendedProperties.ContainsKey("sent") || Held(v_Set.Rows[0][c]) == v_Doc.Key))))
                         {
                             foreach (string v_Name in v_Doc.Values.Keys.Where(k => string.Equals(Bare(k), Bare(v_Col.ColumnName), StringComparison.OrdinalIgnoreCase)).ToList()) v_Doc.Values.Remove(v_Name);
                             v_Doc.Values[v_Col.ColumnName] = v_Set.Rows[0][v_Col];
@@ -318,8 +318,10 @@ namespace Backend
                     DataTable v_Target = v_List == null || v_List.Tables.Count == 0 ? null : v_List.Tables[0];
                     long v_Number, v_Last = v_Target == null || !v_Target.Columns.Contains(v_Key) ? 0
                         : v_Target.Rows.Cast<DataRow>().Select(r => long.TryParse(Held(r[v_Key]), out v_Number) ? v_Number : 0).DefaultIfEmpty(0).Max();
-                    // The step names the new documents (+N) where the rows the call chose do (POS334's first Lưu, not its later ones).
-                    bool v_Own = v_Step.Rows.Cast<DataRow>().All(r => IsNewNumber(r[0]));
+                    // A row keyed by nothing names no document where the call issued new numbers or the data keys the step's rows by them (+N): an import's unknown item, on its Lưu too.
+                    bool v_Unknown = v_Issued.Count > 0 || v_Raw.Rows.Cast<DataRow>().Any(r => IsNewNumber(r[0]));
+                    // The step names the new documents (+N) where the rows the call chose do (POS334's first Lưu, not its later ones), those it drops below aside.
+                    bool v_Own = v_Step.Rows.Cast<DataRow>().Where(r => !(Nothing(r[0]) && v_Unknown)).All(r => IsNewNumber(r[0]));
                     foreach (DataRow v_Row in v_Step.Rows.Cast<DataRow>().ToList())
                     {
                         foreach (DataColumn v_Col in v_Step.Columns)
@@ -328,7 +330,7 @@ namespace Backend
                             if (v_New.Success && v_Issued.ContainsKey(v_New.Groups[1].Value)) Set(v_Row, v_Col.ColumnName, v_Issued[v_New.Groups[1].Value] + v_New.Groups[2].Value);
                         }
                         // A row keyed by a new number the call did not issue names no document (Import SO Samsung's Lưu, its state 0 choosing every row of its finish's steps).
-                        if (NewKey(v_Row[0]) != null || (Nothing(v_Row[0]) && v_Issued.Count > 0)) v_Step.Rows.Remove(v_Row);
+                        if (NewKey(v_Row[0]) != null || (Nothing(v_Row[0]) && v_Unknown)) v_Step.Rows.Remove(v_Row);
                         else if (Nothing(v_Row[0])) Set(v_Row, v_Step.Columns[0].ColumnName, ++v_Last);
                     }
                     // A step keyed by an argument and a field of the rows sent in one cell (a ticket's marks, @_SoPhieu/@MaTinhTrangMay) is all the call sent for that argument's value: it takes the place of the one the same call made for it before (Kiểm Tra Ngoại Quan's Lưu again: a mark not sent again is unticked).
@@ -395,7 +397,9 @@ namespace Backend
             List<Kept> v_Docs = Documents(service);
             lock (s_Marks)
                 foreach (Tuple<string, string, DataTable, bool> v_Step in s_Marks.Where(m => m.Item1 == service + "/" + name))
-                    foreach (DataRow v_Mark in v_Step.Item3.Rows.Cast<DataRow>().Where(m => Held(m[0]).Length > 0 && (skip == null || !Named(m[0]).Intersect(skip).Any())))
+                    // The rows a new document's first save left (+N) are none once its own save, called again, sent its rows there (POS334's request saved again with a line added).
+                    foreach (DataRow v_Mark in v_Step.Item3.Rows.Cast<DataRow>().Where(m => Held(m[0]).Length > 0 && (skip == null || !Named(m[0]).Intersect(skip).Any())
+                        && !(v_Step.Item4 && v_Docs.Any(d => d.Key == Held(m[0]) && d.Steps.TryGetValue(name, out DataTable v_Last) && v_Last.ExtendedProperties.ContainsKey("again")))))
                     {
                         DataTable v_Target = data == null || data.Tables.Count == 0 ? null : data.Tables[0];
                         // A step's rows of one value are rows of their own (a request's lines): each is added, none sets the rows holding it.
@@ -427,6 +431,9 @@ namespace Backend
                     DataTable v_Later;
                     if (!v_Doc.Steps.TryGetValue(v_Table.TableName, out v_Later) || !OwnRows(service, v_Doc, v_Table.TableName)) continue;
                     int v_Again = v_Later.ExtendedProperties["again"] as int? ?? 0;
+                    // A later step holding no row takes its rows out, where no kept table of its lines chose them, as it does the rows it is read with (Import SO Samsung's order paid: no longer awaiting payment).
+                    if (v_Later.Rows.Count == 0 && !v_Later.ExtendedProperties.ContainsKey("again") && !v_Doc.Tables.Any(t => Code(t) != null && v_Table.Columns.Contains(Code(t).ColumnName)))
+                        foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key)).ToList()) v_Table.Rows.Remove(v_Row);
                     if (add && v_Again > 0 && v_Table.TableName == name)
                     {
                         foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key)).ToList()) v_Table.Rows.Remove(v_Row);
@@ -854,12 +861,15 @@ namespace Backend
                     foreach (DataColumn v_Col in v_Rows.Columns)
                     {
                         object v_Held = v_Table.Columns.Contains(v_Col.ColumnName) ? v_From[v_Col.ColumnName] : DBNull.Value;
+                        // A cell naming another value of the row sent alone holds that one over the column sent (POS034's line: its serial, Imei, in ItemCImei, where the item code was sent).
+                        Match v_Other = Regex.Match(Held(v_Held), @"^@(\w+)$|^@\[([^\]]+)\]$");
+                        bool v_Named = v_Other.Success && v_Sent.Columns.Contains(v_Other.Groups[1].Value + v_Other.Groups[2].Value);
                         if (v_Held is string) v_Held = Regex.Replace((string)v_Held, @"@(\w+)|@\[([^\]]+)\]", m => v_Sent.Columns.Contains(m.Groups[1].Value + m.Groups[2].Value) ? Held(v_Row[m.Groups[1].Value + m.Groups[2].Value]) : m.Value);
                         // "=sum(@Name*@Other)" of a row sent: the product of its two values (an imported order's total, price times quantity).
                         Match v_Sum = Regex.Match(Held(v_Held), @"^=sum\((-?[\d.]+)(?:\s*\*\s*(-?[\d.]+))?\)$");
                         if (v_Sum.Success) v_Held = (decimal.Parse(v_Sum.Groups[1].Value, CultureInfo.InvariantCulture) * (v_Sum.Groups[2].Success ? decimal.Parse(v_Sum.Groups[2].Value, CultureInfo.InvariantCulture) : 1)).ToString(CultureInfo.InvariantCulture);
                         bool v_Chose = v_Argument(v_Col.ColumnName) && Held(v_Held).Length > 0 && Held(v_Held) != "*";
-                        Set(v_New, v_Col.ColumnName, v_Given(v_Col.ColumnName) && !v_Chose || !v_Table.Columns.Contains(v_Col.ColumnName) ? v_Row[v_Col.ColumnName] : v_Held);
+                        Set(v_New, v_Col.ColumnName, v_Given(v_Col.ColumnName) && !v_Chose && !v_Named || !v_Table.Columns.Contains(v_Col.ColumnName) ? v_Row[v_Col.ColumnName] : v_Held);
                     }
                     v_Rows.Rows.Add(v_New);
                 }
@@ -1031,7 +1041,7 @@ namespace Backend
         /// <summary>
         /// Keeps, in every table, the rows whose columns named like an argument (a_/p_ aside, case
         /// ignored, leading _ too) hold its value. An empty argument matches every row (but by a column @Name holding no "*": the rows listing it), and so does 0, -1 or A (a combo's "all" entry) when no
-        /// row holds it; a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value, and one holding "@Argument.Field" (a field of rows sent) any value; a column "@Name" (not answered) holds the value argument Name chooses the row by (or several, comma-separated), where the column Name holds what the screen shows. Date columns choose no rows.
+        /// row holds it; a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value, and one holding "@Argument.Field" (a field of rows sent) any value; a column "@Name" (not answered) holds the value argument Name chooses the row by (or several, comma-separated), where the column Name holds what the screen shows. Date columns choose no rows, but a column "@From..@To" names one that two date arguments choose rows by (its day within theirs).
         /// </summary>
         public static DataSet Filter(DataSet data, string[] names, object[] args)
         {
@@ -1052,6 +1062,16 @@ namespace Backend
                     // An argument sent empty names no document: where its column holds a new number (+N), the rows holding "@Name" there (a call naming one) are not answered.
                     if (v_Value.Length == 0 && v_Col != null && v_Table.Rows.Cast<DataRow>().Any(r => IsNewNumber(r[v_Col])))
                         foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => string.Equals(Held(r[v_Col]), "@" + names[i], StringComparison.OrdinalIgnoreCase)).ToList()) v_Table.Rows.Remove(v_Row);
+                }
+                // A column "@From..@To" (not answered) names the row's date column that two date arguments choose rows by: its day within theirs; a row with no date there is any day's (POS152's slips by CreateDate).
+                foreach (DataColumn v_Range in v_Table.Columns.Cast<DataColumn>().Where(c => Regex.IsMatch(c.ColumnName, @"^@\w+\.\.@\w+$")).ToList())
+                {
+                    DateTime[] v_Ends = v_Range.ColumnName.Split(new[] { ".." }, StringSplitOptions.None).Select(e => Array.FindIndex(names, n => string.Equals(n, e.Substring(1), StringComparison.OrdinalIgnoreCase)))
+                        .Select(i => i >= 0 && DateTime.TryParse(Held(args[i]), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime v_End) ? v_End.Date : DateTime.MinValue).ToArray();
+                    if (v_Ends.Contains(DateTime.MinValue)) continue;
+                    foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().ToList())
+                        if (Column(v_Table, Held(v_Row[v_Range])) is DataColumn v_Date && DateTime.TryParse(Held(v_Row[v_Date]), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime v_Day)
+                            && (v_Day.Date < v_Ends[0] || v_Day.Date > v_Ends[1])) v_Table.Rows.Remove(v_Row);
                 }
                 List<DataRow> v_Exact = new List<DataRow>(), v_Wild = new List<DataRow>();
                 foreach (DataRow v_Row in v_Table.Rows)
