@@ -667,8 +667,12 @@ namespace Program.Tests
             // Xem thông tin tình trạng máy: the new ticket's number typed, Enter: its device is shown, where the number was unknown.
             Field<BarItem>(main, "btnKiemTraNgoaiQuan").PerformClick();
             FormKiemTraTinhTrangMay check = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<FormKiemTraTinhTrangMay>().Single();
-            Field<TextEdit>(check, "txtSoPhieu").Text = number;
-            typeof(FormKiemTraTinhTrangMay).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
+            Action<string> open = typed =>
+            {
+                Field<TextEdit>(check, "txtSoPhieu").Text = typed;
+                typeof(FormKiemTraTinhTrangMay).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
+            };
+            open(number);
             Assert.Equal(Field<TextEdit>(ticket, "txtTenSanPham").Text, Field<TextEdit>(check, "txtSanPham").Text);
             Assert.NotEqual("", Field<TextEdit>(check, "txtSanPham").Text);
             // Its own conditions, those ticked, and the description typed, where it showed another ticket's.
@@ -679,8 +683,7 @@ namespace Program.Tests
             // A ticket saved with nothing ticked and no description shows none ticked and no description, where it showed the data's marks (Tray xuoc vo, "Tray goc tren ben trai").
             ticket.Close();
             ticket = SavedInternalTicket(list, made => { });
-            Field<TextEdit>(check, "txtSoPhieu").Text = Field<LabelControl>(ticket, "lblSoPhieuBH").Text;
-            typeof(FormKiemTraTinhTrangMay).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
+            open(Field<LabelControl>(ticket, "lblSoPhieuBH").Text);
             conditions = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(check, "gcStatusDevice").DataSource;
             Assert.DoesNotContain(true, conditions.Rows.Cast<System.Data.DataRow>().SelectMany(r => new[] { "KHGiaoShop", "ShopGiaoTTBHFRT", "ShopGiaoTTBHFRT_CallLog", "HangTraTTBHFRT", "ShopNhanMay" }.Select(c => r[c])));
             Assert.Equal(new[] { "", "", "", "" }, new[] { "txtKHGiaoShop", "txtShopGiaoTTBHFRT", "txtHangTraTTBHFRT", "txtShopNhanMay" }.Select(m => Field<MemoEdit>(check, m).Text));
@@ -692,8 +695,7 @@ namespace Program.Tests
                 DevExpress.XtraGrid.Views.Grid.GridView states = Field<DevExpress.XtraGrid.Views.Grid.GridView>(made, "gvTrangThaiMay");
                 states.SetRowCellValue(Enumerable.Range(0, states.RowCount).Single(i => Convert.ToInt32(states.GetRowCellValue(i, "MaTinhTrang")) == 1), "KHGiaoShop", true);
             });
-            Field<TextEdit>(check, "txtSoPhieu").Text = Field<LabelControl>(ticket, "lblSoPhieuBH").Text;
-            typeof(FormKiemTraTinhTrangMay).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
+            open(Field<LabelControl>(ticket, "lblSoPhieuBH").Text);
             conditions = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(check, "gcStatusDevice").DataSource;
             Assert.Equal(new[] { "Tray xuoc nhe True", "Khac False" }, conditions.Rows.Cast<System.Data.DataRow>().Select(r => r["TenTinhTrang"] + " " + r["KHGiaoShop"]));
 
@@ -701,14 +703,12 @@ namespace Program.Tests
             DevExpress.XtraGrid.Views.Grid.GridView marks = Field<DevExpress.XtraGrid.Views.Grid.GridView>(check, "gvStatusDevice");
             foreach (bool[] ticks in new[] { new[] { true, true }, new[] { false, true } })
             {
-                Field<TextEdit>(check, "txtSoPhieu").Text = "100231";
-                typeof(FormKiemTraTinhTrangMay).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
+                open("100231");
                 for (int i = 0; i < ticks.Length; i++) marks.SetRowCellValue(i, "ShopGiaoTTBHFRT", ticks[i]);
                 Field<MemoEdit>(check, "txtShopGiaoTTBHFRT").Text = ticks[0] ? "Nhu luc nhan" : "Tray them goc duoi";
                 Field<SimpleButton>(check, "btnLuu").PerformClick();
             }
-            Field<TextEdit>(check, "txtSoPhieu").Text = "100231";
-            typeof(FormKiemTraTinhTrangMay).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
+            open("100231");
             conditions = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(check, "gcStatusDevice").DataSource;
             Assert.Equal(new object[] { false, true }, conditions.Rows.Cast<System.Data.DataRow>().Select(r => r["ShopGiaoTTBHFRT"]));
             Assert.Equal("Tray them goc duoi", Field<MemoEdit>(check, "txtShopGiaoTTBHFRT").Text);

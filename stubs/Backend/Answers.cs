@@ -326,8 +326,8 @@ namespace Backend
                     {
                         foreach (DataColumn v_Col in v_Step.Columns)
                         {
-                            Match v_New = Regex.Match(Held(v_Row[v_Col]), @"^\+([A-Za-z]*\d+)(/.*)?$");
-                            if (v_New.Success && v_Issued.ContainsKey(v_New.Groups[1].Value)) Set(v_Row, v_Col.ColumnName, v_Issued[v_New.Groups[1].Value] + v_New.Groups[2].Value);
+                            string v_N = NewKey(v_Row[v_Col]);
+                            if (v_N != null && v_Issued.ContainsKey(v_N)) Set(v_Row, v_Col.ColumnName, v_Issued[v_N] + Held(v_Row[v_Col]).Substring(v_N.Length + 1));
                         }
                         // A row keyed by a new number the call did not issue names no document (Import SO Samsung's Lưu, its state 0 choosing every row of its finish's steps).
                         if (NewKey(v_Row[0]) != null || (Nothing(v_Row[0]) && v_Unknown)) v_Step.Rows.Remove(v_Row);
