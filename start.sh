@@ -29,4 +29,7 @@ echo "Log in as $user"
 # The program reads and writes its files (version.xml, data.xml, Notification.xml) in its own folder.
 if [ -n "${installed:-}" ]; then cp -n $installed "$dir/"; fi
 cd "$dir"
-if [ -n "${DISPLAY:-}" ]; then mono "$exe"; else xvfb-run -a mono "$exe"; fi
+# CRM's Đăng Nhập Lại (Application.Restart) starts the program anew, not as this script's child but with the environment
+# it was given: the program is marked, and the servers (and the display) stay while a program so marked runs.
+run='PROGRAM_START=$$ mono "$0"; s=$?; while grep -qsxz "PROGRAM_START=$$" /proc/[0-9]*/environ; do sleep 1; done; exit $s'
+if [ -n "${DISPLAY:-}" ]; then bash -c "$run" "$exe"; else xvfb-run -a bash -c "$run" "$exe"; fi
