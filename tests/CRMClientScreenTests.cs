@@ -453,6 +453,13 @@ namespace Program.Tests
             timer.Stop();
             Assert.Equal("Dien thoai A", device);
             Assert.Equal(new[] { "Tray xuoc nhe False", "Khac False" }, conditions.Rows.Cast<System.Data.DataRow>().Select(r => r["TenTinhTrang"] + " " + r["KHGiaoShop"]));
+
+            // Kiểm Tra Phụ Kiện of it: its group's accessories, none handed, where it showed the data's Sac and Op lung of any ticket.
+            Field<BarItem>(main, "btnKiemTraPhuKien").PerformClick();
+            FormPhuKienKemTheo accessories = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<FormPhuKienKemTheo>().Single();
+            Field<TextEdit>(accessories, "txtSoPhieu").Text = "100304";
+            typeof(FormPhuKienKemTheo).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(accessories, new object[] { accessories, new KeyEventArgs(Keys.Return) });
+            Assert.Equal(new[] { "Sac 0", "Hop may 0" }, ((System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(accessories, "gcPhuKienKemTheo").DataSource).Rows.Cast<System.Data.DataRow>().Select(r => r["TenPhuKien"] + " " + r["SLKHGiaoShop"]));
         }
 
         [Fact]
@@ -728,7 +735,19 @@ namespace Program.Tests
                 int box = Enumerable.Range(0, accessories.RowCount).Single(i => Convert.ToInt32(accessories.GetRowCellValue(i, "MaPK")) == 2);
                 accessories.SetRowCellValue(box, "KHGiaoShop", true);
                 accessories.SetRowCellValue(box, "SoLuong", 1);
+                accessories.SetRowCellValue(box, "TinhTrangShop", "Mop goc");
             });
+
+            // Kiểm Tra Phụ Kiện, the ticket's number typed, Enter: its group's accessories, the one ticked handed by the customer as typed, where it showed the data's Sac and Op lung of any ticket.
+            Field<BarItem>(main, "btnKiemTraPhuKien").PerformClick();
+            FormPhuKienKemTheo check = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<FormPhuKienKemTheo>().Single();
+            Func<string, string[]> handed = typed =>
+            {
+                Field<TextEdit>(check, "txtSoPhieu").Text = typed;
+                typeof(FormPhuKienKemTheo).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
+                return ((System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(check, "gcPhuKienKemTheo").DataSource).Rows.Cast<System.Data.DataRow>().Select(r => r["TenPhuKien"] + " " + r["SLKHGiaoShop"] + " " + r["TTKHGiaoShop"]).ToArray();
+            };
+            Assert.Equal(new[] { "Sac 0 ", "Hop may 1 Mop goc" }, handed(Field<LabelControl>(ticket, "lblSoPhieuBH").Text));
 
             // The receipt's Tình trạng names the condition ticked, where it was blank with no description typed, and Phụ kiện the accessory ticked (Hop may), where it printed ticket 100240's Sac.
             System.Data.DataSet receipt = Commond.g_Client.f_LayThongTinInBienNhan(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
@@ -742,6 +761,7 @@ namespace Program.Tests
             receipt = Commond.g_Client.f_LayThongTinInBienNhan(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
                 DataUserLogin.p_Code, Convert.ToInt32(Field<LabelControl>(ticket, "lblSoPhieuBH").Text), 0);
             Assert.Equal(new[] { "", "" }, new[] { Convert.ToString(receipt.Tables[0].Rows[0]["TinhTrangSP"]), Convert.ToString(receipt.Tables[0].Rows[0]["PhuKienDiKem"]) });
+            Assert.Equal(new[] { "Sac 0 ", "Hop may 0 " }, handed(Field<LabelControl>(ticket, "lblSoPhieuBH").Text));
         }
     }
 }
