@@ -598,6 +598,61 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void RoutesSavedInTheRouteDefinitionsAreListedUnderTheirPriorityTillDeleted()
+        {
+            Field<BarItem>(SignInDispatcher(), "mnDinhNghiaHuongDiPhieuBH").PerformClick();
+            CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC>().Single();
+            RadioButton[] choices = Field<RadioGroup>(screen, "radioGroupUuTien").Controls[0].Controls.OfType<RadioButton>().ToArray();
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvPhanCongPhuTrach");
+            // Hang A, its group Hang A - Dien thoai and Ho Chi Minh, for the shops (Shop) through the centre the screen opens with (TTBH Da Nang), under Ưu Tiên: Áp lưới makes a route of each warranty form, Lưu saves them.
+            Field<CheckedComboBoxEdit>(screen, "checkCbeHang").SetEditValue("9");
+            Field<CheckedComboBoxEdit>(screen, "checkCbeNhomHangBH").SetEditValue("101");
+            Field<CheckedComboBoxEdit>(screen, "checkCbeTinhPhuTrach").SetEditValue("79");
+            Field<SimpleButton>(screen, "btnApLuoi").PerformClick();
+            Field<SimpleButton>(screen, "btnLuu").PerformClick();
+
+            // Tìm with those filters lists them under Ưu Tiên and Tất Cả, not Không Ưu Tiên, where it found none.
+            Func<int, string[]> listed = choice =>
+            {
+                choices[choice].PerformClick();
+                Field<SimpleButton>(screen, "btnTim").PerformClick();
+                return Enumerable.Range(0, rows.RowCount).Select(r => string.Join("/", new[] { "Hang", "NhomHangBH_Ma", "Tinh_TP", "LoaiShop", "MaTTBHFRT", "HinhThucBH" }.Select(c => rows.GetRowCellValue(r, c)))).ToArray();
+            };
+            string[] saved = new[] { 1, 3, 10, 20 }.Select(form => "9/101/79/Shop/00003/" + form).ToArray();
+            Assert.Equal(saved, listed(1));
+            Assert.Empty(listed(0));
+            Assert.Equal(saved, listed(2));
+
+            // Xoá of the first route, then Xoá tất cả of the others, each confirmed: Tìm lists the others, then none.
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                Button ok = question == null ? null : Controls(question).OfType<Button>().FirstOrDefault(b => b.Text.Contains("OK"));
+                if (ok != null) ok.PerformClick();
+            };
+            timer.Start();
+            rows.FocusedRowHandle = 0;
+            typeof(CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC).GetMethod("btnXoa_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, EventArgs.Empty });
+            Assert.Equal(saved.Skip(1), listed(2));
+            Field<Button>(screen, "btnDeleteAll").PerformClick();
+            timer.Stop();
+            Assert.Empty(listed(2));
+
+            // Ha Noi's routes saved then under Không Ưu Tiên are listed there and under Tất Cả, where they took the numbers of those deleted and left the list with them.
+            choices[0].PerformClick();
+            Field<CheckedComboBoxEdit>(screen, "checkCbeHang").SetEditValue("9");
+            Field<CheckedComboBoxEdit>(screen, "checkCbeNhomHangBH").SetEditValue("101");
+            Field<CheckedComboBoxEdit>(screen, "checkCbeTinhPhuTrach").SetEditValue("1");
+            Field<SimpleButton>(screen, "btnApLuoi").PerformClick();
+            Field<SimpleButton>(screen, "btnLuu").PerformClick();
+            saved = saved.Select(r => r.Replace("/79/", "/1/")).ToArray();
+            Assert.Equal(saved, listed(0));
+            Assert.Empty(listed(1));
+            Assert.Equal(saved, listed(2));
+        }
+
+        [Fact]
         public void CentreAddedInTheMakersCentreListIsListedFirstWithNoRoute()
         {
             MainForm main = SignInDispatcher();

@@ -316,8 +316,10 @@ namespace Backend
                     DataSet v_List = Load(service, v_Step.TableName) as DataSet;
                     Mark(service, v_Step.TableName, v_List);
                     DataTable v_Target = v_List == null || v_List.Tables.Count == 0 ? null : v_List.Tables[0];
+                    // A number a step took is not taken again, though its row left the list since (a route Định Nghĩa Hướng Đi deleted).
                     long v_Number, v_Last = v_Target == null || !v_Target.Columns.Contains(v_Key) ? 0
-                        : v_Target.Rows.Cast<DataRow>().Select(r => long.TryParse(Held(r[v_Key]), out v_Number) ? v_Number : 0).DefaultIfEmpty(0).Max();
+                        : v_Target.Rows.Cast<DataRow>().Select(r => r[v_Key]).Concat(s_Marks.Where(m => m.Item1 == service + "/" + v_Step.TableName && m.Item2 == v_Key).SelectMany(m => m.Item3.Rows.Cast<DataRow>().Select(r => r[0])))
+                            .Select(c => long.TryParse(Held(c), out v_Number) ? v_Number : 0).DefaultIfEmpty(0).Max();
                     // A row keyed by nothing names no document where the call issued new numbers or the data keys the step's rows by them (+N): an import's unknown item, on its Lưu too.
                     bool v_Unknown = v_Issued.Count > 0 || v_Raw.Rows.Cast<DataRow>().Any(r => IsNewNumber(r[0]));
                     // The step names the new documents (+N) where the rows the call chose do (POS334's first Lưu, not its later ones), those it drops below aside.
@@ -384,7 +386,7 @@ namespace Backend
 
         /// <summary>
         /// The steps on the data (Read: a call naming no kept document whose data holds a step whose first column names an argument or a
-        /// new number; a first column of 0, -1 or nothing takes the first number above the highest its list holds, or, where the call made a
+        /// new number; a first column of 0, -1 or nothing takes the first number above the highest its list holds or a step on it took, or, where the call made a
         /// new document, changes nothing) in the data, and the answer, of the operation each is named after, in order: the rows holding the
         /// value of its first column (an item of a comma-separated one) take its other values (a column a_Name in Name, which the call may send meaning another thing: the search's state); in the
         /// operation's first table a row is added where none holds them, nor a kept document that table lists (it holds the number the document
