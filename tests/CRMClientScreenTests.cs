@@ -745,7 +745,8 @@ namespace Program.Tests
             // A ticket saved with nothing ticked and no description shows none ticked and no description, where it showed the data's marks (Tray xuoc vo, "Tray goc tren ben trai").
             ticket.Close();
             ticket = SavedInternalTicket(list, made => { });
-            open(Field<LabelControl>(ticket, "lblSoPhieuBH").Text);
+            string untouched = Field<LabelControl>(ticket, "lblSoPhieuBH").Text;
+            open(untouched);
             conditions = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(check, "gcStatusDevice").DataSource;
             Assert.DoesNotContain(true, conditions.Rows.Cast<System.Data.DataRow>().SelectMany(r => new[] { "KHGiaoShop", "ShopGiaoTTBHFRT", "ShopGiaoTTBHFRT_CallLog", "HangTraTTBHFRT", "ShopNhanMay" }.Select(c => r[c])));
             Assert.Equal(new[] { "", "", "", "" }, new[] { "txtKHGiaoShop", "txtShopGiaoTTBHFRT", "txtHangTraTTBHFRT", "txtShopNhanMay" }.Select(m => Field<MemoEdit>(check, m).Text));
@@ -774,6 +775,13 @@ namespace Program.Tests
             conditions = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(check, "gcStatusDevice").DataSource;
             Assert.Equal(new object[] { false, true }, conditions.Rows.Cast<System.Data.DataRow>().Select(r => r["ShopGiaoTTBHFRT"]));
             Assert.Equal("Tray them goc duoi", Field<MemoEdit>(check, "txtShopGiaoTTBHFRT").Text);
+
+            // Tìm Kiếm Phiếu BH by its number lists the ticket saved with nothing ticked made today, as one with a condition ticked, where it listed the time of its last photo.
+            Field<BarItem>(main, "btnSearchWarranty").PerformClick();
+            CRMClient.Form.Delivery.FormTimKiemPhieuBH search = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Delivery.FormTimKiemPhieuBH>().Single();
+            Field<TextEdit>(search, "txtSoPhieuBH").Text = untouched;
+            Field<SimpleButton>(search, "btnTim").PerformClick();
+            Assert.Equal(DateTime.Today.ToString("dd/MM/yyyy"), ((DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(search, "gcKetQua").MainView).GetRowCellValue(0, "NgayTao"));
         }
 
         [Fact]

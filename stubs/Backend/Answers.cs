@@ -187,7 +187,7 @@ namespace Backend
         /// call's arguments leave no row of, where its data holds rows, is no step of the call (POS368's search by a saved voucher's number), nor one a value of the data chooses by an argument the answer gave only its "*" row for (refused), or keyed by it where it names nothing (0). A cell "+N" of the answer makes its row a new document: the first
         /// number above N, in N's digits (after N's letters, as +TU0002), that no data file of the service holds and that was not given before;
         /// in a later call of the save naming a document it made from N, "+N" is that document's number (its next Lưu). The answer of a call
-        /// holding a step, or of a later call of the save answering its number, takes none of the document's values or rows (Own).
+        /// holding a step (even one holding no row: a ticket saved with nothing ticked, naming its photos), or of a later call of the save answering its number, takes none of the document's values or rows (Own).
         /// </summary>
         static DataSet Read(string service, string name, List<string> names, List<object> args, List<DataTable> sent, object[] keys)
         {
@@ -248,7 +248,7 @@ namespace Backend
             if (v_Data != null && v_Data.Tables.Count > 1 && v_Data.Tables[0].Rows.Count == 0 && v_Data.Tables.Cast<DataTable>().Any(t => t.Rows.Count > 0)) v_Data.Tables[0].ExtendedProperties["unchosen"] = true;
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs)
                 foreach (DataTable v_Table in v_Data.Tables)
-                    Own(v_Doc, v_Table, v_All, names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList(), null, v_Steps.Any(t => t.Rows.Count > 0 || v_All.Tables[t.TableName].Rows.Count == 0), v_Echoed.Contains(v_Doc), v_Models.Contains(v_Doc));
+                    Own(v_Doc, v_Table, v_All, names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList(), null, v_Steps.Count > 0, v_Echoed.Contains(v_Doc), v_Models.Contains(v_Doc));
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Others)
                 // An import's rows are those it sent (Import tạo phiếu nội bộ's, not the tickets made from its data's rows).
                 foreach (DataTable v_Table in v_Data.Tables.Cast<DataTable>().Where(t => !t.ExtendedProperties.ContainsKey("items")))
