@@ -453,6 +453,13 @@ namespace Program.Tests
             timer.Stop();
             Assert.Equal("Dien thoai A", device);
             Assert.Equal(new[] { "Tray xuoc nhe False", "Khac False" }, conditions.Rows.Cast<System.Data.DataRow>().Select(r => r["TenTinhTrang"] + " " + r["KHGiaoShop"]));
+
+            // Kiểm Tra Phụ Kiện of it: its group's accessories, none handed, where it showed the data's Sac and Op lung of any ticket.
+            Field<BarItem>(main, "btnKiemTraPhuKien").PerformClick();
+            FormPhuKienKemTheo accessories = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<FormPhuKienKemTheo>().Single();
+            Field<TextEdit>(accessories, "txtSoPhieu").Text = "100304";
+            typeof(FormPhuKienKemTheo).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(accessories, new object[] { accessories, new KeyEventArgs(Keys.Return) });
+            Assert.Equal(new[] { "Sac 0", "Hop may 0" }, ((System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(accessories, "gcPhuKienKemTheo").DataSource).Rows.Cast<System.Data.DataRow>().Select(r => r["TenPhuKien"] + " " + r["SLKHGiaoShop"]));
         }
 
         [Fact]
@@ -591,6 +598,61 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void RoutesSavedInTheRouteDefinitionsAreListedUnderTheirPriorityTillDeleted()
+        {
+            Field<BarItem>(SignInDispatcher(), "mnDinhNghiaHuongDiPhieuBH").PerformClick();
+            CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC>().Single();
+            RadioButton[] choices = Field<RadioGroup>(screen, "radioGroupUuTien").Controls[0].Controls.OfType<RadioButton>().ToArray();
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvPhanCongPhuTrach");
+            // Hang A, its group Hang A - Dien thoai and Ho Chi Minh, for the shops (Shop) through the centre the screen opens with (TTBH Da Nang), under Ưu Tiên: Áp lưới makes a route of each warranty form, Lưu saves them.
+            Field<CheckedComboBoxEdit>(screen, "checkCbeHang").SetEditValue("9");
+            Field<CheckedComboBoxEdit>(screen, "checkCbeNhomHangBH").SetEditValue("101");
+            Field<CheckedComboBoxEdit>(screen, "checkCbeTinhPhuTrach").SetEditValue("79");
+            Field<SimpleButton>(screen, "btnApLuoi").PerformClick();
+            Field<SimpleButton>(screen, "btnLuu").PerformClick();
+
+            // Tìm with those filters lists them under Ưu Tiên and Tất Cả, not Không Ưu Tiên, where it found none.
+            Func<int, string[]> listed = choice =>
+            {
+                choices[choice].PerformClick();
+                Field<SimpleButton>(screen, "btnTim").PerformClick();
+                return Enumerable.Range(0, rows.RowCount).Select(r => string.Join("/", new[] { "Hang", "NhomHangBH_Ma", "Tinh_TP", "LoaiShop", "MaTTBHFRT", "HinhThucBH" }.Select(c => rows.GetRowCellValue(r, c)))).ToArray();
+            };
+            string[] saved = new[] { 1, 3, 10, 20 }.Select(form => "9/101/79/Shop/00003/" + form).ToArray();
+            Assert.Equal(saved, listed(1));
+            Assert.Empty(listed(0));
+            Assert.Equal(saved, listed(2));
+
+            // Xoá of the first route, then Xoá tất cả of the others, each confirmed: Tìm lists the others, then none.
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                Button ok = question == null ? null : Controls(question).OfType<Button>().FirstOrDefault(b => b.Text.Contains("OK"));
+                if (ok != null) ok.PerformClick();
+            };
+            timer.Start();
+            rows.FocusedRowHandle = 0;
+            typeof(CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC).GetMethod("btnXoa_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, EventArgs.Empty });
+            Assert.Equal(saved.Skip(1), listed(2));
+            Field<Button>(screen, "btnDeleteAll").PerformClick();
+            timer.Stop();
+            Assert.Empty(listed(2));
+
+            // Ha Noi's routes saved then under Không Ưu Tiên are listed there and under Tất Cả, where they took the numbers of those deleted and left the list with them.
+            choices[0].PerformClick();
+            Field<CheckedComboBoxEdit>(screen, "checkCbeHang").SetEditValue("9");
+            Field<CheckedComboBoxEdit>(screen, "checkCbeNhomHangBH").SetEditValue("101");
+            Field<CheckedComboBoxEdit>(screen, "checkCbeTinhPhuTrach").SetEditValue("1");
+            Field<SimpleButton>(screen, "btnApLuoi").PerformClick();
+            Field<SimpleButton>(screen, "btnLuu").PerformClick();
+            saved = saved.Select(r => r.Replace("/79/", "/1/")).ToArray();
+            Assert.Equal(saved, listed(0));
+            Assert.Empty(listed(1));
+            Assert.Equal(saved, listed(2));
+        }
+
+        [Fact]
         public void CentreAddedInTheMakersCentreListIsListedFirstWithNoRoute()
         {
             MainForm main = SignInDispatcher();
@@ -683,7 +745,8 @@ namespace Program.Tests
             // A ticket saved with nothing ticked and no description shows none ticked and no description, where it showed the data's marks (Tray xuoc vo, "Tray goc tren ben trai").
             ticket.Close();
             ticket = SavedInternalTicket(list, made => { });
-            open(Field<LabelControl>(ticket, "lblSoPhieuBH").Text);
+            string untouched = Field<LabelControl>(ticket, "lblSoPhieuBH").Text;
+            open(untouched);
             conditions = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(check, "gcStatusDevice").DataSource;
             Assert.DoesNotContain(true, conditions.Rows.Cast<System.Data.DataRow>().SelectMany(r => new[] { "KHGiaoShop", "ShopGiaoTTBHFRT", "ShopGiaoTTBHFRT_CallLog", "HangTraTTBHFRT", "ShopNhanMay" }.Select(c => r[c])));
             Assert.Equal(new[] { "", "", "", "" }, new[] { "txtKHGiaoShop", "txtShopGiaoTTBHFRT", "txtHangTraTTBHFRT", "txtShopNhanMay" }.Select(m => Field<MemoEdit>(check, m).Text));
@@ -712,6 +775,13 @@ namespace Program.Tests
             conditions = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(check, "gcStatusDevice").DataSource;
             Assert.Equal(new object[] { false, true }, conditions.Rows.Cast<System.Data.DataRow>().Select(r => r["ShopGiaoTTBHFRT"]));
             Assert.Equal("Tray them goc duoi", Field<MemoEdit>(check, "txtShopGiaoTTBHFRT").Text);
+
+            // Tìm Kiếm Phiếu BH by its number lists the ticket saved with nothing ticked made today, as one with a condition ticked, where it listed the time of its last photo.
+            Field<BarItem>(main, "btnSearchWarranty").PerformClick();
+            CRMClient.Form.Delivery.FormTimKiemPhieuBH search = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Delivery.FormTimKiemPhieuBH>().Single();
+            Field<TextEdit>(search, "txtSoPhieuBH").Text = untouched;
+            Field<SimpleButton>(search, "btnTim").PerformClick();
+            Assert.Equal(DateTime.Today.ToString("dd/MM/yyyy"), ((DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(search, "gcKetQua").MainView).GetRowCellValue(0, "NgayTao"));
         }
 
         [Fact]
@@ -728,7 +798,19 @@ namespace Program.Tests
                 int box = Enumerable.Range(0, accessories.RowCount).Single(i => Convert.ToInt32(accessories.GetRowCellValue(i, "MaPK")) == 2);
                 accessories.SetRowCellValue(box, "KHGiaoShop", true);
                 accessories.SetRowCellValue(box, "SoLuong", 1);
+                accessories.SetRowCellValue(box, "TinhTrangShop", "Mop goc");
             });
+
+            // Kiểm Tra Phụ Kiện, the ticket's number typed, Enter: its group's accessories, the one ticked handed by the customer as typed, where it showed the data's Sac and Op lung of any ticket.
+            Field<BarItem>(main, "btnKiemTraPhuKien").PerformClick();
+            FormPhuKienKemTheo check = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<FormPhuKienKemTheo>().Single();
+            Func<string, string[]> handed = typed =>
+            {
+                Field<TextEdit>(check, "txtSoPhieu").Text = typed;
+                typeof(FormPhuKienKemTheo).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
+                return ((System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(check, "gcPhuKienKemTheo").DataSource).Rows.Cast<System.Data.DataRow>().Select(r => r["TenPhuKien"] + " " + r["SLKHGiaoShop"] + " " + r["TTKHGiaoShop"]).ToArray();
+            };
+            Assert.Equal(new[] { "Sac 0 ", "Hop may 1 Mop goc" }, handed(Field<LabelControl>(ticket, "lblSoPhieuBH").Text));
 
             // The receipt's Tình trạng names the condition ticked, where it was blank with no description typed, and Phụ kiện the accessory ticked (Hop may), where it printed ticket 100240's Sac.
             System.Data.DataSet receipt = Commond.g_Client.f_LayThongTinInBienNhan(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
@@ -742,6 +824,7 @@ namespace Program.Tests
             receipt = Commond.g_Client.f_LayThongTinInBienNhan(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
                 DataUserLogin.p_Code, Convert.ToInt32(Field<LabelControl>(ticket, "lblSoPhieuBH").Text), 0);
             Assert.Equal(new[] { "", "" }, new[] { Convert.ToString(receipt.Tables[0].Rows[0]["TinhTrangSP"]), Convert.ToString(receipt.Tables[0].Rows[0]["PhuKienDiKem"]) });
+            Assert.Equal(new[] { "Sac 0 ", "Hop may 0 " }, handed(Field<LabelControl>(ticket, "lblSoPhieuBH").Text));
         }
     }
 }
