@@ -810,13 +810,23 @@ namespace Program.Tests
             lines.Add(new DTO_DeNghiThanhToan("Chi phí bốc xếp", "Boc hang", 50000, 0, 0, ""));
             Call(request, "btn_Luu_Click", request, EventArgs.Empty);
             string number = Field<Control>(request, "txt_SoPhieuDeNghi").Text;
+            // A second request saved after it.
+            Call(request, "btn_TaoMoi_Click", request, EventArgs.Empty);
+            lines.Clear();
+            lines.Add(new DTO_DeNghiThanhToan("Chi phí vận chuyển", "Xe con", 70000, 0, 0, ""));
+            Call(request, "btn_Luu_Click", request, EventArgs.Empty);
 
-            // Lưu gives the new request's lines to the detail read, each a row of its own; Chi tiết of the request found shows both, not the last alone.
+            // The number typed lists that request alone, and the seed's 9400 likewise; Lưu gives the new request's lines to the detail read, each a row of its own: Chi tiết of the request found shows both, not the last alone.
             Call(ribb, "bar_TimKiemTamUngHoanTien_ItemClick", ribb, null);
             POS327 search = ribb.MdiChildren.OfType<POS327>().Single();
             Field<ComboBox>(search, "cbb_Loai").SelectedIndex = 1;
-            Field<Control>(search, "txt_SoPhieuTamUng").Text = number;
-            Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gv_DataThanhToan");
+            foreach (string typed in new[] { "9400", number })
+            {
+                Field<Control>(search, "txt_SoPhieuTamUng").Text = typed;
+                Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
+                Assert.Equal(new[] { typed }, Enumerable.Range(0, found.RowCount).Select(row => found.GetRowCellValue(row, "DocEntry").ToString()));
+            }
             Call(search, "btn_ChiTiet_Click", search, EventArgs.Empty);
             POS334 detail = Application.OpenForms.OfType<POS334>().Single(f => f != request);
             Assert.Equal(new[] { "Xe tai", "Boc hang" }, Field<BindingList<DTO_DeNghiThanhToan>>(detail, "g_list").Where(l => l.KhoanMucChiPhi != "").Select(l => l.NoiDungChiPhi));
