@@ -1026,6 +1026,20 @@ namespace Program.Tests
             Assert.Equal("5005", Field<Control>(order, "txtSONum").Text);
             Assert.Equal(1, lines.RowCount);
             Assert.Equal("356789012345671", lines.GetRowCellValue(0, "Serial"));
+
+            // Open, it awaits payment in Xác nhận tiền (POS264) at once, with its customer and total.
+            Call(ribb, "mnHocTien_ItemClick", ribb, null);
+            POS264 money = ribb.MdiChildren.OfType<POS264>().Single();
+            Assert.Contains("5005 Mở Vo Minh Chau 4,990,000", Field<BindingList<POS264.DTO_Result_HocTien>>(money, "g_lst_SO").Select(o => o.DocEntry + " " + o.DocStatus_Name + " " + o.CardName + " " + o.U_TMonBi));
+            // Pulled again it opens that order; saved with its gift taken in the promotion picker, it reloads with the lines saved: the device once, and the gift.
+            order.Close();
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS006) Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty); });
+            Call(search, "btnGetSO_Click", search, EventArgs.Empty);
+            order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
+            timer.Stop();
+            lines = Field<GridView>(order, "gvSODetail");
+            Assert.Equal(new[] { "SP0001 356789012345671", "SP0002 " }, Enumerable.Range(0, lines.RowCount).Select(i => lines.GetRowCellValue(i, "ItemCode") + " " + lines.GetRowCellValue(i, "Serial")));
         }
 
         [Fact]

@@ -397,9 +397,10 @@ namespace Backend
             List<Kept> v_Docs = Documents(service);
             lock (s_Marks)
                 foreach (Tuple<string, string, DataTable, bool> v_Step in s_Marks.Where(m => m.Item1 == service + "/" + name))
-                    // The rows a new document's first save left (+N) are none once its own save, called again, sent its rows there (POS334's request saved again with a line added).
+                    // The rows a new document's first save left (+N) are none once its own save, called again, sent its rows there (POS334's request saved again with a line added), or it keeps a table of the data's name (POS106's pulled order saved: its lines).
                     foreach (DataRow v_Mark in v_Step.Item3.Rows.Cast<DataRow>().Where(m => Held(m[0]).Length > 0 && (skip == null || !Named(m[0]).Intersect(skip).Any())
-                        && !(v_Step.Item4 && v_Docs.Any(d => d.Key == Held(m[0]) && d.Steps.TryGetValue(name, out DataTable v_Last) && v_Last.ExtendedProperties.ContainsKey("again")))))
+                        && !(v_Step.Item4 && v_Docs.Any(d => d.Key == Held(m[0]) && ((d.Steps.TryGetValue(name, out DataTable v_Last) && v_Last.ExtendedProperties.ContainsKey("again"))
+                            || d.Tables.Any(t => data != null && data.Tables.Contains(t.TableName)))))))
                     {
                         DataTable v_Target = data == null || data.Tables.Count == 0 ? null : data.Tables[0];
                         // A step's rows of one value are rows of their own (a request's lines): each is added, none sets the rows holding it.
