@@ -1346,17 +1346,17 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void OtherIssueOfOneLineSavesAndASecondLineOfTheSameProductAndWarehouseIsRefused()
+        public void OtherIssueOfOneLineSavesASecondOfTheSameProductAndWarehouseIsRefusedAndAnotherAddedByCapNhatIsPrinted()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnxuatkho_ItemClick", ribb, null);
             POS066 issue = ribb.MdiChildren.OfType<POS066>().Single();
             GridView lines = Field<GridView>(issue, "grvSOItem"), serials = Field<GridView>(issue, "gvSerial");
-            // SP0001 typed into the entry row twice, each taking SH001-01 from the stock list (POS044), the serial lookup (POS047) closed and the repeat declined (No).
+            // SP0001 typed into the entry row twice, each taking SH001-01 from the stock list (POS044), the serial lookup (POS047) closed and the repeat declined (No); Xuất kho is confirmed.
             Timer timer = AnswerDialogs(dialog =>
             {
                 if (dialog is POSClient.Form.FormCon.POS044) Call(dialog, "btnChon_Click", dialog, EventArgs.Empty);
-                if (dialog is CustomizeDialog) Field<Button>(dialog, "btnUnaccept").PerformClick();
+                if (dialog is CustomizeDialog) Field<Button>(dialog, ((CustomizeDialog)dialog)._text.EndsWith("Chọn lại ?") ? "btnUnaccept" : "btnAccept").PerformClick();
             });
             Action typeProduct = () =>
             {
@@ -1383,12 +1383,28 @@ namespace Program.Tests
             Call(issue, "btnSaveSO_Click", issue, EventArgs.Empty);
             Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPageIndex = 0;
             typeProduct();
-            timer.Stop();
 
             var line = Server.LastCall("pos", "WCF_IXVETEC_CreateWTQ1");
             Assert.Equal(Field<Control>(issue, "txtDocEnTry").Text, line["DocEnTry"].ToString());
             Assert.Equal("IMEI0002", line["SerialNum"]);
             Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Không được chọn trùng sản phẩm và kho. Chọn lại ?"));
+
+            // SP0002 added, Cập nhật, Xuất kho: In phiếu xuất prints both lines.
+            lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            lines.FocusedColumn = lines.Columns["ItemCode"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SP0002";
+            Call(issue, "repositoryItemButtonEditMa_SP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            lines.CloseEditor();
+            lines.SetRowCellValue(lines.FocusedRowHandle, "U_AccCode", "6328");
+            lines.SetRowCellValue(lines.FocusedRowHandle, "OcrCode_PB", "KD");
+            Call(issue, "btnSaveSO_Click", issue, EventArgs.Empty);
+            Call(issue, "btnXuly_Click", issue, EventArgs.Empty);
+            Call(issue, "btnPrint_Click", issue, EventArgs.Empty);
+            timer.Stop();
+            DataTable printed = (DataTable)Application.OpenForms.OfType<POS063>().Single()._PXReport.DataSource;
+            Assert.Equal(new[] { "SP0001 IMEI0002", "SP0002 " }, printed.Rows.Cast<DataRow>().Select(r => r["ItemCode"] + " " + r["Serial"]));
         }
 
         [Fact]
