@@ -1993,9 +1993,19 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void TransportSlipOfTheSecondRequestOpensFromItsSearchWithThatRequestAlone()
+        public void TransportSlipOfTheSecondRequestOpensFromItsSearchWithThatRequestAloneItsMakerAndWeightsAndIsSavedAgain()
         {
-            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
+            // 10002 picks SH001.
+            Ribb ribb = Relogin("10002", "pos456", dialog =>
+            {
+                if (dialog is POS070)
+                {
+                    GridView shops = Field<GridView>(dialog, "gvShop");
+                    shops.FocusedRowHandle = Enumerable.Range(0, shops.RowCount).Single(i => "SH001".Equals(shops.GetRowCellValue(i, "Code")));
+                    Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+                }
+                else dialog.Close();
+            });
             Call(ribb, "mniChungTuVanChuyen_ItemClick", ribb, null);
             POS150 slip = ribb.MdiChildren.OfType<POS150>().Single();
             Field<Control>(slip, "popEditShop").Text = "SH002";
@@ -2008,20 +2018,38 @@ namespace Program.Tests
             Call(slip, "btnSave_Click", slip, EventArgs.Empty);
             string number = Field<Control>(slip, "txtSoCTVanChuyen").Text;
 
-            // The search's Chi tiết opens the slip with the requests it was saved with.
+            // The search's Chi tiết opens the slip with the requests it was saved with, its expected weight and its maker; saved there again with 3 kg, it is listed with 3 kg.
+            // Seed slip 7002, finished, opens with its request.
             Call(ribb, "mniTimKiemChungTuVanChuyen_ItemClick", ribb, null);
             POS151 slips = ribb.MdiChildren.OfType<POS151>().Single();
             Call(slips, "btnSearch_Click", slips, EventArgs.Empty);
             GridView rows = Field<GridView>(slips, "gvResult");
-            rows.FocusedRowHandle = Enumerable.Range(0, rows.RowCount).Single(i => number == Convert.ToString(rows.GetRowCellValue(i, "SoCTVanChuyen")));
+            Func<string, int> row = slip => Enumerable.Range(0, rows.RowCount).Single(i => slip == Convert.ToString(rows.GetRowCellValue(i, "SoCTVanChuyen")));
             List<object> shown = null;
+            string maker = null;
+            DataTable weights = null;
             Timer timer = AnswerDialogs(dialog =>
             {
-                if (dialog is POS150) shown = ((System.Collections.IEnumerable)Field<object>(dialog, "g_BindingList_DTO_VanChuyen_Detail_ForSave")).Cast<object>().Select(r => r.GetType().GetProperty("SoYCDC").GetValue(r, null)).ToList();
+                if (!(dialog is POS150)) return;
+                shown = ((System.Collections.IEnumerable)Field<object>(dialog, "g_BindingList_DTO_VanChuyen_Detail_ForSave")).Cast<object>().Select(r => r.GetType().GetProperty("SoYCDC").GetValue(r, null)).ToList();
+                maker = Field<Control>(dialog, "txtEmployeeCode").Text;
+                weights = (DataTable)Field<DevExpress.XtraGrid.GridControl>(dialog, "gcTrongLuongDuKien").DataSource;
+                if (Field<Control>(dialog, "txtSoCTVanChuyen").Text != number) return;
+                Field<SpinEdit>(dialog, "spnWeight").Value = 3;
+                Call(dialog, "btnSave_Click", dialog, EventArgs.Empty);
             });
+            rows.FocusedRowHandle = row(number);
+            Call(slips, "btnDetail_Click", slips, EventArgs.Empty);
+            Assert.Equal(new object[] { 4002 }, shown);
+            Assert.Equal("10002 - Tran Thi Binh", maker);
+            Assert.Equal(new[] { "4002 0.5" }, weights.Rows.Cast<DataRow>().Select(r => r["SoYCDC"] + " " + Convert.ToDecimal(r["TrongLuong"]).ToString(System.Globalization.CultureInfo.InvariantCulture)));
+            Call(slips, "btnSearch_Click", slips, EventArgs.Empty);
+            Assert.Equal(3m, Convert.ToDecimal(rows.GetRowCellValue(row(number), "TrongLuong")));
+            rows.FocusedRowHandle = row("7002");
             Call(slips, "btnDetail_Click", slips, EventArgs.Empty);
             timer.Stop();
-            Assert.Equal(new object[] { 4002 }, shown);
+            Assert.Equal(new object[] { 4003 }, shown);
+            Assert.DoesNotContain(Commond.g_List_Notification_History, n => n.Content.EndsWith("Lưu thất bại!") || n.Content.EndsWith("trọng lượng dự kiến!"));
         }
 
         [Fact]

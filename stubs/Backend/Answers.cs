@@ -417,11 +417,13 @@ namespace Backend
                                 if (v_Cells.Count == 0 && v_Table == v_Target) v_Table.Rows.Remove(v_Row);
                                 foreach (DataColumn v_Col in v_Cells) Set(v_Row, Column(v_Table, v_Col.ColumnName).ColumnName, v_Mark[v_Col]);
                             }
-                            if (!add || v_Held || v_Table != v_Target || v_Cells.Count == 0) continue;
+                            // A later table takes the row too where the step gives it a column the first table lacks, its cells there holding over the document's values (a new transport slip's expected weight of each request).
+                            if (!add || v_Held || v_Cells.Count == 0 || (v_Table != v_Target && v_Cells.All(c => Column(v_Target, c.ColumnName) != null))) continue;
                             if (v_Docs.Where(d => v_Target.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == d.Model))).SelectMany(d => d.Tables).Any(t => t.Columns.Contains(v_Step.Item2) && t.Rows.Cast<DataRow>().Any(r => Named(v_Mark[0]).Contains(Held(r[v_Step.Item2]), StringComparer.OrdinalIgnoreCase)))) continue;
                             DataRow v_New = v_Table.Rows.Add();
                             Set(v_New, v_Step.Item2, v_Mark[0]);
                             foreach (DataColumn v_Col in v_Cells) Set(v_New, Column(v_Table, v_Col.ColumnName).ColumnName, v_Mark[v_Col]);
+                            if (v_Table != v_Target) foreach (DataColumn v_Col in v_Cells) Column(v_Table, v_Col.ColumnName).ExtendedProperties["sent"] = true;
                         }
                     }
             // A document listed by the step its save made on the data (+N) takes, in its rows there, the later steps kept on it (POS155's voucher finished, listed by POS156 in its new state), not the rows of its own save called again, which stand in them (POS334's lines):
