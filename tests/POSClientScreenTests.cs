@@ -2682,7 +2682,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void TransferRequestSentFromItsScreenIsApprovedInTheKcxlSearch()
+        public void TransferRequestSavedTwiceAndSentFromItsScreenIsListedWithoutItsDraftAndApprovedInTheKcxlSearch()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
@@ -2700,14 +2700,21 @@ namespace Program.Tests
             lines.ActiveEditor.Text = "SH001020";
             Call(request, "repositoryItemButtonEdit_WhsEx_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
             lines.CloseEditor();
+            // Lưu twice: the second deletes the draft the first made and makes the request again.
+            Call(request, "btnLuu_Click", request, EventArgs.Empty);
+            string draft = Field<Control>(request, "txtSoYeuCau").Text;
             Call(request, "btnLuu_Click", request, EventArgs.Empty);
             string number = Field<Control>(request, "txtSoYeuCau").Text;
             Timer timer = AnswerYes();
             Call(request, "btnGuiYeuCau_Click", request, EventArgs.Empty);
 
-            // Tìm YCĐC All KCXL lists the request sent as sent (O), so its Duyệt approves it.
+            // Tìm YCĐC All KCXL lists the request sent, not its draft, as sent (O), so its Duyệt approves it.
             Call(ribb, "mnTimYCDCAllKCXL_ItemClick", ribb, null);
             POS023 search = ribb.MdiChildren.OfType<POS023>().Single();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            List<string> listed = Field<System.Data.DataTable>(search, "g_tbDetail").Rows.Cast<DataRow>().Select(r => r["DocEntry"].ToString()).ToList();
+            Assert.Contains(number, listed);
+            Assert.DoesNotContain(draft, listed);
             Field<Control>(search, "txtSoYeuCau").Text = number;
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
             Call(search, "btnApproved_Click", search, EventArgs.Empty);
