@@ -410,11 +410,12 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void BuyBackSavedOpensWithTheDeviceItWasSavedWith()
+        public void BuyBackSavedOpensWithTheDeviceItWasSavedWithAndFinishedGetsItsOwnNumbersAndReopensFinished()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
-            string opened = null;
-            // The valuation dialog takes the serial typed; the buy-back criterion (502) is chosen; the opened buy-back's first device is read.
+            string opened = null, state = null;
+            bool finishable = true;
+            // The valuation dialog takes the serial typed; the buy-back criterion (502) is chosen; the print offered after Hoàn tất is taken; the opened buy-back's first device and state are read.
             Timer timer = AnswerDialogs(dialog =>
             {
                 if (dialog is POS025)
@@ -429,21 +430,41 @@ namespace Program.Tests
                     Field<GridView>(dialog, "gvHienthi").FocusedRowHandle = 1;
                     Call(dialog, "sbtnChoose_Click", dialog, EventArgs.Empty);
                 }
-                else if (dialog is POS024) opened = Convert.ToString(Field<GridView>(dialog, "gvHienthi").GetRowCellValue(0, "U_Imei"));
+                else if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick();
+                else if (dialog is POS024)
+                {
+                    opened = Convert.ToString(Field<GridView>(dialog, "gvHienthi").GetRowCellValue(0, "U_Imei"));
+                    state = Field<Control>(dialog, "txteditTrangthai").Text;
+                    finishable = Field<Control>(dialog, "sbtnHoantat").Enabled || Field<Control>(dialog, "sbtnHuy").Enabled;
+                }
             });
-            Call(ribb, "mnNhapMayCu_ItemClick", ribb, null);
-            POS024 buyBack = ribb.MdiChildren.OfType<POS024>().Single();
-            Call(buyBack, "sbtnSaveSO_Click", buyBack, EventArgs.Empty);
+            // Two buy-backs saved and finished: each gets a payout and a goods receipt of its own.
+            List<string> numbers = new List<string>();
+            for (int i = 0; i < 2; i++)
+            {
+                Call(ribb, "mnNhapMayCu_ItemClick", ribb, null);
+                POS024 buyBack = ribb.MdiChildren.OfType<POS024>().Single();
+                Call(buyBack, "sbtnSaveSO_Click", buyBack, EventArgs.Empty);
+                Call(buyBack, "sbtnHoantat_Click", buyBack, EventArgs.Empty);
+                numbers.Add(Field<Control>(buyBack, "txteditPaymentNum").Text);
+                numbers.Add(Field<Control>(buyBack, "txteditGRDoc").Text);
+                buyBack.Close();
+            }
+            Assert.Equal(4, numbers.Distinct().Count());
             Call(ribb, "mnTimMayCu_ItemClick", ribb, null);
             POS027 search = ribb.MdiChildren.OfType<POS027>().Single();
-            Field<LookUpEdit>(search, "lkeditU_EplCod").EditValue = "10001";
+            LookUpEdit employee = Field<LookUpEdit>(search, "lkeditU_EplCod");
+            Assert.Contains("10002", ((DataTable)employee.Properties.DataSource).Rows.Cast<DataRow>().Select(r => r["UserName"].ToString()));
+            employee.EditValue = "10001";
             Call(search, "btnFindSO_Click", search, EventArgs.Empty);
             Field<GridView>(search, "gvHienthi").FocusedRowHandle = 0;
             Call(search, "gvHienthi_DoubleClick", search, EventArgs.Empty);
             timer.Stop();
 
-            // Its device lines were sent one call each (LineId 1); it opens with that device, not buy-back 4001's.
+            // Its device lines were sent one call each (LineId 1); it opens with that device, not buy-back 4001's, finished, neither Hoàn tất nor Hủy bỏ to press.
             Assert.Equal("IMEI0001", opened);
+            Assert.Equal("Hoàn tất", state);
+            Assert.False(finishable);
         }
 
         [Fact]
