@@ -2194,6 +2194,24 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ShopStaffListsHoldTheCashierWhoLogsInThere()
+        {
+            // 10004 Dang Thi Hoa logs in at SH001: Bán hàng's staff combo (the HR answer), Xác nhận tiền's Báo cáo lịch sử (the shop's staff) and Tìm máy cũ's Nhân viên định giá name her.
+            Ribb ribb = ShownMainWindow("10004", "pos321");
+            // The customer dialog Bán hàng opens with is closed.
+            Timer timer = AnswerDialogs(dialog => { });
+            Call(ribb, "mnBanHang_ItemClick", ribb, null);
+            timer.Stop();
+            DataTable sale = (DataTable)Field<ComboBox>(ribb.MdiChildren.OfType<POSClient.POS001>().Single(), "cboEmployeeName").DataSource;
+            Call(ribb, "mnHocTien_ItemClick", ribb, null);
+            DataTable money = (DataTable)Field<ComboBox>(ribb.MdiChildren.OfType<POS264>().Single(), "cbb_NhanVien").DataSource;
+            Call(ribb, "mnTimMayCu_ItemClick", ribb, null);
+            DataTable buyBacks = (DataTable)Field<LookUpEdit>(ribb.MdiChildren.OfType<POS027>().Single(), "lkeditU_EplCod").Properties.DataSource;
+            foreach (DataTable staff in new[] { sale, money, buyBacks })
+                Assert.Contains("10004 - Dang Thi Hoa", staff.Rows.Cast<DataRow>().Select(r => r["CodeAndName"].ToString()));
+        }
+
+        [Fact]
         public void VinamilkOrderSavedWithNoLineReopensWithNoLine()
         {
             Ribb ribb = ShownMainWindow("10003", "pos789");
