@@ -2691,15 +2691,18 @@ namespace Program.Tests
             Assert.Equal(new[] { "SP0002 2" }, Field<BindingList<DTO_SaleOrderDetail>>(opened, "g_ListSODetail").Where(l => l.ItemCode != "").Select(l => l.ItemCode + " " + l.Quantity));
             ComboBox employee = Field<ComboBox>(opened, "cboEmployeeName");
             Assert.Equal("10002", employee.SelectedValue);
-            // Its customer taken and another employee chosen, Lưu reloads the employee saved; then paid in cash through Thu tiền, it is no longer awaiting payment.
+            // Its customer taken and another employee chosen, Lưu reloads the employee saved and POS264 lists it to that employee with that customer; then paid in cash through Thu tiền,
+            // it is no longer awaiting payment; its print centre, opened again, prints its own customer and address, and no other order's e-invoice.
             List<string> printed = new List<string>();
+            string address = null;
             Timer timer = AnswerDialogs(dialog =>
             {
                 if (dialog is POS002) TakeCustomerByPhone(dialog);
                 else if (dialog is POS083) Call(dialog, "simpleButton1_Click", dialog, EventArgs.Empty);
                 else if (dialog is POS039)
                 {
-                    Call(dialog, "f_Finish");
+                    if (!"F".Equals(Field<string>(dialog, "g_DocStatus"))) Call(dialog, "f_Finish");
+                    address = Field<string>(dialog, "g_CardName") + ", " + Field<string>(dialog, "g_Address");
                     printed.AddRange(Field<DevExpress.XtraTab.XtraTabControl>(dialog, "xtraTabControl").TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Select(t => t.Text));
                 }
             });
@@ -2707,11 +2710,19 @@ namespace Program.Tests
             employee.SelectedValue = "10001";
             Call(opened, "btnSaveSO_Click", opened, EventArgs.Empty);
             Assert.Equal("10001", employee.SelectedValue);
+            Assert.Contains(number + " 10001 - Nguyen Van An Tran Thi Binh", client.WCF_Load_ListSO_Payment_innovation(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "SH001", "10001", "", 0).Rows.Cast<DataRow>()
+                .Select(r => r["DocEntry"] + " " + r["U_EplName"] + " " + r["CardName"]));
+            Assert.Empty(awaiting("10002"));
             Call(opened, "btnPrintSO_Click", opened, EventArgs.Empty);
-            timer.Stop();
             Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Đã hoàn tất đơn hàng"));
             Assert.Contains("Biên nhận thanh toán", printed);
-            Assert.Empty(awaiting("10002"));
+            Assert.DoesNotContain(awaiting("10001"), o => o.StartsWith(number + " "));
+            printed.Clear();
+            Call(opened, "btnPrintSO_Click", opened, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal("Tran Thi Binh, 12 Le Loi, Quan 1", address);
+            Assert.Contains("Hóa đơn chuyển đổi", printed);
+            Assert.DoesNotContain("Hóa đơn chuyển đổi xác thực", printed);
             // The phone row's order too opens open (Đang mở), with Thu tiền.
             Field<Control>(search, "txtSONum").Text = phone;
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
