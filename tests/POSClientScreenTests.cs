@@ -1367,7 +1367,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void OtherIssueOfOneLineSavesASecondOfTheSameProductAndWarehouseIsRefusedAndAnotherAddedByCapNhatIsPrinted()
+        public void OtherIssueOfOneLineSavesASecondOfTheSameProductAndWarehouseIsRefusedAndAnotherAddedByCapNhatIsPrintedAndListedForToday()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnxuatkho_ItemClick", ribb, null);
@@ -1392,7 +1392,8 @@ namespace Program.Tests
             typeProduct();
             lines.SetRowCellValue(lines.FocusedRowHandle, "U_AccCode", "6328");
             lines.SetRowCellValue(lines.FocusedRowHandle, "OcrCode_PB", "KD");
-            // Chi tiết imei: IMEI0002 typed into its entry row, Enter; Lưu.
+            // Chi tiết imei: IMEI0002 typed into its entry row, Enter; a note typed; Lưu.
+            Field<Control>(issue, "txtRemark").Text = "Xuat dung thu";
             Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPageIndex = 1;
             serials.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
             serials.FocusedColumn = serials.Columns["Serial"];
@@ -1426,6 +1427,11 @@ namespace Program.Tests
             timer.Stop();
             DataTable printed = (DataTable)Application.OpenForms.OfType<POS063>().Single()._PXReport.DataSource;
             Assert.Equal(new[] { "SP0001 IMEI0002", "SP0002 " }, printed.Rows.Cast<DataRow>().Select(r => r["ItemCode"] + " " + r["Serial"]));
+            // Tìm xuất khác, nhập khác of today lists the issue made today alone, not the data's of 14/12.
+            Call(ribb, "mnTimnhapxuatkhac_ItemClick", ribb, null);
+            POS067 search = ribb.MdiChildren.OfType<POS067>().Single();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Assert.Equal(new[] { Field<Control>(issue, "txtDocEnTry").Text }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"].ToString()));
         }
 
         [Fact]
@@ -1908,7 +1914,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void StockCountScheduleSavedIsListedWithItsDatesInTheFormItsSearchsPickersTake()
+        public void StockCountScheduleSavedIsListedAloneForItsDayWithItsDatesInTheFormItsSearchsPickersTake()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnDatLichKiemKe_ItemClick", ribb, null);
@@ -1931,11 +1937,14 @@ namespace Program.Tests
             Assert.Equal("63", Field<Control>(schedule, "txtDocEntry").Text);
             Assert.Equal(1, Field<GridView>(schedule, "gvDetails").DataRowCount);
 
-            // The save sends its dates as yyyy-M-d; the schedules' search answers them as its date pickers take them, with the note saved last.
+            // The save sends its dates as yyyy-M-d; the schedules' search of its first day lists it alone (not the data's of 10/12 and 14/12), its dates as its date pickers take them, with the note saved last.
             Call(ribb, "mnTimKiemDatLich_ItemClick", ribb, null);
             POS036 search = ribb.MdiChildren.OfType<POS036>().Single();
+            Field<DateTimePickerExtra.DateTimePickerExtra>(search, "dtpFromDate").Value = from;
+            Field<DateTimePickerExtra.DateTimePickerExtra>(search, "dtpToDate").Value = from;
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
             GridView rows = Field<GridView>(search, "gvDetails");
+            Assert.Equal(1, rows.RowCount);
             int row = Enumerable.Range(0, rows.RowCount).Single(r => Convert.ToString(rows.GetRowCellValue(r, "DocEntry")) == "63");
             Assert.Equal(from.ToString("dd / MM / yyyy"), rows.GetRowCellValue(row, "FromDate"));
             Assert.Equal(from.AddDays(1).ToString("dd / MM / yyyy"), rows.GetRowCellValue(row, "ToDate"));

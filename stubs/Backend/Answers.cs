@@ -1066,14 +1066,15 @@ namespace Backend
                     if (v_Value.Length == 0 && v_Col != null && v_Table.Rows.Cast<DataRow>().Any(r => IsNewNumber(r[v_Col])))
                         foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => string.Equals(Held(r[v_Col]), "@" + names[i], StringComparison.OrdinalIgnoreCase)).ToList()) v_Table.Rows.Remove(v_Row);
                 }
-                // A column "@From..@To" (not answered) names the row's date column that two date arguments choose rows by: its day within theirs; a row with no date there is any day's (POS152's slips by CreateDate).
+                // A column "@From..@To" (not answered) names the row's date column that two date arguments choose rows by: its day within theirs, read in its format where it has one; a row with no date there is any day's (POS152's slips by CreateDate).
                 foreach (DataColumn v_Range in v_Table.Columns.Cast<DataColumn>().Where(c => Regex.IsMatch(c.ColumnName, @"^@\w+\.\.@\w+$")).ToList())
                 {
                     DateTime[] v_Ends = v_Range.ColumnName.Split(new[] { ".." }, StringSplitOptions.None).Select(e => Array.FindIndex(names, n => string.Equals(n, e.Substring(1), StringComparison.OrdinalIgnoreCase)))
                         .Select(i => i >= 0 && DateTime.TryParse(Held(args[i]), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime v_End) ? v_End.Date : DateTime.MinValue).ToArray();
                     if (v_Ends.Contains(DateTime.MinValue)) continue;
                     foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().ToList())
-                        if (Column(v_Table, Held(v_Row[v_Range])) is DataColumn v_Date && DateTime.TryParse(Held(v_Row[v_Date]), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime v_Day)
+                        if (Column(v_Table, Held(v_Row[v_Range])) is DataColumn v_Date && (v_Date.ExtendedProperties["format"] is string v_Format
+                            ? DateTime.TryParseExact(Held(v_Row[v_Date]), v_Format, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime v_Day) : DateTime.TryParse(Held(v_Row[v_Date]), CultureInfo.InvariantCulture, DateTimeStyles.None, out v_Day))
                             && (v_Day.Date < v_Ends[0] || v_Day.Date > v_Ends[1])) v_Table.Rows.Remove(v_Row);
                 }
                 List<DataRow> v_Exact = new List<DataRow>(), v_Wild = new List<DataRow>();
