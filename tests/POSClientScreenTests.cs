@@ -1680,6 +1680,17 @@ namespace Program.Tests
             DataRow slip = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Select("Calllog = '70001'").Single();
             Assert.Equal("15202", slip["ReceiptID"]);
             Assert.Equal("O", slip["Status"]);
+            // Searched by number since 14/12, slip 15201 lists itself alone, not the slip pulled from it, and that slip's own number lists it.
+            Field<DateEdit>(search, "dteFromDate").DateTime = new DateTime(2026, 12, 14);
+            Field<Control>(search, "txtCalllogID").Text = "";
+            foreach (string number in new[] { "15201", "15202" })
+            {
+                Field<Control>(search, "txtReceiptNum").Text = number;
+                Call(search, "btnSearch_Click", search, EventArgs.Empty);
+                Assert.Equal(new[] { number }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["ReceiptID"].ToString()));
+            }
+            Field<Control>(search, "txtReceiptNum").Text = "";
+            Field<Control>(search, "txtCalllogID").Text = "70001";
 
             // Hủy Callog Demo after the pull cancels the calllog, whose slip no row of the data holds.
             timer = AnswerDialogs(dialog =>

@@ -513,6 +513,8 @@ namespace Backend
                     if (naming.Contains(v_Col.ColumnName) || Held(v_Row[v_Col]) == doc.Model) Set(v_Row, v_Col.ColumnName, doc.Key);
                     // A mark of the document it is read as (its number, "/" and a number: 100240/1) is its own (100241/1), which the steps on the data keyed by it change.
                     else if (Regex.IsMatch(Held(v_Row[v_Col]), "^" + Regex.Escape(doc.Model) + @"/\d+$")) Set(v_Row, v_Col.ColumnName, doc.Key + Held(v_Row[v_Col]).Substring(doc.Model.Length));
+                    // So is its number among the values a column @Name chooses the row by (POS152's slip 15201, "15201,0": a slip pulled from it is chosen by its own number and by 0, not by 15201).
+                    else if (v_Col.ColumnName.StartsWith("@") && Choices(v_Col, v_Row).Contains(doc.Model)) Set(v_Row, v_Col.ColumnName, string.Join(",", Choices(v_Col, v_Row).Select(v => v == doc.Model ? doc.Key : v)));
             DataTable v_Step;
             // A step on an operation answering a data set is one on its first table (POS220's lines, SODetail).
             if (!doc.Steps.TryGetValue(table.TableName, out v_Step) && !(!table.ExtendedProperties.ContainsKey("unchosen") && all.Tables.Count > 0 && all.Tables[0].TableName == table.TableName && doc.Steps.TryGetValue(Convert.ToString(all.ExtendedProperties["name"]), out v_Step))) return;
