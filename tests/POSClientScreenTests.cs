@@ -410,11 +410,12 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void BuyBackSavedOpensWithTheDeviceItWasSavedWith()
+        public void BuyBackSavedOpensWithTheDeviceItWasSavedWithAndFinishedGetsItsOwnNumbersAndReopensFinished()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
-            string opened = null;
-            // The valuation dialog takes the serial typed; the buy-back criterion (502) is chosen; the opened buy-back's first device is read.
+            string opened = null, state = null;
+            bool finishable = true;
+            // The valuation dialog takes the serial typed; the buy-back criterion (502) is chosen; the print offered after Hoàn tất is taken; the opened buy-back's first device and state are read.
             Timer timer = AnswerDialogs(dialog =>
             {
                 if (dialog is POS025)
@@ -429,21 +430,41 @@ namespace Program.Tests
                     Field<GridView>(dialog, "gvHienthi").FocusedRowHandle = 1;
                     Call(dialog, "sbtnChoose_Click", dialog, EventArgs.Empty);
                 }
-                else if (dialog is POS024) opened = Convert.ToString(Field<GridView>(dialog, "gvHienthi").GetRowCellValue(0, "U_Imei"));
+                else if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick();
+                else if (dialog is POS024)
+                {
+                    opened = Convert.ToString(Field<GridView>(dialog, "gvHienthi").GetRowCellValue(0, "U_Imei"));
+                    state = Field<Control>(dialog, "txteditTrangthai").Text;
+                    finishable = Field<Control>(dialog, "sbtnHoantat").Enabled || Field<Control>(dialog, "sbtnHuy").Enabled;
+                }
             });
-            Call(ribb, "mnNhapMayCu_ItemClick", ribb, null);
-            POS024 buyBack = ribb.MdiChildren.OfType<POS024>().Single();
-            Call(buyBack, "sbtnSaveSO_Click", buyBack, EventArgs.Empty);
+            // Two buy-backs saved and finished: each gets a payout and a goods receipt of its own.
+            List<string> numbers = new List<string>();
+            for (int i = 0; i < 2; i++)
+            {
+                Call(ribb, "mnNhapMayCu_ItemClick", ribb, null);
+                POS024 buyBack = ribb.MdiChildren.OfType<POS024>().Single();
+                Call(buyBack, "sbtnSaveSO_Click", buyBack, EventArgs.Empty);
+                Call(buyBack, "sbtnHoantat_Click", buyBack, EventArgs.Empty);
+                numbers.Add(Field<Control>(buyBack, "txteditPaymentNum").Text);
+                numbers.Add(Field<Control>(buyBack, "txteditGRDoc").Text);
+                buyBack.Close();
+            }
+            Assert.Equal(4, numbers.Distinct().Count());
             Call(ribb, "mnTimMayCu_ItemClick", ribb, null);
             POS027 search = ribb.MdiChildren.OfType<POS027>().Single();
-            Field<LookUpEdit>(search, "lkeditU_EplCod").EditValue = "10001";
+            LookUpEdit employee = Field<LookUpEdit>(search, "lkeditU_EplCod");
+            Assert.Contains("10002", ((DataTable)employee.Properties.DataSource).Rows.Cast<DataRow>().Select(r => r["UserName"].ToString()));
+            employee.EditValue = "10001";
             Call(search, "btnFindSO_Click", search, EventArgs.Empty);
             Field<GridView>(search, "gvHienthi").FocusedRowHandle = 0;
             Call(search, "gvHienthi_DoubleClick", search, EventArgs.Empty);
             timer.Stop();
 
-            // Its device lines were sent one call each (LineId 1); it opens with that device, not buy-back 4001's.
+            // Its device lines were sent one call each (LineId 1); it opens with that device, not buy-back 4001's, finished, neither Hoàn tất nor Hủy bỏ to press.
             Assert.Equal("IMEI0001", opened);
+            Assert.Equal("Hoàn tất", state);
+            Assert.False(finishable);
         }
 
         [Fact]
@@ -810,13 +831,23 @@ namespace Program.Tests
             lines.Add(new DTO_DeNghiThanhToan("Chi phí bốc xếp", "Boc hang", 50000, 0, 0, ""));
             Call(request, "btn_Luu_Click", request, EventArgs.Empty);
             string number = Field<Control>(request, "txt_SoPhieuDeNghi").Text;
+            // A second request saved after it.
+            Call(request, "btn_TaoMoi_Click", request, EventArgs.Empty);
+            lines.Clear();
+            lines.Add(new DTO_DeNghiThanhToan("Chi phí vận chuyển", "Xe con", 70000, 0, 0, ""));
+            Call(request, "btn_Luu_Click", request, EventArgs.Empty);
 
-            // Lưu gives the new request's lines to the detail read, each a row of its own; Chi tiết of the request found shows both, not the last alone.
+            // The number typed lists that request alone, and the seed's 9400 likewise; Lưu gives the new request's lines to the detail read, each a row of its own: Chi tiết of the request found shows both, not the last alone.
             Call(ribb, "bar_TimKiemTamUngHoanTien_ItemClick", ribb, null);
             POS327 search = ribb.MdiChildren.OfType<POS327>().Single();
             Field<ComboBox>(search, "cbb_Loai").SelectedIndex = 1;
-            Field<Control>(search, "txt_SoPhieuTamUng").Text = number;
-            Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gv_DataThanhToan");
+            foreach (string typed in new[] { "9400", number })
+            {
+                Field<Control>(search, "txt_SoPhieuTamUng").Text = typed;
+                Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
+                Assert.Equal(new[] { typed }, Enumerable.Range(0, found.RowCount).Select(row => found.GetRowCellValue(row, "DocEntry").ToString()));
+            }
             Call(search, "btn_ChiTiet_Click", search, EventArgs.Empty);
             POS334 detail = Application.OpenForms.OfType<POS334>().Single(f => f != request);
             Assert.Equal(new[] { "Xe tai", "Boc hang" }, Field<BindingList<DTO_DeNghiThanhToan>>(detail, "g_list").Where(l => l.KhoanMucChiPhi != "").Select(l => l.NoiDungChiPhi));
@@ -1016,6 +1047,20 @@ namespace Program.Tests
             Assert.Equal("5005", Field<Control>(order, "txtSONum").Text);
             Assert.Equal(1, lines.RowCount);
             Assert.Equal("356789012345671", lines.GetRowCellValue(0, "Serial"));
+
+            // Open, it awaits payment in Xác nhận tiền (POS264) at once, with its customer and total.
+            Call(ribb, "mnHocTien_ItemClick", ribb, null);
+            POS264 money = ribb.MdiChildren.OfType<POS264>().Single();
+            Assert.Contains("5005 Mở Vo Minh Chau 4,990,000", Field<BindingList<POS264.DTO_Result_HocTien>>(money, "g_lst_SO").Select(o => o.DocEntry + " " + o.DocStatus_Name + " " + o.CardName + " " + o.U_TMonBi));
+            // Pulled again it opens that order; saved with its gift taken in the promotion picker, it reloads with the lines saved: the device once, and the gift.
+            order.Close();
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS006) Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty); });
+            Call(search, "btnGetSO_Click", search, EventArgs.Empty);
+            order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
+            timer.Stop();
+            lines = Field<GridView>(order, "gvSODetail");
+            Assert.Equal(new[] { "SP0001 356789012345671", "SP0002 " }, Enumerable.Range(0, lines.RowCount).Select(i => lines.GetRowCellValue(i, "ItemCode") + " " + lines.GetRowCellValue(i, "Serial")));
         }
 
         [Fact]
@@ -1322,17 +1367,17 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void OtherIssueOfOneLineSavesAndASecondLineOfTheSameProductAndWarehouseIsRefused()
+        public void OtherIssueOfOneLineSavesASecondOfTheSameProductAndWarehouseIsRefusedAndAnotherAddedByCapNhatIsPrintedAndListedForToday()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnxuatkho_ItemClick", ribb, null);
             POS066 issue = ribb.MdiChildren.OfType<POS066>().Single();
             GridView lines = Field<GridView>(issue, "grvSOItem"), serials = Field<GridView>(issue, "gvSerial");
-            // SP0001 typed into the entry row twice, each taking SH001-01 from the stock list (POS044), the serial lookup (POS047) closed and the repeat declined (No).
+            // SP0001 typed into the entry row twice, each taking SH001-01 from the stock list (POS044), the serial lookup (POS047) closed and the repeat declined (No); Xuất kho is confirmed.
             Timer timer = AnswerDialogs(dialog =>
             {
                 if (dialog is POSClient.Form.FormCon.POS044) Call(dialog, "btnChon_Click", dialog, EventArgs.Empty);
-                if (dialog is CustomizeDialog) Field<Button>(dialog, "btnUnaccept").PerformClick();
+                if (dialog is CustomizeDialog) Field<Button>(dialog, ((CustomizeDialog)dialog)._text.EndsWith("Chọn lại ?") ? "btnUnaccept" : "btnAccept").PerformClick();
             });
             Action typeProduct = () =>
             {
@@ -1347,7 +1392,8 @@ namespace Program.Tests
             typeProduct();
             lines.SetRowCellValue(lines.FocusedRowHandle, "U_AccCode", "6328");
             lines.SetRowCellValue(lines.FocusedRowHandle, "OcrCode_PB", "KD");
-            // Chi tiết imei: IMEI0002 typed into its entry row, Enter; Lưu.
+            // Chi tiết imei: IMEI0002 typed into its entry row, Enter; a note typed; Lưu.
+            Field<Control>(issue, "txtRemark").Text = "Xuat dung thu";
             Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPageIndex = 1;
             serials.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
             serials.FocusedColumn = serials.Columns["Serial"];
@@ -1359,12 +1405,33 @@ namespace Program.Tests
             Call(issue, "btnSaveSO_Click", issue, EventArgs.Empty);
             Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPageIndex = 0;
             typeProduct();
-            timer.Stop();
 
             var line = Server.LastCall("pos", "WCF_IXVETEC_CreateWTQ1");
             Assert.Equal(Field<Control>(issue, "txtDocEnTry").Text, line["DocEnTry"].ToString());
             Assert.Equal("IMEI0002", line["SerialNum"]);
             Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Không được chọn trùng sản phẩm và kho. Chọn lại ?"));
+
+            // SP0002 added, Cập nhật, Xuất kho: In phiếu xuất prints both lines.
+            lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            lines.FocusedColumn = lines.Columns["ItemCode"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SP0002";
+            Call(issue, "repositoryItemButtonEditMa_SP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            lines.CloseEditor();
+            lines.SetRowCellValue(lines.FocusedRowHandle, "U_AccCode", "6328");
+            lines.SetRowCellValue(lines.FocusedRowHandle, "OcrCode_PB", "KD");
+            Call(issue, "btnSaveSO_Click", issue, EventArgs.Empty);
+            Call(issue, "btnXuly_Click", issue, EventArgs.Empty);
+            Call(issue, "btnPrint_Click", issue, EventArgs.Empty);
+            timer.Stop();
+            DataTable printed = (DataTable)Application.OpenForms.OfType<POS063>().Single()._PXReport.DataSource;
+            Assert.Equal(new[] { "SP0001 IMEI0002", "SP0002 " }, printed.Rows.Cast<DataRow>().Select(r => r["ItemCode"] + " " + r["Serial"]));
+            // Tìm xuất khác, nhập khác of today lists the issue made today alone, not the data's of 14/12.
+            Call(ribb, "mnTimnhapxuatkhac_ItemClick", ribb, null);
+            POS067 search = ribb.MdiChildren.OfType<POS067>().Single();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Assert.Equal(new[] { Field<Control>(issue, "txtDocEnTry").Text }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"].ToString()));
         }
 
         [Fact]
@@ -1613,6 +1680,17 @@ namespace Program.Tests
             DataRow slip = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Select("Calllog = '70001'").Single();
             Assert.Equal("15202", slip["ReceiptID"]);
             Assert.Equal("O", slip["Status"]);
+            // Searched by number since 14/12, slip 15201 lists itself alone, not the slip pulled from it, and that slip's own number lists it.
+            Field<DateEdit>(search, "dteFromDate").DateTime = new DateTime(2026, 12, 14);
+            Field<Control>(search, "txtCalllogID").Text = "";
+            foreach (string number in new[] { "15201", "15202" })
+            {
+                Field<Control>(search, "txtReceiptNum").Text = number;
+                Call(search, "btnSearch_Click", search, EventArgs.Empty);
+                Assert.Equal(new[] { number }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["ReceiptID"].ToString()));
+            }
+            Field<Control>(search, "txtReceiptNum").Text = "";
+            Field<Control>(search, "txtCalllogID").Text = "70001";
 
             // Hủy Callog Demo after the pull cancels the calllog, whose slip no row of the data holds.
             timer = AnswerDialogs(dialog =>
@@ -1847,7 +1925,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void StockCountScheduleSavedIsListedWithItsDatesInTheFormItsSearchsPickersTake()
+        public void StockCountScheduleSavedIsListedAloneForItsDayWithItsDatesInTheFormItsSearchsPickersTake()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnDatLichKiemKe_ItemClick", ribb, null);
@@ -1870,11 +1948,14 @@ namespace Program.Tests
             Assert.Equal("63", Field<Control>(schedule, "txtDocEntry").Text);
             Assert.Equal(1, Field<GridView>(schedule, "gvDetails").DataRowCount);
 
-            // The save sends its dates as yyyy-M-d; the schedules' search answers them as its date pickers take them, with the note saved last.
+            // The save sends its dates as yyyy-M-d; the schedules' search of its first day lists it alone (not the data's of 10/12 and 14/12), its dates as its date pickers take them, with the note saved last.
             Call(ribb, "mnTimKiemDatLich_ItemClick", ribb, null);
             POS036 search = ribb.MdiChildren.OfType<POS036>().Single();
+            Field<DateTimePickerExtra.DateTimePickerExtra>(search, "dtpFromDate").Value = from;
+            Field<DateTimePickerExtra.DateTimePickerExtra>(search, "dtpToDate").Value = from;
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
             GridView rows = Field<GridView>(search, "gvDetails");
+            Assert.Equal(1, rows.RowCount);
             int row = Enumerable.Range(0, rows.RowCount).Single(r => Convert.ToString(rows.GetRowCellValue(r, "DocEntry")) == "63");
             Assert.Equal(from.ToString("dd / MM / yyyy"), rows.GetRowCellValue(row, "FromDate"));
             Assert.Equal(from.AddDays(1).ToString("dd / MM / yyyy"), rows.GetRowCellValue(row, "ToDate"));
@@ -1953,9 +2034,19 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void TransportSlipOfTheSecondRequestOpensFromItsSearchWithThatRequestAlone()
+        public void TransportSlipOfTheSecondRequestOpensFromItsSearchWithThatRequestAloneItsMakerAndWeightsAndIsSavedAgain()
         {
-            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
+            // 10002 picks SH001.
+            Ribb ribb = Relogin("10002", "pos456", dialog =>
+            {
+                if (dialog is POS070)
+                {
+                    GridView shops = Field<GridView>(dialog, "gvShop");
+                    shops.FocusedRowHandle = Enumerable.Range(0, shops.RowCount).Single(i => "SH001".Equals(shops.GetRowCellValue(i, "Code")));
+                    Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+                }
+                else dialog.Close();
+            });
             Call(ribb, "mniChungTuVanChuyen_ItemClick", ribb, null);
             POS150 slip = ribb.MdiChildren.OfType<POS150>().Single();
             Field<Control>(slip, "popEditShop").Text = "SH002";
@@ -1968,20 +2059,38 @@ namespace Program.Tests
             Call(slip, "btnSave_Click", slip, EventArgs.Empty);
             string number = Field<Control>(slip, "txtSoCTVanChuyen").Text;
 
-            // The search's Chi tiết opens the slip with the requests it was saved with.
+            // The search's Chi tiết opens the slip with the requests it was saved with, its expected weight and its maker; saved there again with 3 kg, it is listed with 3 kg.
+            // Seed slip 7002, finished, opens with its request.
             Call(ribb, "mniTimKiemChungTuVanChuyen_ItemClick", ribb, null);
             POS151 slips = ribb.MdiChildren.OfType<POS151>().Single();
             Call(slips, "btnSearch_Click", slips, EventArgs.Empty);
             GridView rows = Field<GridView>(slips, "gvResult");
-            rows.FocusedRowHandle = Enumerable.Range(0, rows.RowCount).Single(i => number == Convert.ToString(rows.GetRowCellValue(i, "SoCTVanChuyen")));
+            Func<string, int> row = slip => Enumerable.Range(0, rows.RowCount).Single(i => slip == Convert.ToString(rows.GetRowCellValue(i, "SoCTVanChuyen")));
             List<object> shown = null;
+            string maker = null;
+            DataTable weights = null;
             Timer timer = AnswerDialogs(dialog =>
             {
-                if (dialog is POS150) shown = ((System.Collections.IEnumerable)Field<object>(dialog, "g_BindingList_DTO_VanChuyen_Detail_ForSave")).Cast<object>().Select(r => r.GetType().GetProperty("SoYCDC").GetValue(r, null)).ToList();
+                if (!(dialog is POS150)) return;
+                shown = ((System.Collections.IEnumerable)Field<object>(dialog, "g_BindingList_DTO_VanChuyen_Detail_ForSave")).Cast<object>().Select(r => r.GetType().GetProperty("SoYCDC").GetValue(r, null)).ToList();
+                maker = Field<Control>(dialog, "txtEmployeeCode").Text;
+                weights = (DataTable)Field<DevExpress.XtraGrid.GridControl>(dialog, "gcTrongLuongDuKien").DataSource;
+                if (Field<Control>(dialog, "txtSoCTVanChuyen").Text != number) return;
+                Field<SpinEdit>(dialog, "spnWeight").Value = 3;
+                Call(dialog, "btnSave_Click", dialog, EventArgs.Empty);
             });
+            rows.FocusedRowHandle = row(number);
+            Call(slips, "btnDetail_Click", slips, EventArgs.Empty);
+            Assert.Equal(new object[] { 4002 }, shown);
+            Assert.Equal("10002 - Tran Thi Binh", maker);
+            Assert.Equal(new[] { "4002 0.5" }, weights.Rows.Cast<DataRow>().Select(r => r["SoYCDC"] + " " + Convert.ToDecimal(r["TrongLuong"]).ToString(System.Globalization.CultureInfo.InvariantCulture)));
+            Call(slips, "btnSearch_Click", slips, EventArgs.Empty);
+            Assert.Equal(3m, Convert.ToDecimal(rows.GetRowCellValue(row(number), "TrongLuong")));
+            rows.FocusedRowHandle = row("7002");
             Call(slips, "btnDetail_Click", slips, EventArgs.Empty);
             timer.Stop();
-            Assert.Equal(new object[] { 4002 }, shown);
+            Assert.Equal(new object[] { 4003 }, shown);
+            Assert.DoesNotContain(Commond.g_List_Notification_History, n => n.Content.EndsWith("Lưu thất bại!") || n.Content.EndsWith("trọng lượng dự kiến!"));
         }
 
         [Fact]
@@ -2102,6 +2211,24 @@ namespace Program.Tests
             Call(money, "btn_TimKiemBangKe_Click", money, EventArgs.Empty);
             DataRow listed = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(money, "gc_TimKiemBangKe").DataSource).Select("ID = '" + number + "'").Single();
             Assert.Equal(1700000d, Convert.ToDouble(listed["Total_real"]));
+        }
+
+        [Fact]
+        public void ShopStaffListsHoldTheCashierWhoLogsInThere()
+        {
+            // 10004 Dang Thi Hoa logs in at SH001: Bán hàng's staff combo (the HR answer), Xác nhận tiền's Báo cáo lịch sử (the shop's staff) and Tìm máy cũ's Nhân viên định giá name her.
+            Ribb ribb = ShownMainWindow("10004", "pos321");
+            // The customer dialog Bán hàng opens with is closed.
+            Timer timer = AnswerDialogs(dialog => { });
+            Call(ribb, "mnBanHang_ItemClick", ribb, null);
+            timer.Stop();
+            DataTable sale = (DataTable)Field<ComboBox>(ribb.MdiChildren.OfType<POSClient.POS001>().Single(), "cboEmployeeName").DataSource;
+            Call(ribb, "mnHocTien_ItemClick", ribb, null);
+            DataTable money = (DataTable)Field<ComboBox>(ribb.MdiChildren.OfType<POS264>().Single(), "cbb_NhanVien").DataSource;
+            Call(ribb, "mnTimMayCu_ItemClick", ribb, null);
+            DataTable buyBacks = (DataTable)Field<LookUpEdit>(ribb.MdiChildren.OfType<POS027>().Single(), "lkeditU_EplCod").Properties.DataSource;
+            foreach (DataTable staff in new[] { sale, money, buyBacks })
+                Assert.Contains("10004 - Dang Thi Hoa", staff.Rows.Cast<DataRow>().Select(r => r["CodeAndName"].ToString()));
         }
 
         [Fact]
@@ -2584,15 +2711,18 @@ namespace Program.Tests
             Assert.Equal(new[] { "SP0002 2" }, Field<BindingList<DTO_SaleOrderDetail>>(opened, "g_ListSODetail").Where(l => l.ItemCode != "").Select(l => l.ItemCode + " " + l.Quantity));
             ComboBox employee = Field<ComboBox>(opened, "cboEmployeeName");
             Assert.Equal("10002", employee.SelectedValue);
-            // Its customer taken and another employee chosen, Lưu reloads the employee saved; then paid in cash through Thu tiền, it is no longer awaiting payment.
+            // Its customer taken and another employee chosen, Lưu reloads the employee saved and POS264 lists it to that employee with that customer; then paid in cash through Thu tiền,
+            // it is no longer awaiting payment; its print centre, opened again, prints its own customer and address, and no other order's e-invoice.
             List<string> printed = new List<string>();
+            string address = null;
             Timer timer = AnswerDialogs(dialog =>
             {
                 if (dialog is POS002) TakeCustomerByPhone(dialog);
                 else if (dialog is POS083) Call(dialog, "simpleButton1_Click", dialog, EventArgs.Empty);
                 else if (dialog is POS039)
                 {
-                    Call(dialog, "f_Finish");
+                    if (!"F".Equals(Field<string>(dialog, "g_DocStatus"))) Call(dialog, "f_Finish");
+                    address = Field<string>(dialog, "g_CardName") + ", " + Field<string>(dialog, "g_Address");
                     printed.AddRange(Field<DevExpress.XtraTab.XtraTabControl>(dialog, "xtraTabControl").TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Select(t => t.Text));
                 }
             });
@@ -2600,11 +2730,19 @@ namespace Program.Tests
             employee.SelectedValue = "10001";
             Call(opened, "btnSaveSO_Click", opened, EventArgs.Empty);
             Assert.Equal("10001", employee.SelectedValue);
+            Assert.Contains(number + " 10001 - Nguyen Van An Tran Thi Binh", client.WCF_Load_ListSO_Payment_innovation(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, "SH001", "10001", "", 0).Rows.Cast<DataRow>()
+                .Select(r => r["DocEntry"] + " " + r["U_EplName"] + " " + r["CardName"]));
+            Assert.Empty(awaiting("10002"));
             Call(opened, "btnPrintSO_Click", opened, EventArgs.Empty);
-            timer.Stop();
             Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Đã hoàn tất đơn hàng"));
             Assert.Contains("Biên nhận thanh toán", printed);
-            Assert.Empty(awaiting("10002"));
+            Assert.DoesNotContain(awaiting("10001"), o => o.StartsWith(number + " "));
+            printed.Clear();
+            Call(opened, "btnPrintSO_Click", opened, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal("Tran Thi Binh, 12 Le Loi, Quan 1", address);
+            Assert.Contains("Hóa đơn chuyển đổi", printed);
+            Assert.DoesNotContain("Hóa đơn chuyển đổi xác thực", printed);
             // The phone row's order too opens open (Đang mở), with Thu tiền.
             Field<Control>(search, "txtSONum").Text = phone;
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
@@ -2614,7 +2752,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void TransferRequestSentFromItsScreenIsApprovedInTheKcxlSearch()
+        public void TransferRequestSavedTwiceAndSentFromItsScreenIsListedWithoutItsDraftAndApprovedInTheKcxlSearch()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
@@ -2632,14 +2770,21 @@ namespace Program.Tests
             lines.ActiveEditor.Text = "SH001020";
             Call(request, "repositoryItemButtonEdit_WhsEx_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
             lines.CloseEditor();
+            // Lưu twice: the second deletes the draft the first made and makes the request again.
+            Call(request, "btnLuu_Click", request, EventArgs.Empty);
+            string draft = Field<Control>(request, "txtSoYeuCau").Text;
             Call(request, "btnLuu_Click", request, EventArgs.Empty);
             string number = Field<Control>(request, "txtSoYeuCau").Text;
             Timer timer = AnswerYes();
             Call(request, "btnGuiYeuCau_Click", request, EventArgs.Empty);
 
-            // Tìm YCĐC All KCXL lists the request sent as sent (O), so its Duyệt approves it.
+            // Tìm YCĐC All KCXL lists the request sent, not its draft, as sent (O), so its Duyệt approves it.
             Call(ribb, "mnTimYCDCAllKCXL_ItemClick", ribb, null);
             POS023 search = ribb.MdiChildren.OfType<POS023>().Single();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            List<string> listed = Field<System.Data.DataTable>(search, "g_tbDetail").Rows.Cast<DataRow>().Select(r => r["DocEntry"].ToString()).ToList();
+            Assert.Contains(number, listed);
+            Assert.DoesNotContain(draft, listed);
             Field<Control>(search, "txtSoYeuCau").Text = number;
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
             Call(search, "btnApproved_Click", search, EventArgs.Empty);

@@ -399,9 +399,10 @@ namespace Backend
             List<Kept> v_Docs = Documents(service);
             lock (s_Marks)
                 foreach (Tuple<string, string, DataTable, bool> v_Step in s_Marks.Where(m => m.Item1 == service + "/" + name))
-                    // The rows a new document's first save left (+N) are none once its own save, called again, sent its rows there (POS334's request saved again with a line added).
+                    // The rows a new document's first save left (+N) are none once its own save, called again, sent its rows there (POS334's request saved again with a line added), or it keeps a table of the data's name (POS106's pulled order saved: its lines).
                     foreach (DataRow v_Mark in v_Step.Item3.Rows.Cast<DataRow>().Where(m => Held(m[0]).Length > 0 && (skip == null || !Named(m[0]).Intersect(skip).Any())
-                        && !(v_Step.Item4 && v_Docs.Any(d => d.Key == Held(m[0]) && d.Steps.TryGetValue(name, out DataTable v_Last) && v_Last.ExtendedProperties.ContainsKey("again")))))
+                        && !(v_Step.Item4 && v_Docs.Any(d => d.Key == Held(m[0]) && ((d.Steps.TryGetValue(name, out DataTable v_Last) && v_Last.ExtendedProperties.ContainsKey("again"))
+                            || d.Tables.Any(t => data != null && data.Tables.Contains(t.TableName)))))))
                     {
                         DataTable v_Target = data == null || data.Tables.Count == 0 ? null : data.Tables[0];
                         // A step's rows of one value are rows of their own (a request's lines): each is added, none sets the rows holding it.
@@ -418,11 +419,13 @@ namespace Backend
                                 if (v_Cells.Count == 0 && v_Table == v_Target) v_Table.Rows.Remove(v_Row);
                                 foreach (DataColumn v_Col in v_Cells) Set(v_Row, Column(v_Table, v_Col.ColumnName).ColumnName, v_Mark[v_Col]);
                             }
-                            if (!add || v_Held || v_Table != v_Target || v_Cells.Count == 0) continue;
+                            // A later table takes the row too where the step gives it a column the first table lacks, its cells there holding over the document's values (a new transport slip's expected weight of each request).
+                            if (!add || v_Held || v_Cells.Count == 0 || (v_Table != v_Target && v_Cells.All(c => Column(v_Target, c.ColumnName) != null))) continue;
                             if (v_Docs.Where(d => v_Target.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == d.Model))).SelectMany(d => d.Tables).Any(t => t.Columns.Contains(v_Step.Item2) && t.Rows.Cast<DataRow>().Any(r => Named(v_Mark[0]).Contains(Held(r[v_Step.Item2]), StringComparer.OrdinalIgnoreCase)))) continue;
                             DataRow v_New = v_Table.Rows.Add();
                             Set(v_New, v_Step.Item2, v_Mark[0]);
                             foreach (DataColumn v_Col in v_Cells) Set(v_New, Column(v_Table, v_Col.ColumnName).ColumnName, v_Mark[v_Col]);
+                            if (v_Table != v_Target) foreach (DataColumn v_Col in v_Cells) Column(v_Table, v_Col.ColumnName).ExtendedProperties["sent"] = true;
                         }
                     }
             // A document listed by the step its save made on the data (+N) takes, in its rows there, the later steps kept on it (POS155's voucher finished, listed by POS156 in its new state), not the rows of its own save called again, which stand in them (POS334's lines):
@@ -512,6 +515,8 @@ namespace Backend
                     if (naming.Contains(v_Col.ColumnName) || Held(v_Row[v_Col]) == doc.Model) Set(v_Row, v_Col.ColumnName, doc.Key);
                     // A mark of the document it is read as (its number, "/" and a number: 100240/1) is its own (100241/1), which the steps on the data keyed by it change.
                     else if (Regex.IsMatch(Held(v_Row[v_Col]), "^" + Regex.Escape(doc.Model) + @"/\d+$")) Set(v_Row, v_Col.ColumnName, doc.Key + Held(v_Row[v_Col]).Substring(doc.Model.Length));
+                    // So is its number among the values a column @Name chooses the row by (POS152's slip 15201, "15201,0": a slip pulled from it is chosen by its own number and by 0, not by 15201).
+                    else if (v_Col.ColumnName.StartsWith("@") && Choices(v_Col, v_Row).Contains(doc.Model)) Set(v_Row, v_Col.ColumnName, string.Join(",", Choices(v_Col, v_Row).Select(v => v == doc.Model ? doc.Key : v)));
             DataTable v_Step;
             // A step on an operation answering a data set is one on its first table (POS220's lines, SODetail).
             if (!doc.Steps.TryGetValue(table.TableName, out v_Step) && !(!table.ExtendedProperties.ContainsKey("unchosen") && all.Tables.Count > 0 && all.Tables[0].TableName == table.TableName && doc.Steps.TryGetValue(Convert.ToString(all.ExtendedProperties["name"]), out v_Step))) return;
@@ -1065,14 +1070,15 @@ namespace Backend
                     if (v_Value.Length == 0 && v_Col != null && v_Table.Rows.Cast<DataRow>().Any(r => IsNewNumber(r[v_Col])))
                         foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => string.Equals(Held(r[v_Col]), "@" + names[i], StringComparison.OrdinalIgnoreCase)).ToList()) v_Table.Rows.Remove(v_Row);
                 }
-                // A column "@From..@To" (not answered) names the row's date column that two date arguments choose rows by: its day within theirs; a row with no date there is any day's (POS152's slips by CreateDate).
+                // A column "@From..@To" (not answered) names the row's date column that two date arguments choose rows by: its day within theirs, read in its format where it has one; a row with no date there is any day's (POS152's slips by CreateDate).
                 foreach (DataColumn v_Range in v_Table.Columns.Cast<DataColumn>().Where(c => Regex.IsMatch(c.ColumnName, @"^@\w+\.\.@\w+$")).ToList())
                 {
                     DateTime[] v_Ends = v_Range.ColumnName.Split(new[] { ".." }, StringSplitOptions.None).Select(e => Array.FindIndex(names, n => string.Equals(n, e.Substring(1), StringComparison.OrdinalIgnoreCase)))
                         .Select(i => i >= 0 && DateTime.TryParse(Held(args[i]), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime v_End) ? v_End.Date : DateTime.MinValue).ToArray();
                     if (v_Ends.Contains(DateTime.MinValue)) continue;
                     foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().ToList())
-                        if (Column(v_Table, Held(v_Row[v_Range])) is DataColumn v_Date && DateTime.TryParse(Held(v_Row[v_Date]), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime v_Day)
+                        if (Column(v_Table, Held(v_Row[v_Range])) is DataColumn v_Date && (v_Date.ExtendedProperties["format"] is string v_Format
+                            ? DateTime.TryParseExact(Held(v_Row[v_Date]), v_Format, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime v_Day) : DateTime.TryParse(Held(v_Row[v_Date]), CultureInfo.InvariantCulture, DateTimeStyles.None, out v_Day))
                             && (v_Day.Date < v_Ends[0] || v_Day.Date > v_Ends[1])) v_Table.Rows.Remove(v_Row);
                 }
                 List<DataRow> v_Exact = new List<DataRow>(), v_Wild = new List<DataRow>();
