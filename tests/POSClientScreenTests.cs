@@ -296,6 +296,11 @@ namespace Program.Tests
             GridView view = Field<GridView>(search, "gvSOResult");
             int row = Enumerable.Range(0, view.RowCount).Single(i => number.Equals(view.GetRowCellValue(i, "DocNum")));
             Assert.Equal("F", view.GetRowCellValue(row, "Status"));
+            // Its number typed as Số hóa đơn đỏ, which no invoice holds, lists nothing.
+            Field<Control>(search, "txtCardCode").Text = "";
+            Field<Control>(search, "txtRedInvoiceNumber").Text = number;
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Assert.Equal(0, view.RowCount);
             // Paid, it is no longer awaiting payment: Xác nhận tiền (POS264)'s Đơn hàng tab lists the shop's open orders alone.
             Call(ribb, "mnHocTien_ItemClick", ribb, null);
             POS264 money = ribb.MdiChildren.OfType<POS264>().Single();
@@ -459,12 +464,22 @@ namespace Program.Tests
             Call(search, "btnFindSO_Click", search, EventArgs.Empty);
             Field<GridView>(search, "gvHienthi").FocusedRowHandle = 0;
             Call(search, "gvHienthi_DoubleClick", search, EventArgs.Empty);
+            // A third saved, not finished.
+            Call(ribb, "mnNhapMayCu_ItemClick", ribb, null);
+            POS024 third = ribb.MdiChildren.OfType<POS024>().Single();
+            Call(third, "sbtnSaveSO_Click", third, EventArgs.Empty);
             timer.Stop();
 
             // Its device lines were sent one call each (LineId 1); it opens with that device, not buy-back 4001's, finished, neither Hoàn tất nor Hủy bỏ to press.
             Assert.Equal("IMEI0001", opened);
             Assert.Equal("Hoàn tất", state);
             Assert.False(finishable);
+            // The third's number typed, with its employee chosen, lists it alone (not read as buy-back 4001, whose employee is 101).
+            string number = Field<Control>(third, "txteditSoCT").Text;
+            Field<Control>(search, "txteditDocEntry").Text = number;
+            Call(search, "btnFindSO_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gvHienthi");
+            Assert.Equal(new[] { number + " 10001" }, Enumerable.Range(0, found.RowCount).Select(r => found.GetRowCellValue(r, "DocEntry") + " " + found.GetRowCellValue(r, "U_EplCod")));
         }
 
         [Fact]
@@ -1061,6 +1076,11 @@ namespace Program.Tests
             timer.Stop();
             lines = Field<GridView>(order, "gvSODetail");
             Assert.Equal(new[] { "SP0001 356789012345671", "SP0002 " }, Enumerable.Range(0, lines.RowCount).Select(i => lines.GetRowCellValue(i, "ItemCode") + " " + lines.GetRowCellValue(i, "Serial")));
+            // Its header saved keeps its buyer's phone in Xác nhận tiền.
+            money.Close();
+            Call(ribb, "mnHocTien_ItemClick", ribb, null);
+            money = ribb.MdiChildren.OfType<POS264>().Single();
+            Assert.Contains("5005 Vo Minh Chau 0901000001", Field<BindingList<POS264.DTO_Result_HocTien>>(money, "g_lst_SO").Select(o => o.DocEntry + " " + o.CardName + " " + o.Phone));
         }
 
         [Fact]
@@ -1392,8 +1412,7 @@ namespace Program.Tests
             typeProduct();
             lines.SetRowCellValue(lines.FocusedRowHandle, "U_AccCode", "6328");
             lines.SetRowCellValue(lines.FocusedRowHandle, "OcrCode_PB", "KD");
-            // Chi tiết imei: IMEI0002 typed into its entry row, Enter; a note typed; Lưu.
-            Field<Control>(issue, "txtRemark").Text = "Xuat dung thu";
+            // Chi tiết imei: IMEI0002 typed into its entry row, Enter; no note; Lưu.
             Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPageIndex = 1;
             serials.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
             serials.FocusedColumn = serials.Columns["Serial"];
@@ -1427,9 +1446,12 @@ namespace Program.Tests
             timer.Stop();
             DataTable printed = (DataTable)Application.OpenForms.OfType<POS063>().Single()._PXReport.DataSource;
             Assert.Equal(new[] { "SP0001 IMEI0002", "SP0002 " }, printed.Rows.Cast<DataRow>().Select(r => r["ItemCode"] + " " + r["Serial"]));
-            // Tìm xuất khác, nhập khác of today lists the issue made today alone, not the data's of 14/12.
+            // Tìm xuất khác, nhập khác of today lists the issue made today alone, not the data's of 14/12, and so does its number typed.
             Call(ribb, "mnTimnhapxuatkhac_ItemClick", ribb, null);
             POS067 search = ribb.MdiChildren.OfType<POS067>().Single();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Assert.Equal(new[] { Field<Control>(issue, "txtDocEnTry").Text }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"].ToString()));
+            Field<Control>(search, "txtDocEntry").Text = Field<Control>(issue, "txtDocEnTry").Text;
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
             Assert.Equal(new[] { Field<Control>(issue, "txtDocEnTry").Text }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"].ToString()));
         }
@@ -1960,6 +1982,13 @@ namespace Program.Tests
             Assert.Equal(from.ToString("dd / MM / yyyy"), rows.GetRowCellValue(row, "FromDate"));
             Assert.Equal(from.AddDays(1).ToString("dd / MM / yyyy"), rows.GetRowCellValue(row, "ToDate"));
             Assert.Equal("Kiem ke bo sung", rows.GetRowCellValue(row, "Remark"));
+
+            // A schedule is no count: Tìm kiếm kiểm kê lists the counts 601 and 604, not the schedule as count 601, whose schedule is 61.
+            Call(ribb, "mnTimKiemKe_ItemClick", ribb, null);
+            POS033 counts = ribb.MdiChildren.OfType<POS033>().Single();
+            Call(counts, "btnSearch_Click", counts, EventArgs.Empty);
+            GridView listed = Field<GridView>(counts, "gvDetails");
+            Assert.Equal(new object[] { 601, 604 }, Enumerable.Range(0, listed.RowCount).Select(r => listed.GetRowCellValue(r, "DocEntry")));
         }
 
         [Fact]
@@ -2132,11 +2161,12 @@ namespace Program.Tests
             Call(voucher, "btn_save_Click", voucher, EventArgs.Empty);
             string number = Field<Control>(voucher, "txt_numReceipt").Text;
 
-            // The vouchers' search lists it with the handset lent and today's date, not voucher 3001's.
+            // The vouchers' search of today lists it alone, with the handset lent and today's date, not voucher 3001's, nor the vouchers lent on 10/12 and 12/12.
             Call(ribb, "mnu_timkiemchungtumuonbaohanh_ItemClick", ribb, null);
             POS156 search = ribb.MdiChildren.OfType<POS156>().Single();
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
-            DataRow listed = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcResult").DataSource).Select("ReceiptID = '" + number + "'").Single();
+            DataRow listed = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcResult").DataSource).Rows.Cast<DataRow>().Single();
+            Assert.Equal(number, listed["ReceiptID"].ToString());
             Assert.Equal("OLD0001", listed["Imei"]);
             Assert.Equal(DateTime.Today, Convert.ToDateTime(listed["NgayMuon"]).Date);
         }
@@ -2168,9 +2198,10 @@ namespace Program.Tests
             timer.Stop();
             string number = Field<Control>(voucher, "txt_numReceipt").Text;
 
-            // The vouchers' search lists a loan a line: the voucher saved with none is not listed as voucher 3001's loan.
+            // The vouchers' search from 10/12 lists a loan a line: the voucher saved with none is not listed as voucher 3001's loan.
             Call(ribb, "mnu_timkiemchungtumuonbaohanh_ItemClick", ribb, null);
             POS156 search = ribb.MdiChildren.OfType<POS156>().Single();
+            Field<DateEdit>(search, "dtpFromDate").DateTime = new DateTime(2026, 12, 10);
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
             DataTable listed = (DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcResult").DataSource;
             Assert.Empty(listed.Select("ReceiptID = '" + number + "'"));
@@ -2211,6 +2242,21 @@ namespace Program.Tests
             Call(money, "btn_TimKiemBangKe_Click", money, EventArgs.Empty);
             DataRow listed = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(money, "gc_TimKiemBangKe").DataSource).Select("ID = '" + number + "'").Single();
             Assert.Equal(1700000d, Convert.ToDouble(listed["Total_real"]));
+        }
+
+        [Fact]
+        public void BuyBackSearchAtSh002ChoosesItsAppraiserAndAnswers()
+        {
+            // 10002 Tran Thi Binh at SH002, her login shop (the shop picker closed): Tìm máy cũ's Nhân viên định giá names her, and Tìm kiếm searches SH002's buy-backs under her (none), an error's dialog closed.
+            Ribb ribb = ShownMainWindow("10002", "pos456");
+            Call(ribb, "mnTimMayCu_ItemClick", ribb, null);
+            POS027 search = ribb.MdiChildren.OfType<POS027>().Single();
+            Assert.Equal("10002 - Tran Thi Binh", Field<LookUpEdit>(search, "lkeditU_EplCod").Text);
+            Timer timer = AnswerDialogs(dialog => { });
+            Call(search, "btnFindSO_Click", search, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal("10002", Server.LastCall("pos", "WCF_ITMOLD_SearchOPPPA")["U_EplCod"]);
+            Assert.Equal(0, Field<GridView>(search, "gvHienthi").RowCount);
         }
 
         [Fact]
@@ -2411,7 +2457,9 @@ namespace Program.Tests
             lines.Add(new DTO_DeNghiThanhToan("Chi phí vận chuyển", "Xe tai", 100000, 0, 0, ""));
             Call(request, "btn_Luu_Click", request, EventArgs.Empty);
             string number = Field<Control>(request, "txt_SoPhieuDeNghi").Text;
-            // Gửi YC opens the shipment (POS336): carrier NVC01, 2 kg, Lưu.
+            // Saved again with a second line, Gửi YC opens the shipment (POS336): carrier NVC01, 2 kg, Lưu.
+            lines.Add(new DTO_DeNghiThanhToan("Chi phí bốc xếp", "Boc hang", 50000, 0, 0, ""));
+            Call(request, "btn_Luu_Click", request, EventArgs.Empty);
             Timer timer = AnswerDialogs(dialog =>
             {
                 if (!(dialog is POS336)) return;
@@ -2432,8 +2480,9 @@ namespace Program.Tests
             Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
             GridView found = Field<GridView>(search, "gv_DataThanhToan");
             Assert.Equal(new[] { shipment, "O" }, new[] { found.GetRowCellValue(0, "SoVanChuyen").ToString(), found.GetRowCellValue(0, "TinhTrangVanChuyen").ToString() });
-            // Cancelled, then searched by the shipment's number alone, the request is listed once, whole.
+            // Cancelled, it keeps its number (the cancel is chosen by its kind, trangthai C, not by the state the request was saved in); then searched by the shipment's number alone, it is listed once, whole.
             Call(request, "btn_Huy_Click", request, EventArgs.Empty);
+            Assert.Equal(number, Field<Control>(request, "txt_SoPhieuDeNghi").Text);
             Field<Control>(search, "txt_SoPhieuTamUng").Text = "";
             Field<Control>(search, "txt_SoVanChuyen").Text = shipment;
             Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);

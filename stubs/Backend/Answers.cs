@@ -207,11 +207,22 @@ namespace Backend
             v_Docs.RemoveAll(d => d.Made != name && v_All != null && !v_All.Tables.Cast<DataTable>().Any(t => t.TableName != name && Operation(service, t.TableName)) && v_All.Tables.Cast<DataTable>()
                 .SelectMany(t => t.Rows.Cast<DataRow>()).Where(r => Holds(d, r)).ToList() is List<DataRow> v_Held && v_Held.Count > 0
                 && !v_Held.Any(r => Kind(d, r, names) || !names.Where((n, i) => !Named(args[i]).Contains(d.Key)).Any(n => Column(r.Table, n) != null)));
+            // An argument names a document only where the data's rows holding the one it was made from hold that one's number in the column it chooses rows by, or there is none (an order's number typed as Tìm đơn hàng's Số hóa đơn đỏ names no order).
+            v_Docs.RemoveAll(d => v_All != null && names.Where((n, i) => Named(args[i]).Contains(d.Key)).All(n => v_All.Tables.Cast<DataTable>().Any(t => (t.Columns["@" + n] ?? t.Columns["@" + Bare(n)] ?? Column(t, n)) is DataColumn c
+                && t.Rows.Cast<DataRow>().Where(r => Holds(d, r)).ToList() is List<DataRow> v_Rows && v_Rows.Count > 0 && !v_Rows.Any(r => Choices(c, r).Contains(d.Model)))));
             // A document with rows of its own in the data (a step on its new number) is read by them, not as the one it was made from.
             List<Kept> v_Models = v_Docs.Where(d => v_All == null || !v_All.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == d.Key)))).ToList();
             // The data's document a new one is read as, and listed by, is the one written, not with the steps later made on it (POS368's TU0002 cancelled: the vouchers saved after it await approval).
             if (v_Models.Count > 0 && v_Written != null) Mark(service, name, v_All = v_Written.Copy(), true, v_Models.Select(d => d.Model).ToList());
             if (v_All != null) v_All.ExtendedProperties["name"] = name;
+            // Such a document is chosen, in a search (a call of another operation than its save's, making no step), by its own values where it holds them: in the columns the call's other arguments choose rows by and in a date column two choose by
+            // (@From..@To), over the values there that choose by none (not @Name, a sent value, "*", "+N" nor "=…"): POS067's slip saved today, POS027's buy-back under its employee. A call making a step is chosen by its kind (POS334's Hủy, trangthai C).
+            foreach (Kept v_Doc in v_All == null || v_All.Tables.Cast<DataTable>().Any(t => t.TableName != name && Operation(service, t.TableName)) ? new List<Kept>() : v_Models.Where(d => d.Made != name))
+                foreach (DataTable v_Table in v_All.Tables)
+                    foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => Holds(v_Doc, r)).ToList())
+                        foreach (DataColumn v_Col in names.Where((n, i) => Scalar(args[i]) && Held(args[i]).Length > 0 && !Named(args[i]).Contains(v_Doc.Key) && v_Table.Columns["@" + n] == null && v_Table.Columns["@" + Bare(n)] == null).Select(n => Column(v_Table, n))
+                            .Concat(v_Table.Columns.Cast<DataColumn>().Where(c => Regex.IsMatch(c.ColumnName, @"^@\w+\.\.@\w+$")).Select(c => Column(v_Table, Held(v_Row[c])))).Where(c => c != null).ToList())
+                            if (v_Doc.Values.TryGetValue(v_Col.ColumnName, out object v_Own) && Held(v_Own).Length > 0 && !Regex.IsMatch(Held(v_Row[v_Col]), @"^[@+=]|\*")) Set(v_Row, v_Col.ColumnName, v_Own);
             object[] v_Keys = keys.Select(k => !Named(k).Any(v => v_Models.Any(d => d.Key == v))
                 ? k : string.Join(",", Named(k).Select(v => v_Models.Where(d => d.Key == v).Select(d => d.Model).DefaultIfEmpty(v).First()))).ToArray();
             List<string> v_Arguments = names.Where((n, i) => i < v_Keys.Length && Scalar(v_Keys[i]) && Held(v_Keys[i]).Length > 0).ToList();
