@@ -595,6 +595,22 @@ namespace Program.Tests
             Assert.Equal(new[] { "760", "data", "data" }, listed(0));
             Assert.Equal(new[] { "760", "770", "data", "data" }, listed(2));
             Assert.Equal(new[] { false, false, true }, choices.Select(c => c.Checked));
+
+            // Xoá of its route for 770, then Xoá tất cả, each confirmed: Tìm lists the others, then none, where the routes it saved (ID_Update -1, as sent) stayed listed.
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                Button ok = question == null ? null : Controls(question).OfType<Button>().FirstOrDefault(b => b.Text.Contains("OK"));
+                if (ok != null) ok.PerformClick();
+            };
+            timer.Start();
+            rows.FocusedRowHandle = Enumerable.Range(0, rows.RowCount).Single(r => Convert.ToString(rows.GetRowCellValue(r, "Quan_Huyen")) == "770");
+            typeof(CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC).GetMethod("btnXoa_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, EventArgs.Empty });
+            Assert.Equal(new[] { "760", "data", "data" }, listed(-1));
+            Field<Button>(screen, "btnDeleteAll").PerformClick();
+            timer.Stop();
+            Assert.Empty(listed(-1));
         }
 
         [Fact]

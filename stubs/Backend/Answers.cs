@@ -313,13 +313,7 @@ namespace Backend
                     DataTable v_Raw = v_All.Tables[v_Step.TableName];
                     if (v_Raw.Columns.Count == 0 || !v_Raw.Rows.Cast<DataRow>().Any(r => Regex.IsMatch(Held(r[0]), @"@|^\+"))) continue;
                     string v_Key = v_Raw.Columns[0].ColumnName;
-                    DataSet v_List = Load(service, v_Step.TableName) as DataSet;
-                    Mark(service, v_Step.TableName, v_List);
-                    DataTable v_Target = v_List == null || v_List.Tables.Count == 0 ? null : v_List.Tables[0];
-                    // A number a step took is not taken again, though its row left the list since (a route Định Nghĩa Hướng Đi deleted).
-                    long v_Number, v_Last = v_Target == null || !v_Target.Columns.Contains(v_Key) ? 0
-                        : v_Target.Rows.Cast<DataRow>().Select(r => r[v_Key]).Concat(s_Marks.Where(m => m.Item1 == service + "/" + v_Step.TableName && m.Item2 == v_Key).SelectMany(m => m.Item3.Rows.Cast<DataRow>().Select(r => r[0])))
-                            .Select(c => long.TryParse(Held(c), out v_Number) ? v_Number : 0).DefaultIfEmpty(0).Max();
+                    long v_Last = Last(service, v_Step.TableName, v_Key);
                     // A row keyed by nothing names no document where the call issued new numbers or the data keys the step's rows by them (+N): an import's unknown item, on its Lưu too.
                     bool v_Unknown = v_Issued.Count > 0 || v_Raw.Rows.Cast<DataRow>().Any(r => IsNewNumber(r[0]));
                     // The step names the new documents (+N) where the rows the call chose do (POS334's first Lưu, not its later ones), those it drops below aside.
@@ -348,6 +342,43 @@ namespace Backend
             foreach (DataTable v_Table in v_Data == null ? new DataTable[0] : v_Data.Tables.Cast<DataTable>().ToArray())
                 foreach (DataColumn v_Col in v_Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("@")).ToList()) v_Table.Columns.Remove(v_Col);
             return v_Data;
+        }
+
+        /// <summary>
+        /// The highest number a list's rows hold in the column its steps key them by (Mark), a step on it took (though its row left the list since: a route Định Nghĩa Hướng Đi deleted)
+        /// or a document keeps in a table of the list's name (Thêm TTBH's routes, Numbered).
+        /// </summary>
+        static long Last(string service, string list, string key)
+        {
+            DataSet v_List = Load(service, list) as DataSet;
+            Mark(service, list, v_List);
+            DataTable v_Target = v_List == null || v_List.Tables.Count == 0 ? null : v_List.Tables[0];
+            long v_Number;
+            if (v_Target == null || !v_Target.Columns.Contains(key)) return 0;
+            lock (s_Marks)
+                return v_Target.Rows.Cast<DataRow>().Select(r => r[key]).Concat(s_Marks.Where(m => m.Item1 == service + "/" + list && m.Item2 == key).SelectMany(m => m.Item3.Rows.Cast<DataRow>().Select(r => r[0])))
+                    .Concat(Documents(service).SelectMany(d => d.Tables).Where(t => t.TableName == v_Target.TableName && t.Columns.Contains(key)).SelectMany(t => t.Rows.Cast<DataRow>().Select(r => r[key])))
+                    .Select(c => long.TryParse(Held(c), out v_Number) ? v_Number : 0).DefaultIfEmpty(0).Max();
+        }
+
+        /// <summary>
+        /// A table a call sends, its rows keyed by nothing (0, -1 or empty) numbered where a step of the data keys that column's rows ("@Name") in a list of the table's name:
+        /// each takes the next number there (Last), as that step's rows do (Thêm TTBH's new routes, numbered as Định Nghĩa Hướng Đi's Lưu numbers its own, so its Xoá takes them out).
+        /// </summary>
+        static DataTable Numbered(string service, DataTable table)
+        {
+            if (table.Columns.Count == 0 || !table.Rows.Cast<DataRow>().Any(r => Nothing(r[0]))) return table;
+            string v_Key = table.Columns[0].ColumnName;
+            string v_List = Directory.GetFiles(Path.Combine(Server.DataDir, service), "*.json").Where(f => File.ReadAllText(f).Contains("\"@" + v_Key + "\""))
+                .Select(f => Load(service, Path.GetFileNameWithoutExtension(f)) as DataSet).Where(d => d != null).SelectMany(d => d.Tables.Cast<DataTable>())
+                .Where(t => t.Columns.Count > 0 && t.Columns[0].ColumnName == v_Key && t.Rows.Cast<DataRow>().Any(r => Held(r[0]) == "@" + v_Key)
+                    && Load(service, t.TableName) is DataSet v_Set && v_Set.Tables.Count > 0 && v_Set.Tables[0].TableName == table.TableName)
+                .Select(t => t.TableName).FirstOrDefault();
+            if (v_List == null) return table;
+            DataTable v_Numbered = table.Copy();
+            long v_Last = Last(service, v_List, v_Key);
+            foreach (DataRow v_Row in v_Numbered.Rows.Cast<DataRow>().Where(r => Nothing(r[0]))) Set(v_Row, v_Key, ++v_Last);
+            return v_Numbered;
         }
 
         /// <summary>Whether a data file is named after the table: the table is another operation of the service (a step).</summary>
@@ -386,7 +417,7 @@ namespace Backend
 
         /// <summary>
         /// The steps on the data (Read: a call naming no kept document whose data holds a step whose first column names an argument or a
-        /// new number; a first column of 0, -1 or nothing takes the first number above the highest its list holds or a step on it took, or, where the call made a
+        /// new number; a first column of 0, -1 or nothing takes the first number above the highest its list holds or a step on it took or a document keeps there (Last), or, where the call made a
         /// new document, changes nothing) in the data, and the answer, of the operation each is named after, in order: the rows holding the
         /// value of its first column (an item of a comma-separated one) take its other values (a column a_Name in Name, which the call may send meaning another thing: the search's state); in the
         /// operation's first table a row is added where none holds them, nor a kept document that table lists (it holds the number the document
@@ -566,13 +597,15 @@ namespace Backend
         /// Makes the rows of the answer holding "+N" new documents (an import's rows, the lines saved together, one, its sent rows as answered with its number), kept with the call's values, its (first) answer row's,
         /// its tables (those it sends, or its batch's: a save naming the key of the rows an import sent, answered as no import) and those of the documents it names (less their columns of the kind of call, Keep); where the call sends none (a later call of an import's batch,
         /// its finish), the import's rows as answered. A call naming documents that makes none sends them its tables
-        /// (each taking the place of theirs of its name). Gives the number first issued for each N.
+        /// (each taking the place of theirs of its name); their rows keyed by nothing take numbers where a step numbers that list (Numbered). Gives the number first issued for each N.
         /// </summary>
         static Dictionary<string, string> New(string service, string name, DataSet data, List<string> names, List<object> args, List<Kept> docs, List<DataTable> sent)
         {
             List<DataTable> v_Sent = args.OfType<DataTable>().ToList();
             // A save naming the key of the rows an import sent keeps the batch's rows, where its answer is no import's.
             if (v_Sent.Count == 0 && (data == null || !data.Tables.Cast<DataTable>().Any(t => t.ExtendedProperties.ContainsKey("items")))) v_Sent = sent;
+            // The rows it keeps keyed by nothing take numbers where a step numbers them (Thêm TTBH's new routes).
+            if (docs.Count > 0 || (data != null && data.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(IsNewNumber))))) v_Sent = v_Sent.Select(t => Numbered(service, t)).ToList();
             Dictionary<string, string> v_Issued = new Dictionary<string, string>();
             bool v_Made = false;
             string v_Held = null;
