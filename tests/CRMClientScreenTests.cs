@@ -841,6 +841,17 @@ namespace Program.Tests
                 DataUserLogin.p_Code, Convert.ToInt32(Field<LabelControl>(ticket, "lblSoPhieuBH").Text), 0);
             Assert.Equal(new[] { "", "" }, new[] { Convert.ToString(receipt.Tables[0].Rows[0]["TinhTrangSP"]), Convert.ToString(receipt.Tables[0].Rows[0]["PhuKienDiKem"]) });
             Assert.Equal(new[] { "Sac 0 ", "Hop may 0 " }, handed(Field<LabelControl>(ticket, "lblSoPhieuBH").Text));
+
+            // Số phiếu typed 99999999999 keeps the seven digits its mask (#######;) has places for, and Enter asks for 9999999, which is none, where it took every digit and Enter ended the program (OverflowException).
+            TextEdit number = Field<TextEdit>(check, "txtSoPhieu");
+            number.Text = "";
+            TextBox box = number.Controls.OfType<TextBox>().Single();
+            foreach (char digit in "99999999999")
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { Message.Create(box.Handle, 0x102, (IntPtr)digit, IntPtr.Zero) });
+            Assert.Equal("9999999", number.Text);
+            typeof(FormPhuKienKemTheo).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
+            Assert.Equal(9999999, Server.LastCall("crm", "WCF_KiemTraNgoaiQuan_LayTrangThaiSELLENO_PhieuBH")["_SoPhieu"]);
+            Assert.Equal("", Field<TextEdit>(check, "txtSanPham").Text);
         }
     }
 }

@@ -3,6 +3,7 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -30,10 +31,13 @@ namespace DevExpress.XtraEditors
             control.KeyPress += delegate (object s, KeyPressEventArgs e) { if (!e.Handled && !AcceptsChar(e.KeyChar)) e.Handled = true; };
         }
 
-        /// <summary>Whether a typed character fits the mask (a numeric mask takes digits, signs and separators only).</summary>
+        /// <summary>Whether a typed character fits the mask (a numeric mask takes digits, signs and separators only; one of digit places, "#######;", no more digits than its places).</summary>
         private bool AcceptsChar(char c)
         {
             if (char.IsControl(c) || Properties.Mask.MaskType != MaskType.Numeric) return true;
+            string places = (Properties.Mask.EditMask ?? "").Split(';')[0];
+            if (char.IsDigit(c) && TextBox != null && places.Length > 0 && places.Trim('#', '0').Length == 0)
+                return TextBox.Text.Remove(TextBox.SelectionStart, TextBox.SelectionLength).Count(char.IsDigit) < places.Length;
             NumberFormatInfo format = CultureInfo.CurrentCulture.NumberFormat;
             return char.IsDigit(c) || format.NumberDecimalSeparator.IndexOf(c) >= 0 || format.NumberGroupSeparator.IndexOf(c) >= 0 || format.NegativeSign.IndexOf(c) >= 0;
         }
