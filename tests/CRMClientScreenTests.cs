@@ -849,6 +849,10 @@ namespace Program.Tests
             foreach (char digit in "99999999999")
                 typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { Message.Create(box.Handle, 0x102, (IntPtr)digit, IntPtr.Zero) });
             Assert.Equal("9999999", number.Text);
+            // Pasted, it keeps seven too.
+            box.SelectAll();
+            box.Paste("99999999999");
+            Assert.Equal("9999999", number.Text);
             typeof(FormPhuKienKemTheo).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
             Assert.Equal(9999999, Server.LastCall("crm", "WCF_KiemTraNgoaiQuan_LayTrangThaiSELLENO_PhieuBH")["_SoPhieu"]);
             Assert.Equal("", Field<TextEdit>(check, "txtSanPham").Text);

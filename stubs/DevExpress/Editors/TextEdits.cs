@@ -27,17 +27,32 @@ namespace DevExpress.XtraEditors
         /// <summary>Takes what the user types in the hosted control as the edit value.</summary>
         internal virtual void HookInput(Control control)
         {
-            control.TextChanged += delegate { if (!Showing) SetEditValueFromUser(ParseText(control.Text)); };
+            control.TextChanged += delegate
+            {
+                // Text pasted past a mask of digit places keeps as many digits as it has places.
+                if (!Showing && TextBox != null && Places() > 0 && TextBox.Text.Count(char.IsDigit) > Places())
+                {
+                    TextBox.Text = new string(TextBox.Text.Where(char.IsDigit).Take(Places()).ToArray());
+                    TextBox.SelectionStart = TextBox.Text.Length;
+                }
+                else if (!Showing) SetEditValueFromUser(ParseText(control.Text));
+            };
             control.KeyPress += delegate (object s, KeyPressEventArgs e) { if (!e.Handled && !AcceptsChar(e.KeyChar)) e.Handled = true; };
+        }
+
+        /// <summary>The digit places of a numeric mask made of them ("#######;": 7), or 0.</summary>
+        private int Places()
+        {
+            string places = (Properties.Mask.EditMask ?? "").Split(';')[0];
+            return Properties.Mask.MaskType == MaskType.Numeric && places.Trim('#', '0').Length == 0 ? places.Length : 0;
         }
 
         /// <summary>Whether a typed character fits the mask (a numeric mask takes digits, signs and separators only; one of digit places, "#######;", no more digits than its places).</summary>
         private bool AcceptsChar(char c)
         {
             if (char.IsControl(c) || Properties.Mask.MaskType != MaskType.Numeric) return true;
-            string places = (Properties.Mask.EditMask ?? "").Split(';')[0];
-            if (char.IsDigit(c) && TextBox != null && places.Length > 0 && places.Trim('#', '0').Length == 0)
-                return TextBox.Text.Remove(TextBox.SelectionStart, TextBox.SelectionLength).Count(char.IsDigit) < places.Length;
+            if (char.IsDigit(c) && TextBox != null && Places() > 0)
+                return TextBox.Text.Remove(TextBox.SelectionStart, TextBox.SelectionLength).Count(char.IsDigit) < Places();
             NumberFormatInfo format = CultureInfo.CurrentCulture.NumberFormat;
             return char.IsDigit(c) || format.NumberDecimalSeparator.IndexOf(c) >= 0 || format.NumberGroupSeparator.IndexOf(c) >= 0 || format.NegativeSign.IndexOf(c) >= 0;
         }
