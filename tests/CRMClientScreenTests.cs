@@ -596,7 +596,8 @@ namespace Program.Tests
             Assert.Equal(new[] { "760", "770", "data", "data" }, listed(2));
             Assert.Equal(new[] { false, false, true }, choices.Select(c => c.Checked));
 
-            // Xoá of its route for 770, then Xoá tất cả, each confirmed: Tìm lists the others, then none, where the routes it saved (ID_Update -1, as sent) stayed listed.
+            // Xoá of its route for 760, then Xoá tất cả, each confirmed: Tìm lists the others, its route for 770 under Ưu Tiên and Tất Cả alone, then none, where the routes it saved (ID_Update -1, as sent) stayed listed
+            // and its route for 770, left its only one, was listed under Không Ưu Tiên too.
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
@@ -605,9 +606,12 @@ namespace Program.Tests
                 if (ok != null) ok.PerformClick();
             };
             timer.Start();
-            rows.FocusedRowHandle = Enumerable.Range(0, rows.RowCount).Single(r => Convert.ToString(rows.GetRowCellValue(r, "Quan_Huyen")) == "770");
+            rows.FocusedRowHandle = Enumerable.Range(0, rows.RowCount).Single(r => Convert.ToString(rows.GetRowCellValue(r, "Quan_Huyen")) == "760" && Convert.ToString(rows.GetRowCellValue(r, "MaTTBHHang")) == centre);
             typeof(CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC).GetMethod("btnXoa_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, EventArgs.Empty });
-            Assert.Equal(new[] { "760", "data", "data" }, listed(-1));
+            Assert.Equal(new[] { "770", "data", "data" }, listed(-1));
+            Assert.Equal(new[] { "data", "data" }, listed(0));
+            Assert.Equal(new[] { "770" }, listed(1));
+            Assert.Equal(new[] { "770", "data", "data" }, listed(2));
             Field<Button>(screen, "btnDeleteAll").PerformClick();
             timer.Stop();
             Assert.Empty(listed(-1));

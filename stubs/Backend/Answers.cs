@@ -226,7 +226,7 @@ namespace Backend
             object[] v_Keys = keys.Select(k => !Named(k).Any(v => v_Models.Any(d => d.Key == v))
                 ? k : string.Join(",", Named(k).Select(v => v_Models.Where(d => d.Key == v).Select(d => d.Model).DefaultIfEmpty(v).First()))).ToArray();
             List<string> v_Arguments = names.Where((n, i) => i < v_Keys.Length && Scalar(v_Keys[i]) && Held(v_Keys[i]).Length > 0).ToList();
-            DataSet v_Data = v_All == null ? null : Filter(Items(v_All.Copy(), sent, Filter(v_All.Copy(), names.ToArray(), v_Keys), v_Arguments), names.ToArray(), v_Keys);
+            DataSet v_Data = v_All == null ? null : Filter(Items(v_All.Copy(), sent, Filter(v_All.Copy(), names.ToArray(), v_Keys, v_Written), v_Arguments), names.ToArray(), v_Keys, v_Written);
             foreach (DataTable v_Rows in v_Data == null ? new DataTable[0] : v_Data.Tables.Cast<DataTable>().Where(t => t.ExtendedProperties.ContainsKey("items")).ToArray())
                 foreach (DataRow v_Row in v_Rows.Rows)
                     foreach (DataColumn v_Col in v_Rows.Columns) if (Held(v_Row[v_Col]) == "*") v_Row[v_Col] = DBNull.Value;
@@ -271,12 +271,14 @@ namespace Backend
                     // A document with rows of its own there (a step keyed +N) is listed by them, not as the one it was made from, even where its step made none (POS155's voucher saved with no line).
                     if (v_Rows.Rows.Count == 0 || v_All.Tables[v_Table.TableName].Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key))
                         || OwnRows(service, v_Doc, v_Table.TableName)) continue;
-                    Own(v_Doc, v_Rows, v_All, new List<string>(), v_Rows.Copy());
+                    // The data's rows it is read as decide, with its own, whether a 0 chooses all its rows (Filter): a Thêm TTBH centre's priority route, left its only route by a Xoá, is read as centre 401's route of no priority, so Không Ưu Tiên's 0 still chooses by priority.
+                    DataSet v_From = v_Made.Copy();
+                    Own(v_Doc, v_Rows, v_All, new List<string>(), v_From.Tables[0]);
                     // The data's "*" (what any value gets) is none of the values of a document another operation made: it is listed where its own values match the arguments.
                     if (v_Doc.Made != name) foreach (DataRow v_Row in v_Rows.Rows) foreach (DataColumn v_Col in v_Rows.Columns) if (Held(v_Row[v_Col]) == "*") v_Row[v_Col] = DBNull.Value;
                     // The steps on the data hold for a kept document too before the arguments choose it (a saved block finished is listed by its new state).
                     Mark(service, name, v_Made, false);
-                    foreach (DataRow v_Row in Filter(v_Made, names.ToArray(), keys).Tables[0].Rows) v_Table.ImportRow(v_Row);
+                    foreach (DataRow v_Row in Filter(v_Made, names.ToArray(), keys, v_From).Tables[0].Rows) v_Table.ImportRow(v_Row);
                 }
             Dictionary<string, string> v_Issued = New(service, name, v_Data, names, args, v_Docs, sent);
             // A step keyed by a new number the call issued (+N, or +N/… : a mark of the new ticket) is on the new document, not on those the call names (a ticket's conditions, saved naming its photos' attachments).
@@ -1092,9 +1094,9 @@ namespace Backend
         /// <summary>
         /// Keeps, in every table, the rows whose columns named like an argument (a_/p_ aside, case
         /// ignored, leading _ too) hold its value. An empty argument matches every row (but by a column @Name holding no "*": the rows listing it), and so does 0, -1 or A (a combo's "all" entry) when no
-        /// row holds it; a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value, and one holding "@Argument.Field" (a field of rows sent) any value; a column "@Name" (not answered) holds the value argument Name chooses the row by (or several, comma-separated), where the column Name holds what the screen shows. Date columns choose no rows, but a column "@From..@To" names one that two date arguments choose rows by (its day within theirs).
+        /// row holds it, nor one of the rows they were read from (written: the data as written, or the data's rows a kept document is read as; so the routes a Xoá left are chosen by 0 as before it); a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value, and one holding "@Argument.Field" (a field of rows sent) any value; a column "@Name" (not answered) holds the value argument Name chooses the row by (or several, comma-separated), where the column Name holds what the screen shows. Date columns choose no rows, but a column "@From..@To" names one that two date arguments choose rows by (its day within theirs).
         /// </summary>
-        public static DataSet Filter(DataSet data, string[] names, object[] args)
+        public static DataSet Filter(DataSet data, string[] names, object[] args, DataSet written = null)
         {
             if (data == null) return null;
             foreach (DataTable v_Table in data.Tables)
@@ -1106,7 +1108,8 @@ namespace Backend
                     if (!Scalar(args[i])) continue;
                     string v_Value = Convert.ToString(args[i], CultureInfo.InvariantCulture).Trim();
                     DataColumn v_Col = v_Table.Columns["@" + names[i]] ?? v_Table.Columns["@" + Bare(names[i])] ?? Column(v_Table, names[i]);
-                    if ((v_Value == "0" || v_Value == "-1" || v_Value == "A") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Any(r => Choices(v_Col, r).Intersect(new[] { v_Value, "*" }).Any())) continue;
+                    if ((v_Value == "0" || v_Value == "-1" || v_Value == "A") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Concat(written != null && written.Tables.Contains(v_Table.TableName) ? written.Tables[v_Table.TableName].Rows.Cast<DataRow>() : new DataRow[0])
+                        .Any(r => r.Table.Columns[v_Col.ColumnName] is DataColumn c && Choices(c, r).Intersect(new[] { v_Value, "*" }).Any())) continue;
                     // An empty argument chooses by a column @Name that holds no "*" the rows listing it (none: WCF_CheckValidItemCode's empty code names no item).
                     bool v_Listed = v_Col != null && v_Col.ColumnName.StartsWith("@") && !v_Table.Rows.Cast<DataRow>().Any(r => Choices(v_Col, r).Contains("*"));
                     if ((v_Value.Length > 0 || v_Listed) && v_Col != null && v_Col.DataType != typeof(DateTime)) { v_Filters.Add(new KeyValuePair<DataColumn, string>(v_Col, v_Value)); v_Named.Add("@" + names[i]); }
