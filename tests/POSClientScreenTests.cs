@@ -2480,6 +2480,10 @@ namespace Program.Tests
             Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
             GridView found = Field<GridView>(search, "gv_DataThanhToan");
             Assert.Equal(new[] { shipment, "O" }, new[] { found.GetRowCellValue(0, "SoVanChuyen").ToString(), found.GetRowCellValue(0, "TinhTrangVanChuyen").ToString() });
+            // The plain search (shipment 0, all) lists it beside 9400, whose own shipment is 0.
+            Field<Control>(search, "txt_SoPhieuTamUng").Text = "";
+            Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
+            Assert.Equal(new[] { "9400", number }, Enumerable.Range(0, found.RowCount).Select(row => found.GetRowCellValue(row, "DocEntry").ToString()).OrderBy(x => x));
             // Cancelled, it keeps its number (the cancel is chosen by its kind, trangthai C, not by the state the request was saved in); then searched by the shipment's number alone, it is listed once, whole.
             Call(request, "btn_Huy_Click", request, EventArgs.Empty);
             Assert.Equal(number, Field<Control>(request, "txt_SoPhieuDeNghi").Text);

@@ -1094,7 +1094,7 @@ namespace Backend
         /// <summary>
         /// Keeps, in every table, the rows whose columns named like an argument (a_/p_ aside, case
         /// ignored, leading _ too) hold its value. An empty argument matches every row (but by a column @Name holding no "*": the rows listing it), and so does 0, -1 or A (a combo's "all" entry) when no
-        /// row holds it, nor one of the rows they were read from (written: the data as written, or the data's rows a kept document is read as; so the routes a Xoá left are chosen by 0 as before it); a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value, and one holding "@Argument.Field" (a field of rows sent) any value; a column "@Name" (not answered) holds the value argument Name chooses the row by (or several, comma-separated), where the column Name holds what the screen shows. Date columns choose no rows, but a column "@From..@To" names one that two date arguments choose rows by (its day within theirs).
+        /// row holds it, nor, in a column @Name, one of the rows they were read from (written: the data as written, or the data's rows a kept document is read as; so the routes a Xoá left are chosen by 0 as before it); a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value, and one holding "@Argument.Field" (a field of rows sent) any value; a column "@Name" (not answered) holds the value argument Name chooses the row by (or several, comma-separated), where the column Name holds what the screen shows. Date columns choose no rows, but a column "@From..@To" names one that two date arguments choose rows by (its day within theirs).
         /// </summary>
         public static DataSet Filter(DataSet data, string[] names, object[] args, DataSet written = null)
         {
@@ -1108,7 +1108,7 @@ namespace Backend
                     if (!Scalar(args[i])) continue;
                     string v_Value = Convert.ToString(args[i], CultureInfo.InvariantCulture).Trim();
                     DataColumn v_Col = v_Table.Columns["@" + names[i]] ?? v_Table.Columns["@" + Bare(names[i])] ?? Column(v_Table, names[i]);
-                    if ((v_Value == "0" || v_Value == "-1" || v_Value == "A") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Concat(written != null && written.Tables.Contains(v_Table.TableName) ? written.Tables[v_Table.TableName].Rows.Cast<DataRow>() : new DataRow[0])
+                    if ((v_Value == "0" || v_Value == "-1" || v_Value == "A") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Concat(written != null && written.Tables.Contains(v_Table.TableName) && v_Col.ColumnName.StartsWith("@") ? written.Tables[v_Table.TableName].Rows.Cast<DataRow>() : new DataRow[0])
                         .Any(r => r.Table.Columns[v_Col.ColumnName] is DataColumn c && Choices(c, r).Intersect(new[] { v_Value, "*" }).Any())) continue;
                     // An empty argument chooses by a column @Name that holds no "*" the rows listing it (none: WCF_CheckValidItemCode's empty code names no item).
                     bool v_Listed = v_Col != null && v_Col.ColumnName.StartsWith("@") && !v_Table.Rows.Cast<DataRow>().Any(r => Choices(v_Col, r).Contains("*"));
