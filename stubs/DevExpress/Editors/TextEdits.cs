@@ -29,13 +29,15 @@ namespace DevExpress.XtraEditors
         {
             control.TextChanged += delegate
             {
+                if (Showing) return;
+                int places = Places();
                 // Text pasted past a mask of digit places keeps as many digits as it has places.
-                if (!Showing && TextBox != null && Places() > 0 && TextBox.Text.Count(char.IsDigit) > Places())
+                if (TextBox != null && places > 0 && TextBox.Text.Count(char.IsDigit) > places)
                 {
-                    TextBox.Text = new string(TextBox.Text.Where(char.IsDigit).Take(Places()).ToArray());
+                    TextBox.Text = new string(TextBox.Text.Where(char.IsDigit).Take(places).ToArray());
                     TextBox.SelectionStart = TextBox.Text.Length;
                 }
-                else if (!Showing) SetEditValueFromUser(ParseText(control.Text));
+                else SetEditValueFromUser(ParseText(control.Text));
             };
             control.KeyPress += delegate (object s, KeyPressEventArgs e) { if (!e.Handled && !AcceptsChar(e.KeyChar)) e.Handled = true; };
         }
@@ -51,8 +53,9 @@ namespace DevExpress.XtraEditors
         private bool AcceptsChar(char c)
         {
             if (char.IsControl(c) || Properties.Mask.MaskType != MaskType.Numeric) return true;
-            if (char.IsDigit(c) && TextBox != null && Places() > 0)
-                return TextBox.Text.Remove(TextBox.SelectionStart, TextBox.SelectionLength).Count(char.IsDigit) < Places();
+            int places = Places();
+            if (char.IsDigit(c) && TextBox != null && places > 0)
+                return TextBox.Text.Remove(TextBox.SelectionStart, TextBox.SelectionLength).Count(char.IsDigit) < places;
             NumberFormatInfo format = CultureInfo.CurrentCulture.NumberFormat;
             return char.IsDigit(c) || format.NumberDecimalSeparator.IndexOf(c) >= 0 || format.NumberGroupSeparator.IndexOf(c) >= 0 || format.NegativeSign.IndexOf(c) >= 0;
         }
