@@ -248,6 +248,9 @@ namespace Program.Tests
             Assert.Equal("Nguyen Van Tam", Field<TextEdit>(ticket, "txtTenNguoiLienHe").Text);
             Assert.Equal("0912345678", Field<TextEdit>(ticket, "txtSoDienThoaiLienhe").Text);
             Assert.Equal("20001", Field<TextEdit>(ticket, "txtNhanVienTaoPhieu").Text);
+            // Its receipt's Nơi nhận BH is the shop it was made at, 20001's, where it named ticket 100240's Shop Quan 3.
+            Assert.Equal("Shop Quan 1", Commond.g_Client.f_LayThongTinInBienNhan(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
+                DataUserLogin.p_Code, Convert.ToInt32(number), 0).Tables[0].Rows[0]["TenCuaHangTaoPhieu"]);
             string name = null;
             timer.Tick += delegate
             {
@@ -325,6 +328,31 @@ namespace Program.Tests
             Field<RadioButton>(screen, "rbDaKiemTra").Checked = true;
             Assert.Equal(0, rows.RowCount);
             Assert.Equal(2, Server.LastCall("crm", "f_LayDsChiTietV2")["TrangThaiBGPhieu"]);
+        }
+
+        [Fact]
+        public void WaybillsPackCountUpdatedIsReadByTheNextSearch()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnTimKiemVanDon").PerformClick();
+            CRMClient.Form.Coordinator.frmTimKiemVanDonNVC screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Coordinator.frmTimKiemVanDonNVC>().Single();
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvDanhSach");
+            Func<int> first = () =>
+            {
+                Field<LookUpEdit>(screen, "lue_NVC").EditValue = "BV";
+                Field<SimpleButton>(screen, "btnTimKiem").PerformClick();
+                return Enumerable.Range(0, rows.RowCount).Single(r => Convert.ToString(rows.GetRowCellValue(r, "MaBBBG")) == "8001");
+            };
+            // Viettel's Tìm kiếm, 8001's Số lượng kiện typed 3, Cập Nhật: it says it updated and searches again, where it said "Lỗi cập nhật." (no KetQua in the answer).
+            int row = first();
+            rows.FocusedRowHandle = row;
+            rows.SetRowCellValue(row, "TongSoKien", 3);
+            typeof(CRMClient.Form.Coordinator.frmTimKiemVanDonNVC).GetMethod("rep_txtSoLuong_EditValueChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, EventArgs.Empty });
+            Field<SimpleButton>(screen, "btncapnhat").PerformClick();
+            Assert.Equal(1, Server.LastCall("crm", "f_TimKiem_CapNhatNVC")["i_type"]);
+
+            // Tạo mới, then Tìm kiếm again: 8001 reads 3.
+            Field<SimpleButton>(screen, "btnTaoMoi").PerformClick();
+            Assert.Equal("3", Convert.ToString(rows.GetRowCellValue(first(), "TongSoKien")));
         }
 
         [Fact]
@@ -596,6 +624,26 @@ namespace Program.Tests
             Assert.Equal(new[] { "760", "770", "data", "data" }, listed(2));
             Assert.Equal(new[] { false, false, true }, choices.Select(c => c.Checked));
 
+            // Under Tất Cả, the makers, groups, provinces and kinds checked list the routes holding them: Hang C its route (the data's Ho Chi Minh one) alone, and none with Ha Noi; Hang A the new centre's two and the data's,
+            // its other group none; the kind Bao hanh (10) Hang C's alone; where each listed every route of TTBH Ho Chi Minh.
+            Func<string, string, string, string, string[]> chosen = (maker, group, province, kind) =>
+            {
+                Field<CheckedComboBoxEdit>(screen, "checkCbeHang").SetEditValue(maker);
+                Field<CheckedComboBoxEdit>(screen, "checkCbeNhomHangBH").SetEditValue(group);
+                Field<CheckedComboBoxEdit>(screen, "checkCbeTinhPhuTrach").SetEditValue(province);
+                Field<CheckedComboBoxEdit>(screen, "checkCbeHinhThucBH").SetEditValue(kind);
+                listed(-1);
+                return Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "Hang") + " " + (Convert.ToString(rows.GetRowCellValue(r, "MaTTBHHang")) == centre ? rows.GetRowCellValue(r, "Quan_Huyen") : "data"))
+                    .OrderBy(t => t, StringComparer.Ordinal).ToArray();
+            };
+            string all = Field<CheckedComboBoxEdit>(screen, "checkCbeHinhThucBH").EditValue.ToString();
+            Assert.Equal(new[] { "12 data" }, chosen("12", "", "", all));
+            Assert.Empty(chosen("12", "", "1", all));
+            Assert.Equal(new[] { "9 760", "9 770", "9 data" }, chosen("9", "101", "79", all));
+            Assert.Empty(chosen("9", "102", "", all));
+            Assert.Equal(new[] { "12 data" }, chosen("", "", "", "10"));
+            chosen("", "", "", all);
+
             // Xoá of its route for 760, then Xoá tất cả, each confirmed: Tìm lists the others, its route for 770 under Ưu Tiên and Tất Cả alone, then none, where the routes it saved (ID_Update -1, as sent) stayed listed
             // and its route for 770, left its only one, was listed under Không Ưu Tiên too.
             Timer timer = new Timer { Interval = 200 };
@@ -689,6 +737,12 @@ namespace Program.Tests
             CRMClient.Form.Admin.FormMTTBHHang.TTBHHang first = ((List<CRMClient.Form.Admin.FormMTTBHHang.TTBHHang>)Field<DevExpress.XtraGrid.GridControl>(centres, "gridControl1").DataSource)[0];
             Assert.Equal(code, first.MaTTBH.ToString());
             Assert.Equal(new[] { "TTBH Hang E Quan 7", "", "283777555" }, new[] { first.TenTTBH, first.TenHienThiWeb, first.SoDienThoai });
+            // Centre 1 clicked: Điện thoại shows its phone, where the phone written with spaces showed blank under its numeric mask.
+            DevExpress.XtraGrid.Views.Grid.GridView list = Field<DevExpress.XtraGrid.Views.Grid.GridView>(centres, "gvDsTTBHHang");
+            list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).Single(r => Convert.ToString(list.GetRowCellValue(r, "MaTTBH")) == "1");
+            typeof(CRMClient.Form.Admin.FormMTTBHHang).GetMethod("gvDsTTBHHang_RowCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(centres,
+                new object[] { list, new DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs(list.FocusedRowHandle, Field<DevExpress.XtraGrid.Columns.GridColumn>(centres, "TenTTBH")) });
+            Assert.Equal("2838220101", Field<TextEdit>(centres, "txtDienThoai").Text);
             // Định Nghĩa Hướng Đi lists no route of it (it was saved with none).
             System.Data.DataTable routes = Commond.g_Client.WCF_MasterDinhNghiaHuongDi_LoadData(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
                 DataUserLogin.p_Code, "", "", "", "", "", "", 0, "", 2, DateTime.Today, DateTime.Today.AddYears(3));

@@ -1149,10 +1149,10 @@ namespace Backend
             return data;
         }
 
-        /// <summary>The values a row is chosen by in a column: a column "@Name" may hold several, comma-separated (an invoice's state and the search's "all", POS068); another, its one value.</summary>
+        /// <summary>The values a row is chosen by in a column: a column "@Name" may hold several, comma-separated (an invoice's state and the search's "all", POS068), "@Column" among them the row's value in that column (a route's maker, Hang); another, its one value.</summary>
         static string[] Choices(DataColumn column, DataRow row)
         {
-            return column.ColumnName.StartsWith("@") ? Held(row[column]).Split(',').Select(v => v.Trim()).ToArray() : new[] { Held(row[column]) };
+            return column.ColumnName.StartsWith("@") ? Held(row[column]).Split(',').Select(v => v.Trim()).Select(v => v.StartsWith("@") && row.Table.Columns.Contains(v.Substring(1)) ? Held(row[v.Substring(1)]) : v).ToArray() : new[] { Held(row[column]) };
         }
 
         /// <summary>A value that chooses rows: a text, number or yes/no.</summary>
