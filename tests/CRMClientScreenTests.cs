@@ -562,6 +562,15 @@ namespace Program.Tests
             Assert.Equal(1, rows.RowCount);
             Assert.Equal("100303", rows.GetRowCellValue(0, "MaPhieuBH").ToString());
             Assert.Equal("Nguyen Van Lam", rows.GetRowCellValue(0, "TenKhachHang"));
+
+            // Số phiếu BH 99999999999, past an int, lists none, where it was sent as 0 and listed every ticket; 100231 lists 100231.
+            Field<TextEdit>(search, "txtImei").Text = "";
+            Field<TextEdit>(search, "txtSoPhieuBH").Text = "99999999999";
+            Field<SimpleButton>(search, "btnTim").PerformClick();
+            Assert.Equal(0, rows.RowCount);
+            Field<TextEdit>(search, "txtSoPhieuBH").Text = "100231";
+            Field<SimpleButton>(search, "btnTim").PerformClick();
+            Assert.Equal(new[] { "100231" }, Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "MaPhieuBH").ToString()));
         }
 
         [Fact]

@@ -26,8 +26,10 @@ namespace CRMClient.Form.Delivery
                 UltilEffect.f_Show_WaitForm();
                 string shopCode = DataUserLogin.s_ShopCode;
                 int isShop = (string.IsNullOrEmpty(shopCode) || shopCode == "11000" || shopCode == "11001") ? 0 : 1;
-                DataTable dt = Commond.g_Client.f_TimKiemPhieuBH(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
-                        txtSoPhieuBH.Text == "" ? -1 : Commond.EParseToInt(txtSoPhieuBH.Text), txtImei.Text, "", "", Commond.LayChuoiHinhThucBH(), Commond.LayChuoiLoaiBaoHanh(), -1, Commond.LayChuoiTrangThaiSELLENO(),
+                // A number typed that is no int (past its range) is no ticket's: none is asked for, and none listed.
+                int soPhieuBH = -1;
+                DataTable dt = txtSoPhieuBH.Text != "" && !int.TryParse(txtSoPhieuBH.Text, out soPhieuBH) ? null : Commond.g_Client.f_TimKiemPhieuBH(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
+                        soPhieuBH, txtImei.Text, "", "", Commond.LayChuoiHinhThucBH(), Commond.LayChuoiLoaiBaoHanh(), -1, Commond.LayChuoiTrangThaiSELLENO(),
                         Commond.LayChuoiSHop(isShop), txtSDT.Text, 0, Convert.ToDateTime(dteTuNgay.EditValue).ToString("dd/MM/yyyy"), Convert.ToDateTime(dteDenNgay.EditValue).ToString("dd/MM/yyyy"), isShop);
                 gcKetQua.DataSource = dt;
                 if (dt == null || dt.Rows.Count == 0)
