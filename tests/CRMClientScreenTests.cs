@@ -248,7 +248,8 @@ namespace Program.Tests
             Assert.Equal("Nguyen Van Tam", Field<TextEdit>(ticket, "txtTenNguoiLienHe").Text);
             Assert.Equal("0912345678", Field<TextEdit>(ticket, "txtSoDienThoaiLienhe").Text);
             Assert.Equal("20001", Field<TextEdit>(ticket, "txtNhanVienTaoPhieu").Text);
-            // Its receipt's Nơi nhận BH is the shop it was made at, 20001's, where it named ticket 100240's Shop Quan 3.
+            // It and its receipt's Nơi nhận BH name the shop it was made at, 20001's, where they named ticket 100240's Shop Quan 3.
+            Assert.Equal("Shop Quan 1", Field<TextEdit>(ticket, "txtShopNhanBaoHanh").Text);
             Assert.Equal("Shop Quan 1", Commond.g_Client.f_LayThongTinInBienNhan(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
                 DataUserLogin.p_Code, Convert.ToInt32(number), 0).Tables[0].Rows[0]["TenCuaHangTaoPhieu"]);
             string name = null;
