@@ -379,6 +379,13 @@ namespace Program.Tests
             object listed = rows.GetRow(row);
             Assert.Equal("PXK777", listed.GetType().GetProperty("SoPXK").GetValue(listed, null));
             Assert.Equal("", listed.GetType().GetProperty("SoBillSELLENO").GetValue(listed, null));
+            // Each state lists its slips: Hoàn tất the finished one beside 7002, Mở slip 7001.
+            foreach (string state in new[] { "F", "O" })
+            {
+                Field<ComboBox>(slips, "cboTrangThai").SelectedValue = state;
+                Call(slips, "btnSearch_Click", slips, EventArgs.Empty);
+                Assert.Equal(state == "F" ? new[] { "7002", number } : new[] { "7001" }, Enumerable.Range(0, rows.RowCount).Select(i => Convert.ToString(rows.GetRowCellValue(i, "SoCTVanChuyen"))).OrderBy(n => n));
+            }
         }
 
         [Fact]
@@ -474,12 +481,11 @@ namespace Program.Tests
             Assert.Equal("IMEI0001", opened);
             Assert.Equal("Hoàn tất", state);
             Assert.False(finishable);
-            // The third's number typed, with its employee chosen, lists it alone (not read as buy-back 4001, whose employee is 101).
+            // The third's number typed, with its employee chosen, lists it alone (not read as buy-back 4001, whose employee is 101), with no note, as it was saved.
             string number = Field<Control>(third, "txteditSoCT").Text;
             Field<Control>(search, "txteditDocEntry").Text = number;
             Call(search, "btnFindSO_Click", search, EventArgs.Empty);
-            GridView found = Field<GridView>(search, "gvHienthi");
-            Assert.Equal(new[] { number + " 10001" }, Enumerable.Range(0, found.RowCount).Select(r => found.GetRowCellValue(r, "DocEntry") + " " + found.GetRowCellValue(r, "U_EplCod")));
+            Assert.Equal(new[] { number + " 10001 " }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcHienthi").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["U_EplCod"] + " " + r["U_Desc"]));
         }
 
         [Fact]
@@ -866,6 +872,15 @@ namespace Program.Tests
             Call(search, "btn_ChiTiet_Click", search, EventArgs.Empty);
             POS334 detail = Application.OpenForms.OfType<POS334>().Single(f => f != request);
             Assert.Equal(new[] { "Xe tai", "Boc hang" }, Field<BindingList<DTO_DeNghiThanhToan>>(detail, "g_list").Where(l => l.KhoanMucChiPhi != "").Select(l => l.NoiDungChiPhi));
+            // From 15/12 the search lists the requests made since, today's, not 9400 of 14/12; nor Đề nghị tạm ứng its advances of 10/12 and 11/12.
+            Field<Control>(search, "txt_SoPhieuTamUng").Text = "";
+            Field<DateEdit>(search, "dtp_TuNgay").DateTime = new DateTime(2026, 12, 15);
+            Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
+            Assert.DoesNotContain("9400", Enumerable.Range(0, found.RowCount).Select(row => found.GetRowCellValue(row, "DocEntry").ToString()));
+            Assert.Contains(number, Enumerable.Range(0, found.RowCount).Select(row => found.GetRowCellValue(row, "DocEntry").ToString()));
+            Field<ComboBox>(search, "cbb_Loai").SelectedIndex = 0;
+            Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
+            Assert.Empty(((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gc_Data_TamUng").DataSource).Rows);
         }
 
         [Fact]
@@ -1260,6 +1275,11 @@ namespace Program.Tests
             Call(search, "btnDetailTranferReques_Click", search, EventArgs.Empty);
             timer.Stop();
             Assert.Equal(new[] { "2104 SH001020" }, warehouses);
+            // Tình trạng Đã Xuất lists the request issued, 2103, alone.
+            Field<Control>(search, "txtSoYeuCau").Text = "";
+            Field<ComboBox>(search, "cboTrangThai").SelectedValue = "X";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Assert.Equal(new[] { "2103" }, Field<System.Collections.IList>(search, "g_ListTranferRequest").Cast<DTO_TransferRequest>().Select(r => r.DocEntry));
         }
 
         [Fact]
@@ -1491,6 +1511,14 @@ namespace Program.Tests
             Assert.Equal("7301", Field<Control>(change, "txteditSoPX").Text);
             Assert.Equal("7302", Field<Control>(change, "txteditSoPN").Text);
             Assert.Equal(new[] { "4001", "4001" }, pulled);
+
+            // Lịch sử xuất đổi cấu hình, 10001 chosen, lists it as Số phiếu 4503, whose line is the device changed.
+            Call(ribb, "mnLSXDCH_ItemClick", ribb, null);
+            POS055 history = ribb.MdiChildren.OfType<POS055>().Single();
+            Field<BaseEdit>(history, "lkeditU_EplCod").EditValue = "10001";
+            Call(history, "sbtnFindSO_Click", history, EventArgs.Empty);
+            Assert.Equal("4503", ((DataTable)Field<DevExpress.XtraGrid.GridControl>(history, "gcHienthi").DataSource).Select("DocEntry = 4503").Single()["DocEntryOWTQ"].ToString());
+            Assert.Equal(new[] { "IMEI0002" }, Commond.g_Client.WCF_CONVERT_SearchTransferDetails(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, 4503).Rows.Cast<DataRow>().Select(r => r["SerialNum"].ToString()));
         }
 
         [Fact]
@@ -1511,6 +1539,14 @@ namespace Program.Tests
             Assert.Equal(new[] { "21", "22", "26" }, Enumerable.Range(0, view.RowCount).Select(r => view.GetRowCellValue(r, "ID").ToString()));
             Assert.Equal("Galaxy Tab", view.GetRowCellValue(2, "Model"));
             Assert.Equal("Ecom", view.GetRowCellValue(2, "TypeName"));
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(view.GetRowCellValue(2, "CreateDate")).Date);
+            // Each type lists its models: Ecom the new one, POS 21 and 22.
+            foreach (string type in new[] { "2", "1" })
+            {
+                Field<BaseEdit>(models, "cbo_LoaiModel_Search").EditValue = type;
+                Call(models, "btnSearch_Click", models, EventArgs.Empty);
+                Assert.Equal(type == "2" ? new[] { "26" } : new[] { "21", "22" }, Enumerable.Range(0, view.RowCount).Select(r => view.GetRowCellValue(r, "ID").ToString()));
+            }
         }
 
         [Fact]
@@ -1536,6 +1572,13 @@ namespace Program.Tests
             List<DTO_Tyle_Giamaycu_timkiem> found = Field<System.Collections.IList>(ratios, "g_list_Tyle_Timkiem").Cast<DTO_Tyle_Giamaycu_timkiem>().ToList();
             DTO_Tyle_Giamaycu_timkiem saved = Assert.Single(found, r => r.Firmcode == "SS" && r.Itmgroupcode == "0401");
             Assert.Equal(rates, new[] { saved.HBH12, saved.HBH11, saved.HBH10, saved.HBH09, saved.HBH08, saved.HBH07, saved.HBH06, saved.HBH05, saved.HBH04 });
+            // Each is listed with its dates, the saved one with those sent; Sao chép of 801 takes its content and first day.
+            Assert.Equal(new[] { "2026/12/01", "2026/12/01", "2026/12/01", DateTime.Today.AddDays(1).ToString("yyyy/MM/dd") }, found.Select(r => r.Fromdate));
+            GridView listed = Field<GridView>(ratios, "gv_timkiem");
+            listed.FocusedRowHandle = 0;
+            Call(ratios, "btn_copy_timkiem_Click", ratios, EventArgs.Empty);
+            Assert.Equal("Tỷ lệ giá máy cũ điện thoại", Field<Control>(ratios, "txt_Content_dinhnghia").Text);
+            Assert.Equal(new DateTime(2026, 12, 1), Field<DateEdit>(ratios, "date_fromdate_dinhnghia").DateTime);
         }
 
         [Fact]
@@ -1711,6 +1754,10 @@ namespace Program.Tests
                 Call(search, "btnSearch_Click", search, EventArgs.Empty);
                 Assert.Equal(new[] { number }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["ReceiptID"].ToString()));
             }
+            // 8001, the number the requests POS149 saves are read as, is no slip's.
+            Field<Control>(search, "txtReceiptNum").Text = "8001";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Assert.Empty(((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows);
             Field<Control>(search, "txtReceiptNum").Text = "";
             Field<Control>(search, "txtCalllogID").Text = "70001";
 
@@ -1989,6 +2036,13 @@ namespace Program.Tests
             Call(counts, "btnSearch_Click", counts, EventArgs.Empty);
             GridView listed = Field<GridView>(counts, "gvDetails");
             Assert.Equal(new object[] { 601, 604 }, Enumerable.Range(0, listed.RowCount).Select(r => listed.GetRowCellValue(r, "DocEntry")));
+            // By Số phiếu đặt lịch: 61 lists its count 601 alone, 63, for which no count was made, none.
+            foreach (string typed in new[] { "61", "63" })
+            {
+                Field<Control>(counts, "txtDocEntry").Text = typed;
+                Call(counts, "btnSearch_Click", counts, EventArgs.Empty);
+                Assert.Equal(typed == "61" ? new object[] { 601 } : new object[0], Enumerable.Range(0, listed.RowCount).Select(r => listed.GetRowCellValue(r, "DocEntry")));
+            }
         }
 
         [Fact]
@@ -2148,6 +2202,31 @@ namespace Program.Tests
             Call(customers, "btnSearch_Click", customers, EventArgs.Empty);
             Assert.Equal(code, Convert.ToString(found.GetRowCellValue(0, "CardCode")));
             Assert.Equal("99 Le Loi, Quan 1", found.GetRowCellValue(0, "Address"));
+            // 0901234567 is 100001 Tran Thi Binh's phone, as a new order's customer search holds it.
+            Call(customers, "btnClearForm_Click", customers, EventArgs.Empty);
+            Field<Control>(customers, "txtPhone").Text = "0901234567";
+            Call(customers, "btnSearch_Click", customers, EventArgs.Empty);
+            Assert.Equal("100001 Tran Thi Binh", found.GetRowCellValue(0, "CardCode") + " " + found.GetRowCellValue(0, "CardName"));
+        }
+
+        [Fact]
+        public void ServiceCostSavedIsListedByTheBlankSearchBesideTheDatas()
+        {
+            Ribb ribb = ShownMainWindow("10002", "pos456");
+            Call(ribb, "mn_DinhNghia_GiaVon_DV_ItemClick", ribb, null);
+            POS391 costs = ribb.MdiChildren.OfType<POS391>().Single();
+            // Thêm mới: SV0002 of DV02 at 80000, fee 5000, Lưu; then Tìm kiếm with the box blank.
+            Call(costs, "btnCreate_Click", costs, EventArgs.Empty);
+            POS392 cost = Application.OpenForms.OfType<POS392>().Single();
+            Field<Control>(cost, "txtItemCode").Text = "SV0002";
+            Field<Control>(cost, "txtGroupCode").Text = "DV02";
+            Field<Control>(cost, "txtStockPrice").Text = "80000";
+            Field<Control>(cost, "txtPercentFee").Text = "5000";
+            Call(cost, "btnSave_Click", cost, EventArgs.Empty);
+            Field<Control>(costs, "txtSearchText").Text = "";
+            Call(costs, "btnSrearch_Click", costs, EventArgs.Empty);
+            Assert.Equal(new[] { "SV0001", "SV0002 80000" }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(costs, "gcResult").DataSource).Rows.Cast<DataRow>()
+                .Select(r => r["ItemCode"] + (r["ItemCode"].ToString() == "SV0002" ? " " + r["StockPrice"] : "")));
         }
 
         [Fact]

@@ -208,8 +208,9 @@ namespace Backend
                 .SelectMany(t => t.Rows.Cast<DataRow>()).Where(r => Holds(d, r)).ToList() is List<DataRow> v_Held && v_Held.Count > 0
                 && !v_Held.Any(r => Kind(d, r, names) || !names.Where((n, i) => !Named(args[i]).Contains(d.Key)).Any(n => Column(r.Table, n) != null)));
             // An argument names a document only where the data's rows holding the one it was made from hold that one's number in the column it chooses rows by, or there is none (an order's number typed as Tìm đơn hàng's Số hóa đơn đỏ names no order).
+            // Nor where only rows of other documents, each of a number of its own, hold it in a column @Name (counts of schedule 61, which a new schedule read as 61 has none of).
             v_Docs.RemoveAll(d => v_All != null && names.Where((n, i) => Named(args[i]).Contains(d.Key)).All(n => v_All.Tables.Cast<DataTable>().Any(t => (t.Columns["@" + n] ?? t.Columns["@" + Bare(n)] ?? Column(t, n)) is DataColumn c
-                && t.Rows.Cast<DataRow>().Where(r => Holds(d, r)).ToList() is List<DataRow> v_Rows && v_Rows.Count > 0 && !v_Rows.Any(r => Choices(c, r).Contains(d.Model)))));
+                && t.Rows.Cast<DataRow>().Where(r => Holds(d, r) || (c.ColumnName.StartsWith("@") && Choices(c, r).Contains(d.Model) && Number(t) is DataColumn k && k != c)).ToList() is List<DataRow> v_Rows && v_Rows.Count > 0 && !v_Rows.Any(r => Holds(d, r) && Choices(c, r).Intersect(new[] { d.Model, "+" + d.Model }).Any()))));
             // A document with rows of its own in the data (a step on its new number) is read by them, not as the one it was made from.
             List<Kept> v_Models = v_Docs.Where(d => v_All == null || !v_All.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == d.Key)))).ToList();
             // The data's document a new one is read as, and listed by, is the one written, not with the steps later made on it (POS368's TU0002 cancelled: the vouchers saved after it await approval).
@@ -225,6 +226,10 @@ namespace Backend
                             if (v_Doc.Values.TryGetValue(v_Col.ColumnName, out object v_Own) && Held(v_Own).Length > 0 && !Regex.IsMatch(Held(v_Row[v_Col]), @"^[@+=]|\*")) Set(v_Row, v_Col.ColumnName, v_Own);
             object[] v_Keys = keys.Select(k => !Named(k).Any(v => v_Models.Any(d => d.Key == v))
                 ? k : string.Join(",", Named(k).Select(v => v_Models.Where(d => d.Key == v).Select(d => d.Model).DefaultIfEmpty(v).First()))).ToArray();
+            // A value "+N" among those a column @Name chooses a row by is the numbers of the documents read as N, not N (POS152's 8001, the requests POS149 saves, which no slip is).
+            foreach (DataColumn v_Col in v_All == null ? new DataColumn[0] : v_All.Tables.Cast<DataTable>().SelectMany(t => t.Columns.Cast<DataColumn>()).Where(c => c.ColumnName.StartsWith("@")).ToArray())
+                foreach (DataRow v_Row in v_Col.Table.Rows.Cast<DataRow>().Where(r => Choices(v_Col, r).Any(v => v_Models.Any(d => v == "+" + d.Model))))
+                    v_Row[v_Col] = string.Join(",", Choices(v_Col, v_Row).Select(v => v_Models.Any(d => v == "+" + d.Model) ? v.Substring(1) : v));
             List<string> v_Arguments = names.Where((n, i) => i < v_Keys.Length && Scalar(v_Keys[i]) && Held(v_Keys[i]).Length > 0).ToList();
             DataSet v_Data = v_All == null ? null : Filter(Items(v_All.Copy(), sent, Filter(v_All.Copy(), names.ToArray(), v_Keys, v_Written), v_Arguments), names.ToArray(), v_Keys, v_Written);
             foreach (DataTable v_Rows in v_Data == null ? new DataTable[0] : v_Data.Tables.Cast<DataTable>().Where(t => t.ExtendedProperties.ContainsKey("items")).ToArray())
@@ -406,8 +411,14 @@ namespace Backend
         /// </summary>
         static bool Holds(Kept doc, DataRow row)
         {
-            DataColumn v_Number = row.Table.Columns.Cast<DataColumn>().FirstOrDefault(c => c.Table.Rows.Cast<DataRow>().Select(r => Held(r[c])).Distinct().Count() == c.Table.Rows.Count);
+            DataColumn v_Number = Number(row.Table);
             return row.Table.Columns.Cast<DataColumn>().Any(c => Held(row[c]) == doc.Model && (c == v_Number || doc.Values.Any(v => Held(v.Value) == doc.Key && Column(row.Table, v.Key) == c)));
+        }
+
+        /// <summary>A table's number column: the first whose values differ row to row; null where none does.</summary>
+        static DataColumn Number(DataTable table)
+        {
+            return table.Columns.Cast<DataColumn>().FirstOrDefault(c => table.Rows.Cast<DataRow>().Select(r => Held(r[c])).Distinct().Count() == table.Rows.Count);
         }
 
         /// <summary>
@@ -560,7 +571,7 @@ namespace Backend
                     // A mark of the document it is read as (its number, "/" and a number: 100240/1) is its own (100241/1), which the steps on the data keyed by it change.
                     else if (Regex.IsMatch(Held(v_Row[v_Col]), "^" + Regex.Escape(doc.Model) + @"/\d+$")) Set(v_Row, v_Col.ColumnName, doc.Key + Held(v_Row[v_Col]).Substring(doc.Model.Length));
                     // So is its number among the values a column @Name chooses the row by (POS152's slip 15201, "15201,0": a slip pulled from it is chosen by its own number and by 0, not by 15201).
-                    else if (v_Col.ColumnName.StartsWith("@") && Choices(v_Col, v_Row).Contains(doc.Model)) Set(v_Row, v_Col.ColumnName, string.Join(",", Choices(v_Col, v_Row).Select(v => v == doc.Model ? doc.Key : v)));
+                    else if (v_Col.ColumnName.StartsWith("@") && Choices(v_Col, v_Row).Any(v => v == doc.Model || v == "+" + doc.Model)) Set(v_Row, v_Col.ColumnName, string.Join(",", Choices(v_Col, v_Row).Select(v => v == doc.Model || v == "+" + doc.Model ? doc.Key : v)));
             DataTable v_Step;
             // A step on an operation answering a data set is one on its first table (POS220's lines, SODetail).
             if (!doc.Steps.TryGetValue(table.TableName, out v_Step) && !(!table.ExtendedProperties.ContainsKey("unchosen") && all.Tables.Count > 0 && all.Tables[0].TableName == table.TableName && doc.Steps.TryGetValue(Convert.ToString(all.ExtendedProperties["name"]), out v_Step))) return;
@@ -1064,7 +1075,7 @@ namespace Backend
         }
 
         /// <summary>A table from JSON rows; a column's type is that of its first value (whole number int/long, other number decimal, true/false bool,
-        /// a date written yyyy-MM-dd with or without its time DateTime, as the database's date columns come, else string; a name Name:Type, that System type, as a tinyint column comes as Byte;
+        /// a date written yyyy-MM-dd with or without its time DateTime, as the database's date columns come, where "@Today" or "@Now" is the day or the clock, else string; a name Name:Type, that System type, as a tinyint column comes as Byte;
         /// Name:String:format, a text column a date set in is written in that format, as POS036's date pickers take it).</summary>
         static DataTable Table(string name, JArray rows)
         {
@@ -1072,7 +1083,7 @@ namespace Backend
             List<JObject> v_Rows = rows.OfType<JObject>().ToList();
             foreach (string v_Col in v_Rows.SelectMany(r => r.Properties()).Select(p => p.Name).Distinct())
             {
-                JToken v_First = v_Rows.Select(r => r[v_Col]).FirstOrDefault(t => t != null && t.Type != JTokenType.Null);
+                JToken v_First = v_Rows.Select(r => r[v_Col]).FirstOrDefault(t => t != null && t.Type != JTokenType.Null && !Regex.IsMatch(t.ToString(), "^@(Today|Now)$"));
                 Type v_Type = v_First == null ? typeof(string)
                     : v_First.Type == JTokenType.Integer ? ((long)v_First >= int.MinValue && (long)v_First <= int.MaxValue ? typeof(int) : typeof(long))
                     : v_First.Type == JTokenType.Float ? typeof(decimal) : v_First.Type == JTokenType.Boolean ? typeof(bool)
@@ -1084,7 +1095,9 @@ namespace Backend
             {
                 DataRow v_New = v_Table.NewRow();
                 foreach (JProperty v_Prop in v_Row.Properties())
-                    v_New[v_Prop.Name] = v_Prop.Value.Type == JTokenType.Null || (v_Table.Columns[v_Prop.Name].DataType == typeof(DateTime) && v_Prop.Value.ToString().Length == 0) ? DBNull.Value : Convert.ChangeType(((JValue)v_Prop.Value).Value, v_Table.Columns[v_Prop.Name].DataType, CultureInfo.InvariantCulture);
+                    // "@Today" or "@Now" in a date column is the day or the clock (a model Định nghĩa Model sản phẩm saves, made now).
+                    if (v_Table.Columns[v_Prop.Name].DataType == typeof(DateTime) && Regex.IsMatch(v_Prop.Value.ToString(), "^@(Today|Now)$")) v_New[v_Prop.Name] = v_Prop.Value.ToString() == "@Now" ? DateTime.Now : DateTime.Today;
+                    else v_New[v_Prop.Name] = v_Prop.Value.Type == JTokenType.Null || (v_Table.Columns[v_Prop.Name].DataType == typeof(DateTime) && v_Prop.Value.ToString().Length == 0) ? DBNull.Value : Convert.ChangeType(((JValue)v_Prop.Value).Value, v_Table.Columns[v_Prop.Name].DataType, CultureInfo.InvariantCulture);
                 v_Table.Rows.Add(v_New);
             }
             foreach (DataColumn v_Col in v_Table.Columns) v_Col.ColumnName = v_Col.ColumnName.Split(':')[0];
@@ -1094,7 +1107,7 @@ namespace Backend
         /// <summary>
         /// Keeps, in every table, the rows whose columns named like an argument (a_/p_ aside, case
         /// ignored, leading _ too) hold its value. An empty argument matches every row (but by a column @Name holding no "*": the rows listing it), and so does 0, -1 or A (a combo's "all" entry) when no
-        /// row holds it, nor, in a column @Name, one of the rows they were read from (written: the data as written, or the data's rows a kept document is read as; so the routes a Xoá left are chosen by 0 as before it); a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value, and one holding "@Argument.Field" (a field of rows sent) any value; a column "@Name" (not answered) holds the value argument Name chooses the row by (or several, comma-separated), where the column Name holds what the screen shows. Date columns choose no rows, but a column "@From..@To" names one that two date arguments choose rows by (its day within theirs).
+        /// row holds it, nor, in a column @Name, one of the rows they were read from (written: the data as written, or the data's rows a kept document is read as; so the routes a Xoá left are chosen by 0 as before it); a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value, and one holding "@Argument.Field" (a field of rows sent) any value; a column "@Name" (not answered) holds the value argument Name chooses the row by (or several, comma-separated), where the column Name holds what the screen shows. Date columns choose no rows, but a column "@From..@To" names one that two date arguments choose rows by (its day within theirs; they choose by no column of their own names).
         /// </summary>
         public static DataSet Filter(DataSet data, string[] names, object[] args, DataSet written = null)
         {
@@ -1103,15 +1116,18 @@ namespace Backend
             {
                 List<KeyValuePair<DataColumn, string>> v_Filters = new List<KeyValuePair<DataColumn, string>>();
                 List<string> v_Named = new List<string>();
+                // A column @Name some row of the data holds "*" in stays so for the rows taken from it (a kept document's, chosen by an empty argument as the data's are: POS391's blank search).
+                foreach (DataColumn v_Col in v_Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("@") && v_Table.Rows.Cast<DataRow>().Any(r => Choices(c, r).Contains("*")))) v_Col.ExtendedProperties["any"] = true;
                 for (int i = 0; i < args.Length; i++)
                 {
-                    if (!Scalar(args[i])) continue;
+                    // An argument a column @From..@To names chooses rows by that range alone, not by a column of its own name (POS377's @fromdate, its definitions' Fromdate).
+                    if (!Scalar(args[i]) || v_Table.Columns.Cast<DataColumn>().Any(c => Regex.IsMatch(c.ColumnName, @"^@\w+\.\.@\w+$") && c.ColumnName.Split(new[] { ".." }, StringSplitOptions.None).Contains("@" + names[i], StringComparer.OrdinalIgnoreCase))) continue;
                     string v_Value = Convert.ToString(args[i], CultureInfo.InvariantCulture).Trim();
                     DataColumn v_Col = v_Table.Columns["@" + names[i]] ?? v_Table.Columns["@" + Bare(names[i])] ?? Column(v_Table, names[i]);
                     if ((v_Value == "0" || v_Value == "-1" || v_Value == "A") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Concat(written != null && written.Tables.Contains(v_Table.TableName) && v_Col.ColumnName.StartsWith("@") ? written.Tables[v_Table.TableName].Rows.Cast<DataRow>() : new DataRow[0])
                         .Any(r => r.Table.Columns[v_Col.ColumnName] is DataColumn c && Choices(c, r).Intersect(new[] { v_Value, "*" }).Any())) continue;
                     // An empty argument chooses by a column @Name that holds no "*" the rows listing it (none: WCF_CheckValidItemCode's empty code names no item).
-                    bool v_Listed = v_Col != null && v_Col.ColumnName.StartsWith("@") && !v_Table.Rows.Cast<DataRow>().Any(r => Choices(v_Col, r).Contains("*"));
+                    bool v_Listed = v_Col != null && v_Col.ColumnName.StartsWith("@") && !v_Col.ExtendedProperties.ContainsKey("any");
                     if ((v_Value.Length > 0 || v_Listed) && v_Col != null && v_Col.DataType != typeof(DateTime)) { v_Filters.Add(new KeyValuePair<DataColumn, string>(v_Col, v_Value)); v_Named.Add("@" + names[i]); }
                     // An argument sent empty names no document: where its column holds a new number (+N), the rows holding "@Name" there (a call naming one) are not answered.
                     if (v_Value.Length == 0 && v_Col != null && v_Table.Rows.Cast<DataRow>().Any(r => IsNewNumber(r[v_Col])))
@@ -1121,7 +1137,7 @@ namespace Backend
                 foreach (DataColumn v_Range in v_Table.Columns.Cast<DataColumn>().Where(c => Regex.IsMatch(c.ColumnName, @"^@\w+\.\.@\w+$")).ToList())
                 {
                     DateTime[] v_Ends = v_Range.ColumnName.Split(new[] { ".." }, StringSplitOptions.None).Select(e => Array.FindIndex(names, n => string.Equals(n, e.Substring(1), StringComparison.OrdinalIgnoreCase)))
-                        .Select(i => i >= 0 && DateTime.TryParse(Held(args[i]), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime v_End) ? v_End.Date : DateTime.MinValue).ToArray();
+                        .Select(i => i >= 0 && i < args.Length && DateTime.TryParse(Held(args[i]), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime v_End) ? v_End.Date : DateTime.MinValue).ToArray();
                     if (v_Ends.Contains(DateTime.MinValue)) continue;
                     foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().ToList())
                         if (Column(v_Table, Held(v_Row[v_Range])) is DataColumn v_Date && (v_Date.ExtendedProperties["format"] is string v_Format
