@@ -1477,6 +1477,31 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void OtherReceiptImportedIsFoundByItsNumberAndAmongTodays()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnnhapkhoEx_ItemClick", ribb, null);
+            POS078 import = ribb.MdiChildren.OfType<POS078>().Single();
+            // Nhập khác mở rộng: SP0002 × 3 at 108,000 and SP0001 IMEI0009 at 4,530,000 imported, Lưu.
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/NK_EX_Pattern.xlsx",
+                new object[] { 1, "1", "SP0002", 3, 108000, "", "SH001-01" }, new object[] { 2, "1", "SP0001", 1, 4530000, "", "SH001-01", "", "IMEI0009" });
+            Call(import, "btnImport_Click", import, EventArgs.Empty);
+            File.Delete(book);
+            Call(import, "btnSaveSO_Click", import, EventArgs.Empty);
+            string number = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(import, "gcIMP").DataSource).Rows[0]["NumSO"].ToString();
+
+            // Tìm xuất khác, nhập khác finds the receipt it made among today's and by its number.
+            Call(ribb, "mnTimnhapxuatkhac_ItemClick", ribb, null);
+            POS067 search = ribb.MdiChildren.OfType<POS067>().Single();
+            foreach (string typed in new[] { "", number })
+            {
+                Field<Control>(search, "txtDocEntry").Text = typed;
+                Call(search, "btnSearch_Click", search, EventArgs.Empty);
+                Assert.Equal(new[] { number + " NK" }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["DocType"]));
+            }
+        }
+
+        [Fact]
         public void ConfigurationChangeFinishMakesItsOwnTransfersAndTheInternalTransferPullListsOnlyItsLines()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
