@@ -1565,12 +1565,13 @@ namespace Program.Tests
             Assert.Equal("Galaxy Tab", view.GetRowCellValue(2, "Model"));
             Assert.Equal("Ecom", view.GetRowCellValue(2, "TypeName"));
             Assert.Equal(DateTime.Today, Convert.ToDateTime(view.GetRowCellValue(2, "CreateDate")).Date);
-            // Each type lists its models: Ecom the new one, POS 21 and 22.
+            // Each type lists its models: Ecom the new one, POS 21 and 22; each search says it searched, not the save's message.
             foreach (string type in new[] { "2", "1" })
             {
                 Field<BaseEdit>(models, "cbo_LoaiModel_Search").EditValue = type;
                 Call(models, "btnSearch_Click", models, EventArgs.Empty);
                 Assert.Equal(type == "2" ? new[] { "26" } : new[] { "21", "22" }, Enumerable.Range(0, view.RowCount).Select(r => view.GetRowCellValue(r, "ID").ToString()));
+                Assert.EndsWith("Tìm kiếm thành công", Commond.g_List_Notification_History.Last().Content);
             }
         }
 
@@ -2252,6 +2253,11 @@ namespace Program.Tests
             Call(costs, "btnSrearch_Click", costs, EventArgs.Empty);
             Assert.Equal(new[] { "SV0001", "SV0002 80000" }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(costs, "gcResult").DataSource).Rows.Cast<DataRow>()
                 .Select(r => r["ItemCode"] + (r["ItemCode"].ToString() == "SV0002" ? " " + r["StockPrice"] : "")));
+            // SV0002 typed is found, and the search says it searched, not the save's message.
+            Field<Control>(costs, "txtSearchText").Text = "SV0002";
+            Call(costs, "btnSrearch_Click", costs, EventArgs.Empty);
+            Assert.Equal("SV0002", ((DataTable)Field<DevExpress.XtraGrid.GridControl>(costs, "gcResult").DataSource).Rows.Cast<DataRow>().Single()["ItemCode"]);
+            Assert.EndsWith("Tìm kiếm thành công", Commond.g_List_Notification_History.Last().Content);
         }
 
         [Fact]

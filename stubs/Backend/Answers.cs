@@ -122,6 +122,7 @@ namespace Backend
             public List<DataTable> Tables = new List<DataTable>();
             public Dictionary<string, DataTable> Steps = new Dictionary<string, DataTable>();
             public HashSet<string> Blank = new HashSet<string>(StringComparer.OrdinalIgnoreCase);   // the values its answer row holds empty (not a text made of arguments and more, nor a column it lacks): kept empty
+            public Dictionary<string, string> Kind = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);   // the columns that chose its save's answer row, with their values (the kind of call: @ActionNum 1)
         }
 
         static readonly Dictionary<string, Kept> s_Kept = new Dictionary<string, Kept>();
@@ -415,6 +416,19 @@ namespace Backend
             return row.Table.Columns.Cast<DataColumn>().Any(c => Held(row[c]) == doc.Model && (c == v_Number || doc.Values.Any(v => Held(v.Value) == doc.Key && Column(row.Table, v.Key) == c)));
         }
 
+        /// <summary>
+        /// Whether a value of the document is its save's answer, not its own: read by its save's operation in a row of another kind of call (another value in a column that chose
+        /// the save's row: @ActionNum 3, a search, beside 1), where the data's rows of either kind hold one value alike there, the two differing (the message: "Lưu model thành công" beside "Tìm kiếm thành công").
+        /// </summary>
+        static bool Answered(Kept doc, DataRow row, DataSet all, string name)
+        {
+            DataTable v_Data = all != null && doc.Made == Convert.ToString(all.ExtendedProperties["name"]) && all.Tables.Contains(row.Table.TableName) ? all.Tables[row.Table.TableName] : null;
+            DataColumn v_Col = v_Data == null ? null : Column(v_Data, name);
+            return v_Col != null && doc.Kind.Any(k => row.Table.Columns.Contains(k.Key) && v_Data.Columns.Contains(k.Key) && Held(row[k.Key]) != k.Value
+                && new[] { k.Value, Held(row[k.Key]) }.Select(v => v_Data.Rows.Cast<DataRow>().Where(r => Held(r[k.Key]) == v && r[v_Col] != DBNull.Value).Select(r => Held(r[v_Col])).Distinct().ToList()).ToList() is List<List<string>> v_Alike
+                && v_Alike.All(a => a.Count == 1) && v_Alike[0][0] == Held(doc.Values[name]) && v_Alike[0][0] != v_Alike[1][0]);
+        }
+
         /// <summary>A table's number column: the first whose values differ row to row; null where none does.</summary>
         static DataColumn Number(DataTable table)
         {
@@ -522,7 +536,7 @@ namespace Backend
         {
             Action<DataRow> v_Values = r =>
             {
-                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => !step && Column(table, v.Key) != null && !Column(table, v.Key).ExtendedProperties.ContainsKey("sent") && (Held(v.Value).Length > 0 || doc.Blank.Contains(v.Key)) && (!IsNewNumber(r[Column(table, v.Key)]) || Issued(r[Column(table, v.Key)], v.Value))).OrderBy(v => Held(v.Value).Length > 0)) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
+                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => !step && Column(table, v.Key) != null && !Answered(doc, r, all, v.Key) && !Column(table, v.Key).ExtendedProperties.ContainsKey("sent") && (Held(v.Value).Length > 0 || doc.Blank.Contains(v.Key)) && (!IsNewNumber(r[Column(table, v.Key)]) || Issued(r[Column(table, v.Key)], v.Value))).OrderBy(v => Held(v.Value).Length > 0)) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
             };
             DataTable v_Own = echo ? null : doc.Tables.FirstOrDefault(t => t.TableName == table.TableName.Split(':')[0]);   // a data table Name:… is read as the kept table Name
             if (v_Own != null)
@@ -668,6 +682,7 @@ namespace Backend
                     {
                         Kept v_Doc = s_Kept[service + "/" + v_Number];
                         List<string> v_Kind = Keep(v_Doc, v_Row, names, args);
+                        foreach (string v_Col in v_Kind) v_Doc.Kind[v_Col] = Held(v_Row[v_Col]);
                         v_Kinds[v_Doc] = v_Kind;
                         if (v_Sent.Count == 0 && v_Row.Table.ExtendedProperties.ContainsKey("items")) v_Answered.Add(Tuple.Create(v_Doc, v_Row.Table, v_Kind));
                         foreach (DataTable v_Given in v_Sent.Concat(docs.SelectMany(d => d.Tables)).Distinct())
