@@ -834,6 +834,7 @@ namespace Program.Tests
             GridView found = Field<GridView>(screen, "gv_search");
             Assert.Equal(1, found.RowCount);
             Assert.Equal(new object[] { "TU0003", "DN0001", 300000L, "Chờ duyệt" }, new[] { "Sophieu", "MaKH", "Tongtien", "Tinhtrang" }.Select(c => found.GetRowCellValue(0, c)));
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(found.GetRowCellValue(0, "Ngayimport")).Date);
             Field<Control>(screen, "txt_sophieu_search").Text = "";
             Call(screen, "btn_search_Click", screen, EventArgs.Empty);
             Assert.Equal(new object[] { "TU0001", "TU0002", "TU0003" }, Enumerable.Range(0, found.RowCount).Select(i => found.GetRowCellValue(i, "Sophieu")));
@@ -1082,6 +1083,12 @@ namespace Program.Tests
             Call(ribb, "mnHocTien_ItemClick", ribb, null);
             POS264 money = ribb.MdiChildren.OfType<POS264>().Single();
             Assert.Contains("5005 Mở Vo Minh Chau 4,990,000", Field<BindingList<POS264.DTO_Result_HocTien>>(money, "g_lst_SO").Select(o => o.DocEntry + " " + o.DocStatus_Name + " " + o.CardName + " " + o.U_TMonBi));
+            // Tìm đơn hàng lists it made today, not on the day of 5003, which it was read as.
+            Call(ribb, "mnSearchSO_ItemClick", ribb, null);
+            POS007 orders = ribb.MdiChildren.OfType<POS007>().Single();
+            Call(orders, "btnSearch_Click", orders, EventArgs.Empty);
+            GridView listed = Field<GridView>(orders, "gvSOResult");
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(listed.GetRowCellValue(Enumerable.Range(0, listed.RowCount).Single(i => "5005".Equals(listed.GetRowCellValue(i, "DocNum"))), "CreateDate")).Date);
             // Pulled again it opens that order; saved with its gift taken in the promotion picker, it reloads with the lines saved: the device once, and the gift.
             order.Close();
             Timer timer = AnswerDialogs(dialog => { if (dialog is POS006) Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty); });
@@ -1280,6 +1287,30 @@ namespace Program.Tests
             Field<ComboBox>(search, "cboTrangThai").SelectedValue = "X";
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
             Assert.Equal(new[] { "2103" }, Field<System.Collections.IList>(search, "g_ListTranferRequest").Cast<DTO_TransferRequest>().Select(r => r.DocEntry));
+
+            // At SH002 (10002), two requests of SP0001 from the display warehouse SH002020 take a number each.
+            ribb = ShownMainWindow("10002", "pos456");
+            List<string> numbers = new List<string>();
+            for (int i = 0; i < 2; i++)
+            {
+                Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
+                request = ribb.MdiChildren.OfType<POS017>().Single();
+                lines = Field<GridView>(request, "grvSOItem");
+                foreach (string[] cell in new[] { new[] { "U_ItemCode", "SP0001", "RepositoryItemButtonEditMaSP_KeyDown" }, new[] { "U_WhsCodeEx", "SH002020", "repositoryItemButtonEdit_WhsEx_KeyDown" } })
+                {
+                    lines.FocusedRowHandle = 0;
+                    lines.FocusedColumn = lines.Columns[cell[0]];
+                    Application.DoEvents();
+                    lines.ShowEditor();
+                    lines.ActiveEditor.Text = cell[1];
+                    Call(request, cell[2], lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+                }
+                lines.CloseEditor();
+                Call(request, "btnLuu_Click", request, EventArgs.Empty);
+                numbers.Add(Field<Control>(request, "txtSoYeuCau").Text);
+                request.Close();
+            }
+            Assert.Equal(new[] { "2106", "2107" }, numbers);
         }
 
         [Fact]
