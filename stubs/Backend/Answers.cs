@@ -1131,12 +1131,14 @@ namespace Backend
             {
                 List<KeyValuePair<DataColumn, string>> v_Filters = new List<KeyValuePair<DataColumn, string>>();
                 List<string> v_Named = new List<string>();
+                // The columns "@From..@To" (not answered): each names the row's date column that two date arguments choose rows by.
+                List<DataColumn> v_Ranges = v_Table.Columns.Cast<DataColumn>().Where(c => Regex.IsMatch(c.ColumnName, @"^@\w+\.\.@\w+$")).ToList();
                 // A column @Name some row of the data holds "*" in stays so for the rows taken from it (a kept document's, chosen by an empty argument as the data's are: POS391's blank search).
                 foreach (DataColumn v_Col in v_Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.StartsWith("@") && v_Table.Rows.Cast<DataRow>().Any(r => Choices(c, r).Contains("*")))) v_Col.ExtendedProperties["any"] = true;
                 for (int i = 0; i < args.Length; i++)
                 {
                     // An argument a column @From..@To names chooses rows by that range alone, not by a column of its own name (POS377's @fromdate, its definitions' Fromdate).
-                    if (!Scalar(args[i]) || v_Table.Columns.Cast<DataColumn>().Any(c => Regex.IsMatch(c.ColumnName, @"^@\w+\.\.@\w+$") && c.ColumnName.Split(new[] { ".." }, StringSplitOptions.None).Contains("@" + names[i], StringComparer.OrdinalIgnoreCase))) continue;
+                    if (!Scalar(args[i]) || v_Ranges.Any(c => c.ColumnName.Split(new[] { ".." }, StringSplitOptions.None).Contains("@" + names[i], StringComparer.OrdinalIgnoreCase))) continue;
                     string v_Value = Convert.ToString(args[i], CultureInfo.InvariantCulture).Trim();
                     DataColumn v_Col = v_Table.Columns["@" + names[i]] ?? v_Table.Columns["@" + Bare(names[i])] ?? Column(v_Table, names[i]);
                     if ((v_Value == "0" || v_Value == "-1" || v_Value == "A") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Concat(written != null && written.Tables.Contains(v_Table.TableName) && v_Col.ColumnName.StartsWith("@") ? written.Tables[v_Table.TableName].Rows.Cast<DataRow>() : new DataRow[0])
@@ -1148,8 +1150,8 @@ namespace Backend
                     if (v_Value.Length == 0 && v_Col != null && v_Table.Rows.Cast<DataRow>().Any(r => IsNewNumber(r[v_Col])))
                         foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => string.Equals(Held(r[v_Col]), "@" + names[i], StringComparison.OrdinalIgnoreCase)).ToList()) v_Table.Rows.Remove(v_Row);
                 }
-                // A column "@From..@To" (not answered) names the row's date column that two date arguments choose rows by: its day within theirs, read in its format where it has one; a row with no date there is any day's (POS152's slips by CreateDate).
-                foreach (DataColumn v_Range in v_Table.Columns.Cast<DataColumn>().Where(c => Regex.IsMatch(c.ColumnName, @"^@\w+\.\.@\w+$")).ToList())
+                // A range column chooses the rows whose day is within the arguments', read in the date column's format where it has one; a row with no date there is any day's (POS152's slips by CreateDate).
+                foreach (DataColumn v_Range in v_Ranges)
                 {
                     DateTime[] v_Ends = v_Range.ColumnName.Split(new[] { ".." }, StringSplitOptions.None).Select(e => Array.FindIndex(names, n => string.Equals(n, e.Substring(1), StringComparison.OrdinalIgnoreCase)))
                         .Select(i => i >= 0 && i < args.Length && DateTime.TryParse(Held(args[i]), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime v_End) ? v_End.Date : DateTime.MinValue).ToArray();
