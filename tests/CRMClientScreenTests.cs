@@ -250,6 +250,8 @@ namespace Program.Tests
             Assert.Equal("20001", Field<TextEdit>(ticket, "txtNhanVienTaoPhieu").Text);
             // It and its receipt's Nơi nhận BH name the shop it was made at, 20001's, where they named ticket 100240's Shop Quan 3.
             Assert.Equal("Shop Quan 1", Field<TextEdit>(ticket, "txtShopNhanBaoHanh").Text);
+            // Its Cửa Hàng Trả Máy BH is the shop sent as such, 20001's, where it was ticket 100240's Shop Quan 3.
+            Assert.Equal("Shop Quan 1", Field<SearchLookUpEdit>(ticket, "lokShop").Text);
             Assert.Equal("Shop Quan 1", Commond.g_Client.f_LayThongTinInBienNhan(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
                 DataUserLogin.p_Code, Convert.ToInt32(number), 0).Tables[0].Rows[0]["TenCuaHangTaoPhieu"]);
             string name = null;
@@ -337,11 +339,20 @@ namespace Program.Tests
             Field<BarItem>(SignInDispatcher(), "btnTimKiemVanDon").PerformClick();
             CRMClient.Form.Coordinator.frmTimKiemVanDonNVC screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Coordinator.frmTimKiemVanDonNVC>().Single();
             DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvDanhSach");
+            Func<string> listed = () =>
+            {
+                Field<SimpleButton>(screen, "btnTimKiem").PerformClick();
+                return string.Join(",", Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "MaBBBG")));
+            };
+            // Viettel from today lists no waybill (8001 is of 03/12/2026); from 01/12/2026 it lists 8001 alone, where each filter listed 8001 and 8002.
+            Field<LookUpEdit>(screen, "lue_NVC").EditValue = "BV";
+            Assert.Equal("", listed());
             Func<int> first = () =>
             {
                 Field<LookUpEdit>(screen, "lue_NVC").EditValue = "BV";
-                Field<SimpleButton>(screen, "btnTimKiem").PerformClick();
-                return Enumerable.Range(0, rows.RowCount).Single(r => Convert.ToString(rows.GetRowCellValue(r, "MaBBBG")) == "8001");
+                Field<DateTimePicker>(screen, "dtpFromDate").Value = new DateTime(2026, 12, 1);
+                Assert.Equal("8001", listed());
+                return 0;   // 8001's row, the only one
             };
             // Viettel's Tìm kiếm, 8001's Số lượng kiện typed 3, Cập Nhật: it says it updated and searches again, where it said "Lỗi cập nhật." (no KetQua in the answer).
             int row = first();
@@ -354,6 +365,67 @@ namespace Program.Tests
             // Tạo mới, then Tìm kiếm again: 8001 reads 3.
             Field<SimpleButton>(screen, "btnTaoMoi").PerformClick();
             Assert.Equal("3", Convert.ToString(rows.GetRowCellValue(first(), "TongSoKien")));
+
+            // Mã BBBG 8002 lists 8002 alone, and with the sender paying, none.
+            Field<LookUpEdit>(screen, "lue_NVC").EditValue = "";
+            Field<TextEdit>(screen, "txtmabbbg").Text = "8002";
+            Assert.Equal("8002", listed());
+            Field<LookUpEdit>(screen, "lue_HTTT").EditValue = "1";
+            Assert.Equal("", listed());
+        }
+
+        [Fact]
+        public void ShopHandoverPrintsThePackedParcelsRecordAndListsNoTicketItHandedOver()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnShopGiaoDi").PerformClick();
+            UC_GiaoDi screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<UC_GiaoDi>().Single();
+            DevExpress.XtraGrid.Views.Grid.GridView left = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewTrai"), right = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewPhai");
+            Func<DevExpress.XtraGrid.Views.Grid.GridView, IEnumerable<string>> tickets = view => Enumerable.Range(0, view.RowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, "MaPhieuBH")));
+            Action<string, DevExpress.XtraGrid.Views.Grid.GridView, string> tick = (selection, view, ticket) => Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, selection).SelectRow(tickets(view).ToList().IndexOf(ticket), true);
+            // Đóng kiện and Giao đi are answered Yes and OK; the handover record's preview is closed, its pages counted.
+            int pages = -1;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog is DevExpress.XtraPrinting.Preview.PrintPreviewFormEx) { pages = ((DevExpress.XtraPrinting.Control.PrintControl)dialog.Controls[0]).PrintingSystem.Pages.Count; dialog.Close(); }
+                else dialog?.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes") || b.Text.Contains("OK"))?.PerformClick();
+            };
+            timer.Start();
+
+            // 100231, packed in 7001, packed again: its new parcel 7004 prints its record, where the preview was blank.
+            Field<SimpleButton>(screen, "btnHienThi").PerformClick();
+            tick("selPhai", right, "100231");
+            Field<SimpleButton>(screen, "btnDongKien").PerformClick();
+            Assert.Equal("7004|", Server.LastCall("crm", "f_BienBanBG")["p_sbiennhan"]);
+            Assert.Equal(1, pages);
+
+            // 100232 moved right, packed and handed over is listed no more, where Hiển thị listed it as not packed again.
+            Field<SimpleButton>(screen, "btnHienThi").PerformClick();
+            tick("selTrai", left, "100232");
+            Field<SimpleButton>(screen, "btnQuaPhai").PerformClick();
+            Field<SimpleButton>(screen, "btnDongKien").PerformClick();
+            Field<LookUpEdit>(screen, "cboDonViGiaoNhan").EditValue = "S";
+            Field<TextEdit>(screen, "txtNguoiNhan").Text = "30001";
+            Field<SimpleButton>(screen, "btnGiaoNhanXN").PerformClick();
+            Field<SimpleButton>(screen, "btnHienThi").PerformClick();
+            timer.Stop();
+            Assert.Equal(new[] { "100231" }, tickets(left).Concat(tickets(right)));
+        }
+
+        [Fact]
+        public void RepairTicketSentToTheServiceCentreIsNotListedToSendAgain()
+        {
+            Field<BarItem>(SignInDispatcher(), "btn_GiaoDiBraneRel").PerformClick();
+            frmGiaoDi_BraneRel screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmGiaoDi_BraneRel>().Single();
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvKetQua");
+            Field<SimpleButton>(screen, "btnTim").PerformClick();
+            Assert.Equal("7002", Convert.ToString(rows.GetRowCellValue(0, "maPhieuSuaChua")));
+
+            // Giao đi sends 7002 in a new record; Tìm then lists nothing, where it listed 7002 to be sent again.
+            Field<SimpleButton>(screen, "btnGiaoDi").PerformClick();
+            Field<SimpleButton>(screen, "btnTim").PerformClick();
+            Assert.Equal(0, rows.RowCount);
         }
 
         [Fact]
@@ -460,6 +532,8 @@ namespace Program.Tests
             DevExpress.XtraGrid.Views.Grid.GridView rows = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(screen, "gcResult").MainView;
             Assert.Equal(100303, rows.GetRowCellValue(0, "SoPhieuBH"));
             Assert.Equal(100304, rows.GetRowCellValue(1, "SoPhieuBH"));
+            // Row 1, saved with no note, shows none, where it showed the data row's "test".
+            Assert.Equal("", Convert.ToString(rows.GetRowCellValue(0, "GhiChu")));
             frmQuanLyPhieuBaoHanh ticket = SearchTicket(main, "100304");
             Assert.Equal("356789012345680", Field<TextEdit>(ticket, "txtImei").Text);
             Assert.Equal("Le Van C", Field<TextEdit>(ticket, "txtTenKH").Text);

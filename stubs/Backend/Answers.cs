@@ -457,7 +457,7 @@ namespace Backend
         /// The steps on the data (Read: a call naming no kept document whose data holds a step whose first column names an argument or a
         /// new number; a first column of 0, -1 or nothing takes the first number above the highest its list holds or a step on it took or a document keeps there (Last), or, where the call made a
         /// new document, changes nothing) in the data, and the answer, of the operation each is named after, in order: the rows holding the
-        /// value of its first column (an item of a comma-separated one) take its other values (a column a_Name in Name, which the call may send meaning another thing: the search's state); in the
+        /// value of its first column (an item of a list separated by commas or "|": UC_GiaoDi's tickets handed over) take its other values (a column a_Name in Name, which the call may send meaning another thing: the search's state); in the
         /// operation's first table a row is added where none holds them, nor a kept document that table lists (it holds the number the document
         /// was made from) as its number or its value in that column (unless the step names the new document, +N: its own rows) (in the data, not again in the answer; nor where a kept document the table lists holds them in a table of its own:
         /// its list row takes them in the answer), and a step holding nothing else in that
@@ -482,7 +482,7 @@ namespace Backend
                         foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(v_Step.Item2)))
                         {
                             List<DataColumn> v_Cells = v_Step.Item3.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && Column(v_Table, c.ColumnName) != null && Held(v_Mark[c]).Length > 0).ToList();
-                            foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => !v_Lines && Named(v_Mark[0]).Where(v => v.Length > 0).Contains(Held(r[v_Step.Item2]), StringComparer.OrdinalIgnoreCase)).ToList())
+                            foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => !v_Lines && Named(v_Mark[0]).SelectMany(v => v.Split('|')).Where(v => v.Length > 0).Contains(Held(r[v_Step.Item2]), StringComparer.OrdinalIgnoreCase)).ToList())
                             {
                                 v_Held |= v_Table == v_Target;
                                 if (v_Cells.Count == 0 && v_Table == v_Target) v_Table.Rows.Remove(v_Row);
@@ -1122,7 +1122,7 @@ namespace Backend
         /// <summary>
         /// Keeps, in every table, the rows whose columns named like an argument (a_/p_ aside, case
         /// ignored, leading _ too) hold its value. An empty argument matches every row (but by a column @Name holding no "*": the rows listing it), and so does 0, -1 or A (a combo's "all" entry) when no
-        /// row holds it, nor, in a column @Name, one of the rows they were read from (written: the data as written, or the data's rows a kept document is read as; so the routes a Xoá left are chosen by 0 as before it); a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value, and one holding "@Argument.Field" (a field of rows sent) any value; a column "@Name" (not answered) holds the value argument Name chooses the row by (or several, comma-separated), where the column Name holds what the screen shows. Date columns choose no rows, but a column "@From..@To" names one that two date arguments choose rows by (its day within theirs; they choose by no column of their own names).
+        /// row holds it, nor, in a column @Name, one of the rows they were read from (written: the data as written, or the data's rows a kept document is read as; so the routes a Xoá left are chosen by 0 as before it); a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value, and one holding "@Argument.Field" (a field of rows sent) any value; a column "@Name" (not answered) holds the value argument Name chooses the row by (or several, comma-separated), where the column Name holds what the screen shows. Date columns choose no rows, but a column "@From..@To" names one that two date arguments choose rows by (its day within theirs, read in its format where it has one, as they are where written so; they choose by no column of their own names).
         /// </summary>
         public static DataSet Filter(DataSet data, string[] names, object[] args, DataSet written = null)
         {
@@ -1150,11 +1150,13 @@ namespace Backend
                     if (v_Value.Length == 0 && v_Col != null && v_Table.Rows.Cast<DataRow>().Any(r => IsNewNumber(r[v_Col])))
                         foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => string.Equals(Held(r[v_Col]), "@" + names[i], StringComparison.OrdinalIgnoreCase)).ToList()) v_Table.Rows.Remove(v_Row);
                 }
-                // A range column chooses the rows whose day is within the arguments', read in the date column's format where it has one; a row with no date there is any day's (POS152's slips by CreateDate).
+                // A range column chooses the rows whose day is within the arguments', read in the date column's format where it has one (the arguments too, where written so: Tìm Kiếm Vận Đơn NVC's dd/MM/yyyy); a row with no date there is any day's (POS152's slips by CreateDate).
                 foreach (DataColumn v_Range in v_Ranges)
                 {
+                    string v_DayFormat = v_Table.Rows.Cast<DataRow>().Select(r => Column(v_Table, Held(r[v_Range]))).FirstOrDefault(c => c != null)?.ExtendedProperties["format"] as string;
                     DateTime[] v_Ends = v_Range.ColumnName.Split(new[] { ".." }, StringSplitOptions.None).Select(e => Array.FindIndex(names, n => string.Equals(n, e.Substring(1), StringComparison.OrdinalIgnoreCase)))
-                        .Select(i => i >= 0 && i < args.Length && DateTime.TryParse(Held(args[i]), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime v_End) ? v_End.Date : DateTime.MinValue).ToArray();
+                        .Select(i => i >= 0 && i < args.Length && (v_DayFormat != null && DateTime.TryParseExact(Held(args[i]), v_DayFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime v_End)
+                            || DateTime.TryParse(Held(args[i]), CultureInfo.InvariantCulture, DateTimeStyles.None, out v_End)) ? v_End.Date : DateTime.MinValue).ToArray();
                     if (v_Ends.Contains(DateTime.MinValue)) continue;
                     foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().ToList())
                         if (Column(v_Table, Held(v_Row[v_Range])) is DataColumn v_Date && (v_Date.ExtendedProperties["format"] is string v_Format
