@@ -351,7 +351,7 @@ namespace Program.Tests
         [Fact]
         public void TransportSlipFinishedReadsFinishedAndIsListedWithThePxkTypedAndNoBill()
         {
-            Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
+            Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mniChungTuVanChuyen_ItemClick", ribb, null);
             POS150 slip = ribb.MdiChildren.OfType<POS150>().Single();
             Field<Control>(slip, "popEditShop").Text = "SH002";
@@ -386,6 +386,13 @@ namespace Program.Tests
                 Call(slips, "btnSearch_Click", slips, EventArgs.Empty);
                 Assert.Equal(state == "F" ? new[] { "7002", number } : new[] { "7001" }, Enumerable.Range(0, rows.RowCount).Select(i => Convert.ToString(rows.GetRowCellValue(i, "SoCTVanChuyen"))).OrderBy(n => n));
             }
+            // Tìm kiếm tạm ứng hoàn tiền's advances of 17/11–17/12 are 7001 and 7002: the slip, read as slip 7001, is no advance 7001.
+            Call(ribb, "bar_TimKiemTamUngHoanTien_ItemClick", ribb, null);
+            POS327 advances = ribb.MdiChildren.OfType<POS327>().Single();
+            Field<DateEdit>(advances, "dtp_TuNgay").DateTime = new DateTime(2026, 11, 17);
+            Field<DateEdit>(advances, "dtp_DenNgay").DateTime = new DateTime(2026, 12, 17);
+            Call(advances, "btn_TimKiem_Click", advances, EventArgs.Empty);
+            Assert.Equal(new[] { "7001", "7002" }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(advances, "gc_Data_TamUng").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"].ToString()));
         }
 
         [Fact]
@@ -1508,27 +1515,32 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void OtherReceiptImportedIsFoundByItsNumberAndAmongTodays()
+        public void OtherIssueAndReceiptImportedAreFoundByTheirNumbersAndAmongTodays()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
-            Call(ribb, "mnnhapkhoEx_ItemClick", ribb, null);
-            POS078 import = ribb.MdiChildren.OfType<POS078>().Single();
-            // Nhập khác mở rộng: SP0002 × 3 at 108,000 and SP0001 IMEI0009 at 4,530,000 imported, Lưu.
-            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/NK_EX_Pattern.xlsx",
-                new object[] { 1, "1", "SP0002", 3, 108000, "", "SH001-01" }, new object[] { 2, "1", "SP0001", 1, 4530000, "", "SH001-01", "", "IMEI0009" });
-            Call(import, "btnImport_Click", import, EventArgs.Empty);
-            File.Delete(book);
-            Call(import, "btnSaveSO_Click", import, EventArgs.Empty);
-            string number = ((DataTable)Field<DevExpress.XtraGrid.GridControl>(import, "gcIMP").DataSource).Rows[0]["NumSO"].ToString();
+            // Xuất khác mở rộng: SP0002 × 4 and SP0001 IMEI0001; Nhập khác mở rộng: SP0002 × 3 and SP0001 IMEI0009; at 108,000 and 4,530,000, each imported, Lưu.
+            List<string> made = new List<string>();
+            foreach (string kind in new[] { "XK", "NK" })
+            {
+                Call(ribb, kind == "XK" ? "mnxuatkhoEX_ItemClick" : "mnnhapkhoEx_ItemClick", ribb, null);
+                POS078 import = ribb.MdiChildren.OfType<POS078>().Single();
+                string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/" + kind + "_EX_Pattern.xlsx",
+                    new object[] { 1, "1", "SP0002", kind == "XK" ? 4 : 3, 108000, "", "SH001-01" }, new object[] { 2, "1", "SP0001", 1, 4530000, "", "SH001-01", "", kind == "XK" ? "IMEI0001" : "IMEI0009" });
+                Call(import, "btnImport_Click", import, EventArgs.Empty);
+                File.Delete(book);
+                Call(import, "btnSaveSO_Click", import, EventArgs.Empty);
+                made.Add(((DataTable)Field<DevExpress.XtraGrid.GridControl>(import, "gcIMP").DataSource).Rows[0]["NumSO"] + " " + kind);
+                import.Close();
+            }
 
-            // Tìm xuất khác, nhập khác finds the receipt it made among today's and by its number.
+            // Tìm xuất khác, nhập khác finds the issue and the receipt among today's, and each by its number.
             Call(ribb, "mnTimnhapxuatkhac_ItemClick", ribb, null);
             POS067 search = ribb.MdiChildren.OfType<POS067>().Single();
-            foreach (string typed in new[] { "", number })
+            foreach (string typed in new[] { "" }.Concat(made.Select(m => m.Split(' ')[0])))
             {
                 Field<Control>(search, "txtDocEntry").Text = typed;
                 Call(search, "btnSearch_Click", search, EventArgs.Empty);
-                Assert.Equal(new[] { number + " NK" }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["DocType"]));
+                Assert.Equal(made.Where(m => m.StartsWith(typed)), ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["DocType"]));
             }
         }
 
@@ -1568,13 +1580,21 @@ namespace Program.Tests
             Assert.Equal("7302", Field<Control>(change, "txteditSoPN").Text);
             Assert.Equal(new[] { "4001", "4001" }, pulled);
 
-            // Lịch sử xuất đổi cấu hình, 10001 chosen, lists it as Số phiếu 4503, whose line is the device changed.
+            // Lịch sử xuất đổi cấu hình of today lists none of 101's changes of 12/12 and 13/12; from 12/12 the first, 2201, shows its line in the detail grid.
             Call(ribb, "mnLSXDCH_ItemClick", ribb, null);
             POS055 history = ribb.MdiChildren.OfType<POS055>().Single();
+            DevExpress.XtraGrid.GridControl found = Field<DevExpress.XtraGrid.GridControl>(history, "gcHienthi"), detail = Field<DevExpress.XtraGrid.GridControl>(history, "gridControl1");
+            Field<BaseEdit>(history, "lkeditU_EplCod").EditValue = "101";
+            Call(history, "sbtnFindSO_Click", history, EventArgs.Empty);
+            Assert.Empty(((DataTable)found.DataSource).Rows);
+            Field<DateEdit>(history, "dtpeditFromDate").DateTime = new DateTime(2026, 12, 12);
+            Call(history, "sbtnFindSO_Click", history, EventArgs.Empty);
+            Assert.Equal(new[] { "356789012345679" }, ((DataTable)detail.DataSource).Rows.Cast<DataRow>().Select(r => r["SerialNum"].ToString()));
+            // 10001 chosen then lists it as Số phiếu 4503, and the detail grid shows its own line, the device changed.
             Field<BaseEdit>(history, "lkeditU_EplCod").EditValue = "10001";
             Call(history, "sbtnFindSO_Click", history, EventArgs.Empty);
-            Assert.Equal("4503", ((DataTable)Field<DevExpress.XtraGrid.GridControl>(history, "gcHienthi").DataSource).Select("DocEntry = 4503").Single()["DocEntryOWTQ"].ToString());
-            Assert.Equal(new[] { "IMEI0002" }, Commond.g_Client.WCF_CONVERT_SearchTransferDetails(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, 4503).Rows.Cast<DataRow>().Select(r => r["SerialNum"].ToString()));
+            Assert.Equal("4503", ((DataTable)found.DataSource).Select("DocEntry = 4503").Single()["DocEntryOWTQ"].ToString());
+            Assert.Equal(new[] { "IMEI0002" }, ((DataTable)detail.DataSource).Rows.Cast<DataRow>().Select(r => r["SerialNum"].ToString()));
         }
 
         [Fact]
@@ -1596,6 +1616,24 @@ namespace Program.Tests
             Assert.Equal("Galaxy Tab", view.GetRowCellValue(2, "Model"));
             Assert.Equal("Ecom", view.GetRowCellValue(2, "TypeName"));
             Assert.Equal(DateTime.Today, Convert.ToDateTime(view.GetRowCellValue(2, "CreateDate")).Date);
+            // Its Xem chi tiết lists no line; there Áp dụng of Phụ kiện / Tai nghe applies and lists that line alone.
+            view.FocusedRowHandle = 2;
+            List<string> shown = new List<string>();
+            timer = AnswerDialogs(dialog =>
+            {
+                GridView lines = Field<GridView>(dialog, "gV_Nganh_Model");
+                shown.Add(string.Join(",", Enumerable.Range(0, lines.RowCount).Select(r => lines.GetRowCellValue(r, "U_NG_CODE") + "/" + lines.GetRowCellValue(r, "ItmsGrpCod"))));
+                Field<BaseEdit>(dialog, "cbo_NganhHang").EditValue = "2";
+                Field<BaseEdit>(dialog, "cbo_Loaihang").EditValue = "201";
+                Call(dialog, "btnApDung_Click", dialog, EventArgs.Empty);
+                shown.Add(Commond.g_List_Notification_History.Last().Content);
+                shown.Add(string.Join(",", Enumerable.Range(0, lines.RowCount).Select(r => lines.GetRowCellValue(r, "U_NG_CODE") + "/" + lines.GetRowCellValue(r, "ItmsGrpCod"))));
+            });
+            Call(models, "btnChiTiet_Click", models, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal("", shown[0]);
+            Assert.EndsWith("Áp dụng ngành hàng thành công", shown[1]);
+            Assert.Equal("2/201", shown[2]);
             // Each type lists its models: Ecom the new one, POS 21 and 22; each search says it searched, not the save's message.
             foreach (string type in new[] { "2", "1" })
             {
@@ -1629,6 +1667,7 @@ namespace Program.Tests
             List<DTO_Tyle_Giamaycu_timkiem> found = Field<System.Collections.IList>(ratios, "g_list_Tyle_Timkiem").Cast<DTO_Tyle_Giamaycu_timkiem>().ToList();
             DTO_Tyle_Giamaycu_timkiem saved = Assert.Single(found, r => r.Firmcode == "SS" && r.Itmgroupcode == "0401");
             Assert.Equal(rates, new[] { saved.HBH12, saved.HBH11, saved.HBH10, saved.HBH09, saved.HBH08, saved.HBH07, saved.HBH06, saved.HBH05, saved.HBH04 });
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(saved.Createdate).Date);
             // Each is listed with its dates, the saved one with those sent; Sao chép of 801 takes its content and first day.
             Assert.Equal(new[] { "2026/12/01", "2026/12/01", "2026/12/01", DateTime.Today.AddDays(1).ToString("yyyy/MM/dd") }, found.Select(r => r.Fromdate));
             GridView listed = Field<GridView>(ratios, "gv_timkiem");
@@ -2703,10 +2742,11 @@ namespace Program.Tests
             client.WCF_KhoTong_Send_Approve_XDCH(DataUserLogin.s_ConnectionString, key, int.Parse(kt), "10001", 1);
             client.WCF_KhoTong_Send_Approve_XDCH(DataUserLogin.s_ConnectionString, key, int.Parse(kt), "10001", 0);
 
-            // Tìm Y/C duyệt lists neither as awaiting approval (N).
-            Func<string, string, object> status = (type, number) => client.WCF_COMMOND_GetAllApproval(DataUserLogin.s_ConnectionString, key, "10001", "", "", type, "", "", "", "", "", "", "", "", "", "", "")
-                .Rows.Cast<DataRow>().Single(r => r["U_SONum"].ToString() == number)["Status"];
-            Assert.Equal(new object[] { "D", "D" }, new[] { status("MD", md), status("KT", kt) });
+            // Tìm Y/C duyệt lists neither as awaiting approval (N), each made today, as its import was.
+            Func<string, string, DataRow> listed = (type, number) => client.WCF_COMMOND_GetAllApproval(DataUserLogin.s_ConnectionString, key, "10001", "", "", type, "", "", "", "", "", "", "", "", "", "", "")
+                .Rows.Cast<DataRow>().Single(r => r["U_SONum"].ToString() == number);
+            Assert.Equal(new object[] { "D", "D" }, new[] { listed("MD", md)["Status"], listed("KT", kt)["Status"] });
+            Assert.Equal(new[] { DateTime.Today, DateTime.Today }, new[] { listed("MD", md), listed("KT", kt) }.Select(r => Convert.ToDateTime(r["CreateDateTime"]).Date));
         }
 
         [Fact]

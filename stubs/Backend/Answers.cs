@@ -437,12 +437,12 @@ namespace Backend
 
         /// <summary>
         /// Whether the document is of the kind of the data's row it was made from: its own values fill another column of the row, not a date (KCXL's 4001 holds none of a buy-back's), and, where the row holds
-        /// the number in no column of its save's, one the call chooses rows by (transfer request 4001 and PO 7001 hold none of a buy-back's or a slip's).
+        /// the number in no column of its save's, one the call chooses rows by, a column @Name where there is one (transfer request 4001 and PO 7001 hold none of a buy-back's or a slip's, nor advance 7001, chosen by @DocStatus, a slip's state).
         /// </summary>
         static bool Kind(Kept doc, DataRow row, List<string> names)
         {
             return doc.Values.Any(v => Held(v.Value).Length > 0 && Column(row.Table, v.Key) is DataColumn c && c.DataType != typeof(DateTime) && Held(row[c]) != doc.Model
-                && (names.Any(n => Column(row.Table, n) == c) || row.Table.Columns.Cast<DataColumn>().Any(k => Held(row[k]) == doc.Model && doc.Values.Any(w => Held(w.Value) == doc.Key && Column(row.Table, w.Key) == k))));
+                && (names.Any(n => (row.Table.Columns["@" + n] ?? row.Table.Columns["@" + Bare(n)] ?? Column(row.Table, n)) == c) || row.Table.Columns.Cast<DataColumn>().Any(k => Held(row[k]) == doc.Model && doc.Values.Any(w => Held(w.Value) == doc.Key && Column(row.Table, w.Key) == k))));
         }
 
         /// <summary>The documents kept by the service's saves, made from its data (a REST save's too: the tickets of Import Tạo Phiếu TTBY LC).</summary>

@@ -130,6 +130,8 @@ namespace DevExpress.XtraGrid.Views.Base
             PopulateIfEmpty();
             orderDirty = true;
             if (DataSourceChanged != null) DataSourceChanged(this, EventArgs.Empty);
+            // A new list with rows focuses its first row anew, even where the last one's was focused (POS055 loads a search's detail in FocusedRowChanged).
+            if (DataRows > 0) focused = GridControl.InvalidRowHandle;
             SetFocus(0, true);
             DataChanged();
         }
