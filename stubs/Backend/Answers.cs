@@ -210,7 +210,7 @@ namespace Backend
                 && !v_Held.Any(r => Kind(d, r, names) || !names.Where((n, i) => !Named(args[i]).Contains(d.Key)).Any(n => Column(r.Table, n) != null)));
             // An argument names a document only where the data's rows holding the one it was made from hold that one's number in the column it chooses rows by, or there is none (an order's number typed as Tìm đơn hàng's Số hóa đơn đỏ names no order).
             // Nor where only rows of other documents, each of a number of its own, hold it in a column @Name (counts of schedule 61, which a new schedule read as 61 has none of).
-            v_Docs.RemoveAll(d => v_All != null && names.Where((n, i) => Named(args[i]).Contains(d.Key)).All(n => v_All.Tables.Cast<DataTable>().Any(t => (t.Columns["@" + n] ?? t.Columns["@" + Bare(n)] ?? Column(t, n)) is DataColumn c
+            v_Docs.RemoveAll(d => v_All != null && names.Where((n, i) => Named(args[i]).Contains(d.Key)).All(n => v_All.Tables.Cast<DataTable>().Any(t => Chooser(t, n) is DataColumn c
                 && t.Rows.Cast<DataRow>().Where(r => Holds(d, r) || (c.ColumnName.StartsWith("@") && Choices(c, r).Contains(d.Model) && Number(t) is DataColumn k && k != c)).ToList() is List<DataRow> v_Rows && v_Rows.Count > 0 && !v_Rows.Any(r => Holds(d, r) && Choices(c, r).Intersect(new[] { d.Model, "+" + d.Model }).Any()))));
             // A document with rows of its own in the data (a step on its new number) is read by them, not as the one it was made from.
             List<Kept> v_Models = v_Docs.Where(d => v_All == null || !v_All.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == d.Key)))).ToList();
@@ -442,7 +442,7 @@ namespace Backend
         static bool Kind(Kept doc, DataRow row, List<string> names)
         {
             return doc.Values.Any(v => Held(v.Value).Length > 0 && Column(row.Table, v.Key) is DataColumn c && c.DataType != typeof(DateTime) && Held(row[c]) != doc.Model
-                && (names.Any(n => (row.Table.Columns["@" + n] ?? row.Table.Columns["@" + Bare(n)] ?? Column(row.Table, n)) == c) || row.Table.Columns.Cast<DataColumn>().Any(k => Held(row[k]) == doc.Model && doc.Values.Any(w => Held(w.Value) == doc.Key && Column(row.Table, w.Key) == k))));
+                && (names.Any(n => Chooser(row.Table, n) == c) || row.Table.Columns.Cast<DataColumn>().Any(k => Held(row[k]) == doc.Model && doc.Values.Any(w => Held(w.Value) == doc.Key && Column(row.Table, w.Key) == k))));
         }
 
         /// <summary>The documents kept by the service's saves, made from its data (a REST save's too: the tickets of Import Tạo Phiếu TTBY LC).</summary>
@@ -1140,7 +1140,7 @@ namespace Backend
                     // An argument a column @From..@To names chooses rows by that range alone, not by a column of its own name (POS377's @fromdate, its definitions' Fromdate).
                     if (!Scalar(args[i]) || v_Ranges.Any(c => c.ColumnName.Split(new[] { ".." }, StringSplitOptions.None).Contains("@" + names[i], StringComparer.OrdinalIgnoreCase))) continue;
                     string v_Value = Convert.ToString(args[i], CultureInfo.InvariantCulture).Trim();
-                    DataColumn v_Col = v_Table.Columns["@" + names[i]] ?? v_Table.Columns["@" + Bare(names[i])] ?? Column(v_Table, names[i]);
+                    DataColumn v_Col = Chooser(v_Table, names[i]);
                     if ((v_Value == "0" || v_Value == "-1" || v_Value == "A") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Concat(written != null && written.Tables.Contains(v_Table.TableName) && v_Col.ColumnName.StartsWith("@") ? written.Tables[v_Table.TableName].Rows.Cast<DataRow>() : new DataRow[0])
                         .Any(r => r.Table.Columns[v_Col.ColumnName] is DataColumn c && Choices(c, r).Intersect(new[] { v_Value, "*" }).Any())) continue;
                     // An empty argument chooses by a column @Name that holds no "*" the rows listing it (none: WCF_CheckValidItemCode's empty code names no item).
@@ -1200,6 +1200,12 @@ namespace Backend
         {
             string v_Bare = Bare(name);
             return table.Columns.Contains(name) ? table.Columns[name] : v_Bare.Length > 0 && table.Columns.Contains(v_Bare) ? table.Columns[v_Bare] : null;
+        }
+
+        /// <summary>The column an argument chooses rows by: its column @Name where there is one, else its own.</summary>
+        static DataColumn Chooser(DataTable table, string name)
+        {
+            return table.Columns["@" + name] ?? table.Columns["@" + Bare(name)] ?? Column(table, name);
         }
 
         /// <summary>An argument's name as a column's: a_/p_ prefixes and leading _ aside.</summary>
