@@ -467,9 +467,25 @@ namespace Program.Tests
                 Call(buyBack, "sbtnHoantat_Click", buyBack, EventArgs.Empty);
                 numbers.Add(Field<Control>(buyBack, "txteditPaymentNum").Text);
                 numbers.Add(Field<Control>(buyBack, "txteditGRDoc").Text);
+                numbers.Add(Field<Control>(buyBack, "txteditSoCT").Text);
                 buyBack.Close();
             }
-            Assert.Equal(4, numbers.Distinct().Count());
+            Assert.Equal(6, numbers.Distinct().Count());
+            // Chi tiền máy cũ lists none of them, each paid at its finish: from 01/12 all lists 1101 alone, the buy-back's or payout's number none; from 15/12, made on 14/12, 1101 is not listed.
+            Call(ribb, "mnChiTienMayCu_ItemClick", ribb, null);
+            POS058 pay = ribb.MdiChildren.OfType<POS058>().Single();
+            Field<DateEdit>(pay, "dteFromDate").DateTime = new DateTime(2026, 12, 1);
+            Field<DateEdit>(pay, "dteToDate").DateTime = new DateTime(2026, 12, 31);
+            Func<string, IEnumerable<string>> toPay = typed =>
+            {
+                Field<Control>(pay, "txtDocEntry").Text = typed;
+                Call(pay, "btnSearch_Click", pay, EventArgs.Empty);
+                return ((DataTable)Field<DevExpress.XtraGrid.GridControl>(pay, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["SoCT"].ToString()).ToList();
+            };
+            Assert.Equal(new[] { "1101" }, toPay(""));
+            Assert.Empty(toPay(numbers[0]).Concat(toPay(numbers[2])));
+            Field<DateEdit>(pay, "dteFromDate").DateTime = new DateTime(2026, 12, 15);
+            Assert.Empty(toPay(""));
             Call(ribb, "mnTimMayCu_ItemClick", ribb, null);
             POS027 search = ribb.MdiChildren.OfType<POS027>().Single();
             LookUpEdit employee = Field<LookUpEdit>(search, "lkeditU_EplCod");
@@ -1530,17 +1546,19 @@ namespace Program.Tests
                 File.Delete(book);
                 Call(import, "btnSaveSO_Click", import, EventArgs.Empty);
                 made.Add(((DataTable)Field<DevExpress.XtraGrid.GridControl>(import, "gcIMP").DataSource).Rows[0]["NumSO"] + " " + kind);
+                // The issue is then cancelled (Hủy).
+                if (kind == "XK") Call(import, "btnDelSO_Click", import, EventArgs.Empty);
                 import.Close();
             }
 
-            // Tìm xuất khác, nhập khác finds the issue and the receipt among today's, and each by its number.
+            // Tìm xuất khác, nhập khác finds the issue, cancelled (U_Status 2), and the receipt among today's, and each by its number.
             Call(ribb, "mnTimnhapxuatkhac_ItemClick", ribb, null);
             POS067 search = ribb.MdiChildren.OfType<POS067>().Single();
             foreach (string typed in new[] { "" }.Concat(made.Select(m => m.Split(' ')[0])))
             {
                 Field<Control>(search, "txtDocEntry").Text = typed;
                 Call(search, "btnSearch_Click", search, EventArgs.Empty);
-                Assert.Equal(made.Where(m => m.StartsWith(typed)), ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["DocType"]));
+                Assert.Equal(made.Where(m => m.StartsWith(typed)).Select(m => m + (m.EndsWith("XK") ? " 2" : " 1")), ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["DocType"] + " " + r["U_Status"]));
             }
         }
 
@@ -2738,7 +2756,7 @@ namespace Program.Tests
             changed.Columns.Add("ItemCode_Ex");
             changed.Columns.Add("ItemCode_Im");
             changed.Rows.Add("SH001", "SP0001", "SP0002");
-            string kt = client.WCF_KhoTong_Import_XDCH(connection, key, changed, "10001", "SH001").Rows[0]["U_SONum"].ToString();
+            string kt = client.WCF_KhoTong_Import_XDCH(connection, key, changed, "10002", "SH001").Rows[0]["U_SONum"].ToString();
             client.WCF_KhoTong_Send_Approve_XDCH(DataUserLogin.s_ConnectionString, key, int.Parse(kt), "10001", 1);
             client.WCF_KhoTong_Send_Approve_XDCH(DataUserLogin.s_ConnectionString, key, int.Parse(kt), "10001", 0);
 
@@ -2747,6 +2765,29 @@ namespace Program.Tests
                 .Rows.Cast<DataRow>().Single(r => r["U_SONum"].ToString() == number);
             Assert.Equal(new object[] { "D", "D" }, new[] { listed("MD", md)["Status"], listed("KT", kt)["Status"] });
             Assert.Equal(new[] { DateTime.Today, DateTime.Today }, new[] { listed("MD", md), listed("KT", kt) }.Select(r => Convert.ToDateTime(r["CreateDateTime"]).Date));
+            // The KT request names its maker, 10002; the MD request is no payment request: POS327's Đề nghị thanh toán lists 9400 alone, and by the request's number none.
+            Assert.Equal("Tran Thi Binh", listed("KT", kt)["NguoiTao"]);
+            Func<int, IEnumerable<string>> payments = number => client.WCF_DeNghiThanhToan_Search(connection, key, number, 0, "", "", "10001", "", "SH001", "").Rows.Cast<DataRow>().Select(r => r["DocEntry"].ToString());
+            Assert.Equal(new[] { "9400" }, payments(0));
+            Assert.Empty(payments(int.Parse(md)));
+        }
+
+        [Fact]
+        public void PayoutLineOfAReturnFeeOrACollectedReceiptTakesTheOrdersShopCustomerAndAmount()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Chi tiền: a line of type 16 (return fee) or 17 (collected receipt), Số SO 8801 typed, Tab.
+            foreach (string type in new[] { "16", "17" })
+            {
+                Call(ribb, "mnChiTienGARDANIX_ItemClick", ribb, null);
+                POS100 payout = ribb.MdiChildren.OfType<POS100>().Single();
+                object line = Field<System.Collections.IList>(payout, "g_ListChitien")[0];
+                Func<string, object> value = name => line.GetType().GetProperty(name).GetValue(line);
+                line.GetType().GetProperty("Type").SetValue(line, type);
+                Call(payout, "txtSONumInLine_KeyDown", new TextEdit { Text = "8801" }, new KeyEventArgs(Keys.Tab));
+                Assert.Equal(new object[] { "SH001", "100001", "Tran Thi Binh", 3500000d }, new[] { value("ShopCode"), value("CardCode"), value("CardName"), value("SOPrice") });
+                payout.Close();
+            }
         }
 
         [Fact]
