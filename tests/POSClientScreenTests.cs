@@ -1634,24 +1634,37 @@ namespace Program.Tests
             Assert.Equal("Galaxy Tab", view.GetRowCellValue(2, "Model"));
             Assert.Equal("Ecom", view.GetRowCellValue(2, "TypeName"));
             Assert.Equal(DateTime.Today, Convert.ToDateTime(view.GetRowCellValue(2, "CreateDate")).Date);
-            // Its Xem chi tiết lists no line; there Áp dụng of Phụ kiện / Tai nghe applies and lists that line alone.
-            view.FocusedRowHandle = 2;
+            // Its Xem chi tiết lists no line; there Áp dụng of Phụ kiện / Tai nghe applies and lists that line alone; so does 22's, beside its 1 / 102.
             List<string> shown = new List<string>();
+            bool apply = true;
             timer = AnswerDialogs(dialog =>
             {
                 GridView lines = Field<GridView>(dialog, "gV_Nganh_Model");
-                shown.Add(string.Join(",", Enumerable.Range(0, lines.RowCount).Select(r => lines.GetRowCellValue(r, "U_NG_CODE") + "/" + lines.GetRowCellValue(r, "ItmsGrpCod"))));
+                Func<string> listed = () => string.Join(",", Enumerable.Range(0, lines.RowCount).Select(r => lines.GetRowCellValue(r, "U_NG_CODE") + "/" + lines.GetRowCellValue(r, "ItmsGrpCod")));
+                shown.Add(listed());
+                if (!apply) return;
                 Field<BaseEdit>(dialog, "cbo_NganhHang").EditValue = "2";
                 Field<BaseEdit>(dialog, "cbo_Loaihang").EditValue = "201";
                 Call(dialog, "btnApDung_Click", dialog, EventArgs.Empty);
                 shown.Add(Commond.g_List_Notification_History.Last().Content);
-                shown.Add(string.Join(",", Enumerable.Range(0, lines.RowCount).Select(r => lines.GetRowCellValue(r, "U_NG_CODE") + "/" + lines.GetRowCellValue(r, "ItmsGrpCod"))));
+                shown.Add(listed());
             });
-            Call(models, "btnChiTiet_Click", models, EventArgs.Empty);
+            foreach (int row in new[] { 2, 1 })
+            {
+                view.FocusedRowHandle = row;
+                Call(models, "btnChiTiet_Click", models, EventArgs.Empty);
+            }
+            // Opened again, each lists the lines applied to it.
+            apply = false;
+            foreach (int row in new[] { 2, 1 })
+            {
+                view.FocusedRowHandle = row;
+                Call(models, "btnChiTiet_Click", models, EventArgs.Empty);
+            }
             timer.Stop();
             Assert.Equal("", shown[0]);
             Assert.EndsWith("Áp dụng ngành hàng thành công", shown[1]);
-            Assert.Equal("2/201", shown[2]);
+            Assert.Equal(new[] { "2/201", "1/102", "2/201", "2/201", "1/102,2/201" }, shown.Skip(2).Where((s, i) => i != 2));
             // Each type lists its models: Ecom the new one, POS 21 and 22; each search says it searched, not the save's message.
             foreach (string type in new[] { "2", "1" })
             {

@@ -257,7 +257,8 @@ namespace Backend
             {
                 foreach (DataRow v_Row in v_Data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()))
                     foreach (DataColumn v_Col in v_Row.Table.Columns) if (Held(v_Row[v_Col]) == "+" + v_Doc.Model) Set(v_Row, v_Col.ColumnName, v_Doc.Key);
-                DataRow v_Echo = v_Data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).FirstOrDefault(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key));
+                // A row making another new document (+N) is that one's, no step on this one (the line POS384's Áp dụng applies to a new model).
+                DataRow v_Echo = v_Data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).FirstOrDefault(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key) && !r.ItemArray.Any(IsNewNumber));
                 if (v_Echo != null) lock (s_Kept) Keep(v_Doc, v_Echo, names, args);
                 if (v_Echo != null) v_Echoed.Add(v_Doc);
             }
