@@ -382,35 +382,47 @@ namespace Program.Tests
             DevExpress.XtraGrid.Views.Grid.GridView left = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewTrai"), right = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewPhai");
             Func<DevExpress.XtraGrid.Views.Grid.GridView, IEnumerable<string>> tickets = view => Enumerable.Range(0, view.RowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, "MaPhieuBH")));
             Action<string, DevExpress.XtraGrid.Views.Grid.GridView, string> tick = (selection, view, ticket) => Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, selection).SelectRow(tickets(view).ToList().IndexOf(ticket), true);
-            // Đóng kiện and Giao đi are answered Yes and OK; the handover record's preview is closed, its pages counted.
+            // Đóng kiện and Giao đi are answered Yes and OK, their notices kept; the handover record's preview is closed, its pages counted.
             int pages = -1;
+            string notices = "";
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
                 Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
                 if (dialog is DevExpress.XtraPrinting.Preview.PrintPreviewFormEx) { pages = ((DevExpress.XtraPrinting.Control.PrintControl)dialog.Controls[0]).PrintingSystem.Pages.Count; dialog.Close(); }
-                else dialog?.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes") || b.Text.Contains("OK"))?.PerformClick();
+                else if (dialog != null) { notices += Field<string>(dialog, "msgbox_text"); dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes") || b.Text.Contains("OK"))?.PerformClick(); }
             };
             timer.Start();
 
-            // 100231, packed in 7001, packed again: its new parcel 7004 prints its record, where the preview was blank.
-            Field<SimpleButton>(screen, "btnHienThi").PerformClick();
-            tick("selPhai", right, "100231");
-            Field<SimpleButton>(screen, "btnDongKien").PerformClick();
-            Assert.Equal("7004|", Server.LastCall("crm", "f_BienBanBG")["p_sbiennhan"]);
-            Assert.Equal(1, pages);
-
-            // 100232 moved right, packed and handed over is listed no more, where Hiển thị listed it as not packed again.
+            // 100232 and 100237 moved right and packed at once print both parcels' records, where the preview was blank.
             Field<SimpleButton>(screen, "btnHienThi").PerformClick();
             tick("selTrai", left, "100232");
+            tick("selTrai", left, "100237");
             Field<SimpleButton>(screen, "btnQuaPhai").PerformClick();
             Field<SimpleButton>(screen, "btnDongKien").PerformClick();
+            Assert.Equal("7000|7002|", Server.LastCall("crm", "f_BienBanBG")["p_sbiennhan"]);
+            Assert.Equal(2, pages);
+
+            // Listed again, each is packed in its parcel; packed again, 100232 is reported in 7002 and 100231 in 7001 and nothing prints, where both were packed anew.
+            Field<SimpleButton>(screen, "btnHienThi").PerformClick();
+            Assert.Equal(new[] { "100231 7001", "100232 7002", "100237 7000" }, Enumerable.Range(0, right.RowCount).Select(r => right.GetRowCellValue(r, "MaPhieuBH") + " " + right.GetRowCellValue(r, "SoKien")).OrderBy(t => t));
+            tick("selPhai", right, "100232");
+            tick("selPhai", right, "100231");
+            pages = -1;
+            Field<SimpleButton>(screen, "btnDongKien").PerformClick();
+            Assert.Contains("Số phiếu bảo hành: 100232 thuộc Số kiện 7002.", notices);
+            Assert.Contains("Số phiếu bảo hành: 100231 thuộc Số kiện 7001.", notices);
+            Assert.Equal(-1, pages);
+
+            // 100232 handed over is listed no more.
+            Field<SimpleButton>(screen, "btnHienThi").PerformClick();
+            tick("selPhai", right, "100232");
             Field<LookUpEdit>(screen, "cboDonViGiaoNhan").EditValue = "S";
             Field<TextEdit>(screen, "txtNguoiNhan").Text = "30001";
             Field<SimpleButton>(screen, "btnGiaoNhanXN").PerformClick();
             Field<SimpleButton>(screen, "btnHienThi").PerformClick();
             timer.Stop();
-            Assert.Equal(new[] { "100231" }, tickets(left).Concat(tickets(right)));
+            Assert.Equal(new[] { "100231", "100237" }, tickets(left).Concat(tickets(right)).OrderBy(t => t));
         }
 
         [Fact]
@@ -523,7 +535,7 @@ namespace Program.Tests
             frmImportPhieuNoiBo screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmImportPhieuNoiBo>().Single();
             string book = Workbook("crm/Download/PhieuNoiBo.xlsx",
                 new object[] { 1, "356789012345678", "00123456", "Dien thoai A", "SH001", "Nguyen Van A", "20001", "Khong len nguon", 1, "" },
-                new object[] { 2, "356789012345680", "00123456", "Dien thoai A", "SH001", "Le Van C", "20001", "Loi loa", 1, "" });
+                new object[] { 2, "356789012345680", "00123456", "Dien thoai A", "SH002", "Le Van C", "20001", "Loi loa", 1, "" });
             Field<SimpleButton>(screen, "btnChoose").PerformClick();
             File.Delete(book);
             Field<RadioButton>(screen, "RDOBPBH").Checked = true;
@@ -537,6 +549,9 @@ namespace Program.Tests
             frmQuanLyPhieuBaoHanh ticket = SearchTicket(main, "100304");
             Assert.Equal("356789012345680", Field<TextEdit>(ticket, "txtImei").Text);
             Assert.Equal("Le Van C", Field<TextEdit>(ticket, "txtTenKH").Text);
+            // Its row's shop, SH002, receives and takes it back, where both were the data's Shop Quan 1.
+            Assert.Equal("Shop Quan 3", Field<TextEdit>(ticket, "txtShopNhanBaoHanh").Text);
+            Assert.Equal("Shop Quan 3", Field<SearchLookUpEdit>(ticket, "lokShop").Text);
 
             // Xem thông tin tình trạng máy opens it with its device and its group's conditions, none ticked, where it was unknown ("Số phiếu này không tồn tại.").
             string device = null;

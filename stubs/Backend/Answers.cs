@@ -71,6 +71,15 @@ namespace Backend
             Fields(v_Names, v_Args);
             // A REST call's rows are also chosen by the fields of the JSON it posts (body.Name): the voucher gateway's check of the voucher sent.
             if (op == "WCF_CallAPI") v_Keys = v_Args.ToArray();
+            // An argument a step of the call's data is keyed by (@Name) that the call does not send is the one the service's last call sending it sent, a list of its items (separated by "|"):
+            // UC_GiaoDi's Đóng kiện packs the tickets its check (f_KiemTraDongKien) asked about, ListPhieuBH, where its save (f_BanGiao_CapNhatTrangThai) names none.
+            lock (s_Sent)
+            {
+                foreach (string v_Name in ((Load(service, op) as DataSet)?.Tables.Cast<DataTable>() ?? new DataTable[0]).Where(t => t.TableName != op && t.Columns.Count > 0 && Operation(service, t.TableName))
+                    .SelectMany(t => t.Rows.Cast<DataRow>().Select(r => Regex.Match(Held(r[0]), @"^@(\w+)$").Groups[1].Value)).Where(n => n.Length > 0 && !v_Names.Contains(n, StringComparer.OrdinalIgnoreCase)).Distinct().ToList())
+                    if (s_Sent.TryGetValue(service + "/" + v_Name, out object v_Last)) { v_Names.Add(v_Name); v_Args.Add(Held(v_Last).Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries).ToList()); }
+                for (int i = 0; i < v_Names.Count; i++) if (Scalar(v_Args[i])) s_Sent[service + "/" + v_Names[i]] = v_Args[i];
+            }
             List<DataTable> v_Sent = Batch(service, v_Names, v_Args, null);
             DataSet v_Data = Read(service, op, v_Names, v_Args, v_Sent, v_Keys);
             Rows(service, v_Names, v_Args, v_Data);
@@ -126,6 +135,8 @@ namespace Backend
         }
 
         static readonly Dictionary<string, Kept> s_Kept = new Dictionary<string, Kept>();
+        /// <summary>The last value each argument was sent with, by service and name (Operation).</summary>
+        static readonly Dictionary<string, object> s_Sent = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>Forgets what was kept (the stand-in's stop).</summary>
         internal static void Forget()
@@ -133,6 +144,7 @@ namespace Backend
             lock (s_Kept) s_Kept.Clear();
             lock (s_Rows) s_Rows.Clear();
             lock (s_Marks) s_Marks.Clear();
+            lock (s_Sent) s_Sent.Clear();
         }
 
         static readonly Dictionary<string, DataTable> s_Rows = new Dictionary<string, DataTable>();
@@ -1122,7 +1134,7 @@ namespace Backend
         /// <summary>
         /// Keeps, in every table, the rows whose columns named like an argument (a_/p_ aside, case
         /// ignored, leading _ too) hold its value. An empty argument matches every row (but by a column @Name holding no "*": the rows listing it), and so does 0, -1 or A (a combo's "all" entry) when no
-        /// row holds it, nor, in a column @Name, one of the rows they were read from (written: the data as written, or the data's rows a kept document is read as; so the routes a Xoá left are chosen by 0 as before it); a comma-separated argument matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value, and one holding "@Argument.Field" (a field of rows sent) any value; a column "@Name" (not answered) holds the value argument Name chooses the row by (or several, comma-separated), where the column Name holds what the screen shows. Date columns choose no rows, but a column "@From..@To" names one that two date arguments choose rows by (its day within theirs, read in its format where it has one, as they are where written so; they choose by no column of their own names).
+        /// row holds it, nor, in a column @Name, one of the rows they were read from (written: the data as written, or the data's rows a kept document is read as; so the routes a Xoá left are chosen by 0 as before it); a comma-separated argument (or one separated by "|": InBBBG's parcels) matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value, and one holding "@Argument.Field" (a field of rows sent) any value; a column "@Name" (not answered) holds the value argument Name chooses the row by (or several, comma-separated), where the column Name holds what the screen shows. Date columns choose no rows, but a column "@From..@To" names one that two date arguments choose rows by (its day within theirs, read in its format where it has one, as they are where written so; they choose by no column of their own names).
         /// </summary>
         public static DataSet Filter(DataSet data, string[] names, object[] args, DataSet written = null)
         {
@@ -1173,7 +1185,7 @@ namespace Backend
                         string v_Held = Held(v_Row[v_Filter.Key]);
                         if (string.Equals(v_Held, v_Named[f], StringComparison.OrdinalIgnoreCase) || (v_Held.StartsWith("@") && v_Held.Contains(".") && names.Contains(v_Held.Substring(1), StringComparer.OrdinalIgnoreCase))) continue;
                         if (v_Held == "*" || (v_Held.Contains("*") && Regex.IsMatch(v_Filter.Value, "^" + Regex.Escape(v_Held).Replace(@"\*", ".*") + "$", RegexOptions.IgnoreCase))) v_IsWild = true;
-                        else if (!Choices(v_Filter.Key, v_Row).Any(h => v_Filter.Value.Split(',').Any(v => string.Equals(h, v.Trim(), StringComparison.OrdinalIgnoreCase)) || string.Equals(h, v_Filter.Value, StringComparison.OrdinalIgnoreCase))) v_Ok = false;
+                        else if (!Choices(v_Filter.Key, v_Row).Any(h => v_Filter.Value.Split(',', '|').Any(v => string.Equals(h, v.Trim(), StringComparison.OrdinalIgnoreCase)) || string.Equals(h, v_Filter.Value, StringComparison.OrdinalIgnoreCase))) v_Ok = false;
                     }
                     if (v_Ok) (v_IsWild ? v_Wild : v_Exact).Add(v_Row);
                 }
