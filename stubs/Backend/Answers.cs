@@ -71,12 +71,12 @@ namespace Backend
             Fields(v_Names, v_Args);
             // A REST call's rows are also chosen by the fields of the JSON it posts (body.Name): the voucher gateway's check of the voucher sent.
             if (op == "WCF_CallAPI") v_Keys = v_Args.ToArray();
-            // An argument a step of the call's data is keyed by (@Name) that the call does not send is the one the service's last call sending it sent, a list of its items (separated by "|"):
+            // An argument a step of the call's data is keyed by and chooses rows by (@Name, and a column @Name) that the call does not send is the one the service's last call sending it sent, a list of its items (separated by "|"):
             // UC_GiaoDi's Đóng kiện packs the tickets its check (f_KiemTraDongKien) asked about, ListPhieuBH, where its save (f_BanGiao_CapNhatTrangThai) names none.
             lock (s_Sent)
             {
                 foreach (string v_Name in ((Load(service, op) as DataSet)?.Tables.Cast<DataTable>() ?? new DataTable[0]).Where(t => t.TableName != op && t.Columns.Count > 0 && Operation(service, t.TableName))
-                    .SelectMany(t => t.Rows.Cast<DataRow>().Select(r => Regex.Match(Held(r[0]), @"^@(\w+)$").Groups[1].Value)).Where(n => n.Length > 0 && !v_Names.Contains(n, StringComparer.OrdinalIgnoreCase)).Distinct().ToList())
+                    .SelectMany(t => t.Rows.Cast<DataRow>().Select(r => Regex.Match(Held(r[0]), @"^@(\w+)$").Groups[1].Value).Where(n => t.Columns.Contains("@" + n))).Where(n => n.Length > 0 && !v_Names.Contains(n, StringComparer.OrdinalIgnoreCase)).Distinct().ToList())
                     if (s_Sent.TryGetValue(service + "/" + v_Name, out object v_Last)) { v_Names.Add(v_Name); v_Args.Add(Held(v_Last).Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries).ToList()); }
                 for (int i = 0; i < v_Names.Count; i++) if (Scalar(v_Args[i])) s_Sent[service + "/" + v_Names[i]] = v_Args[i];
             }
