@@ -1531,7 +1531,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void OtherIssueAndReceiptImportedAreFoundByTheirNumbersAndAmongTodays()
+        public void OtherIssueAndReceiptImportedAndCancelledAreFoundCancelledByTheirNumbersAndAmongTodays()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             // Xuất khác mở rộng: SP0002 × 4 and SP0001 IMEI0001; Nhập khác mở rộng: SP0002 × 3 and SP0001 IMEI0009; at 108,000 and 4,530,000, each imported, Lưu.
@@ -1546,19 +1546,19 @@ namespace Program.Tests
                 File.Delete(book);
                 Call(import, "btnSaveSO_Click", import, EventArgs.Empty);
                 made.Add(((DataTable)Field<DevExpress.XtraGrid.GridControl>(import, "gcIMP").DataSource).Rows[0]["NumSO"] + " " + kind);
-                // The issue is then cancelled (Hủy).
-                if (kind == "XK") Call(import, "btnDelSO_Click", import, EventArgs.Empty);
+                // Each is then cancelled (Hủy).
+                Call(import, "btnDelSO_Click", import, EventArgs.Empty);
                 import.Close();
             }
 
-            // Tìm xuất khác, nhập khác finds the issue, cancelled (U_Status 2), and the receipt among today's, and each by its number.
+            // Tìm xuất khác, nhập khác finds the issue and the receipt, cancelled (U_Status 2), among today's, and each by its number.
             Call(ribb, "mnTimnhapxuatkhac_ItemClick", ribb, null);
             POS067 search = ribb.MdiChildren.OfType<POS067>().Single();
             foreach (string typed in new[] { "" }.Concat(made.Select(m => m.Split(' ')[0])))
             {
                 Field<Control>(search, "txtDocEntry").Text = typed;
                 Call(search, "btnSearch_Click", search, EventArgs.Empty);
-                Assert.Equal(made.Where(m => m.StartsWith(typed)).Select(m => m + (m.EndsWith("XK") ? " 2" : " 1")), ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["DocType"] + " " + r["U_Status"]));
+                Assert.Equal(made.Where(m => m.StartsWith(typed)).Select(m => m + " 2"), ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["DocType"] + " " + r["U_Status"]));
             }
         }
 
@@ -2522,17 +2522,19 @@ namespace Program.Tests
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnTaoKiemKe_ItemClick", ribb, null);
             POS034 count = ribb.MdiChildren.OfType<POS034>().Single();
+            // Kho trưng bày, where IMEI0003 is held.
+            Field<SearchLookUpEdit>(count, "cbo_Kho").EditValue = "SH001020";
             Call(count, "btnBDKiemKe_Click", count, EventArgs.Empty);
             GridView lines = Field<GridView>(count, "gvDetails");
             lines.FocusedRowHandle = 0;
             lines.FocusedColumn = lines.Columns["ItemCImei"];
             Application.DoEvents();
             lines.ShowEditor();
-            lines.ActiveEditor.Text = "IMEI0002";
+            lines.ActiveEditor.Text = "IMEI0003";
             Call(count, "rep_ButtonEdit_ItemCodeImei_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
             Call(count, "btnSave_Click", count, EventArgs.Empty);
-            // The line Lưu answers shows its serial, not the item code sent beside it.
-            Assert.Equal(new[] { "SP0001 IMEI0002" }, Enumerable.Range(0, lines.DataRowCount).Select(r => lines.GetRowCellValue(r, "ItemCode") + " " + lines.GetRowCellValue(r, "ItemCImei")).Where(l => l != " "));
+            // The line Lưu answers shows its serial, not the item code sent beside it, counted in the warehouse holding it, with no error.
+            Assert.Equal(new[] { "SP0001 IMEI0003 SH001020 1 0" }, Enumerable.Range(0, lines.DataRowCount).Select(r => lines.GetRowCellValue(r, "ItemCode") + " " + lines.GetRowCellValue(r, "ItemCImei") + " " + lines.GetRowCellValue(r, "WhsCode") + " " + lines.GetRowCellValue(r, "R_Quantity") + " " + lines.GetRowCellValue(r, "IsError")).Where(l => !l.StartsWith(" ")));
             Call(count, "btnFinish_Click", count, EventArgs.Empty);
             string number = Field<Control>(count, "txtDocEntry").Text;
 
@@ -2556,7 +2558,7 @@ namespace Program.Tests
             });
             Call(search, "btnChitiet_Click", search, EventArgs.Empty);
             timer.Stop();
-            Assert.Equal(new[] { number + " SP0001 IMEI0002 IMEI0002 1 12990000", "SH001 SH001010" }, shown);
+            Assert.Equal(new[] { number + " SP0001 IMEI0003 IMEI0003 1 12990000", "SH001 SH001020" }, shown);
         }
 
         [Fact]
@@ -2752,7 +2754,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void ApprovalRequestsCancelledByTheirImportsAreNoLongerAwaitingApproval()
+        public void ApprovalRequestsCancelledByTheirImportsAreNoLongerAwaitingApprovalAndTheKtOneIsListedOnceSent()
         {
             ShownMainWindow("10001", "pos123");
             POSClient.ServiceReference1.IService client = (POSClient.ServiceReference1.IService)(object)Commond.g_Client;
@@ -2770,15 +2772,17 @@ namespace Program.Tests
             changed.Columns.Add("ItemCode_Im");
             changed.Rows.Add("SH001", "SP0001", "SP0002");
             string kt = client.WCF_KhoTong_Import_XDCH(connection, key, changed, "10002", "SH001").Rows[0]["U_SONum"].ToString();
-            client.WCF_KhoTong_Send_Approve_XDCH(DataUserLogin.s_ConnectionString, key, int.Parse(kt), "10001", 1);
-            client.WCF_KhoTong_Send_Approve_XDCH(DataUserLogin.s_ConnectionString, key, int.Parse(kt), "10001", 0);
+            Func<string, IEnumerable<DataRow>> requests = type => client.WCF_COMMOND_GetAllApproval(DataUserLogin.s_ConnectionString, key, "10001", "", "", type, "", "", "", "", "", "", "", "", "", "", "").Rows.Cast<DataRow>();
+            // The KT request is listed once Gửi yêu cầu sends it, not before.
+            Assert.DoesNotContain(kt, requests("KT").Select(r => r["U_SONum"].ToString()));
+            client.WCF_KhoTong_Send_Approve_XDCH(DataUserLogin.s_ConnectionString, key, int.Parse(kt), "10002", 1);
+            client.WCF_KhoTong_Send_Approve_XDCH(DataUserLogin.s_ConnectionString, key, int.Parse(kt), "10002", 0);
 
             // Tìm Y/C duyệt lists neither as awaiting approval (N), each made today, as its import was.
-            Func<string, string, DataRow> listed = (type, number) => client.WCF_COMMOND_GetAllApproval(DataUserLogin.s_ConnectionString, key, "10001", "", "", type, "", "", "", "", "", "", "", "", "", "", "")
-                .Rows.Cast<DataRow>().Single(r => r["U_SONum"].ToString() == number);
+            Func<string, string, DataRow> listed = (type, number) => requests(type).Single(r => r["U_SONum"].ToString() == number);
             Assert.Equal(new object[] { "D", "D" }, new[] { listed("MD", md)["Status"], listed("KT", kt)["Status"] });
             Assert.Equal(new[] { DateTime.Today, DateTime.Today }, new[] { listed("MD", md), listed("KT", kt) }.Select(r => Convert.ToDateTime(r["CreateDateTime"]).Date));
-            // The KT request names its maker, 10002; the MD request is no payment request: POS327's Đề nghị thanh toán lists 9400 alone, and by the request's number none.
+            // The KT request names its maker, 10002, who sent it; the MD request is no payment request: POS327's Đề nghị thanh toán lists 9400 alone, and by the request's number none.
             Assert.Equal("Tran Thi Binh", listed("KT", kt)["NguoiTao"]);
             Func<int, IEnumerable<string>> payments = number => client.WCF_DeNghiThanhToan_Search(connection, key, number, 0, "", "", "10001", "", "SH001", "").Rows.Cast<DataRow>().Select(r => r["DocEntry"].ToString());
             Assert.Equal(new[] { "9400" }, payments(0));
