@@ -3044,7 +3044,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void TransferRequestSavedTwiceAndSentFromItsScreenIsListedWithoutItsDraftAndApprovedInTheKcxlSearch()
+        public void TransferRequestSavedTwiceAndSentFromItsScreenIsListedWithoutItsDraftAndApprovedInTheKcxlSearchWithItsLine()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
@@ -3083,6 +3083,17 @@ namespace Program.Tests
             timer.Stop();
             Assert.Equal("," + number, Server.LastCall("pos", "WCF_KCXL_RequestTranfer_Approled")["p_sDocEnTry"]);
             Assert.Equal("D", Field<System.Data.DataTable>(search, "g_tbDetail").Rows[0]["Status"]);
+            // Its Chi tiết YCĐC lists its line approved (D).
+            List<string> states = new List<string>();
+            timer = AnswerDialogs(dialog =>
+            {
+                GridView details = Field<GridView>(dialog, "gvDetails");
+                for (int row = 0; row < details.RowCount; row++)
+                    if (details.GetRowCellValue(row, "U_ItemCode").ToString() != "") states.Add(details.GetRowCellValue(row, "DocEntry") + " " + details.GetRowCellValue(row, "U_ItemCode") + " " + details.GetRowCellValue(row, "U_Status"));
+            });
+            Call(search, "btnDetailTranferReques_Click", search, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal(new[] { number + " SP0001 D" }, states);
         }
 
         [Fact]
