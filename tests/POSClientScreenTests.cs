@@ -1616,7 +1616,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void ProductModelSavedIsListedBySearchWithNoNumber()
+        public void ProductModelSavedIsListedBySearchWithNoNumberAndItsLinesAppliedInTheStateChosen()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnDinhNghiaModelSanPham_ItemClick", ribb, null);
@@ -1634,19 +1634,26 @@ namespace Program.Tests
             Assert.Equal("Galaxy Tab", view.GetRowCellValue(2, "Model"));
             Assert.Equal("Ecom", view.GetRowCellValue(2, "TypeName"));
             Assert.Equal(DateTime.Today, Convert.ToDateTime(view.GetRowCellValue(2, "CreateDate")).Date);
-            // Its Xem chi tiết lists no line; there Áp dụng of Phụ kiện / Tai nghe applies and lists that line alone; so does 22's, beside its 1 / 102.
+            // Its Xem chi tiết lists no line; there Áp dụng of Phụ kiện / Tai nghe applies and lists that line alone; so does 22's, beside its 1 / 102,
+            // which, applied again Không hoạt động, is listed in that state.
             List<string> shown = new List<string>();
             bool apply = true;
             timer = AnswerDialogs(dialog =>
             {
                 GridView lines = Field<GridView>(dialog, "gV_Nganh_Model");
-                Func<string> listed = () => string.Join(",", Enumerable.Range(0, lines.RowCount).Select(r => lines.GetRowCellValue(r, "U_NG_CODE") + "/" + lines.GetRowCellValue(r, "ItmsGrpCod")));
+                Func<string> listed = () => string.Join(",", Enumerable.Range(0, lines.RowCount).Select(r => lines.GetRowCellValue(r, "U_NG_CODE") + "/" + lines.GetRowCellValue(r, "ItmsGrpCod") + " " + lines.GetRowCellValue(r, "StatusName")));
                 shown.Add(listed());
                 if (!apply) return;
                 Field<BaseEdit>(dialog, "cbo_NganhHang").EditValue = "2";
                 Field<BaseEdit>(dialog, "cbo_Loaihang").EditValue = "201";
                 Call(dialog, "btnApDung_Click", dialog, EventArgs.Empty);
                 shown.Add(Commond.g_List_Notification_History.Last().Content);
+                shown.Add(listed());
+                if (Field<Control>(dialog, "txt_MaModel").Text != "22") return;
+                Field<BaseEdit>(dialog, "cbo_NganhHang").EditValue = "1";
+                Field<BaseEdit>(dialog, "cbo_Loaihang").EditValue = "102";
+                Field<BaseEdit>(dialog, "cbo_TrangThai").EditValue = "0";
+                Call(dialog, "btnApDung_Click", dialog, EventArgs.Empty);
                 shown.Add(listed());
             });
             foreach (int row in new[] { 2, 1 })
@@ -1664,7 +1671,7 @@ namespace Program.Tests
             timer.Stop();
             Assert.Equal("", shown[0]);
             Assert.EndsWith("Áp dụng ngành hàng thành công", shown[1]);
-            Assert.Equal(new[] { "2/201", "1/102", "2/201", "2/201", "1/102,2/201" }, shown.Skip(2).Where((s, i) => i != 2));
+            Assert.Equal(new[] { "2/201 Hiệu lực", "1/102 Hiệu lực", "2/201 Hiệu lực", "1/102 Không hoạt động", "2/201 Hiệu lực", "1/102 Không hoạt động,2/201 Hiệu lực" }, shown.Skip(2).Where((s, i) => i != 2));
             // Each type lists its models: Ecom the new one, POS 21 and 22; each search says it searched, not the save's message.
             foreach (string type in new[] { "2", "1" })
             {
