@@ -2797,10 +2797,10 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void PayoutLineOfAReturnFeeOrACollectedReceiptTakesTheOrdersShopCustomerAndAmount()
+        public void PayoutLineOfAReturnFeeOrACollectedReceiptTakesTheOrdersShopCustomerAndAmountAndNoneForAnEmptyOrder()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
-            // Chi tiền: a line of type 16 (return fee) or 17 (collected receipt), Số SO 8801 typed, Tab.
+            // Chi tiền: a line of type 16 (return fee) or 17 (collected receipt), Số SO left empty, then 8801 typed, each with Tab.
             foreach (string type in new[] { "16", "17" })
             {
                 Call(ribb, "mnChiTienGARDANIX_ItemClick", ribb, null);
@@ -2808,6 +2808,10 @@ namespace Program.Tests
                 object line = Field<System.Collections.IList>(payout, "g_ListChitien")[0];
                 Func<string, object> value = name => line.GetType().GetProperty(name).GetValue(line);
                 line.GetType().GetProperty("Type").SetValue(line, type);
+                // Số SO left empty fills nothing.
+                object[] empty = new[] { value("ShopCode"), value("CardCode"), value("CardName"), value("SOPrice") };
+                Call(payout, "txtSONumInLine_KeyDown", new TextEdit { Text = "" }, new KeyEventArgs(Keys.Tab));
+                Assert.Equal(empty, new[] { value("ShopCode"), value("CardCode"), value("CardName"), value("SOPrice") });
                 Call(payout, "txtSONumInLine_KeyDown", new TextEdit { Text = "8801" }, new KeyEventArgs(Keys.Tab));
                 Assert.Equal(new object[] { "SH001", "100001", "Tran Thi Binh", 3500000d }, new[] { value("ShopCode"), value("CardCode"), value("CardName"), value("SOPrice") });
                 payout.Close();
