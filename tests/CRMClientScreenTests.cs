@@ -441,6 +441,38 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ShopReceiptPicksThePendingParcelAndChecksItsTicketOnceReceived()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnShopNhanVe").PerformClick();
+            UC_NhanVao screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<UC_NhanVao>().Single();
+            Field<SimpleButton>(screen, "btnHienThi").PerformClick();
+            Assert.Equal("Danh sách Pending: 1", Field<Label>(screen, "lbThongBao").Text);
+
+            // Xem chi tiết's parcel 7006 clicked by its Số kiện joins the list, where it raised "Log - Lỗi Click Item trên lưới" (no TrangThaiSELLENO).
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                FormDsNhanVao pending = Application.OpenForms.OfType<FormDsNhanVao>().FirstOrDefault(f => f.Visible);
+                if (pending == null) return;
+                typeof(FormDsNhanVao).GetMethod("grvChiTiet_RowCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pending,
+                    new object[] { pending, new DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(pending, "SoKien")) });
+                pending.Close();
+            };
+            timer.Start();
+            Field<SimpleButton>(screen, "btnXemChiTiet").PerformClick();
+            timer.Stop();
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grvChiTiet");
+            Assert.Equal("7006 Chưa nhận", rows.GetRowCellValue(0, "SoKien") + " " + rows.GetRowCellValue(0, "TrangThaiKien"));
+
+            // Received, its check lists 100234, where it listed nothing, and 7006 is pending no more.
+            Field<TextEdit>(screen, "txtMatKhau").Text = "gn123";
+            Field<SimpleButton>(screen, "btnNhanVe_KiemTra").PerformClick();
+            DevExpress.XtraGrid.Views.Grid.GridView check = Field<DevExpress.XtraGrid.Views.Grid.GridView>(MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<FormKiemTraChiTiet>().Single(), "grvChiTiet");
+            Assert.Equal(new[] { "100234 Chưa kiểm tra" }, Enumerable.Range(0, check.RowCount).Select(r => check.GetRowCellValue(r, "MaPhieuBH") + " " + check.GetRowCellValue(r, "TrangThaiBGPhieu")));
+            Assert.Equal("Danh sách Pending: 0", Field<Label>(screen, "lbThongBao").Text);
+        }
+
+        [Fact]
         public void CostsTickedAndConfirmedAreListedConfirmed()
         {
             Field<BarItem>(SignInDispatcher(), "btnXacNhanChiPhiThanhToan").PerformClick();
