@@ -693,6 +693,14 @@ namespace Program.Tests
             Field<TextEdit>(search, "txtSoPhieuBH").Text = "100231";
             Field<SimpleButton>(search, "btnTim").PerformClick();
             Assert.Equal(new[] { "100231" }, Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "MaPhieuBH").ToString()));
+            // 100237, the SH002 ticket Giao đi sends, is found by its number, where "Không tìm thấy dữ liệu.", and by its IMEI.
+            Field<TextEdit>(search, "txtSoPhieuBH").Text = "100237";
+            Field<SimpleButton>(search, "btnTim").PerformClick();
+            Assert.Equal(new[] { "100237 356789012345721 Dien thoai A3 256GB" }, Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "MaPhieuBH") + " " + rows.GetRowCellValue(r, "Imei") + " " + rows.GetRowCellValue(r, "TenSanPham")));
+            Field<TextEdit>(search, "txtSoPhieuBH").Text = "";
+            Field<TextEdit>(search, "txtImei").Text = "356789012345721";
+            Field<SimpleButton>(search, "btnTim").PerformClick();
+            Assert.Equal(new[] { "100237" }, Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "MaPhieuBH").ToString()));
         }
 
         [Fact]
