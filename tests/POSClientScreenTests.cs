@@ -1531,9 +1531,17 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void OtherIssueAndReceiptImportedAndCancelledAreFoundCancelledByTheirNumbersAndAmongTodays()
+        public void OtherIssueAndReceiptImportedAreFoundOpenOnceSavedAndCancelledOnceCancelledByTheirNumbersAndAmongTodays()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTimnhapxuatkhac_ItemClick", ribb, null);
+            POS067 search = ribb.MdiChildren.OfType<POS067>().Single();
+            Func<string, IEnumerable<string>> listed = typed =>
+            {
+                Field<Control>(search, "txtDocEntry").Text = typed;
+                Call(search, "btnSearch_Click", search, EventArgs.Empty);
+                return ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["DocType"] + " " + r["U_Status"]);
+            };
             // Xuất khác mở rộng: SP0002 × 4 and SP0001 IMEI0001; Nhập khác mở rộng: SP0002 × 3 and SP0001 IMEI0009; at 108,000 and 4,530,000, each imported, Lưu.
             List<string> made = new List<string>();
             foreach (string kind in new[] { "XK", "NK" })
@@ -1546,20 +1554,15 @@ namespace Program.Tests
                 File.Delete(book);
                 Call(import, "btnSaveSO_Click", import, EventArgs.Empty);
                 made.Add(((DataTable)Field<DevExpress.XtraGrid.GridControl>(import, "gcIMP").DataSource).Rows[0]["NumSO"] + " " + kind);
-                // Each is then cancelled (Hủy).
+                // Saved, it is open (U_Status 1); then cancelled (Hủy).
+                Assert.Equal(new[] { made.Last() + " 1" }, listed(made.Last().Split(' ')[0]));
                 Call(import, "btnDelSO_Click", import, EventArgs.Empty);
                 import.Close();
             }
 
             // Tìm xuất khác, nhập khác finds the issue and the receipt, cancelled (U_Status 2), among today's, and each by its number.
-            Call(ribb, "mnTimnhapxuatkhac_ItemClick", ribb, null);
-            POS067 search = ribb.MdiChildren.OfType<POS067>().Single();
             foreach (string typed in new[] { "" }.Concat(made.Select(m => m.Split(' ')[0])))
-            {
-                Field<Control>(search, "txtDocEntry").Text = typed;
-                Call(search, "btnSearch_Click", search, EventArgs.Empty);
-                Assert.Equal(made.Where(m => m.StartsWith(typed)).Select(m => m + " 2"), ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["DocType"] + " " + r["U_Status"]));
-            }
+                Assert.Equal(made.Where(m => m.StartsWith(typed)).Select(m => m + " 2"), listed(typed));
         }
 
         [Fact]
