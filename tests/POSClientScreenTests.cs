@@ -1531,6 +1531,49 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void OtherIssueSavedAndCancelledIsListedCancelled()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnxuatkho_ItemClick", ribb, null);
+            POS066 issue = ribb.MdiChildren.OfType<POS066>().Single();
+            GridView lines = Field<GridView>(issue, "grvSOItem"), serials = Field<GridView>(issue, "gvSerial");
+            // SP0001 typed into the entry row, taking SH001-01 from the stock list (POS044), IMEI0002 into Chi tiết imei; Lưu, then Hủy, confirmed.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POSClient.Form.FormCon.POS044) Call(dialog, "btnChon_Click", dialog, EventArgs.Empty);
+                if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick();
+            });
+            lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            lines.FocusedColumn = lines.Columns["ItemCode"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SP0001";
+            Call(issue, "repositoryItemButtonEditMa_SP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            lines.CloseEditor();
+            lines.SetRowCellValue(lines.FocusedRowHandle, "U_AccCode", "6328");
+            lines.SetRowCellValue(lines.FocusedRowHandle, "OcrCode_PB", "KD");
+            Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPageIndex = 1;
+            serials.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            serials.FocusedColumn = serials.Columns["Serial"];
+            Application.DoEvents();
+            serials.ShowEditor();
+            serials.ActiveEditor.Text = "IMEI0002";
+            Call(issue, "repositoryItemButtonSerial_KeyDown", serials.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            serials.CloseEditor();
+            Call(issue, "btnSaveSO_Click", issue, EventArgs.Empty);
+            string number = Field<Control>(issue, "txtDocEnTry").Text;
+            Call(issue, "sbtnHuy_Click", issue, EventArgs.Empty);
+            timer.Stop();
+
+            // Tìm xuất khác, nhập khác lists it by its number cancelled (U_Status 2).
+            Call(ribb, "mnTimnhapxuatkhac_ItemClick", ribb, null);
+            POS067 search = ribb.MdiChildren.OfType<POS067>().Single();
+            Field<Control>(search, "txtDocEntry").Text = number;
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Assert.Equal(new[] { number + " 2" }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["U_Status"]));
+        }
+
+        [Fact]
         public void OtherIssueAndReceiptImportedAreFoundOpenOnceSavedAndCancelledOnceCancelledByTheirNumbersAndAmongTodays()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
