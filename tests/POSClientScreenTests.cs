@@ -1311,6 +1311,20 @@ namespace Program.Tests
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
             Assert.Equal(new[] { "2103" }, Field<System.Collections.IList>(search, "g_ListTranferRequest").Cast<DTO_TransferRequest>().Select(r => r.DocEntry));
 
+            // Hủy yêu cầu of 2104, answered Yes: POS023 (Tất cả, by its number) and POS022 list it cancelled (H).
+            timer = AnswerYes();
+            Call(request, "btnHuyYeuCau_Click", request, EventArgs.Empty);
+            timer.Stop();
+            Field<Control>(search, "txtSoYeuCau").Text = "2104";
+            Field<ComboBox>(search, "cboTrangThai").SelectedValue = "";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Assert.Equal(new[] { "2104 H" }, Field<System.Collections.IList>(search, "g_ListTranferRequest").Cast<DTO_TransferRequest>().Select(r => r.DocEntry + " " + r.Status));
+            Call(ribb, "mnTimYCDieuChuyen_ItemClick", ribb, null);
+            POS022 requests = ribb.MdiChildren.OfType<POS022>().Single();
+            Field<Control>(requests, "txtDocEntry").Text = "2104";
+            Call(requests, "btnSearch_Click", requests, EventArgs.Empty);
+            Assert.Equal(new[] { "2104 H" }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(requests, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["Status"]));
+
             // At SH002 (10002), two requests of SP0001 from the display warehouse SH002020 take a number each.
             ribb = ShownMainWindow("10002", "pos456");
             List<string> numbers = new List<string>();
