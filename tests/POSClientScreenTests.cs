@@ -2857,7 +2857,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void PayoutLineOfAReturnFeeOrACollectedReceiptTakesTheOrdersShopCustomerAndAmountAndNoneForAnEmptyOrder()
+        public void PayoutLineOfAReturnFeeOrACollectedReceiptTakesTheOrdersShopCustomerAndAmountAndNoneForAnEmptyOrderAndItsPayoutIsFound()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             // Chi tiền: a line of type 16 (return fee) or 17 (collected receipt), Số SO left empty, then 8801 typed, each with Tab.
@@ -2874,8 +2874,29 @@ namespace Program.Tests
                 Assert.Equal(empty, new[] { value("ShopCode"), value("CardCode"), value("CardName"), value("SOPrice") });
                 Call(payout, "txtSONumInLine_KeyDown", new TextEdit { Text = "8801" }, new KeyEventArgs(Keys.Tab));
                 Assert.Equal(new object[] { "SH001", "100001", "Tran Thi Binh", 3500000d }, new[] { value("ShopCode"), value("CardCode"), value("CardName"), value("SOPrice") });
+                if (type == "16")
+                {
+                    // The line holds 8801 typed (the grid's cell); 3,500,000 paid out in cash (1111), Lưu, Hoàn tất confirmed: Tìm kiếm of 8801 reads it paid out (Chi Y).
+                    line.GetType().GetProperty("SONum").SetValue(line, "8801");
+                    line.GetType().GetProperty("PaymentPrice").SetValue(line, 3500000d);
+                    line.GetType().GetProperty("CashAccount").SetValue(line, "1111");
+                    Call(payout, "btnSave_Click", payout, EventArgs.Empty);
+                    Timer timer = AnswerYes();
+                    Call(payout, "btnFinish_Click", payout, EventArgs.Empty);
+                    timer.Stop();
+                    Assert.Equal("PC8401", value("PaymentNum"));
+                    Field<Control>(payout, "txtSONum").Text = "8801";
+                    Call(payout, "btnSearch_Click", payout, EventArgs.Empty);
+                    Assert.Equal("Y", Field<System.Collections.IList>(payout, "g_ListChitien")[0].GetType().GetProperty("Chi").GetValue(Field<System.Collections.IList>(payout, "g_ListChitien")[0]));
+                }
                 payout.Close();
             }
+            // Tìm chứng từ thu/chi of today finds the payout by its customer: a Chi of 3,500,000.
+            Call(ribb, "mnSearchThuChiGARDANIX_ItemClick", ribb, null);
+            POS101 documents = ribb.MdiChildren.OfType<POS101>().Single();
+            Field<Control>(documents, "txtCardCode").Text = "100001";
+            Call(documents, "btnSearch_Click", documents, EventArgs.Empty);
+            Assert.Equal(new[] { "PC8401 Chi 3500000" }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(documents, "gcResult").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["LoaiChungTu"] + " " + Convert.ToDecimal(r["SoTien"]).ToString("0")));
         }
 
         [Fact]
