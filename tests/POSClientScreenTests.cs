@@ -2601,9 +2601,13 @@ namespace Program.Tests
             Call(count, "rep_ButtonEdit_ItemCodeImei_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
             Call(count, "btnSave_Click", count, EventArgs.Empty);
             // The line Lưu answers shows its serial, not the item code sent beside it, counted in the warehouse holding it, with no error.
-            Assert.Equal(new[] { "SP0001 IMEI0003 SH001020 1 0" }, Enumerable.Range(0, lines.DataRowCount).Select(r => lines.GetRowCellValue(r, "ItemCode") + " " + lines.GetRowCellValue(r, "ItemCImei") + " " + lines.GetRowCellValue(r, "WhsCode") + " " + lines.GetRowCellValue(r, "R_Quantity") + " " + lines.GetRowCellValue(r, "IsError")).Where(l => !l.StartsWith(" ")));
+            Func<IEnumerable<string>> counted = () => Enumerable.Range(0, lines.DataRowCount).Select(r => lines.GetRowCellValue(r, "ItemCode") + " " + lines.GetRowCellValue(r, "ItemCImei") + " " + lines.GetRowCellValue(r, "WhsCode") + " " + lines.GetRowCellValue(r, "R_Quantity") + " " + lines.GetRowCellValue(r, "IsError")).Where(l => !l.StartsWith(" "));
+            Assert.Equal(new[] { "SP0001 IMEI0003 SH001020 1 0" }, counted());
+            // Kết thúc lists the count's own line as it ends it.
             Call(count, "btnFinish_Click", count, EventArgs.Empty);
             string number = Field<Control>(count, "txtDocEntry").Text;
+            Assert.Equal(new[] { "SP0001 IMEI0003 SH001020 1 0" }, counted());
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Hoàn tất kiểm kê " + number));
 
             // Tìm kiếm kiểm kê by its number lists it finished.
             Call(ribb, "mnTimKiemKe_ItemClick", ribb, null);

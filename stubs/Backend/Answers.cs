@@ -572,9 +572,10 @@ namespace Backend
                         string v_Shown = Column(v_Like.Table, v_Col.ColumnName.Substring(1)).ColumnName;
                         v_New[v_Col] = string.Join(",", Choices(v_Col, v_New).Select(v => v == Held(v_Like[v_Shown]) ? Held(v_New[v_Shown]) : v));
                     }
-                    // A cell "@Name" of that row is the kept row's Name (the count's serial, sent as Imei, in ItemCImei).
-                    foreach (DataColumn v_Col in v_Like == null ? new DataColumn[0] : v_Like.Table.Columns.Cast<DataColumn>().Where(c => Held(v_Like[c]).StartsWith("@") && v_Own.Columns.Contains(Held(v_Like[c]).Substring(1))).ToArray())
-                        Set(v_New, v_Col.ColumnName, v_Row[Held(v_Like[v_Col]).Substring(1)]);
+                    // A cell "@Name" of that row is the kept row's Name (the count's serial, sent as Imei, in ItemCImei); in a text, its Name there (the finish's message naming the count, DocEntry).
+                    foreach (DataColumn v_Col in v_Like == null ? new DataColumn[0] : v_Like.Table.Columns.Cast<DataColumn>().Where(c => Regex.Matches(Held(v_Like[c]), @"@(\w+)").Cast<Match>().Any(m => v_Own.Columns.Contains(m.Groups[1].Value))).ToArray())
+                        Set(v_New, v_Col.ColumnName, Regex.IsMatch(Held(v_Like[v_Col]), @"^@\w+$") ? v_Row[Held(v_Like[v_Col]).Substring(1)]
+                            : Regex.Replace(Held(v_Like[v_Col]), @"@(\w+)", m => v_Own.Columns.Contains(m.Groups[1].Value) ? Held(v_Row[m.Groups[1].Value]) : m.Value));
                     table.Rows.Add(v_New);
                 }
             }
