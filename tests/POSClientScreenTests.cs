@@ -1695,7 +1695,7 @@ namespace Program.Tests
             Assert.Equal("Ecom", view.GetRowCellValue(2, "TypeName"));
             Assert.Equal(DateTime.Today, Convert.ToDateTime(view.GetRowCellValue(2, "CreateDate")).Date);
             // Its Xem chi tiết lists no line; there Áp dụng of Phụ kiện / Tai nghe applies and lists that line alone; so does 22's, beside its 1 / 102,
-            // which, applied again Không hoạt động, is listed in that state.
+            // which, applied again Không hoạt động, is listed in that state, as is 2 / 201 applied again so.
             List<string> shown = new List<string>();
             bool apply = true;
             timer = AnswerDialogs(dialog =>
@@ -1715,6 +1715,11 @@ namespace Program.Tests
                 Field<BaseEdit>(dialog, "cbo_TrangThai").EditValue = "0";
                 Call(dialog, "btnApDung_Click", dialog, EventArgs.Empty);
                 shown.Add(listed());
+                // 2 / 201, which the first Áp dụng added, applied again Không hoạt động is that line, in that state.
+                Field<BaseEdit>(dialog, "cbo_NganhHang").EditValue = "2";
+                Field<BaseEdit>(dialog, "cbo_Loaihang").EditValue = "201";
+                Call(dialog, "btnApDung_Click", dialog, EventArgs.Empty);
+                shown.Add(listed());
             });
             foreach (int row in new[] { 2, 1 })
             {
@@ -1731,7 +1736,7 @@ namespace Program.Tests
             timer.Stop();
             Assert.Equal("", shown[0]);
             Assert.EndsWith("Áp dụng ngành hàng thành công", shown[1]);
-            Assert.Equal(new[] { "2/201 Hiệu lực", "1/102 Hiệu lực", "2/201 Hiệu lực", "1/102 Không hoạt động", "2/201 Hiệu lực", "1/102 Không hoạt động,2/201 Hiệu lực" }, shown.Skip(2).Where((s, i) => i != 2));
+            Assert.Equal(new[] { "2/201 Hiệu lực", "1/102 Hiệu lực", "2/201 Hiệu lực", "1/102 Không hoạt động", "2/201 Không hoạt động", "2/201 Hiệu lực", "1/102 Không hoạt động,2/201 Không hoạt động" }, shown.Skip(2).Where((s, i) => i != 2));
             // Each type lists its models: Ecom the new one, POS 21 and 22; each search says it searched, not the save's message.
             foreach (string type in new[] { "2", "1" })
             {
