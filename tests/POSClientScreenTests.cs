@@ -1545,7 +1545,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void OtherIssueSavedAndCancelledIsListedCancelled()
+        public void OtherIssueSavedIsListedOpenAndOnceCancelledCancelled()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnxuatkho_ItemClick", ribb, null);
@@ -1576,15 +1576,19 @@ namespace Program.Tests
             serials.CloseEditor();
             Call(issue, "btnSaveSO_Click", issue, EventArgs.Empty);
             string number = Field<Control>(issue, "txtDocEnTry").Text;
-            Call(issue, "sbtnHuy_Click", issue, EventArgs.Empty);
-            timer.Stop();
-
-            // Tìm xuất khác, nhập khác lists it by its number cancelled (U_Status 2).
+            // Tìm xuất khác, nhập khác lists it by its number open (U_Status 1) once saved, cancelled (2) once cancelled.
             Call(ribb, "mnTimnhapxuatkhac_ItemClick", ribb, null);
             POS067 search = ribb.MdiChildren.OfType<POS067>().Single();
             Field<Control>(search, "txtDocEntry").Text = number;
-            Call(search, "btnSearch_Click", search, EventArgs.Empty);
-            Assert.Equal(new[] { number + " 2" }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["U_Status"]));
+            Func<IEnumerable<string>> listed = () =>
+            {
+                Call(search, "btnSearch_Click", search, EventArgs.Empty);
+                return ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["U_Status"]);
+            };
+            Assert.Equal(new[] { number + " 1" }, listed());
+            Call(issue, "sbtnHuy_Click", issue, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal(new[] { number + " 2" }, listed());
         }
 
         [Fact]
