@@ -1698,8 +1698,8 @@ namespace Program.Tests
             Assert.Equal("Galaxy Tab", view.GetRowCellValue(2, "Model"));
             Assert.Equal("Ecom", view.GetRowCellValue(2, "TypeName"));
             Assert.Equal(DateTime.Today, Convert.ToDateTime(view.GetRowCellValue(2, "CreateDate")).Date);
-            // Its Xem chi tiết lists no line; there Áp dụng of Phụ kiện / Tai nghe applies and lists that line alone; so does 22's, beside its 1 / 102,
-            // which, applied again Không hoạt động, is listed in that state, as is 2 / 201 applied again so.
+            // Its Xem chi tiết lists no line; there Áp dụng of Phụ kiện / Tai nghe applies and lists that line alone, which, applied again Không hoạt động, is listed in that state;
+            // so does 22's, beside its 1 / 102, each applied again Không hoạt động listed in that state.
             List<string> shown = new List<string>();
             bool apply = true;
             timer = AnswerDialogs(dialog =>
@@ -1713,7 +1713,14 @@ namespace Program.Tests
                 Call(dialog, "btnApDung_Click", dialog, EventArgs.Empty);
                 shown.Add(Commond.g_List_Notification_History.Last().Content);
                 shown.Add(listed());
-                if (Field<Control>(dialog, "txt_MaModel").Text != "22") return;
+                if (Field<Control>(dialog, "txt_MaModel").Text != "22")
+                {
+                    // Applied again Không hoạt động, the line it added is that line, in that state.
+                    Field<BaseEdit>(dialog, "cbo_TrangThai").EditValue = "0";
+                    Call(dialog, "btnApDung_Click", dialog, EventArgs.Empty);
+                    shown.Add(listed());
+                    return;
+                }
                 Field<BaseEdit>(dialog, "cbo_NganhHang").EditValue = "1";
                 Field<BaseEdit>(dialog, "cbo_Loaihang").EditValue = "102";
                 Field<BaseEdit>(dialog, "cbo_TrangThai").EditValue = "0";
@@ -1740,7 +1747,7 @@ namespace Program.Tests
             timer.Stop();
             Assert.Equal("", shown[0]);
             Assert.EndsWith("Áp dụng ngành hàng thành công", shown[1]);
-            Assert.Equal(new[] { "2/201 Hiệu lực", "1/102 Hiệu lực", "2/201 Hiệu lực", "1/102 Không hoạt động", "2/201 Không hoạt động", "2/201 Hiệu lực", "1/102 Không hoạt động,2/201 Không hoạt động" }, shown.Skip(2).Where((s, i) => i != 2));
+            Assert.Equal(new[] { "2/201 Hiệu lực", "2/201 Không hoạt động", "1/102 Hiệu lực", "2/201 Hiệu lực", "1/102 Không hoạt động", "2/201 Không hoạt động", "2/201 Không hoạt động", "1/102 Không hoạt động,2/201 Không hoạt động" }, shown.Skip(2).Where((s, i) => i != 3));
             // Each type lists its models: Ecom the new one, POS 21 and 22; each search says it searched, not the save's message.
             foreach (string type in new[] { "2", "1" })
             {

@@ -299,11 +299,15 @@ namespace Backend
                     Mark(service, name, v_Made, false);
                     foreach (DataRow v_Row in Filter(v_Made, names.ToArray(), keys, v_From).Tables[0].Rows) v_Table.ImportRow(v_Row);
                 }
-            // A row making a new document (+N) that holds, in the column its operation's own step is keyed by (@Line), the value of one the operation made from N before is that one (a pair POS384's Áp dụng added, applied again: that line).
+            // A row making a new document (+N) that holds, in the column its operation's own step is keyed by (@Line), the value of one the operation made from N before is that one, which takes its values (a pair POS384's Áp dụng added, applied again: that line, in the state chosen).
             string v_Self = v_All != null && v_All.Tables.Count > 1 && v_All.Tables.Contains(name) && v_All.Tables[name].Columns.Count > 0 ? v_All.Tables[name].Columns[0].ColumnName : null;
             foreach (DataRow v_Row in v_Self == null ? new DataRow[0] : v_Data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(v_Self)).SelectMany(t => t.Rows.Cast<DataRow>()).ToArray())
                 foreach (DataColumn v_Col in v_Row.Table.Columns.Cast<DataColumn>().Where(c => IsNewNumber(v_Row[c])).ToList())
-                    if (Documents(service).FirstOrDefault(d => d.Made == name && "+" + d.Model == Held(v_Row[v_Col]) && d.Values.TryGetValue(v_Self, out object v_Key) && Held(v_Key) == Held(v_Row[v_Self])) is Kept v_Same) Set(v_Row, v_Col.ColumnName, v_Same.Key);
+                    if (Documents(service).FirstOrDefault(d => d.Made == name && "+" + d.Model == Held(v_Row[v_Col]) && d.Values.TryGetValue(v_Self, out object v_Key) && Held(v_Key) == Held(v_Row[v_Self])) is Kept v_Same)
+                    {
+                        Set(v_Row, v_Col.ColumnName, v_Same.Key);
+                        lock (s_Kept) Keep(v_Same, v_Row, names, args);
+                    }
             Dictionary<string, string> v_Issued = New(service, name, v_Data, names, args, v_Docs, sent);
             // A step keyed by a new number the call issued (+N, or +N/… : a mark of the new ticket) is on the new document, not on those the call names (a ticket's conditions, saved naming its photos' attachments).
             List<DataTable> v_OnNew = v_Steps.Where(t => v_All.Tables[t.TableName].Rows.Cast<DataRow>().Any(r => NewKey(r[0]) is string v_N && v_Issued.ContainsKey(v_N))).ToList();
