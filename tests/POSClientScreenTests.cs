@@ -1475,43 +1475,52 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void OtherIssueOfOneLineSavesASecondOfTheSameProductAndWarehouseIsRefusedAndAnotherAddedByCapNhatIsPrintedAndListedForToday()
+        public void OtherIssueOfOneLineSavesASecondOfTheSameProductAndWarehouseIsRefusedAndAnotherAddedByCapNhatIsPrintedAndListedForTodayAndACancelledOneCancelled()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnxuatkho_ItemClick", ribb, null);
             POS066 issue = ribb.MdiChildren.OfType<POS066>().Single();
             GridView lines = Field<GridView>(issue, "grvSOItem"), serials = Field<GridView>(issue, "gvSerial");
             // SP0001 typed into the entry row twice, each taking SH001-01 from the stock list (POS044), the serial lookup (POS047) closed and the repeat declined (No); Xuất kho is confirmed.
-            Timer timer = AnswerDialogs(dialog =>
+            Action<Form> answer = dialog =>
             {
                 if (dialog is POSClient.Form.FormCon.POS044) Call(dialog, "btnChon_Click", dialog, EventArgs.Empty);
                 if (dialog is CustomizeDialog) Field<Button>(dialog, ((CustomizeDialog)dialog)._text.EndsWith("Chọn lại ?") ? "btnUnaccept" : "btnAccept").PerformClick();
-            });
-            Action typeProduct = () =>
+            };
+            Timer timer = AnswerDialogs(answer);
+            Action<string> typeProduct = code =>
             {
                 lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
                 lines.FocusedColumn = lines.Columns["ItemCode"];
                 Application.DoEvents();
                 lines.ShowEditor();
-                lines.ActiveEditor.Text = "SP0001";
+                lines.ActiveEditor.Text = code;
                 Call(issue, "repositoryItemButtonEditMa_SP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
                 lines.CloseEditor();
             };
-            typeProduct();
-            lines.SetRowCellValue(lines.FocusedRowHandle, "U_AccCode", "6328");
-            lines.SetRowCellValue(lines.FocusedRowHandle, "OcrCode_PB", "KD");
+            Action<string> addLine = code =>
+            {
+                typeProduct(code);
+                lines.SetRowCellValue(lines.FocusedRowHandle, "U_AccCode", "6328");
+                lines.SetRowCellValue(lines.FocusedRowHandle, "OcrCode_PB", "KD");
+            };
             // Chi tiết imei: IMEI0002 typed into its entry row, Enter; no note; Lưu.
-            Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPageIndex = 1;
-            serials.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
-            serials.FocusedColumn = serials.Columns["Serial"];
-            Application.DoEvents();
-            serials.ShowEditor();
-            serials.ActiveEditor.Text = "IMEI0002";
-            Call(issue, "repositoryItemButtonSerial_KeyDown", serials.ActiveEditor, new KeyEventArgs(Keys.Enter));
-            serials.CloseEditor();
-            Call(issue, "btnSaveSO_Click", issue, EventArgs.Empty);
-            Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPageIndex = 0;
-            typeProduct();
+            Action saveWithSerial = () =>
+            {
+                addLine("SP0001");
+                Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPageIndex = 1;
+                serials.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                serials.FocusedColumn = serials.Columns["Serial"];
+                Application.DoEvents();
+                serials.ShowEditor();
+                serials.ActiveEditor.Text = "IMEI0002";
+                Call(issue, "repositoryItemButtonSerial_KeyDown", serials.ActiveEditor, new KeyEventArgs(Keys.Enter));
+                serials.CloseEditor();
+                Call(issue, "btnSaveSO_Click", issue, EventArgs.Empty);
+                Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPageIndex = 0;
+            };
+            saveWithSerial();
+            typeProduct("SP0001");
 
             var line = Server.LastCall("pos", "WCF_IXVETEC_CreateWTQ1");
             Assert.Equal(Field<Control>(issue, "txtDocEnTry").Text, line["DocEnTry"].ToString());
@@ -1519,76 +1528,34 @@ namespace Program.Tests
             Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Không được chọn trùng sản phẩm và kho. Chọn lại ?"));
 
             // SP0002 added, Cập nhật, Xuất kho: In phiếu xuất prints both lines.
-            lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
-            lines.FocusedColumn = lines.Columns["ItemCode"];
-            Application.DoEvents();
-            lines.ShowEditor();
-            lines.ActiveEditor.Text = "SP0002";
-            Call(issue, "repositoryItemButtonEditMa_SP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
-            lines.CloseEditor();
-            lines.SetRowCellValue(lines.FocusedRowHandle, "U_AccCode", "6328");
-            lines.SetRowCellValue(lines.FocusedRowHandle, "OcrCode_PB", "KD");
+            addLine("SP0002");
             Call(issue, "btnSaveSO_Click", issue, EventArgs.Empty);
             Call(issue, "btnXuly_Click", issue, EventArgs.Empty);
             Call(issue, "btnPrint_Click", issue, EventArgs.Empty);
             timer.Stop();
             DataTable printed = (DataTable)Application.OpenForms.OfType<POS063>().Single()._PXReport.DataSource;
             Assert.Equal(new[] { "SP0001 IMEI0002", "SP0002 " }, printed.Rows.Cast<DataRow>().Select(r => r["ItemCode"] + " " + r["Serial"]));
-            // Tìm xuất khác, nhập khác of today lists the issue made today alone, not the data's of 14/12, and so does its number typed.
+            // Tìm xuất khác, nhập khác of today lists the issue made today alone, open (U_Status 1), not the data's of 14/12, and so does its number typed.
             Call(ribb, "mnTimnhapxuatkhac_ItemClick", ribb, null);
             POS067 search = ribb.MdiChildren.OfType<POS067>().Single();
-            Call(search, "btnSearch_Click", search, EventArgs.Empty);
-            Assert.Equal(new[] { Field<Control>(issue, "txtDocEnTry").Text }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"].ToString()));
-            Field<Control>(search, "txtDocEntry").Text = Field<Control>(issue, "txtDocEnTry").Text;
-            Call(search, "btnSearch_Click", search, EventArgs.Empty);
-            Assert.Equal(new[] { Field<Control>(issue, "txtDocEnTry").Text }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"].ToString()));
-        }
-
-        [Fact]
-        public void OtherIssueSavedIsListedOpenAndOnceCancelledCancelled()
-        {
-            Ribb ribb = ShownMainWindow("10001", "pos123");
-            Call(ribb, "mnxuatkho_ItemClick", ribb, null);
-            POS066 issue = ribb.MdiChildren.OfType<POS066>().Single();
-            GridView lines = Field<GridView>(issue, "grvSOItem"), serials = Field<GridView>(issue, "gvSerial");
-            // SP0001 typed into the entry row, taking SH001-01 from the stock list (POS044), IMEI0002 into Chi tiết imei; Lưu, then Hủy, confirmed.
-            Timer timer = AnswerDialogs(dialog =>
+            Func<string, IEnumerable<string>> listed = typed =>
             {
-                if (dialog is POSClient.Form.FormCon.POS044) Call(dialog, "btnChon_Click", dialog, EventArgs.Empty);
-                if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick();
-            });
-            lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
-            lines.FocusedColumn = lines.Columns["ItemCode"];
-            Application.DoEvents();
-            lines.ShowEditor();
-            lines.ActiveEditor.Text = "SP0001";
-            Call(issue, "repositoryItemButtonEditMa_SP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
-            lines.CloseEditor();
-            lines.SetRowCellValue(lines.FocusedRowHandle, "U_AccCode", "6328");
-            lines.SetRowCellValue(lines.FocusedRowHandle, "OcrCode_PB", "KD");
-            Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPageIndex = 1;
-            serials.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
-            serials.FocusedColumn = serials.Columns["Serial"];
-            Application.DoEvents();
-            serials.ShowEditor();
-            serials.ActiveEditor.Text = "IMEI0002";
-            Call(issue, "repositoryItemButtonSerial_KeyDown", serials.ActiveEditor, new KeyEventArgs(Keys.Enter));
-            serials.CloseEditor();
-            Call(issue, "btnSaveSO_Click", issue, EventArgs.Empty);
-            string number = Field<Control>(issue, "txtDocEnTry").Text;
-            // Tìm xuất khác, nhập khác lists it by its number open (U_Status 1) once saved, cancelled (2) once cancelled.
-            Call(ribb, "mnTimnhapxuatkhac_ItemClick", ribb, null);
-            POS067 search = ribb.MdiChildren.OfType<POS067>().Single();
-            Field<Control>(search, "txtDocEntry").Text = number;
-            Func<IEnumerable<string>> listed = () =>
-            {
+                Field<Control>(search, "txtDocEntry").Text = typed;
                 Call(search, "btnSearch_Click", search, EventArgs.Empty);
                 return ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["U_Status"]);
             };
-            Assert.Equal(new[] { number + " 1" }, listed());
+            string issued = Field<Control>(issue, "txtDocEnTry").Text;
+            Assert.Equal(new[] { issued + " 1" }, listed(""));
+            Assert.Equal(new[] { issued + " 1" }, listed(issued));
+            // Tạo mới, saved as before: listed open; then Hủy, confirmed: listed cancelled (U_Status 2).
+            timer = AnswerDialogs(answer);
+            Call(issue, "sbtnTaomoi_Click", issue, EventArgs.Empty);
+            saveWithSerial();
+            string saved = Field<Control>(issue, "txtDocEnTry").Text;
+            Assert.Equal(new[] { saved + " 1" }, listed(saved));
             Call(issue, "sbtnHuy_Click", issue, EventArgs.Empty);
             timer.Stop();
-            Assert.Equal(new[] { number + " 2" }, listed());
+            Assert.Equal(new[] { issued + " 1", saved + " 2" }, listed(""));
         }
 
         [Fact]
