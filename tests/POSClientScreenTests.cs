@@ -1311,6 +1311,20 @@ namespace Program.Tests
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
             Assert.Equal(new[] { "2103" }, Field<System.Collections.IList>(search, "g_ListTranferRequest").Cast<DTO_TransferRequest>().Select(r => r.DocEntry));
 
+            // Hủy yêu cầu of 2104, answered Yes: POS023 (Tất cả, by its number) and POS022 list it cancelled (H).
+            timer = AnswerYes();
+            Call(request, "btnHuyYeuCau_Click", request, EventArgs.Empty);
+            timer.Stop();
+            Field<Control>(search, "txtSoYeuCau").Text = "2104";
+            Field<ComboBox>(search, "cboTrangThai").SelectedValue = "";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Assert.Equal(new[] { "2104 H" }, Field<System.Collections.IList>(search, "g_ListTranferRequest").Cast<DTO_TransferRequest>().Select(r => r.DocEntry + " " + r.Status));
+            Call(ribb, "mnTimYCDieuChuyen_ItemClick", ribb, null);
+            POS022 requests = ribb.MdiChildren.OfType<POS022>().Single();
+            Field<Control>(requests, "txtDocEntry").Text = "2104";
+            Call(requests, "btnSearch_Click", requests, EventArgs.Empty);
+            Assert.Equal(new[] { "2104 H" }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(requests, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["Status"]));
+
             // At SH002 (10002), two requests of SP0001 from the display warehouse SH002020 take a number each.
             ribb = ShownMainWindow("10002", "pos456");
             List<string> numbers = new List<string>();
@@ -1461,43 +1475,52 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void OtherIssueOfOneLineSavesASecondOfTheSameProductAndWarehouseIsRefusedAndAnotherAddedByCapNhatIsPrintedAndListedForToday()
+        public void OtherIssueOfOneLineSavesASecondOfTheSameProductAndWarehouseIsRefusedAndAnotherAddedByCapNhatIsPrintedAndListedForTodayAndACancelledOneCancelled()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnxuatkho_ItemClick", ribb, null);
             POS066 issue = ribb.MdiChildren.OfType<POS066>().Single();
             GridView lines = Field<GridView>(issue, "grvSOItem"), serials = Field<GridView>(issue, "gvSerial");
             // SP0001 typed into the entry row twice, each taking SH001-01 from the stock list (POS044), the serial lookup (POS047) closed and the repeat declined (No); Xuất kho is confirmed.
-            Timer timer = AnswerDialogs(dialog =>
+            Action<Form> answer = dialog =>
             {
                 if (dialog is POSClient.Form.FormCon.POS044) Call(dialog, "btnChon_Click", dialog, EventArgs.Empty);
                 if (dialog is CustomizeDialog) Field<Button>(dialog, ((CustomizeDialog)dialog)._text.EndsWith("Chọn lại ?") ? "btnUnaccept" : "btnAccept").PerformClick();
-            });
-            Action typeProduct = () =>
+            };
+            Timer timer = AnswerDialogs(answer);
+            Action<string> typeProduct = code =>
             {
                 lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
                 lines.FocusedColumn = lines.Columns["ItemCode"];
                 Application.DoEvents();
                 lines.ShowEditor();
-                lines.ActiveEditor.Text = "SP0001";
+                lines.ActiveEditor.Text = code;
                 Call(issue, "repositoryItemButtonEditMa_SP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
                 lines.CloseEditor();
             };
-            typeProduct();
-            lines.SetRowCellValue(lines.FocusedRowHandle, "U_AccCode", "6328");
-            lines.SetRowCellValue(lines.FocusedRowHandle, "OcrCode_PB", "KD");
+            Action<string> addLine = code =>
+            {
+                typeProduct(code);
+                lines.SetRowCellValue(lines.FocusedRowHandle, "U_AccCode", "6328");
+                lines.SetRowCellValue(lines.FocusedRowHandle, "OcrCode_PB", "KD");
+            };
             // Chi tiết imei: IMEI0002 typed into its entry row, Enter; no note; Lưu.
-            Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPageIndex = 1;
-            serials.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
-            serials.FocusedColumn = serials.Columns["Serial"];
-            Application.DoEvents();
-            serials.ShowEditor();
-            serials.ActiveEditor.Text = "IMEI0002";
-            Call(issue, "repositoryItemButtonSerial_KeyDown", serials.ActiveEditor, new KeyEventArgs(Keys.Enter));
-            serials.CloseEditor();
-            Call(issue, "btnSaveSO_Click", issue, EventArgs.Empty);
-            Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPageIndex = 0;
-            typeProduct();
+            Action saveWithSerial = () =>
+            {
+                addLine("SP0001");
+                Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPageIndex = 1;
+                serials.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+                serials.FocusedColumn = serials.Columns["Serial"];
+                Application.DoEvents();
+                serials.ShowEditor();
+                serials.ActiveEditor.Text = "IMEI0002";
+                Call(issue, "repositoryItemButtonSerial_KeyDown", serials.ActiveEditor, new KeyEventArgs(Keys.Enter));
+                serials.CloseEditor();
+                Call(issue, "btnSaveSO_Click", issue, EventArgs.Empty);
+                Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPageIndex = 0;
+            };
+            saveWithSerial();
+            typeProduct("SP0001");
 
             var line = Server.LastCall("pos", "WCF_IXVETEC_CreateWTQ1");
             Assert.Equal(Field<Control>(issue, "txtDocEnTry").Text, line["DocEnTry"].ToString());
@@ -1505,35 +1528,48 @@ namespace Program.Tests
             Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Không được chọn trùng sản phẩm và kho. Chọn lại ?"));
 
             // SP0002 added, Cập nhật, Xuất kho: In phiếu xuất prints both lines.
-            lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
-            lines.FocusedColumn = lines.Columns["ItemCode"];
-            Application.DoEvents();
-            lines.ShowEditor();
-            lines.ActiveEditor.Text = "SP0002";
-            Call(issue, "repositoryItemButtonEditMa_SP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
-            lines.CloseEditor();
-            lines.SetRowCellValue(lines.FocusedRowHandle, "U_AccCode", "6328");
-            lines.SetRowCellValue(lines.FocusedRowHandle, "OcrCode_PB", "KD");
+            addLine("SP0002");
             Call(issue, "btnSaveSO_Click", issue, EventArgs.Empty);
             Call(issue, "btnXuly_Click", issue, EventArgs.Empty);
             Call(issue, "btnPrint_Click", issue, EventArgs.Empty);
             timer.Stop();
             DataTable printed = (DataTable)Application.OpenForms.OfType<POS063>().Single()._PXReport.DataSource;
             Assert.Equal(new[] { "SP0001 IMEI0002", "SP0002 " }, printed.Rows.Cast<DataRow>().Select(r => r["ItemCode"] + " " + r["Serial"]));
-            // Tìm xuất khác, nhập khác of today lists the issue made today alone, not the data's of 14/12, and so does its number typed.
+            // Tìm xuất khác, nhập khác of today lists the issue made today alone, open (U_Status 1), not the data's of 14/12, and so does its number typed.
             Call(ribb, "mnTimnhapxuatkhac_ItemClick", ribb, null);
             POS067 search = ribb.MdiChildren.OfType<POS067>().Single();
-            Call(search, "btnSearch_Click", search, EventArgs.Empty);
-            Assert.Equal(new[] { Field<Control>(issue, "txtDocEnTry").Text }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"].ToString()));
-            Field<Control>(search, "txtDocEntry").Text = Field<Control>(issue, "txtDocEnTry").Text;
-            Call(search, "btnSearch_Click", search, EventArgs.Empty);
-            Assert.Equal(new[] { Field<Control>(issue, "txtDocEnTry").Text }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"].ToString()));
+            Func<string, IEnumerable<string>> listed = typed =>
+            {
+                Field<Control>(search, "txtDocEntry").Text = typed;
+                Call(search, "btnSearch_Click", search, EventArgs.Empty);
+                return ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["U_Status"]);
+            };
+            string issued = Field<Control>(issue, "txtDocEnTry").Text;
+            Assert.Equal(new[] { issued + " 1" }, listed(""));
+            Assert.Equal(new[] { issued + " 1" }, listed(issued));
+            // Tạo mới, saved as before: listed open; then Hủy, confirmed: listed cancelled (U_Status 2).
+            timer = AnswerDialogs(answer);
+            Call(issue, "sbtnTaomoi_Click", issue, EventArgs.Empty);
+            saveWithSerial();
+            string saved = Field<Control>(issue, "txtDocEnTry").Text;
+            Assert.Equal(new[] { saved + " 1" }, listed(saved));
+            Call(issue, "sbtnHuy_Click", issue, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal(new[] { issued + " 1", saved + " 2" }, listed(""));
         }
 
         [Fact]
-        public void OtherIssueAndReceiptImportedAndCancelledAreFoundCancelledByTheirNumbersAndAmongTodays()
+        public void OtherIssueAndReceiptImportedAreFoundOpenOnceSavedAndCancelledOnceCancelledByTheirNumbersAndAmongTodays()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTimnhapxuatkhac_ItemClick", ribb, null);
+            POS067 search = ribb.MdiChildren.OfType<POS067>().Single();
+            Func<string, IEnumerable<string>> listed = typed =>
+            {
+                Field<Control>(search, "txtDocEntry").Text = typed;
+                Call(search, "btnSearch_Click", search, EventArgs.Empty);
+                return ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["DocType"] + " " + r["U_Status"]);
+            };
             // Xuất khác mở rộng: SP0002 × 4 and SP0001 IMEI0001; Nhập khác mở rộng: SP0002 × 3 and SP0001 IMEI0009; at 108,000 and 4,530,000, each imported, Lưu.
             List<string> made = new List<string>();
             foreach (string kind in new[] { "XK", "NK" })
@@ -1546,20 +1582,15 @@ namespace Program.Tests
                 File.Delete(book);
                 Call(import, "btnSaveSO_Click", import, EventArgs.Empty);
                 made.Add(((DataTable)Field<DevExpress.XtraGrid.GridControl>(import, "gcIMP").DataSource).Rows[0]["NumSO"] + " " + kind);
-                // Each is then cancelled (Hủy).
+                // Saved, it is open (U_Status 1); then cancelled (Hủy).
+                Assert.Equal(new[] { made.Last() + " 1" }, listed(made.Last().Split(' ')[0]));
                 Call(import, "btnDelSO_Click", import, EventArgs.Empty);
                 import.Close();
             }
 
             // Tìm xuất khác, nhập khác finds the issue and the receipt, cancelled (U_Status 2), among today's, and each by its number.
-            Call(ribb, "mnTimnhapxuatkhac_ItemClick", ribb, null);
-            POS067 search = ribb.MdiChildren.OfType<POS067>().Single();
             foreach (string typed in new[] { "" }.Concat(made.Select(m => m.Split(' ')[0])))
-            {
-                Field<Control>(search, "txtDocEntry").Text = typed;
-                Call(search, "btnSearch_Click", search, EventArgs.Empty);
-                Assert.Equal(made.Where(m => m.StartsWith(typed)).Select(m => m + " 2"), ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["DocType"] + " " + r["U_Status"]));
-            }
+                Assert.Equal(made.Where(m => m.StartsWith(typed)).Select(m => m + " 2"), listed(typed));
         }
 
         [Fact]
@@ -1634,8 +1665,8 @@ namespace Program.Tests
             Assert.Equal("Galaxy Tab", view.GetRowCellValue(2, "Model"));
             Assert.Equal("Ecom", view.GetRowCellValue(2, "TypeName"));
             Assert.Equal(DateTime.Today, Convert.ToDateTime(view.GetRowCellValue(2, "CreateDate")).Date);
-            // Its Xem chi tiết lists no line; there Áp dụng of Phụ kiện / Tai nghe applies and lists that line alone; so does 22's, beside its 1 / 102,
-            // which, applied again Không hoạt động, is listed in that state.
+            // Its Xem chi tiết lists no line; there Áp dụng of Phụ kiện / Tai nghe applies and lists that line alone, which, applied again Không hoạt động, is listed in that state;
+            // so does 22's, beside its 1 / 102, each applied again Không hoạt động listed in that state.
             List<string> shown = new List<string>();
             bool apply = true;
             timer = AnswerDialogs(dialog =>
@@ -1649,10 +1680,22 @@ namespace Program.Tests
                 Call(dialog, "btnApDung_Click", dialog, EventArgs.Empty);
                 shown.Add(Commond.g_List_Notification_History.Last().Content);
                 shown.Add(listed());
-                if (Field<Control>(dialog, "txt_MaModel").Text != "22") return;
+                if (Field<Control>(dialog, "txt_MaModel").Text != "22")
+                {
+                    // Applied again Không hoạt động, the line it added is that line, in that state.
+                    Field<BaseEdit>(dialog, "cbo_TrangThai").EditValue = "0";
+                    Call(dialog, "btnApDung_Click", dialog, EventArgs.Empty);
+                    shown.Add(listed());
+                    return;
+                }
                 Field<BaseEdit>(dialog, "cbo_NganhHang").EditValue = "1";
                 Field<BaseEdit>(dialog, "cbo_Loaihang").EditValue = "102";
                 Field<BaseEdit>(dialog, "cbo_TrangThai").EditValue = "0";
+                Call(dialog, "btnApDung_Click", dialog, EventArgs.Empty);
+                shown.Add(listed());
+                // 2 / 201, which the first Áp dụng added, applied again Không hoạt động is that line, in that state.
+                Field<BaseEdit>(dialog, "cbo_NganhHang").EditValue = "2";
+                Field<BaseEdit>(dialog, "cbo_Loaihang").EditValue = "201";
                 Call(dialog, "btnApDung_Click", dialog, EventArgs.Empty);
                 shown.Add(listed());
             });
@@ -1671,7 +1714,7 @@ namespace Program.Tests
             timer.Stop();
             Assert.Equal("", shown[0]);
             Assert.EndsWith("Áp dụng ngành hàng thành công", shown[1]);
-            Assert.Equal(new[] { "2/201 Hiệu lực", "1/102 Hiệu lực", "2/201 Hiệu lực", "1/102 Không hoạt động", "2/201 Hiệu lực", "1/102 Không hoạt động,2/201 Hiệu lực" }, shown.Skip(2).Where((s, i) => i != 2));
+            Assert.Equal(new[] { "2/201 Hiệu lực", "2/201 Không hoạt động", "1/102 Hiệu lực", "2/201 Hiệu lực", "1/102 Không hoạt động", "2/201 Không hoạt động", "2/201 Không hoạt động", "1/102 Không hoạt động,2/201 Không hoạt động" }, shown.Skip(2).Where((s, i) => i != 3));
             // Each type lists its models: Ecom the new one, POS 21 and 22; each search says it searched, not the save's message.
             foreach (string type in new[] { "2", "1" })
             {
@@ -2541,9 +2584,13 @@ namespace Program.Tests
             Call(count, "rep_ButtonEdit_ItemCodeImei_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
             Call(count, "btnSave_Click", count, EventArgs.Empty);
             // The line Lưu answers shows its serial, not the item code sent beside it, counted in the warehouse holding it, with no error.
-            Assert.Equal(new[] { "SP0001 IMEI0003 SH001020 1 0" }, Enumerable.Range(0, lines.DataRowCount).Select(r => lines.GetRowCellValue(r, "ItemCode") + " " + lines.GetRowCellValue(r, "ItemCImei") + " " + lines.GetRowCellValue(r, "WhsCode") + " " + lines.GetRowCellValue(r, "R_Quantity") + " " + lines.GetRowCellValue(r, "IsError")).Where(l => !l.StartsWith(" ")));
+            Func<IEnumerable<string>> counted = () => Enumerable.Range(0, lines.DataRowCount).Select(r => lines.GetRowCellValue(r, "ItemCode") + " " + lines.GetRowCellValue(r, "ItemCImei") + " " + lines.GetRowCellValue(r, "WhsCode") + " " + lines.GetRowCellValue(r, "R_Quantity") + " " + lines.GetRowCellValue(r, "IsError")).Where(l => !l.StartsWith(" "));
+            Assert.Equal(new[] { "SP0001 IMEI0003 SH001020 1 0" }, counted());
+            // Kết thúc lists the count's own line as it ends it.
             Call(count, "btnFinish_Click", count, EventArgs.Empty);
             string number = Field<Control>(count, "txtDocEntry").Text;
+            Assert.Equal(new[] { "SP0001 IMEI0003 SH001020 1 0" }, counted());
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Hoàn tất kiểm kê " + number));
 
             // Tìm kiếm kiểm kê by its number lists it finished.
             Call(ribb, "mnTimKiemKe_ItemClick", ribb, null);
@@ -2797,7 +2844,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void PayoutLineOfAReturnFeeOrACollectedReceiptTakesTheOrdersShopCustomerAndAmountAndNoneForAnEmptyOrder()
+        public void PayoutLineOfAReturnFeeOrACollectedReceiptTakesTheOrdersShopCustomerAndAmountAndNoneForAnEmptyOrderAndItsPayoutIsFound()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             // Chi tiền: a line of type 16 (return fee) or 17 (collected receipt), Số SO left empty, then 8801 typed, each with Tab.
@@ -2814,8 +2861,29 @@ namespace Program.Tests
                 Assert.Equal(empty, new[] { value("ShopCode"), value("CardCode"), value("CardName"), value("SOPrice") });
                 Call(payout, "txtSONumInLine_KeyDown", new TextEdit { Text = "8801" }, new KeyEventArgs(Keys.Tab));
                 Assert.Equal(new object[] { "SH001", "100001", "Tran Thi Binh", 3500000d }, new[] { value("ShopCode"), value("CardCode"), value("CardName"), value("SOPrice") });
+                if (type == "16")
+                {
+                    // The line holds 8801 typed (the grid's cell); 3,500,000 paid out in cash (1111), Lưu, Hoàn tất confirmed: Tìm kiếm of 8801 reads it paid out (Chi Y).
+                    line.GetType().GetProperty("SONum").SetValue(line, "8801");
+                    line.GetType().GetProperty("PaymentPrice").SetValue(line, 3500000d);
+                    line.GetType().GetProperty("CashAccount").SetValue(line, "1111");
+                    Call(payout, "btnSave_Click", payout, EventArgs.Empty);
+                    Timer timer = AnswerYes();
+                    Call(payout, "btnFinish_Click", payout, EventArgs.Empty);
+                    timer.Stop();
+                    Assert.Equal("PC8401", value("PaymentNum"));
+                    Field<Control>(payout, "txtSONum").Text = "8801";
+                    Call(payout, "btnSearch_Click", payout, EventArgs.Empty);
+                    Assert.Equal("Y", Field<System.Collections.IList>(payout, "g_ListChitien")[0].GetType().GetProperty("Chi").GetValue(Field<System.Collections.IList>(payout, "g_ListChitien")[0]));
+                }
                 payout.Close();
             }
+            // Tìm chứng từ thu/chi of today finds the payout by its customer: a Chi of 3,500,000.
+            Call(ribb, "mnSearchThuChiGARDANIX_ItemClick", ribb, null);
+            POS101 documents = ribb.MdiChildren.OfType<POS101>().Single();
+            Field<Control>(documents, "txtCardCode").Text = "100001";
+            Call(documents, "btnSearch_Click", documents, EventArgs.Empty);
+            Assert.Equal(new[] { "PC8401 Chi 3500000" }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(documents, "gcResult").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["LoaiChungTu"] + " " + Convert.ToDecimal(r["SoTien"]).ToString("0")));
         }
 
         [Fact]
