@@ -859,6 +859,54 @@ namespace Program.Tests
             Assert.Equal(saved, listed(2));
         }
 
+        /// <summary>Ticks or unticks an item of a checked list in its drop-down and presses its OK, as the user does.</summary>
+        static void Tick(CheckedComboBoxEdit list, int item, bool ticked)
+        {
+            list.ShowPopup();
+            Controls(list.PopupWindow).OfType<CheckedListBox>().Single().SetItemChecked(item, ticked);
+            Controls(list.PopupWindow).OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+        }
+
+        [Fact]
+        public void NewCentresListsTickedThenUntickedAskForATickAgain()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnThemTTBH").PerformClick();
+            CRMClient.Form.Admin.FrmTaoTtbhDinhNghiaHuongDi screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Admin.FrmTaoTtbhDinhNghiaHuongDi>().Single();
+            // Thêm TTBH's Hãng, Hang A ticked then unticked: Tạo mới says "Vui lòng chọn Hãng" and opens the list, as before any was ticked, where it said "Lỗi khi sinh Hãng-Nhóm Hàng-Hình Thức Bảo Hành Tự Động.".
+            CheckedComboBoxEdit makers = Field<CheckedComboBoxEdit>(screen, "checkCbeHang");
+            Tick(makers, 0, true);
+            Tick(makers, 0, false);
+            Field<SimpleButton>(screen, "btnTaoMoi").PerformClick();
+            Assert.NotNull(makers.PopupWindow);
+            makers.ClosePopup();
+
+            // Step 3's route popup (Chọn) for centre TTBH Hang A Quan 1's pair, Quan 3 ticked and Loại Shop's Shop ticked then unticked: Đồng Ý says "Chọn Loại Shop", opens the list and stays, where the client closed.
+            DevExpress.XtraGrid.Views.Grid.GridView centres = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvTTBHHang");
+            centres.FocusedRowHandle = 0;
+            typeof(CRMClient.Form.Admin.FrmTaoTtbhDinhNghiaHuongDi).GetMethod("gvTTBHHang_RowCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { centres, null });
+            Field<SimpleButton>(screen, "btnNext").PerformClick();
+            Field<SimpleButton>(screen, "btnNext").PerformClick();
+            bool asked = false;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                CRMClient.Form.Admin.FrmPopupChonTinhDoUuTien routes = Application.OpenForms.OfType<CRMClient.Form.Admin.FrmPopupChonTinhDoUuTien>().FirstOrDefault(f => f.Visible);
+                if (routes == null) return;
+                timer.Stop();
+                Controls(Field<DevExpress.XtraTreeList.TreeList>(routes, "tlVungMien")).OfType<TreeView>().Single().Nodes[0].Nodes[1].Checked = true;
+                CheckedComboBoxEdit kinds = Field<CheckedComboBoxEdit>(routes, "checkcbeLoaiShop");
+                Tick(kinds, 0, true);
+                Tick(kinds, 0, false);
+                Field<SimpleButton>(routes, "btnTaoMoi").PerformClick();
+                asked = kinds.PopupWindow != null && routes.Visible;
+                kinds.ClosePopup();
+                routes.Close();
+            };
+            timer.Start();
+            typeof(CRMClient.Form.Admin.FrmTaoTtbhDinhNghiaHuongDi).GetMethod("btnChon_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, EventArgs.Empty });
+            Assert.True(asked);
+        }
+
         [Fact]
         public void CentreAddedInTheMakersCentreListIsListedFirstWithNoRoute()
         {

@@ -988,12 +988,12 @@ namespace DevExpress.XtraEditors
             base.ShowValue(value);
         }
 
-        /// <summary>The checked values joined by ", ", or null when none is checked.</summary>
+        /// <summary>The checked values joined by ", ", or the empty text when none is checked (as the designers start the lists).</summary>
         private object JoinChecked()
         {
             List<string> values = new List<string>();
             foreach (object value in Properties.GetItems().GetCheckedValues()) values.Add(Convert.ToString(value, CultureInfo.InvariantCulture));
-            return values.Count == 0 ? null : string.Join(", ", values.ToArray());
+            return values.Count == 0 ? "" : string.Join(", ", values.ToArray());
         }
 
         internal override Control CreatePopupContent()

@@ -41,7 +41,7 @@ namespace CRMClient.Form.Delivery
 
         private void btnLuu_Click(object sender, EventArgs e)
         {
-            if (cceMoTaLoi.EditValue == null)
+            if (Convert.ToString(cceMoTaLoi.EditValue) == "")
             {
                 UltilEffect.f_Notify("Vui lòng chọn mô tả lỗi.", false);
                 return;
