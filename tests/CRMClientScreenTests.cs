@@ -701,6 +701,10 @@ namespace Program.Tests
             Field<TextEdit>(search, "txtImei").Text = "356789012345721";
             Field<SimpleButton>(search, "btnTim").PerformClick();
             Assert.Equal(new[] { "100237" }, Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "MaPhieuBH").ToString()));
+            // Double-clicked, it opens Quản Lý Phiếu Bảo Hành with its product, IMEI, shop and state, where the screen opened empty.
+            typeof(CRMClient.Form.Delivery.FormTimKiemPhieuBH).GetMethod("gcKetQua_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(search, new object[] { search, EventArgs.Empty });
+            frmQuanLyPhieuBaoHanh ticket = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmQuanLyPhieuBaoHanh>().Single();
+            Assert.Equal(new[] { "100237", "356789012345721", "Dien thoai A3 256GB", "Shop Quan 3", "Cho giao di" }, new[] { "txtSoPhieuBH", "txtImei", "txtTenSanPham", "txtShopNhanBaoHanh", "txtTrangThaiPhieu" }.Select(f => Field<TextEdit>(ticket, f).Text));
         }
 
         [Fact]
