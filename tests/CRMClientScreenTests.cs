@@ -109,7 +109,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void CashOnlyFeePaymentIsTakenOffWhatIsOwed()
+        public void CashOnlyFeePaymentIsTakenOffWhatIsOwedAndListedAsTheTicketsReceipt()
         {
             SignIn("20001", "crm123", dialog => dialog.Close());
             frmQuanLyPhieuBaoHanh ticket = SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231");
@@ -134,6 +134,9 @@ namespace Program.Tests
             timer.Stop();
 
             Assert.Equal(50000m, decimal.Parse(owed.Replace(",", "").Replace(".", "")));
+            // The ticket reopened lists its receipt in Phiếu Thu: the payment's number, kind and amount, where the grid stayed empty.
+            DevExpress.XtraGrid.Views.Grid.GridView receipts = Field<DevExpress.XtraGrid.Views.Grid.GridView>(SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231"), "gvPhieuThu");
+            Assert.Equal(new[] { "9302 70 30000" }, Enumerable.Range(0, receipts.RowCount).Select(r => receipts.GetRowCellValue(r, "SoChungTu") + " " + receipts.GetRowCellValue(r, "Loai") + " " + Convert.ToDecimal(receipts.GetRowCellValue(r, "TongTien"))));
         }
 
         /// <summary>Signs in the dispatcher 20002 (rights to every menu item), taking its first title.</summary>
