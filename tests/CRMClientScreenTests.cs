@@ -139,6 +139,36 @@ namespace Program.Tests
             Assert.Equal(new[] { "9302 70 30000" }, Enumerable.Range(0, receipts.RowCount).Select(r => receipts.GetRowCellValue(r, "SoChungTu") + " " + receipts.GetRowCellValue(r, "Loai") + " " + Convert.ToDecimal(receipts.GetRowCellValue(r, "TongTien"))));
         }
 
+        [Fact]
+        public void FaultDescriptionsSavedAreAnsweredAsTicked()
+        {
+            frmQuanLyPhieuBaoHanh ticket = SearchTicket(SignInDispatcher(), "100237");
+            // Chọn lại opens Cập nhật mô tả lỗi: Lưu of Khong len nguon and Loi sac pin ticked, then of Loi man hinh alone, lists the descriptions ticked, where it listed 2 Loi man hinh each time.
+            List<string[]> answered = new List<string[]>();
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                CapNhatMmotaloiPBH dialog = Application.OpenForms.OfType<CapNhatMmotaloiPBH>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(dialog, "gvKetQua");
+                foreach (int[] ticked in new[] { new[] { 0, 2 }, new[] { 1 } })
+                {
+                    for (int item = 0; item < 3; item++) Tick(Field<CheckedComboBoxEdit>(dialog, "cceMoTaLoi"), item, ticked.Contains(item));
+                    Field<SimpleButton>(dialog, "btnLuu").PerformClick();
+                    answered.Add(Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "MaMoTaLoi") + " " + rows.GetRowCellValue(r, "TenMoTaLoi")).ToArray());
+                }
+                dialog.Close();
+            };
+            timer.Start();
+            Field<SimpleButton>(ticket, "btnLuuMotaloi").PerformClick();
+            timer.Stop();
+
+            Assert.Equal(new[] { "1 Khong len nguon", "3 Loi sac pin" }, answered[0]);
+            Assert.Equal(new[] { "2 Loi man hinh" }, answered[1]);
+            Assert.Equal("2", Server.LastCall("crm", "WCF_LuuMmotaloi_PBH")["LstMoTaLoi"]);
+        }
+
         /// <summary>Signs in the dispatcher 20002 (rights to every menu item), taking its first title.</summary>
         private static MainForm SignInDispatcher()
         {
