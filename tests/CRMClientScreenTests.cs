@@ -726,6 +726,10 @@ namespace Program.Tests
             Field<TextEdit>(search, "txtSoPhieuBH").Text = "100231";
             Field<SimpleButton>(search, "btnTim").PerformClick();
             Assert.Equal(new[] { "100231" }, Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "MaPhieuBH").ToString()));
+            // 100232, waiting to be sent (Giao đi offers it), is listed in the state it opens with, where "Cho linh kien".
+            Field<TextEdit>(search, "txtSoPhieuBH").Text = "100232";
+            Field<SimpleButton>(search, "btnTim").PerformClick();
+            Assert.Equal(new[] { "100232 Cho giao di" }, Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "MaPhieuBH") + " " + rows.GetRowCellValue(r, "TrangThai")));
             // 100237, the SH002 ticket Giao đi sends, is found by its number, where "Không tìm thấy dữ liệu.", and by its IMEI.
             Field<TextEdit>(search, "txtSoPhieuBH").Text = "100237";
             Field<SimpleButton>(search, "btnTim").PerformClick();
