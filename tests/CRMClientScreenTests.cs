@@ -843,6 +843,13 @@ namespace Program.Tests
             Field<Button>(screen, "btnDeleteAll").PerformClick();
             timer.Stop();
             Assert.Empty(listed(-1));
+
+            // Hoàn Thành of the centre again with a new route lists that route once, where the save's step on the routes listed it a second time, unnumbered.
+            routes.Rows.Clear();
+            routes.Rows.Add(-1, "79", "770", "Shop", "9", "", "101", "", "00001", "TTBH Ho Chi Minh", 1, 1, 0, 0);
+            Commond.g_Client.f_TaoTTBHHang_DinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
+                DataUserLogin.p_Code, Convert.ToInt32(centre), "Hang A", "1 Le Loi", "79", "Ho Chi Minh", "770", "Quan 3", 1, "0281234567", pairs, routes, Convert.ToInt32(DataUserLogin.s_UserID));
+            Assert.Equal(new[] { "770" }, listed(-1));
         }
 
         [Fact]
@@ -909,9 +916,10 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void NewCentresListsTickedThenUntickedAskForATickAgain()
+        public void NewCentresListsTickedThenUntickedAskForATickAgainAndAListedCentresRouteIsListedUnderItsPriority()
         {
-            Field<BarItem>(SignInDispatcher(), "btnThemTTBH").PerformClick();
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnThemTTBH").PerformClick();
             CRMClient.Form.Admin.FrmTaoTtbhDinhNghiaHuongDi screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Admin.FrmTaoTtbhDinhNghiaHuongDi>().Single();
             // Thêm TTBH's Hãng, Hang A ticked then unticked: Tạo mới says "Vui lòng chọn Hãng" and opens the list, as before any was ticked, where it said "Lỗi khi sinh Hãng-Nhóm Hàng-Hình Thức Bảo Hành Tự Động.".
             CheckedComboBoxEdit makers = Field<CheckedComboBoxEdit>(screen, "checkCbeHang");
@@ -941,11 +949,32 @@ namespace Program.Tests
                 Field<SimpleButton>(routes, "btnTaoMoi").PerformClick();
                 asked = kinds.PopupWindow != null && routes.Visible;
                 kinds.ClosePopup();
-                routes.Close();
+                Tick(kinds, 1, true);
+                Field<SimpleButton>(routes, "btnTaoMoi").PerformClick();
             };
             timer.Start();
             typeof(CRMClient.Form.Admin.FrmTaoTtbhDinhNghiaHuongDi).GetMethod("btnChon_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, EventArgs.Empty });
             Assert.True(asked);
+
+            // Kho ticked then, Đồng Ý adds the route; Độ ưu tiên ticked, Hoàn Thành saves it for centre 1, which the list holds: Định Nghĩa Hướng Đi's Tìm of TTBH Ho Chi Minh's routes for Kho lists it
+            // under Ưu Tiên and Tất Cả, not Không Ưu Tiên, where it listed none.
+            Field<CheckBox>(screen, "ckbDoUuTien").Checked = true;
+            Field<SimpleButton>(screen, "btnNext").PerformClick();
+            Field<BarItem>(main, "mnDinhNghiaHuongDiPhieuBH").PerformClick();
+            CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC definitions = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC>().Single();
+            RadioButton[] choices = Field<RadioGroup>(definitions, "radioGroupUuTien").Controls[0].Controls.OfType<RadioButton>().ToArray();
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(definitions, "gvPhanCongPhuTrach");
+            Field<LookUpEdit>(definitions, "lueTTBHFRT").EditValue = "00001";
+            Field<LookUpEdit>(definitions, "lueLoaiShop").EditValue = "Kho";
+            Func<int, string[]> listed = choice =>
+            {
+                choices[choice].PerformClick();
+                Field<SimpleButton>(definitions, "btnTim").PerformClick();
+                return Enumerable.Range(0, rows.RowCount).Select(r => string.Join("/", new[] { "MaTTBHHang", "Hang", "NhomHangBH_Ma", "Tinh_TP", "Quan_Huyen", "LoaiShop" }.Select(c => rows.GetRowCellValue(r, c)))).ToArray();
+            };
+            Assert.Equal(new[] { "1/9/101/79/Q770/Kho" }, listed(1));
+            Assert.Empty(listed(0));
+            Assert.Equal(new[] { "1/9/101/79/Q770/Kho" }, listed(2));
         }
 
         [Fact]

@@ -632,7 +632,8 @@ namespace Backend
                 v_Base = v_Made.ItemArray;
             }
             foreach (DataRow v_Row in v_Model) table.Rows.Remove(v_Row);
-            foreach (DataRow v_Row in v_Step.Rows)
+            // A table of its own (its save's, sent with the step: Thêm TTBH's routes of a centre it made, saved again) holds its new rows: a step's row keyed by nothing (0, -1 or empty) adds none.
+            foreach (DataRow v_Row in v_Step.Rows.Cast<DataRow>().Where(r => v_Own == null || v_Keys.Count == 0 || !v_Keys.All(k => Nothing(r[k]))))
             {
                 List<DataRow> v_Same = v_Keys.Count == 0 ? new List<DataRow>() : v_Mine().Where(r => v_Keys.All(k => Held(r[k]) == Held(v_Row[k]))).ToList();
                 if (v_Same.Count == 0)
