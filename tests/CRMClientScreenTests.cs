@@ -786,6 +786,11 @@ namespace Program.Tests
             System.Data.DataTable made = Commond.g_Client.f_TaoTTBHHang_DinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
                 DataUserLogin.p_Code, -1, "Hang A", "1 Le Loi", "79", "Ho Chi Minh", "770", "Quan 3", 1, "0281234567", pairs, routes, Convert.ToInt32(DataUserLogin.s_UserID));
             string centre = Convert.ToString(made.Rows[0]["MaTTBHMoi"]);
+            // Danh Sách TTBH Hãng - Sản Phẩm lists the pair it saved for the new centre, under a number of its own, where it listed the data's pairs alone.
+            Field<BarItem>(main, "mnTTBHHangSanPham").PerformClick();
+            CRMClient.Form.Admin.FormMTTBHHang_SanPham pairList = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Admin.FormMTTBHHang_SanPham>().Single();
+            Assert.Equal(new[] { "4 9 101 Hang A - Dien thoai 1" }, ((List<CRMClient.Form.Admin.FormMTTBHHang_SanPham.MTTBHHangSanPham>)Field<DevExpress.XtraGrid.GridControl>(pairList, "gridControl1").DataSource)
+                .Where(p => p.MaTTBH.ToString() == centre).Select(p => string.Join(" ", p.ID, p.MaHang, p.MaNhomHangCRM, p.TenNhomHangCRM, p.MaTTBHFRT)));
 
             // Định Nghĩa Hướng Đi Phiếu Bảo Hành's Tìm of the routes through TTBH Ho Chi Minh under Ưu Tiên (as it opens), then under each choice clicked.
             Field<BarItem>(main, "mnDinhNghiaHuongDiPhieuBH").PerformClick();
