@@ -109,7 +109,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void CashOnlyFeePaymentIsTakenOffWhatIsOwed()
+        public void CashOnlyFeePaymentIsTakenOffWhatIsOwedAndListedAsTheTicketsReceipt()
         {
             SignIn("20001", "crm123", dialog => dialog.Close());
             frmQuanLyPhieuBaoHanh ticket = SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231");
@@ -134,6 +134,39 @@ namespace Program.Tests
             timer.Stop();
 
             Assert.Equal(50000m, decimal.Parse(owed.Replace(",", "").Replace(".", "")));
+            // The ticket reopened lists its receipt in Phiếu Thu: the payment's number, kind and amount, where the grid stayed empty.
+            DevExpress.XtraGrid.Views.Grid.GridView receipts = Field<DevExpress.XtraGrid.Views.Grid.GridView>(SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231"), "gvPhieuThu");
+            Assert.Equal(new[] { "9302 70 30000" }, Enumerable.Range(0, receipts.RowCount).Select(r => receipts.GetRowCellValue(r, "SoChungTu") + " " + receipts.GetRowCellValue(r, "Loai") + " " + Convert.ToDecimal(receipts.GetRowCellValue(r, "TongTien"))));
+        }
+
+        [Fact]
+        public void FaultDescriptionsSavedAreAnsweredAsTicked()
+        {
+            frmQuanLyPhieuBaoHanh ticket = SearchTicket(SignInDispatcher(), "100237");
+            // Chọn lại opens Cập nhật mô tả lỗi: Lưu of Khong len nguon and Loi sac pin ticked, then of Loi man hinh alone, lists the descriptions ticked, where it listed 2 Loi man hinh each time.
+            List<string[]> answered = new List<string[]>();
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                CapNhatMmotaloiPBH dialog = Application.OpenForms.OfType<CapNhatMmotaloiPBH>().FirstOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(dialog, "gvKetQua");
+                foreach (int[] ticked in new[] { new[] { 0, 2 }, new[] { 1 } })
+                {
+                    for (int item = 0; item < 3; item++) Tick(Field<CheckedComboBoxEdit>(dialog, "cceMoTaLoi"), item, ticked.Contains(item));
+                    Field<SimpleButton>(dialog, "btnLuu").PerformClick();
+                    answered.Add(Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "MaMoTaLoi") + " " + rows.GetRowCellValue(r, "TenMoTaLoi")).ToArray());
+                }
+                dialog.Close();
+            };
+            timer.Start();
+            Field<SimpleButton>(ticket, "btnLuuMotaloi").PerformClick();
+            timer.Stop();
+
+            Assert.Equal(new[] { "1 Khong len nguon", "3 Loi sac pin" }, answered[0]);
+            Assert.Equal(new[] { "2 Loi man hinh" }, answered[1]);
+            Assert.Equal("2", Server.LastCall("crm", "WCF_LuuMmotaloi_PBH")["LstMoTaLoi"]);
         }
 
         /// <summary>Signs in the dispatcher 20002 (rights to every menu item), taking its first title.</summary>
@@ -693,6 +726,10 @@ namespace Program.Tests
             Field<TextEdit>(search, "txtSoPhieuBH").Text = "100231";
             Field<SimpleButton>(search, "btnTim").PerformClick();
             Assert.Equal(new[] { "100231" }, Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "MaPhieuBH").ToString()));
+            // 100232, waiting to be sent (Giao đi offers it), is listed in the state it opens with, where "Cho linh kien".
+            Field<TextEdit>(search, "txtSoPhieuBH").Text = "100232";
+            Field<SimpleButton>(search, "btnTim").PerformClick();
+            Assert.Equal(new[] { "100232 Cho giao di" }, Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "MaPhieuBH") + " " + rows.GetRowCellValue(r, "TrangThai")));
             // 100237, the SH002 ticket Giao đi sends, is found by its number, where "Không tìm thấy dữ liệu.", and by its IMEI.
             Field<TextEdit>(search, "txtSoPhieuBH").Text = "100237";
             Field<SimpleButton>(search, "btnTim").PerformClick();
@@ -749,6 +786,11 @@ namespace Program.Tests
             System.Data.DataTable made = Commond.g_Client.f_TaoTTBHHang_DinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
                 DataUserLogin.p_Code, -1, "Hang A", "1 Le Loi", "79", "Ho Chi Minh", "770", "Quan 3", 1, "0281234567", pairs, routes, Convert.ToInt32(DataUserLogin.s_UserID));
             string centre = Convert.ToString(made.Rows[0]["MaTTBHMoi"]);
+            // Danh Sách TTBH Hãng - Sản Phẩm lists the pair it saved for the new centre, under a number of its own, where it listed the data's pairs alone.
+            Field<BarItem>(main, "mnTTBHHangSanPham").PerformClick();
+            CRMClient.Form.Admin.FormMTTBHHang_SanPham pairList = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Admin.FormMTTBHHang_SanPham>().Single();
+            Assert.Equal(new[] { "4 9 101 Hang A - Dien thoai 1" }, ((List<CRMClient.Form.Admin.FormMTTBHHang_SanPham.MTTBHHangSanPham>)Field<DevExpress.XtraGrid.GridControl>(pairList, "gridControl1").DataSource)
+                .Where(p => p.MaTTBH.ToString() == centre).Select(p => string.Join(" ", p.ID, p.MaHang, p.MaNhomHangCRM, p.TenNhomHangCRM, p.MaTTBHFRT)));
 
             // Định Nghĩa Hướng Đi Phiếu Bảo Hành's Tìm of the routes through TTBH Ho Chi Minh under Ưu Tiên (as it opens), then under each choice clicked.
             Field<BarItem>(main, "mnDinhNghiaHuongDiPhieuBH").PerformClick();
@@ -806,6 +848,13 @@ namespace Program.Tests
             Field<Button>(screen, "btnDeleteAll").PerformClick();
             timer.Stop();
             Assert.Empty(listed(-1));
+
+            // Hoàn Thành of the centre again with a new route lists that route once, where the save's step on the routes listed it a second time, unnumbered.
+            routes.Rows.Clear();
+            routes.Rows.Add(-1, "79", "770", "Shop", "9", "", "101", "", "00001", "TTBH Ho Chi Minh", 1, 1, 0, 0);
+            Commond.g_Client.f_TaoTTBHHang_DinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
+                DataUserLogin.p_Code, Convert.ToInt32(centre), "Hang A", "1 Le Loi", "79", "Ho Chi Minh", "770", "Quan 3", 1, "0281234567", pairs, routes, Convert.ToInt32(DataUserLogin.s_UserID));
+            Assert.Equal(new[] { "770" }, listed(-1));
         }
 
         [Fact]
@@ -872,9 +921,10 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void NewCentresListsTickedThenUntickedAskForATickAgain()
+        public void NewCentresListsTickedThenUntickedAskForATickAgainAndAListedCentresRouteIsListedUnderItsPriority()
         {
-            Field<BarItem>(SignInDispatcher(), "btnThemTTBH").PerformClick();
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnThemTTBH").PerformClick();
             CRMClient.Form.Admin.FrmTaoTtbhDinhNghiaHuongDi screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Admin.FrmTaoTtbhDinhNghiaHuongDi>().Single();
             // Thêm TTBH's Hãng, Hang A ticked then unticked: Tạo mới says "Vui lòng chọn Hãng" and opens the list, as before any was ticked, where it said "Lỗi khi sinh Hãng-Nhóm Hàng-Hình Thức Bảo Hành Tự Động.".
             CheckedComboBoxEdit makers = Field<CheckedComboBoxEdit>(screen, "checkCbeHang");
@@ -904,11 +954,32 @@ namespace Program.Tests
                 Field<SimpleButton>(routes, "btnTaoMoi").PerformClick();
                 asked = kinds.PopupWindow != null && routes.Visible;
                 kinds.ClosePopup();
-                routes.Close();
+                Tick(kinds, 1, true);
+                Field<SimpleButton>(routes, "btnTaoMoi").PerformClick();
             };
             timer.Start();
             typeof(CRMClient.Form.Admin.FrmTaoTtbhDinhNghiaHuongDi).GetMethod("btnChon_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, EventArgs.Empty });
             Assert.True(asked);
+
+            // Kho ticked then, Đồng Ý adds the route; Độ ưu tiên ticked, Hoàn Thành saves it for centre 1, which the list holds: Định Nghĩa Hướng Đi's Tìm of TTBH Ho Chi Minh's routes for Kho lists it
+            // under Ưu Tiên and Tất Cả, not Không Ưu Tiên, where it listed none.
+            Field<CheckBox>(screen, "ckbDoUuTien").Checked = true;
+            Field<SimpleButton>(screen, "btnNext").PerformClick();
+            Field<BarItem>(main, "mnDinhNghiaHuongDiPhieuBH").PerformClick();
+            CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC definitions = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC>().Single();
+            RadioButton[] choices = Field<RadioGroup>(definitions, "radioGroupUuTien").Controls[0].Controls.OfType<RadioButton>().ToArray();
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(definitions, "gvPhanCongPhuTrach");
+            Field<LookUpEdit>(definitions, "lueTTBHFRT").EditValue = "00001";
+            Field<LookUpEdit>(definitions, "lueLoaiShop").EditValue = "Kho";
+            Func<int, string[]> listed = choice =>
+            {
+                choices[choice].PerformClick();
+                Field<SimpleButton>(definitions, "btnTim").PerformClick();
+                return Enumerable.Range(0, rows.RowCount).Select(r => string.Join("/", new[] { "MaTTBHHang", "Hang", "NhomHangBH_Ma", "Tinh_TP", "Quan_Huyen", "LoaiShop" }.Select(c => rows.GetRowCellValue(r, c)))).ToArray();
+            };
+            Assert.Equal(new[] { "1/9/101/79/Q770/Kho" }, listed(1));
+            Assert.Empty(listed(0));
+            Assert.Equal(new[] { "1/9/101/79/Q770/Kho" }, listed(2));
         }
 
         [Fact]
