@@ -2369,6 +2369,18 @@ namespace Program.Tests
             string code = Convert.ToString(found.GetRowCellValue(0, "CardCode"));
             Assert.NotEqual("100002", code);
 
+            // Thu tiền's search lists the partner's orders alone, 8802 under 100002: the new customer holds none, and its code finds nothing.
+            Call(ribb, "mnThuTienGARDANIX_ItemClick", ribb, null);
+            POS099 receipts = ribb.MdiChildren.OfType<POS099>().Single();
+            System.Collections.IList orders = Field<System.Collections.IList>(receipts, "g_ListThutien");
+            Func<string> listed = () => string.Join(", ", orders.Cast<object>().Select(o => o.GetType().GetProperty("SONum").GetValue(o) + " " + o.GetType().GetProperty("CardCode").GetValue(o)).Where(o => o.Trim().Length > 0));
+            Call(receipts, "btnSearch_Click", receipts, EventArgs.Empty);
+            Assert.Equal("8801 100001, 8802 100002", listed());
+            Field<Control>(receipts, "txtCardCode").Text = code;
+            Call(receipts, "btnSearch_Click", receipts, EventArgs.Empty);
+            Assert.Equal("", listed());
+            receipts.Close();
+
             // Cập nhật of the new customer's address; the search by its phone then shows it.
             Field<Control>(customers, "txtCardCode").Text = code;
             Field<Control>(customers, "txtAddress").Text = "99 Le Loi, Quan 1";
