@@ -2354,7 +2354,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void CustomerCreatedThenUpdatedIsFoundByPhoneWithTheNewAddress()
+        public void CustomerCreatedHoldsNoOrderIsFoundByANewOrdersCustomerSearchAndUpdatedIsFoundByPhoneWithTheNewAddress()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnCreateCustomer_ItemClick", ribb, null);
@@ -2380,6 +2380,25 @@ namespace Program.Tests
             Call(receipts, "btnSearch_Click", receipts, EventArgs.Empty);
             Assert.Equal("", listed());
             receipts.Close();
+
+            // A new order's customer search (POS002) finds it by its phone and by its code, as 0901234567 finds 100001.
+            List<string> chosen = new List<string>();
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS002)) return;
+                foreach (string[] typed in new[] { new[] { "txtPhone", "0909876543" }, new[] { "txtCardCode", code } })
+                {
+                    Field<Control>(dialog, "txtPhone").Text = "";
+                    Field<Control>(dialog, "txtCardCode").Text = "";
+                    Field<Control>(dialog, typed[0]).Text = typed[1];
+                    Call(dialog, "btnSearch_Click", dialog, EventArgs.Empty);
+                    GridView rows = Field<GridView>(dialog, "gvCustomer");
+                    chosen.Add(string.Join(", ", Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "CardCode") + " " + rows.GetRowCellValue(r, "CardName"))));
+                }
+            });
+            Call(ribb, "mnBanHang_ItemClick", ribb, null);
+            timer.Stop();
+            Assert.Equal(new[] { code + " Nguyen Van Moi", code + " Nguyen Van Moi" }, chosen);
 
             // Cập nhật of the new customer's address; the search by its phone then shows it.
             Field<Control>(customers, "txtCardCode").Text = code;
