@@ -2915,6 +2915,17 @@ namespace Program.Tests
             Field<Control>(documents, "txtCardCode").Text = "100001";
             Call(documents, "btnSearch_Click", documents, EventArgs.Empty);
             Assert.Equal(new[] { "PC8401 Chi 3500000" }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(documents, "gcResult").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["LoaiChungTu"] + " " + Convert.ToDecimal(r["SoTien"]).ToString("0")));
+            // Its dates choose the documents by the day made: from 15/12 the payout alone, 14/12 the two made then, 01/12 to 13/12 none.
+            Field<Control>(documents, "txtCardCode").Text = "";
+            List<string> days = new List<string>();
+            foreach (DateTime[] range in new[] { new[] { new DateTime(2026, 12, 15), DateTime.Today }, new[] { new DateTime(2026, 12, 14), new DateTime(2026, 12, 14) }, new[] { new DateTime(2026, 12, 1), new DateTime(2026, 12, 13) } })
+            {
+                Field<DateEdit>(documents, "dtpFromDate").DateTime = range[0];
+                Field<DateEdit>(documents, "dtpToDate").DateTime = range[1];
+                Call(documents, "btnSearch_Click", documents, EventArgs.Empty);
+                days.Add(string.Join(" ", ((DataTable)Field<DevExpress.XtraGrid.GridControl>(documents, "gcResult").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"])));
+            }
+            Assert.Equal(new[] { "PC8401", "7001 7002", "" }, days);
         }
 
         [Fact]
