@@ -1376,7 +1376,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void TransferRequestApprovedInTheKcxlSearchIsListedApprovedOnTheNextSearch()
+        public void TransferRequestApprovedInTheKcxlSearchIsListedApprovedOnTheNextSearchWithItsLine()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnTimYCDCAllKCXL_ItemClick", ribb, null);
@@ -1389,6 +1389,16 @@ namespace Program.Tests
 
             Assert.Equal(",2101", Server.LastCall("pos", "WCF_KCXL_RequestTranfer_Approled")["p_sDocEnTry"]);
             Assert.Equal("D", Field<System.Data.DataTable>(search, "g_tbDetail").Select("DocEntry = '2101'").Single()["Status"]);
+            // Its Chi tiết YCĐC lists its line approved (D), as a new request's.
+            List<string> states = new List<string>();
+            timer = AnswerDialogs(dialog =>
+            {
+                GridView details = Field<GridView>(dialog, "gvDetails");
+                for (int row = 0; row < details.RowCount; row++) states.Add(details.GetRowCellValue(row, "DocEntry") + " " + details.GetRowCellValue(row, "U_ItemCode") + " " + details.GetRowCellValue(row, "U_Status"));
+            });
+            Call(search, "btnDetailTranferReques_Click", search, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal(new[] { "2101 SP0001 D" }, states);
         }
 
         [Fact]

@@ -328,10 +328,14 @@ namespace Backend
                         // A step whose first column names another document the call names is one on that document, not on this one (POS334's Hủy of request 9401 is none on its shipment 7106).
                         if (v_Set.Rows.Count > 0 && !v_Set.Rows.Cast<DataRow>().Any(r => Held(r[0]) == v_Doc.Key) && v_Docs.Any(o => o != v_Doc && v_Set.Rows.Cast<DataRow>().Any(r => Held(r[0]) == o.Key))) continue;
                         DataTable v_Before;
+                        List<string> v_Keyed = Keys(v_All.Tables[v_Set.TableName]);
                         // An unkeyed step of the document's own save called again (POS334's request saved again: its lines) takes the place of the rows it kept, and of the document's rows where read.
-                        bool v_Again = v_Doc.Made == name && Keys(v_All.Tables[v_Set.TableName]).Count == 0;
+                        bool v_Again = v_Doc.Made == name && v_Keyed.Count == 0;
                         if (v_Again) v_Set.ExtendedProperties["again"] = v_Set.Rows.Count;
-                        if (v_Set.Rows.Count > 0 && !v_Again && v_Doc.Steps.TryGetValue(v_Set.TableName, out v_Before))
+                        // A step naming the document alone (its keys its number) where it keeps a step of its lines (keyed by a line: POS017's, by LineID) is no line there: its values are the document's, which the lines read (POS023's Duyệt: the lines approved).
+                        bool v_Whole = v_Keyed.Count > 0 && v_Doc.Steps.TryGetValue(v_Set.TableName, out v_Before) && v_Before.ExtendedProperties["keys"] is List<string> v_Lines && v_Lines.Count > 0
+                            && v_Before.Rows.Cast<DataRow>().All(r => Held(r[v_Lines[0]]) != v_Doc.Key) && v_Set.Rows.Cast<DataRow>().All(r => v_Keyed.All(k => Held(r[k]) == v_Doc.Key));
+                        if (!v_Whole && v_Set.Rows.Count > 0 && !v_Again && v_Doc.Steps.TryGetValue(v_Set.TableName, out v_Before))
                         {
                             v_Doc.Steps[v_Set.TableName] = v_Before = v_Before.Copy();
                             // A step whose first cell names an argument takes the place of the rows it kept holding the same first value (where that is the document's number, the same second: an order's line).
@@ -339,8 +343,8 @@ namespace Backend
                             foreach (DataRow v_Row in v_Before.Rows.Cast<DataRow>().Where(r => Held(v_All.Tables[v_Set.TableName].Rows[0][0]).StartsWith("@") && r.Table.Columns.Contains(v_Same) && v_Set.Rows.Cast<DataRow>().Any(n => Held(n[v_Same]) == Held(r[v_Same]))).ToList()) v_Before.Rows.Remove(v_Row);
                             v_Before.Merge(v_Set);
                         }
-                        else v_Doc.Steps[v_Set.TableName] = v_Set;
-                        v_Doc.Steps[v_Set.TableName].ExtendedProperties["keys"] = Keys(v_All.Tables[v_Set.TableName]);
+                        else if (!v_Whole) v_Doc.Steps[v_Set.TableName] = v_Set;
+                        if (!v_Whole) v_Doc.Steps[v_Set.TableName].ExtendedProperties["keys"] = v_Keyed;
                         // The step's first column naming the document ("@Name", or a sum of it: its number) is none of its values; a column a_Name is a value of Name.
                         foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => v_Set.Rows.Count > 0 && Held(v_Set.Rows[0][c]).Length > 0 && !(c.Ordinal == 0 && (v_Step.Columns[0].ExtendedProperties.ContainsKey("sent") || Held(v_Set.Rows[0][c]) == v_Doc.Key))))
                         {
