@@ -2163,6 +2163,54 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PriceImportSavedWhileItsNoticeStillShowsIsSavedWithTheWaitFormOfItsWorkerOnTheProgramsThread()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // The notices show, as the main window's Load (dropped here) has them.
+            UltilEffect.f_GetAlertObject_2(ribb, null, Field<DevExpress.XtraBars.Alerter.AlertControl>(ribb, "Alert_Notify"), Field<DevExpress.XtraBars.Alerter.AlertControl>(ribb, "Alert_Notify_Fail"));
+            try
+            {
+                Call(ribb, "mnImportGia_ItemClick", ribb, null);
+                POS119_new import = ribb.MdiChildren.OfType<POS119_new>().Single();
+                System.ComponentModel.BackgroundWorker worker = Field<System.ComponentModel.BackgroundWorker>(import, "BackgroundWorker");
+                // The sheet keeps the template's name, as Nhập file asks: SP0001 at 5,860,000 and SP0002 at 144,000.
+                string book = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName, "PriceImport_Pattern.xlsx");
+                File.Copy(Path.Combine(Server.DataDir, "www/pos/Download/ExcelTemplate/PriceImport_Pattern.xlsx"), book);
+                using (OfficeOpenXml.ExcelPackage package = new OfficeOpenXml.ExcelPackage(new FileInfo(book)))
+                {
+                    object[][] rows = { new object[] { 1, "SP0001", 5860000, "", "", 0, "", "1", "20/12/2026", "31/12/2026", "08:00", "22:00" }, new object[] { 2, "SP0002", 144000, "", "", 0, "", "1", "20/12/2026", "31/12/2026", "08:00", "22:00" } };
+                    for (int r = 0; r < rows.Length; r++)
+                        for (int c = 0; c < rows[r].Length; c++) package.Workbook.Worksheets[1].Cells[r + 2, c + 1].Value = rows[r][c];
+                    package.Save();
+                }
+                CRMClientScreenTests.Pick(book);
+                CallAndComplete(import, "btnImport_Click", worker);
+                Directory.Delete(Path.GetDirectoryName(book), true);
+
+                // Lưu pressed while the import's notice still shows: the wait form its worker shows is made on the program's thread, and the batch is saved.
+                Application.DoEvents();
+                Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is DevExpress.XtraBars.Alerter.AlertForm && f.Visible);
+                bool completed = false;
+                List<bool> elsewhere = new List<bool>();
+                worker.RunWorkerCompleted += delegate { completed = true; };
+                Call(import, "btnSave_Click", import, EventArgs.Empty);
+                while (worker.IsBusy)
+                {
+                    Application.DoEvents();
+                    elsewhere.AddRange(Application.OpenForms.OfType<DevExpress.XtraWaitForm.WaitForm>().Select(f => f.InvokeRequired));
+                }
+                while (!completed) Application.DoEvents();
+                Assert.DoesNotContain(true, elsewhere);
+                Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Lưu thông tin thành công!"));
+                Assert.Equal(new[] { "SP0001", "SP0002" }, Enumerable.Range(0, Field<GridView>(import, "gvImport").RowCount).Select(r => Field<GridView>(import, "gvImport").GetRowCellValue(r, "ItemCode")));
+            }
+            finally
+            {
+                UltilEffect.f_GetAlertObject_2(ribb, null, null, null);
+            }
+        }
+
+        [Fact]
         public void ExclusionUpdatedByCapNhatIsListedWithTheValueTypedOnTheNextSearch()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

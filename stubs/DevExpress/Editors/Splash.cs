@@ -5,15 +5,17 @@ using System.Drawing;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraSplashScreen
 {
-    /// <summary>Shows one splash or wait form at a time, on top of the program, until CloseForm; the window and control that had the keyboard keep it.</summary>
+    /// <summary>Shows one splash or wait form at a time, on top of the program, until CloseForm, on the program's thread where a worker asks; the window and control that had the keyboard keep it.</summary>
     public partial class SplashScreenManager
     {
         private static SplashScreenManager current;
+        private static Control ui;   // a control of the thread the forms are shown on: the first, not a worker's, to show one
         private Form form;
         private Form owner;
         private Control focused;
@@ -26,6 +28,7 @@ namespace DevExpress.XtraSplashScreen
         /// <summary>Creates a form of the type and shows it centred over the active window (or the screen).</summary>
         public static void ShowForm(Type formType)
         {
+            if (OnFormsThread(() => ShowForm(formType))) return;
             CloseForm();
             Form form = (Form)Activator.CreateInstance(formType);
             form.ShowInTaskbar = false;
@@ -43,6 +46,22 @@ namespace DevExpress.XtraSplashScreen
             form.Refresh();
             current.GiveBackFocus();
             Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Runs the work on the thread the forms are shown on, where the caller is another (a worker's, which waits for it), as the
+        /// program's own thread would: the form is made there, and the open windows are walked there, not while that thread opens and closes its own. False where the caller is that thread.
+        /// </summary>
+        private static bool OnFormsThread(MethodInvoker work)
+        {
+            if (ui == null && !Thread.CurrentThread.IsThreadPoolThread)
+            {
+                ui = new Control();
+                IntPtr handle = ui.Handle;
+            }
+            if (ui == null || !ui.InvokeRequired) return false;
+            ui.Invoke(work);
+            return true;
         }
 
         /// <summary>The innermost control of the parent that has the keyboard focus, or null.</summary>
@@ -67,6 +86,7 @@ namespace DevExpress.XtraSplashScreen
         /// <summary>Closes the form that is shown, if any.</summary>
         public static void CloseForm()
         {
+            if (OnFormsThread(CloseForm)) return;
             SplashScreenManager manager = current;
             current = null;
             if (manager == null || manager.form == null || manager.form.IsDisposed) return;
