@@ -1376,7 +1376,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void TransferRequestApprovedInTheKcxlSearchIsListedApprovedOnTheNextSearch()
+        public void TransferRequestApprovedInTheKcxlSearchIsListedApprovedOnTheNextSearchWithItsLine()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnTimYCDCAllKCXL_ItemClick", ribb, null);
@@ -1389,6 +1389,16 @@ namespace Program.Tests
 
             Assert.Equal(",2101", Server.LastCall("pos", "WCF_KCXL_RequestTranfer_Approled")["p_sDocEnTry"]);
             Assert.Equal("D", Field<System.Data.DataTable>(search, "g_tbDetail").Select("DocEntry = '2101'").Single()["Status"]);
+            // Its Chi tiết YCĐC lists its line approved (D), as a new request's.
+            List<string> states = new List<string>();
+            timer = AnswerDialogs(dialog =>
+            {
+                GridView details = Field<GridView>(dialog, "gvDetails");
+                for (int row = 0; row < details.RowCount; row++) states.Add(details.GetRowCellValue(row, "DocEntry") + " " + details.GetRowCellValue(row, "U_ItemCode") + " " + details.GetRowCellValue(row, "U_Status"));
+            });
+            Call(search, "btnDetailTranferReques_Click", search, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal(new[] { "2101 SP0001 D" }, states);
         }
 
         [Fact]
@@ -2153,6 +2163,54 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PriceImportSavedWhileItsNoticeStillShowsIsSavedWithTheWaitFormOfItsWorkerOnTheProgramsThread()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // The notices show, as the main window's Load (dropped here) has them.
+            UltilEffect.f_GetAlertObject_2(ribb, null, Field<DevExpress.XtraBars.Alerter.AlertControl>(ribb, "Alert_Notify"), Field<DevExpress.XtraBars.Alerter.AlertControl>(ribb, "Alert_Notify_Fail"));
+            try
+            {
+                Call(ribb, "mnImportGia_ItemClick", ribb, null);
+                POS119_new import = ribb.MdiChildren.OfType<POS119_new>().Single();
+                System.ComponentModel.BackgroundWorker worker = Field<System.ComponentModel.BackgroundWorker>(import, "BackgroundWorker");
+                // The sheet keeps the template's name, as Nhập file asks: SP0001 at 5,860,000 and SP0002 at 144,000.
+                string book = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName, "PriceImport_Pattern.xlsx");
+                File.Copy(Path.Combine(Server.DataDir, "www/pos/Download/ExcelTemplate/PriceImport_Pattern.xlsx"), book);
+                using (OfficeOpenXml.ExcelPackage package = new OfficeOpenXml.ExcelPackage(new FileInfo(book)))
+                {
+                    object[][] rows = { new object[] { 1, "SP0001", 5860000, "", "", 0, "", "1", "20/12/2026", "31/12/2026", "08:00", "22:00" }, new object[] { 2, "SP0002", 144000, "", "", 0, "", "1", "20/12/2026", "31/12/2026", "08:00", "22:00" } };
+                    for (int r = 0; r < rows.Length; r++)
+                        for (int c = 0; c < rows[r].Length; c++) package.Workbook.Worksheets[1].Cells[r + 2, c + 1].Value = rows[r][c];
+                    package.Save();
+                }
+                CRMClientScreenTests.Pick(book);
+                CallAndComplete(import, "btnImport_Click", worker);
+                Directory.Delete(Path.GetDirectoryName(book), true);
+
+                // Lưu pressed while the import's notice still shows: the wait form its worker shows is made on the program's thread, and the batch is saved.
+                Application.DoEvents();
+                Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is DevExpress.XtraBars.Alerter.AlertForm && f.Visible);
+                bool completed = false;
+                List<bool> elsewhere = new List<bool>();
+                worker.RunWorkerCompleted += delegate { completed = true; };
+                Call(import, "btnSave_Click", import, EventArgs.Empty);
+                while (worker.IsBusy)
+                {
+                    Application.DoEvents();
+                    elsewhere.AddRange(Application.OpenForms.OfType<DevExpress.XtraWaitForm.WaitForm>().Select(f => f.InvokeRequired));
+                }
+                while (!completed) Application.DoEvents();
+                Assert.DoesNotContain(true, elsewhere);
+                Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Lưu thông tin thành công!"));
+                Assert.Equal(new[] { "SP0001", "SP0002" }, Enumerable.Range(0, Field<GridView>(import, "gvImport").RowCount).Select(r => Field<GridView>(import, "gvImport").GetRowCellValue(r, "ItemCode")));
+            }
+            finally
+            {
+                UltilEffect.f_GetAlertObject_2(ribb, null, null, null);
+            }
+        }
+
+        [Fact]
         public void ExclusionUpdatedByCapNhatIsListedWithTheValueTypedOnTheNextSearch()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -2354,7 +2412,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void CustomerCreatedThenUpdatedIsFoundByPhoneWithTheNewAddress()
+        public void CustomerCreatedHoldsNoOrderIsFoundByANewOrdersCustomerSearchAndUpdatedIsFoundByPhoneWithTheNewAddress()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnCreateCustomer_ItemClick", ribb, null);
@@ -2368,6 +2426,37 @@ namespace Program.Tests
             Assert.Equal(1, found.RowCount);
             string code = Convert.ToString(found.GetRowCellValue(0, "CardCode"));
             Assert.NotEqual("100002", code);
+
+            // Thu tiền's search lists the partner's orders alone, 8802 under 100002: the new customer holds none, and its code finds nothing.
+            Call(ribb, "mnThuTienGARDANIX_ItemClick", ribb, null);
+            POS099 receipts = ribb.MdiChildren.OfType<POS099>().Single();
+            System.Collections.IList orders = Field<System.Collections.IList>(receipts, "g_ListThutien");
+            Func<string> listed = () => string.Join(", ", orders.Cast<object>().Select(o => o.GetType().GetProperty("SONum").GetValue(o) + " " + o.GetType().GetProperty("CardCode").GetValue(o)).Where(o => o.Trim().Length > 0));
+            Call(receipts, "btnSearch_Click", receipts, EventArgs.Empty);
+            Assert.Equal("8801 100001, 8802 100002", listed());
+            Field<Control>(receipts, "txtCardCode").Text = code;
+            Call(receipts, "btnSearch_Click", receipts, EventArgs.Empty);
+            Assert.Equal("", listed());
+            receipts.Close();
+
+            // A new order's customer search (POS002) finds it by its phone and by its code, as 0901234567 finds 100001.
+            List<string> chosen = new List<string>();
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS002)) return;
+                foreach (string[] typed in new[] { new[] { "txtPhone", "0909876543" }, new[] { "txtCardCode", code } })
+                {
+                    Field<Control>(dialog, "txtPhone").Text = "";
+                    Field<Control>(dialog, "txtCardCode").Text = "";
+                    Field<Control>(dialog, typed[0]).Text = typed[1];
+                    Call(dialog, "btnSearch_Click", dialog, EventArgs.Empty);
+                    GridView rows = Field<GridView>(dialog, "gvCustomer");
+                    chosen.Add(string.Join(", ", Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "CardCode") + " " + rows.GetRowCellValue(r, "CardName"))));
+                }
+            });
+            Call(ribb, "mnBanHang_ItemClick", ribb, null);
+            timer.Stop();
+            Assert.Equal(new[] { code + " Nguyen Van Moi", code + " Nguyen Van Moi" }, chosen);
 
             // Cập nhật of the new customer's address; the search by its phone then shows it.
             Field<Control>(customers, "txtCardCode").Text = code;
@@ -2884,6 +2973,17 @@ namespace Program.Tests
             Field<Control>(documents, "txtCardCode").Text = "100001";
             Call(documents, "btnSearch_Click", documents, EventArgs.Empty);
             Assert.Equal(new[] { "PC8401 Chi 3500000" }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(documents, "gcResult").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["LoaiChungTu"] + " " + Convert.ToDecimal(r["SoTien"]).ToString("0")));
+            // Its dates choose the documents by the day made: from 15/12 the payout alone, 14/12 the two made then, 01/12 to 13/12 none.
+            Field<Control>(documents, "txtCardCode").Text = "";
+            List<string> days = new List<string>();
+            foreach (DateTime[] range in new[] { new[] { new DateTime(2026, 12, 15), DateTime.Today }, new[] { new DateTime(2026, 12, 14), new DateTime(2026, 12, 14) }, new[] { new DateTime(2026, 12, 1), new DateTime(2026, 12, 13) } })
+            {
+                Field<DateEdit>(documents, "dtpFromDate").DateTime = range[0];
+                Field<DateEdit>(documents, "dtpToDate").DateTime = range[1];
+                Call(documents, "btnSearch_Click", documents, EventArgs.Empty);
+                days.Add(string.Join(" ", ((DataTable)Field<DevExpress.XtraGrid.GridControl>(documents, "gcResult").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"])));
+            }
+            Assert.Equal(new[] { "PC8401", "7001 7002", "" }, days);
         }
 
         [Fact]
