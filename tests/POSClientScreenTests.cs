@@ -2187,9 +2187,9 @@ namespace Program.Tests
                 CallAndComplete(import, "btnImport_Click", worker);
                 Directory.Delete(Path.GetDirectoryName(book), true);
 
-                // Lưu pressed while the import's notice still shows: the wait form its worker shows is made on the program's thread, and the batch is saved.
+                // Lưu pressed while the import's notice, raised on the worker's completion, still shows it on the program's thread: the wait form its worker shows is made there too, and the batch is saved.
                 Application.DoEvents();
-                Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is DevExpress.XtraBars.Alerter.AlertForm && f.Visible);
+                Assert.Contains(Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>(), f => f.Visible && !f.InvokeRequired && f.Controls.OfType<Label>().Any(l => l.Text == "Nhập dữ liệu thành công!"));
                 bool completed = false;
                 List<bool> elsewhere = new List<bool>();
                 worker.RunWorkerCompleted += delegate { completed = true; };
@@ -2203,6 +2203,10 @@ namespace Program.Tests
                 Assert.DoesNotContain(true, elsewhere);
                 Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Lưu thông tin thành công!"));
                 Assert.Equal(new[] { "SP0001", "SP0002" }, Enumerable.Range(0, Field<GridView>(import, "gvImport").RowCount).Select(r => Field<GridView>(import, "gvImport").GetRowCellValue(r, "ItemCode")));
+                // The notices close by themselves after their delay.
+                DateTime until = DateTime.Now.AddSeconds(10);
+                while (Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>().Any() && DateTime.Now < until) Application.DoEvents();
+                Assert.Empty(Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>());
             }
             finally
             {

@@ -11,10 +11,11 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars.Alerter
 {
-    /// <summary>Shows notices: each Show opens a small window for AutoFormDelay milliseconds; clicking it raises AlertClick.</summary>
+    /// <summary>Shows notices: each Show opens a small window for AutoFormDelay milliseconds, on the thread that made the control where the owner's is not known; clicking it raises AlertClick.</summary>
     public partial class AlertControl
     {
         private readonly List<AlertForm> open = new List<AlertForm>();
+        private readonly Control made = new Control();   // a control of the thread that made this one (a form's): a worker's notices are shown there
         private readonly AppearanceObject appearanceCaption = new AppearanceObject();
         private readonly AppearanceObject appearanceText = new AppearanceObject();
         private readonly AppearanceObject appearanceHotTrackedText = new AppearanceObject();
@@ -25,6 +26,7 @@ namespace DevExpress.XtraBars.Alerter
         {
             AutoFormDelay = 7000;
             FormLocation = AlertFormLocation.TopRight;
+            IntPtr handle = made.Handle;
         }
 
         public AlertControl(IContainer container) : this()
@@ -61,6 +63,11 @@ namespace DevExpress.XtraBars.Alerter
             if (owner != null && owner.IsHandleCreated && owner.InvokeRequired)
             {
                 owner.BeginInvoke((MethodInvoker)delegate { Show(owner, caption, text, hotTrackedText, image, tag); });
+                return;
+            }
+            if ((owner == null || !owner.IsHandleCreated) && made.InvokeRequired)
+            {
+                made.BeginInvoke((MethodInvoker)delegate { Show(owner, caption, text, hotTrackedText, image, tag); });
                 return;
             }
             AlertInfo info = new AlertInfo(caption, text, hotTrackedText, image, tag);
