@@ -3227,7 +3227,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void TransferRequestSavedTwiceAndSentFromItsScreenIsListedWithoutItsDraftAndApprovedInTheKcxlSearchWithItsLine()
+        public void TransferRequestSavedTwiceAndSentFromItsScreenIsListedWithoutItsDraftAndApprovedInTheKcxlSearchWithTheTickedDataRequestAndTheirLines()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
@@ -3253,20 +3253,19 @@ namespace Program.Tests
             Timer timer = AnswerYes();
             Call(request, "btnGuiYeuCau_Click", request, EventArgs.Empty);
 
-            // Tìm YCĐC All KCXL lists the request sent, not its draft, as sent (O), so its Duyệt approves it.
+            // Tìm YCĐC All KCXL lists the request sent, not its draft, as sent (O), so its Duyệt, every request ticked, approves it and the data's open request 2101.
             Call(ribb, "mnTimYCDCAllKCXL_ItemClick", ribb, null);
             POS023 search = ribb.MdiChildren.OfType<POS023>().Single();
             Call(search, "btnSearch_Click", search, EventArgs.Empty);
             List<string> listed = Field<System.Data.DataTable>(search, "g_tbDetail").Rows.Cast<DataRow>().Select(r => r["DocEntry"].ToString()).ToList();
             Assert.Contains(number, listed);
             Assert.DoesNotContain(draft, listed);
-            Field<Control>(search, "txtSoYeuCau").Text = number;
-            Call(search, "btnSearch_Click", search, EventArgs.Empty);
             Call(search, "btnApproved_Click", search, EventArgs.Empty);
             timer.Stop();
-            Assert.Equal("," + number, Server.LastCall("pos", "WCF_KCXL_RequestTranfer_Approled")["p_sDocEnTry"]);
-            Assert.Equal("D", Field<System.Data.DataTable>(search, "g_tbDetail").Rows[0]["Status"]);
-            // Its Chi tiết YCĐC lists its line approved (D).
+            Assert.Equal(",2101," + number, Server.LastCall("pos", "WCF_KCXL_RequestTranfer_Approled")["p_sDocEnTry"]);
+            Assert.Equal(new[] { "2101 D", number + " D" }, Field<System.Data.DataTable>(search, "g_tbDetail").Rows.Cast<DataRow>()
+                .Where(r => new[] { "2101", number }.Contains(r["DocEntry"].ToString())).Select(r => r["DocEntry"] + " " + r["Status"]));
+            // Their Chi tiết YCĐC lists their lines approved (D).
             List<string> states = new List<string>();
             timer = AnswerDialogs(dialog =>
             {
@@ -3276,7 +3275,7 @@ namespace Program.Tests
             });
             Call(search, "btnDetailTranferReques_Click", search, EventArgs.Empty);
             timer.Stop();
-            Assert.Equal(new[] { number + " SP0001 D" }, states);
+            Assert.Equal(new[] { "2101 SP0001 D", number + " SP0001 D" }, states);
         }
 
         [Fact]

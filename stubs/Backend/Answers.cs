@@ -187,7 +187,7 @@ namespace Backend
         /// <summary>
         /// The data file's answer: an import's rows (Items, its "*" cells left empty), the rows matching the arguments, "@Name" in a cell
         /// the argument Name (an array's items a row each). A call naming a new document (an argument, or an item of a comma-separated one,
-        /// holding its number) is answered as one naming the data's document it was made from, then in the document's own:
+        /// holding its number) is answered as one naming the data's document it was made from, then in the document's own (in copies of that one's rows, where the call names it too):
         /// a table of the name of one of its tables holds that table's rows that hold its code, each completed from the data row most alike it;
         /// a table holding the code of one of its tables (the first column holding text) keeps the rows of its codes, where the data holds
         /// no table of that table's name (there the other tables are the document's other parts, not its lines' own); the
@@ -195,7 +195,7 @@ namespace Backend
         /// data's number, hold its number. A call naming no new document is answered with each one too, in the tables holding a row
         /// of the data's document it was made from (its number where its save answered it, or in the table's number column) and of its kind (its own values fill another of the row's columns, not a date; one the call chooses rows by, where only the number column holds it), as that row taken as its own (its tables' rows completed from that row), where its own values (no "*" of the data, where another operation made it) match the arguments. A table of the data
         /// named after another operation of the service is a step on the documents the call names: not answered, but kept with each
-        /// (Own), its rows added to those that step kept (a step holding none empties them), its first row's values theirs; a call naming none keeps such a step
+        /// (Own), its rows added to those that step kept (a step holding none empties them), its first row's values theirs; a call naming none (one naming some, for the other documents its first cell lists beside them) keeps such a step
         /// whose first column names an argument or a new number (one on a document of the data) for that operation's later answers (Mark), as any call does one keyed by a new number it issues (not on the documents it names); a step table the
         /// call's arguments leave no row of, where its data holds rows, is no step of the call (POS368's search by a saved voucher's number), nor one a value of the data chooses by an argument the answer gave only its "*" row for (refused), or keyed by it where it names nothing (0). A cell "+N" of the answer makes its row a new document: the first
         /// number above N, in N's digits (after N's letters, as +TU0002), that no data file of the service holds and that was not given before;
@@ -278,7 +278,13 @@ namespace Backend
             if (v_Data != null && v_Data.Tables.Count > 1 && v_Data.Tables[0].Rows.Count == 0 && v_Data.Tables.Cast<DataTable>().Any(t => t.Rows.Count > 0)) v_Data.Tables[0].ExtendedProperties["unchosen"] = true;
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs)
                 foreach (DataTable v_Table in v_Data.Tables)
-                    Own(v_Doc, v_Table, v_All, names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList(), null, v_Steps.Count > 0, v_Echoed.Contains(v_Doc), v_Models.Contains(v_Doc));
+                {
+                    // A call naming beside it the data's document it is read as (POS109's ",2101,2104") keeps that one's rows as its own: the new one's are made from copies of them.
+                    DataTable v_Into = v_Models.Contains(v_Doc) && args.Any(a => Named(a).Contains(v_Doc.Model)) ? v_Table.Clone() : v_Table;
+                    if (v_Into != v_Table) foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == v_Doc.Model))) v_Into.ImportRow(v_Row);
+                    Own(v_Doc, v_Into, v_All, names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList(), null, v_Steps.Count > 0, v_Echoed.Contains(v_Doc), v_Models.Contains(v_Doc));
+                    if (v_Into != v_Table) v_Table.Merge(v_Into);
+                }
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Others)
                 // An import's rows are those it sent (Import tạo phiếu nội bộ's, not the tickets made from its data's rows).
                 foreach (DataTable v_Table in v_Data.Tables.Cast<DataTable>().Where(t => !t.ExtendedProperties.ContainsKey("items")))
@@ -352,8 +358,21 @@ namespace Backend
                             v_Doc.Values[v_Col.ColumnName] = v_Set.Rows[0][v_Col];
                         }
                     }
+            // A call naming kept documents makes no step on the data (its steps are theirs), but on the other documents a step's first cell lists beside them (POS023's Duyệt of ",2101,2104": 2101's).
+            List<DataTable> v_Beside = new List<DataTable>();
+            foreach (DataTable v_Step in v_Docs.Count > 0 ? v_Steps.Except(v_OnNew) : new DataTable[0])
+            {
+                DataTable v_Set = v_Step.Copy();
+                foreach (DataRow v_Row in v_Set.Rows.Cast<DataRow>().ToList())
+                {
+                    List<string> v_Rest = Named(v_Row[0]).Where(v => v.Length > 0 && !v_Docs.Any(d => d.Key == v)).ToList();
+                    if (v_Rest.Count > 0 && v_Rest.Count < Named(v_Row[0]).Count(v => v.Length > 0)) Set(v_Row, v_Set.Columns[0].ColumnName, string.Join(",", v_Rest));
+                    else v_Set.Rows.Remove(v_Row);
+                }
+                if (v_Set.Rows.Count > 0) v_Beside.Add(v_Set);
+            }
             lock (s_Marks)
-                foreach (DataTable v_Step in v_Docs.Count > 0 ? v_OnNew : v_Steps)
+                foreach (DataTable v_Step in v_Docs.Count > 0 ? v_OnNew.Concat(v_Beside) : v_Steps)
                 {
                     DataTable v_Raw = v_All.Tables[v_Step.TableName];
                     if (v_Raw.Columns.Count == 0 || !v_Raw.Rows.Cast<DataRow>().Any(r => Regex.IsMatch(Held(r[0]), @"@|^\+"))) continue;
