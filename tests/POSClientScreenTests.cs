@@ -3265,7 +3265,7 @@ namespace Program.Tests
             Assert.Equal(",2101," + number, Server.LastCall("pos", "WCF_KCXL_RequestTranfer_Approled")["p_sDocEnTry"]);
             Assert.Equal(new[] { "2101 D", number + " D" }, Field<System.Data.DataTable>(search, "g_tbDetail").Rows.Cast<DataRow>()
                 .Where(r => new[] { "2101", number }.Contains(r["DocEntry"].ToString())).Select(r => r["DocEntry"] + " " + r["Status"]));
-            // Their Chi tiết YCĐC lists their lines approved (D).
+            // Their Chi tiết YCĐC lists their lines approved (D), and Tìm Y/C điều chuyển lists 2101 approved.
             List<string> states = new List<string>();
             timer = AnswerDialogs(dialog =>
             {
@@ -3276,6 +3276,11 @@ namespace Program.Tests
             Call(search, "btnDetailTranferReques_Click", search, EventArgs.Empty);
             timer.Stop();
             Assert.Equal(new[] { "2101 SP0001 D", number + " SP0001 D" }, states);
+            Call(ribb, "mnTimYCDieuChuyen_ItemClick", ribb, null);
+            POS022 requests = ribb.MdiChildren.OfType<POS022>().Single();
+            Field<Control>(requests, "txtDocEntry").Text = "2101";
+            Call(requests, "btnSearch_Click", requests, EventArgs.Empty);
+            Assert.Equal(new[] { "2101 D" }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(requests, "gcMain").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["Status"]));
         }
 
         [Fact]
