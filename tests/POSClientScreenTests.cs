@@ -2203,10 +2203,18 @@ namespace Program.Tests
                 Assert.DoesNotContain(true, elsewhere);
                 Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Lưu thông tin thành công!"));
                 Assert.Equal(new[] { "SP0001", "SP0002" }, Enumerable.Range(0, Field<GridView>(import, "gvImport").RowCount).Select(r => Field<GridView>(import, "gvImport").GetRowCellValue(r, "ItemCode")));
-                // The notices close by themselves after their delay.
-                DateTime until = DateTime.Now.AddSeconds(10);
-                while (Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>().Any() && DateTime.Now < until) Application.DoEvents();
-                Assert.Empty(Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>());
+                // The notices close by themselves after their delay, a dialog shown since open too (Nhập file's, after Tạo mới).
+                Call(import, "btnNew_Click", import, EventArgs.Empty);
+                int left = -1;
+                Timer timer = AnswerDialogs(dialog =>
+                {
+                    DateTime until = DateTime.Now.AddSeconds(10);
+                    while (Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>().Any() && DateTime.Now < until) Application.DoEvents();
+                    left = Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>().Count();
+                });
+                Call(import, "btnImport_Click", import, EventArgs.Empty);
+                timer.Stop();
+                Assert.Equal(0, left);
             }
             finally
             {

@@ -147,7 +147,8 @@ namespace DevExpress.XtraBars.Alerter
             text.Click += click;
             caption.Click += click;
             timer.Interval = Math.Max(500, owner.AutoFormDelay);
-            timer.Tick += delegate { Close(); };
+            // A modal dialog shown since leaves the program's other windows disabled, which Mono's Close leaves open.
+            timer.Tick += delegate { Enabled = true; Close(); };
             timer.Start();
         }
 
