@@ -60,14 +60,11 @@ namespace DevExpress.XtraBars.Alerter
         /// <summary>Shows a notice; tag comes back in AlertClick's Info.</summary>
         public void Show(Form owner, string caption, string text, string hotTrackedText, Image image, object tag)
         {
-            if (owner != null && owner.IsHandleCreated && owner.InvokeRequired)
+            bool known = owner != null && owner.IsHandleCreated;
+            Control thread = known ? owner : made;   // shown on the owner's thread, else on the one that made this control
+            if (thread.InvokeRequired)
             {
-                owner.BeginInvoke((MethodInvoker)delegate { Show(owner, caption, text, hotTrackedText, image, tag); });
-                return;
-            }
-            if ((owner == null || !owner.IsHandleCreated) && made.InvokeRequired)
-            {
-                made.BeginInvoke((MethodInvoker)delegate { Show(owner, caption, text, hotTrackedText, image, tag); });
+                thread.BeginInvoke((MethodInvoker)delegate { Show(owner, caption, text, hotTrackedText, image, tag); });
                 return;
             }
             AlertInfo info = new AlertInfo(caption, text, hotTrackedText, image, tag);
@@ -76,7 +73,7 @@ namespace DevExpress.XtraBars.Alerter
             AlertFormEventHandler handler = BeforeFormShow;
             if (handler != null) handler(this, new AlertFormEventArgs(form));
             form.Opacity = Math.Max(0.1, Math.Min(1.0, form.OpacityLevel));
-            Rectangle area = owner != null && owner.IsHandleCreated ? Screen.FromControl(owner).WorkingArea : Screen.PrimaryScreen.WorkingArea;
+            Rectangle area = known ? Screen.FromControl(owner).WorkingArea : Screen.PrimaryScreen.WorkingArea;
             int top = area.Top + 10;
             foreach (AlertForm other in open) top = Math.Max(top, other.Bottom + 6);
             form.Location = new Point(area.Right - form.Width - 10, top);
