@@ -308,6 +308,28 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void GiftVoucherRefundsListTheDatasRefundsAloneAfterASaleThatUsedNoVoucher()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            SavedOrder(ribb, "SP0002");
+            timer.Stop();
+
+            Call(ribb, "bar_HoanTienGalaxyGift_ItemClick", ribb, null);
+            POS301 refunds = ribb.MdiChildren.OfType<POS301>().Single();
+            GridView found = Field<GridView>(refunds, "gvResult");
+            Func<string, string, List<string>> listed = (phone, voucher) =>
+            {
+                Field<Control>(refunds, "txtPhone").Text = phone;
+                Field<Control>(refunds, "txtVoucher").Text = voucher;
+                Call(refunds, "btnSearch_Click", refunds, EventArgs.Empty);
+                return Enumerable.Range(0, found.RowCount).Select(r => found.GetRowCellValue(r, "DocEntrySO") + " " + found.GetRowCellValue(r, "TrangThai")).ToList();
+            };
+            Assert.Equal(new[] { "5002 Chưa hoàn" }, listed("0901234567", ""));
+            Assert.Equal(new[] { "5003 Đã hoàn" }, listed("", "GG0002"));
+        }
+
+        [Fact]
         public void TransportSlipOrderListsTheLinesOfTheSlipsRequests()
         {
             Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
