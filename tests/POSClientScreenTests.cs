@@ -2245,6 +2245,34 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ConfigurationChangeImportSentShowsItsSuccessAndItsCallLogNoticeOneBelowTheOther()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            UltilEffect.f_GetAlertObject_2(ribb, null, Field<DevExpress.XtraBars.Alerter.AlertControl>(ribb, "Alert_Notify"), Field<DevExpress.XtraBars.Alerter.AlertControl>(ribb, "Alert_Notify_Fail"));
+            try
+            {
+                Call(ribb, "mnImportXDCH_ItemClick", ribb, null);
+                POS196 import = ribb.MdiChildren.OfType<POS196>().Single();
+                string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Import_XDCH.xlsx", new object[] { 1, "SH001", 1, "SP0001", "", 1, "SH001010", "SP0002", "", 1, "SH001010", 100000, "", 0 });
+                Call(import, "btnImport_Click", import, EventArgs.Empty);
+                File.Delete(book);
+                Timer timer = AnswerYes();
+                Call(import, "btnSendRequest_Click", import, EventArgs.Empty);
+                timer.Stop();
+
+                // Gửi's green notice and its call log's pink one, raised one after the other from the two alert controls, stand one below the other.
+                Application.DoEvents();
+                List<Form> notices = new[] { "Gửi yêu cầu duyệt thành công!", "Calllog 90001 đã gửi người duyệt" }
+                    .Select(t => Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>().Single(f => f.Visible && f.Controls.OfType<Label>().Any(l => l.Text == t))).ToList<Form>();
+                Assert.True(notices[1].Top >= notices[0].Bottom);
+            }
+            finally
+            {
+                UltilEffect.f_GetAlertObject_2(ribb, null, null, null);
+            }
+        }
+
+        [Fact]
         public void ExclusionUpdatedByCapNhatIsListedWithTheValueTypedOnTheNextSearch()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -11,10 +11,11 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars.Alerter
 {
-    /// <summary>Shows notices: each Show opens a small window for AutoFormDelay milliseconds, on the thread that made the control where the owner's is not known; clicking it raises AlertClick.</summary>
+    /// <summary>Shows notices: each Show opens a small window for AutoFormDelay milliseconds, on the thread that made the control where the owner's is not known, below the notices open, of any control; clicking it raises AlertClick.</summary>
     public partial class AlertControl
     {
         private readonly List<AlertForm> open = new List<AlertForm>();
+        private static readonly List<AlertForm> shown = new List<AlertForm>();   // every control's open notices: a new one stands below them
         private readonly Control made = new Control();   // a control of the thread that made this one (a form's): a worker's notices are shown there
         private readonly AppearanceObject appearanceCaption = new AppearanceObject();
         private readonly AppearanceObject appearanceText = new AppearanceObject();
@@ -75,10 +76,11 @@ namespace DevExpress.XtraBars.Alerter
             form.Opacity = Math.Max(0.1, Math.Min(1.0, form.OpacityLevel));
             Rectangle area = known ? Screen.FromControl(owner).WorkingArea : Screen.PrimaryScreen.WorkingArea;
             int top = area.Top + 10;
-            foreach (AlertForm other in open) top = Math.Max(top, other.Bottom + 6);
+            foreach (AlertForm other in shown) top = Math.Max(top, other.Bottom + 6);
             form.Location = new Point(area.Right - form.Width - 10, top);
             open.Add(form);
-            form.FormClosed += delegate { open.Remove(form); };
+            shown.Add(form);
+            form.FormClosed += delegate { open.Remove(form); shown.Remove(form); };
             form.Show();
         }
 
