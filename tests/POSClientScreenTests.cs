@@ -1304,7 +1304,10 @@ namespace Program.Tests
             lines.CloseEditor();
             Assert.Equal(1, lines.GetRowCellValue(0, "U_OnHandEx"));
 
+            // Lưu shows the split's answer (no line moved to a shop within 5 km) before its success, no notice without text.
+            int shown = Commond.g_List_Notification_History.Count;
             Call(request, "btnLuu_Click", request, EventArgs.Empty);
+            Assert.DoesNotContain(Commond.g_List_Notification_History.Skip(shown), n => n.Content.EndsWith(" - "));
             Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Tạo YCĐC thành công"));
             Assert.Equal("2104", Field<Control>(request, "txtSoYeuCau").Text);
             Assert.Equal("SH001", Server.LastCall("pos", "WCF_COMMON_InsertHeader_RequestTranfer")["ShopRec"]);
