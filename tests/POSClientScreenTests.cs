@@ -308,6 +308,28 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void GiftVoucherRefundsListTheDatasRefundsAloneAfterASaleThatUsedNoVoucher()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            SavedOrder(ribb, "SP0002");
+            timer.Stop();
+
+            Call(ribb, "bar_HoanTienGalaxyGift_ItemClick", ribb, null);
+            POS301 refunds = ribb.MdiChildren.OfType<POS301>().Single();
+            GridView found = Field<GridView>(refunds, "gvResult");
+            Func<string, string, List<string>> listed = (phone, voucher) =>
+            {
+                Field<Control>(refunds, "txtPhone").Text = phone;
+                Field<Control>(refunds, "txtVoucher").Text = voucher;
+                Call(refunds, "btnSearch_Click", refunds, EventArgs.Empty);
+                return Enumerable.Range(0, found.RowCount).Select(r => found.GetRowCellValue(r, "DocEntrySO") + " " + found.GetRowCellValue(r, "TrangThai")).ToList();
+            };
+            Assert.Equal(new[] { "5002 Chưa hoàn" }, listed("0901234567", ""));
+            Assert.Equal(new[] { "5003 Đã hoàn" }, listed("", "GG0002"));
+        }
+
+        [Fact]
         public void TransportSlipOrderListsTheLinesOfTheSlipsRequests()
         {
             Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
@@ -1282,7 +1304,10 @@ namespace Program.Tests
             lines.CloseEditor();
             Assert.Equal(1, lines.GetRowCellValue(0, "U_OnHandEx"));
 
+            // Lưu shows the split's answer (no line moved to a shop within 5 km) before its success, no notice without text.
+            int shown = Commond.g_List_Notification_History.Count;
             Call(request, "btnLuu_Click", request, EventArgs.Empty);
+            Assert.DoesNotContain(Commond.g_List_Notification_History.Skip(shown), n => n.Content.EndsWith(" - "));
             Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Tạo YCĐC thành công"));
             Assert.Equal("2104", Field<Control>(request, "txtSoYeuCau").Text);
             Assert.Equal("SH001", Server.LastCall("pos", "WCF_COMMON_InsertHeader_RequestTranfer")["ShopRec"]);
@@ -2215,6 +2240,34 @@ namespace Program.Tests
                 Call(import, "btnImport_Click", import, EventArgs.Empty);
                 timer.Stop();
                 Assert.Equal(0, left);
+            }
+            finally
+            {
+                UltilEffect.f_GetAlertObject_2(ribb, null, null, null);
+            }
+        }
+
+        [Fact]
+        public void ConfigurationChangeImportSentShowsItsSuccessAndItsCallLogNoticeOneBelowTheOther()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            UltilEffect.f_GetAlertObject_2(ribb, null, Field<DevExpress.XtraBars.Alerter.AlertControl>(ribb, "Alert_Notify"), Field<DevExpress.XtraBars.Alerter.AlertControl>(ribb, "Alert_Notify_Fail"));
+            try
+            {
+                Call(ribb, "mnImportXDCH_ItemClick", ribb, null);
+                POS196 import = ribb.MdiChildren.OfType<POS196>().Single();
+                string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Import_XDCH.xlsx", new object[] { 1, "SH001", 1, "SP0001", "", 1, "SH001010", "SP0002", "", 1, "SH001010", 100000, "", 0 });
+                Call(import, "btnImport_Click", import, EventArgs.Empty);
+                File.Delete(book);
+                Timer timer = AnswerYes();
+                Call(import, "btnSendRequest_Click", import, EventArgs.Empty);
+                timer.Stop();
+
+                // Gửi's green notice and its call log's pink one, raised one after the other from the two alert controls, stand one below the other.
+                Application.DoEvents();
+                List<Form> notices = new[] { "Gửi yêu cầu duyệt thành công!", "Calllog 90001 đã gửi người duyệt" }
+                    .Select(t => Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>().Single(f => f.Visible && f.Controls.OfType<Label>().Any(l => l.Text == t))).ToList<Form>();
+                Assert.True(notices[1].Top >= notices[0].Bottom);
             }
             finally
             {
