@@ -1009,6 +1009,26 @@ namespace Program.Tests
             System.Data.DataTable routes = Commond.g_Client.WCF_MasterDinhNghiaHuongDi_LoadData(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
                 DataUserLogin.p_Code, "", "", "", "", "", "", 0, "", 2, DateTime.Today, DateTime.Today.AddYears(3));
             Assert.DoesNotContain(code, routes.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["MaTTBHHang"])));
+
+            // Danh Sách TTBH Hãng - Sản Phẩm's Tìm kiếm lists no pair of it, where it listed centre 401's as its; once Thêm TTBH's Hoàn Thành saves a pair for it, as its screen sends it, that pair alone, named by code
+            // (no maker), where it read Hang C, 401's maker.
+            Field<BarItem>(main, "mnTTBHHangSanPham").PerformClick();
+            CRMClient.Form.Admin.FormMTTBHHang_SanPham pairList = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Admin.FormMTTBHHang_SanPham>().Single();
+            Func<string[]> pairs = () =>
+            {
+                Field<SimpleButton>(pairList, "btnTimKiem").PerformClick();
+                return ((List<CRMClient.Form.Admin.FormMTTBHHang_SanPham.MTTBHHangSanPham>)Field<DevExpress.XtraGrid.GridControl>(pairList, "gridControl1").DataSource)
+                    .Where(p => p.MaTTBH.ToString() == code).Select(p => p.TenHang + "/" + p.TenNhomHangCRM).ToArray();
+            };
+            Assert.Empty(pairs());
+            System.Data.DataTable saved = new System.Data.DataTable("TB_TTBHHang_SanPham");
+            foreach (string column in new[] { "ID", "MaHang", "MaNhomHangCRM", "TenNhomHangCRM", "MaTTBHFRTInside", "MaTTBHFRT", "HienThiWeb" }) saved.Columns.Add(column);
+            saved.Rows.Add(-1, "9", "101", "Hang A - Dien thoai", "00001", "1", true);
+            System.Data.DataTable none = new System.Data.DataTable("TB_DinhNghiaHuongDiPBH");
+            foreach (string column in new[] { "ID_Update", "Tinh_TP", "Quan_Huyen", "LoaiShop", "Hang", "TenHang", "NhomHangBH_Ma", "NhomHangBH_Ten", "MaTTBHFRT", "TenTTBHFRT", "HinhThucBH", "DoUuTien", "KhongDuocGiaoSELLENO", "UuTienHTBG" }) none.Columns.Add(column);
+            Commond.g_Client.f_TaoTTBHHang_DinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
+                Convert.ToInt32(code), "TTBH Hang E Quan 7", "9 Nguyen Thi Thap", "79", "Ho Chi Minh", "770", "Quan 3", 1, "283777555", saved, none, Convert.ToInt32(DataUserLogin.s_UserID));
+            Assert.Equal(new[] { "/Hang A - Dien thoai" }, pairs());
         }
 
         /// <summary>Opens Tạo Phiếu BH Nội Bộ's first device as a ticket of the first kind for phone 0909888777, fills it further and saves it by Hoàn Thành, its two photos attached when it asks for them.</summary>
