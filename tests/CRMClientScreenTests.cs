@@ -849,12 +849,16 @@ namespace Program.Tests
             timer.Stop();
             Assert.Empty(listed(-1));
 
-            // Hoàn Thành of the centre again with a new route lists that route once, where the save's step on the routes listed it a second time, unnumbered.
+            // Hoàn Thành of the centre again with a new route and a new pair lists that route once, where the save's step on the routes listed it a second time, unnumbered; and step 2 for the centre, as it
+            // reads them, lists both its pairs, where the save's step of the new pair left it none.
             routes.Rows.Clear();
             routes.Rows.Add(-1, "79", "770", "Shop", "9", "", "101", "", "00001", "TTBH Ho Chi Minh", 1, 1, 0, 0);
+            pairs.Rows.Add(-1, "9", "102", "Hang A - May tinh bang", "00001", "1", true);
             Commond.g_Client.f_TaoTTBHHang_DinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
                 DataUserLogin.p_Code, Convert.ToInt32(centre), "Hang A", "1 Le Loi", "79", "Ho Chi Minh", "770", "Quan 3", 1, "0281234567", pairs, routes, Convert.ToInt32(DataUserLogin.s_UserID));
             Assert.Equal(new[] { "770" }, listed(-1));
+            System.Data.DataTable step2 = Commond.g_Client.f_LayDs_MTTBHHang_SanPham(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, Convert.ToInt32(centre), 1);
+            Assert.Equal(new[] { "101", "102" }, step2.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["MaNhomHangCRM"])));
         }
 
         [Fact]
@@ -921,7 +925,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void NewCentresListsTickedThenUntickedAskForATickAgainAndAListedCentresRouteIsListedUnderItsPriority()
+        public void NewCentresListsTickedThenUntickedAskForATickAgainAndAListedCentresRouteAndNewPairAreListed()
         {
             MainForm main = SignInDispatcher();
             Field<BarItem>(main, "btnThemTTBH").PerformClick();
@@ -938,6 +942,13 @@ namespace Program.Tests
             DevExpress.XtraGrid.Views.Grid.GridView centres = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvTTBHHang");
             centres.FocusedRowHandle = 0;
             typeof(CRMClient.Form.Admin.FrmTaoTtbhDinhNghiaHuongDi).GetMethod("gvTTBHHang_RowCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { centres, null });
+            Field<SimpleButton>(screen, "btnNext").PerformClick();
+            // Back on step 1, Hang A, Hang A - May tinh bang and Bao hanh ticked, Tạo mới adds that pair beside the centre's own (Hang A - Dien thoai).
+            Field<SimpleButton>(screen, "btnQuayLai").PerformClick();
+            Tick(makers, 0, true);
+            Tick(Field<CheckedComboBoxEdit>(screen, "checkCbeNhomHangBH"), 1, true);
+            Tick(Field<CheckedComboBoxEdit>(screen, "checkCbeHinhThucBH"), 0, true);
+            Field<SimpleButton>(screen, "btnTaoMoi").PerformClick();
             Field<SimpleButton>(screen, "btnNext").PerformClick();
             Field<SimpleButton>(screen, "btnNext").PerformClick();
             bool asked = false;
@@ -980,6 +991,14 @@ namespace Program.Tests
             Assert.Equal(new[] { "1/9/101/79/Q770/Kho" }, listed(1));
             Assert.Empty(listed(0));
             Assert.Equal(new[] { "1/9/101/79/Q770/Kho" }, listed(2));
+
+            // Danh Sách TTBH Hãng - Sản Phẩm lists the centre's pair and the pair Tạo mới added, and so does step 2 for the centre as it reads them (its centre and TTBH Ho Chi Minh), where the new pair was listed nowhere.
+            Field<BarItem>(main, "mnTTBHHangSanPham").PerformClick();
+            CRMClient.Form.Admin.FormMTTBHHang_SanPham pairList = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Admin.FormMTTBHHang_SanPham>().Single();
+            Assert.Equal(new[] { "Hang A - Dien thoai", "Hang A - May tinh bang" }, ((List<CRMClient.Form.Admin.FormMTTBHHang_SanPham.MTTBHHangSanPham>)Field<DevExpress.XtraGrid.GridControl>(pairList, "gridControl1").DataSource)
+                .Where(p => p.MaTTBH == 1).Select(p => p.TenNhomHangCRM));
+            System.Data.DataTable step2 = Commond.g_Client.f_LayDs_MTTBHHang_SanPham(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, 1, 1);
+            Assert.Equal(new[] { "101", "102" }, step2.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["MaNhomHangCRM"])));
         }
 
         [Fact]

@@ -642,8 +642,11 @@ namespace Backend
             // A step that emptied the table (an order's lines deleted) leaves none of its rows, where no kept table of its lines chose them (POS220's order saved with no line).
             if (v_Step.Rows.Count == 0 && !doc.Tables.Any(t => Code(t) != null && table.Columns.Contains(Code(t).ColumnName))) foreach (DataRow v_Row in v_Mine()) table.Rows.Remove(v_Row);
             if (v_Keys.Count == 0 && v_Mine().Count > 0) return;
-            // A new document read as the data's document it was made from (model) holds, in a table a keyed step gives rows to, only the step's rows, each made from that document's first row (POS017's lines).
-            List<DataRow> v_Model = model && v_Keys.Count > 0 ? v_Mine() : new List<DataRow>();
+            // A table of its own (its save's, sent with the step: Thêm TTBH's routes of a centre it made, saved again) holds its new rows: a step's row keyed by nothing (0, -1 or empty) adds none.
+            List<DataRow> v_Given = v_Step.Rows.Cast<DataRow>().Where(r => v_Own == null || v_Keys.Count == 0 || !v_Keys.All(k => Nothing(r[k]))).ToList();
+            // A new document read as the data's document it was made from (model) holds, in a table a keyed step gives rows to, only the step's rows, each made from that document's first row (POS017's lines);
+            // not where its rows all add none (a centre Thêm TTBH made, saved again with a new pair: its pairs).
+            List<DataRow> v_Model = model && v_Keys.Count > 0 && (v_Given.Count > 0 || v_Step.Rows.Count == 0) ? v_Mine() : new List<DataRow>();
             object[] v_Base = v_Model.Select(r => r.ItemArray).FirstOrDefault();
             // Where the arguments left none of them (chosen by its own values, not those of the document it is read as), the first is made from that document's row in the data with its own values (POS368's voucher approved, found by its number and state).
             DataRow v_Read = v_Base != null || !model || v_Keys.Count == 0 || !all.Tables.Contains(table.TableName) ? null : all.Tables[table.TableName].Rows.Cast<DataRow>().FirstOrDefault(r => r.ItemArray.Any(c => Held(c) == doc.Model));
@@ -655,8 +658,7 @@ namespace Backend
                 v_Base = v_Made.ItemArray;
             }
             foreach (DataRow v_Row in v_Model) table.Rows.Remove(v_Row);
-            // A table of its own (its save's, sent with the step: Thêm TTBH's routes of a centre it made, saved again) holds its new rows: a step's row keyed by nothing (0, -1 or empty) adds none.
-            foreach (DataRow v_Row in v_Step.Rows.Cast<DataRow>().Where(r => v_Own == null || v_Keys.Count == 0 || !v_Keys.All(k => Nothing(r[k]))))
+            foreach (DataRow v_Row in v_Given)
             {
                 List<DataRow> v_Same = v_Keys.Count == 0 ? new List<DataRow>() : v_Mine().Where(r => v_Keys.All(k => Held(r[k]) == Held(v_Row[k]))).ToList();
                 if (v_Same.Count == 0)
