@@ -849,12 +849,16 @@ namespace Program.Tests
             timer.Stop();
             Assert.Empty(listed(-1));
 
-            // Hoàn Thành of the centre again with a new route lists that route once, where the save's step on the routes listed it a second time, unnumbered.
+            // Hoàn Thành of the centre again with a new route and a new pair lists that route once, where the save's step on the routes listed it a second time, unnumbered; and step 2 for the centre, as it
+            // reads them, lists both its pairs, where the save's step of the new pair left it none.
             routes.Rows.Clear();
             routes.Rows.Add(-1, "79", "770", "Shop", "9", "", "101", "", "00001", "TTBH Ho Chi Minh", 1, 1, 0, 0);
+            pairs.Rows.Add(-1, "9", "102", "Hang A - May tinh bang", "00001", "1", true);
             Commond.g_Client.f_TaoTTBHHang_DinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
                 DataUserLogin.p_Code, Convert.ToInt32(centre), "Hang A", "1 Le Loi", "79", "Ho Chi Minh", "770", "Quan 3", 1, "0281234567", pairs, routes, Convert.ToInt32(DataUserLogin.s_UserID));
             Assert.Equal(new[] { "770" }, listed(-1));
+            System.Data.DataTable step2 = Commond.g_Client.f_LayDs_MTTBHHang_SanPham(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, Convert.ToInt32(centre), 1);
+            Assert.Equal(new[] { "101", "102" }, step2.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["MaNhomHangCRM"])));
         }
 
         [Fact]
@@ -921,7 +925,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void NewCentresListsTickedThenUntickedAskForATickAgainAndAListedCentresRouteIsListedUnderItsPriority()
+        public void NewCentresListsTickedThenUntickedAskForATickAgainAndAListedCentresRouteAndNewPairAreListed()
         {
             MainForm main = SignInDispatcher();
             Field<BarItem>(main, "btnThemTTBH").PerformClick();
@@ -938,6 +942,13 @@ namespace Program.Tests
             DevExpress.XtraGrid.Views.Grid.GridView centres = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvTTBHHang");
             centres.FocusedRowHandle = 0;
             typeof(CRMClient.Form.Admin.FrmTaoTtbhDinhNghiaHuongDi).GetMethod("gvTTBHHang_RowCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { centres, null });
+            Field<SimpleButton>(screen, "btnNext").PerformClick();
+            // Back on step 1, Hang A, Hang A - May tinh bang and Bao hanh ticked, Tạo mới adds that pair beside the centre's own (Hang A - Dien thoai).
+            Field<SimpleButton>(screen, "btnQuayLai").PerformClick();
+            Tick(makers, 0, true);
+            Tick(Field<CheckedComboBoxEdit>(screen, "checkCbeNhomHangBH"), 1, true);
+            Tick(Field<CheckedComboBoxEdit>(screen, "checkCbeHinhThucBH"), 0, true);
+            Field<SimpleButton>(screen, "btnTaoMoi").PerformClick();
             Field<SimpleButton>(screen, "btnNext").PerformClick();
             Field<SimpleButton>(screen, "btnNext").PerformClick();
             bool asked = false;
@@ -980,6 +991,14 @@ namespace Program.Tests
             Assert.Equal(new[] { "1/9/101/79/Q770/Kho" }, listed(1));
             Assert.Empty(listed(0));
             Assert.Equal(new[] { "1/9/101/79/Q770/Kho" }, listed(2));
+
+            // Danh Sách TTBH Hãng - Sản Phẩm lists the centre's pair and the pair Tạo mới added, and so does step 2 for the centre as it reads them (its centre and TTBH Ho Chi Minh), where the new pair was listed nowhere.
+            Field<BarItem>(main, "mnTTBHHangSanPham").PerformClick();
+            CRMClient.Form.Admin.FormMTTBHHang_SanPham pairList = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Admin.FormMTTBHHang_SanPham>().Single();
+            Assert.Equal(new[] { "Hang A - Dien thoai", "Hang A - May tinh bang" }, ((List<CRMClient.Form.Admin.FormMTTBHHang_SanPham.MTTBHHangSanPham>)Field<DevExpress.XtraGrid.GridControl>(pairList, "gridControl1").DataSource)
+                .Where(p => p.MaTTBH == 1).Select(p => p.TenNhomHangCRM));
+            System.Data.DataTable step2 = Commond.g_Client.f_LayDs_MTTBHHang_SanPham(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, 1, 1);
+            Assert.Equal(new[] { "101", "102" }, step2.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["MaNhomHangCRM"])));
         }
 
         [Fact]
@@ -1009,6 +1028,26 @@ namespace Program.Tests
             System.Data.DataTable routes = Commond.g_Client.WCF_MasterDinhNghiaHuongDi_LoadData(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
                 DataUserLogin.p_Code, "", "", "", "", "", "", 0, "", 2, DateTime.Today, DateTime.Today.AddYears(3));
             Assert.DoesNotContain(code, routes.Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["MaTTBHHang"])));
+
+            // Danh Sách TTBH Hãng - Sản Phẩm's Tìm kiếm lists no pair of it, where it listed centre 401's as its; once Thêm TTBH's Hoàn Thành saves a pair for it, as its screen sends it, that pair alone, named by code
+            // (no maker), where it read Hang C, 401's maker.
+            Field<BarItem>(main, "mnTTBHHangSanPham").PerformClick();
+            CRMClient.Form.Admin.FormMTTBHHang_SanPham pairList = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Admin.FormMTTBHHang_SanPham>().Single();
+            Func<string[]> pairs = () =>
+            {
+                Field<SimpleButton>(pairList, "btnTimKiem").PerformClick();
+                return ((List<CRMClient.Form.Admin.FormMTTBHHang_SanPham.MTTBHHangSanPham>)Field<DevExpress.XtraGrid.GridControl>(pairList, "gridControl1").DataSource)
+                    .Where(p => p.MaTTBH.ToString() == code).Select(p => p.TenHang + "/" + p.TenNhomHangCRM).ToArray();
+            };
+            Assert.Empty(pairs());
+            System.Data.DataTable saved = new System.Data.DataTable("TB_TTBHHang_SanPham");
+            foreach (string column in new[] { "ID", "MaHang", "MaNhomHangCRM", "TenNhomHangCRM", "MaTTBHFRTInside", "MaTTBHFRT", "HienThiWeb" }) saved.Columns.Add(column);
+            saved.Rows.Add(-1, "9", "101", "Hang A - Dien thoai", "00001", "1", true);
+            System.Data.DataTable none = new System.Data.DataTable("TB_DinhNghiaHuongDiPBH");
+            foreach (string column in new[] { "ID_Update", "Tinh_TP", "Quan_Huyen", "LoaiShop", "Hang", "TenHang", "NhomHangBH_Ma", "NhomHangBH_Ten", "MaTTBHFRT", "TenTTBHFRT", "HinhThucBH", "DoUuTien", "KhongDuocGiaoSELLENO", "UuTienHTBG" }) none.Columns.Add(column);
+            Commond.g_Client.f_TaoTTBHHang_DinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
+                Convert.ToInt32(code), "TTBH Hang E Quan 7", "9 Nguyen Thi Thap", "79", "Ho Chi Minh", "770", "Quan 3", 1, "283777555", saved, none, Convert.ToInt32(DataUserLogin.s_UserID));
+            Assert.Equal(new[] { "/Hang A - Dien thoai" }, pairs());
         }
 
         /// <summary>Opens Tạo Phiếu BH Nội Bộ's first device as a ticket of the first kind for phone 0909888777, fills it further and saves it by Hoàn Thành, its two photos attached when it asks for them.</summary>
