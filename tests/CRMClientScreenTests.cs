@@ -776,11 +776,9 @@ namespace Program.Tests
         {
             MainForm main = SignInDispatcher();
             // Thêm TTBH's Hoàn Thành of a new centre (-1) of one maker/group pair with a priority route for the shops of district 770 and one of no priority for those of 760, as its screen sends them.
-            System.Data.DataTable pairs = new System.Data.DataTable("TB_TTBHHang_SanPham");
-            foreach (string column in new[] { "ID", "MaHang", "MaNhomHangCRM", "TenNhomHangCRM", "MaTTBHFRTInside", "MaTTBHFRT", "HienThiWeb" }) pairs.Columns.Add(column);
+            System.Data.DataTable pairs, routes;
+            CentreTables(out pairs, out routes);
             pairs.Rows.Add(0, "9", "101", "Hang A - Dien thoai", "00001", "1", true);
-            System.Data.DataTable routes = new System.Data.DataTable("TB_DinhNghiaHuongDiPBH");
-            foreach (string column in new[] { "ID_Update", "Tinh_TP", "Quan_Huyen", "LoaiShop", "Hang", "TenHang", "NhomHangBH_Ma", "NhomHangBH_Ten", "MaTTBHFRT", "TenTTBHFRT", "HinhThucBH", "DoUuTien", "KhongDuocGiaoSELLENO", "UuTienHTBG" }) routes.Columns.Add(column);
             routes.Rows.Add(-1, "79", "770", "Shop", "9", "", "101", "", "00001", "TTBH Ho Chi Minh", 1, 1, 0, 0);
             routes.Rows.Add(-1, "79", "760", "Shop", "9", "", "101", "", "00001", "TTBH Ho Chi Minh", 1, 0, 0, 0);
             System.Data.DataTable made = Commond.g_Client.f_TaoTTBHHang_DinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
@@ -1040,14 +1038,21 @@ namespace Program.Tests
                     .Where(p => p.MaTTBH.ToString() == code).Select(p => p.TenHang + "/" + p.TenNhomHangCRM).ToArray();
             };
             Assert.Empty(pairs());
-            System.Data.DataTable saved = new System.Data.DataTable("TB_TTBHHang_SanPham");
-            foreach (string column in new[] { "ID", "MaHang", "MaNhomHangCRM", "TenNhomHangCRM", "MaTTBHFRTInside", "MaTTBHFRT", "HienThiWeb" }) saved.Columns.Add(column);
+            System.Data.DataTable saved, none;
+            CentreTables(out saved, out none);
             saved.Rows.Add(-1, "9", "101", "Hang A - Dien thoai", "00001", "1", true);
-            System.Data.DataTable none = new System.Data.DataTable("TB_DinhNghiaHuongDiPBH");
-            foreach (string column in new[] { "ID_Update", "Tinh_TP", "Quan_Huyen", "LoaiShop", "Hang", "TenHang", "NhomHangBH_Ma", "NhomHangBH_Ten", "MaTTBHFRT", "TenTTBHFRT", "HinhThucBH", "DoUuTien", "KhongDuocGiaoSELLENO", "UuTienHTBG" }) none.Columns.Add(column);
             Commond.g_Client.f_TaoTTBHHang_DinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
                 Convert.ToInt32(code), "TTBH Hang E Quan 7", "9 Nguyen Thi Thap", "79", "Ho Chi Minh", "770", "Quan 3", 1, "283777555", saved, none, Convert.ToInt32(DataUserLogin.s_UserID));
             Assert.Equal(new[] { "/Hang A - Dien thoai" }, pairs());
+        }
+
+        /// <summary>The tables Thêm TTBH's Hoàn Thành sends, as its screen builds them, empty: the centre's maker/group pairs and its routes.</summary>
+        private static void CentreTables(out System.Data.DataTable pairs, out System.Data.DataTable routes)
+        {
+            pairs = new System.Data.DataTable("TB_TTBHHang_SanPham");
+            foreach (string column in new[] { "ID", "MaHang", "MaNhomHangCRM", "TenNhomHangCRM", "MaTTBHFRTInside", "MaTTBHFRT", "HienThiWeb" }) pairs.Columns.Add(column);
+            routes = new System.Data.DataTable("TB_DinhNghiaHuongDiPBH");
+            foreach (string column in new[] { "ID_Update", "Tinh_TP", "Quan_Huyen", "LoaiShop", "Hang", "TenHang", "NhomHangBH_Ma", "NhomHangBH_Ten", "MaTTBHFRT", "TenTTBHFRT", "HinhThucBH", "DoUuTien", "KhongDuocGiaoSELLENO", "UuTienHTBG" }) routes.Columns.Add(column);
         }
 
         /// <summary>Opens Tạo Phiếu BH Nội Bộ's first device as a ticket of the first kind for phone 0909888777, fills it further and saves it by Hoàn Thành, its two photos attached when it asks for them.</summary>
