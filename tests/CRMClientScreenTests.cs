@@ -1000,6 +1000,57 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void NewCentreOfThemTTBHListsItsOwnPairAloneAndOneRouteAKind()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnThemTTBH").PerformClick();
+            CRMClient.Form.Admin.FrmTaoTtbhDinhNghiaHuongDi screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Admin.FrmTaoTtbhDinhNghiaHuongDi>().Single();
+            // A new centre typed, through TTBH Ho Chi Minh, with Hang A, Hang A - Dien thoai and Bao hanh ticked: step 2 lists no pair, where it listed every centre's, and Tạo mới, back on step 1, adds that one.
+            Field<TextEdit>(screen, "txtTenTTBH").Text = "TTBH Hang A B5";
+            Field<TextEdit>(screen, "txtDiaChiTTBH").Text = "12 Le Loi, Quan 1";
+            Field<TextEdit>(screen, "txtDienThoai").Text = "0283555666";
+            Field<SearchLookUpEdit>(screen, "slueTinhThanhPho").EditValue = "79";
+            Field<LookUpEdit>(screen, "cboTTBHFRT").EditValue = "1";
+            Tick(Field<CheckedComboBoxEdit>(screen, "checkCbeHang"), 0, true);
+            Tick(Field<CheckedComboBoxEdit>(screen, "checkCbeNhomHangBH"), 0, true);
+            Tick(Field<CheckedComboBoxEdit>(screen, "checkCbeHinhThucBH"), 0, true);
+            Field<SimpleButton>(screen, "btnNext").PerformClick();
+            Assert.Equal(0, Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvTTBHHang_NhomHang").RowCount);
+            Field<SimpleButton>(screen, "btnQuayLai").PerformClick();
+            Field<SimpleButton>(screen, "btnTaoMoi").PerformClick();
+            Field<SimpleButton>(screen, "btnNext").PerformClick();
+            Field<SimpleButton>(screen, "btnNext").PerformClick();
+
+            // Step 3 lists that pair alone, its kind read once, where Hang A's read "Bao hanh, Bao hanh" after 401 kept one; Chọn with Quan 3 and Shop, Đồng Ý adds one route.
+            DevExpress.XtraGrid.Views.Grid.GridView pairs = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvHangNhomHang_Tab3");
+            Assert.Equal(new[] { "9 101 Bao hanh" }, Enumerable.Range(0, pairs.RowCount).Select(r => string.Join(" ", new[] { "MaHang", "MaNhomHangCRM", "TenHinhThuc" }.Select(c => pairs.GetRowCellValue(r, c)))));
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                CRMClient.Form.Admin.FrmPopupChonTinhDoUuTien routes = Application.OpenForms.OfType<CRMClient.Form.Admin.FrmPopupChonTinhDoUuTien>().FirstOrDefault(f => f.Visible);
+                if (routes == null) return;
+                timer.Stop();
+                Controls(Field<DevExpress.XtraTreeList.TreeList>(routes, "tlVungMien")).OfType<TreeView>().Single().Nodes[0].Nodes[1].Checked = true;
+                Tick(Field<CheckedComboBoxEdit>(routes, "checkcbeLoaiShop"), 0, true);
+                Field<SimpleButton>(routes, "btnTaoMoi").PerformClick();
+            };
+            timer.Start();
+            typeof(CRMClient.Form.Admin.FrmTaoTtbhDinhNghiaHuongDi).GetMethod("btnChon_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, EventArgs.Empty });
+            Assert.Equal(1, Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvPhanCongPhuTrach").RowCount);
+
+            // Hoàn Thành keeps its pair under a number of its own: Danh Sách TTBH Hãng - Sản Phẩm's Lưu of centre 1's pair with TTBH Ha Noi, as its screen sends it, changes that row alone,
+            // the new centre listing its pair through TTBH Ho Chi Minh, where it kept every centre's pairs under their numbers and the Lưu of pair 1 turned its own into a second of centre 1.
+            Field<SimpleButton>(screen, "btnNext").PerformClick();
+            string centre = Field<LabelControl>(screen, "lblMaTTBHHang").Text;
+            Commond.g_Client.f_CapNhat_MasterData_MTTBHHangSanPham(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
+                1, 1, "9", 101, "Hang A - Dien thoai", 2, 1, Convert.ToInt32(DataUserLogin.s_UserID), 0);
+            Field<BarItem>(main, "mnTTBHHangSanPham").PerformClick();
+            CRMClient.Form.Admin.FormMTTBHHang_SanPham pairList = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Admin.FormMTTBHHang_SanPham>().Single();
+            Assert.Equal(new[] { "1 9 2", centre + " 9 1" }, ((List<CRMClient.Form.Admin.FormMTTBHHang_SanPham.MTTBHHangSanPham>)Field<DevExpress.XtraGrid.GridControl>(pairList, "gridControl1").DataSource)
+                .Where(p => p.MaNhomHangCRM == 101).Select(p => string.Join(" ", p.MaTTBH, p.MaHang, p.MaTTBHFRT)));
+        }
+
+        [Fact]
         public void CentreAddedInTheMakersCentreListIsListedFirstWithNoRoute()
         {
             MainForm main = SignInDispatcher();

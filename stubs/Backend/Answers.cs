@@ -1190,8 +1190,11 @@ namespace Backend
                     if (!Scalar(args[i]) || v_Ranges.Any(c => c.ColumnName.Split(new[] { ".." }, StringSplitOptions.None).Contains("@" + names[i], StringComparer.OrdinalIgnoreCase))) continue;
                     string v_Value = Convert.ToString(args[i], CultureInfo.InvariantCulture).Trim();
                     DataColumn v_Col = Chooser(v_Table, names[i]);
+                    // 0, -1 or A (a combo's "all" entry) chooses every row where no row holds it, nor, in a column @Name, another of them: there the data names its "all" entry, the others choosing as any value does
+                    // (Danh Sách TTBH Hãng - Sản Phẩm's 0, where Thêm TTBH's new centre, -1, has no pair).
+                    string[] v_All = v_Col != null && v_Col.ColumnName.StartsWith("@") ? new[] { "0", "-1", "A", "*" } : new[] { v_Value, "*" };
                     if ((v_Value == "0" || v_Value == "-1" || v_Value == "A") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Concat(written != null && written.Tables.Contains(v_Table.TableName) && v_Col.ColumnName.StartsWith("@") ? written.Tables[v_Table.TableName].Rows.Cast<DataRow>() : new DataRow[0])
-                        .Any(r => r.Table.Columns[v_Col.ColumnName] is DataColumn c && Choices(c, r).Intersect(new[] { v_Value, "*" }).Any())) continue;
+                        .Any(r => r.Table.Columns[v_Col.ColumnName] is DataColumn c && Choices(c, r).Intersect(v_All).Any())) continue;
                     // An empty argument chooses by a column @Name that holds no "*" the rows listing it (none: WCF_CheckValidItemCode's empty code names no item).
                     bool v_Listed = v_Col != null && v_Col.ColumnName.StartsWith("@") && !v_Col.ExtendedProperties.ContainsKey("any");
                     if ((v_Value.Length > 0 || v_Listed) && v_Col != null && v_Col.DataType != typeof(DateTime)) { v_Filters.Add(new KeyValuePair<DataColumn, string>(v_Col, v_Value)); v_Named.Add("@" + names[i]); }
