@@ -970,9 +970,10 @@ namespace Program.Tests
             typeof(CRMClient.Form.Admin.FrmTaoTtbhDinhNghiaHuongDi).GetMethod("btnChon_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, EventArgs.Empty });
             Assert.True(asked);
 
-            // Kho ticked then, Đồng Ý adds the route; Độ ưu tiên ticked, Hoàn Thành saves it for centre 1, which the list holds: Định Nghĩa Hướng Đi's Tìm of TTBH Ho Chi Minh's routes for Kho lists it
-            // under Ưu Tiên and Tất Cả, not Không Ưu Tiên, where it listed none.
+            // Kho ticked then, Đồng Ý adds the route; Độ ưu tiên ticked, Hoàn Thành saves it for centre 1, which the list holds, and pressed again sends it and the new pair again (still unnumbered):
+            // Định Nghĩa Hướng Đi's Tìm of TTBH Ho Chi Minh's routes for Kho lists it under Ưu Tiên and Tất Cả, not Không Ưu Tiên, where it listed none.
             Field<CheckBox>(screen, "ckbDoUuTien").Checked = true;
+            Field<SimpleButton>(screen, "btnNext").PerformClick();
             Field<SimpleButton>(screen, "btnNext").PerformClick();
             Field<BarItem>(main, "mnDinhNghiaHuongDiPhieuBH").PerformClick();
             CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC definitions = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC>().Single();
@@ -990,7 +991,8 @@ namespace Program.Tests
             Assert.Empty(listed(0));
             Assert.Equal(new[] { "1/9/101/79/Q770/Kho" }, listed(2));
 
-            // Danh Sách TTBH Hãng - Sản Phẩm lists the centre's pair and the pair Tạo mới added, and so does step 2 for the centre as it reads them (its centre and TTBH Ho Chi Minh), where the new pair was listed nowhere.
+            // Danh Sách TTBH Hãng - Sản Phẩm lists the centre's pair and the pair Tạo mới added, once each, and so does step 2 for the centre as it reads them (its centre and TTBH Ho Chi Minh), where the new pair
+            // was listed once for each Hoàn Thành.
             Field<BarItem>(main, "mnTTBHHangSanPham").PerformClick();
             CRMClient.Form.Admin.FormMTTBHHang_SanPham pairList = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Admin.FormMTTBHHang_SanPham>().Single();
             Assert.Equal(new[] { "Hang A - Dien thoai", "Hang A - May tinh bang" }, ((List<CRMClient.Form.Admin.FormMTTBHHang_SanPham.MTTBHHangSanPham>)Field<DevExpress.XtraGrid.GridControl>(pairList, "gridControl1").DataSource)

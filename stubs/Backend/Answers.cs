@@ -377,7 +377,8 @@ namespace Backend
                     DataTable v_Raw = v_All.Tables[v_Step.TableName];
                     if (v_Raw.Columns.Count == 0 || !v_Raw.Rows.Cast<DataRow>().Any(r => Regex.IsMatch(Held(r[0]), @"@|^\+"))) continue;
                     string v_Key = v_Raw.Columns[0].ColumnName;
-                    long v_Last = Last(service, v_Step.TableName, v_Key);
+                    DataTable v_Listed = Listed(service, v_Step.TableName);
+                    long v_Last = Last(service, v_Step.TableName, v_Key, v_Listed);
                     // A row keyed by nothing names no document where the call issued new numbers or the data keys the step's rows by them (+N): an import's unknown item, on its Lưu too.
                     bool v_Unknown = v_Issued.Count > 0 || v_Raw.Rows.Cast<DataRow>().Any(r => IsNewNumber(r[0]));
                     // The step names the new documents (+N) where the rows the call chose do (POS334's first Lưu, not its later ones), those it drops below aside.
@@ -391,7 +392,15 @@ namespace Backend
                         }
                         // A row keyed by a new number the call did not issue names no document (Import SO Samsung's Lưu, its state 0 choosing every row of its finish's steps).
                         if (NewKey(v_Row[0]) != null || (Nothing(v_Row[0]) && v_Unknown)) v_Step.Rows.Remove(v_Row);
-                        else if (Nothing(v_Row[0])) Set(v_Row, v_Step.Columns[0].ColumnName, ++v_Last);
+                        else if (Nothing(v_Row[0]))
+                        {
+                            // A new row its list holds already, each of its values alike (a pair Thêm TTBH's Hoàn Thành sends again, unnumbered), is that row, not one under the next number.
+                            List<DataColumn> v_Given = v_Listed == null || !v_Listed.Columns.Contains(v_Key) ? null : v_Step.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && v_Row[c] != DBNull.Value && Column(v_Listed, c.ColumnName) != null).ToList();
+                            DataRow v_As = v_Given == null ? null : v_Listed.NewRow();
+                            foreach (DataColumn v_Col in v_Given ?? new List<DataColumn>()) Set(v_As, Column(v_Listed, v_Col.ColumnName).ColumnName, v_Row[v_Col]);
+                            DataRow v_Same = v_As == null ? null : v_Listed.Rows.Cast<DataRow>().FirstOrDefault(r => v_Given.Select(c => Column(v_Listed, c.ColumnName)).All(c => Held(r[c]) == Held(v_As[c])));
+                            Set(v_Row, v_Step.Columns[0].ColumnName, v_Same != null ? v_Same[v_Key] : (object)++v_Last);
+                        }
                     }
                     // A step keyed by an argument and a field of the rows sent in one cell (a ticket's marks, @_SoPhieu/@MaTinhTrangMay) is all the call sent for that argument's value: it takes the place of the one the same call made for it before (Kiểm Tra Ngoại Quan's Lưu again: a mark not sent again is unticked).
                     foreach (List<int> v_Named in v_Raw.Rows.Cast<DataRow>().Select(r => Regex.Matches(Held(r[0]), @"@(\w+(?:\.\w+)?)").Cast<Match>().Select(m => names.FindIndex(n => string.Equals(n, m.Groups[1].Value, StringComparison.OrdinalIgnoreCase))).Where(i => i >= 0).ToList())
@@ -412,17 +421,23 @@ namespace Backend
         /// The highest number a list's rows hold in the column its steps key them by (Mark), a step on it took (though its row left the list since: a route Định Nghĩa Hướng Đi deleted)
         /// or a document keeps in a table of the list's name (Thêm TTBH's routes, Numbered).
         /// </summary>
-        static long Last(string service, string list, string key)
+        static long Last(string service, string list, string key, DataTable listed = null)
         {
-            DataSet v_List = Load(service, list) as DataSet;
-            Mark(service, list, v_List);
-            DataTable v_Target = v_List == null || v_List.Tables.Count == 0 ? null : v_List.Tables[0];
+            DataTable v_Target = listed ?? Listed(service, list);
             long v_Number;
             if (v_Target == null || !v_Target.Columns.Contains(key)) return 0;
             lock (s_Marks)
                 return v_Target.Rows.Cast<DataRow>().Select(r => r[key]).Concat(s_Marks.Where(m => m.Item1 == service + "/" + list && m.Item2 == key).SelectMany(m => m.Item3.Rows.Cast<DataRow>().Select(r => r[0])))
                     .Concat(Documents(service).SelectMany(d => d.Tables).Where(t => t.TableName == v_Target.TableName && t.Columns.Contains(key)).SelectMany(t => t.Rows.Cast<DataRow>().Select(r => r[key])))
                     .Select(c => long.TryParse(Held(c), out v_Number) ? v_Number : 0).DefaultIfEmpty(0).Max();
+        }
+
+        /// <summary>A list's rows as its operation reads them now, the steps on it made (its data's first table); null where it has none.</summary>
+        static DataTable Listed(string service, string list)
+        {
+            DataSet v_List = Load(service, list) as DataSet;
+            Mark(service, list, v_List);
+            return v_List == null || v_List.Tables.Count == 0 ? null : v_List.Tables[0];
         }
 
         /// <summary>
