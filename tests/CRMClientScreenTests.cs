@@ -1023,7 +1023,7 @@ namespace Program.Tests
             Field<SimpleButton>(screen, "btnNext").PerformClick();
             Field<SimpleButton>(screen, "btnNext").PerformClick();
 
-            // Step 3 lists that pair alone, its kind read once, where Hang A's read "Bao hanh, Bao hanh" after 401 kept one; Chọn with Quan 3 and Shop, Đồng Ý adds one route.
+            // Step 3 lists that pair alone, its kind read once, where it listed every centre's, each maker and group's kinds joined ("Bao hanh, Bao hanh" once 401 kept a Hang A pair); Chọn with Quan 3 and Shop, Đồng Ý adds one route.
             DevExpress.XtraGrid.Views.Grid.GridView pairs = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvHangNhomHang_Tab3");
             Assert.Equal(new[] { "9 101 Bao hanh" }, Enumerable.Range(0, pairs.RowCount).Select(r => string.Join(" ", new[] { "MaHang", "MaNhomHangCRM", "TenHinhThuc" }.Select(c => pairs.GetRowCellValue(r, c)))));
             Timer timer = new Timer { Interval = 200 };
