@@ -2276,6 +2276,36 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void OrderSearchFindingNothingAgainShowsItsNoticeInTheHighestPlaceWhereItCoversNoOpenNotice()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            UltilEffect.f_GetAlertObject_2(ribb, null, Field<DevExpress.XtraBars.Alerter.AlertControl>(ribb, "Alert_Notify"), Field<DevExpress.XtraBars.Alerter.AlertControl>(ribb, "Alert_Notify_Fail"));
+            try
+            {
+                Call(ribb, "mnSearchSO_ItemClick", ribb, null);
+                POS007 search = ribb.MdiChildren.OfType<POS007>().Single();
+                // Số hóa đơn đỏ 5005, which no invoice holds: each Tìm finds nothing and says so in a new notice.
+                Field<Control>(search, "txtRedInvoiceNumber").Text = "5005";
+                Func<Form> tim = () =>
+                {
+                    List<Form> before = Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>().ToList<Form>();
+                    Call(search, "btnSearch_Click", search, EventArgs.Empty);
+                    Application.DoEvents();
+                    return Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>().Single(f => !before.Contains(f) && f.Controls.OfType<Label>().Any(l => l.Text == "Không tìm thấy đơn hàng nào"));
+                };
+                Form first = tim(), second = tim();
+                // The first closed (clicked), the next notice stands above the second, in the first's place, not below the second.
+                Call(first.Controls.OfType<Label>().First(), "OnClick", EventArgs.Empty);
+                Form third = tim();
+                Assert.True(third.Bottom <= second.Top);
+            }
+            finally
+            {
+                UltilEffect.f_GetAlertObject_2(ribb, null, null, null);
+            }
+        }
+
+        [Fact]
         public void ExclusionUpdatedByCapNhatIsListedWithTheValueTypedOnTheNextSearch()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
@@ -11,11 +12,11 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars.Alerter
 {
-    /// <summary>Shows notices: each Show opens a small window for AutoFormDelay milliseconds, on the thread that made the control where the owner's is not known, below the notices open, of any control; clicking it raises AlertClick.</summary>
+    /// <summary>Shows notices: each Show opens a small window for AutoFormDelay milliseconds, on the thread that made the control where the owner's is not known, in the highest place where it covers no notice open, of any control; clicking it raises AlertClick.</summary>
     public partial class AlertControl
     {
         private readonly List<AlertForm> open = new List<AlertForm>();
-        private static readonly List<AlertForm> shown = new List<AlertForm>();   // every control's open notices: a new one stands below them
+        private static readonly List<AlertForm> shown = new List<AlertForm>();   // every control's open notices: a new one stands where it covers none of them
         private readonly Control made = new Control();   // a control of the thread that made this one (a form's): a worker's notices are shown there
         private readonly AppearanceObject appearanceCaption = new AppearanceObject();
         private readonly AppearanceObject appearanceText = new AppearanceObject();
@@ -76,7 +77,8 @@ namespace DevExpress.XtraBars.Alerter
             form.Opacity = Math.Max(0.1, Math.Min(1.0, form.OpacityLevel));
             Rectangle area = known ? Screen.FromControl(owner).WorkingArea : Screen.PrimaryScreen.WorkingArea;
             int top = area.Top + 10;
-            foreach (AlertForm other in shown) top = Math.Max(top, other.Bottom + 6);
+            foreach (AlertForm other in shown.OrderBy(f => f.Top))
+                if (top < other.Bottom + 6 && top + form.Height + 6 > other.Top) top = other.Bottom + 6;
             form.Location = new Point(area.Right - form.Width - 10, top);
             open.Add(form);
             shown.Add(form);
