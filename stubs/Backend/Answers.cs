@@ -395,10 +395,16 @@ namespace Backend
                         else if (Nothing(v_Row[0]))
                         {
                             // A new row its list holds already, each of its values alike (a pair Thêm TTBH's Hoàn Thành sends again, unnumbered), is that row, not one under the next number.
-                            List<DataColumn> v_Given = v_Listed == null || !v_Listed.Columns.Contains(v_Key) ? null : v_Step.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && v_Row[c] != DBNull.Value && Column(v_Listed, c.ColumnName) != null).ToList();
-                            DataRow v_As = v_Given == null ? null : v_Listed.NewRow();
-                            foreach (DataColumn v_Col in v_Given ?? new List<DataColumn>()) Set(v_As, Column(v_Listed, v_Col.ColumnName).ColumnName, v_Row[v_Col]);
-                            DataRow v_Same = v_As == null ? null : v_Listed.Rows.Cast<DataRow>().FirstOrDefault(r => v_Given.Select(c => Column(v_Listed, c.ColumnName)).All(c => Held(r[c]) == Held(v_As[c])));
+                            DataRow v_Same = null;
+                            if (v_Listed != null && v_Listed.Columns.Contains(v_Key))
+                            {
+                                // Each value the row holds, in the list's column of its name, read as that column's type.
+                                List<Tuple<DataColumn, DataColumn>> v_Given = v_Step.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && v_Row[c] != DBNull.Value)
+                                    .Select(c => Tuple.Create(c, Column(v_Listed, c.ColumnName))).Where(p => p.Item2 != null).ToList();
+                                DataRow v_As = v_Listed.NewRow();
+                                foreach (Tuple<DataColumn, DataColumn> v_Pair in v_Given) Set(v_As, v_Pair.Item2.ColumnName, v_Row[v_Pair.Item1]);
+                                v_Same = v_Listed.Rows.Cast<DataRow>().FirstOrDefault(r => v_Given.All(p => Held(r[p.Item2]) == Held(v_As[p.Item2])));
+                            }
                             Set(v_Row, v_Step.Columns[0].ColumnName, v_Same != null ? v_Same[v_Key] : (object)++v_Last);
                         }
                     }
