@@ -333,6 +333,35 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void DispatcherAssignmentAppliedAgainIsListedUnderANumberOfItsOwnAndDeletedAlone()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnPhanCongKiemNhiemDP").PerformClick();
+            CRMClient.Form.Assign.frmPhanCongKiemNhiemDieuPhoiPBH screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Assign.frmPhanCongKiemNhiemDieuPhoiPBH>().Single();
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvHeader");
+            Func<string[]> listed = () => Enumerable.Range(0, rows.RowCount).Select(r => string.Join(" ", new[] { "ID", "MaNhanVien", "VungMienPhanCong" }.Select(c => rows.GetRowCellValue(r, c)))).OrderBy(t => t, StringComparer.Ordinal).ToArray();
+            // 20002, listed with TTBH Ha Noi (ID 1), applied again with TTBH Ha Noi (its department too, as the region's lookup sets it on closing): Phân Công, which sends the listed row beside the new one,
+            // lists the new one under a number of its own, where the two and the listed one were listed under ID 1.
+            Field<SimpleButton>(screen, "btnTim").PerformClick();
+            Field<LookUpEdit>(screen, "luk_NhanVien").EditValue = "20002";
+            Field<SimpleButton>(screen, "Ap").PerformClick();
+            int added = Enumerable.Range(0, rows.RowCount).Single(r => rows.GetRowCellValue(r, "ID").ToString() == "0");
+            rows.SetRowCellValue(added, "VungMienPhanCong", "TTBH02");
+            rows.SetRowCellValue(added, "MaPhongBHPhanCong", "PB02");
+            Field<SimpleButton>(screen, "btnPhanCong").PerformClick();
+            Assert.Equal(new[] { "1 20002 TTBH02", "2 20001 TTBH02", "3 20002 TTBH02" }, listed());
+
+            // Its delete, answered Yes, takes it alone: Tìm lists the other two, where 20002 was listed no more.
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate { Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible)?.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes"))?.PerformClick(); };
+            timer.Start();
+            rows.FocusedRowHandle = Enumerable.Range(0, rows.RowCount).Single(r => rows.GetRowCellValue(r, "ID").ToString() == "3");
+            typeof(CRMClient.Form.Assign.frmPhanCongKiemNhiemDieuPhoiPBH).GetMethod("rep_Delete_ButtonEdit_ButtonPressed", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, null });
+            timer.Stop();
+            Field<SimpleButton>(screen, "btnTim").PerformClick();
+            Assert.Equal(new[] { "1 20002 TTBH02", "2 20001 TTBH02" }, listed());
+        }
+
+        [Fact]
         public void CommittedTimeDeletedIsGoneFromTheNextSearch()
         {
             Field<BarItem>(SignInDispatcher(), "btnTGCK").PerformClick();
@@ -1097,6 +1126,72 @@ namespace Program.Tests
             Commond.g_Client.f_TaoTTBHHang_DinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
                 Convert.ToInt32(code), "TTBH Hang E Quan 7", "9 Nguyen Thi Thap", "79", "Ho Chi Minh", "770", "Quan 3", 1, "283777555", saved, none, Convert.ToInt32(DataUserLogin.s_UserID));
             Assert.Equal(new[] { "/Hang A - Dien thoai" }, pairs());
+        }
+
+        [Fact]
+        public void SecondNewCentreOfThemTTBHTakesANumberOfItsOwnAndListsNoPairOfTheFirst()
+        {
+            SignInDispatcher();
+            // Thêm TTBH's Hoàn Thành of a new centre (-1) with a Hang A pair, then, for a second new centre, step 2 as it reads the pairs of a centre not yet saved and Hoàn Thành with a Hang B pair, as its screen sends them.
+            Func<string, string, string, string> made = (name, maker, group) =>
+            {
+                System.Data.DataTable pairs, routes;
+                CentreTables(out pairs, out routes);
+                pairs.Rows.Add(-1, maker, group, "", "00001", "1", true);
+                return Convert.ToString(Commond.g_Client.f_TaoTTBHHang_DinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
+                    DataUserLogin.p_Code, -1, name, "9 Le Duan, Quan 1", "79", "Ho Chi Minh", "770", "Quan 3", 1, "0283111222", pairs, routes, Convert.ToInt32(DataUserLogin.s_UserID)).Rows[0]["MaTTBHMoi"]);
+            };
+            string first = made("TTBH Hang A B5", "9", "101");
+            Assert.Empty(Commond.g_Client.f_LayDs_MTTBHHang_SanPham(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, -1, 1).Rows);
+            string second = made("TTBH Hang B C1", "51", "102");
+
+            // Each is listed under its own number with its name and its own pair, where the second took the first's number and its place, step 2 listed the first's pair and its Hoàn Thành kept its own under -1.
+            System.Data.DataTable centres = Commond.g_Client.WCF_MasterDinhNghiaHuongDi_LoadTTBH_Hang(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code);
+            Assert.Equal(new[] { first + " TTBH Hang A B5", second + " TTBH Hang B C1" }, centres.Rows.Cast<System.Data.DataRow>().Where(r => Convert.ToInt32(r["MaTTBH"]) > 401).Select(r => r["MaTTBH"] + " " + r["TenTTBH"]).OrderBy(t => t));
+            System.Data.DataTable pairList = Commond.g_Client.f_LayDs_MTTBHHang_SanPham(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, 0, 0);
+            Assert.Equal(new[] { first + " 101", second + " 102" }, pairList.Rows.Cast<System.Data.DataRow>().Where(r => Convert.ToInt32(r["MaTTBH"]) > 401 || Convert.ToInt32(r["MaTTBH"]) < 0).Select(r => r["MaTTBH"] + " " + r["MaNhomHangCRM"]).OrderBy(t => t));
+        }
+
+        [Fact]
+        public void CentreAddedInTheMakersCentreListAfterATaoMoiPairOf401ListsNoPairInStep2()
+        {
+            SignInDispatcher();
+            // Thêm TTBH's Hoàn Thành for 401 with its pair and a Tạo mới pair (-1), then Danh Sách TTBH Hãng's Lưu of a new centre, as their screens send them.
+            System.Data.DataTable pairs, routes;
+            CentreTables(out pairs, out routes);
+            pairs.Rows.Add(3, "12", "104", "Hang C - Laptop", "00001", "1", true);
+            pairs.Rows.Add(-1, "9", "101", "Hang A - Dien thoai", "00001", "1", true);
+            Commond.g_Client.f_TaoTTBHHang_DinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
+                401, "TTBH Hang C Quan 3", "45 Vo Van Tan, Quan 3", "79", "Ho Chi Minh", "770", "Quan 3", 1, "2839300404", pairs, routes, Convert.ToInt32(DataUserLogin.s_UserID));
+            int centre = Convert.ToInt32(Commond.g_Client.f_CapNhat_MasterData_MTTBHHang(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
+                0, "TTBH Hang B A10", "Hang B A10 web", "1", "Ha Noi", "1", "Ba Dinh", "7 Tran Phu, Ba Dinh", "0243222333", Convert.ToInt32(DataUserLogin.s_UserID), 0).Rows[0]["MaTTBHMoi"]);
+
+            // Step 2 for it, as Thêm TTBH reads it, lists no pair, where it listed 401's Tạo mới pair.
+            Assert.Empty(Commond.g_Client.f_LayDs_MTTBHHang_SanPham(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, centre, 1).Rows);
+        }
+
+        [Fact]
+        public void NewCentresPairSavedAgainByThemTTBHKeepsItsNumberAndItsLuuChangesIt()
+        {
+            SignInDispatcher();
+            // Thêm TTBH's Hoàn Thành of a new centre with a Hang A pair, pressed twice: the second sends the centre's number and the pair still unnumbered, as its screen does.
+            System.Data.DataTable pairs, routes;
+            CentreTables(out pairs, out routes);
+            pairs.Rows.Add(-1, "9", "101", "Hang A - Dien thoai", "00001", "1", true);
+            Func<int, int> save = code => Convert.ToInt32(Commond.g_Client.f_TaoTTBHHang_DinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
+                DataUserLogin.p_Code, code, "TTBH Hang A B5", "12 Le Loi, Quan 1", "79", "Ho Chi Minh", "770", "Quan 3", 1, "0283555666", pairs, routes, Convert.ToInt32(DataUserLogin.s_UserID)).Rows[0]["MaTTBHMoi"]);
+            int centre = save(-1);
+            Func<string[]> listed = () => Commond.g_Client.f_LayDs_MTTBHHang_SanPham(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, 0, 0)
+                .Rows.Cast<System.Data.DataRow>().Where(r => Convert.ToInt32(r["MaTTBH"]) == centre).Select(r => r["ID"] + " " + r["MaNhomHangCRM"] + " " + r["MaTTBHFRT"]).ToArray();
+            string[] once = listed();
+            save(centre);
+            Assert.Equal(once, listed());
+
+            // Danh Sách TTBH Hãng - Sản Phẩm's Lưu of that pair with TTBH Ha Noi, as its screen sends it, changes it, where the pair had a new number and the Lưu failed.
+            int id = Convert.ToInt32(once.Single().Split(' ')[0]);
+            Commond.g_Client.f_CapNhat_MasterData_MTTBHHangSanPham(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
+                id, centre, "9", 101, "Hang A - Dien thoai", 2, 1, Convert.ToInt32(DataUserLogin.s_UserID), 0);
+            Assert.Equal(new[] { id + " 101 2" }, listed());
         }
 
         /// <summary>The tables Thêm TTBH's Hoàn Thành sends, as its screen builds them, empty: the centre's maker/group pairs and its routes.</summary>

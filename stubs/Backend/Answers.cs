@@ -226,7 +226,7 @@ namespace Backend
                 && t.Rows.Cast<DataRow>().Where(r => Holds(d, r) || (c.ColumnName.StartsWith("@") && Choices(c, r).Contains(d.Model) && Number(t) is DataColumn k && k != c)).ToList() is List<DataRow> v_Rows && v_Rows.Count > 0 && !v_Rows.Any(r => Holds(d, r) && Choices(c, r).Intersect(new[] { d.Model, "+" + d.Model }).Any()))));
             // A document with rows of its own in the data (a step on its new number) is read by them, not as the one it was made from.
             List<Kept> v_Models = v_Docs.Where(d => v_All == null || !v_All.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == d.Key)))).ToList();
-            // The data's document a new one is read as, and listed by, is the one written, not with the steps later made on it (POS368's TU0002 cancelled: the vouchers saved after it await approval).
+            // The data's document a new one is read as, and listed by, is the one written, not with the steps later made on it (POS368's TU0002 cancelled: the vouchers saved after it await approval), a row of theirs holding it in any cell (401's pair Tạo mới added: no pair of a new centre).
             if (v_Models.Count > 0 && v_Written != null) Mark(service, name, v_All = v_Written.Copy(), true, v_Models.Select(d => d.Model).ToList());
             if (v_All != null) v_All.ExtendedProperties["name"] = name;
             // Such a document is chosen, in a search (a call of another operation than its save's, making no step), by its own values where it holds them: in the columns the call's other arguments choose rows by and in a date column two choose by
@@ -392,21 +392,8 @@ namespace Backend
                         }
                         // A row keyed by a new number the call did not issue names no document (Import SO Samsung's Lưu, its state 0 choosing every row of its finish's steps).
                         if (NewKey(v_Row[0]) != null || (Nothing(v_Row[0]) && v_Unknown)) v_Step.Rows.Remove(v_Row);
-                        else if (Nothing(v_Row[0]))
-                        {
-                            // A new row its list holds already, each of its values alike (a pair Thêm TTBH's Hoàn Thành sends again, unnumbered), is that row, not one under the next number.
-                            DataRow v_Same = null;
-                            if (v_Listed != null && v_Listed.Columns.Contains(v_Key))
-                            {
-                                // Each value the row holds, in the list's column of its name, read as that column's type.
-                                List<Tuple<DataColumn, DataColumn>> v_Given = v_Step.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && v_Row[c] != DBNull.Value)
-                                    .Select(c => Tuple.Create(c, Column(v_Listed, c.ColumnName))).Where(p => p.Item2 != null).ToList();
-                                DataRow v_As = v_Listed.NewRow();
-                                foreach (Tuple<DataColumn, DataColumn> v_Pair in v_Given) Set(v_As, v_Pair.Item2.ColumnName, v_Row[v_Pair.Item1]);
-                                v_Same = v_Listed.Rows.Cast<DataRow>().FirstOrDefault(r => v_Given.All(p => Held(r[p.Item2]) == Held(v_As[p.Item2])));
-                            }
-                            Set(v_Row, v_Step.Columns[0].ColumnName, v_Same != null ? v_Same[v_Key] : (object)++v_Last);
-                        }
+                        // A new row its list holds already is that row (Same), not one under the next number.
+                        else if (Nothing(v_Row[0])) Set(v_Row, v_Step.Columns[0].ColumnName, Same(v_Listed, v_Key, v_Row)?[v_Key] ?? ++v_Last);
                     }
                     // A step keyed by an argument and a field of the rows sent in one cell (a ticket's marks, @_SoPhieu/@MaTinhTrangMay) is all the call sent for that argument's value: it takes the place of the one the same call made for it before (Kiểm Tra Ngoại Quan's Lưu again: a mark not sent again is unticked).
                     foreach (List<int> v_Named in v_Raw.Rows.Cast<DataRow>().Select(r => Regex.Matches(Held(r[0]), @"@(\w+(?:\.\w+)?)").Cast<Match>().Select(m => names.FindIndex(n => string.Equals(n, m.Groups[1].Value, StringComparison.OrdinalIgnoreCase))).Where(i => i >= 0).ToList())
@@ -448,9 +435,10 @@ namespace Backend
 
         /// <summary>
         /// A table a call sends, its rows keyed by nothing (0, -1 or empty) numbered where a step of the data keys that column's rows ("@Name") in a list of the table's name:
-        /// each takes the next number there (Last), as that step's rows do (Thêm TTBH's new routes, numbered as Định Nghĩa Hướng Đi's Lưu numbers its own, so its Xoá takes them out).
+        /// each takes the next number there (Last), as that step's rows do (Thêm TTBH's new routes, numbered as Định Nghĩa Hướng Đi's Lưu numbers its own, so its Xoá takes them out),
+        /// or, where the document's table of that name kept it and the steps on the list left it (Same), its number there (a pair of a centre Thêm TTBH made, sent again unnumbered by its second Hoàn Thành).
         /// </summary>
-        static DataTable Numbered(string service, DataTable table)
+        static DataTable Numbered(string service, DataTable table, DataTable kept = null)
         {
             if (table.Columns.Count == 0 || !table.Rows.Cast<DataRow>().Any(r => Nothing(r[0]))) return table;
             string v_Key = table.Columns[0].ColumnName;
@@ -462,8 +450,26 @@ namespace Backend
             if (v_List == null) return table;
             DataTable v_Numbered = table.Copy();
             long v_Last = Last(service, v_List, v_Key);
-            foreach (DataRow v_Row in v_Numbered.Rows.Cast<DataRow>().Where(r => Nothing(r[0]))) Set(v_Row, v_Key, ++v_Last);
+            // The document's rows there as the steps on the list left them (a route Định Nghĩa Hướng Đi deleted is none).
+            DataSet v_Kept = new DataSet();
+            if (kept != null) v_Kept.Tables.Add(kept.Copy());
+            Mark(service, v_List, v_Kept, false);
+            foreach (DataRow v_Row in v_Numbered.Rows.Cast<DataRow>().Where(r => Nothing(r[0]))) Set(v_Row, v_Key, Same(kept == null ? null : v_Kept.Tables[0], v_Key, v_Row)?[v_Key] ?? ++v_Last);
             return v_Numbered;
+        }
+
+        /// <summary>
+        /// The row of a list that a new row is: the one holding each of its values alike, read as the list's columns of their names (a pair Thêm TTBH's Hoàn Thành sends again, unnumbered);
+        /// none where a row beside it is keyed by that one's number (Phân Công Kiêm Nhiệm ĐP's grid, the listed row beside a copy of it: there the copy is a row of its own).
+        /// </summary>
+        static DataRow Same(DataTable list, string key, DataRow row)
+        {
+            if (list == null || !list.Columns.Contains(key)) return null;
+            List<Tuple<DataColumn, DataColumn>> v_Given = row.Table.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && row[c] != DBNull.Value)
+                .Select(c => Tuple.Create(c, Column(list, c.ColumnName))).Where(p => p.Item2 != null).ToList();
+            DataRow v_As = list.NewRow();
+            foreach (Tuple<DataColumn, DataColumn> v_Pair in v_Given) Set(v_As, v_Pair.Item2.ColumnName, row[v_Pair.Item1]);
+            return list.Rows.Cast<DataRow>().FirstOrDefault(r => v_Given.All(p => Held(r[p.Item2]) == Held(v_As[p.Item2])) && !row.Table.Rows.Cast<DataRow>().Any(s => Held(s[0]) == Held(r[key])));
         }
 
         /// <summary>Whether a data file is named after the table: the table is another operation of the service (a step).</summary>
@@ -535,7 +541,7 @@ namespace Backend
             lock (s_Marks)
                 foreach (Tuple<string, string, DataTable, bool> v_Step in s_Marks.Where(m => m.Item1 == service + "/" + name))
                     // The rows a new document's first save left (+N) are none once its own save, called again, sent its rows there (POS334's request saved again with a line added), or it keeps a table of the data's name (POS106's pulled order saved: its lines).
-                    foreach (DataRow v_Mark in v_Step.Item3.Rows.Cast<DataRow>().Where(m => Held(m[0]).Length > 0 && (skip == null || !Named(m[0]).Intersect(skip).Any())
+                    foreach (DataRow v_Mark in v_Step.Item3.Rows.Cast<DataRow>().Where(m => Held(m[0]).Length > 0 && (skip == null || !m.ItemArray.Any(c => Named(c).Intersect(skip).Any()))
                         && !(v_Step.Item4 && v_Docs.Any(d => d.Key == Held(m[0]) && ((d.Steps.TryGetValue(name, out DataTable v_Last) && v_Last.ExtendedProperties.ContainsKey("again"))
                             || d.Tables.Any(t => data != null && data.Tables.Contains(t.TableName)))))))
                     {
@@ -713,7 +719,7 @@ namespace Backend
             // A save naming the key of the rows an import sent keeps the batch's rows, where its answer is no import's.
             if (v_Sent.Count == 0 && (data == null || !data.Tables.Cast<DataTable>().Any(t => t.ExtendedProperties.ContainsKey("items")))) v_Sent = sent;
             // The rows it keeps keyed by nothing take numbers where a step numbers them (Thêm TTBH's new routes).
-            if (docs.Count > 0 || (data != null && data.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(IsNewNumber))))) v_Sent = v_Sent.Select(t => Numbered(service, t)).ToList();
+            if (docs.Count > 0 || (data != null && data.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(IsNewNumber))))) v_Sent = v_Sent.Select(t => Numbered(service, t, docs.SelectMany(d => d.Tables).FirstOrDefault(k => k.TableName == t.TableName))).ToList();
             Dictionary<string, string> v_Issued = new Dictionary<string, string>();
             bool v_Made = false;
             string v_Held = null;
@@ -808,7 +814,7 @@ namespace Backend
         /// Keeps with the document the values a call of its save's operation sends and its answer row holds: the save, or a later
         /// call that names the document and whose answer row holds its number (a step: the finish, the cancel). An argument whose value
         /// the row holds in its column (the kind of call that chose the row, not a cell "@Name" that holds what was sent) is none of the document's values; the columns holding its
-        /// number keep it over the arguments of their names (a new one sent as 0), and so does a cell made of arguments and more (a cash payment of one row's amount, "@SoTien@TienMat"); an argument that chooses rows by a column "@Name" beside a column Name that shows it
+        /// number keep it over the arguments of their names (a new one sent as 0) and over the value kept in "@Name" of their name (the 0 or -1 that chose a new centre's save: a later new centre is not read as it, nor are its pairs listed for Thêm TTBH's next new centre, -1), and so does a cell made of arguments and more (a cash payment of one row's amount, "@SoTien@TienMat"); an argument that chooses rows by a column "@Name" beside a column Name that shows it
         /// is kept in "@Name", where the row chosen names that value there (not "*", any value: POS368's saved voucher keeps the state it is read as); a cell holding nothing (null: a column of the table's other rows, POS150's requests beside its slip) is none of its values. Gives the columns of the kind of call.
         /// </summary>
         static List<string> Keep(Kept doc, DataRow row, List<string> names, List<object> args)
@@ -828,7 +834,7 @@ namespace Backend
                 }
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) == doc.Key))
             {
-                foreach (string v_Name in doc.Values.Keys.Where(k => k != v_Col.ColumnName && string.Equals(Bare(k), v_Col.ColumnName, StringComparison.OrdinalIgnoreCase)).ToList()) doc.Values.Remove(v_Name);
+                foreach (string v_Name in doc.Values.Keys.Where(k => k != v_Col.ColumnName && string.Equals(Bare(k).TrimStart('@'), v_Col.ColumnName, StringComparison.OrdinalIgnoreCase)).ToList()) doc.Values.Remove(v_Name);
                 doc.Values[v_Col.ColumnName] = row[v_Col];
             }
             return v_Chose;
