@@ -451,10 +451,9 @@ namespace Backend
             DataTable v_Numbered = table.Copy();
             long v_Last = Last(service, v_List, v_Key);
             // The document's rows there as the steps on the list left them (a route Định Nghĩa Hướng Đi deleted is none).
-            DataSet v_Kept = new DataSet();
-            if (kept != null) v_Kept.Tables.Add(kept.Copy());
-            Mark(service, v_List, v_Kept, false);
-            foreach (DataRow v_Row in v_Numbered.Rows.Cast<DataRow>().Where(r => Nothing(r[0]))) Set(v_Row, v_Key, Same(kept == null ? null : v_Kept.Tables[0], v_Key, v_Row)?[v_Key] ?? ++v_Last);
+            DataTable v_Own = kept?.Copy();
+            if (v_Own != null) Mark(service, v_List, new DataSet { Tables = { v_Own } }, false);
+            foreach (DataRow v_Row in v_Numbered.Rows.Cast<DataRow>().Where(r => Nothing(r[0]))) Set(v_Row, v_Key, Same(v_Own, v_Key, v_Row)?[v_Key] ?? ++v_Last);
             return v_Numbered;
         }
 
