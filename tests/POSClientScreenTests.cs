@@ -451,6 +451,32 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void BorrowVouchersMadeOneAfterAnotherEachGetTheirOwnNumberAndAreListedWithTheirLines()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnuMuonmaycubaohanh_ItemClick", ribb, null);
+            POS155 voucher = ribb.MdiChildren.OfType<POS155>().Single();
+            List<string> numbers = new List<string>();
+            foreach (string handset in new[] { "OLD0001", "OLD0002" })
+            {
+                // Mới starts the next voucher, sent as ReceiptIDOld 0.
+                if (numbers.Count > 0) Call(voucher, "btn_New_Click", voucher, EventArgs.Empty);
+                Call(voucher, "repositoryItemButtonEdit_WarrantityID_KeyDown", new ButtonEdit { Text = "100231" }, new KeyEventArgs(Keys.Enter));
+                Call(voucher, "repositoryItemButtonEdit_BorrowImei_KeyDown", new ButtonEdit { Text = handset }, new KeyEventArgs(Keys.Enter));
+                Call(voucher, "btn_save_Click", voucher, EventArgs.Empty);
+                numbers.Add(Field<Control>(voucher, "txt_numReceipt").Text);
+            }
+            Assert.NotEqual(numbers[0], numbers[1]);
+
+            // Tìm kiếm CT mượn bảo hành of today lists both, each with its own handset.
+            Call(ribb, "mnu_timkiemchungtumuonbaohanh_ItemClick", ribb, null);
+            POS156 search = ribb.MdiChildren.OfType<POS156>().Single();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Assert.Equal(new[] { numbers[0] + " OLD0001", numbers[1] + " OLD0002" }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcResult").DataSource).Rows.Cast<DataRow>()
+                .Select(r => r["ReceiptID"] + " " + r["Imei"]).OrderBy(r => r));
+        }
+
+        [Fact]
         public void BuyBackSavedOpensWithTheDeviceItWasSavedWithAndFinishedGetsItsOwnNumbersAndReopensFinished()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -1015,6 +1041,31 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TopupListOfOneLineSavedIsListedAndDetailedWithItsOwnCompanyLineAndTotal()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Import_DS_banTopUp_ItemClick", ribb, null);
+            POS368 screen = ribb.MdiChildren.OfType<POS368>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Template_Import_Topup.xlsx", new object[] { 1, "DN0001", "0901000003", "VN", 50000 });
+            Call(screen, "btn_upload_file_Click", screen, EventArgs.Empty);
+            File.Delete(book);
+            Call(screen, "btn_save_Click", screen, EventArgs.Empty);
+            string number = Field<Control>(screen, "txt_sophieu").Text;
+
+            // Searched by its number it is listed with its own company and its line's amount, not as TU0002 it is read as; its Chi tiết shows its own line.
+            Field<Control>(screen, "txt_sophieu_search").Text = number;
+            Call(screen, "btn_search_Click", screen, EventArgs.Empty);
+            GridView found = Field<GridView>(screen, "gv_search");
+            Assert.Equal(new object[] { 1, number, "DN0001", 50000L }, new object[] { found.RowCount }.Concat(new[] { "Sophieu", "MaKH", "Tongtien" }.Select(c => found.GetRowCellValue(0, c))));
+            found.SetRowCellValue(0, "Check_sophieu", true);
+            DataTable lines = null;
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS370_1) { lines = (DataTable)Field<DevExpress.XtraGrid.GridControl>(dialog, "gcResult").DataSource; dialog.Close(); } });
+            Call(screen, "btn_detail_Click", screen, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal(new[] { number + " 0312345678 0901000003 50000" }, lines.Rows.Cast<DataRow>().Select(r => r["Sophieu"] + " " + r["MST"] + " " + r["SDT"] + " " + r["TongTien"]));
+        }
+
+        [Fact]
         public void TopupVoucherCancelledIsListedCancelledOnTheNextSearch()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -1376,6 +1427,61 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TransferRequestSavedIsShownNotSentUntilItsSendThenSent()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
+            POS017 request = ribb.MdiChildren.OfType<POS017>().Single();
+            GridView lines = Field<GridView>(request, "grvSOItem");
+            foreach (string[] cell in new[] { new[] { "U_ItemCode", "SP0001", "RepositoryItemButtonEditMaSP_KeyDown" }, new[] { "U_WhsCodeEx", "SH001020", "repositoryItemButtonEdit_WhsEx_KeyDown" } })
+            {
+                lines.FocusedRowHandle = 0;
+                lines.FocusedColumn = lines.Columns[cell[0]];
+                Application.DoEvents();
+                lines.ShowEditor();
+                lines.ActiveEditor.Text = cell[1];
+                Call(request, cell[2], lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            }
+            lines.CloseEditor();
+            // Lưu sends the state Chưa gửi (C).
+            Call(request, "btnLuu_Click", request, EventArgs.Empty);
+            string number = Field<Control>(request, "txtSoYeuCau").Text;
+            Assert.Equal("C", Server.LastCall("pos", "WCF_COMMON_InsertHeader_RequestTranfer")["Status"]);
+
+            // Tìm YCĐC All KCXL (Tất cả, then Chưa Gửi and Đã Gửi) lists it in that state, and its Chi tiết YCĐC its line; after Gửi yêu cầu, sent (O) as 2101 is.
+            Call(ribb, "mnTimYCDCAllKCXL_ItemClick", ribb, null);
+            POS023 search = ribb.MdiChildren.OfType<POS023>().Single();
+            Func<IEnumerable<string>> shown = () =>
+            {
+                List<string> states = new List<string>();
+                foreach (string state in new[] { "", "C", "O" })
+                {
+                    Field<ComboBox>(search, "cboTrangThai").SelectedValue = state;
+                    Call(search, "btnSearch_Click", search, EventArgs.Empty);
+                    states.AddRange(Field<System.Data.DataTable>(search, "g_tbDetail").Select("DocEntry = '" + number + "'").Select(r => "[" + state + "] " + r["Status"] + " " + r["StatusName"]));
+                }
+                Field<ComboBox>(search, "cboTrangThai").SelectedValue = "";
+                Field<Control>(search, "txtSoYeuCau").Text = number;
+                Call(search, "btnSearch_Click", search, EventArgs.Empty);
+                Field<Control>(search, "txtSoYeuCau").Text = "";
+                Timer answer = AnswerDialogs(dialog =>
+                {
+                    GridView details = Field<GridView>(dialog, "gvDetails");
+                    for (int row = 0; row < details.RowCount; row++)
+                        if (details.GetRowCellValue(row, "U_ItemCode").ToString() != "") states.Add(details.GetRowCellValue(row, "U_ItemCode") + " " + details.GetRowCellValue(row, "U_Status"));
+                });
+                Call(search, "btnDetailTranferReques_Click", search, EventArgs.Empty);
+                answer.Stop();
+                return states;
+            };
+            Assert.Equal(new[] { "[] C Chưa gửi", "[C] C Chưa gửi", "SP0001 C" }, shown());
+            Timer timer = AnswerYes();
+            Call(request, "btnGuiYeuCau_Click", request, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal(new[] { "[] O Mở", "[O] O Mở", "SP0001 O" }, shown());
+        }
+
+        [Fact]
         public void TransferRequestSecondItemTypedWithTabKeepsTheFocusOnItsLine()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -1679,6 +1785,27 @@ namespace Program.Tests
             Call(history, "sbtnFindSO_Click", history, EventArgs.Empty);
             Assert.Equal("4503", ((DataTable)found.DataSource).Select("DocEntry = 4503").Single()["DocEntryOWTQ"].ToString());
             Assert.Equal(new[] { "IMEI0002" }, ((DataTable)detail.DataSource).Rows.Cast<DataRow>().Select(r => r["SerialNum"].ToString()));
+        }
+
+        [Fact]
+        public void ProductModelSavedIsListedUnderItsOwnStateAlone()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnDinhNghiaModelSanPham_ItemClick", ribb, null);
+            POS384 models = ribb.MdiChildren.OfType<POS384>().Single();
+            Field<Control>(models, "txt_TenModel").Text = "Model A";
+            Timer timer = AnswerYes();
+            Call(models, "btnSave_Click", models, EventArgs.Empty);
+            timer.Stop();
+
+            // The new model keeps its model's state, Hoạt động (1): listed there beside 21 and 22, and under Không hoạt động (0) not at all.
+            GridView view = Field<GridView>(models, "gV_TimKiem");
+            foreach (string state in new[] { "1", "0" })
+            {
+                Field<BaseEdit>(models, "cbo_TrangThai_Search").EditValue = state;
+                Call(models, "btnSearch_Click", models, EventArgs.Empty);
+                Assert.Equal(state == "1" ? new[] { "21", "22", "26" } : new string[0], Enumerable.Range(0, view.RowCount).Select(r => view.GetRowCellValue(r, "ID").ToString()));
+            }
         }
 
         [Fact]
@@ -2955,6 +3082,43 @@ namespace Program.Tests
             int number = Convert.ToInt32(saved.Rows[0]["DocEntry"]);
             DataTable listed = client.WCF_AdvancePayment_Search(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, number, 2, "10001", "", "SH001", "", "", "");
             Assert.Equal(1950000m, Convert.ToDecimal(listed.Rows.Cast<DataRow>().Single()["TotalMoney"]));
+        }
+
+        [Fact]
+        public void AdvanceSavedIsDetailedWithTheLinesItWasSavedWith()
+        {
+            ShownMainWindow("10001", "pos123");
+            POSClient.ServiceReference1.IService client = (POSClient.ServiceReference1.IService)(object)Commond.g_Client;
+            string lines = "<LineItem><SubType>101</SubType><Money>800000</Money><Description>tam ung a</Description></LineItem>"
+                + "<LineItem><SubType>102</SubType><Money>300000</Money><Description></Description></LineItem>";
+            DataTable saved = client.WCF_AdvancePayment_Save(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, 0, 1, "10001", "", "SH001", "", lines, "", "", "");
+            int number = Convert.ToInt32(saved.Rows[0]["DocEntry"]);
+
+            // POS327's Chi tiết reads the new advance's two lines, not those of advance 7001 it is listed as.
+            DataTable detail = client.WCF_AdvancePayment_SearchDetail(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, number);
+            Assert.Equal(new[] { "101 800000 tam ung a", "102 300000 " }, detail.Rows.Cast<DataRow>().Select(r => r["KhoanMuc"] + " " + Convert.ToDecimal(r["SoTienYeuCau"]) + " " + r["DienGiai"]));
+        }
+
+        [Fact]
+        public void WarrantyRefundSavedAgainIsListedWithTheTotalAndLinesSentLast()
+        {
+            ShownMainWindow("10001", "pos123");
+            POSClient.ServiceReference1.IService client = (POSClient.ServiceReference1.IService)(object)Commond.g_Client;
+            string lines = "<LineItem><SubDocEntry>5001</SubDocEntry><Money>1200000</Money><Description>a</Description></LineItem>"
+                + "<LineItem><SubDocEntry>5002</SubDocEntry><Money>750000</Money><Description>b</Description></LineItem>";
+            DataTable saved = client.WCF_AdvancePayment_Save(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, 0, 2, "10001", "", "SH001", "", lines, "", "", "");
+            int number = Convert.ToInt32(saved.Rows[0]["DocEntry"]);
+            // Opened from POS327 and saved again under its number, its second line changed to order 5001, 3,000,000.
+            string again = "<LineItem><SubDocEntry>5001</SubDocEntry><Money>1200000</Money><Description>a</Description></LineItem>"
+                + "<LineItem><SubDocEntry>5001</SubDocEntry><Money>3000000</Money><Description>b</Description></LineItem>";
+            saved = client.WCF_AdvancePayment_Save(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, number, 2, "10001", "", "SH001", "", again, "", "", "");
+            Assert.Equal(new object[] { number, 9703 }, new[] { "DocEntry", "ApprovalDocEntry" }.Select(c => (object)Convert.ToInt32(saved.Rows[0][c])));
+
+            // POS327 lists it with the lines' new total, and its Chi tiết reads the lines sent last.
+            DataTable listed = client.WCF_AdvancePayment_Search(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, number, 2, "10001", "", "SH001", "", "", "");
+            Assert.Equal(4200000m, Convert.ToDecimal(listed.Rows.Cast<DataRow>().Single()["TotalMoney"]));
+            DataTable detail = client.WCF_AdvancePayment_SearchDetail(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, number);
+            Assert.Equal(new[] { "5001 1200000", "5001 3000000" }, detail.Rows.Cast<DataRow>().Select(r => r["SoCTBaoHanh"] + " " + Convert.ToDecimal(r["SoTienKHDaThanhToan"])));
         }
 
         [Fact]

@@ -303,10 +303,12 @@ namespace Backend
                     if (v_Doc.Made != name) foreach (DataRow v_Row in v_Rows.Rows) foreach (DataColumn v_Col in v_Rows.Columns) if (Held(v_Row[v_Col]) == "*") v_Row[v_Col] = DBNull.Value;
                     // The steps on the data hold for a kept document too before the arguments choose it (a saved block finished is listed by its new state).
                     Mark(service, name, v_Made, false);
+                    // A column it holds no value of shows the data's (its model's state): there the data's rows decide, with its own, whether a 0 chooses all its rows (POS384's new model is none of Không hoạt động's, 0, which Áp dụng's rows hold).
+                    foreach (DataColumn v_Col in v_Rows.Columns.Cast<DataColumn>().Where(c => !c.ColumnName.StartsWith("@") && !v_Doc.Values.Keys.Any(k => Column(v_Rows, k) == c))) v_Col.ExtendedProperties["data"] = v_Written.Tables[v_Table.TableName];
                     foreach (DataRow v_Row in Filter(v_Made, names.ToArray(), keys, v_From).Tables[0].Rows) v_Table.ImportRow(v_Row);
                 }
-            // A row making a new document (+N) that holds, in the column its operation's own step is keyed by (@Line), the value of one the operation made from N before is that one, which takes its values (a pair POS384's Áp dụng added, applied again: that line, in the state chosen).
-            string v_Self = v_All != null && v_All.Tables.Count > 1 && v_All.Tables.Contains(name) && v_All.Tables[name].Columns.Count > 0 ? v_All.Tables[name].Columns[0].ColumnName : null;
+            // A row making a new document (+N) that holds, in the column its operation's own step (a table of its name after its answer, not POS155's answer) is keyed by (@Line), the value of one the operation made from N before is that one, which takes its values (a pair POS384's Áp dụng added, applied again: that line, in the state chosen).
+            string v_Self = v_All != null && v_All.Tables.IndexOf(name) > 0 && v_All.Tables[name].Columns.Count > 0 ? v_All.Tables[name].Columns[0].ColumnName : null;
             foreach (DataRow v_Row in v_Self == null ? new DataRow[0] : v_Data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(v_Self)).SelectMany(t => t.Rows.Cast<DataRow>()).ToArray())
                 foreach (DataColumn v_Col in v_Row.Table.Columns.Cast<DataColumn>().Where(c => IsNewNumber(v_Row[c])).ToList())
                     if (Documents(service).FirstOrDefault(d => d.Made == name && "+" + d.Model == Held(v_Row[v_Col]) && d.Values.TryGetValue(v_Self, out object v_Key) && Held(v_Key) == Held(v_Row[v_Self])) is Kept v_Same)
@@ -819,7 +821,9 @@ namespace Backend
         static List<string> Keep(Kept doc, DataRow row, List<string> names, List<object> args)
         {
             List<int> v_Values = Enumerable.Range(0, args.Count).Where(i => !(args[i] is DataTable) && (args[i] is string || !(args[i] is IEnumerable))).ToList();
-            List<string> v_Chose = v_Values.Select(i => Column(row.Table, names[i])).Where((c, n) => c != null && !c.ExtendedProperties.ContainsKey("sent") && Held(row[c]).Length > 0 && Held(row[c]) == Held(args[v_Values[n]])).Select(c => c.ColumnName).ToList();
+            // An import's row holds the fields of the rows it sent, named as values where the file holds one row (Argument.Field beside Field): those chose none of its columns.
+            List<string> v_Chose = v_Values.Select(i => Column(row.Table, names[i])).Where((c, n) => c != null && !c.ExtendedProperties.ContainsKey("sent") && Held(row[c]).Length > 0 && Held(row[c]) == Held(args[v_Values[n]])
+                && !(row.Table.ExtendedProperties.ContainsKey("items") && names.Where((f, j) => f.EndsWith("." + names[v_Values[n]], StringComparison.OrdinalIgnoreCase) && Held(args[j]) == Held(args[v_Values[n]])).Any())).Select(c => c.ColumnName).ToList();
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) != "*" && row[c] != DBNull.Value && !v_Chose.Contains(c.ColumnName)))
             {
                 doc.Values[v_Col.ColumnName] = row[v_Col];
@@ -1197,7 +1201,7 @@ namespace Backend
         /// <summary>
         /// Keeps, in every table, the rows whose columns named like an argument (a_/p_ aside, case
         /// ignored, leading _ too) hold its value. An empty argument matches every row (but by a column @Name holding no "*": the rows listing it), and so does 0, -1 or A (a combo's "all" entry) when no
-        /// row holds it, nor, in a column @Name, one of the rows they were read from (written: the data as written, or the data's rows a kept document is read as; so the routes a Xoá left are chosen by 0 as before it); a comma-separated argument (or one separated by "|": InBBBG's parcels) matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value, and one holding "@Argument.Field" (a field of rows sent) any value; a column "@Name" (not answered) holds the value argument Name chooses the row by (or several, comma-separated), where the column Name holds what the screen shows. Date columns choose no rows, but a column "@From..@To" names one that two date arguments choose rows by (its day within theirs, read in its format where it has one, as they are where written so; they choose by no column of their own names).
+        /// row holds it, nor, in a column @Name, one of the rows they were read from (written: the data as written, or the data's rows a kept document is read as; so the routes a Xoá left are chosen by 0 as before it), nor, in a column a kept document holds no value of, one of the data's rows (Read); a comma-separated argument (or one separated by "|": InBBBG's parcels) matches a row holding any of its items; a row holding "*" matches any value (a "*" inside a value, any text in its place), but only when no row matches exactly; a row holding "@Name" in the column of argument Name holds its value, and one holding "@Argument.Field" (a field of rows sent) any value; a column "@Name" (not answered) holds the value argument Name chooses the row by (or several, comma-separated), where the column Name holds what the screen shows. Date columns choose no rows, but a column "@From..@To" names one that two date arguments choose rows by (its day within theirs, read in its format where it has one, as they are where written so; they choose by no column of their own names).
         /// </summary>
         public static DataSet Filter(DataSet data, string[] names, object[] args, DataSet written = null)
         {
@@ -1220,7 +1224,7 @@ namespace Backend
                     // (Danh Sách TTBH Hãng - Sản Phẩm's 0, where Thêm TTBH's new centre, -1, has no pair).
                     string[] v_All = v_Col != null && v_Col.ColumnName.StartsWith("@") ? new[] { "0", "-1", "A", "*" } : new[] { v_Value, "*" };
                     if ((v_Value == "0" || v_Value == "-1" || v_Value == "A") && v_Col != null && !v_Table.Rows.Cast<DataRow>().Concat(written != null && written.Tables.Contains(v_Table.TableName) && v_Col.ColumnName.StartsWith("@") ? written.Tables[v_Table.TableName].Rows.Cast<DataRow>() : new DataRow[0])
-                        .Any(r => r.Table.Columns[v_Col.ColumnName] is DataColumn c && Choices(c, r).Intersect(v_All).Any())) continue;
+                        .Concat((v_Col.ExtendedProperties["data"] as DataTable)?.Rows.Cast<DataRow>() ?? new DataRow[0]).Any(r => r.Table.Columns[v_Col.ColumnName] is DataColumn c && Choices(c, r).Intersect(v_All).Any())) continue;
                     // An empty argument chooses by a column @Name that holds no "*" the rows listing it (none: WCF_CheckValidItemCode's empty code names no item).
                     bool v_Listed = v_Col != null && v_Col.ColumnName.StartsWith("@") && !v_Col.ExtendedProperties.ContainsKey("any");
                     if ((v_Value.Length > 0 || v_Listed) && v_Col != null && v_Col.DataType != typeof(DateTime)) { v_Filters.Add(new KeyValuePair<DataColumn, string>(v_Col, v_Value)); v_Named.Add("@" + names[i]); }
