@@ -1014,11 +1014,12 @@ namespace Program.Tests
             {
                 choices[choice].PerformClick();
                 Field<SimpleButton>(definitions, "btnTim").PerformClick();
-                return Enumerable.Range(0, rows.RowCount).Select(r => string.Join("/", new[] { "MaTTBHHang", "Hang", "NhomHangBH_Ma", "Tinh_TP", "Quan_Huyen", "LoaiShop" }.Select(c => rows.GetRowCellValue(r, c)))).ToArray();
+                return Enumerable.Range(0, rows.RowCount).Select(r => string.Join("/", new[] { "MaTTBHHang", "Hang", "NhomHangBH_Ma", "Tinh_TP", "Quan_Huyen", "LoaiShop", "TenNguoiTao" }.Select(c => rows.GetRowCellValue(r, c)))).ToArray();
             };
-            Assert.Equal(new[] { "1/9/101/79/Q770/Kho" }, listed(1));
+            // Made by the user, named as a new centre's routes are, where its creator was blank.
+            Assert.Equal(new[] { "1/9/101/79/Q770/Kho/Pham Thi Dung" }, listed(1));
             Assert.Empty(listed(0));
-            Assert.Equal(new[] { "1/9/101/79/Q770/Kho" }, listed(2));
+            Assert.Equal(new[] { "1/9/101/79/Q770/Kho/Pham Thi Dung" }, listed(2));
 
             // Danh Sách TTBH Hãng - Sản Phẩm lists the centre's pair and the pair Tạo mới added, once each, and so does step 2 for the centre as it reads them (its centre and TTBH Ho Chi Minh), where the new pair
             // was listed once for each Hoàn Thành.
@@ -1192,6 +1193,92 @@ namespace Program.Tests
             Commond.g_Client.f_CapNhat_MasterData_MTTBHHangSanPham(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
                 id, centre, "9", 101, "Hang A - Dien thoai", 2, 1, Convert.ToInt32(DataUserLogin.s_UserID), 0);
             Assert.Equal(new[] { id + " 101 2" }, listed());
+            // The centre itself, as Thêm TTBH lists it, stays through TTBH Ho Chi Minh, where it read the pair's TTBH Ha Noi.
+            Assert.Equal("1", Convert.ToString(Commond.g_Client.WCF_MasterDinhNghiaHuongDi_LoadTTBH_Hang(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code)
+                .Rows.Cast<System.Data.DataRow>().Single(r => Convert.ToInt32(r["MaTTBH"]) == centre)["MaTTBHFRT"]));
+        }
+
+        [Fact]
+        public void NewCentreDeletedInTheMakersCentreListLeavesItAndTheNextTakesANumberOfItsOwn()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "mnTTBHHang").PerformClick();
+            CRMClient.Form.Admin.FormMTTBHHang centres = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Admin.FormMTTBHHang>().Single();
+            Func<string, string> saved = name =>
+            {
+                Field<TextEdit>(centres, "txtTenTTBH").Text = name;
+                Field<LookUpEdit>(centres, "cboTinhThanhPho").EditValue = 1;
+                Field<TextEdit>(centres, "txtDiaChi").Text = "7 Tran Phu, Ba Dinh";
+                Field<TextEdit>(centres, "txtDienThoai").Text = "0243222333";
+                Field<SimpleButton>(centres, "btnLuu").PerformClick();
+                return Field<LabelControl>(centres, "lbMaTTBH").Text;
+            };
+            string code = saved("TTBH Hang B A10");
+            // Its row's Xóa, answered Yes, takes it out of the list, as Thêm TTBH reads it too, where it stayed listed as centre 401; the next new centre takes a number of its own.
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate { Controls(Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible) ?? new Form()).OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes"))?.PerformClick(); };
+            timer.Start();
+            DevExpress.XtraGrid.Views.Grid.GridView list = Field<DevExpress.XtraGrid.Views.Grid.GridView>(centres, "gvDsTTBHHang");
+            list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).Single(r => Convert.ToString(list.GetRowCellValue(r, "MaTTBH")) == code);
+            typeof(CRMClient.Form.Admin.FormMTTBHHang).GetMethod("gvDsTTBHHang_RowCellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(centres,
+                new object[] { list, new DevExpress.XtraGrid.Views.Grid.RowCellClickEventArgs(list.FocusedRowHandle, Field<DevExpress.XtraGrid.Columns.GridColumn>(centres, "colXoa")) });
+            timer.Stop();
+            Assert.Equal(new[] { "1", "2", "401" }, Enumerable.Range(0, list.RowCount).Select(r => Convert.ToString(list.GetRowCellValue(r, "MaTTBH"))));
+            string next = saved("TTBH Hang D A11");
+            Assert.NotEqual(code, next);
+            Assert.Equal(new[] { "1", "2", "401", next }, Commond.g_Client.WCF_MasterDinhNghiaHuongDi_LoadTTBH_Hang(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code)
+                .Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["MaTTBH"])));
+        }
+
+        [Fact]
+        public void RoutesAddedToANewCentreOverFourHoanThanhAreEachListedOnceUnderTheirOwnKind()
+        {
+            SignInDispatcher();
+            // Thêm TTBH's Hoàn Thành of a new centre with a route for Quan 3's shops, then of the centre with its routes as the screen reloads them (numbered) and one more each time, Quan 1's warehouse,
+            // Quan 1's shops, then none, as its screen sends them.
+            System.Data.DataTable pairs, routes;
+            CentreTables(out pairs, out routes);
+            pairs.Rows.Add(-1, "9", "101", "Hang A - Dien thoai", "00001", "1", true);
+            int centre = -1;
+            string[][] added = { new[] { "Q770", "Shop" }, new[] { "Q760", "Kho" }, new[] { "Q760", "Shop" } };
+            for (int save = 0; save < 4; save++)
+            {
+                if (save < added.Length) routes.Rows.Add(-1, "79", added[save][0], added[save][1], "9", "", "101", "", "00001", "TTBH Ho Chi Minh", 10, 0, 0, 0);
+                centre = Convert.ToInt32(Commond.g_Client.f_TaoTTBHHang_DinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
+                    centre, "TTBH Hang A D10", "9 Le Duan, Quan 1", "79", "Ho Chi Minh", "770", "Quan 3", 1, "0283111222", pairs, routes, Convert.ToInt32(DataUserLogin.s_UserID)).Rows[0]["MaTTBHMoi"]);
+                routes.Rows.Clear();
+                foreach (System.Data.DataRow row in Commond.g_Client.f_LoadDinhNghiaHuongDi(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
+                    "", "", "", "", "", "00001", centre, "FPTSHOP", 2, DateTime.Today, DateTime.Today).Rows)
+                    routes.Rows.Add(row["ID_Update"], row["Tinh_TP"], row["Quan_Huyen"], row["LoaiShop"], row["Hang"], "", row["NhomHangBH_Ma"], "", "00001", "TTBH Ho Chi Minh", row["HinhThucBH"], row["DoUuTien"], row["KhongDuocGiaoSELLENO"], 0);
+                if (save < 2) continue;
+                // After the third and the fourth, Định Nghĩa Hướng Đi's Tìm of TTBH Ho Chi Minh's routes for shops and for the warehouse, under Tất Cả and Không Ưu Tiên, lists each route of the centre once under its own kind, dated and
+                // with its creator, where it listed rows sent before with no date or creator, of the other kind too.
+                Func<string, int, string[]> listed = (kind, choice) => Commond.g_Client.WCF_MasterDinhNghiaHuongDi_LoadData(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username,
+                    DataUserLogin.s_Password, DataUserLogin.p_Code, "", "", "", "", "", "00001", 0, kind, choice, DateTime.Today, DateTime.Today.AddYears(3)).Rows.Cast<System.Data.DataRow>()
+                    .Where(r => !new[] { "1", "401" }.Contains(Convert.ToString(r["MaTTBHHang"]))).Select(r => string.Join(" ", r["MaTTBHHang"], r["Quan_Huyen"], r["LoaiShop"], r["TuNgay"] is DateTime, r["TenNguoiTao"])).OrderBy(t => t, StringComparer.Ordinal).ToArray();
+                string[] shops = { centre + " Q760 Shop True Pham Thi Dung", centre + " Q770 Shop True Pham Thi Dung" };
+                Assert.Equal(shops, listed("Shop", 2));
+                Assert.Equal(shops, listed("Shop", 0));
+                Assert.Equal(new[] { centre + " Q760 Kho True Pham Thi Dung" }, listed("Kho", 0));
+            }
+        }
+
+        [Fact]
+        public void CentreOfThemTTBHSavedWithNoPairAfterTwoCentresOfTheMakersListIsListedWithWhatWasTyped()
+        {
+            SignInDispatcher();
+            // Danh Sách TTBH Hãng's Lưu of two new centres, then Thêm TTBH's Hoàn Thành of a new centre with no pair, sent with its code 0 as its screen does when step 2 is empty.
+            foreach (string name in new[] { "TTBH Hang B A10", "TTBH Hang B A11" })
+                Commond.g_Client.f_CapNhat_MasterData_MTTBHHang(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
+                    0, name, "", "1", "Ha Noi", "1", "Ba Dinh", "7 Tran Phu, Ba Dinh", "0243222333", Convert.ToInt32(DataUserLogin.s_UserID), 0);
+            System.Data.DataTable pairs, routes;
+            CentreTables(out pairs, out routes);
+            string centre = Convert.ToString(Commond.g_Client.f_TaoTTBHHang_DinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
+                0, "TTBH Hang A A10", "9 Le Duan, Quan 1", "79", "Ho Chi Minh", "760", "Quan 1", 1, "0283111222", pairs, routes, Convert.ToInt32(DataUserLogin.s_UserID)).Rows[0]["MaTTBHMoi"]);
+
+            // It takes a number of its own and is listed (as Danh Sách TTBH Hãng and Thêm TTBH read the centres) with what was typed, where it was answered as centre 0 and kept nowhere.
+            Assert.Equal(new[] { centre + " TTBH Hang A A10 9 Le Duan, Quan 1 0283111222" }, Commond.g_Client.WCF_MasterDinhNghiaHuongDi_LoadTTBH_Hang(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username,
+                DataUserLogin.s_Password, DataUserLogin.p_Code).Rows.Cast<System.Data.DataRow>().Where(r => Convert.ToString(r["MaTTBH"]) == centre).Select(r => string.Join(" ", r["MaTTBH"], r["TenTTBH"], r["DiaChiTTBH"], r["SoDienThoai"])));
         }
 
         /// <summary>The tables Thêm TTBH's Hoàn Thành sends, as its screen builds them, empty: the centre's maker/group pairs and its routes.</summary>

@@ -178,9 +178,9 @@ namespace Backend
                             }
                         }
                     }
-                // An import's rows (Items) are its answer's, not lines sent for the reads of a document.
+                // An import's rows (Items) are its answer's, not lines sent for the reads of a document; nor are the rows a list's steps number (Numbering: Thêm TTBH's routes, which that list's reads give under their own kind).
                 if (answer == null || !answer.Tables.Cast<DataTable>().Any(t => t.ExtendedProperties.ContainsKey("items")))
-                    foreach (DataTable v_Sent in args.OfType<DataTable>()) s_Rows[service + "/" + v_Sent.TableName] = v_Sent.Copy();
+                    foreach (DataTable v_Sent in args.OfType<DataTable>().Where(t => Numbering(service, t) == null)) s_Rows[service + "/" + v_Sent.TableName] = v_Sent.Copy();
             }
         }
 
@@ -352,7 +352,9 @@ namespace Backend
                         else if (!v_Whole) v_Doc.Steps[v_Set.TableName] = v_Set;
                         if (!v_Whole) v_Doc.Steps[v_Set.TableName].ExtendedProperties["keys"] = v_Keyed;
                         // The step's first column naming the document ("@Name", or a sum of it: its number) is none of its values; a column a_Name is a value of Name.
-                        foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => v_Set.Rows.Count > 0 && Held(v_Set.Rows[0][c]).Length > 0 && !(c.Ordinal == 0 && (v_Step.Columns[0].ExtendedProperties.ContainsKey("sent") || Held(v_Set.Rows[0][c]) == v_Doc.Key))))
+                        // A step keyed by its lines alone (no key cell holding its number: Danh Sách TTBH Hãng - Sản Phẩm's Lưu of a new centre's pair, by ID) gives its values to those lines, not to the document.
+                        bool v_Line = v_Keyed.Count > 0 && v_Set.Rows.Cast<DataRow>().All(r => v_Keyed.All(k => Held(r[k]) != v_Doc.Key));
+                        foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => !v_Line && v_Set.Rows.Count > 0 && Held(v_Set.Rows[0][c]).Length > 0 && !(c.Ordinal == 0 && (v_Step.Columns[0].ExtendedProperties.ContainsKey("sent") || Held(v_Set.Rows[0][c]) == v_Doc.Key))))
                         {
                             foreach (string v_Name in v_Doc.Values.Keys.Where(k => string.Equals(Bare(k), Bare(v_Col.ColumnName), StringComparison.OrdinalIgnoreCase)).ToList()) v_Doc.Values.Remove(v_Name);
                             v_Doc.Values[v_Col.ColumnName] = v_Set.Rows[0][v_Col];
@@ -442,11 +444,7 @@ namespace Backend
         {
             if (table.Columns.Count == 0 || !table.Rows.Cast<DataRow>().Any(r => Nothing(r[0]))) return table;
             string v_Key = table.Columns[0].ColumnName;
-            string v_List = Directory.GetFiles(Path.Combine(Server.DataDir, service), "*.json").Where(f => File.ReadAllText(f).Contains("\"@" + v_Key + "\""))
-                .Select(f => Load(service, Path.GetFileNameWithoutExtension(f)) as DataSet).Where(d => d != null).SelectMany(d => d.Tables.Cast<DataTable>())
-                .Where(t => t.Columns.Count > 0 && t.Columns[0].ColumnName == v_Key && t.Rows.Cast<DataRow>().Any(r => Held(r[0]) == "@" + v_Key)
-                    && Load(service, t.TableName) is DataSet v_Set && v_Set.Tables.Count > 0 && v_Set.Tables[0].TableName == table.TableName)
-                .Select(t => t.TableName).FirstOrDefault();
+            string v_List = Numbering(service, table);
             if (v_List == null) return table;
             DataTable v_Numbered = table.Copy();
             long v_Last = Last(service, v_List, v_Key);
@@ -455,6 +453,18 @@ namespace Backend
             if (v_Own != null) Mark(service, v_List, new DataSet { Tables = { v_Own } }, false);
             foreach (DataRow v_Row in v_Numbered.Rows.Cast<DataRow>().Where(r => Nothing(r[0]))) Set(v_Row, v_Key, Same(v_Own, v_Key, v_Row)?[v_Key] ?? ++v_Last);
             return v_Numbered;
+        }
+
+        /// <summary>The list whose steps key the table's rows by its first column ("@Name"), the table being that list's first (Định Nghĩa Hướng Đi's routes, which Thêm TTBH sends); null where there is none.</summary>
+        static string Numbering(string service, DataTable table)
+        {
+            if (table.Columns.Count == 0) return null;
+            string v_Key = table.Columns[0].ColumnName;
+            return Directory.GetFiles(Path.Combine(Server.DataDir, service), "*.json").Where(f => File.ReadAllText(f).Contains("\"@" + v_Key + "\""))
+                .Select(f => Load(service, Path.GetFileNameWithoutExtension(f)) as DataSet).Where(d => d != null).SelectMany(d => d.Tables.Cast<DataTable>())
+                .Where(t => t.Columns.Count > 0 && t.Columns[0].ColumnName == v_Key && t.Rows.Cast<DataRow>().Any(r => Held(r[0]) == "@" + v_Key)
+                    && Load(service, t.TableName) is DataSet v_Set && v_Set.Tables.Count > 0 && v_Set.Tables[0].TableName == table.TableName)
+                .Select(t => t.TableName).FirstOrDefault();
         }
 
         /// <summary>
@@ -687,6 +697,12 @@ namespace Backend
             foreach (DataRow v_Row in v_Given)
             {
                 List<DataRow> v_Same = v_Keys.Count == 0 ? new List<DataRow>() : v_Mine().Where(r => v_Keys.All(k => Held(r[k]) == Held(v_Row[k]))).ToList();
+                // A row whose values beside its keys all lie outside the table's columns takes the rows it names out, as such a step on the data does (Danh Sách TTBH Hãng's Xóa of a centre it made, Xoa 1).
+                if (v_Keys.Count > 0 && v_Step.Columns.Count > v_Keys.Count && !v_Step.Columns.Cast<DataColumn>().Any(c => !v_Keys.Contains(c.ColumnName) && Column(table, c.ColumnName) != null && Held(v_Row[c]).Length > 0))
+                {
+                    foreach (DataRow v_Out in v_Same) table.Rows.Remove(v_Out);
+                    continue;
+                }
                 if (v_Same.Count == 0)
                 {
                     DataRow v_New = table.NewRow();
