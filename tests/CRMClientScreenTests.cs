@@ -140,6 +140,35 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void SecondFeePaymentsReceiptListsThatPaymentAlone()
+        {
+            SignIn("20001", "crm123", dialog => dialog.Close());
+            frmQuanLyPhieuBaoHanh ticket = SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231");
+            // Two cash payments, 50,000 then 30,000, as the bank dialog hands each to the ticket: each prints its receipt (closed), as the receipt reads it.
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate { Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible)?.Close(); };
+            timer.Start();
+            List<string[]> printed = new List<string[]>();
+            foreach (string amount in new[] { "50000", "30000" })
+            {
+                System.Data.DataTable cash = new System.Data.DataTable();
+                foreach (string column in new[] { "STT", "MaPhieuBH", "SoThe", "LoaiThe", "SoTien", "NganHang", "TienMat", "Loai" }) cash.Columns.Add(column);
+                cash.Rows.Add(1, 100231, "", "", "", "", amount, 70);
+                typeof(frmQuanLyPhieuBaoHanh).GetMethod("frmNganHang_g_InvokeToButtonThuPhi", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { cash, EventArgs.Empty });
+                Call receipt = Server.LastCall("crm", "WCF_QuanLyPhieu_ThuPhi_GetDataPrint");
+                printed.Add(Commond.g_Client.WCF_QuanLyPhieu_ThuPhi_GetDataPrint(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
+                    (int)receipt["_MaPhieu"], (string)receipt["_MaPhieuThu"], "").Rows.Cast<System.Data.DataRow>().Select(r => r["MaThanhToan"] + " " + r["SoTien"]).ToArray());
+            }
+            timer.Stop();
+
+            // The second receipt lists its payment alone, where it listed both under TP100231; the ticket's Phiếu Thu lists both.
+            Assert.Equal(new[] { "9302 50000" }, printed[0]);
+            Assert.Equal(new[] { "9303 30000" }, printed[1]);
+            DevExpress.XtraGrid.Views.Grid.GridView receipts = Field<DevExpress.XtraGrid.Views.Grid.GridView>(SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231"), "gvPhieuThu");
+            Assert.Equal(new[] { "9302 50000", "9303 30000" }, Enumerable.Range(0, receipts.RowCount).Select(r => receipts.GetRowCellValue(r, "SoChungTu") + " " + Convert.ToDecimal(receipts.GetRowCellValue(r, "TongTien"))));
+        }
+
+        [Fact]
         public void FaultDescriptionsSavedAreAnsweredAsTicked()
         {
             frmQuanLyPhieuBaoHanh ticket = SearchTicket(SignInDispatcher(), "100237");
