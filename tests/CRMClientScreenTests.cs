@@ -144,28 +144,33 @@ namespace Program.Tests
         {
             SignIn("20001", "crm123", dialog => dialog.Close());
             frmQuanLyPhieuBaoHanh ticket = SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231");
-            // Two cash payments, 50,000 then 30,000, as the bank dialog hands each to the ticket: each prints its receipt (closed), as the receipt reads it.
+            // Two payments as the bank dialog hands each to the ticket, 50,000 cash, then a card line of 20,000 and the cash left, 10,000: each prints its receipt (closed), as the receipt reads it.
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate { Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible)?.Close(); };
             timer.Start();
             List<string[]> printed = new List<string[]>();
-            foreach (string amount in new[] { "50000", "30000" })
+            List<string> receipts = new List<string>();
+            foreach (string[][] lines in new[] { new[] { new[] { "", "", "", "", "50000" } }, new[] { new[] { "1234", "VISA", "20000", "Ngan hang A", "" }, new[] { "", "", "", "", "10000" } } })
             {
-                System.Data.DataTable cash = new System.Data.DataTable();
-                foreach (string column in new[] { "STT", "MaPhieuBH", "SoThe", "LoaiThe", "SoTien", "NganHang", "TienMat", "Loai" }) cash.Columns.Add(column);
-                cash.Rows.Add(1, 100231, "", "", "", "", amount, 70);
-                typeof(frmQuanLyPhieuBaoHanh).GetMethod("frmNganHang_g_InvokeToButtonThuPhi", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { cash, EventArgs.Empty });
+                System.Data.DataTable payment = new System.Data.DataTable();
+                foreach (string column in new[] { "STT", "MaPhieuBH", "SoThe", "LoaiThe", "SoTien", "NganHang", "TienMat", "Loai" }) payment.Columns.Add(column);
+                foreach (string[] line in lines) payment.Rows.Add(payment.Rows.Count + 1, 100231, line[0], line[1], line[2], line[3], line[4], 70);
+                typeof(frmQuanLyPhieuBaoHanh).GetMethod("frmNganHang_g_InvokeToButtonThuPhi", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { payment, EventArgs.Empty });
                 Call receipt = Server.LastCall("crm", "WCF_QuanLyPhieu_ThuPhi_GetDataPrint");
+                receipts.Add((string)receipt["_MaPhieuThu"]);
                 printed.Add(Commond.g_Client.WCF_QuanLyPhieu_ThuPhi_GetDataPrint(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
                     (int)receipt["_MaPhieu"], (string)receipt["_MaPhieuThu"], "").Rows.Cast<System.Data.DataRow>().Select(r => r["MaThanhToan"] + " " + r["SoTien"]).ToArray());
             }
             timer.Stop();
 
-            // The second receipt lists its payment alone, where it listed both under TP100231; the ticket's Phiếu Thu lists both.
+            // Each receipt lists its own payment's lines, where the second listed both payments under TP100231; the ticket's Phiếu Thu lists them all, and both receipts are offered to reprint.
             Assert.Equal(new[] { "9302 50000" }, printed[0]);
-            Assert.Equal(new[] { "9303 30000" }, printed[1]);
-            DevExpress.XtraGrid.Views.Grid.GridView receipts = Field<DevExpress.XtraGrid.Views.Grid.GridView>(SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231"), "gvPhieuThu");
-            Assert.Equal(new[] { "9302 50000", "9303 30000" }, Enumerable.Range(0, receipts.RowCount).Select(r => receipts.GetRowCellValue(r, "SoChungTu") + " " + Convert.ToDecimal(receipts.GetRowCellValue(r, "TongTien"))));
+            Assert.Equal(new[] { "9303 20000", "9304 10000" }, printed[1]);
+            Assert.NotEqual(receipts[0], receipts[1]);
+            DevExpress.XtraGrid.Views.Grid.GridView paid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231"), "gvPhieuThu");
+            Assert.Equal(new[] { "9302 50000", "9303 20000", "9304 10000" }, Enumerable.Range(0, paid.RowCount).Select(r => paid.GetRowCellValue(r, "SoChungTu") + " " + Convert.ToDecimal(paid.GetRowCellValue(r, "TongTien"))));
+            Assert.Subset(new HashSet<string>(Commond.g_Client.WCF_LoadNganHangDoiTra_LoadDataDaQuetThe(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_EmployeeCode, DataUserLogin.s_Password, DataUserLogin.p_Code, 100231, 5)
+                .Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["SoPhieuThu"]))), new HashSet<string>(receipts));
         }
 
         [Fact]
