@@ -1315,6 +1315,32 @@ namespace Program.Tests
                 DataUserLogin.s_Password, DataUserLogin.p_Code).Rows.Cast<System.Data.DataRow>().Where(r => Convert.ToString(r["MaTTBH"]) == centre).Select(r => string.Join(" ", r["MaTTBH"], r["TenTTBH"], r["DiaChiTTBH"], r["SoDienThoai"])));
         }
 
+        [Fact]
+        public void RoutesThemTTBHSavesForACentreOfTheMakersListAreListedUnderTheirKindDatedTodayWithTheirCreator()
+        {
+            SignInDispatcher();
+            // Danh Sách TTBH Hãng's Lưu of a new centre, then Thêm TTBH's Hoàn Thành of it with a Tạo mới pair, a route for Quan 1's shops and one for its warehouse, as their screens send them.
+            int centre = Convert.ToInt32(Commond.g_Client.f_CapNhat_MasterData_MTTBHHang(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
+                0, "TTBH Hang D Quan 1", "Hang D web", "79", "Ho Chi Minh", "760", "Quan 1", "1 Le Loi, Quan 1", "0283000111", Convert.ToInt32(DataUserLogin.s_UserID), 0).Rows[0]["MaTTBHMoi"]);
+            System.Data.DataTable pairs, routes;
+            CentreTables(out pairs, out routes);
+            pairs.Rows.Add(-1, "9", "101", "Hang A - Dien thoai", "00001", "1", true);
+            foreach (string kind in new[] { "Shop", "Kho" }) routes.Rows.Add(-1, "79", "760", kind, "9", "", "101", "", "00001", "TTBH Ho Chi Minh", 10, 0, 0, 0);
+            Commond.g_Client.f_TaoTTBHHang_DinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
+                centre, "TTBH Hang D Quan 1", "1 Le Loi, Quan 1", "79", "Ho Chi Minh", "760", "Quan 1", 1, "0283000111", pairs, routes, Convert.ToInt32(DataUserLogin.s_UserID));
+
+            // Step 3, as Thêm TTBH reloads it, dates both today, where they read the seeded route's 01/12/2026; Định Nghĩa Hướng Đi's Tìm of TTBH Ho Chi Minh's routes for shops (Tất Cả) and for the
+            // warehouse (Không Ưu Tiên) lists each under its own kind, dated today and with its creator, where it listed neither.
+            Assert.Equal(new[] { "Kho True True", "Shop True True" }, Commond.g_Client.f_LoadDinhNghiaHuongDi(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
+                DataUserLogin.p_Code, "", "", "", "", "", "00001", centre, "FPTSHOP", 2, DateTime.Today, DateTime.Today).Rows.Cast<System.Data.DataRow>()
+                .Select(r => string.Join(" ", r["LoaiShop"], Convert.ToDateTime(r["TuNgay"]) == DateTime.Today, Convert.ToDateTime(r["NgayTao"]).Date == DateTime.Today)).OrderBy(t => t, StringComparer.Ordinal));
+            Func<string, int, string[]> listed = (kind, choice) => Commond.g_Client.WCF_MasterDinhNghiaHuongDi_LoadData(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username,
+                DataUserLogin.s_Password, DataUserLogin.p_Code, "", "", "", "", "", "00001", 0, kind, choice, DateTime.Today, DateTime.Today.AddYears(3)).Rows.Cast<System.Data.DataRow>()
+                .Where(r => Convert.ToInt32(r["MaTTBHHang"]) == centre).Select(r => string.Join(" ", r["Quan_Huyen"], r["LoaiShop"], Convert.ToDateTime(r["TuNgay"]) == DateTime.Today, r["TenNguoiTao"])).ToArray();
+            Assert.Equal(new[] { "760 Shop True Pham Thi Dung" }, listed("Shop", 2));
+            Assert.Equal(new[] { "760 Kho True Pham Thi Dung" }, listed("Kho", 0));
+        }
+
         /// <summary>The tables Thêm TTBH's Hoàn Thành sends, as its screen builds them, empty: the centre's maker/group pairs and its routes.</summary>
         private static void CentreTables(out System.Data.DataTable pairs, out System.Data.DataTable routes)
         {
