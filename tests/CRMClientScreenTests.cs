@@ -144,13 +144,13 @@ namespace Program.Tests
         {
             SignIn("20001", "crm123", dialog => dialog.Close());
             frmQuanLyPhieuBaoHanh ticket = SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231");
-            // Two payments as the bank dialog hands each to the ticket, 50,000 cash, then a card line of 20,000 and the cash left, 10,000: each prints its receipt (closed), as the receipt reads it.
+            // Two payments as the bank dialog hands each to the ticket, 50,000 cash, then a card line of 20,000 (its box's text) and the cash left, 10,000: each prints its receipt (closed), as the receipt reads it.
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate { Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible)?.Close(); };
             timer.Start();
             List<string[]> printed = new List<string[]>();
             List<string> receipts = new List<string>();
-            foreach (string[][] lines in new[] { new[] { new[] { "", "", "", "", "50000" } }, new[] { new[] { "1234", "VISA", "20000", "Ngan hang A", "" }, new[] { "", "", "", "", "10000" } } })
+            foreach (string[][] lines in new[] { new[] { new[] { "", "", "", "", "50000" } }, new[] { new[] { "1234", "VISA", "20,000", "Ngan hang A", "" }, new[] { "", "", "", "", "10000" } } })
             {
                 System.Data.DataTable payment = new System.Data.DataTable();
                 foreach (string column in new[] { "STT", "MaPhieuBH", "SoThe", "LoaiThe", "SoTien", "NganHang", "TienMat", "Loai" }) payment.Columns.Add(column);
@@ -163,14 +163,15 @@ namespace Program.Tests
             }
             timer.Stop();
 
-            // Each receipt lists its own payment's lines, where the second listed both payments under TP100231; the ticket's Phiếu Thu lists them all, and both receipts are offered to reprint.
+            // Each receipt lists its own payment's lines, where the second listed both payments under TP100231; the ticket's Phiếu Thu lists them all, the card line with its amount, where it listed 0,
+            // and both receipts alone are offered to reprint, where TP100231, holding no payment, was offered beside them.
             Assert.Equal(new[] { "9302 50000" }, printed[0]);
-            Assert.Equal(new[] { "9303 20000", "9304 10000" }, printed[1]);
+            Assert.Equal(new[] { "9303 20,000", "9304 10000" }, printed[1]);
             Assert.NotEqual(receipts[0], receipts[1]);
             DevExpress.XtraGrid.Views.Grid.GridView paid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231"), "gvPhieuThu");
             Assert.Equal(new[] { "9302 50000", "9303 20000", "9304 10000" }, Enumerable.Range(0, paid.RowCount).Select(r => paid.GetRowCellValue(r, "SoChungTu") + " " + Convert.ToDecimal(paid.GetRowCellValue(r, "TongTien"))));
-            Assert.Subset(new HashSet<string>(Commond.g_Client.WCF_LoadNganHangDoiTra_LoadDataDaQuetThe(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_EmployeeCode, DataUserLogin.s_Password, DataUserLogin.p_Code, 100231, 5)
-                .Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["SoPhieuThu"]))), new HashSet<string>(receipts));
+            Assert.Equal(receipts, Commond.g_Client.WCF_LoadNganHangDoiTra_LoadDataDaQuetThe(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_EmployeeCode, DataUserLogin.s_Password, DataUserLogin.p_Code, 100231, 5)
+                .Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["SoPhieuThu"])));
         }
 
         [Fact]
