@@ -144,13 +144,13 @@ namespace Program.Tests
         {
             SignIn("20001", "crm123", dialog => dialog.Close());
             frmQuanLyPhieuBaoHanh ticket = SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231");
-            // Two payments as the bank dialog hands each to the ticket, 50,000 cash, then a card line of 20,000 and the cash left, 10,000: each prints its receipt (closed), as the receipt reads it.
+            // Two payments as the bank dialog hands each to the ticket, 50,000 cash, then a card line of 20,000 (its box's text) and the cash left, 10,000: each prints its receipt (closed), as the receipt reads it.
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate { Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible)?.Close(); };
             timer.Start();
             List<string[]> printed = new List<string[]>();
             List<string> receipts = new List<string>();
-            foreach (string[][] lines in new[] { new[] { new[] { "", "", "", "", "50000" } }, new[] { new[] { "1234", "VISA", "20000", "Ngan hang A", "" }, new[] { "", "", "", "", "10000" } } })
+            foreach (string[][] lines in new[] { new[] { new[] { "", "", "", "", "50000" } }, new[] { new[] { "1234", "VISA", "20,000", "Ngan hang A", "" }, new[] { "", "", "", "", "10000" } } })
             {
                 System.Data.DataTable payment = new System.Data.DataTable();
                 foreach (string column in new[] { "STT", "MaPhieuBH", "SoThe", "LoaiThe", "SoTien", "NganHang", "TienMat", "Loai" }) payment.Columns.Add(column);
@@ -163,14 +163,15 @@ namespace Program.Tests
             }
             timer.Stop();
 
-            // Each receipt lists its own payment's lines, where the second listed both payments under TP100231; the ticket's Phiếu Thu lists them all, and both receipts are offered to reprint.
+            // Each receipt lists its own payment's lines, where the second listed both payments under TP100231; the ticket's Phiếu Thu lists them all, the card line with its amount, where it listed 0,
+            // and both receipts alone are offered to reprint, where TP100231, holding no payment, was offered beside them.
             Assert.Equal(new[] { "9302 50000" }, printed[0]);
-            Assert.Equal(new[] { "9303 20000", "9304 10000" }, printed[1]);
+            Assert.Equal(new[] { "9303 20,000", "9304 10000" }, printed[1]);
             Assert.NotEqual(receipts[0], receipts[1]);
             DevExpress.XtraGrid.Views.Grid.GridView paid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231"), "gvPhieuThu");
             Assert.Equal(new[] { "9302 50000", "9303 20000", "9304 10000" }, Enumerable.Range(0, paid.RowCount).Select(r => paid.GetRowCellValue(r, "SoChungTu") + " " + Convert.ToDecimal(paid.GetRowCellValue(r, "TongTien"))));
-            Assert.Subset(new HashSet<string>(Commond.g_Client.WCF_LoadNganHangDoiTra_LoadDataDaQuetThe(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_EmployeeCode, DataUserLogin.s_Password, DataUserLogin.p_Code, 100231, 5)
-                .Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["SoPhieuThu"]))), new HashSet<string>(receipts));
+            Assert.Equal(receipts, Commond.g_Client.WCF_LoadNganHangDoiTra_LoadDataDaQuetThe(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_EmployeeCode, DataUserLogin.s_Password, DataUserLogin.p_Code, 100231, 5)
+                .Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["SoPhieuThu"])));
         }
 
         [Fact]
@@ -1313,6 +1314,32 @@ namespace Program.Tests
             // It takes a number of its own and is listed (as Danh Sách TTBH Hãng and Thêm TTBH read the centres) with what was typed, where it was answered as centre 0 and kept nowhere.
             Assert.Equal(new[] { centre + " TTBH Hang A A10 9 Le Duan, Quan 1 0283111222" }, Commond.g_Client.WCF_MasterDinhNghiaHuongDi_LoadTTBH_Hang(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username,
                 DataUserLogin.s_Password, DataUserLogin.p_Code).Rows.Cast<System.Data.DataRow>().Where(r => Convert.ToString(r["MaTTBH"]) == centre).Select(r => string.Join(" ", r["MaTTBH"], r["TenTTBH"], r["DiaChiTTBH"], r["SoDienThoai"])));
+        }
+
+        [Fact]
+        public void RoutesThemTTBHSavesForACentreOfTheMakersListAreListedUnderTheirKindDatedTodayWithTheirCreator()
+        {
+            SignInDispatcher();
+            // Danh Sách TTBH Hãng's Lưu of a new centre, then Thêm TTBH's Hoàn Thành of it with a Tạo mới pair, a route for Quan 1's shops and one for its warehouse, as their screens send them.
+            int centre = Convert.ToInt32(Commond.g_Client.f_CapNhat_MasterData_MTTBHHang(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
+                0, "TTBH Hang D Quan 1", "Hang D web", "79", "Ho Chi Minh", "760", "Quan 1", "1 Le Loi, Quan 1", "0283000111", Convert.ToInt32(DataUserLogin.s_UserID), 0).Rows[0]["MaTTBHMoi"]);
+            System.Data.DataTable pairs, routes;
+            CentreTables(out pairs, out routes);
+            pairs.Rows.Add(-1, "9", "101", "Hang A - Dien thoai", "00001", "1", true);
+            foreach (string kind in new[] { "Shop", "Kho" }) routes.Rows.Add(-1, "79", "760", kind, "9", "", "101", "", "00001", "TTBH Ho Chi Minh", 10, 0, 0, 0);
+            Commond.g_Client.f_TaoTTBHHang_DinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
+                centre, "TTBH Hang D Quan 1", "1 Le Loi, Quan 1", "79", "Ho Chi Minh", "760", "Quan 1", 1, "0283000111", pairs, routes, Convert.ToInt32(DataUserLogin.s_UserID));
+
+            // Step 3, as Thêm TTBH reloads it, dates both today, where they read the seeded route's 01/12/2026; Định Nghĩa Hướng Đi's Tìm of TTBH Ho Chi Minh's routes for shops (Tất Cả) and for the
+            // warehouse (Không Ưu Tiên) lists each under its own kind, dated today and with its creator, where it listed neither.
+            Assert.Equal(new[] { "Kho True True", "Shop True True" }, Commond.g_Client.f_LoadDinhNghiaHuongDi(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password,
+                DataUserLogin.p_Code, "", "", "", "", "", "00001", centre, "FPTSHOP", 2, DateTime.Today, DateTime.Today).Rows.Cast<System.Data.DataRow>()
+                .Select(r => string.Join(" ", r["LoaiShop"], Convert.ToDateTime(r["TuNgay"]) == DateTime.Today, Convert.ToDateTime(r["NgayTao"]).Date == DateTime.Today)).OrderBy(t => t, StringComparer.Ordinal));
+            Func<string, int, string[]> listed = (kind, choice) => Commond.g_Client.WCF_MasterDinhNghiaHuongDi_LoadData(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username,
+                DataUserLogin.s_Password, DataUserLogin.p_Code, "", "", "", "", "", "00001", 0, kind, choice, DateTime.Today, DateTime.Today.AddYears(3)).Rows.Cast<System.Data.DataRow>()
+                .Where(r => Convert.ToInt32(r["MaTTBHHang"]) == centre).Select(r => string.Join(" ", r["Quan_Huyen"], r["LoaiShop"], Convert.ToDateTime(r["TuNgay"]) == DateTime.Today, r["TenNguoiTao"])).ToArray();
+            Assert.Equal(new[] { "760 Shop True Pham Thi Dung" }, listed("Shop", 2));
+            Assert.Equal(new[] { "760 Kho True Pham Thi Dung" }, listed("Kho", 0));
         }
 
         /// <summary>The tables Thêm TTBH's Hoàn Thành sends, as its screen builds them, empty: the centre's maker/group pairs and its routes.</summary>
