@@ -2205,6 +2205,47 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void FeeCriterionUpdatedWithANameOfSpacesStaysListedWithIt()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnDinhNghiaTieuChiTinhPhi_ItemClick", ribb, null);
+            POS080 criterion = ribb.MdiChildren.OfType<POS080>().Single();
+            // A new criterion of one condition saved, then its name typed as a space and updated, each question answered Yes.
+            Field<Control>(criterion, "txtU_Formula_name").Text = "Phi tra tivi";
+            GridView conditions = Field<GridView>(criterion, "gvDetail");
+            conditions.FocusedColumn = conditions.Columns["U_PRO_CODE"];
+            Application.DoEvents();
+            conditions.ShowEditor();
+            conditions.ActiveEditor.EditValue = "DT";
+            conditions.CloseEditor();
+            conditions.SetRowCellValue(0, "U_Fee_rate", 5d);
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick();
+                // Criterion 9341 of the data, opened by Chi tiết, updated likewise.
+                else if (dialog is POS080)
+                {
+                    Field<Control>(dialog, "txtU_Formula_name").Text = " ";
+                    Call(dialog, "btnUpdate_Click", dialog, EventArgs.Empty);
+                }
+            });
+            Call(criterion, "btnAdd_Click", criterion, EventArgs.Empty);
+            string number = Field<Control>(criterion, "txtDocEntry").Text;
+            Field<Control>(criterion, "txtU_Formula_name").Text = " ";
+            Call(criterion, "btnUpdate_Click", criterion, EventArgs.Empty);
+            Call(ribb, "mnTimKiemTieuChiTinhPhi_ItemClick", ribb, null);
+            POS089 search = ribb.MdiChildren.OfType<POS089>().Single();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gvResult");
+            found.FocusedRowHandle = 0;
+            Call(search, "btnDetail_Click", search, EventArgs.Empty);
+            timer.Stop();
+
+            // Each is listed with the name sent, where a step giving it nothing else took it out of the search.
+            Assert.Equal(new[] { "9341  ", "9342 Phi tra hang phu kien", "9343 Phi tra hang khac", number + "  " }, Enumerable.Range(0, found.RowCount).Select(r => found.GetRowCellValue(r, "DocEntry") + " " + found.GetRowCellValue(r, "U_Formula_name")));
+        }
+
+        [Fact]
         public void PriceParameterAddedByThemIsListedWithWhatWasTyped()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -2226,6 +2267,72 @@ namespace Program.Tests
             Assert.Equal("03", found.GetRowCellValue(0, "U_Nganh"));
             Assert.Equal("7", found.GetRowCellValue(0, "OffPercent").ToString());
             Assert.DoesNotContain(found.GetRowCellValue(0, "ID").ToString(), new[] { "1", "2" });
+        }
+
+        [Fact]
+        public void RemoteAreaSurchargeSavedIsRefusedWhenSavedAgainAndStaysGoneOnceDeleted()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnDinhNghiaVSVX_ItemClick", ribb, null);
+            POS385 surcharges = ribb.MdiChildren.OfType<POS385>().Single();
+            // 247Express and SH001, ticked in the shop picker; Mới, the surcharge typed and Lưu, twice.
+            Field<ComboBox>(surcharges, "cboNvc").SelectedValue = "FE";
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                Field<BindingList<POS385.DTO_Shop>>(dialog, "g_ListShop").Single(s => s.Code == "SH001").Check = true;
+                Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+            });
+            Call(surcharges, "Btxt_ChooseShop_ButtonPressed", surcharges, null);
+            timer.Stop();
+            GridView rows = Field<GridView>(surcharges, "gvVungXa");
+            for (int i = 0; i < 2; i++)
+            {
+                Call(surcharges, "btnNew_Click", surcharges, EventArgs.Empty);
+                rows.SetRowCellValue(0, "CuocPhi", "15000");
+                Call(surcharges, "btnUpdate_Click", surcharges, EventArgs.Empty);
+            }
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Thêm phí vùng xa thành công"));
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Mã cửa hàng: SH001 đã được tạo với NVC này"));
+            Assert.Equal(1, rows.RowCount);
+
+            // Xóa of it, answered Yes: Xem phí vùng xa lists it no more.
+            timer = AnswerYes();
+            Call(surcharges, "btn_delete_dieukien_ButtonPressed", rows, null);
+            timer.Stop();
+            Call(surcharges, "btnSearch_Click", surcharges, EventArgs.Empty);
+            Assert.Equal(0, rows.RowCount);
+        }
+
+        [Fact]
+        public void TechnicalDeviceDefinedIsRefusedWhenDefinedAgainAndStaysGoneOnceDeleted()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnDinhnghiaTBKT_ItemClick", ribb, null);
+            POS387 devices = ribb.MdiChildren.OfType<POS387>().Single();
+            // Mới, SV0003 of kind 2 with its accounts and Lưu, twice.
+            GridView rows = Field<GridView>(devices, "gvTBKT");
+            for (int i = 0; i < 2; i++)
+            {
+                Call(devices, "btnNew_Click", devices, EventArgs.Empty);
+                rows.SetRowCellValue(0, "ItemCode", "SV0003");
+                rows.SetRowCellValue(0, "Type", "2");
+                rows.SetRowCellValue(0, "Accash", "5113");
+                rows.SetRowCellValue(0, "AccashBO", "6321");
+                Call(devices, "btnUpdate_Click", devices, EventArgs.Empty);
+            }
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Thêm định nghĩa thiết bị kỹ thuật thành công"));
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Mã item đã tồn tại!"));
+            Func<IEnumerable<string>> listed = () => Enumerable.Range(0, rows.RowCount).Select(r => Convert.ToString(rows.GetRowCellValue(r, "ItemCode")));
+            Call(devices, "btnSearch_Click", devices, EventArgs.Empty);
+            Assert.Equal(new[] { "SV0001", "SV0002", "SV0003" }, listed());
+
+            // Xóa of it, answered Yes: Tìm kiếm lists the data's two alone.
+            rows.FocusedRowHandle = 2;
+            Timer timer = AnswerYes();
+            Call(devices, "btn_delete_dieukien_ButtonPressed", rows, null);
+            timer.Stop();
+            Call(devices, "btnSearch_Click", devices, EventArgs.Empty);
+            Assert.Equal(new[] { "SV0001", "SV0002" }, listed());
         }
 
         [Fact]
@@ -2448,6 +2555,33 @@ namespace Program.Tests
 
             Assert.Equal(5911, rows.GetRowCellValue(0, "DocEntry"));
             Assert.Equal(30, rows.GetRowCellValue(0, "OverTo"));
+        }
+
+        [Fact]
+        public void ExclusionOfAProductChosenInItsSearchWithNoTitleIsListedWithThatProductByTheSearchOfAllTitles()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnDataRole_ItemClick", ribb, null);
+            POS059 roles = ribb.MdiChildren.OfType<POS059>().Single();
+            Field<DevExpress.XtraTab.XtraTabControl>(roles, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(roles, "tab_LoaiTru");
+            // Tạo mới's row, Chức danh left empty, Duyệt giảm giá; Mã sản phẩm's button opens Tìm kiếm sản phẩm, whose Chọn of SP0001 fills the row.
+            Call(roles, "btn_TaoMoi_LoaiTru_Click", roles, EventArgs.Empty);
+            GridView rows = Field<GridView>(roles, "gv_Data_LoaiTru");
+            rows.SetRowCellValue(0, "DocType", 1);
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                Field<Control>(dialog, "txtItemCode").Text = "SP0001";
+                Call(dialog, "btnSearch_Click", dialog, EventArgs.Empty);
+                Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+            });
+            Call(roles, "rep_MaSanPham_LoaiTru_ButtonPressed", rows, null);
+            timer.Stop();
+            Assert.Equal("SP0001", rows.GetRowCellValue(0, "U_Itemcode"));
+            Call(roles, "btn_Luu_LoaiTru_Click", roles, EventArgs.Empty);
+
+            // Tìm kiếm of Tất cả (ALL) and every kind lists it, with its product, beside the data's exclusion of all titles.
+            Call(roles, "btn_TimKiem_LoaiTru_Click", roles, EventArgs.Empty);
+            Assert.Equal(new[] { "5911 ALL SP0005", "5912  SP0001" }, Enumerable.Range(0, rows.DataRowCount).Select(r => rows.GetRowCellValue(r, "DocEntry") + " " + rows.GetRowCellValue(r, "JobtitleCode") + " " + rows.GetRowCellValue(r, "U_Itemcode")));
         }
 
         [Fact]
@@ -2924,6 +3058,74 @@ namespace Program.Tests
             Call(search, "btnChitiet_Click", search, EventArgs.Empty);
             timer.Stop();
             Assert.Equal(new[] { number + " SP0001 IMEI0003 IMEI0003 1 12990000", "SH001 SH001020" }, shown);
+        }
+
+        [Fact]
+        public void StockCountWithALineSavedIsCancelledByHuyWhichSaysSo()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoKiemKe_ItemClick", ribb, null);
+            POS034 count = ribb.MdiChildren.OfType<POS034>().Single();
+            // A count of IMEI0002 in Kho hang ban, its line saved, then Hủy.
+            Field<SearchLookUpEdit>(count, "cbo_Kho").EditValue = "SH001010";
+            Call(count, "btnBDKiemKe_Click", count, EventArgs.Empty);
+            GridView lines = Field<GridView>(count, "gvDetails");
+            lines.FocusedRowHandle = 0;
+            lines.FocusedColumn = lines.Columns["ItemCImei"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "IMEI0002";
+            Call(count, "rep_ButtonEdit_ItemCodeImei_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            Call(count, "btnSave_Click", count, EventArgs.Empty);
+            Call(count, "btnCancel_Click", count, EventArgs.Empty);
+
+            // The cancel's answer is the count cancelled, not read as its lines (which hold another state).
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Hủy thông tin đặt lịch kiểm kê thành công!"));
+            Assert.DoesNotContain(Commond.g_List_Notification_History, n => n.Content.EndsWith("Hủy thông tin đặt lịch kiểm kê thất bại!"));
+        }
+
+        [Fact]
+        public void CountAndImeiSearchesByStateListThatStatesRowsAloneAndAllByNone()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Tìm kiếm kiểm kê: Mở lists the open count, Hoàn Tất the finished one, ---Chọn--- both.
+            Call(ribb, "mnTimKiemKe_ItemClick", ribb, null);
+            POS033 counts = ribb.MdiChildren.OfType<POS033>().Single();
+            GridView found = Field<GridView>(counts, "gvDetails");
+            Func<string, IEnumerable<string>> byState = state =>
+            {
+                Field<ComboBox>(counts, "cbStatus").SelectedValue = state;
+                Call(counts, "btnSearch_Click", counts, EventArgs.Empty);
+                return Enumerable.Range(0, found.RowCount).Select(r => found.GetRowCellValue(r, "DocEntry") + " " + found.GetRowCellValue(r, "LineStatus"));
+            };
+            Assert.Equal(new[] { "604 O" }, byState("O"));
+            Assert.Equal(new[] { "601 F" }, byState("F"));
+            Assert.Equal(new[] { "601 F", "604 O" }, byState(""));
+
+            // Import Imei: two IMEIs imported and finished, one set to Hủy by Cập nhật; Hoàn tất lists the finished ones, Hủy the cancelled ones, Mở none, Tất cả all.
+            Call(ribb, "mnImei_ItemClick", ribb, null);
+            POS085 imeis = ribb.MdiChildren.OfType<POS085>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/IMei_Pattern.xlsx",
+                new object[] { 1, "IMEI0003", "SP0001" }, new object[] { 2, "IMEI0004", "SP0002" });
+            System.ComponentModel.BackgroundWorker worker = Field<System.ComponentModel.BackgroundWorker>(imeis, "_bw");
+            foreach (string button in new[] { "sbtnImport_Click", "btnSaveSO_Click", "btnXuly_Click" }) CallAndComplete(imeis, button, worker);
+            File.Delete(book);
+            GridView rows = Field<GridView>(imeis, "gvIMP");
+            Field<Control>(imeis, "txtU_Imei").Text = "IMEI0003";
+            Call(imeis, "btnSearch_Click", imeis, EventArgs.Empty);
+            rows.SetRowCellValue(0, "U_Status", "2");
+            Call(imeis, "btnUpdate_Click", imeis, EventArgs.Empty);
+            Field<Control>(imeis, "txtU_Imei").Text = "";
+            Func<string, IEnumerable<string>> imeisByState = state =>
+            {
+                Field<LookUpEdit>(imeis, "lkeU_Status").EditValue = state;
+                Call(imeis, "btnSearch_Click", imeis, EventArgs.Empty);
+                return Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "Imei") + " " + rows.GetRowCellValue(r, "U_Status"));
+            };
+            Assert.Equal(new[] { "356789012345671 4", "IMEI0004 4" }, imeisByState("4"));
+            Assert.Equal(new[] { "356789012345672 2", "IMEI0003 2" }, imeisByState("2"));
+            Assert.Empty(imeisByState("1"));
+            Assert.Equal(new[] { "356789012345671 4", "356789012345672 2", "IMEI0003 2", "IMEI0004 4" }, imeisByState("0"));
         }
 
         [Fact]

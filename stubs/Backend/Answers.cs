@@ -564,7 +564,7 @@ namespace Backend
                             && v_Target.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == d.Model)));
                         foreach (DataTable v_Table in data == null ? new DataTable[0] : data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(v_Step.Item2)))
                         {
-                            List<DataColumn> v_Cells = v_Step.Item3.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && Column(v_Table, c.ColumnName) != null && Held(v_Mark[c]).Length > 0).ToList();
+                            List<DataColumn> v_Cells = v_Step.Item3.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && Column(v_Table, c.ColumnName) != null && Filled(v_Mark[c])).ToList();
                             foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => !v_Lines && Named(v_Mark[0]).SelectMany(v => v.Split('|')).Where(v => v.Length > 0).Contains(Held(r[v_Step.Item2]), StringComparer.OrdinalIgnoreCase)).ToList())
                             {
                                 v_Held |= v_Table == v_Target;
@@ -613,7 +613,7 @@ namespace Backend
         /// the columns naming it, and cells holding the data's number, hold its number; a table
         /// of a step's name that holds no row of it holds the step's rows, and a step whose first columns hold arguments (Keys) gives each of its rows
         /// to its rows holding its values there (the line it names), or adds it as its first row with its values (a line added); on a new document read as the data's document it
-        /// was made from (model), such a step's rows take the place of that document's rows, each made from the first of them with all the step's values (POS017's lines); a step's cell holding nothing (a column of another step it was kept with) gives no value. The answer of a step (step) takes none of its values: it is the step's result; that of a later call of the save answering its number (echo), none of its values or rows.
+        /// was made from (model), such a step's rows take the place of that document's rows, each made from the first of them with all the step's values (POS017's lines); a step's cell holding nothing (a column of another step it was kept with) gives no value. The answer of a step (step) takes none of its values, nor is it kept to its lines' codes (POS034's Hủy of a count with lines): it is the step's result; that of a later call of the save answering its number (echo), none of its values or rows.
         /// </summary>
         static void Own(Kept doc, DataTable table, DataSet all, List<string> naming, DataTable like = null, bool step = false, bool echo = false, bool model = false)
         {
@@ -649,7 +649,7 @@ namespace Backend
                     table.Rows.Add(v_New);
                 }
             }
-            else if (!echo)
+            else if (!echo && !step)
             {
                 // The document's values come first, so its own row holds its code (the ticket an import's row made, its serial).
                 foreach (DataRow v_Row in table.Rows) v_Values(v_Row);
@@ -700,7 +700,7 @@ namespace Backend
             {
                 List<DataRow> v_Same = v_Keys.Count == 0 ? new List<DataRow>() : v_Mine().Where(r => v_Keys.All(k => Held(r[k]) == Held(v_Row[k]))).ToList();
                 // A row whose values beside its keys all lie outside the table's columns takes the rows it names out, as such a step on the data does (Danh Sách TTBH Hãng's Xóa of a centre it made, Xoa 1).
-                if (v_Keys.Count > 0 && v_Step.Columns.Count > v_Keys.Count && !v_Step.Columns.Cast<DataColumn>().Any(c => !v_Keys.Contains(c.ColumnName) && Column(table, c.ColumnName) != null && Held(v_Row[c]).Length > 0))
+                if (v_Keys.Count > 0 && v_Step.Columns.Count > v_Keys.Count && !v_Step.Columns.Cast<DataColumn>().Any(c => !v_Keys.Contains(c.ColumnName) && Column(table, c.ColumnName) != null && Filled(v_Row[c])))
                 {
                     foreach (DataRow v_Out in v_Same) table.Rows.Remove(v_Out);
                     continue;
@@ -714,7 +714,7 @@ namespace Backend
                     v_Same.Add(v_New);
                 }
                 foreach (DataRow v_Held in v_Same)
-                    foreach (DataColumn v_Col in v_Step.Columns) if (table.Columns.Contains(v_Col.ColumnName) && v_Row[v_Col] != DBNull.Value && (v_Keys.Count == 0 || v_Base != null || Held(v_Row[v_Col]).Length > 0)) Set(v_Held, v_Col.ColumnName, v_Row[v_Col]);
+                    foreach (DataColumn v_Col in v_Step.Columns) if (table.Columns.Contains(v_Col.ColumnName) && v_Row[v_Col] != DBNull.Value && (v_Keys.Count == 0 || v_Base != null || Filled(v_Row[v_Col]))) Set(v_Held, v_Col.ColumnName, v_Row[v_Col]);
             }
         }
 
@@ -1075,6 +1075,12 @@ namespace Backend
         static bool IsNewNumber(object value)
         {
             return Regex.IsMatch(Held(value), @"^\+[A-Za-z]*\d+$");
+        }
+
+        /// <summary>Whether a cell holds a value: any text, one of spaces too (POS080's Cập nhật of a name of spaces, which a step gives its criterion), not nothing or an empty one.</summary>
+        static bool Filled(object value)
+        {
+            return Convert.ToString(value, CultureInfo.InvariantCulture).Length > 0;
         }
 
         static string Held(object value)

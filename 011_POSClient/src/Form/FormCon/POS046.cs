@@ -288,6 +288,11 @@ namespace POSClient.Form.FormCon
                             ofrm59.f_inserproduct_fromsearch(g_ListRole, g_Index);
                             this.Close();
                         }
+                        else if (g_ListRole_LoaiTru.Count > 0)
+                        {
+                            g_ListRole_LoaiTru[g_Index].U_Itemcode = gvSOResult.GetRowCellValue(gvSOResult.FocusedRowHandle, "ItemCode").ToString();
+                            this.Close();
+                        }
                         else
                         {
                             // Same duplicate rule as the ZENLARIX list: rows whose name is exactly the
