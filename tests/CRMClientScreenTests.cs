@@ -1165,6 +1165,23 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void CentreAddedInTheMakersCentreListWithAnAddressOfASpaceIsListedWithIt()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "mnTTBHHang").PerformClick();
+            CRMClient.Form.Admin.FormMTTBHHang centres = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Admin.FormMTTBHHang>().Single();
+            Field<TextEdit>(centres, "txtTenTTBH").Text = "TTBH Space F5";
+            Field<LookUpEdit>(centres, "cboTinhThanhPho").EditValue = 79;
+            Field<TextEdit>(centres, "txtDiaChi").Text = " ";
+            Field<TextEdit>(centres, "txtDienThoai").Text = "283000111";
+            Field<SimpleButton>(centres, "btnLuu").PerformClick();
+
+            // Lưu of a new centre whose address is a space lists it with that address, as Lưu of a centre listed keeps it, where it read centre 401's, 45 Vo Van Tan, Quan 3.
+            CRMClient.Form.Admin.FormMTTBHHang.TTBHHang first = ((List<CRMClient.Form.Admin.FormMTTBHHang.TTBHHang>)Field<DevExpress.XtraGrid.GridControl>(centres, "gridControl1").DataSource)[0];
+            Assert.Equal(new[] { Field<LabelControl>(centres, "lbMaTTBH").Text, "TTBH Space F5", " ", "283000111" }, new[] { first.MaTTBH.ToString(), first.TenTTBH, first.DiaChiTTBH, first.SoDienThoai });
+        }
+
+        [Fact]
         public void SecondNewCentreOfThemTTBHTakesANumberOfItsOwnAndListsNoPairOfTheFirst()
         {
             SignInDispatcher();

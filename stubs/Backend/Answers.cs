@@ -619,7 +619,7 @@ namespace Backend
         {
             Action<DataRow> v_Values = r =>
             {
-                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => !step && Column(table, v.Key) != null && !Answered(doc, r, all, v.Key) && !Column(table, v.Key).ExtendedProperties.ContainsKey("sent") && (Held(v.Value).Length > 0 || doc.Blank.Contains(v.Key)) && (!IsNewNumber(r[Column(table, v.Key)]) || Issued(r[Column(table, v.Key)], v.Value))).OrderBy(v => Held(v.Value).Length > 0)) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
+                foreach (KeyValuePair<string, object> v_Value in doc.Values.Where(v => !step && Column(table, v.Key) != null && !Answered(doc, r, all, v.Key) && !Column(table, v.Key).ExtendedProperties.ContainsKey("sent") && (Filled(v.Value) || doc.Blank.Contains(v.Key)) && (!IsNewNumber(r[Column(table, v.Key)]) || Issued(r[Column(table, v.Key)], v.Value))).OrderBy(v => Held(v.Value).Length > 0)) Set(r, Column(table, v_Value.Key).ColumnName, v_Value.Value);
             };
             DataTable v_Own = echo ? null : doc.Tables.FirstOrDefault(t => t.TableName == table.TableName.Split(':')[0]);   // a data table Name:… is read as the kept table Name
             if (v_Own != null)
