@@ -3913,5 +3913,265 @@ namespace Program.Tests
             string sent = (string)Server.LastCall("pos", "WCF_COMMON_InsertDetail_RequestTranfer_2")["a_XML"];
             Assert.Matches("<U_ItemCode>SP0001</U_ItemCode>.*<U_WhsEx>SH001010</U_WhsEx>.*<U_WhsRec>SH001020</U_WhsRec>.*<U_ItemCode>SP0002</U_ItemCode>.*<U_WhsEx>SH001010</U_WhsEx>.*<U_WhsRec>SH001020</U_WhsRec>", sent);
         }
+    
+
+        [Fact]
+        public void StockCountScheduleUpdatedIsListedWithItsNewDatesAndTimesAndCancelledUnderItsCancelledState()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnDatLichKiemKe_ItemClick", ribb, null);
+            POS035 schedule = ribb.MdiChildren.OfType<POS035>().Single();
+            DateTime from = DateTime.Today.AddDays(1);
+            Field<DateTimePicker>(schedule, "dtpTuNgay").Value = from;
+            Field<DateTimePicker>(schedule, "dtpDenNgay").Value = from;
+            DevExpress.XtraTreeList.TreeList shops = Field<DevExpress.XtraTreeList.TreeList>(schedule, "TreeList_Shop");
+            shops.SetNodeCheckState(shops.FindNodeByFieldValue("ID", "00001_SH001"), CheckState.Checked, true);
+            Call(schedule, "TreeList_Shop_AfterCheckNode", shops, null);
+            Call(schedule, "popVungEdit_Closed", schedule, null);
+            Timer timer = AnswerDialogs(dialog => { if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick(); });
+            Call(schedule, "btnSave_Click", schedule, EventArgs.Empty);
+            timer.Stop();
+            string number = Field<Control>(schedule, "txtDocEntry").Text;
+
+            // Tìm kiếm thông tin đặt lịch of its day lists it; its row clicked, other dates and times typed, Cập nhật.
+            Call(ribb, "mnTimKiemDatLich_ItemClick", ribb, null);
+            POS036 search = ribb.MdiChildren.OfType<POS036>().Single();
+            GridView rows = Field<GridView>(search, "gvDetails");
+            Func<DateTime, string, IEnumerable<string>> listed = (day, state) =>
+            {
+                Field<DateTimePickerExtra.DateTimePickerExtra>(search, "dtpFromDate").Value = day;
+                Field<DateTimePickerExtra.DateTimePickerExtra>(search, "dtpToDate").Value = day;
+                Field<ComboBox>(search, "cbbDocStatus").SelectedValue = state;
+                Call(search, "btnSearch_Click", search, EventArgs.Empty);
+                return Enumerable.Range(0, rows.RowCount).Select(r => string.Join(" ", new[] { "DocEntry", "DocStatus", "FromDate", "ToDate", "FromTime", "ToTime" }.Select(c => rows.GetRowCellValue(r, c))));
+            };
+            listed(from, "");
+            Call(search, "gvDetails_RowClick", rows, new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(0));
+            DateTime moved = from.AddDays(2);
+            Field<DateTimePicker>(search, "dtpTuNgay_U").Value = moved;
+            Field<DateTimePicker>(search, "dtpDenNgay_U").Value = moved.AddDays(1);
+            Field<DevExpress.XtraEditors.TimeEdit>(search, "tmrFrom_U").EditValue = moved.AddHours(9.5);
+            Field<DevExpress.XtraEditors.TimeEdit>(search, "tmrTo_U").EditValue = moved.AddHours(17);
+            Call(search, "btnUpdate_Click", search, EventArgs.Empty);
+            Assert.EndsWith("Cập nhật thông tin đặt lịch kiểm kê thành công!", Commond.g_List_Notification_History.Last(n => !n.Content.Contains("Tìm kiếm") && !n.Content.Contains("Không tìm thấy")).Content);
+            Assert.Empty(listed(from, ""));
+            string shown = number + " {0} " + moved.ToString("dd / MM / yyyy") + " " + moved.AddDays(1).ToString("dd / MM / yyyy") + " 09:30 17:00";
+            Assert.Equal(new[] { string.Format(shown, "O") }, listed(moved, ""));
+
+            // Hủy of it: listed as C, no longer under O.
+            Call(search, "gvDetails_RowClick", rows, new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(0));
+            Call(search, "btnHuy_Click", search, EventArgs.Empty);
+            Assert.EndsWith("Hủy thông tin đặt lịch kiểm kê thành công!", Commond.g_List_Notification_History.Last(n => !n.Content.Contains("Tìm kiếm") && !n.Content.Contains("Không tìm thấy")).Content);
+            Assert.Equal(new[] { string.Format(shown, "C") }, listed(moved, "C"));
+            Assert.Empty(listed(moved, "O"));
+        }
+    
+
+        [Fact]
+        public void RemoteAreaSurchargeDeletedIsAcceptedAndListedWhenSavedAgain()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnDinhNghiaVSVX_ItemClick", ribb, null);
+            POS385 surcharges = ribb.MdiChildren.OfType<POS385>().Single();
+            // 247Express and SH001, ticked in the shop picker; Mới, the surcharge typed and Lưu, three times; after the first, Xóa of it answered Yes.
+            Field<ComboBox>(surcharges, "cboNvc").SelectedValue = "FE";
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                Field<BindingList<POS385.DTO_Shop>>(dialog, "g_ListShop").Single(s => s.Code == "SH001").Check = true;
+                Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+            });
+            Call(surcharges, "Btxt_ChooseShop_ButtonPressed", surcharges, null);
+            timer.Stop();
+            GridView rows = Field<GridView>(surcharges, "gvVungXa");
+            List<string> said = new List<string>(), listed = new List<string>();
+            for (int i = 0; i < 3; i++)
+            {
+                int shown = Commond.g_List_Notification_History.Count;
+                Call(surcharges, "btnNew_Click", surcharges, EventArgs.Empty);
+                rows.SetRowCellValue(0, "CuocPhi", "15000");
+                Call(surcharges, "btnUpdate_Click", surcharges, EventArgs.Empty);
+                said.Add(Commond.g_List_Notification_History[shown].Content.Split(new[] { " - " }, 2, StringSplitOptions.None)[1]);
+                listed.Add(string.Join(" ", Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "MaShop") + " " + rows.GetRowCellValue(r, "CuocPhi"))));
+                if (i > 0) continue;
+                timer = AnswerYes();
+                Call(surcharges, "btn_delete_dieukien_ButtonPressed", rows, null);
+                timer.Stop();
+            }
+
+            // Saved again after its Xóa, it is added and listed; the third Lưu of it is refused.
+            Assert.Equal(new[] { "Thêm phí vùng xa thành công", "Thêm phí vùng xa thành công", "Mã cửa hàng: SH001 đã được tạo với NVC này" }, said);
+            Assert.Equal(new[] { "SH001 15000", "SH001 15000", "SH001 15000" }, listed);
+        }
+
+        [Fact]
+        public void TechnicalDeviceDeletedIsAcceptedAndListedWhenDefinedAgain()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnDinhnghiaTBKT_ItemClick", ribb, null);
+            POS387 devices = ribb.MdiChildren.OfType<POS387>().Single();
+            GridView rows = Field<GridView>(devices, "gvTBKT");
+            List<string> said = new List<string>(), listed = new List<string>();
+            // Mới, SV0003 of kind 2 with its accounts and Lưu, three times; after the first, Xóa of it (the third row listed) answered Yes.
+            for (int i = 0; i < 3; i++)
+            {
+                int shown = Commond.g_List_Notification_History.Count;
+                Call(devices, "btnNew_Click", devices, EventArgs.Empty);
+                rows.SetRowCellValue(0, "ItemCode", "SV0003");
+                rows.SetRowCellValue(0, "Type", "2");
+                rows.SetRowCellValue(0, "Accash", "5113");
+                rows.SetRowCellValue(0, "AccashBO", "6321");
+                Call(devices, "btnUpdate_Click", devices, EventArgs.Empty);
+                said.Add(Commond.g_List_Notification_History[shown].Content.Split(new[] { " - " }, 2, StringSplitOptions.None)[1]);
+                Call(devices, "btnSearch_Click", devices, EventArgs.Empty);
+                listed.Add(string.Join(" ", Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "ItemCode"))));
+                if (i > 0) continue;
+                rows.FocusedRowHandle = 2;
+                Timer timer = AnswerYes();
+                Call(devices, "btn_delete_dieukien_ButtonPressed", rows, null);
+                timer.Stop();
+            }
+
+            // Defined again after its Xóa, it is added and listed; the third Lưu of it is refused.
+            Assert.Equal(new[] { "Thêm định nghĩa thiết bị kỹ thuật thành công", "Thêm định nghĩa thiết bị kỹ thuật thành công", "Mã item đã tồn tại!" }, said);
+            Assert.Equal(new[] { "SV0001 SV0002 SV0003", "SV0001 SV0002 SV0003", "SV0001 SV0002 SV0003" }, listed);
+        }
+    
+
+        [Fact]
+        public void FeeCriterionSavedOpensFromItsSearchsChiTietAfterTheStockCountWasOpened()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Kiểm kê hàng hóa opened first: it sets the culture to vi, whose dates read day first.
+            Call(ribb, "mnTaoKiemKe_ItemClick", ribb, null);
+            Call(ribb, "mnDinhNghiaTieuChiTinhPhi_ItemClick", ribb, null);
+            POS080 criterion = ribb.MdiChildren.OfType<POS080>().Single();
+            // A new criterion of one condition (Điện thoại, 10 %), Lưu answered Yes.
+            Field<Control>(criterion, "txtU_Formula_name").Text = "Phi tra hang f2";
+            GridView conditions = Field<GridView>(criterion, "gvDetail");
+            conditions.FocusedColumn = conditions.Columns["U_PRO_CODE"];
+            Application.DoEvents();
+            conditions.ShowEditor();
+            conditions.ActiveEditor.EditValue = "DT";
+            conditions.CloseEditor();
+            conditions.SetRowCellValue(0, "U_Fee_rate", 10d);
+            Timer timer = AnswerDialogs(dialog => { if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick(); });
+            Call(criterion, "btnAdd_Click", criterion, EventArgs.Empty);
+            timer.Stop();
+            string number = Field<Control>(criterion, "txtDocEntry").Text;
+
+            // Tìm kiếm tiêu chí tính phí lists it; its Chi tiết opens it with its own header, date and condition.
+            Call(ribb, "mnTimKiemTieuChiTinhPhi_ItemClick", ribb, null);
+            POS089 search = ribb.MdiChildren.OfType<POS089>().Single();
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gvResult");
+            found.FocusedRowHandle = Enumerable.Range(0, found.RowCount).Single(r => found.GetRowCellValue(r, "DocEntry").ToString() == number);
+            string header = null;
+            List<DTO_PhiTraHang> shown = null;
+            timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS080)) return;
+                header = Field<Control>(dialog, "txtDocEntry").Text + " " + Field<Control>(dialog, "txtU_Formula_name").Text + " " + Field<DateTimePicker>(dialog, "dtpCreateDate").Value.Date.ToString("yyyy-MM-dd");
+                shown = Field<BindingList<DTO_PhiTraHang>>(dialog, "g_DTO_PhiTraHang").ToList();
+            });
+            Call(search, "btnDetail_Click", search, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal(number + " Phi tra hang f2 " + DateTime.Today.ToString("yyyy-MM-dd"), header);
+            Assert.Equal(new[] { "DT 10" }, shown.Select(c => c.U_PRO_CODE + " " + c.U_Fee_rate));
+        }
+    
+
+        [Fact]
+        public void ImeiImportSavedIsListedOpenAndOnceFinishedAsFinishedAlone()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnImei_ItemClick", ribb, null);
+            POS085 imeis = ribb.MdiChildren.OfType<POS085>().Single();
+            System.ComponentModel.BackgroundWorker worker = Field<System.ComponentModel.BackgroundWorker>(imeis, "_bw");
+            // IMEI0001 imported, saved (Lưu) and finished (Hoàn tất); then Tạo mới, answered Yes, and IMEI0002 imported and saved alone.
+            foreach (string imei in new[] { "IMEI0001", "IMEI0002" })
+            {
+                string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/IMei_Pattern.xlsx", new object[] { 1, imei, "SP0001" });
+                foreach (string button in new[] { "sbtnImport_Click", "btnSaveSO_Click", "btnXuly_Click" }.Take(imei == "IMEI0001" ? 3 : 2)) CallAndComplete(imeis, button, worker);
+                File.Delete(book);
+                Timer timer = AnswerYes();
+                Call(imeis, "sbtnTaomoi_Click", imeis, EventArgs.Empty);
+                timer.Stop();
+                // The batch's key is made of the clock down to the second: the next import is a second later.
+                System.Threading.Thread.Sleep(1000);
+            }
+
+            // Mở lists the saved one, Hoàn tất the finished one, not under Mở; Tất cả both.
+            GridView rows = Field<GridView>(imeis, "gvIMP");
+            Func<string, IEnumerable<string>> byState = state =>
+            {
+                Field<LookUpEdit>(imeis, "lkeU_Status").EditValue = state;
+                Call(imeis, "btnSearch_Click", imeis, EventArgs.Empty);
+                return Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "Imei") + " " + rows.GetRowCellValue(r, "U_Status"));
+            };
+            Assert.Equal(new[] { "IMEI0002 1" }, byState("1"));
+            Assert.Equal(new[] { "356789012345671 4", "IMEI0001 4" }, byState("4"));
+            Assert.Equal(new[] { "356789012345671 4", "356789012345672 2", "IMEI0001 4", "IMEI0002 1" }, byState("0"));
+        }
+    
+
+        [Fact]
+        public void BorrowVoucherOfTwoLinesPrintsAndIsListedWithBoth()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnuMuonmaycubaohanh_ItemClick", ribb, null);
+            POS155 voucher = ribb.MdiChildren.OfType<POS155>().Single();
+            // Two of the shop's tickets, each typed on the blank line with its handset lent; Lưu, then Hoàn tất answered Yes, which prints it.
+            GridView lines = Field<GridView>(voucher, "gridView_Data");
+            foreach (string[] line in new[] { new[] { "100231", "OLD0001" }, new[] { "100233", "OLD0002" } })
+            {
+                lines.FocusedRowHandle = lines.RowCount - 1;
+                Call(voucher, "repositoryItemButtonEdit_WarrantityID_KeyDown", new ButtonEdit { Text = line[0] }, new KeyEventArgs(Keys.Enter));
+                Call(voucher, "repositoryItemButtonEdit_BorrowImei_KeyDown", new ButtonEdit { Text = line[1] }, new KeyEventArgs(Keys.Enter));
+            }
+            Call(voucher, "btn_save_Click", voucher, EventArgs.Empty);
+            string number = Field<Control>(voucher, "txt_numReceipt").Text;
+            Timer timer = AnswerYes();
+            Call(voucher, "btn_finish_Click", voucher, EventArgs.Empty);
+            timer.Stop();
+            POS063 preview = Application.OpenForms.OfType<POS063>().Single();
+            DataTable printed = (DataTable)Field<BC_OldMachineWarrantitys>(preview, "_oldMachine").DataSource;
+            preview.Close();
+            Assert.Equal(new[] { "100231 OLD0001", "100233 OLD0002" }, printed.Rows.Cast<DataRow>().Select(r => r["WarrantityID"] + " " + r["BorrowImei"]));
+
+            // Tìm kiếm CT mượn bảo hành by its number lists both lines, lent.
+            Call(ribb, "mnu_timkiemchungtumuonbaohanh_ItemClick", ribb, null);
+            POS156 search = ribb.MdiChildren.OfType<POS156>().Single();
+            Field<Control>(search, "txtReceiptID").Text = number;
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Assert.Equal(new[] { "100231 OLD0001 Đang mượn", "100233 OLD0002 Đang mượn" }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcResult").DataSource).Rows.Cast<DataRow>()
+                .Select(r => r["WarrantityID"] + " " + r["Imei"] + " " + r["TrangThai"]).OrderBy(r => r));
+        }
+    
+
+        [Fact]
+        public void BorrowVoucherCancelledIsListedCancelled()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnuMuonmaycubaohanh_ItemClick", ribb, null);
+            POS155 voucher = ribb.MdiChildren.OfType<POS155>().Single();
+            Call(voucher, "repositoryItemButtonEdit_WarrantityID_KeyDown", new ButtonEdit { Text = "100231" }, new KeyEventArgs(Keys.Enter));
+            Call(voucher, "repositoryItemButtonEdit_BorrowImei_KeyDown", new ButtonEdit { Text = "OLD0002" }, new KeyEventArgs(Keys.Enter));
+            Call(voucher, "btn_save_Click", voucher, EventArgs.Empty);
+            string number = Field<Control>(voucher, "txt_numReceipt").Text;
+            Call(voucher, "btn_cancel_Click", voucher, EventArgs.Empty);
+            Assert.Equal("C", Field<Control>(voucher, "txt_statusReceipt").Text);
+
+            // Tìm kiếm CT mượn bảo hành lists it cancelled, plainly and by its number.
+            Call(ribb, "mnu_timkiemchungtumuonbaohanh_ItemClick", ribb, null);
+            POS156 search = ribb.MdiChildren.OfType<POS156>().Single();
+            Func<IEnumerable<string>> listed = () =>
+            {
+                Call(search, "btnSearch_Click", search, EventArgs.Empty);
+                return ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcResult").DataSource).Select("ReceiptID = '" + number + "'").Select(r => r["Imei"] + " " + r["TrangThai"]);
+            };
+            Assert.Equal(new[] { "OLD0002 Đã hủy" }, listed());
+            Field<Control>(search, "txtReceiptID").Text = number;
+            Assert.Equal(new[] { "OLD0002 Đã hủy" }, listed());
+        }
     }
 }

@@ -698,7 +698,8 @@ namespace Backend
             foreach (DataRow v_Row in v_Model) table.Rows.Remove(v_Row);
             foreach (DataRow v_Row in v_Given)
             {
-                List<DataRow> v_Same = v_Keys.Count == 0 ? new List<DataRow>() : v_Mine().Where(r => v_Keys.All(k => Held(r[k]) == Held(v_Row[k]))).ToList();
+                // The rows its own save sent last (again) are rows of their own, as a list reads them (Mark); a later step's rows give their values to each (POS155's voucher of two lines finished, found by its number).
+                List<DataRow> v_Same = v_Keys.Count == 0 || v_Step.Rows.IndexOf(v_Row) < (v_Step.ExtendedProperties["again"] as int? ?? 0) ? new List<DataRow>() : v_Mine().Where(r => v_Keys.All(k => Held(r[k]) == Held(v_Row[k]))).ToList();
                 // A row whose values beside its keys all lie outside the table's columns takes the rows it names out, as such a step on the data does (Danh Sách TTBH Hãng's Xóa of a centre it made, Xoa 1).
                 if (v_Keys.Count > 0 && v_Step.Columns.Count > v_Keys.Count && !v_Step.Columns.Cast<DataColumn>().Any(c => !v_Keys.Contains(c.ColumnName) && Column(table, c.ColumnName) != null && Filled(v_Row[c])))
                 {
