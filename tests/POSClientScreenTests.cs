@@ -2023,6 +2023,139 @@ namespace Program.Tests
             Assert.Contains("<TKKT>112</TKKT>", (string)Server.LastCall("pos", "WCF_AIO_ToDataTable")["param"]);
         }
 
+        /// <summary>Phân bổ tiền về opened from the menu, the transaction's code typed and rebate programme 1 ticked in the rebate picker (POS357_2) and chosen.</summary>
+        static POS356_5 AllocationOfProgramme1(Ribb ribb, string transaction)
+        {
+            Call(ribb, "mn_RebatePhanBoTien_ItemClick", ribb, null);
+            POS356_5 allocation = ribb.MdiChildren.OfType<POS356_5>().Single();
+            Field<TextEdit>(allocation, "txt_MaGiaoDich").EditValue = transaction;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                Field<GridView>(dialog, "gvMain").SetRowCellValue(0, "Check", true);
+                Call(dialog, "btnChon_Click", dialog, EventArgs.Empty);
+            });
+            Call(allocation, "Btxt_ChooseRebate_ButtonPressed", allocation, null);
+            timer.Stop();
+            return allocation;
+        }
+
+        /// <summary>The transaction lines the Chi tiết giao dịch picker (POS357_2) lists for the allocation; the first is chosen for its lines.</summary>
+        static string[] PickedTransactionLine(POS356_5 allocation)
+        {
+            string[] listed = null;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                GridView lines = Field<GridView>(dialog, "gvMain");
+                listed = Enumerable.Range(0, lines.RowCount).Select(i => Convert.ToString(lines.GetRowCellValue(i, "U_NumInv"))).ToArray();
+                lines.FocusedRowHandle = 0;
+                Call(dialog, "btnChon_Click", dialog, EventArgs.Empty);
+            });
+            Call(allocation, "rn_LoadMaGiaoDich_ButtonPressed", allocation, null);
+            timer.Stop();
+            return listed;
+        }
+
+        [Fact]
+        public void RebateTransactionSavedInNhapGiaoDichIsReadInPhanBoTienVeWithItsOwnTotalContentAndLines()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_GARDANIXNhapGiaoDich_ItemClick", ribb, null);
+            POS356_7 transaction = ribb.MdiChildren.OfType<POS356_7>().Single();
+            Field<LookUpEdit>(transaction, "cbo_Bank").EditValue = "VCB";
+            Field<Control>(transaction, "txt_SoTkNganHang").Text = "0071000999888";
+            Field<Control>(transaction, "txt_NoiDung").Text = "Rebate f10 giao dich a";
+            Call(transaction, "btn_add_dieukien_ButtonPressed", transaction, null);
+            GridView lines = Field<GridView>(transaction, "gv_Result");
+            foreach (int i in new[] { 0, 1 })
+            {
+                lines.SetRowCellValue(i, "U_NumInv", "HD010" + (i + 1));
+                lines.SetRowCellValue(i, "TMoney", i == 0 ? 15000000d : 10000000d);
+                lines.SetRowCellValue(i, "TKKT", "112");
+            }
+            Call(transaction, "btn_Save_Click", transaction, EventArgs.Empty);
+            Assert.Equal("6602", Field<Control>(transaction, "txt_MaGiaoDich").Text);
+
+            // Phân bổ tiền về reads 6602's total and content, and its Chi tiết giao dịch picker 6602's lines, where both read 6601's; an allocation of it saved twice keeps
+            // its own number, and 6602 its lines, where the second Lưu read 6602 as the slip's number.
+            POS356_5 allocation = AllocationOfProgramme1(ribb, "6602");
+            Assert.Equal(25000000m, decimal.Parse(Field<Control>(allocation, "txt_TongTienVe").Text, System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal("Rebate f10 giao dich a", Field<Control>(allocation, "txt_NoiDungGD").Text);
+            Assert.Equal(new[] { "HD0101", "HD0102" }, PickedTransactionLine(allocation));
+            Field<GridView>(allocation, "gv_Result_PhanBo").SetRowCellValue(0, "TMoney", 10000000d);
+            Call(allocation, "f_saveRebate", "O");
+            Call(allocation, "f_saveRebate", "O");
+            Assert.Equal("6713", Field<Control>(allocation, "txt_SoPhieuPhanBo").Text);
+            Assert.Equal(new[] { "HD0101", "HD0102" }, PickedTransactionLine(allocation));
+        }
+
+        [Fact]
+        public void RebateAllocationSlipSavedIsMadeTodayListedByItsSearchAndOpenedByChiTiet()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            POS356_5 allocation = AllocationOfProgramme1(ribb, "6601");
+            PickedTransactionLine(allocation);
+            Field<GridView>(allocation, "gv_Result_PhanBo").SetRowCellValue(0, "TMoney", 10000000d);
+            Call(allocation, "f_saveRebate", "O");
+            Assert.Equal(DateTime.Today.ToString("dd/MM/yyyy"), Field<Control>(allocation, "txt_NgaytaoPhanBo").Text);
+
+            // Tìm kiếm phân bổ lists 6713 by today and its state (Đã lưu, as Lưu leaves Tiến độ), and by its number alone, with its programme, amount and state,
+            // where it listed 6711 and 6712, and by the number their values.
+            GridView found = Field<GridView>(allocation, "gv_Result_TimKiem");
+            Func<string[]> listed = () =>
+            {
+                Call(allocation, "btn_Timkiem_Click", allocation, EventArgs.Empty);
+                return Enumerable.Range(0, found.RowCount).Select(i => string.Join(" ", new[] { "Docentry", "Machuongtrinh", "NCC", "Sotien", "Trangthai" }.Select(c => found.GetRowCellValue(i, c)))).ToArray();
+            };
+            Assert.Equal(new[] { "6713 1 NCC001 10000000 Đang phân bổ" }, listed());
+            Field<LookUpEdit>(allocation, "cbo_TrangThai").EditValue = null;
+            Field<DateTimePicker>(allocation, "cbo_NgayBegin").Value = new DateTime(2026, 12, 1);
+            Field<Control>(allocation, "txt_SoPhieu").Text = "6713";
+            Assert.Equal(new[] { "6713 1 NCC001 10000000 Đang phân bổ" }, listed());
+
+            // Chi tiết opens it with its transaction, what is left of that, and its line, where it showed "There is no row at position 0.".
+            string opened = null;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                GridView line = Field<GridView>(dialog, "gv_Result_PhanBo");
+                opened = string.Join(" ", Field<Control>(dialog, "txt_SoPhieuPhanBo").Text, Field<Control>(dialog, "txt_MaGiaoDich").Text, Field<Control>(dialog, "txt_TienConlai").Text,
+                    line.RowCount, line.GetRowCellValue(0, "Rebate_name"), line.GetRowCellValue(0, "DetailTranfer"), line.GetRowCellValue(0, "TMoney"));
+            });
+            Call(allocation, "btn_Chitiet_Click", allocation, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal("6713 6601 20000000 1 Rebate quý 4 Samsung HD0001 10000000", opened);
+        }
+
+        [Fact]
+        public void RebateAllocationSlipFinishedIsListedFinishedAndLeavesItsTransactionLess()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            POS356_5 allocation = AllocationOfProgramme1(ribb, "6601");
+            PickedTransactionLine(allocation);
+            Field<GridView>(allocation, "gv_Result_PhanBo").SetRowCellValue(0, "TMoney", 10000000d);
+            Call(allocation, "f_saveRebate", "O");
+            Timer timer = AnswerYes();
+            Call(allocation, "f_saveRebate", "F");
+            timer.Stop();
+
+            // Tìm kiếm phân bổ by Tiến độ Hoàn tất, as Hoàn tất leaves it, lists the slip finished, where it listed none; a new allocation of 6601 has 10,000,000 left, where 20,000,000.
+            Call(allocation, "btn_Timkiem_Click", allocation, EventArgs.Empty);
+            GridView found = Field<GridView>(allocation, "gv_Result_TimKiem");
+            Assert.Equal(new[] { "6713 Hoàn tất" }, Enumerable.Range(0, found.RowCount).Select(i => found.GetRowCellValue(i, "Docentry") + " " + found.GetRowCellValue(i, "Trangthai")));
+            allocation.Close();
+            Assert.Equal("10000000", Field<Control>(AllocationOfProgramme1(ribb, "6601"), "txt_TienConlai").Text);
+        }
+
+        [Fact]
+        public void RebateAllocationLineWithNoChiTietGiaoDichIsRefusedByTheScreensOwnCheck()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(AllocationOfProgramme1(ribb, "6601"), "f_saveRebate", "O");
+
+            // The line the rebate picker hands over holds an empty Chi tiết giao dịch, as an added line does, where it held none ("Object reference not set to an instance of an object").
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.Contains("Rebate: Rebate quý 4 Samsung, Chưa chọn chi tiết giao dịch"));
+            Assert.Null(Server.LastCall("pos", "sp_Rebate_Theodoi"));
+        }
+
         [Fact]
         public void SupplierPulledByKeoNccIsListedInTheVendorPickerAfterward()
         {

@@ -224,6 +224,8 @@ namespace Backend
             // Nor where only rows of other documents, each of a number of its own, hold it in a column @Name (counts of schedule 61, which a new schedule read as 61 has none of).
             v_Docs.RemoveAll(d => v_All != null && names.Where((n, i) => Named(args[i]).Contains(d.Key)).All(n => v_All.Tables.Cast<DataTable>().Any(t => Chooser(t, n) is DataColumn c
                 && t.Rows.Cast<DataRow>().Where(r => Holds(d, r) || (c.ColumnName.StartsWith("@") && Choices(c, r).Contains(d.Model) && Number(t) is DataColumn k && k != c)).ToList() is List<DataRow> v_Rows && v_Rows.Count > 0 && !v_Rows.Any(r => Holds(d, r) && Choices(c, r).Intersect(new[] { d.Model, "+" + d.Model }).Any()))));
+            // A call of the operation that made a document, of another kind (Alike), names it by its own arguments, not by a field of the rows it sends (a rebate slip's save, the transaction its header names).
+            v_Docs.RemoveAll(d => d.Made == name && !Alike(d, names, args) && !args.Take(keys.Length).Any(a => Named(a).Contains(d.Key)));
             // A document with rows of its own in the data (a step on its new number) is read by them, not as the one it was made from.
             List<Kept> v_Models = v_Docs.Where(d => v_All == null || !v_All.Tables.Cast<DataTable>().Any(t => t.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == d.Key)))).ToList();
             // The data's document a new one is read as, and listed by, is the one written, not with the steps later made on it (POS368's TU0002 cancelled: the vouchers saved after it await approval), a row of theirs holding it in any cell (401's pair Tạo mới added: no pair of a new centre).
@@ -265,7 +267,8 @@ namespace Backend
             foreach (DataTable v_Step in v_Steps.Where(t => t.TableName == name))
                 foreach (DataColumn v_Col in v_Step.Columns.Cast<DataColumn>().Where(c => c.Ordinal > 0 && names.Any(n => Column(v_Step, n) == c)).ToList())
                     foreach (DataRow v_Row in v_Step.Rows) v_Row[v_Col] = DBNull.Value;
-            foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs.Where(d => d.Made == name))
+            // A read of its operation of another kind (Alike: a rebate slip's Chi tiết, @Type 7) is no later call of the save, though its rows hold the document's number.
+            foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Docs.Where(d => d.Made == name && Alike(d, names, args)))
             {
                 foreach (DataRow v_Row in v_Data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()))
                     foreach (DataColumn v_Col in v_Row.Table.Columns) if (Held(v_Row[v_Col]) == "+" + v_Doc.Model) Set(v_Row, v_Col.ColumnName, v_Doc.Key);
@@ -528,6 +531,13 @@ namespace Backend
                 && (names.Any(n => Chooser(row.Table, n) == c) || row.Table.Columns.Cast<DataColumn>().Any(k => Held(row[k]) == doc.Model && doc.Values.Any(w => Held(w.Value) == doc.Key && Column(row.Table, w.Key) == k))));
         }
 
+        /// <summary>Whether a call is of the kind of the save that made the document: each column of that kind it sends (not one naming the document) holds the value the save sent (a slip's later Lưu, not its Chi tiết).</summary>
+        static bool Alike(Kept doc, List<string> names, List<object> args)
+        {
+            return doc.Kind.All(k => names.Select((n, i) => i).Where(i => string.Equals(Bare(names[i]), k.Key, StringComparison.OrdinalIgnoreCase) && Scalar(args[i]))
+                .All(i => Held(args[i]) == k.Value || Named(args[i]).Contains(doc.Key)));
+        }
+
         /// <summary>The documents kept by the service's saves, made from its data (a REST save's too: the tickets of Import Tạo Phiếu TTBY LC).</summary>
         static List<Kept> Documents(string service)
         {
@@ -586,12 +596,14 @@ namespace Backend
                 foreach (DataTable v_Table in data.Tables)
                 {
                     DataTable v_Later;
-                    if (!v_Doc.Steps.TryGetValue(v_Table.TableName, out v_Later) || !OwnRows(service, v_Doc, v_Table.TableName)) continue;
+                    // A step of its save's own operation, answering a data set, is one on its first table (sp_Rebate_Theodoi's on a slip's search rows), as Own reads it.
+                    string v_On = v_Table == data.Tables[0] && v_Doc.Made == name && !v_Doc.Steps.ContainsKey(v_Table.TableName) ? name : v_Table.TableName;
+                    if (!v_Doc.Steps.TryGetValue(v_On, out v_Later) || !OwnRows(service, v_Doc, v_On)) continue;
                     int v_Again = v_Later.ExtendedProperties["again"] as int? ?? 0;
                     // A later step holding no row takes its rows out, where no kept table of its lines chose them, as it does the rows it is read with (Import SO Samsung's order paid: no longer awaiting payment).
                     if (v_Later.Rows.Count == 0 && !v_Later.ExtendedProperties.ContainsKey("again") && !v_Doc.Tables.Any(t => Code(t) != null && v_Table.Columns.Contains(Code(t).ColumnName)))
                         foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key)).ToList()) v_Table.Rows.Remove(v_Row);
-                    if (add && v_Again > 0 && v_Table.TableName == name)
+                    if (add && v_Again > 0 && v_On == name)
                     {
                         foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key)).ToList()) v_Table.Rows.Remove(v_Row);
                         foreach (DataRow v_Step in v_Later.Rows.Cast<DataRow>().Take(v_Again))
@@ -829,14 +841,17 @@ namespace Backend
 
         /// <summary>
         /// Keeps with the document the values a call of its save's operation sends and its answer row holds: the save, or a later
-        /// call that names the document and whose answer row holds its number (a step: the finish, the cancel). An argument whose value
+        /// call of its kind (Alike) that names the document and whose answer row holds its number (a step: the finish, the cancel). An argument whose value
         /// the row holds in its column (the kind of call that chose the row, not a cell "@Name" that holds what was sent) is none of the document's values; the columns holding its
         /// number keep it over the arguments of their names (a new one sent as 0) and over the value kept in "@Name" of their name (the 0 or -1 that chose a new centre's save: a later new centre is not read as it, nor are its pairs listed for Thêm TTBH's next new centre, -1), and so does a cell made of arguments and more (a cash payment of one row's amount, "@SoTien@TienMat"); an argument that chooses rows by a column "@Name" beside a column Name that shows it
         /// is kept in "@Name", where the row chosen names that value there (not "*", any value: POS368's saved voucher keeps the state it is read as); a cell holding nothing (null: a column of the table's other rows, POS150's requests beside its slip) is none of its values. Gives the columns of the kind of call.
         /// </summary>
         static List<string> Keep(Kept doc, DataRow row, List<string> names, List<object> args)
         {
-            List<int> v_Values = Enumerable.Range(0, args.Count).Where(i => !(args[i] is DataTable) && (args[i] is string || !(args[i] is IEnumerable))).ToList();
+            // A text holding XML rows, sent beside as a table of its name (Fields), is none of its values, nor is a field of those rows: its table is (a rebate slip's lines, @NCC, are no supplier, nor what is left of its transaction).
+            Func<int, bool> v_OfRows = i => Enumerable.Range(0, args.Count).Any(j => args[j] is DataTable && names.IndexOf(names[j]) < j && (names[i] == names[j] && i < j
+                || i > j && ((DataTable)args[j]).Columns.Cast<DataColumn>().Any(c => names[i] == c.ColumnName.Trim() || names[i] == names[j] + "." + c.ColumnName.Trim())));
+            List<int> v_Values = Enumerable.Range(0, args.Count).Where(i => !(args[i] is DataTable) && (args[i] is string || !(args[i] is IEnumerable)) && !v_OfRows(i)).ToList();
             // An import's row holds the fields of the rows it sent, named as values where the file holds one row (Argument.Field beside Field): those chose none of its columns.
             List<string> v_Chose = v_Values.Select(i => Column(row.Table, names[i])).Where((c, n) => c != null && !c.ExtendedProperties.ContainsKey("sent") && Held(row[c]).Length > 0 && Held(row[c]) == Held(args[v_Values[n]])
                 && !(row.Table.ExtendedProperties.ContainsKey("items") && names.Where((f, j) => f.EndsWith("." + names[v_Values[n]], StringComparison.OrdinalIgnoreCase) && Held(args[j]) == Held(args[v_Values[n]])).Any())).Select(c => c.ColumnName).ToList();

@@ -104,6 +104,7 @@ namespace POSClient.Form
                             line = g_ListRebate.Count,
                             DocEntry = item_adjust.rebateHeaderId,
                             Rebate_name = item.name,
+                            DetailTranfer = "",
                             Source_Type = item.sourceType,
                             NCC_Cardcode = item.providerCode,
                             User_PM = item.userPM,
