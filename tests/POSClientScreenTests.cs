@@ -2403,7 +2403,7 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void RemoteAreaSurchargeSavedIsRefusedWhenSavedAgainAndStaysGoneOnceDeleted()
+        public void RemoteAreaSurchargeSavedIsRefusedWhenSavedAgainStaysGoneOnceDeletedAndIsAddedAgain()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnDinhNghiaVSVX_ItemClick", ribb, null);
@@ -2434,10 +2434,19 @@ namespace Program.Tests
             timer.Stop();
             Call(surcharges, "btnSearch_Click", surcharges, EventArgs.Empty);
             Assert.Equal(0, rows.RowCount);
+
+            // Saved again after its Xóa, it is added and listed.
+            int shown = Commond.g_List_Notification_History.Count;
+            Call(surcharges, "btnNew_Click", surcharges, EventArgs.Empty);
+            rows.SetRowCellValue(0, "CuocPhi", "15000");
+            Call(surcharges, "btnUpdate_Click", surcharges, EventArgs.Empty);
+            Assert.EndsWith("Thêm phí vùng xa thành công", Commond.g_List_Notification_History[shown].Content);
+            Call(surcharges, "btnSearch_Click", surcharges, EventArgs.Empty);
+            Assert.Equal("SH001 15000", rows.GetRowCellValue(0, "MaShop") + " " + rows.GetRowCellValue(0, "CuocPhi"));
         }
 
         [Fact]
-        public void TechnicalDeviceDefinedIsRefusedWhenDefinedAgainAndStaysGoneOnceDeleted()
+        public void TechnicalDeviceDefinedIsRefusedWhenDefinedAgainStaysGoneOnceDeletedAndIsDefinedAgain()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
             Call(ribb, "mnDinhnghiaTBKT_ItemClick", ribb, null);
@@ -2466,6 +2475,18 @@ namespace Program.Tests
             timer.Stop();
             Call(devices, "btnSearch_Click", devices, EventArgs.Empty);
             Assert.Equal(new[] { "SV0001", "SV0002" }, listed());
+
+            // Defined again after its Xóa, it is added and listed.
+            int shown = Commond.g_List_Notification_History.Count;
+            Call(devices, "btnNew_Click", devices, EventArgs.Empty);
+            rows.SetRowCellValue(0, "ItemCode", "SV0003");
+            rows.SetRowCellValue(0, "Type", "2");
+            rows.SetRowCellValue(0, "Accash", "5113");
+            rows.SetRowCellValue(0, "AccashBO", "6321");
+            Call(devices, "btnUpdate_Click", devices, EventArgs.Empty);
+            Assert.EndsWith("Thêm định nghĩa thiết bị kỹ thuật thành công", Commond.g_List_Notification_History[shown].Content);
+            Call(devices, "btnSearch_Click", devices, EventArgs.Empty);
+            Assert.Equal(new[] { "SV0001", "SV0002", "SV0003" }, listed());
         }
 
         [Fact]
@@ -4046,7 +4067,6 @@ namespace Program.Tests
             string sent = (string)Server.LastCall("pos", "WCF_COMMON_InsertDetail_RequestTranfer_2")["a_XML"];
             Assert.Matches("<U_ItemCode>SP0001</U_ItemCode>.*<U_WhsEx>SH001010</U_WhsEx>.*<U_WhsRec>SH001020</U_WhsRec>.*<U_ItemCode>SP0002</U_ItemCode>.*<U_WhsEx>SH001010</U_WhsEx>.*<U_WhsRec>SH001020</U_WhsRec>", sent);
         }
-    
 
         [Fact]
         public void StockCountScheduleUpdatedIsListedWithItsNewDatesAndTimesAndCancelledUnderItsCancelledState()
@@ -4098,77 +4118,6 @@ namespace Program.Tests
             Assert.Equal(new[] { string.Format(shown, "C") }, listed(moved, "C"));
             Assert.Empty(listed(moved, "O"));
         }
-    
-
-        [Fact]
-        public void RemoteAreaSurchargeDeletedIsAcceptedAndListedWhenSavedAgain()
-        {
-            Ribb ribb = ShownMainWindow("10001", "pos123");
-            Call(ribb, "mnDinhNghiaVSVX_ItemClick", ribb, null);
-            POS385 surcharges = ribb.MdiChildren.OfType<POS385>().Single();
-            // 247Express and SH001, ticked in the shop picker; Mới, the surcharge typed and Lưu, three times; after the first, Xóa of it answered Yes.
-            Field<ComboBox>(surcharges, "cboNvc").SelectedValue = "FE";
-            Timer timer = AnswerDialogs(dialog =>
-            {
-                Field<BindingList<POS385.DTO_Shop>>(dialog, "g_ListShop").Single(s => s.Code == "SH001").Check = true;
-                Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
-            });
-            Call(surcharges, "Btxt_ChooseShop_ButtonPressed", surcharges, null);
-            timer.Stop();
-            GridView rows = Field<GridView>(surcharges, "gvVungXa");
-            List<string> said = new List<string>(), listed = new List<string>();
-            for (int i = 0; i < 3; i++)
-            {
-                int shown = Commond.g_List_Notification_History.Count;
-                Call(surcharges, "btnNew_Click", surcharges, EventArgs.Empty);
-                rows.SetRowCellValue(0, "CuocPhi", "15000");
-                Call(surcharges, "btnUpdate_Click", surcharges, EventArgs.Empty);
-                said.Add(Commond.g_List_Notification_History[shown].Content.Split(new[] { " - " }, 2, StringSplitOptions.None)[1]);
-                listed.Add(string.Join(" ", Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "MaShop") + " " + rows.GetRowCellValue(r, "CuocPhi"))));
-                if (i > 0) continue;
-                timer = AnswerYes();
-                Call(surcharges, "btn_delete_dieukien_ButtonPressed", rows, null);
-                timer.Stop();
-            }
-
-            // Saved again after its Xóa, it is added and listed; the third Lưu of it is refused.
-            Assert.Equal(new[] { "Thêm phí vùng xa thành công", "Thêm phí vùng xa thành công", "Mã cửa hàng: SH001 đã được tạo với NVC này" }, said);
-            Assert.Equal(new[] { "SH001 15000", "SH001 15000", "SH001 15000" }, listed);
-        }
-
-        [Fact]
-        public void TechnicalDeviceDeletedIsAcceptedAndListedWhenDefinedAgain()
-        {
-            Ribb ribb = ShownMainWindow("10001", "pos123");
-            Call(ribb, "mnDinhnghiaTBKT_ItemClick", ribb, null);
-            POS387 devices = ribb.MdiChildren.OfType<POS387>().Single();
-            GridView rows = Field<GridView>(devices, "gvTBKT");
-            List<string> said = new List<string>(), listed = new List<string>();
-            // Mới, SV0003 of kind 2 with its accounts and Lưu, three times; after the first, Xóa of it (the third row listed) answered Yes.
-            for (int i = 0; i < 3; i++)
-            {
-                int shown = Commond.g_List_Notification_History.Count;
-                Call(devices, "btnNew_Click", devices, EventArgs.Empty);
-                rows.SetRowCellValue(0, "ItemCode", "SV0003");
-                rows.SetRowCellValue(0, "Type", "2");
-                rows.SetRowCellValue(0, "Accash", "5113");
-                rows.SetRowCellValue(0, "AccashBO", "6321");
-                Call(devices, "btnUpdate_Click", devices, EventArgs.Empty);
-                said.Add(Commond.g_List_Notification_History[shown].Content.Split(new[] { " - " }, 2, StringSplitOptions.None)[1]);
-                Call(devices, "btnSearch_Click", devices, EventArgs.Empty);
-                listed.Add(string.Join(" ", Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "ItemCode"))));
-                if (i > 0) continue;
-                rows.FocusedRowHandle = 2;
-                Timer timer = AnswerYes();
-                Call(devices, "btn_delete_dieukien_ButtonPressed", rows, null);
-                timer.Stop();
-            }
-
-            // Defined again after its Xóa, it is added and listed; the third Lưu of it is refused.
-            Assert.Equal(new[] { "Thêm định nghĩa thiết bị kỹ thuật thành công", "Thêm định nghĩa thiết bị kỹ thuật thành công", "Mã item đã tồn tại!" }, said);
-            Assert.Equal(new[] { "SV0001 SV0002 SV0003", "SV0001 SV0002 SV0003", "SV0001 SV0002 SV0003" }, listed);
-        }
-    
 
         [Fact]
         public void FeeCriterionSavedOpensFromItsSearchsChiTietAfterTheStockCountWasOpened()
@@ -4211,7 +4160,6 @@ namespace Program.Tests
             Assert.Equal(number + " Phi tra hang f2 " + DateTime.Today.ToString("yyyy-MM-dd"), header);
             Assert.Equal(new[] { "DT 10" }, shown.Select(c => c.U_PRO_CODE + " " + c.U_Fee_rate));
         }
-    
 
         [Fact]
         public void ImeiImportSavedIsListedOpenAndOnceFinishedAsFinishedAlone()
@@ -4245,7 +4193,6 @@ namespace Program.Tests
             Assert.Equal(new[] { "356789012345671 4", "IMEI0001 4" }, byState("4"));
             Assert.Equal(new[] { "356789012345671 4", "356789012345672 2", "IMEI0001 4", "IMEI0002 1" }, byState("0"));
         }
-    
 
         [Fact]
         public void BorrowVoucherOfTwoLinesPrintsAndIsListedWithBoth()
@@ -4279,7 +4226,6 @@ namespace Program.Tests
             Assert.Equal(new[] { "100231 OLD0001 Đang mượn", "100233 OLD0002 Đang mượn" }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcResult").DataSource).Rows.Cast<DataRow>()
                 .Select(r => r["WarrantityID"] + " " + r["Imei"] + " " + r["TrangThai"]).OrderBy(r => r));
         }
-    
 
         [Fact]
         public void BorrowVoucherCancelledIsListedCancelled()
