@@ -1125,15 +1125,16 @@ namespace Program.Tests
             CRMClient.Form.Admin.FormMTTBHHang centres = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Admin.FormMTTBHHang>().Single();
             Field<TextEdit>(centres, "txtTenTTBH").Text = "TTBH Hang E Quan 7";
             Field<LookUpEdit>(centres, "cboTinhThanhPho").EditValue = 79;
-            Field<TextEdit>(centres, "txtDiaChi").Text = "9 Nguyen Thi Thap";
+            Field<TextEdit>(centres, "txtDiaChi").Text = " ";
             Field<TextEdit>(centres, "txtDienThoai").Text = "283777555";
             Field<SimpleButton>(centres, "btnLuu").PerformClick();
 
-            // Lưu of a new centre lists it first, with what was typed (no web name), where the list showed only 1, 2 and 401.
+            // Lưu of a new centre lists it first, with what was typed (no web name; an address of a space, as Lưu of a centre listed keeps it), where the list showed only 1, 2 and 401,
+            // and the address read centre 401's, 45 Vo Van Tan, Quan 3.
             string code = Field<LabelControl>(centres, "lbMaTTBH").Text;
             CRMClient.Form.Admin.FormMTTBHHang.TTBHHang first = ((List<CRMClient.Form.Admin.FormMTTBHHang.TTBHHang>)Field<DevExpress.XtraGrid.GridControl>(centres, "gridControl1").DataSource)[0];
             Assert.Equal(code, first.MaTTBH.ToString());
-            Assert.Equal(new[] { "TTBH Hang E Quan 7", "", "283777555" }, new[] { first.TenTTBH, first.TenHienThiWeb, first.SoDienThoai });
+            Assert.Equal(new[] { "TTBH Hang E Quan 7", "", " ", "283777555" }, new[] { first.TenTTBH, first.TenHienThiWeb, first.DiaChiTTBH, first.SoDienThoai });
             // Centre 1 clicked: Điện thoại shows its phone, where the phone written with spaces showed blank under its numeric mask.
             DevExpress.XtraGrid.Views.Grid.GridView list = Field<DevExpress.XtraGrid.Views.Grid.GridView>(centres, "gvDsTTBHHang");
             list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).Single(r => Convert.ToString(list.GetRowCellValue(r, "MaTTBH")) == "1");
@@ -1162,23 +1163,6 @@ namespace Program.Tests
             Commond.g_Client.f_TaoTTBHHang_DinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
                 Convert.ToInt32(code), "TTBH Hang E Quan 7", "9 Nguyen Thi Thap", "79", "Ho Chi Minh", "770", "Quan 3", 1, "283777555", saved, none, Convert.ToInt32(DataUserLogin.s_UserID));
             Assert.Equal(new[] { "/Hang A - Dien thoai" }, pairs());
-        }
-
-        [Fact]
-        public void CentreAddedInTheMakersCentreListWithAnAddressOfASpaceIsListedWithIt()
-        {
-            MainForm main = SignInDispatcher();
-            Field<BarItem>(main, "mnTTBHHang").PerformClick();
-            CRMClient.Form.Admin.FormMTTBHHang centres = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Admin.FormMTTBHHang>().Single();
-            Field<TextEdit>(centres, "txtTenTTBH").Text = "TTBH Space F5";
-            Field<LookUpEdit>(centres, "cboTinhThanhPho").EditValue = 79;
-            Field<TextEdit>(centres, "txtDiaChi").Text = " ";
-            Field<TextEdit>(centres, "txtDienThoai").Text = "283000111";
-            Field<SimpleButton>(centres, "btnLuu").PerformClick();
-
-            // Lưu of a new centre whose address is a space lists it with that address, as Lưu of a centre listed keeps it, where it read centre 401's, 45 Vo Van Tan, Quan 3.
-            CRMClient.Form.Admin.FormMTTBHHang.TTBHHang first = ((List<CRMClient.Form.Admin.FormMTTBHHang.TTBHHang>)Field<DevExpress.XtraGrid.GridControl>(centres, "gridControl1").DataSource)[0];
-            Assert.Equal(new[] { Field<LabelControl>(centres, "lbMaTTBH").Text, "TTBH Space F5", " ", "283000111" }, new[] { first.MaTTBH.ToString(), first.TenTTBH, first.DiaChiTTBH, first.SoDienThoai });
         }
 
         [Fact]
