@@ -2376,6 +2376,13 @@ namespace Program.Tests
 
             // Each is listed with the name sent, where a step giving it nothing else took it out of the search.
             Assert.Equal(new[] { "9341  ", "9342 Phi tra hang phu kien", "9343 Phi tra hang khac", number + "  " }, Enumerable.Range(0, found.RowCount).Select(r => found.GetRowCellValue(r, "DocEntry") + " " + found.GetRowCellValue(r, "U_Formula_name")));
+            // Its Chi tiết opens it with the name sent, as listed, not the one it was saved with.
+            string shownName = null;
+            timer = AnswerDialogs(dialog => { if (dialog is POS080) { shownName = Field<Control>(dialog, "txtU_Formula_name").Text; dialog.Close(); } });
+            found.FocusedRowHandle = 3;
+            Call(search, "btnDetail_Click", search, EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal(" ", shownName);
         }
 
         [Fact]

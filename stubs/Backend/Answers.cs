@@ -359,7 +359,7 @@ namespace Backend
                         // The step's first column naming the document ("@Name", or a sum of it: its number) is none of its values; a column a_Name is a value of Name.
                         // A step keyed by its lines alone (no key cell holding its number: Danh Sách TTBH Hãng - Sản Phẩm's Lưu of a new centre's pair, by ID) gives its values to those lines, not to the document.
                         bool v_Line = v_Keyed.Count > 0 && v_Set.Rows.Cast<DataRow>().All(r => v_Keyed.All(k => Held(r[k]) != v_Doc.Key));
-                        foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => !v_Line && v_Set.Rows.Count > 0 && Held(v_Set.Rows[0][c]).Length > 0 && !(c.Ordinal == 0 && (v_Step.Columns[0].ExtendedProperties.ContainsKey("sent") || Held(v_Set.Rows[0][c]) == v_Doc.Key))))
+                        foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => !v_Line && v_Set.Rows.Count > 0 && Filled(v_Set.Rows[0][c]) && !(c.Ordinal == 0 && (v_Step.Columns[0].ExtendedProperties.ContainsKey("sent") || Held(v_Set.Rows[0][c]) == v_Doc.Key))))
                         {
                             foreach (string v_Name in v_Doc.Values.Keys.Where(k => string.Equals(Bare(k), Bare(v_Col.ColumnName), StringComparison.OrdinalIgnoreCase)).ToList()) v_Doc.Values.Remove(v_Name);
                             v_Doc.Values[v_Col.ColumnName] = v_Set.Rows[0][v_Col];
