@@ -2137,12 +2137,26 @@ namespace Program.Tests
             Call(allocation, "f_saveRebate", "F");
             timer.Stop();
 
-            // Tìm kiếm phân bổ by Tiến độ Hoàn tất, as Hoàn tất leaves it, lists the slip finished, where it listed none; a new allocation of 6601 has 10,000,000 left, where 20,000,000.
-            Call(allocation, "btn_Timkiem_Click", allocation, EventArgs.Empty);
+            // Tìm kiếm phân bổ by Tiến độ Hoàn tất, as Hoàn tất leaves it, lists the slip finished, where it listed none, and by its number with its programme, where with its number (Hoàn tất's @Machuongtrinh);
+            // a new allocation of 6601 has 10,000,000 left, where 20,000,000, and once saved is listed with its own amount, where with 6711's (15,000,000).
             GridView found = Field<GridView>(allocation, "gv_Result_TimKiem");
-            Assert.Equal(new[] { "6713 Hoàn tất" }, Enumerable.Range(0, found.RowCount).Select(i => found.GetRowCellValue(i, "Docentry") + " " + found.GetRowCellValue(i, "Trangthai")));
+            Func<POS356_5, string[]> listed = form =>
+            {
+                Call(form, "btn_Timkiem_Click", form, EventArgs.Empty);
+                found = Field<GridView>(form, "gv_Result_TimKiem");
+                return Enumerable.Range(0, found.RowCount).Select(i => string.Join(" ", new[] { "Docentry", "Machuongtrinh", "Sotien", "Trangthai" }.Select(c => found.GetRowCellValue(i, c)))).ToArray();
+            };
+            Assert.Equal(new[] { "6713 1 10000000 Hoàn tất" }, listed(allocation));
+            Field<LookUpEdit>(allocation, "cbo_TrangThai").EditValue = null;
+            Field<Control>(allocation, "txt_SoPhieu").Text = "6713";
+            Assert.Equal(new[] { "6713 1 10000000 Hoàn tất" }, listed(allocation));
             allocation.Close();
-            Assert.Equal("10000000", Field<Control>(AllocationOfProgramme1(ribb, "6601"), "txt_TienConlai").Text);
+            POS356_5 next = AllocationOfProgramme1(ribb, "6601");
+            Assert.Equal("10000000", Field<Control>(next, "txt_TienConlai").Text);
+            PickedTransactionLine(next);
+            Field<GridView>(next, "gv_Result_PhanBo").SetRowCellValue(0, "TMoney", 4000000d);
+            Call(next, "f_saveRebate", "O");
+            Assert.Equal(new[] { "6714 1 4000000 Đang phân bổ" }, listed(next));
         }
 
         [Fact]

@@ -581,8 +581,8 @@ namespace Backend
                                 if (v_Cells.Count == 0 && v_Table == v_Target) v_Table.Rows.Remove(v_Row);
                                 foreach (DataColumn v_Col in v_Cells) Set(v_Row, Column(v_Table, v_Col.ColumnName).ColumnName, v_Mark[v_Col]);
                             }
-                            // A later table takes the row too where the step gives it a column the first table lacks, its cells there holding over the document's values (a new transport slip's expected weight of each request).
-                            if (!add || v_Held || v_Cells.Count == 0 || (v_Table != v_Target && v_Cells.All(c => Column(v_Target, c.ColumnName) != null))) continue;
+                            // A later table takes the row too where the step gives it a column the first table lacks, its cells there holding over the document's values (a new transport slip's expected weight of each request), not one of another operation's name (a step: a rebate slip's search rows).
+                            if (!add || v_Held || v_Cells.Count == 0 || (v_Table != v_Target && (v_Cells.All(c => Column(v_Target, c.ColumnName) != null) || Operation(service, v_Table.TableName)))) continue;
                             if (v_Docs.Where(d => v_Target.Rows.Cast<DataRow>().Any(r => r.ItemArray.Any(c => Held(c) == d.Model))).SelectMany(d => d.Tables).Any(t => t.Columns.Contains(v_Step.Item2) && t.Rows.Cast<DataRow>().Any(r => Named(v_Mark[0]).Contains(Held(r[v_Step.Item2]), StringComparer.OrdinalIgnoreCase)))) continue;
                             DataRow v_New = v_Table.Rows.Add();
                             Set(v_New, v_Step.Item2, v_Mark[0]);
@@ -677,7 +677,8 @@ namespace Backend
             }
             foreach (DataRow v_Row in table.Rows)
                 foreach (DataColumn v_Col in table.Columns)
-                    if (naming.Contains(v_Col.ColumnName) || Held(v_Row[v_Col]) == doc.Model) Set(v_Row, v_Col.ColumnName, doc.Key);
+                    // So does a cell of the rows it was made from (+N): a read of them issues no number (a rebate slip searched by its number, its lines beside).
+                    if (naming.Contains(v_Col.ColumnName) || Held(v_Row[v_Col]) == doc.Model || Held(v_Row[v_Col]) == "+" + doc.Model) Set(v_Row, v_Col.ColumnName, doc.Key);
                     // A mark of the document it is read as (its number, "/" and a number: 100240/1) is its own (100241/1), which the steps on the data keyed by it change.
                     else if (Regex.IsMatch(Held(v_Row[v_Col]), "^" + Regex.Escape(doc.Model) + @"/\d+$")) Set(v_Row, v_Col.ColumnName, doc.Key + Held(v_Row[v_Col]).Substring(doc.Model.Length));
                     // So is its number among the values a column @Name chooses the row by (POS152's slip 15201, "15201,0": a slip pulled from it is chosen by its own number and by 0, not by 15201).
@@ -861,7 +862,8 @@ namespace Backend
                 doc.Values[v_Col.ColumnName] = row[v_Col];
                 if (Held(row[v_Col]).Length == 0 && !v_Col.ExtendedProperties.ContainsKey("made")) doc.Blank.Add(v_Col.ColumnName);
             }
-            foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName) && Column(row.Table, names[i])?.ExtendedProperties.ContainsKey("made") != true)
+            // An argument holding its number names it, and is none of its values (a rebate slip's Hoàn tất, @Machuongtrinh: no programme of its search rows).
+            foreach (int i in v_Values) if (!v_Chose.Contains(Column(row.Table, names[i])?.ColumnName) && Column(row.Table, names[i])?.ExtendedProperties.ContainsKey("made") != true && Held(args[i]) != doc.Key)
                 {
                     bool v_Shown = row.Table.Columns.Contains("@" + names[i]) && Column(row.Table, names[i]) != null;
                     // A row that does not name the value there (chosen by any, "*") takes none from it: the state shown is that of the document it is read as (POS368's voucher saved while the search's state is Không duyệt, awaiting approval).
