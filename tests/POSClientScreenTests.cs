@@ -2055,6 +2055,14 @@ namespace Program.Tests
             return listed;
         }
 
+        /// <summary>The slips Tìm kiếm phân bổ lists, each row's columns joined by a space.</summary>
+        static string[] SlipsListed(POS356_5 allocation, params string[] columns)
+        {
+            Call(allocation, "btn_Timkiem_Click", allocation, EventArgs.Empty);
+            GridView found = Field<GridView>(allocation, "gv_Result_TimKiem");
+            return Enumerable.Range(0, found.RowCount).Select(i => string.Join(" ", columns.Select(c => found.GetRowCellValue(i, c)))).ToArray();
+        }
+
         [Fact]
         public void RebateTransactionSavedInNhapGiaoDichIsReadInPhanBoTienVeWithItsOwnTotalContentAndLines()
         {
@@ -2100,17 +2108,12 @@ namespace Program.Tests
 
             // Tìm kiếm phân bổ lists 6713 by today and its state (Đã lưu, as Lưu leaves Tiến độ), and by its number alone, with its programme, amount and state,
             // where it listed 6711 and 6712, and by the number their values.
-            GridView found = Field<GridView>(allocation, "gv_Result_TimKiem");
-            Func<string[]> listed = () =>
-            {
-                Call(allocation, "btn_Timkiem_Click", allocation, EventArgs.Empty);
-                return Enumerable.Range(0, found.RowCount).Select(i => string.Join(" ", new[] { "Docentry", "Machuongtrinh", "NCC", "Sotien", "Trangthai" }.Select(c => found.GetRowCellValue(i, c)))).ToArray();
-            };
-            Assert.Equal(new[] { "6713 1 NCC001 10000000 Đang phân bổ" }, listed());
+            string[] columns = { "Docentry", "Machuongtrinh", "NCC", "Sotien", "Trangthai" };
+            Assert.Equal(new[] { "6713 1 NCC001 10000000 Đang phân bổ" }, SlipsListed(allocation, columns));
             Field<LookUpEdit>(allocation, "cbo_TrangThai").EditValue = null;
             Field<DateTimePicker>(allocation, "cbo_NgayBegin").Value = new DateTime(2026, 12, 1);
             Field<Control>(allocation, "txt_SoPhieu").Text = "6713";
-            Assert.Equal(new[] { "6713 1 NCC001 10000000 Đang phân bổ" }, listed());
+            Assert.Equal(new[] { "6713 1 NCC001 10000000 Đang phân bổ" }, SlipsListed(allocation, columns));
 
             // Chi tiết opens it with its transaction, what is left of that, and its line, where it showed "There is no row at position 0.".
             string opened = null;
@@ -2139,24 +2142,18 @@ namespace Program.Tests
 
             // Tìm kiếm phân bổ by Tiến độ Hoàn tất, as Hoàn tất leaves it, lists the slip finished, where it listed none, and by its number with its programme, where with its number (Hoàn tất's @Machuongtrinh);
             // a new allocation of 6601 has 10,000,000 left, where 20,000,000, and once saved is listed with its own amount, where with 6711's (15,000,000).
-            GridView found = Field<GridView>(allocation, "gv_Result_TimKiem");
-            Func<POS356_5, string[]> listed = form =>
-            {
-                Call(form, "btn_Timkiem_Click", form, EventArgs.Empty);
-                found = Field<GridView>(form, "gv_Result_TimKiem");
-                return Enumerable.Range(0, found.RowCount).Select(i => string.Join(" ", new[] { "Docentry", "Machuongtrinh", "Sotien", "Trangthai" }.Select(c => found.GetRowCellValue(i, c)))).ToArray();
-            };
-            Assert.Equal(new[] { "6713 1 10000000 Hoàn tất" }, listed(allocation));
+            string[] columns = { "Docentry", "Machuongtrinh", "Sotien", "Trangthai" };
+            Assert.Equal(new[] { "6713 1 10000000 Hoàn tất" }, SlipsListed(allocation, columns));
             Field<LookUpEdit>(allocation, "cbo_TrangThai").EditValue = null;
             Field<Control>(allocation, "txt_SoPhieu").Text = "6713";
-            Assert.Equal(new[] { "6713 1 10000000 Hoàn tất" }, listed(allocation));
+            Assert.Equal(new[] { "6713 1 10000000 Hoàn tất" }, SlipsListed(allocation, columns));
             allocation.Close();
             POS356_5 next = AllocationOfProgramme1(ribb, "6601");
             Assert.Equal("10000000", Field<Control>(next, "txt_TienConlai").Text);
             PickedTransactionLine(next);
             Field<GridView>(next, "gv_Result_PhanBo").SetRowCellValue(0, "TMoney", 4000000d);
             Call(next, "f_saveRebate", "O");
-            Assert.Equal(new[] { "6714 1 4000000 Đang phân bổ" }, listed(next));
+            Assert.Equal(new[] { "6714 1 4000000 Đang phân bổ" }, SlipsListed(next, columns));
         }
 
         [Fact]
