@@ -159,14 +159,14 @@ namespace Program.Tests
                 Call receipt = Server.LastCall("crm", "WCF_QuanLyPhieu_ThuPhi_GetDataPrint");
                 receipts.Add((string)receipt["_MaPhieuThu"]);
                 printed.Add(Commond.g_Client.WCF_QuanLyPhieu_ThuPhi_GetDataPrint(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code,
-                    (int)receipt["_MaPhieu"], (string)receipt["_MaPhieuThu"], "").Rows.Cast<System.Data.DataRow>().Select(r => r["MaThanhToan"] + " " + r["SoTien"]).ToArray());
+                    (int)receipt["_MaPhieu"], (string)receipt["_MaPhieuThu"], "").Rows.Cast<System.Data.DataRow>().Select(r => r["MaThanhToan"] + " " + r["HinhThuc"] + " " + r["SoTien"]).ToArray());
             }
             timer.Stop();
 
-            // Each receipt lists its own payment's lines, where the second listed both payments under TP100231; the ticket's Phiếu Thu lists them all, the card line with its amount, where it listed 0,
+            // Each receipt lists its own payment's lines, a cash line's form as Tien mat and a card line's as its card, where the second listed both payments under TP100231 and a cash line's form was blank; the ticket's Phiếu Thu lists them all, the card line with its amount, where it listed 0,
             // and both receipts alone are offered to reprint, where TP100231, holding no payment, was offered beside them.
-            Assert.Equal(new[] { "9302 50000" }, printed[0]);
-            Assert.Equal(new[] { "9303 20,000", "9304 10000" }, printed[1]);
+            Assert.Equal(new[] { "9302 Tien mat 50000" }, printed[0]);
+            Assert.Equal(new[] { "9303 VISA 1234 Ngan hang A 20,000", "9304 Tien mat 10000" }, printed[1]);
             Assert.NotEqual(receipts[0], receipts[1]);
             DevExpress.XtraGrid.Views.Grid.GridView paid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231"), "gvPhieuThu");
             Assert.Equal(new[] { "9302 50000", "9303 20000", "9304 10000" }, Enumerable.Range(0, paid.RowCount).Select(r => paid.GetRowCellValue(r, "SoChungTu") + " " + Convert.ToDecimal(paid.GetRowCellValue(r, "TongTien"))));

@@ -859,7 +859,8 @@ namespace Backend
                 && !(row.Table.ExtendedProperties.ContainsKey("items") && names.Where((f, j) => f.EndsWith("." + names[v_Values[n]], StringComparison.OrdinalIgnoreCase) && Held(args[j]) == Held(args[v_Values[n]])).Any())).Select(c => c.ColumnName).ToList();
             foreach (DataColumn v_Col in row.Table.Columns.Cast<DataColumn>().Where(c => Held(row[c]) != "*" && row[c] != DBNull.Value && !v_Chose.Contains(c.ColumnName)))
             {
-                doc.Values[v_Col.ColumnName] = row[v_Col];
+                // A text made of arguments and more that holds spaces alone (its arguments all empty: a cash fee line's form, "@LoaiThe @SoThe @NganHang") holds no value, as none was sent.
+                doc.Values[v_Col.ColumnName] = Held(row[v_Col]).Length == 0 && v_Col.ExtendedProperties.ContainsKey("made") ? "" : row[v_Col];
                 if (Held(row[v_Col]).Length == 0 && !v_Col.ExtendedProperties.ContainsKey("made")) doc.Blank.Add(v_Col.ColumnName);
             }
             // An argument holding its number names it, and is none of its values (a rebate slip's Hoàn tất, @Machuongtrinh: no programme of its search rows).
