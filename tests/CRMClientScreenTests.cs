@@ -535,6 +535,21 @@ namespace Program.Tests
             Field<SimpleButton>(screen, "btnGiaoDi").PerformClick();
             Field<SimpleButton>(screen, "btnTim").PerformClick();
             Assert.Equal(0, rows.RowCount);
+
+            // Hủy BBBG TTDVSC lists its record's step (8104) with no number typed and by its number, made today, and its Hủy names it, where it was listed by its number alone, dated as 8102 and its Hủy named 8102.
+            Field<BarItem>(Application.OpenForms.OfType<MainForm>().Single(), "btn_HuyBBBG_BraneRel").PerformClick();
+            frmBanGiaoDacBiet_BraneRel cancel = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmBanGiaoDacBiet_BraneRel>().Single();
+            DevExpress.XtraGrid.Views.Grid.GridView steps = Field<DevExpress.XtraGrid.Views.Grid.GridView>(cancel, "gvKetQua");
+            Func<string[]> listed = () => Enumerable.Range(0, steps.RowCount).Select(r => steps.GetRowCellValue(r, "mabbbg") + " " + steps.GetRowCellValue(r, "NgayXuLy")).ToArray();
+            Field<SimpleButton>(cancel, "btnTim").PerformClick();
+            Assert.Equal(new[] { "8101 03/12/2026", "8101 04/12/2026", "8102 05/12/2026", "8104 " + DateTime.Today.ToString("dd/MM/yyyy") }, listed());
+            Field<TextEdit>(cancel, "txtMaBBBG").Text = "8104";
+            Field<SimpleButton>(cancel, "btnTim").PerformClick();
+            Assert.Equal(new[] { "8104 " + DateTime.Today.ToString("dd/MM/yyyy") }, listed());
+            Field<TextEdit>(cancel, "txtLyDo").Text = "Giao nham";
+            Field<SimpleButton>(cancel, "btnHuy").PerformClick();
+            Application.DoEvents();
+            Assert.Contains(Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>(), f => f.Controls.OfType<Label>().Any(l => l.Text == "Huy BBBG 8104 thanh cong"));
         }
 
         [Fact]
