@@ -2079,21 +2079,42 @@ namespace Program.Tests
                 lines.SetRowCellValue(i, "U_NumInv", "HD010" + (i + 1));
                 lines.SetRowCellValue(i, "TMoney", i == 0 ? 15000000d : 10000000d);
                 lines.SetRowCellValue(i, "TKKT", "112");
+                lines.SetRowCellValue(i, "Remark", "Rebate HD010" + (i + 1));
             }
             Call(transaction, "btn_Save_Click", transaction, EventArgs.Empty);
             Assert.Equal("6602", Field<Control>(transaction, "txt_MaGiaoDich").Text);
 
             // Phân bổ tiền về reads 6602's total and content, and its Chi tiết giao dịch picker 6602's lines, where both read 6601's; an allocation of it saved twice keeps
-            // its own number, and 6602 its lines, where the second Lưu read 6602 as the slip's number.
+            // its own number, and 6602 its lines, where the second Lưu read 6602 as the slip's number; saved again with another amount it is listed with that one, where with the first.
             POS356_5 allocation = AllocationOfProgramme1(ribb, "6602");
             Assert.Equal(25000000m, decimal.Parse(Field<Control>(allocation, "txt_TongTienVe").Text, System.Globalization.CultureInfo.InvariantCulture));
             Assert.Equal("Rebate f10 giao dich a", Field<Control>(allocation, "txt_NoiDungGD").Text);
             Assert.Equal(new[] { "HD0101", "HD0102" }, PickedTransactionLine(allocation));
             Field<GridView>(allocation, "gv_Result_PhanBo").SetRowCellValue(0, "TMoney", 10000000d);
             Call(allocation, "f_saveRebate", "O");
+            Field<GridView>(allocation, "gv_Result_PhanBo").SetRowCellValue(0, "TMoney", 8000000d);
             Call(allocation, "f_saveRebate", "O");
             Assert.Equal("6713", Field<Control>(allocation, "txt_SoPhieuPhanBo").Text);
             Assert.Equal(new[] { "HD0101", "HD0102" }, PickedTransactionLine(allocation));
+            Assert.Equal(new[] { "6713 8000000" }, SlipsListed(allocation, "Docentry", "Sotien"));
+
+            // Reopened from Chi tiết, its line shows HD0101's amount, content, currency, rate and amount converted, where 0 and blanks, and its Hoàn tất finishes it,
+            // where it said "Phát hiện tiền phân bổ chi tiết lớn hơn tổng tiền của chi tiết giao dịch !".
+            string opened = null;
+            Timer yes = AnswerYes();
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS356_5)) return;
+                GridView line = Field<GridView>(dialog, "gv_Result_PhanBo");
+                opened = string.Join(" ", new[] { "DetailTranfer", "TMoneyTranfer", "Remark", "UnitMoney", "Percent", "TMoneyRefer", "TMoney" }.Select(c => line.GetRowCellValue(0, c)));
+                Call(dialog, "f_saveRebate", "F");
+            });
+            Call(allocation, "btn_Chitiet_Click", allocation, EventArgs.Empty);
+            timer.Stop();
+            yes.Stop();
+            Assert.Equal("HD0101 15000000 Rebate HD0101 VND 1 15000000 8000000", opened);
+            Field<LookUpEdit>(allocation, "cbo_TrangThai").EditValue = "F";
+            Assert.Equal(new[] { "6713 Hoàn tất" }, SlipsListed(allocation, "Docentry", "Trangthai"));
         }
 
         [Fact]
@@ -2147,6 +2168,9 @@ namespace Program.Tests
             Field<LookUpEdit>(allocation, "cbo_TrangThai").EditValue = null;
             Field<Control>(allocation, "txt_SoPhieu").Text = "6713";
             Assert.Equal(new[] { "6713 1 10000000 Hoàn tất" }, SlipsListed(allocation, columns));
+            // By its number under Đã lưu, a state it is not in, none, where a row of its number and Hoàn tất alone, or its lines (Mã chương trình its number, Nhà cung cấp "<*").
+            Field<LookUpEdit>(allocation, "cbo_TrangThai").EditValue = "O";
+            Assert.Empty(SlipsListed(allocation, columns));
             allocation.Close();
             POS356_5 next = AllocationOfProgramme1(ribb, "6601");
             Assert.Equal("10000000", Field<Control>(next, "txt_TienConlai").Text);
@@ -2154,6 +2178,11 @@ namespace Program.Tests
             Field<GridView>(next, "gv_Result_PhanBo").SetRowCellValue(0, "TMoney", 4000000d);
             Call(next, "f_saveRebate", "O");
             Assert.Equal(new[] { "6714 1 4000000 Đang phân bổ" }, SlipsListed(next, columns));
+
+            // Its Hủy shows it Hủy, and Tiến độ Hủy, where both blank (the states list held no C), which lists it.
+            Call(next, "f_saveRebate", "C");
+            Assert.Equal("Hủy Hủy", Field<LookUpEdit>(next, "Cbo_TrangThaiphanbo").Text + " " + Field<LookUpEdit>(next, "cbo_TrangThai").Text);
+            Assert.Equal(new[] { "6714 1 4000000 Hủy" }, SlipsListed(next, columns));
         }
 
         [Fact]

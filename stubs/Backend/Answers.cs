@@ -286,6 +286,15 @@ namespace Backend
                     DataTable v_Into = v_Models.Contains(v_Doc) && args.Any(a => Named(a).Contains(v_Doc.Model)) ? v_Table.Clone() : v_Table;
                     if (v_Into != v_Table) foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == v_Doc.Model))) v_Into.ImportRow(v_Row);
                     Own(v_Doc, v_Into, v_All, names.Where((n, i) => Named(args[i]).Contains(v_Doc.Key)).Select(n => Column(v_Table, n)).Where(c => c != null).Select(c => c.ColumnName).ToList(), null, v_Steps.Count > 0, v_Echoed.Contains(v_Doc), v_Models.Contains(v_Doc));
+                    // The rows its own table gives (its lines) are chosen by the call's other arguments, those naming neither it nor their own fields, as the data's are (a rebate slip searched by its number, @Type 13: none of its Chi tiết's, @Type 7).
+                    DataTable v_Lines = v_Echoed.Contains(v_Doc) ? null : v_Doc.Tables.FirstOrDefault(t => t.TableName == v_Table.TableName.Split(':')[0]);
+                    if (v_Lines != null)
+                    {
+                        List<int> v_Other = Enumerable.Range(0, keys.Length).Where(i => !Named(args[i]).Contains(v_Doc.Key) && Column(v_Lines, names[i]) == null).ToList();
+                        DataTable v_Left = Filter(new DataSet { Tables = { v_Into.Copy() } }, v_Other.Select(i => names[i]).ToArray(), v_Other.Select(i => keys[i]).ToArray(), v_Written).Tables[0];
+                        v_Into.Rows.Clear();
+                        foreach (DataRow v_Row in v_Left.Rows) v_Into.ImportRow(v_Row);
+                    }
                     if (v_Into != v_Table) v_Table.Merge(v_Into);
                 }
             foreach (Kept v_Doc in v_Data == null ? new List<Kept>() : v_Others)
@@ -310,6 +319,8 @@ namespace Backend
                     foreach (DataColumn v_Col in v_Rows.Columns.Cast<DataColumn>().Where(c => !c.ColumnName.StartsWith("@") && !v_Doc.Values.Keys.Any(k => Column(v_Rows, k) == c))) v_Col.ExtendedProperties["data"] = v_Written.Tables[v_Table.TableName];
                     foreach (DataRow v_Row in Filter(v_Made, names.ToArray(), keys, v_From).Tables[0].Rows) v_Table.ImportRow(v_Row);
                 }
+            // A cell "=join(…)" of those rows, made of their values, is read now (a rebate slip's line: its transaction line's amount).
+            Totals(service, v_Data);
             // A row making a new document (+N) that holds, in the column its operation's own step (a table of its name after its answer, not POS155's answer) is keyed by (@Line), the value of one the operation made from N before is that one, which takes its values (a pair POS384's Áp dụng added, applied again: that line, in the state chosen).
             string v_Self = v_All != null && v_All.Tables.IndexOf(name) > 0 && v_All.Tables[name].Columns.Count > 0 ? v_All.Tables[name].Columns[0].ColumnName : null;
             foreach (DataRow v_Row in v_Self == null ? new DataRow[0] : v_Data.Tables.Cast<DataTable>().Where(t => t.Columns.Contains(v_Self)).SelectMany(t => t.Rows.Cast<DataRow>()).ToArray())
@@ -359,7 +370,7 @@ namespace Backend
                         // The step's first column naming the document ("@Name", or a sum of it: its number) is none of its values; a column a_Name is a value of Name.
                         // A step keyed by its lines alone (no key cell holding its number: Danh Sách TTBH Hãng - Sản Phẩm's Lưu of a new centre's pair, by ID) gives its values to those lines, not to the document.
                         bool v_Line = v_Keyed.Count > 0 && v_Set.Rows.Cast<DataRow>().All(r => v_Keyed.All(k => Held(r[k]) != v_Doc.Key));
-                        foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => !v_Line && v_Set.Rows.Count > 0 && Filled(v_Set.Rows[0][c]) && !(c.Ordinal == 0 && (v_Step.Columns[0].ExtendedProperties.ContainsKey("sent") || Held(v_Set.Rows[0][c]) == v_Doc.Key))))
+                        foreach (DataColumn v_Col in v_Set.Columns.Cast<DataColumn>().Where(c => !v_Line && !v_Again && v_Set.Rows.Count > 0 && Filled(v_Set.Rows[0][c]) && !(c.Ordinal == 0 && (v_Step.Columns[0].ExtendedProperties.ContainsKey("sent") || Held(v_Set.Rows[0][c]) == v_Doc.Key))))
                         {
                             foreach (string v_Name in v_Doc.Values.Keys.Where(k => string.Equals(Bare(k), Bare(v_Col.ColumnName), StringComparison.OrdinalIgnoreCase)).ToList()) v_Doc.Values.Remove(v_Name);
                             v_Doc.Values[v_Col.ColumnName] = v_Set.Rows[0][v_Col];
@@ -486,6 +497,13 @@ namespace Backend
             return list.Rows.Cast<DataRow>().FirstOrDefault(r => v_Given.All(p => Held(r[p.Item2]) == Held(v_As[p.Item2])) && !row.Table.Rows.Cast<DataRow>().Any(s => Held(s[0]) == Held(r[key])));
         }
 
+        /// <summary>A text "=sum(a*b)" (a row's values put in "=sum(@Name*@Other)"): the product of its two numbers (of its one, alone); another value as it is.</summary>
+        static object Product(object value)
+        {
+            Match v_Sum = Regex.Match(Held(value), @"^=sum\((-?[\d.]+)(?:\s*\*\s*(-?[\d.]+))?\)$");
+            return v_Sum.Success ? (decimal.Parse(v_Sum.Groups[1].Value, CultureInfo.InvariantCulture) * (v_Sum.Groups[2].Success ? decimal.Parse(v_Sum.Groups[2].Value, CultureInfo.InvariantCulture) : 1)).ToString(CultureInfo.InvariantCulture) : value;
+        }
+
         /// <summary>Whether a data file is named after the table: the table is another operation of the service (a step).</summary>
         static bool Operation(string service, string table) { return File.Exists(Path.Combine(Server.DataDir, service, table + ".json")); }
 
@@ -603,13 +621,13 @@ namespace Backend
                     // A later step holding no row takes its rows out, where no kept table of its lines chose them, as it does the rows it is read with (Import SO Samsung's order paid: no longer awaiting payment).
                     if (v_Later.Rows.Count == 0 && !v_Later.ExtendedProperties.ContainsKey("again") && !v_Doc.Tables.Any(t => Code(t) != null && v_Table.Columns.Contains(Code(t).ColumnName)))
                         foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key)).ToList()) v_Table.Rows.Remove(v_Row);
-                    if (add && v_Again > 0 && v_On == name)
+                    if (add && v_Again > 0 && v_On == name && v_Table == data.Tables[0])
                     {
                         foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key)).ToList()) v_Table.Rows.Remove(v_Row);
                         foreach (DataRow v_Step in v_Later.Rows.Cast<DataRow>().Take(v_Again))
                         {
                             DataRow v_New = v_Table.Rows.Add();
-                            foreach (DataColumn v_Col in v_Later.Columns.Cast<DataColumn>().Where(c => v_Table.Columns.Contains(c.ColumnName))) Set(v_New, v_Col.ColumnName, v_Step[v_Col]);
+                            foreach (DataColumn v_Col in v_Later.Columns.Cast<DataColumn>().Where(c => Column(v_Table, c.ColumnName) != null)) Set(v_New, Column(v_Table, v_Col.ColumnName).ColumnName, v_Step[v_Col]);
                         }
                     }
                     foreach (DataRow v_Row in v_Table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == v_Doc.Key)))
@@ -654,10 +672,11 @@ namespace Backend
                         string v_Shown = Column(v_Like.Table, v_Col.ColumnName.Substring(1)).ColumnName;
                         v_New[v_Col] = string.Join(",", Choices(v_Col, v_New).Select(v => v == Held(v_Like[v_Shown]) ? Held(v_New[v_Shown]) : v));
                     }
-                    // A cell "@Name" of that row is the kept row's Name (the count's serial, sent as Imei, in ItemCImei); in a text, its Name there (the finish's message naming the count, DocEntry).
+                    // A cell "@Name" of that row is the kept row's Name (the count's serial, sent as Imei, in ItemCImei); in a text, its Name there (the finish's message naming the count, DocEntry), or the document's own value
+                    // (a rebate slip's line, TranferCode: its transaction), "=sum(@Name*@Other)" their product (a transaction's line, its amount converted).
                     foreach (DataColumn v_Col in v_Like == null ? new DataColumn[0] : v_Like.Table.Columns.Cast<DataColumn>().Where(c => Regex.Matches(Held(v_Like[c]), @"@(\w+)").Cast<Match>().Any(m => v_Own.Columns.Contains(m.Groups[1].Value))).ToArray())
                         Set(v_New, v_Col.ColumnName, Regex.IsMatch(Held(v_Like[v_Col]), @"^@\w+$") ? v_Row[Held(v_Like[v_Col]).Substring(1)]
-                            : Regex.Replace(Held(v_Like[v_Col]), @"@(\w+)", m => v_Own.Columns.Contains(m.Groups[1].Value) ? Held(v_Row[m.Groups[1].Value]) : m.Value));
+                            : Product(Regex.Replace(Held(v_Like[v_Col]), @"@(\w+)", m => v_Own.Columns.Contains(m.Groups[1].Value) ? Held(v_Row[m.Groups[1].Value]) : doc.Values.TryGetValue(m.Groups[1].Value, out object v_Value) ? Held(v_Value) : m.Value)));
                     table.Rows.Add(v_New);
                 }
             }
@@ -685,7 +704,10 @@ namespace Backend
                     else if (v_Col.ColumnName.StartsWith("@") && Choices(v_Col, v_Row).Any(v => v == doc.Model || v == "+" + doc.Model)) Set(v_Row, v_Col.ColumnName, string.Join(",", Choices(v_Col, v_Row).Select(v => v == doc.Model || v == "+" + doc.Model ? doc.Key : v)));
             DataTable v_Step;
             // A step on an operation answering a data set is one on its first table (POS220's lines, SODetail).
-            if (!doc.Steps.TryGetValue(table.TableName, out v_Step) && !(!table.ExtendedProperties.ContainsKey("unchosen") && all.Tables.Count > 0 && all.Tables[0].TableName == table.TableName && doc.Steps.TryGetValue(Convert.ToString(all.ExtendedProperties["name"]), out v_Step))) return;
+            // Not one its own save keeps rows of its own on there (+N: a rebate slip's search rows), which Mark gave the data before the arguments chose its rows (a slip finished, searched as saved: none).
+            string v_Name = Convert.ToString(all.ExtendedProperties["name"]);
+            if (!doc.Steps.TryGetValue(table.TableName, out v_Step) && !(!table.ExtendedProperties.ContainsKey("unchosen") && all.Tables.Count > 0 && all.Tables[0].TableName == table.TableName && doc.Steps.TryGetValue(v_Name, out v_Step)
+                && !(doc.Made == v_Name && all.Tables[v_Name].Rows.Cast<DataRow>().Any(r => Held(r[0]) == "+" + doc.Model)))) return;
             List<string> v_Keys = (v_Step.ExtendedProperties["keys"] as List<string> ?? new List<string>()).ToList();
             Func<List<DataRow>> v_Mine = () => table.Rows.Cast<DataRow>().Where(r => r.ItemArray.Any(c => Held(c) == doc.Key)).ToList();
             if (!v_Keys.All(table.Columns.Contains)) v_Keys.Clear();
@@ -984,11 +1006,15 @@ namespace Backend
                     {
                         Match v_Join = Regex.Match(Held(v_Row[v_Col]), @"^=join\((\w+)\.(\w+),\s*(\w+)=([^)]*)\)(.*)$", RegexOptions.Singleline);
                         List<string> v_Parts = new List<string>();
-                        foreach (string v_Value in v_Join.Groups[4].Value.Split(',').Select(v => v.Trim()).Where(v => v.Length > 0))
+                        // Items "Name=value" beside the values are further arguments of each read, and its rows those of its first table holding both columns (a transaction's line, "U_NumInv=HD0101, Machuongtrinh=6602, Type=12").
+                        List<string> v_Items = v_Join.Groups[4].Value.Split(',').Select(v => v.Trim()).Where(v => v.Length > 0).ToList();
+                        List<string[]> v_More = v_Items.Where(v => Regex.IsMatch(v, @"^\w+=")).Select(v => v.Split(new[] { '=' }, 2)).ToList();
+                        foreach (string v_Value in v_Items.Where(v => !Regex.IsMatch(v, @"^\w+=")))
                         {
-                            DataSet v_Rows = Read(service, v_Join.Groups[1].Value, new List<string> { v_Join.Groups[3].Value }, new List<object> { v_Value }, new List<DataTable>(), new object[] { v_Value });
-                            if (v_Rows != null && v_Rows.Tables.Count > 0 && v_Rows.Tables[0].Columns.Contains(v_Join.Groups[2].Value))
-                                v_Parts.AddRange(v_Rows.Tables[0].Rows.Cast<DataRow>().Select(r => Held(r[v_Join.Groups[2].Value])));
+                            List<object> v_Args = new object[] { v_Value }.Concat(v_More.Select(m => m[1])).ToList();
+                            DataSet v_Rows = Read(service, v_Join.Groups[1].Value, new[] { v_Join.Groups[3].Value }.Concat(v_More.Select(m => m[0])).ToList(), v_Args, new List<DataTable>(), v_Args.ToArray());
+                            DataTable v_Read = v_Rows?.Tables.Cast<DataTable>().FirstOrDefault(t => t.Columns.Contains(v_Join.Groups[2].Value) && Column(t, v_Join.Groups[3].Value) != null) ?? v_Rows?.Tables.Cast<DataTable>().FirstOrDefault();
+                            if (v_Read != null && v_Read.Columns.Contains(v_Join.Groups[2].Value)) v_Parts.AddRange(v_Read.Rows.Cast<DataRow>().Select(r => Held(r[v_Join.Groups[2].Value])));
                         }
                         v_Parts.Add(v_Join.Groups[5].Value.Trim());
                         Set(v_Row, v_Col.ColumnName, string.Join(", ", v_Parts.Where(t => t.Length > 0)));
@@ -1058,8 +1084,7 @@ namespace Backend
                         bool v_Named = v_Other.Success && v_Sent.Columns.Contains(v_Other.Groups[1].Value + v_Other.Groups[2].Value);
                         if (v_Held is string) v_Held = Regex.Replace((string)v_Held, @"@(\w+)|@\[([^\]]+)\]", m => v_Sent.Columns.Contains(m.Groups[1].Value + m.Groups[2].Value) ? Held(v_Row[m.Groups[1].Value + m.Groups[2].Value]) : m.Value);
                         // "=sum(@Name*@Other)" of a row sent: the product of its two values (an imported order's total, price times quantity).
-                        Match v_Sum = Regex.Match(Held(v_Held), @"^=sum\((-?[\d.]+)(?:\s*\*\s*(-?[\d.]+))?\)$");
-                        if (v_Sum.Success) v_Held = (decimal.Parse(v_Sum.Groups[1].Value, CultureInfo.InvariantCulture) * (v_Sum.Groups[2].Success ? decimal.Parse(v_Sum.Groups[2].Value, CultureInfo.InvariantCulture) : 1)).ToString(CultureInfo.InvariantCulture);
+                        v_Held = Product(v_Held);
                         bool v_Chose = v_Argument(v_Col.ColumnName) && Held(v_Held).Length > 0 && Held(v_Held) != "*";
                         Set(v_New, v_Col.ColumnName, v_Given(v_Col.ColumnName) && !v_Chose && !v_Named || !v_Table.Columns.Contains(v_Col.ColumnName) ? v_Row[v_Col.ColumnName] : v_Held);
                     }
