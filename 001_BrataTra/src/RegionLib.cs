@@ -11,18 +11,13 @@ namespace BrataTra
     public class RegionLib
     {
         /// <summary>
-        /// Refers only to the table from the latest call, because each call replaces it with a new
-        /// one.
-        /// </summary>
-        private static DataTable dtRes;
-        /// <summary>
         /// Builds and returns a new table on every call, so a caller can sort, filter or edit the
         /// result without changing what later calls return.
         /// </summary>
         public static DataTable RegionList()
         {
             // "Region" is the name a DataSet or WriteXml uses for this table.
-            dtRes = new DataTable("Region");
+            DataTable dtRes = new DataTable("Region");
             // The columns are given no DataType, so each one holds strings, and every value added
             // below is a string.
             dtRes.Columns.Add("RegionName");
