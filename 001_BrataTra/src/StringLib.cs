@@ -75,7 +75,8 @@ namespace BrataTra
 
         /// <summary>
         /// Takes a group position counted from the right, starting at 1. Position 1 and anything
-        /// outside 1 to 4 get no unit word. The padding spaces are squeezed later by FixSpace.
+        /// below it get no unit word; positions above 4 repeat the lower units followed by " Tỷ ".
+        /// The padding spaces are squeezed later by FixSpace.
         /// </summary>
         private static string DetecUnit(int _input)
         {
@@ -93,6 +94,10 @@ namespace BrataTra
                     break;
                 case 4:
                     returnVal = " Tỷ ";
+                    break;
+                default:
+                    if (_input > 4)
+                        returnVal = DetecUnit(_input - 3) + " Tỷ ";
                     break;
             }
             return returnVal;
