@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace DateTimePickerExtra
@@ -183,7 +185,14 @@ namespace DateTimePickerExtra
             {
                 // A null provider means the current culture. Without CustomFormat, text such as
                 // 05/03/2024 is read as day 5, month 3.
-                DateTime l_date = DateTime.ParseExact(g_txtDateTime.Text, !string.IsNullOrEmpty(this.CustomFormat) ? this.CustomFormat : "dd/MM/yyyy", null);
+                List<string> l_formats = new List<string>();
+                if (!string.IsNullOrEmpty(this.CustomFormat))
+                    l_formats.Add(this.CustomFormat);
+                l_formats.Add("dd/MM/yyyy");
+                l_formats.Add("dd-MM-yyyy");
+                l_formats.AddRange(DateTimeFormatInfo.CurrentInfo.GetAllDateTimePatterns('D'));
+                l_formats.AddRange(DateTimeFormatInfo.CurrentInfo.GetAllDateTimePatterns('d'));
+                DateTime l_date = DateTime.ParseExact(g_txtDateTime.Text, l_formats.ToArray(), null, DateTimeStyles.None);
                 this.Value = l_date;
             }
             catch (Exception)
