@@ -310,8 +310,17 @@ namespace Service_Commond.Class
             request.AddBody(obj);
             IRestResponse response = client.Execute(request);
             DataTable Table = (DataTable)JsonConvert.DeserializeObject(response.Content, (typeof(DataTable)));
+            if (Table == null || Table.Rows.Count == 0)
+            {
+                return new Response_CreateCallLogGarmin
+                {
+                    result = "",
+                    msg = response.ErrorMessage ?? "",
+                    requestId = ""
+                };
+            }
 
-            // Only the first row is read. An empty table throws IndexOutOfRangeException, and a
+            // Only the first row is read. An empty body or table yields empty fields, and a
             // missing result, msg or requestId column throws ArgumentException. ToString turns a
             // DBNull cell into an empty string.
             return new Response_CreateCallLogGarmin
