@@ -264,7 +264,7 @@ namespace CRMClient.Class
         {
             // Convert Base64 String to byte[]
             byte[] imageBytes = Convert.FromBase64String(base64String);
-            using (var ms = new MemoryStream(imageBytes, 0, imageBytes.Length))
+            var ms = new MemoryStream(imageBytes, 0, imageBytes.Length);
             {
                 // Convert byte[] to Image
                 Image image = Image.FromStream(ms, true);
