@@ -50,7 +50,7 @@ namespace CRMClient.Class.Coordinator
             {
                 kq.Add(new HuongXuLy_Class() { MA = "5", HuongXuLy = "Sửa chữa dịch vụ" });
                 kq.Add(new HuongXuLy_Class() { MA = "6", HuongXuLy = "Khách không sửa" });
-                kq.Add(new HuongXuLy_Class() { MA = "6", HuongXuLy = "Hãng đổi máy cho khách" });
+                kq.Add(new HuongXuLy_Class() { MA = "7", HuongXuLy = "Hãng đổi máy cho khách" });
             }
             else if (_MaHinhThuc.Equals("TDL"))
             {
