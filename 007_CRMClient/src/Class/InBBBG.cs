@@ -2391,10 +2391,13 @@ namespace CRMClient.Class
                                 viettelLogin.CAPTCHA = dtLoginInfo.Rows[0]["CAPTCHA"].ToString();
 
                                 string strBodyRegister = (new System.Web.Script.Serialization.JavaScriptSerializer()).Serialize(viettelLogin);
-                                WebClient serviceRegister = new WebClient();
-                                serviceRegister.Encoding = System.Text.Encoding.UTF8;
-                                serviceRegister.Headers["Content-Type"] = "application/json";
-                                string resultRegister = serviceRegister.UploadString(urlLogin, "POST", strBodyRegister);
+                                string resultRegister;
+                                using (WebClient serviceRegister = new WebClient())
+                                {
+                                    serviceRegister.Encoding = System.Text.Encoding.UTF8;
+                                    serviceRegister.Headers["Content-Type"] = "application/json";
+                                    resultRegister = serviceRegister.UploadString(urlLogin, "POST", strBodyRegister);
+                                }
                                 System.Web.Script.Serialization.JavaScriptSerializer stResult = new System.Web.Script.Serialization.JavaScriptSerializer();
                                 ViettelRegister itemData = new ViettelRegister();
                                 itemData = stResult.Deserialize<ViettelRegister>(resultRegister.ToString());
@@ -2403,13 +2406,10 @@ namespace CRMClient.Class
                                 // place of the token.
                                 Commond.g_Client.f_ThongSoViettel(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service,
                                 DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, dt_tam.Rows[0]["SoVanDon"].ToString(),
-                                200, urlLogin + " Partner: " + itemData.Partner.ToString() + " UserName: " + itemData.UserName.ToString() +
+                                200, urlLogin + " Partner: " + itemData.Partner.ToString() + " UserName: " + itemData.UserName +
                                 " UserId: " + itemData.UserId.ToString() + " Role: " + itemData.Role.ToString() +
-                                " FromSource: " + itemData.FromSource.ToString() + " TokenKey: " + "***" +
-                                " Phone: " + itemData.Phone.ToString() != null ? urlLogin + " Partner: " + itemData.Partner.ToString()
-                                + " UserName: " + itemData.UserName.ToString() + " UserId: " + itemData.UserId.ToString() + " Role: " +
-                                itemData.Role.ToString() + " FromSource: " + itemData.FromSource.ToString() + " TokenKey: " + "***" +
-                                " Phone: " + itemData.Phone.ToString() : "---");
+                                " FromSource: " + itemData.FromSource + " TokenKey: " + "***" +
+                                " Phone: " + (itemData.Phone != null ? itemData.Phone : "---"));
                                 // Without a token no order is posted. Only the login entry stays
                                 // in the log, and the waybill still prints.
                                 if (!String.IsNullOrEmpty(itemData.TokenKey))
