@@ -616,28 +616,29 @@ namespace CRMClient.Class
                                 // UTF-8 is set explicitly because WebClient otherwise encodes the
                                 // body with the system default code page, which cannot carry all
                                 // Vietnamese text.
-                                WebClient loginClient = new WebClient()
+                                string loginResponse;
+                                using (WebClient loginClient = new WebClient()
                                 {
                                     Encoding = Encoding.UTF8
-                                };
+                                })
+                                {
+                                    loginClient.Headers["Content-Type"] = "application/json";
 
-                                loginClient.Headers["Content-Type"] = "application/json";
-
-                                string loginResponse = loginClient.UploadString(LoginSourceAPI, "POST", jsonLogin);
+                                    loginResponse = loginClient.UploadString(LoginSourceAPI, "POST", jsonLogin);
+                                }
 
                                 ViettelRegister loginResult = new ViettelRegister();
                                 loginResult = new JavaScriptSerializer().Deserialize<ViettelRegister>(loginResponse.ToString());
 
-                                // Every field is turned into text with ToString. A null UserName,
-                                // FromSource or Phone in the reply throws here and goes to the
-                                // catch before any order is sent.
+                                // Every field is turned into text. A null UserName, FromSource or
+                                // Phone in the reply is written as empty text.
                                 string loginLog = LoginSourceAPI
                                     + " Partner: " + loginResult.Partner.ToString()
-                                    + " UserName: " + loginResult.UserName.ToString()
+                                    + " UserName: " + loginResult.UserName
                                     + " UserId: " + loginResult.UserId.ToString()
                                     + " Role: " + loginResult.Role.ToString()
-                                    + " FromSource: " + loginResult.FromSource.ToString()
-                                    + " Phone: " + loginResult.Phone.ToString();
+                                    + " FromSource: " + loginResult.FromSource
+                                    + " Phone: " + loginResult.Phone;
 
                                 // The login is logged with code 200 before the token is checked,
                                 // so this entry appears whether or not a token came back.
