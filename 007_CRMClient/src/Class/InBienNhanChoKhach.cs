@@ -291,6 +291,8 @@ namespace CRMClient.Class
                             _dv.ShowPrintMarginsWarning = false;
                             _dv.CreateDocument();
                             _dv.Print();
+                            pc.Dispose();
+                            _dv.Dispose();
                         }
                         // This runs only after all three Print calls return without throwing. It
                         // repeats the fetch with a final argument of 1 instead of 0, and its
