@@ -190,6 +190,8 @@ namespace CRMClient.Class
             {
                 XmlTextReader reader = new XmlTextReader("Notification.xml");
                 reader.XmlResolver = null;
+                try
+                {
                 while (reader.Read())
                 {
                     // Kiểm tra element này có chứa node thành phần hay không
@@ -228,6 +230,8 @@ namespace CRMClient.Class
                     }
                 }
                 reader.Close();
+                }
+                finally { reader.Close(); }
             }          
             return ThongBaoChiTiet;
         }
