@@ -147,8 +147,8 @@ namespace CRMClient.Form.Admin
             // 
             this.txtDienThoai.Location = new System.Drawing.Point(496, 70);
             this.txtDienThoai.Name = "txtDienThoai";
-            this.txtDienThoai.Properties.Mask.EditMask = "#################";
-            this.txtDienThoai.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txtDienThoai.Properties.Mask.EditMask = "\\d*";
+            this.txtDienThoai.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.txtDienThoai.Properties.MaxLength = 15;
             this.txtDienThoai.Size = new System.Drawing.Size(188, 20);
             this.txtDienThoai.TabIndex = 11;
