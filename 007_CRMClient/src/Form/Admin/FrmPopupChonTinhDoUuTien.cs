@@ -341,7 +341,7 @@ namespace CRMClient.Form.Admin
                 if (GDbThongTinHangNhomHang != null && GDbThongTinHangNhomHang.Rows.Count > 0)
                 {
                     // Prefixes the code with four zeros, e.g. 123 becomes "0000123".
-                    GMaSelleno = GDbThongTinHangNhomHang.Rows[0]["MaSELLENO"] != null ? string.Format("0000{0}", GDbThongTinHangNhomHang.Rows[0]["MaSELLENO"]) : "";
+                    GMaSelleno = GDbThongTinHangNhomHang.Rows[0]["MaSELLENO"] != DBNull.Value ? string.Format("0000{0}", GDbThongTinHangNhomHang.Rows[0]["MaSELLENO"]) : "";
                     GTenSelleno = GDbThongTinHangNhomHang.Rows[0]["TenSELLENO"] != null ? GDbThongTinHangNhomHang.Rows[0]["TenSELLENO"].ToString() : "";
                     GMaHang = Convert.ToInt32(GDbThongTinHangNhomHang.Rows[0]["MaHang"]);
                     GMaNhomHang = Convert.ToInt32(GDbThongTinHangNhomHang.Rows[0]["MaNhomHang"]);
