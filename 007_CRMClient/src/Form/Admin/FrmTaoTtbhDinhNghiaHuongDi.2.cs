@@ -84,7 +84,7 @@ namespace CRMClient.Form.Admin
 
                 rep_lueHang.DataSource = _gDtHang;
                 rep_lueHang.Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo("TenHang"));
-                rep_lueHang.Columns["TenHang"].Caption = "Tên tỉnh thành";
+                rep_lueHang.Columns["TenHang"].Caption = "Tên Hãng";
                 rep_lueHang.DisplayMember = "TenHang";
                 rep_lueHang.ValueMember = "MaHang";
             }
@@ -366,8 +366,10 @@ namespace CRMClient.Form.Admin
                                 _gMaTtbhfrt = Convert.ToInt32(cboTTBHFRT.EditValue);
                                 GTenTtbhfrt = cboTTBHFRT.Text;
                                 _gMaTtbhHang = Convert.ToInt32(lblMaTTBHHang.Text);
-                                // This refetches only if _gDtHangNhomHangCrm is empty, and nothing
-                                // in this method clears it.
+                                // This refetches only if _gDtHangNhomHangCrm is empty, so it is
+                                // cleared first.
+                                if (_gDtHangNhomHangCrm != null)
+                                    _gDtHangNhomHangCrm.Clear();
                                 LoadHangNhomhangCRM_TheoTTBH(_gMaTtbhHang);
                                 // The old table is emptied before the field is pointed at the
                                 // freshly loaded one.
@@ -500,9 +502,9 @@ namespace CRMClient.Form.Admin
                     {
                         var rowsView =
                             _dbHangNhomHangView.Select(string.Format("MaHang ='{0}' and MaNhomHangCRM = {1} ", maHang, maNhomHangCrm));
-                        // IDs above 1 are deleted on the server after confirmation. Any other ID
+                        // Positive IDs are deleted on the server after confirmation. Any other ID
                         // is removed locally only, and no message is shown.
-                        if (maHangNhomHangCrm > 1 && maHangNhomHangCrm != -1)
+                        if (maHangNhomHangCrm > 0 && maHangNhomHangCrm != -1)
                         {
                             DialogResult result = MessageBox.Show(@"Bạn có muốn xóa hãng và nhóm hàng không? Lưu Ý: Dữ liệu sẽ được xóa trực tiếp dưới Data",
                                     @"Thông Báo", MessageBoxButtons.YesNo,
