@@ -44,11 +44,14 @@ namespace CRMClient.Form.Admin
                 }
                 if (indexTabpage == 2)
                 {
-                    // The three option checkboxes are cleared each time this step is entered.
+                    // The three option checkboxes are cleared when the routing rows are about to be loaded.
                     // Their handlers then start from unchecked.
-                    ckbDoUuTien.Checked = false;
-                    ckbUuTienHTBG.Checked = false;
-                    ckbKhongGiaoPBH.Checked = false;
+                    if (_gDinhNghiaHuongDiPbh == null || _gDinhNghiaHuongDiPbh.Rows.Count == 0)
+                    {
+                        ckbDoUuTien.Checked = false;
+                        ckbUuTienHTBG.Checked = false;
+                        ckbKhongGiaoPBH.Checked = false;
+                    }
                     DataTable _dbHangNhomHangTempView = null;
                     if(_dbHangNhomHangView != null)
                     {
@@ -83,12 +86,14 @@ namespace CRMClient.Form.Admin
                     LuuThongTin();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                UltilEffect.f_Notify(ex.Message, false);
+                throw;
             }
             finally
             {
-                // The wait form is closed on every path, including when an exception is swallowed
+                // The wait form is closed on every path, including when an exception is raised
                 // above.
                 UltilEffect.f_Close_WaitForm();
             }
@@ -102,7 +107,14 @@ namespace CRMClient.Form.Admin
             // advances.
             if (KiemTraDuLieu(tabIndex))
             {
-                XuLyDuLieu_TabPage(tabIndex);
+                try
+                {
+                    XuLyDuLieu_TabPage(tabIndex);
+                }
+                catch
+                {
+                    return;
+                }
                 Action_Click(tabIndex);
             }
         }
@@ -148,19 +160,19 @@ namespace CRMClient.Form.Admin
             {
                 // All three lists need a selection before any rows are generated. The tooltip and
                 // popup point the user at the first empty one.
-                if (ReferenceEquals(checkCbeHang.EditValue, ""))
+                if (string.IsNullOrEmpty(Convert.ToString(checkCbeHang.EditValue)))
                 {
                     UltilEffect.f_Notify_Tooltip("Vui lòng chọn Hãng", checkCbeHang, ToolTipLocation.LeftBottom);
                     checkCbeHang.ShowPopup();
                     return;
                 }
-                if (ReferenceEquals(checkCbeNhomHangBH.EditValue, ""))
+                if (string.IsNullOrEmpty(Convert.ToString(checkCbeNhomHangBH.EditValue)))
                 {
                     UltilEffect.f_Notify_Tooltip("Vui lòng chọn nhóm hàng", checkCbeNhomHangBH, ToolTipLocation.LeftBottom);
                     checkCbeNhomHangBH.ShowPopup();
                     return;
                 }
-                if (ReferenceEquals(checkCbeHinhThucBH.EditValue, ""))
+                if (string.IsNullOrEmpty(Convert.ToString(checkCbeHinhThucBH.EditValue)))
                 {
                     UltilEffect.f_Notify_Tooltip("Vui lòng chọn hình thức bảo hành.", checkCbeHinhThucBH, ToolTipLocation.LeftBottom);
                     checkCbeHinhThucBH.ShowPopup();
@@ -279,7 +291,7 @@ namespace CRMClient.Form.Admin
                                 newRow["TenNhomHangCRM"] = tenNhomHangCrm;
                                 newRow["MaTTBHFRT"] = _gMaTtbhfrt;
                                 newRow["TenTTBHFRT"] = GTenTtbhfrt;
-                                newRow["DoUuTien"] = Convert.ToBoolean(chkHienThiWeb.Checked);
+                                newRow["HienThiWeb"] = Convert.ToBoolean(chkHienThiWeb.Checked);
                                 newRow["HinhThucBH"] = 0;
                                 newRow["TenHinhThuc"] = "";
                                 dtBhHangNhomHang.Rows.Add(newRow);
