@@ -274,6 +274,8 @@ namespace CRMClient.Form.Admin
             FrmPopupChonTinhDoUuTien frm = new FrmPopupChonTinhDoUuTien(g_HinhThucBaohanh, p_Tb, _gDinhNghiaHuongDiPbh, _gMaTtbhHang);
             frm.CallBackDinhNghiaHuongDi += UuTien_CallBackDinhNghiaHuongDi;
             frm.ShowDialog();
+            frm.CallBackDinhNghiaHuongDi -= UuTien_CallBackDinhNghiaHuongDi;
+            frm.Dispose();
         }
 
         private void UuTien_CallBackDinhNghiaHuongDi(object sender, EventArgs e)
@@ -294,7 +296,7 @@ namespace CRMClient.Form.Admin
                 UltilEffect.f_Show_WaitForm();
                 g_HinhThucBaohanh.Clear();
                 // These columns are added on every call. A second call would throw on the
-                // duplicate names, and the empty catch would hide that.
+                // duplicate names, and the catch would report that.
                 g_HinhThucBaohanh.Columns.Add("MaHinhThuc", typeof(Int32));
                 g_HinhThucBaohanh.Columns.Add("TenHinhThuc", typeof(string));
                 // The argument "10" is passed to the service as given.
@@ -317,7 +319,12 @@ namespace CRMClient.Form.Admin
 
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                UltilEffect.f_Notify("Log - Lỗi Load hình thức bảo hành", false);
+                Commond.ghiNhanLoi(string.Format("{0} - FrmTaoTtbhDinhNghiaHuongDi - LoadHinhThucBaoHanh() - {1} ",
+                                                         DateTime.Now.ToString("ddMMyyyy"), ex.Message));
+            }
             finally
             {
                 UltilEffect.f_Close_WaitForm();
@@ -467,7 +474,12 @@ namespace CRMClient.Form.Admin
 
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                UltilEffect.f_Notify("Log - Lỗi Load quận huyện", false);
+                Commond.ghiNhanLoi(string.Format("{0} - FrmTaoTtbhDinhNghiaHuongDi - LoadQuan_Tab3() - {1} ",
+                                                         DateTime.Now.ToString("ddMMyyyy"), ex.Message));
+            }
         }
         public void LoadQuanHuyen(int pMaTinh)
         {
@@ -536,8 +548,11 @@ namespace CRMClient.Form.Admin
                 rep_lueTTBHFRT.ValueMember = "MaTTBHFRTInside";
 
             }
-            catch
+            catch (Exception ex)
             {
+                UltilEffect.f_Notify("Log - Lỗi Load TTBH SELLENO", false);
+                Commond.ghiNhanLoi(string.Format("{0} - FrmTaoTtbhDinhNghiaHuongDi - LoadTtbhfrt() - {1} ",
+                                                         DateTime.Now.ToString("ddMMyyyy"), ex.Message));
             }
             finally
             {
