@@ -60,10 +60,14 @@ namespace CRMClient.Form.Admin
 
                     v_DownloadFile(onlinePath, localPath);
                     Thread.Sleep(500);
+                    UltilEffect.f_Notify("Tải file thành công!", true);
                 }
-                UltilEffect.f_Notify("Tải file thành công!", true);
             }
-            catch (Exception){}
+            catch (Exception er)
+            {
+                Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", er.Message);
+                UltilEffect.f_Notify("Lỗi tải file! " + er.Message, false);
+            }
         }
 
         /// <summary>
@@ -179,6 +183,7 @@ namespace CRMClient.Form.Admin
                 dtResult = Commond.g_Client.WCF_Import_DSDoiCuaHangTraMay(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_EmployeeCode,
                                                                             DataUserLogin.s_Password, DataUserLogin.p_Code, g_dt);
                 gSuccess = new BindingList<DTO_DoiCuaHangTraMay>();
+                if (dtResult != null)
                 foreach (DataRow r in dtResult.Rows)
                 {
                     gSuccess.Add(new DTO_DoiCuaHangTraMay(int.Parse(r["ID"].ToString()), int.Parse(r["MaPhieuBH"].ToString()), int.Parse(r["MaCuaHangThayThe"].ToString()), r["GhiChu"].ToString()));
@@ -241,10 +246,10 @@ namespace CRMClient.Form.Admin
                         // earlier .old, so only one previous copy is kept.
                         File.Move(_path, _path + ".old");
                     }
-                    Client.DownloadFileAsync(new Uri(_pathOnline), _path);
+                    Client.DownloadFile(new Uri(_pathOnline), _path);
                 }
             }
-            catch (Exception){}
+            catch (Exception){ throw; }
         }
 
         private void LoadGrid()
