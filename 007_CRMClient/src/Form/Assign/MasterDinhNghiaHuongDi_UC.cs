@@ -22,8 +22,8 @@ namespace CRMClient.Form.Assign
         DataTable g_tbCopyFromGridControl = new DataTable();
         /// <summary>
         /// Table sent to WCF_MasterDinhNghiaHuongDi. Its schema is whatever was last assigned: the
-        /// constructor clone, a grid copy from btnLuu_Click, or the grid's own table in
-        /// btnDeleteAll_Click.
+        /// constructor clone, a grid copy from btnLuu_Click, or a clone of the grid's table left
+        /// by btnDeleteAll_Click.
         /// </summary>
         DataTable g_tbPhanCong = new DataTable();
         DataTable g_tbTinh = new DataTable();
@@ -235,11 +235,11 @@ namespace CRMClient.Form.Assign
                 CRMClient.Class.UltilEffect.f_Show_WaitForm();
                 try
                 {
-                    // The focused row handle is used as an index into the bound DataTable. That
-                    // holds only while the grid shows rows in table order. The row comes from a
-                    // copy, so importing it leaves the grid's row untouched. ImportRow keeps only
-                    // the columns g_tbPhanCong has.
-                    g_tbPhanCong.ImportRow(((DataTable)gcPhanCongPhuTrach.DataSource).Copy().Rows[gvPhanCongPhuTrach.FocusedRowHandle]);
+                    // The focused row is taken through the view, so sorting and filtering do not
+                    // change which row is used. Importing it copies its values and leaves the
+                    // grid's row untouched. ImportRow keeps only the columns g_tbPhanCong has.
+                    DataRow l_drXoa = gvPhanCongPhuTrach.GetDataRow(gvPhanCongPhuTrach.FocusedRowHandle);
+                    g_tbPhanCong.ImportRow(l_drXoa);
                     DataTable v_tb = Commond.g_Client.WCF_MasterDinhNghiaHuongDi(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service,
                                                                                         DataUserLogin.s_Username, DataUserLogin.s_Password,
                                                                                         DataUserLogin.p_Code, g_tbPhanCong, true);
@@ -253,7 +253,7 @@ namespace CRMClient.Form.Assign
                             // Delete followed by AcceptChanges removes the row from the table
                             // outright, rather than leaving it marked Deleted.
                             gcPhanCongPhuTrach.BeginUpdate();
-                            ((DataTable)gcPhanCongPhuTrach.DataSource).Rows[gvPhanCongPhuTrach.FocusedRowHandle].Delete();
+                            l_drXoa.Delete();
                             (((DataTable)(gcPhanCongPhuTrach.DataSource))).AcceptChanges();
                             gcPhanCongPhuTrach.EndUpdate();
                             g_tbPhanCong.Clear();
@@ -266,7 +266,11 @@ namespace CRMClient.Form.Assign
                     Commond.ghiNhanLoi(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "() " + x.Message);
                 }
                 finally
-                { CRMClient.Class.UltilEffect.f_Close_WaitForm(); }
+                {
+                    if (g_tbPhanCong != null)
+                        g_tbPhanCong.Clear();
+                    CRMClient.Class.UltilEffect.f_Close_WaitForm();
+                }
             }
         }
 
@@ -1435,6 +1439,8 @@ namespace CRMClient.Form.Assign
             // years for the end date.
             DateTime v_TuNgay = dateEditTuNgay.Text.Trim().Equals("") ? DateTime.Now.Date : dateEditTuNgay.DateTime.Date;
             DateTime v_DenNgay = dateEditDenNgay.Text.Trim().Equals("") ? DateTime.Now.Date.AddYears(3) : dateEditDenNgay.DateTime.Date;
+            try
+            {
             gcPhanCongPhuTrach.DataSource = Commond.g_Client.WCF_MasterDinhNghiaHuongDi_LoadData(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service,
                                                                                         DataUserLogin.s_Username, DataUserLogin.s_Password,
                                                                                         DataUserLogin.p_Code, v_Tinh, v_Quan, v_Hang, v_NhomHang, v_HinhThucBH, v_TTBHFRT, v_TTBHHang, v_LoaiShop,
@@ -1449,6 +1455,13 @@ namespace CRMClient.Form.Assign
             }
             else
                 CRMClient.Class.UltilEffect.f_Close_WaitForm();
+            }
+            catch (Exception x)
+            {
+                CRMClient.Class.UltilEffect.f_Notify(x.Message, false);
+                Commond.ghiNhanLoi(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "() " + x.Message);
+                CRMClient.Class.UltilEffect.f_Close_WaitForm();
+            }
         }
 
         /// <summary>
@@ -1670,7 +1683,7 @@ namespace CRMClient.Form.Assign
                 finally
                 { 
                     if (g_tbPhanCong != null)
-                        g_tbPhanCong.Clear();
+                        g_tbPhanCong = g_tbPhanCong.Clone();
                     CRMClient.Class.UltilEffect.f_Close_WaitForm(); 
                 }
             }
