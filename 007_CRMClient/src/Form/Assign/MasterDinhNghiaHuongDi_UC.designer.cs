@@ -914,7 +914,7 @@ namespace CRMClient.Form.Assign
             // 
             this.colNgayTao.Caption = "Ngày tạo";
             this.colNgayTao.ColumnEdit = this.MemoEditNgay;
-            this.colNgayTao.DisplayFormat.FormatString = "dd/MM/yyyy hh:ss:mm tt";
+            this.colNgayTao.DisplayFormat.FormatString = "dd/MM/yyyy hh:mm:ss tt";
             this.colNgayTao.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colNgayTao.FieldName = "NgayTao";
             this.colNgayTao.Name = "colNgayTao";
@@ -945,7 +945,7 @@ namespace CRMClient.Form.Assign
             this.colNgayCapNhat.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colNgayCapNhat.Caption = "Ngày cập nhật";
             this.colNgayCapNhat.ColumnEdit = this.MemoEditNgay;
-            this.colNgayCapNhat.DisplayFormat.FormatString = "dd/MM/yyyy hh:ss:mm tt";
+            this.colNgayCapNhat.DisplayFormat.FormatString = "dd/MM/yyyy hh:mm:ss tt";
             this.colNgayCapNhat.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colNgayCapNhat.FieldName = "NgayCapNhat";
             this.colNgayCapNhat.Name = "colNgayCapNhat";
