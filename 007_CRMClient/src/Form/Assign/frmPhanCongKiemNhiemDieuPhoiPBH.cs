@@ -219,6 +219,7 @@ namespace CRMClient.Form.Assign
             dtThucHien = g_dt_Data;
             for (int i = 0; i < dtThucHien.Rows.Count; i++)
             {
+                if (dtThucHien.Rows[i].RowState == DataRowState.Deleted) continue;
                 // Only an empty string is rejected here. The row number counts rows in table
                 // order, which can differ from the on-screen order because the grid sorts by
                 // NhanVien.
@@ -228,6 +229,8 @@ namespace CRMClient.Form.Assign
                     return;
                 }
             }
+            try
+            {
             // The whole table is sent, both existing rows and new ones with ID "0".
             string v_xml = CRMClient.Class.Commond_Client.ConvertDatatableToXML(dtThucHien);
             DataTable dt = new DataTable();
@@ -244,6 +247,12 @@ namespace CRMClient.Form.Assign
             {
                 Class.UltilEffect.f_Notify("Lưu không thành công", false);
                 return;
+            }
+            }
+            catch (Exception ex)
+            {
+                Class.UltilEffect.f_Notify("Lưu không thành công", false);
+                Class.Commond.ghiNhanLoi(string.Format("{0} - PhanCongKiemNhiemDieuPhoiPBH - btnPhanCong_Click - {1} ", DateTime.Now.ToString("dd-MM-yyyy"), ex.Message));
             }
         }
         private void loadPhongBH()
@@ -308,6 +317,7 @@ namespace CRMClient.Form.Assign
                 else
                 {
                     Class.UltilEffect.f_Notify("Không tìm thấy.", false);
+                    g_dt_Data = dt;
                     gcHeader.DataSource = dt;
                     gcHeader.RefreshDataSource();
                     return;
