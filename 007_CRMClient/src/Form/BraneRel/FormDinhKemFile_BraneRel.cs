@@ -217,9 +217,9 @@ namespace CRMClient.Form.BraneRel
                             SaveFile(downloadedData, s_TenFile);
 
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
-                            UltilEffect.f_Notify("File được chọn đã bị xóa.", true);
+                            UltilEffect.f_Notify(ex.Message, true);
                             return;
                         }
                     }
@@ -383,7 +383,7 @@ namespace CRMClient.Form.BraneRel
                         if (CheckFileExtension(fileUpload) == false)
                         {
                             //không đúng là file .png hoặc jpg
-                            return;
+                            break;
                         }
                         // 524288 bytes is 512 * 1024; one oversized file stops the rest of the
                         // selection.
@@ -391,7 +391,7 @@ namespace CRMClient.Form.BraneRel
                         {
                             UltilEffect.f_Notify("File upload phải nhỏ hơn 500KB", false);
                             UltilEffect.f_Close_WaitForm();
-                            return;
+                            break;
                         }
 
                         String s_Path = filePath;
@@ -433,11 +433,10 @@ namespace CRMClient.Form.BraneRel
                             dr_FileDinhKem["Image"] = 0;
 
                             g_tb_DinhKemFileInsert.Rows.Add(dr_FileDinhKem);
-                            b_Kiemtra = true;
                         }
                         else
                         {
-                            b_Kiemtra = true;
+                            b_Kiemtra = false;
                         }
 
                     }
@@ -445,7 +444,7 @@ namespace CRMClient.Form.BraneRel
                     {
                         UltilEffect.f_Notify("Upload File lên Server không thành công vui lòng thực hiện lại.", false);
                     }
-                    if (b_Kiemtra == true)
+                    if (g_tb_DinhKemFileInsert.Rows.Count > 0)
                     {
                         try
                         {
@@ -770,7 +769,7 @@ namespace CRMClient.Form.BraneRel
             this.coNgayCapNhat.AppearanceHeader.Options.UseTextOptions = true;
             this.coNgayCapNhat.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.coNgayCapNhat.Caption = "Ngày Đính Kèm";
-            this.coNgayCapNhat.DisplayFormat.FormatString = "dd/MM/yyyy hh:mm:ss";
+            this.coNgayCapNhat.DisplayFormat.FormatString = "dd/MM/yyyy HH:mm:ss";
             this.coNgayCapNhat.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.coNgayCapNhat.FieldName = "NgayTao";
             this.coNgayCapNhat.Name = "coNgayCapNhat";
