@@ -705,7 +705,7 @@ namespace CRMClient.Form.BraneRel
             this.txtTenNguoiGiao.Location = new System.Drawing.Point(109, 54);
             this.txtTenNguoiGiao.Name = "txtTenNguoiGiao";
             this.txtTenNguoiGiao.Properties.Mask.EditMask = "##########;";
-            this.txtTenNguoiGiao.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txtTenNguoiGiao.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.None;
             this.txtTenNguoiGiao.Properties.NullValuePrompt = "Nhập tên người giao";
             this.txtTenNguoiGiao.Properties.NullValuePromptShowForEmptyValue = true;
             this.txtTenNguoiGiao.Size = new System.Drawing.Size(236, 20);
