@@ -271,8 +271,8 @@ namespace CRMClient.Form.BraneRel
                         lc.MoTaLoi = null;
                         lc.TrangThaiBGPhieu = null;
 
-                        lc.BenGiaoMa = (drArr[0]["benGiao_Ma"].ToString() != "" ? drArr[0]["noiNhan_Ma"].ToString() : null);
-                        lc.BenGiaoTen = (drArr[0]["benGiao_Ten"].ToString() != "" ? drArr[0]["noiNhan_Ten"].ToString() : null);
+                        lc.BenGiaoMa = (drArr[0]["benGiao_Ma"].ToString() != "" ? drArr[0]["benGiao_Ma"].ToString() : null);
+                        lc.BenGiaoTen = (drArr[0]["benGiao_Ten"].ToString() != "" ? drArr[0]["benGiao_Ten"].ToString() : null);
                         lc.PhuKien = null;
                         // Duplicates on the grid are detected by the parcel number text.
                         if (!lst.Exists(x => x.SoKien == lc.SoKien))
@@ -382,8 +382,8 @@ namespace CRMClient.Form.BraneRel
                             lc.MaNoiGiao = (drArr[0]["noiGiao_Ma"].ToString() != "" ? drArr[0]["noiGiao_Ma"].ToString() : null);
                             lc.MoTaLoi = (drArr[0]["moTaLoi"].ToString() != "" ? drArr[0]["moTaLoi"].ToString() : null);
                             lc.TrangThaiKien = null;
-                            lc.BenGiaoMa = (drArr[0]["benGiao_Ma"].ToString() != "" ? drArr[0]["noiNhan_Ma"].ToString() : null);
-                            lc.BenGiaoTen = (drArr[0]["benGiao_Ten"].ToString() != "" ? drArr[0]["noiNhan_Ten"].ToString() : null);
+                            lc.BenGiaoMa = (drArr[0]["benGiao_Ma"].ToString() != "" ? drArr[0]["benGiao_Ma"].ToString() : null);
+                            lc.BenGiaoTen = (drArr[0]["benGiao_Ten"].ToString() != "" ? drArr[0]["benGiao_Ten"].ToString() : null);
                             // Duplicates on the grid are detected by the ticket number text.
                             if (!lst.Exists(x => x.MaPhieuBH == lc.MaPhieuBH))
                             {
