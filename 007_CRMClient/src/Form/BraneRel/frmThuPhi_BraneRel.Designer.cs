@@ -347,7 +347,7 @@ namespace CRMClient.Form.BraneRel
                     }
                     else
                     {
-                        dt1 = null;
+                        return;
                     }
 
                 }
@@ -390,7 +390,7 @@ namespace CRMClient.Form.BraneRel
                         }
                         gtongthu = System.Convert.ToDouble(txtSoTienKhachDong.Text.Replace(".", "").Replace(",", ""));
                         txtTongThu.Text = gtongthu.ToString("n0");
-                        txtTienMat.Text = gtongthu.ToString("n0");
+                        txtTienMat.Text = (gtongthu - CRMClient.Class.Commond.EParseToDouble(txtThe.Text.Replace(".", "").Replace(",", ""))).ToString("n0");
                         txtSoTienKhachDong.Properties.ReadOnly = true;
                         gloaixacnhan = 1;
                     }
@@ -970,7 +970,7 @@ namespace CRMClient.Form.BraneRel
                         btnAp.Enabled = false;
                         btnHoanTat.Enabled = false;
                         CRMClient.Class.UltilEffect.f_Notify("Số tiền quẹt thẻ vượt quá số tiền cần thu", false);
-                        CRMClient.Class.Commond.ghiNhanLoi(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "(): " + "Số tiền đã quẹt thẻ vượt quá số tiền cần thu : (Tiền quẹt thẻ là: " + dAmountForGrid.ToString() +
+                        CRMClient.Class.Commond.ghiNhanLoi(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "(): " + "Số tiền đã quẹt thẻ vượt quá số tiền cần thu : (Tiền quẹt thẻ là: " + dTotalAmount.ToString() +
                                                                                                                                                            "; Tổng thu: " + gtongthu.ToString() +
                                                                                                                                                            " )");
                     }
