@@ -146,7 +146,7 @@ namespace CRMClient.Form.Coordinator
                 if (Commond.EParseToInt(cbDonVi.EditValue.ToString()) == 3)
                 {                    
                     // The courier is asked to cancel first, and its numeric answer is logged
-                    // whatever it is. Only code 0 below marks the shipping document cancelled.
+                    // whatever it is. Only codes 0 and 4 below mark the shipping document cancelled.
                     int ketqua = Commond.g_NorreRia.cancelOrder("YOUR_NORRERIA_USERNAME", "YOUR_NORRERIA_PASSWORD", txtSoVanDon.Text, txtLiDo.Text);
                     DataTable tblLogNVC = Commond.g_Client.WCF_LogNVC(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, txtSoVanDon.Text, ketqua.ToString(), DataUserLogin.s_EmployeeCode + " - " + txtLiDo.Text);
                     // A non-empty ThongBao from the log call stops here, before the result is
@@ -174,6 +174,7 @@ namespace CRMClient.Form.Coordinator
                             UltilEffect.f_Close_WaitForm();
                             break;
                         case 4:// Không được hủy đơn vì bên Nhất Tín đã hủy từ trước. Đơn hàng sẽ bị hủy bên Shop nếu Shop chưa hủy.
+                            Commond.g_Client.WCF_NorreRia_CancelDOInfo(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, txtSoVanDon.Text, txtLiDo.Text, Commond.EParseToInt(DataUserLogin.s_UserID));
                             UltilEffect.f_Notify("Số vận đơn đã được hủy bởi Nhất Tín.\nSố vận đơn sẽ được hủy bên NORLELIO Shop.", false);
                             UltilEffect.f_Close_WaitForm();
                             break;
