@@ -522,7 +522,7 @@ namespace CRMClient.Form.Coordinator
                     else
                     {
                         e.Appearance.ForeColor = Color.Black;
-                        g_DaLuu = true;
+                        g_DaLuu = !list.Exists(p => p.Flag == "0");
                     }
                 }
                 if (View.GetRowCellDisplayText(e.RowHandle, View.Columns["KQTest_Ten"]) != null)
@@ -820,7 +820,7 @@ namespace CRMClient.Form.Coordinator
                     phieu = l_sCustDel;
                     if (gvDanhSach.RowCount > 0)
                     {
-                        for (int i = 0; i < gvDanhSach.RowCount; i++)
+                        for (int i = gvDanhSach.RowCount - 1; i >= 0; i--)
                         {
                             if ((gvDanhSach.GetRowCellValue(i, "MaPhieuBH") is System.DBNull) || (gvDanhSach.GetRowCellValue(i, "MaPhieuBH") == null))
                             { continue; }
@@ -883,6 +883,10 @@ namespace CRMClient.Form.Coordinator
                 if (result == DialogResult.Yes)
                 {
                     btnLuu.PerformClick();
+                    if (g_DaLuu == false)
+                    {
+                        return;
+                    }
 
                     for (int i = 0; i < gvDanhSach.RowCount; i++)
                     {
@@ -954,6 +958,10 @@ namespace CRMClient.Form.Coordinator
                 if (result == DialogResult.Yes)
                 {
                     btnLuu.PerformClick();
+                    if (g_DaLuu == false)
+                    {
+                        return;
+                    }
 
                     for (int i = 0; i < gvDanhSach.RowCount; i++)
                     {
@@ -1030,6 +1038,10 @@ namespace CRMClient.Form.Coordinator
                 if (result == DialogResult.Yes)
                 {
                     btnLuu.PerformClick();
+                    if (g_DaLuu == false)
+                    {
+                        return;
+                    }
                     for (int i = 0; i < gvDanhSach.RowCount; i++)
                     {
                         if (gvDanhSach.IsRowSelected(i))
