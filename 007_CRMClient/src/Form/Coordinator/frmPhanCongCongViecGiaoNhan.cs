@@ -562,6 +562,7 @@ namespace CRMClient.Form.Coordinator
                 saveFileDialog1.FileName = "Phân công giao nhận";
                 saveFileDialog1.DefaultExt = "*.xlsx";
                 DialogResult nhanqua = DevExpress.XtraEditors.XtraMessageBox.Show("Bạn muốn xuất file excel?", "Thông Báo", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                if (nhanqua != System.Windows.Forms.DialogResult.OK) return;
                 DialogResult ketQuaLuu = saveFileDialog1.ShowDialog();
                 if (ketQuaLuu == System.Windows.Forms.DialogResult.OK)
                 {
