@@ -226,7 +226,7 @@ namespace CRMClient.Form.Coordinator
                     //Điền giá trị vào dataTable
                     for (int count = 0; count < this.gvBieuPhi.RowCount; count++)
                     {
-                        if (this.gvBieuPhi.GetRowCellValue(count, "LoaiPhi") != null)
+                        if (this.gvBieuPhi.GetRowCellValue(count, "LoaiPhi") != null && this.gvBieuPhi.GetRowCellValue(count, "LoaiPhi") != DBNull.Value)
                         {
                             DataRow newrow = dtPhiBHPhieuBH.NewRow();
                             newrow["SoPhieuBH"] = SoPhieuBaoHanh;
@@ -265,7 +265,7 @@ namespace CRMClient.Form.Coordinator
                 {
                     for (int count = 0; count < this.gvBieuPhi.RowCount; count++)
                     {
-                        if (this.gvBieuPhi.GetRowCellValue(count, "LoaiPhi") != null)
+                        if (this.gvBieuPhi.GetRowCellValue(count, "LoaiPhi") != null && this.gvBieuPhi.GetRowCellValue(count, "LoaiPhi") != DBNull.Value)
                         {
                             if (Convert.ToInt32(this.gvBieuPhi.GetRowCellValue(count, "LoaiPhi")) == CS_PhiShopHoTro)
                             {
