@@ -192,7 +192,7 @@ namespace CRMClient.Form.Coordinator
                 int Idnhanvien;
                 // The designer starts this editor at "", which means no technician is chosen and 0
                 // is sent.
-                Idnhanvien = (glue_NhanVien.EditValue != ("")) ? (int)glue_NhanVien.EditValue : 0;
+                Idnhanvien = (glue_NhanVien.EditValue != null && glue_NhanVien.EditValue.ToString() != "") ? (int)glue_NhanVien.EditValue : 0;
                 // With the checkbox ticked, the from-date sent is fixed at 01/01/2014 and the
                 // final argument is 0. Otherwise the picked range is sent with 1.
                 if (ckChuaTest.Checked)
@@ -475,12 +475,11 @@ namespace CRMClient.Form.Coordinator
 
         private void txtsophieu_TextChanged(object sender, EventArgs e)
         {
-            // Drops only the last character, so this assumes the non-digit was just typed at the
-            // end of the text.
+            // Drops every non-digit character, wherever it is in the text.
             if (System.Text.RegularExpressions.Regex.IsMatch(txtsophieu.Text, "[^0-9]"))
             {
                 UltilEffect.f_Notify("Số phiếu chỉ được nhập số. Xin vui lòng nhập lại!", false);
-                txtsophieu.Text = txtsophieu.Text.Remove(txtsophieu.Text.Length - 1);
+                txtsophieu.Text = System.Text.RegularExpressions.Regex.Replace(txtsophieu.Text, "[^0-9]", "");
             }
         }
 
@@ -504,7 +503,7 @@ namespace CRMClient.Form.Coordinator
             if (System.Text.RegularExpressions.Regex.IsMatch(txtPhienTestMay.Text, "[^0-9]"))
             {
                 UltilEffect.f_Notify("Số phiên chỉ được nhập số. Xin vui lòng nhập lại!", false);
-                txtPhienTestMay.Text = txtPhienTestMay.Text.Remove(txtPhienTestMay.Text.Length - 1);
+                txtPhienTestMay.Text = System.Text.RegularExpressions.Regex.Replace(txtPhienTestMay.Text, "[^0-9]", "");
             }
         }
         #endregion
@@ -515,7 +514,7 @@ namespace CRMClient.Form.Coordinator
         /// </summary>
         private void lue_KetQuaTest_EditValueChanged(object sender, EventArgs e)
         {
-            if ((int)lue_KetQuaTest.EditValue == 0)
+            if (lue_KetQuaTest.EditValue != null && (int)lue_KetQuaTest.EditValue == 0)
             {
                 ckChuaTest.Visible = true;
                 txtPhienTestMay.Properties.ReadOnly = true;
