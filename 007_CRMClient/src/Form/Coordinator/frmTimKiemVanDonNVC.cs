@@ -113,6 +113,7 @@ namespace CRMClient.Form.Coordinator
                         {
                             if (gvDanhSach.GetRowCellValue(j, "listSanPham").ToString() != "")
                             {
+                                TrongLuongGoiYTong = 0;
                                 listSanPham = gvDanhSach.GetRowCellValue(j, "listSanPham").ToString();
                                 string[] arryProduct = listSanPham.Split('|');
                                 foreach (string item in arryProduct)
@@ -141,11 +142,13 @@ namespace CRMClient.Form.Coordinator
                     {
                         CRMClient.Class.UltilEffect.f_Notify(dataSource1.Rows[0]["ThongBao"].ToString(), false);
                         gcDanhSach.DataSource = null;
+                        DongThayDoi.Clear();
                     }
                 }
                 else
                 {
                     gcDanhSach.DataSource = null;
+                    DongThayDoi.Clear();
                     CRMClient.Class.UltilEffect.f_Notify("Không tìm thấy", false);
                 }
             }
@@ -201,6 +204,7 @@ namespace CRMClient.Form.Coordinator
             }
             catch(Exception err)
             {
+                CRMClient.Class.UltilEffect.f_Close_WaitForm();
                 CRMClient.Class.UltilEffect.f_Notify("Lỗi tìm kiếm.", false);
                 CRMClient.Class.Commond.ghiNhanLoi("frmTimKiemVanDonNVC - btnTimKiem_Click (click tìm kiếm) - "+ err.Message);
             }
@@ -587,6 +591,7 @@ namespace CRMClient.Form.Coordinator
         /// </summary>
         private void rep_txtSoLuong_EditValueChanged(object sender, EventArgs e)
         {
+            gvDanhSach.PostEditor();
             int intRow = gvDanhSach.FocusedRowHandle;
             string soLuong = gvDanhSach.GetRowCellValue(intRow, "TongSoKien").ToString();
             if (soLuong != "0")
