@@ -154,9 +154,9 @@ namespace CRMClient.Form.Delivery
                     else
                     {
                         XtraMessageBox.Show("Bạn không thể chọn nhiều hơn 1 nơi nhận!", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                        // Clearing the text undoes the Shop choice, so the shop picker stays
+                        // Clearing the value undoes the Shop choice, so the shop picker stays
                         // hidden.
-                        ddlDonVi.SelectedText="";
+                        ddlDonVi.EditValue = null;
                     }
                 }
                 else if (ddlDonVi.Text.Equals("Giao Nhận Nội Bộ"))
@@ -215,7 +215,7 @@ namespace CRMClient.Form.Delivery
 
 
             //Kiểm tra nơi nhận
-            if (ddlDonVi.SelectedText.Trim().Equals("Shop"))
+            if (ddlDonVi.Text.Trim().Equals("Shop"))
             {
                 if (!KiemTraSoKienNhanQuyenShop())
                 {
@@ -231,8 +231,8 @@ namespace CRMClient.Form.Delivery
 
         /// <summary>
         /// Walks the checked rows of the right grid and counts each change of Place from the
-        /// previous checked row. Returns false once two changes have been counted and another row
-        /// follows. With no rows or no checked rows it returns true. Example: checked Places A, A,
+        /// previous checked row. Returns false once two changes have been counted.
+        /// With no rows or no checked rows it returns true. Example: checked Places A, A,
         /// B, B give k = 2. A later A would count again, because only adjacent changes are
         /// compared.
         /// </summary>
@@ -254,7 +254,7 @@ namespace CRMClient.Form.Delivery
                 }
                 else { return false; }
             }
-            return true;
+            return k < 2;
         }
 
         #endregion Load GirdView Shop
@@ -272,7 +272,7 @@ namespace CRMClient.Form.Delivery
                 {
                     var listTemp = new List<ListDelivery>();
                     listTemp = listReceived.Where(n => n.SoPhieu.Equals(txtSoPhieuBan.Text.Trim())).ToList();
-                    listAdd.Add(listTemp.FirstOrDefault());
+                    if (listTemp.Any()) listAdd.Add(listTemp.FirstOrDefault());
                     gridControlPhai.BeginUpdate();
                     // ToList hands the grid a new list, so it rebinds and shows the added row.
                     gridControlPhai.DataSource = listAdd.ToList();
@@ -280,7 +280,7 @@ namespace CRMClient.Form.Delivery
                     txtSoPhieuBan.Text = "";
                     // Rebinding drops the selection, so every row is selected again by its imei.
                     // Rows that share an imei all resolve to the first match.
-                    for (int i = 0; i <= gridviewPhai.RowCount; i++)
+                    for (int i = 0; i < gridviewPhai.RowCount; i++)
                     {
                         var rowHandle = gridviewPhai.LocateByValue("imei", gridviewPhai.GetRowCellValue(i, "imei"));
                         selPhai.SelectRow(rowHandle, true);
@@ -384,7 +384,7 @@ namespace CRMClient.Form.Delivery
 
                 // The new DataSource clears the selection, so the rows are selected again below.
                 gridControlPhai.DataSource = listTemp;
-                for (int i = 0; i <= gridviewPhai.RowCount; i++)
+                for (int i = 0; i < gridviewPhai.RowCount; i++)
                 {
                     var rowHandle = gridviewPhai.LocateByValue("imei", gridviewPhai.GetRowCellValue(i, "imei"));
                     selPhai.SelectRow(rowHandle, true);
