@@ -21,10 +21,9 @@ namespace CRMClient.Form.Delivery
         DevExpress.XtraGrid.Selection.GridCheckMarksSelection selTrai;
         DevExpress.XtraGrid.Selection.GridCheckMarksSelection selPhai;
         /// <summary>
-        /// Static, so every DeliveryUC shares it. Constructing a second one replaces the action
-        /// that the first one reads in its Load handler.
+        /// Held per DeliveryUC, so each control reads its own action in its Load handler.
         /// </summary>
-        static string _Action;
+        string _Action;
         int G_DemChonTrai = 0;
         int G_DemChonPhai = 0;
         bool checkfileAssign = false;
@@ -204,6 +203,7 @@ namespace CRMClient.Form.Delivery
             // Attached only after LoadDDLProcess has built the step list, so the handler is not
             // yet connected while that list is filled.
             ddlProcess.EditValueChanged += ddlProcess_EditValueChanged;
+            txtBienNhan.PreviewKeyDown += txtBienNhan_PreviewKeyDown;
             txtBienNhan.KeyDown += txtBienNhan_KeyDown;
             lueUser.EditValueChanged += lueUser_EditValueChanged;
 
@@ -407,6 +407,13 @@ namespace CRMClient.Form.Delivery
         /// <summary>
         /// Enter hoặc Tab nhập biên nhận xong sẽ load dữ liệu
         /// </summary>
+        private void txtBienNhan_PreviewKeyDown(object sender, PreviewKeyDownEventArgs e)
+        {
+            if (e.KeyData == Keys.Tab)
+            {
+                e.IsInputKey = true;
+            }
+        }
         private void txtBienNhan_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyData includes modifier keys, so Shift+Tab or Ctrl+Enter do not trigger a load.
