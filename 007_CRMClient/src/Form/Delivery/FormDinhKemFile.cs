@@ -144,6 +144,7 @@ namespace CRMClient.Form.Delivery
                 }
                 else
                 {
+                    UltilEffect.f_Close_WaitForm();
                     UltilEffect.f_Notify("Lỗi mã đối tượng không hợp lệ.", false);
                     return;
                 }
@@ -151,6 +152,7 @@ namespace CRMClient.Form.Delivery
             }
             catch
             {
+                UltilEffect.f_Close_WaitForm();
                 UltilEffect.f_Notify("Lỗi hệ thống.", false);
             }
         }
@@ -175,8 +177,8 @@ namespace CRMClient.Form.Delivery
                             // gets only the path part.
                             string duongDan = gvQuanLyFile.GetRowCellValue(e.RowHandle, "Link").ToString().Replace("ftp://203.0.113.10", "");
                             string base64 = Commond.g_Client.WCF_DownloadImgSELLENO(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_EmployeeCode, DataUserLogin.s_Password, DataUserLogin.p_Code, tenFileMaHoa, duongDan);
-                            // An empty payload is treated as a deleted file. So is any failure
-                            // while downloading or decoding.
+                            // An empty payload is treated as a deleted file. Any failure while
+                            // downloading, decoding or saving is shown with its own message.
                             byte[] duLieu = Convert.FromBase64String(base64);
                             if (duLieu.Length == 0)
                             {
@@ -185,9 +187,9 @@ namespace CRMClient.Form.Delivery
                             }
                             SaveFile(duLieu, tenFileMaHoa);
                         }
-                        catch
+                        catch (Exception ex)
                         {
-                            UltilEffect.f_Notify("File được chọn đã bị xóa.", true);
+                            UltilEffect.f_Notify(ex.Message, false);
                             return;
                         }
                     }
@@ -231,27 +233,24 @@ namespace CRMClient.Form.Delivery
                     DevExpress.XtraGrid.Views.Grid.GridView gridView = sender as DevExpress.XtraGrid.Views.Grid.GridView;
                     if (e.Column.Name.Equals("colXoaFile"))
                     {
-                        // The image is set on the editor that every colXoaFile cell shares, each
-                        // time a cell is styled. Only rows whose MaNguoiTao equals the logged-in
-                        // user's id get the exit icon. A MaNguoiTao that is not a boxed int makes
-                        // the cast throw, which ends in the generic error notice.
-                        int maNguoiTao = (int)gridView.GetRowCellValue(e.RowHandle, gridView.Columns["MaNguoiTao"]);
-                        gvQuanLyFile.BeginDataUpdate();
-                        if (maNguoiTao == Convert.ToInt32(DataUserLogin.s_UserID))
-                        {
-                            ((DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit)e.Column.ColumnEdit).Image = global::CRMClient.Properties.Resources.Ribbon_Exit_16x16;
-                        }
-                        else
-                        {
-                            ((DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit)e.Column.ColumnEdit).Image = null;
-                        }
-                        gvQuanLyFile.EndDataUpdate();
+                        // The editor of each colXoaFile cell, with or without the exit icon, is
+                        // chosen per row in gvQuanLyFile_CustomRowCellEdit.
                     }
                 }
             }
             catch
             {
                 UltilEffect.f_Notify("Lỗi hệ thống.", false);
+            }
+        }
+
+        private void gvQuanLyFile_CustomRowCellEdit(object sender, DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventArgs e)
+        {
+            if (e.Column.Name.Equals("colXoaFile"))
+            {
+                // Only rows whose MaNguoiTao equals the logged-in user's id get the exit icon.
+                bool laNguoiTao = Convert.ToInt32(DataUserLogin.s_UserID).Equals(gvQuanLyFile.GetRowCellValue(e.RowHandle, "MaNguoiTao"));
+                e.RepositoryItem = laNguoiTao ? repositoryItemHyperLinkEdit1 : repositoryItemHyperLinkEdit4;
             }
         }
 
@@ -343,8 +342,8 @@ namespace CRMClient.Form.Delivery
                             string base64 = Commond_Client.ImageToBase64(fileInfo.ToString());
                             lsTenFileMaHoa.Add(tenFileMaHoa);
                             lsBase64.Add(base64);
-                            // This keeps the text before the first dot: "a.b.jpg" gives "a".
-                            lsTenFile.Add(lsPhanTen[0]);
+                            // This keeps the name without its last extension: "a.b.jpg" gives "a.b".
+                            lsTenFile.Add(Path.GetFileNameWithoutExtension(tenFileGoc));
                         }
 
                         // The upload date is sent as eight digits, year then month then day.
@@ -629,6 +628,7 @@ namespace CRMClient.Form.Delivery
             this.gvQuanLyFile.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.gvQuanLyFile_RowCellClick);
             this.gvQuanLyFile.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.gvQuanLyFile_CustomDrawRowIndicator);
             this.gvQuanLyFile.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvQuanLyFile_RowCellStyle);
+            this.gvQuanLyFile.CustomRowCellEdit += new DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventHandler(this.gvQuanLyFile_CustomRowCellEdit);
             // 
             // colXoaFile
             // 
@@ -691,7 +691,7 @@ namespace CRMClient.Form.Delivery
             this.coNgayCapNhat.AppearanceHeader.Options.UseTextOptions = true;
             this.coNgayCapNhat.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.coNgayCapNhat.Caption = "Ngày Đính Kèm";
-            this.coNgayCapNhat.DisplayFormat.FormatString = "dd/MM/yyyy hh:mm:ss";
+            this.coNgayCapNhat.DisplayFormat.FormatString = "dd/MM/yyyy HH:mm:ss";
             this.coNgayCapNhat.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.coNgayCapNhat.FieldName = "NgayTao";
             this.coNgayCapNhat.Name = "coNgayCapNhat";
