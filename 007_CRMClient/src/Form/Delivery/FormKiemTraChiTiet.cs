@@ -146,8 +146,8 @@ namespace CRMClient.Form.Delivery
             cboBuocXuLy.Properties.DisplayMember = "TenBuocXuLy";
             cboBuocXuLy.Properties.ValueMember = "MaBuocXuLy";
             // Setting EditValue raises cboBuocXuLy_EditValueChanged, which restores the step-30
-            // layout and resets the three input boxes. The third constructor overwrites this value
-            // with its own step afterwards.
+            // layout and resets the three input boxes. The first and third constructors overwrite
+            // this value with their own step afterwards.
             cboBuocXuLy.EditValue = 30;
         }
         /// <summary>
@@ -330,9 +330,14 @@ namespace CRMClient.Form.Delivery
         #region Form
         public FormKiemTraChiTiet(string MShop, int BuocXuLy, string MaBBBG, string SoKien, string MaPhieuBH,string Quyen,int MaNV,int MaTTBH)
         {
-            // LoadBuocXuLy runs here while selTrai is still null. The selection object has to be
-            // created before LoadChiTiet, which moves its check-mark column.
+            // The selection object is created before LoadBuocXuLy, whose step change moves its
+            // check-mark column.
             InitializeComponent();
+            selTrai = new DevExpress.XtraGrid.Selection.GridCheckMarksSelection(this.grvChiTiet);
+            selTrai.CheckMarkColumn.VisibleIndex = 0;
+            selTrai.CheckMarkColumn.Width = 20;
+            // A click anywhere on the view recounts the ticked rows for the footer.
+            selTrai.CheckMarkColumn.View.Click += new EventHandler(this.ViewTrai_Click);
             LoadBuocXuLy(BuocXuLy,Quyen);            
             maShop = MShop;
             maTTBH = MaTTBH;
@@ -341,11 +346,7 @@ namespace CRMClient.Form.Delivery
             soKien = SoKien;
             soPhieuBH = MaPhieuBH;
             gridControl1.DataSource = new DataTable();
-            selTrai = new DevExpress.XtraGrid.Selection.GridCheckMarksSelection(this.grvChiTiet);
-            selTrai.CheckMarkColumn.VisibleIndex = 0;
-            selTrai.CheckMarkColumn.Width = 20;
-            // A click anywhere on the view recounts the ticked rows for the footer.
-            selTrai.CheckMarkColumn.View.Click += new EventHandler(this.ViewTrai_Click);
+            cboBuocXuLy.EditValue = BuocXuLy;
             LoadChiTiet(MShop, MaTTBH, MaBBBG, SoKien, MaPhieuBH, Convert.ToInt16( cboBuocXuLy.EditValue));
         }
         /// <summary>
@@ -355,19 +356,23 @@ namespace CRMClient.Form.Delivery
         public FormKiemTraChiTiet(string MShop,int MaTTBH, string Quyen, int MaNV)
         {
             InitializeComponent();
+            selTrai = new DevExpress.XtraGrid.Selection.GridCheckMarksSelection(this.grvChiTiet);
+            selTrai.CheckMarkColumn.VisibleIndex = 0;
+            selTrai.CheckMarkColumn.Width = 20;
+            selTrai.CheckMarkColumn.View.Click += new EventHandler(this.ViewTrai_Click);
             LoadBuocXuLy(0,Quyen);
             maShop = MShop;
             maTTBH = MaTTBH;
             MaNhanVien = MaNV;
             gridControl1.DataSource = new DataTable();
-            selTrai = new DevExpress.XtraGrid.Selection.GridCheckMarksSelection(this.grvChiTiet);
-            selTrai.CheckMarkColumn.VisibleIndex = 0;
-            selTrai.CheckMarkColumn.Width = 20;
-            selTrai.CheckMarkColumn.View.Click += new EventHandler(this.ViewTrai_Click);
         }
         public FormKiemTraChiTiet(int g_BuocXuLy, int g_MaBBBG, string g_Quyen)
         {
             InitializeComponent();            
+            selTrai = new DevExpress.XtraGrid.Selection.GridCheckMarksSelection(this.grvChiTiet);
+            selTrai.CheckMarkColumn.VisibleIndex = 0;
+            selTrai.CheckMarkColumn.Width = 20;
+            selTrai.CheckMarkColumn.View.Click += new EventHandler(this.ViewTrai_Click);
             LoadBuocXuLy(g_BuocXuLy, g_Quyen);
             // Overrides the 30 set by LoadBuocXuLy and raises the step-change handler again.
             cboBuocXuLy.EditValue = g_BuocXuLy;
@@ -452,7 +457,7 @@ namespace CRMClient.Form.Delivery
                 {
                     if (grvChiTiet.GetRowCellValue(i, "MaPhieuBH").ToString() != "")
                     {
-                        if (!sValues.Contains(grvChiTiet.GetRowCellValue(i, "MaPhieuBH").ToString()))
+                        if (!("|" + sValues).Contains("|" + grvChiTiet.GetRowCellValue(i, "MaPhieuBH").ToString() + "|"))
                         {
                             sValues += grvChiTiet.GetRowCellValue(i, "MaPhieuBH").ToString() + '|';
                             
@@ -1027,8 +1032,10 @@ namespace CRMClient.Form.Delivery
                 }
                 Class.UltilEffect.f_Close_WaitForm();
             }
-            catch
+            catch (Exception ex)
             {
+                Class.Commond.ghiNhanLoi(String.Format("{0} - FormKiemTraChiTiet - Exception cboBuocXuLy_EditValueChanged - {1} ",
+                   DateTime.Now.ToString("ddMMyyyy"), ex.Message));
                 gridControl1.BeginUpdate();
                 gridControl1.DataSource = new DataTable();
                 gridControl1.EndUpdate();
