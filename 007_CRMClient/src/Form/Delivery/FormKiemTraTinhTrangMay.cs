@@ -32,8 +32,8 @@ namespace CRMClient.Form.Delivery
         #endregion
 
         /// <summary>
-        /// Read once when the form is built. Every row saved from this instance gets this date, so
-        /// a form opened at 23:50 and saved after midnight stamps the earlier day.
+        /// Read when the form is built and read again at each save, so saved rows carry the date
+        /// of the save itself.
         /// </summary>
         DateTime g_GioSERVER = Commond.LayNgayGio(0);
 
@@ -351,7 +351,7 @@ namespace CRMClient.Form.Delivery
         }
 
         /// <summary>
-        /// Yes runs the save handler before closing, No closes without saving, and Cancel keeps the
+        /// Yes runs the save handler and closes only if nothing is left unsaved, No closes without saving, and Cancel keeps the
         /// form open. No prompt appears when nothing was edited.
         /// </summary>
         private void FormKiemTraTinhTrangMay_FormClosing(object sender, FormClosingEventArgs e)
@@ -362,6 +362,10 @@ namespace CRMClient.Form.Delivery
                 if (_dResult == DialogResult.Yes)
                 {
                     btnLuu.PerformClick();
+                    if (g_CheckValueChanged)
+                    {
+                        e.Cancel = true;
+                    }
                 }
                 else if (_dResult == DialogResult.Cancel)
                 {
@@ -465,6 +469,7 @@ namespace CRMClient.Form.Delivery
 
                 try
                 {
+                    g_GioSERVER = Commond.LayNgayGio(0);
                     DataTable tb_StatusDevice = new DataTable();
                     // A DataTable needs a TableName to be serialized over WCF.
                     tb_StatusDevice.TableName = "MyTable";
