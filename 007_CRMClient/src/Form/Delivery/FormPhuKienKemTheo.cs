@@ -454,7 +454,10 @@ namespace CRMClient.Form.Delivery
                 if (_result == DialogResult.Yes)
                 {
                     //Lưu dữ liệu
+                    g_CheckErrorCloseSave = false;
                     btnLuu.PerformClick();
+                    if (g_CheckErrorCloseSave || g_CheckValueChanged)
+                        e.Cancel = true;
                 }
                 else if (_result == DialogResult.Cancel)
                     e.Cancel = true;
@@ -713,12 +716,12 @@ namespace CRMClient.Form.Delivery
                                     case MaBuocXuLy.g_MaBuocXuLy_KHGiaoShop:
                                         break;
                                     case MaBuocXuLy.g_MaBuocXuLy_ShopGiaoTTBHFRT:
-                                        // Convert.ToInt32 throws InvalidCastException on DBNull,
-                                        // and the outer catch reports it as "Lưu thất bại!".
+                                        // An empty (DBNull) quantity is read as 0, the value
+                                        // ShowingEditor seeds for the current step's cell.
                                         // ShowingEditor seeds 0 only for the current step's cell;
                                         // the previous step's cell is read as loaded.
-                                        if (Convert.ToInt32(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + c_fieldNameByStep))
-                                            != Convert.ToInt32(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + "KHGiaoShop")))
+                                        if (SoLuongHoacKhong(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + c_fieldNameByStep))
+                                            != SoLuongHoacKhong(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + "KHGiaoShop")))
                                         {
                                             UltilEffect.f_Notify("Vui lòng nhập lý do số lượng phụ kiện " + bgvPhuKienKemTheo.GetRowCellValue(i, "TenPhuKien") + " thay đổi.", false);
                                             g_CheckErrorCloseSave = true;
@@ -727,8 +730,8 @@ namespace CRMClient.Form.Delivery
 
                                         break;
                                     case MaBuocXuLy.g_MaBuocXuLy_TTBHFRTGiaoHang:
-                                        if (Convert.ToInt32(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + c_fieldNameByStep))
-                                            != Convert.ToInt32(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + "ShopGiaoTTBHFRT")))
+                                        if (SoLuongHoacKhong(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + c_fieldNameByStep))
+                                            != SoLuongHoacKhong(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + "ShopGiaoTTBHFRT")))
                                         {
                                             UltilEffect.f_Notify("Vui lòng nhập lý do số lượng phụ kiện " + bgvPhuKienKemTheo.GetRowCellValue(i, "TenPhuKien") + " thay đổi.", false);
                                             g_CheckErrorCloseSave = true;
@@ -736,8 +739,8 @@ namespace CRMClient.Form.Delivery
                                         }
                                         break;
                                     case MaBuocXuLy.g_MaBuocXuLy_HangTraTTBHFRT:
-                                        if (Convert.ToInt32(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + c_fieldNameByStep))
-                                            != Convert.ToInt32(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + "TTBHFRTGiaoHang")))
+                                        if (SoLuongHoacKhong(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + c_fieldNameByStep))
+                                            != SoLuongHoacKhong(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + "TTBHFRTGiaoHang")))
                                         {
                                             UltilEffect.f_Notify("Vui lòng nhập lý do số lượng phụ kiện " + bgvPhuKienKemTheo.GetRowCellValue(i, "TenPhuKien") + " thay đổi.", false);
                                             g_CheckErrorCloseSave = true;
@@ -745,8 +748,8 @@ namespace CRMClient.Form.Delivery
                                         }
                                         break;
                                     case MaBuocXuLy.g_MaBuocXuLy_ShopNhanMay:
-                                        if (Convert.ToInt32(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + c_fieldNameByStep))
-                                            != Convert.ToInt32(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + "HangTraTTBHFRT")))
+                                        if (SoLuongHoacKhong(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + c_fieldNameByStep))
+                                            != SoLuongHoacKhong(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + "HangTraTTBHFRT")))
                                         {
                                             UltilEffect.f_Notify("Vui lòng nhập lý do số lượng phụ kiện " + bgvPhuKienKemTheo.GetRowCellValue(i, "TenPhuKien") + " thay đổi.", false);
                                             g_CheckErrorCloseSave = true;
@@ -846,8 +849,7 @@ namespace CRMClient.Form.Delivery
                                 try
                                 {
                                     // The step update runs only after the save succeeded. Its
-                                    // failure is swallowed, so the user still sees "Lưu thành
-                                    // công!".
+                                    // failure is reported and "Lưu thành công!" is not shown.
                                     if (g_MaBuocXL != 0)
                                     {
                                         Commond.g_Client.WCF_KiemTraNgoaiQuan_CapNhatBuocXuLyDaKiemTra(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, g_SoPhieu, 0, g_MaBuocXL);
@@ -855,6 +857,9 @@ namespace CRMClient.Form.Delivery
                                 }
                                 catch
                                 {
+                                    UltilEffect.f_Notify("Lỗi hệ thống.", false);
+                                    txtSoPhieu.Focus();
+                                    return;
                                 }
                                 UltilEffect.f_Notify("Lưu thành công!", true);
                                 // In manual ticket entry (g_LuuDong false) the form stays open for
@@ -1119,6 +1124,10 @@ namespace CRMClient.Form.Delivery
             g_CheckValueChanged = _result;
             btnLuu.Enabled = _result;
 
+        }
+        private static int SoLuongHoacKhong(object _value)
+        {
+            return (_value == null || _value == DBNull.Value) ? 0 : Convert.ToInt32(_value);
         }
         private void CheckDataCopyIsNot0_WhiteSpace_EnableButonLuu(int _Soluong, string _Tinhtrang)
         {
