@@ -64,7 +64,7 @@ namespace CRMClient.Form.Delivery
             cboTTBHFRT.DisplayMember = "Text";
             cboTTBHFRT.ValueMember = "Value";
             cboTTBHFRT.DataSource = tblFilter;
-            cboBuocXuLy.SelectedValue = "0";
+            cboTTBHFRT.SelectedValue = "0";
         }
 
         /// <summary>
@@ -151,7 +151,7 @@ namespace CRMClient.Form.Delivery
                 {
 
                     DevExpress.XtraEditors.XtraMessageBox.Show("Bạn chưa nhập TTBH SELLENO ", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    cboBuocXuLy.Focus();
+                    cboTTBHFRT.Focus();
                     return;
                 }
                 // At least one of receipt number, session number or creator must be filled in.
@@ -217,9 +217,9 @@ namespace CRMClient.Form.Delivery
                 try
                 {
                     string fileExtenstion = Path.GetExtension(saveFileDialog1.FileName);
-                    // The match is case-sensitive, so a name ending in ".XLSX" matches none of the
-                    // cases.
-                    switch (fileExtenstion)
+                    // The match ignores case, so a name ending in ".XLSX" matches the ".xlsx"
+                    // case.
+                    switch (fileExtenstion.ToLowerInvariant())
                     {
                         case ".xlsx":
                             gcTimKiem.ExportToXlsx(saveFileDialog1.FileName);
@@ -238,7 +238,8 @@ namespace CRMClient.Form.Delivery
                             break;
                        
                         default:
-                            break;
+                            DevExpress.XtraEditors.XtraMessageBox.Show("Định dạng file không được hỗ trợ", "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            return;
                     }
 
                     // Opens the written file in the program the shell associates with its
