@@ -34,6 +34,7 @@ namespace CRMClient.Form.Delivery
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit rep_CheckChon;
         private System.Windows.Forms.CheckBox chkTatCa;
         private System.ComponentModel.IContainer components = null;
+        private string sSoPhieuDaTai = "";
 
         public InLaiGiayDoiTra()
         {
@@ -111,7 +112,7 @@ namespace CRMClient.Form.Delivery
                 {
                     // A null grid source means no fee receipts are loaded, because LoadThongTin
                     // sets it to null when the lookup returns nothing.
-                    if (gcPhieuThu.DataSource == null)
+                    if (gcPhieuThu.DataSource == null || txtSoPhieu.Text != sSoPhieuDaTai)
                     {
                         UltilEffect.f_Notify("Vui lòng nhập số phiếu và nhấn Enter hoặc số phiếu không thể in phiếu thu phí.", false);
                         UltilEffect.f_Close_WaitForm();
@@ -184,6 +185,7 @@ namespace CRMClient.Form.Delivery
                 if (dt != null && dt.Rows.Count > 0)
                 {
                     gcPhieuThu.DataSource = dt;
+                    sSoPhieuDaTai = txtSoPhieu.Text;
                 }
                 else
                 {
