@@ -322,7 +322,7 @@ namespace CRMClient.Form.Delivery
                 }
                 else
                 {
-                    dt1 = null;
+                    return;
                 }
             }
             catch (Exception ex)
@@ -596,6 +596,7 @@ namespace CRMClient.Form.Delivery
 
             try
             {
+                gTimer.Stop();
                 gTimer.Start();
                 using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
                 {
@@ -739,7 +740,8 @@ namespace CRMClient.Form.Delivery
                         break;
                     }
                 case 3: // Lỗi hoặc giao dịch thất bại
-                    f_DisableControlForPOSBankCharge(false);
+                    f_DisableControlForPOSBankCharge(true);
+                    CloseBox = true;
                     UltilEffect.f_Notify("Giao dịch quá thời gian.\n\rHủy phiên giao dịch.",false);
                     if (responseJSONVTB_V1 != null)
                     {
@@ -848,7 +850,7 @@ namespace CRMClient.Form.Delivery
                         btnAp.Enabled = false;
                         btnHoanTat.Enabled = false;
                         UltilEffect.f_Notify("Số tiền quẹt thẻ vượt quá số tiền cần thu",false);
-                        Commond.ghiNhanLoi(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "(): " + "Số tiền đã quẹt thẻ vượt quá số tiền cần thu : (Tiền quẹt thẻ là: " + _Amount.ToString() + "; Tổng thu: " + gtongthu.ToString() + " )");
+                        Commond.ghiNhanLoi(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "(): " + "Số tiền đã quẹt thẻ vượt quá số tiền cần thu : (Tiền quẹt thẻ là: " + _SumAmount.ToString() + "; Tổng thu: " + gtongthu.ToString() + " )");
                     }
                 }
             }
@@ -888,6 +890,7 @@ namespace CRMClient.Form.Delivery
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Notify("Đẩy vào bảng Push lỗi",false);
                 Commond.ghiNhanLoi(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "(): " + ex.Message);
                 Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
