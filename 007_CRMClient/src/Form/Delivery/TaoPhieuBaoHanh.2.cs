@@ -407,9 +407,9 @@ namespace CRMClient.Form.Delivery
             TimeSpan _ngayBH = ngaybaohanh - CRMClient.Class.Commond.LayNgayGio(0).Date;
             // The difference is rounded to whole days with banker's rounding, measured from
             // midnight today. Expiry tomorrow at 12:00 gives 1.5, which rounds to 2. Expiry
-            // yesterday at 14:00 gives about -0.42, which rounds to 0, so it shows "0 days left"
-            // rather than expired.
-            double _soNgayConLai = Math.Round(_ngayBH.TotalDays);
+            // yesterday at 14:00 gives about -0.42, which is rounded down to -1, so it shows as
+            // expired.
+            double _soNgayConLai = _ngayBH.TotalDays < 0 ? Math.Floor(_ngayBH.TotalDays) : Math.Round(_ngayBH.TotalDays);
             // Negative means expired and 0 to 5 means close to expiry. Above 5 the label is hidden
             // and the colours are reset.
             if (_soNgayConLai < 0)
@@ -446,7 +446,7 @@ namespace CRMClient.Form.Delivery
                 ((System.Windows.Forms.Control)dtpHanBaoHanh).ForeColor = Color.Black;
                 ((RepositoryItem)txtImei2.Properties).ReadOnly = false;
                 // This method requires GThongTinSanPham to hold at least one row. Otherwise the
-                // exception is only logged and the user sees no message.
+                // exception is logged and the user is notified.
                 string _LoaiBaoHanh = GThongTinSanPham.Rows[0]["LoaiBH"].ToString();
                 if (!string.IsNullOrEmpty(GThongTinSanPham.Rows[0]["NgayBaoHanh"].ToString()))
                 {
@@ -553,6 +553,7 @@ namespace CRMClient.Form.Delivery
             {
 
                 CRMClient.Class.Commond.ghiNhanLoi("MH Phiếu Bảo Hành - TaoPhieuBaoHanh - " + ex.Message);
+                CRMClient.Class.UltilEffect.f_Notify("Load thông tin sản phẩm không thành công.", false);
             }
         }
         #endregion
