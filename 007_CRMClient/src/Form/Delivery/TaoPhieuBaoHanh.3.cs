@@ -39,7 +39,7 @@ namespace CRMClient.Form.Delivery
                         // LockPhieu = 1 blocks the ticket. Next is disabled and the method returns
                         // before the SO_NOIBO switch, so no product or customer data is loaded
                         // onto the form.
-                        int test = GThongTinSanPham.Rows[0]["LockPhieu"] != null ? Convert.ToInt32(GThongTinSanPham.Rows[0]["LockPhieu"]) : -1;
+                        int test = GThongTinSanPham.Rows[0]["LockPhieu"] != DBNull.Value ? Convert.ToInt32(GThongTinSanPham.Rows[0]["LockPhieu"]) : -1;
                         if (test == 1)
                         {
                             btnNext.Enabled = false;
@@ -58,7 +58,7 @@ namespace CRMClient.Form.Delivery
                     // but cannot move on.
                     if (GThongTinSanPham.Rows.Count > 0)
                     {
-                        int lockknox = GThongTinSanPham.Rows[0]["LockKnox"] != null ? Convert.ToInt32(GThongTinSanPham.Rows[0]["LockKnox"]) : -1;
+                        int lockknox = GThongTinSanPham.Rows[0]["LockKnox"] != DBNull.Value ? Convert.ToInt32(GThongTinSanPham.Rows[0]["LockKnox"]) : -1;
                         if (lockknox == 2)
                         {
                             btnNext.Enabled = false;
@@ -289,7 +289,7 @@ namespace CRMClient.Form.Delivery
                     // These lock checks repeat those in LoadDataChoKhach and must stay in the same
                     // order with the same codes. LockPhieu returns early; the overdue-debt check
                     // only disables Next.
-                    int test = GThongTinSanPham.Rows[0]["LockPhieu"] != null ? Convert.ToInt32(GThongTinSanPham.Rows[0]["LockPhieu"]) : -1;
+                    int test = GThongTinSanPham.Rows[0]["LockPhieu"] != DBNull.Value ? Convert.ToInt32(GThongTinSanPham.Rows[0]["LockPhieu"]) : -1;
                     if (test == 1)
                     {
                         btnNext.Enabled = false;
@@ -304,7 +304,7 @@ namespace CRMClient.Form.Delivery
                 }
                 if (GThongTinSanPham.Rows.Count > 0)
                 {
-                    int lockknox = GThongTinSanPham.Rows[0]["LockKnox"] != null ? Convert.ToInt32(GThongTinSanPham.Rows[0]["LockKnox"]) : -1;
+                    int lockknox = GThongTinSanPham.Rows[0]["LockKnox"] != DBNull.Value ? Convert.ToInt32(GThongTinSanPham.Rows[0]["LockKnox"]) : -1;
                     if (lockknox == 2)
                     {
                         btnNext.Enabled = false;
@@ -396,7 +396,7 @@ namespace CRMClient.Form.Delivery
                     // service as not in force. The other lists have no such default.
                     DataTable LHieuLuc = CRMClient.Class.Commond.TachChuoi((!string.IsNullOrEmpty(GThongTinSanPham.Rows[0]["HieuLuc"].ToString()) ? GThongTinSanPham.Rows[0]["HieuLuc"].ToString() : "0"), ",");
                     g_Hang = GThongTinSanPham.Rows[0]["NhanHang"].ToString() != "" ? GThongTinSanPham.Rows[0]["NhanHang"].ToString() : "";
-                    g_SoNamBH = GThongTinSanPham.Rows[0]["SoNamBH"] != (object)"" ? int.Parse(GThongTinSanPham.Rows[0]["SoNamBH"].ToString()) : 0;
+                    g_SoNamBH = !string.IsNullOrEmpty(GThongTinSanPham.Rows[0]["SoNamBH"].ToString()) ? int.Parse(GThongTinSanPham.Rows[0]["SoNamBH"].ToString()) : 0;
                     // The NoiDungHienThi column is inserted into the VIP instruction text as the
                     // hotline number. LoadPopUpDell may later replace this text for its brand.
                     g_NoiDungHienThi = "<b>Shop hoàn tất hồ sơ bảo hiểm VIP cho KH</b> \n1. Photo 2 mặt CMND của chính KH \n 2. In hóa đơn mua hàng từ hệ thống \n3. Điền form bảo hiểm VIP (down load tại đây)  \n4. Mời KH gọi lên tổng đài Bảo hiểm VIP Samsung theo số " + GThongTinSanPham.Rows[0]["NoiDungHienThi"].ToString() + " trong vòng 48h (phải đúng KH gọi thì mới được tiếp nhận Bảo hiểm VIP) \n<b>Shop gửi kèm toàn bộ hồ sơ #1, 2, 3 theo máy khi gửi đi Bảo hành.</b>";
