@@ -74,7 +74,7 @@ namespace CRMClient.Form.Delivery
                             if (!Regex.IsMatch(txtSoDienThoaiKhachHang.Text.Trim(), @"^(0\d{9,10})$"))
                             {
                                 UltilEffect.f_Notify_Tooltip("Vui lòng kiểm tra lại số điện thoại.", txtSoDienThoaiKhachHang, ToolTipLocation.BottomLeft);
-                                txtSoDienThoaiKhac.Focus();
+                                txtSoDienThoaiKhachHang.Focus();
                                 ActionClick(0);
                                 return true;
                             }
@@ -530,6 +530,7 @@ namespace CRMClient.Form.Delivery
                     // shows for a ticket that was not created.
                     lblSoPhieu.Visible = false;
                     lblSoPhieuBH.Visible = false;
+                    return false;
                 }
                 finally
                 {
