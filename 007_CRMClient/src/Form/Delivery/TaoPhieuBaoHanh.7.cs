@@ -110,14 +110,17 @@ namespace CRMClient.Form.Delivery
                     else
                     {
 
-                        // The caption changes before LuuPhieuBaoHanh runs, so the next press takes
-                        // the close branch whatever the save returns.
-                        btnNext.Text = "Đóng";
                         lblSoPhieu.Visible = true;
                         lblSoPhieuBH.Visible = true;
                         // "L" is the create mode; btnCapNhat_Click saves with "C".
                         bool checkluu = LuuPhieuBaoHanh("L");
-                        if (GTrungTamBaoHanh != null && GTrungTamBaoHanh.Rows.Count > 0)
+                        // The caption changes only after LuuPhieuBaoHanh succeeds, so the next
+                        // press takes the close branch only for a saved ticket.
+                        if (checkluu)
+                        {
+                            btnNext.Text = "Đóng";
+                        }
+                        if (checkluu && GTrungTamBaoHanh != null && GTrungTamBaoHanh.Rows.Count > 0)
                         {
                             string IsAutoMail = GTrungTamBaoHanh.Rows[0]["IsAutoMail"].ToString();
                             // Mail goes only for brand 26, brand 43, or brand 64 with warranty
