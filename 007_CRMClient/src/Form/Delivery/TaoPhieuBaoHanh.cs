@@ -294,8 +294,8 @@ namespace CRMClient.Form.Delivery
 
         /// <summary>
         /// type selects how thongtinimei is loaded: 1 as internal product data, 2 as a booking, 3
-        /// through the APR loader. Any other value loads nothing. Every exception is swallowed, and
-        /// the wait form is always closed in finally.
+        /// through the APR loader. Any other value loads nothing. Every exception is logged and shown
+        /// to the user, and the wait form is always closed in finally.
         /// </summary>
         public TaoPhieuBaoHanh(DataTable thongtinimei, int type)
         {
@@ -351,8 +351,10 @@ namespace CRMClient.Form.Delivery
 
 
             }
-            catch
+            catch (Exception ex)
             {
+                Commond.ghiNhanLoi("MH Phiếu Bảo Hành - Khởi tạo - " + ex.Message);
+                UltilEffect.f_Notify("Lỗi khởi tạo phiếu bảo hành: " + ex.Message, false);
             }
             finally
             {
