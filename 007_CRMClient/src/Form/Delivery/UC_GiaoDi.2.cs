@@ -50,10 +50,10 @@ namespace CRMClient.Form.Delivery
 
                     break;
                 case 4:
-                    Lst_HTTT_HTGH = string.Join(",", listHTTT.Where(l => ("1,2,5").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(',').Select(int.Parse).ToList();
-                    Lst_HTTT = string.Join(",", listHTTT.Where(l => ("1,2,5").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(',').Select(int.Parse).ToList();
-                    Lst_NVC = string.Join(",", listHTTT.Where(l => ("1,2,5").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(',').Select(int.Parse).ToList();
-                    Lst_HTGH = string.Join(",", listHTTT.Where(l => ("1,3").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(',').Select(int.Parse).ToList();
+                    Lst_HTTT_HTGH = string.Join(",", listHTTT.Where(l => (",1,2,5,").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(',').Select(int.Parse).ToList();
+                    Lst_HTTT = string.Join(",", listHTTT.Where(l => (",1,2,5,").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(',').Select(int.Parse).ToList();
+                    Lst_NVC = string.Join(",", listHTTT.Where(l => (",1,2,5,").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(',').Select(int.Parse).ToList();
+                    Lst_HTGH = string.Join(",", listHTTT.Where(l => (",1,3,").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(',').Select(int.Parse).ToList();
                     break;
             }
             // Intersect also drops duplicate codes, but the else branch returns Lst_HTTT_HTGH as
