@@ -96,7 +96,8 @@ namespace CRMClient.Form.Delivery
                             string tempTrongLuong = txtTrongLuong.Text != "" ? txtTrongLuong.Text.Trim() : "0.0";
                             // The weight must be above 0.05; for example, 0.04 is rejected and 0.1
                             // passes.
-                            if (float.Parse(tempTrongLuong) <= 0.05)
+                            float trongLuongNhap;
+                            if (!float.TryParse(tempTrongLuong, out trongLuongNhap) || trongLuongNhap <= 0.05)
                             {
                                 Class.UltilEffect.f_Notify("Trong lượng nhập phải lớn hơn 0.05!", false);
                                 kq = false;
@@ -326,6 +327,7 @@ namespace CRMClient.Form.Delivery
             if (cboBuocXuLy.EditValue != null)
             {
                 G_DemChonPhai = 0;
+                listSanPham = "";
                 for (int i = 0; i < gridviewPhai.RowCount; i++)
                 {
                     bool dong_chon = Convert.ToBoolean(gridviewPhai.GetRowCellValue(i, "CheckMarkSelection"));
@@ -444,7 +446,7 @@ namespace CRMClient.Form.Delivery
                 {
                     if (gridviewPhai.GetRowCellValue(i, "MaPhieuBH").ToString() != "")
                     {
-                        if (gridviewPhai.GetRowCellValue(i, "SoKien").ToString() != "" && !lstHTBG.Contains(gridviewPhai.GetRowCellValue(i, "SoKien").ToString()) && gridviewPhai.GetRowCellValue(i, "HinhThucBanGiao_Ma").ToString() != "0" && !lstHTBG.Contains(gridviewPhai.GetRowCellValue(i, "HinhThucBanGiao_Ma").ToString()))
+                        if (gridviewPhai.GetRowCellValue(i, "SoKien").ToString() != "" && gridviewPhai.GetRowCellValue(i, "HinhThucBanGiao_Ma").ToString() != "0" && !lstHTBG.Contains(gridviewPhai.GetRowCellValue(i, "HinhThucBanGiao_Ma").ToString()))
                         {
                             lstHTBG.Add(gridviewPhai.GetRowCellValue(i, "HinhThucBanGiao_Ma").ToString());
                         }
@@ -477,7 +479,7 @@ namespace CRMClient.Form.Delivery
                 {
                     if (gridviewPhai.GetRowCellValue(i, "MaPhieuBH").ToString() != "")
                     {
-                        if (gridviewPhai.GetRowCellValue(i, "SoKien").ToString() != "" && !lstHang.Contains(gridviewPhai.GetRowCellValue(i, "SoKien").ToString()) && gridviewPhai.GetRowCellValue(i, "MaNoiNhan").ToString() != "0" && !lstHang.Contains(gridviewPhai.GetRowCellValue(i, "MaNoiNhan").ToString()))
+                        if (gridviewPhai.GetRowCellValue(i, "SoKien").ToString() != "" && gridviewPhai.GetRowCellValue(i, "MaNoiNhan").ToString() != "0" && !lstHang.Contains(gridviewPhai.GetRowCellValue(i, "MaNoiNhan").ToString()))
                         {
                             lstHang.Add(gridviewPhai.GetRowCellValue(i, "MaNoiNhan").ToString());
                         }
@@ -538,7 +540,7 @@ namespace CRMClient.Form.Delivery
                 {
                     if (gridviewPhai.GetRowCellValue(i, "MaPhieuBH").ToString() != "")
                     {
-                        if (!so_Phieu_BH.Contains(gridviewPhai.GetRowCellValue(i, "MaPhieuBH").ToString()))
+                        if (!("|" + so_Phieu_BH).Contains("|" + gridviewPhai.GetRowCellValue(i, "MaPhieuBH").ToString() + "|"))
                         {
                             so_Phieu_BH = so_Phieu_BH + gridviewPhai.GetRowCellValue(i, "MaPhieuBH").ToString() + "|";
                         }
