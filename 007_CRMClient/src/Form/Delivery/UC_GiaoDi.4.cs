@@ -166,12 +166,12 @@ namespace CRMClient.Form.Delivery
 
         private void cboDonViGiaoNhan_EditValueChanged(object sender, EventArgs e)
         {
-            if (cboDonViGiaoNhan.EditValue.ToString() != "")
+            if (Convert.ToString(cboDonViGiaoNhan.EditValue) != "")
             {
                 AnHienButton(4);
-                // Reloads the right grid only for step value "20" with a carrier other than "NVC".
-                // The check uses the literal "20", not g_Buoc_ShopGiaoMayDi.
-                if (!cboDonViGiaoNhan.EditValue.ToString().Equals("NVC") && cboBuocXuLy.EditValue.ToString().Equals("20"))
+                // Reloads the right grid only for the shop-sends-device step with a carrier other than "NVC".
+                // The check uses g_Buoc_ShopGiaoMayDi, the step code supplied by the server.
+                if (!cboDonViGiaoNhan.EditValue.ToString().Equals("NVC") && cboBuocXuLy.EditValue.ToString().Equals(g_Buoc_ShopGiaoMayDi.ToString()))
                 {
                     ReloadViewPhai();
                 }
