@@ -42,7 +42,7 @@ namespace CRMClient.Form.Delivery
                             // Both strings keep a trailing "|", for example "101|102|" with
                             // "A|B|". They pair up by position, one entry per ticked row.
                             l_SoPhieu += gridviewTrai.GetRowCellValue(i, "MaPhieuBH").ToString() + "|";
-                            l_NoiNhan += gridviewTrai.GetRowCellValue(i, "MaNoiNhan").ToString() + "|";
+                            l_NoiNhan += Convert.ToString(gridviewTrai.GetRowCellValue(i, "MaNoiNhan")) + "|";
 
                             if (!l_listSoPhieuFULL.Contains(gridviewTrai.GetRowCellValue(i, "MaPhieuBH").ToString()))
                             {
@@ -201,14 +201,11 @@ namespace CRMClient.Form.Delivery
                     GiaoDi FindGiaoDiDongKien = new GiaoDi();
                     foreach (var item in giaoDis)
                     {
-                        // This picks the first moved ticket with the same destination, so only one
-                        // entry per destination goes into the packing list. A ticket whose
-                        // MaNoiNhan is null matches the first moved ticket.
-                        FindGiaoDiDongKien = giaoDis.Where(x => x.MaNoiNhan == item.MaNoiNhan || item.MaNoiNhan == null).FirstOrDefault();
+                        // Every moved ticket goes into the packing list, whatever its destination.
+                        FindGiaoDiDongKien = item;
                         if (FindGiaoDiDongKien != null)
                         {
-                            // Contains keeps the same object from being added twice when several
-                            // tickets share a destination.
+                            // Contains keeps the same object from being added twice.
                             if (!G_ListChuaDongKien.Contains(FindGiaoDiDongKien))
                             {
                                 G_ListChuaDongKien.Add(FindGiaoDiDongKien);
