@@ -163,10 +163,9 @@ namespace CRMClient.Form.Delivery
                         string s_TrangThaiSELLENO = "";
                         foreach (var item in LaySoKien())
                         {
-                            // Duplicates are found by substring test on the joined string. Once
-                            // "K12|" is in it, "K1" is skipped too. "Chưa có" entries are never
-                            // sent.
-                            if (!s_TrangThaiSELLENO.Contains(item) && !item.Equals("Chưa có"))
+                            // Duplicates are found by comparing whole entries of the joined
+                            // string. "Chưa có" entries are never sent.
+                            if (!s_TrangThaiSELLENO.Split('|').Contains(item) && !item.Equals("Chưa có"))
                             {
                                 s_TrangThaiSELLENO = s_TrangThaiSELLENO + item + "|";
                             }
@@ -557,14 +556,14 @@ namespace CRMClient.Form.Delivery
                                     string _sstring = "";
                                     // Distinct parcel codes, both as a list and as a pipe-joined
                                     // string. SoKien values K1, K1, K2 give [K1, K2] and "K1|K2|".
-                                    // The string again uses a substring test.
+                                    // The string is checked by its whole entries.
                                     foreach (var item in G_listLuuTamPhai)
                                     {
                                         if (!lst.Contains(item.SoKien))
                                         {
                                             lst.Add(item.SoKien);
                                         }
-                                        if (!_sstring.Contains(item.SoKien))
+                                        if (!_sstring.Split('|').Contains(item.SoKien))
                                         {
                                             _sstring = _sstring + item.SoKien + "|";
                                         }
