@@ -302,13 +302,6 @@ namespace CRMClient.Form.Delivery
                             }
                         }
 
-                        //Cập nhật ngày giao đi lên năng suất bán hàng (bước 12f, bước 12)
-                        if (Convert.ToInt16(cboBuocXuLy.EditValue) == g_Buoc_TTBHGiaoMayDiHang || Convert.ToInt16(cboBuocXuLy.EditValue) == g_Buoc_ShopGiaoMayDi)
-                        {
-                            DataTable _dt12F = Commond.g_Client.f_CapNhatTrangThai_GiaoDiHang(DataUserLogin.s_ConnectionString1,
-                            DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, strSoPhieu);
-                        }
-
                         // Status 2 is the value that the first check reads back as "already handed
                         // over". Writes go through s_ConnectionString1, while the checks above use
                         // s_ConnectionString.
@@ -334,6 +327,13 @@ namespace CRMClient.Form.Delivery
                             {
                                 if (EParseToInt(dt.Rows[0]["Loi"].ToString()) == 1)
                                 {
+                                    //Cập nhật ngày giao đi lên năng suất bán hàng (bước 12f, bước 12)
+                                    if (Convert.ToInt16(cboBuocXuLy.EditValue) == g_Buoc_TTBHGiaoMayDiHang || Convert.ToInt16(cboBuocXuLy.EditValue) == g_Buoc_ShopGiaoMayDi)
+                                    {
+                                        DataTable _dt12F = Commond.g_Client.f_CapNhatTrangThai_GiaoDiHang(DataUserLogin.s_ConnectionString1,
+                                        DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, strSoPhieu);
+                                    }
+
                                     UltilEffect.f_Notify("Giao đi thành công.", true);
 
                                     //Cập nhật lại kiện hàng
@@ -345,8 +345,7 @@ namespace CRMClient.Form.Delivery
 
                                     List<GiaoDi> listgiaodi = (List<GiaoDi>)gridControlPhai.DataSource;
                                     List<GiaoDi> listTangHienTai = new List<GiaoDi>();
-                                    // Newest tickets come first, so the parcel lookup below picks
-                                    // the latest ticket of each parcel.
+                                    // Newest tickets come first.
                                     List<GiaoDi> listtamphai = G_listLuuTamPhai.OrderByDescending(x => x.NgayTao).ToList();
                                     // Marking the collected items as done also changes the items
                                     // placed into the handed-over list, since they are the same
@@ -365,7 +364,7 @@ namespace CRMClient.Form.Delivery
                                     foreach (GiaoDi item in listtamphai)
                                     {
                                         //Cập nhật bàn giao
-                                        GiaoDiSearch = listtamphai.Where(p => p.MaBBBG == item.MaBBBG).FirstOrDefault();
+                                        GiaoDiSearch = item;
                                         // Matching is by parcel (MaBBBG), not by ticket. A parcel
                                         // with three ticked tickets runs this three times, so up
                                         // to three of its rows are taken out of the packed and all
@@ -375,9 +374,8 @@ namespace CRMClient.Form.Delivery
                                         //Giao đi
                                         if (GiaoDiSearch != null)
                                         {
-                                            // The lookup returns the first collected item of the
-                                            // parcel each time, and the Contains check keeps that
-                                            // item from being added once per ticket.
+                                            // Each collected ticket is taken in turn, and the
+                                            // Contains check keeps it from being added twice.
                                             if (!G_ListGiaoDi.Contains(GiaoDiSearch))
                                             {
                                                 G_ListGiaoDi.Add(GiaoDiSearch);
