@@ -174,6 +174,11 @@ namespace CRMClient.Form.Delivery
                         #endregion
 
                         #region[thông báo trước khi tạo bill cho nvc]
+                        if (lueDichVu.EditValue == null)
+                        {
+                            UltilEffect.f_Notify("Bạn chưa chọn dịch vụ", false);
+                            return;
+                        }
 
                         // These service codes count as express. Cancelling the warning stops the
                         // whole bill creation, not just the express step.
