@@ -377,7 +377,7 @@ namespace CRMClient.Form.Delivery
         {
             // Clearing the party leaves the fields as they were instead of running case 4 with an
             // empty code.
-            if (cboDonViGiao.EditValue.ToString() != "")
+            if (Convert.ToString(cboDonViGiao.EditValue) != "")
             {
                 AnHienButton(4);
             }
