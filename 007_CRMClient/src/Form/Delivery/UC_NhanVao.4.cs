@@ -176,13 +176,13 @@ namespace CRMClient.Form.Delivery
                                         string v_TrangThaiPhieu = grvChiTiet.GetRowCellValue(i, "TrangThaiBGPhieu").ToString();
                                         if (v_TrangThaiPhieu.Equals("Chưa nhận"))
                                         {
-                                            // A new header starts only when both MaNoiGiao and
-                                            // NoiGiao differ from those of the previous header.
+                                            // A new header starts when either MaNoiGiao or
+                                            // NoiGiao differs from that of the previous header.
                                             // Rows are grouped by consecutive runs, so the grid
                                             // order decides how many headers are sent. Rows A, A,
                                             // B, A give three headers, with SoLuong 2, 1 and 1.
                                             if (grvChiTiet.GetRowCellValue(i, "MaNoiGiao").ToString() != v_MaNoiGiao
-                                                && grvChiTiet.GetRowCellValue(i, "NoiGiao").ToString() != v_NoiGiao)
+                                                || grvChiTiet.GetRowCellValue(i, "NoiGiao").ToString() != v_NoiGiao)
                                             {
                                                 // Before the next header opens, the count gathered
                                                 // for the previous one is written back to its
@@ -263,9 +263,9 @@ namespace CRMClient.Form.Delivery
                                         foreach (DataRow row in dt_KetQua.Rows)
                                         {
                                             // Each MaBBBG1 is added to the list once. The check is
-                                            // a substring test on the text built so far, and the
+                                            // a whole-entry test on the text built so far, and the
                                             // list ends with a trailing comma.
-                                            if (!v_DsMaBBBG.Contains(row["MaBBBG1"].ToString()))
+                                            if (!(", " + v_DsMaBBBG).Contains(", " + row["MaBBBG1"].ToString() + ", "))
                                             {
                                                 v_DsMaBBBG = v_DsMaBBBG + row["MaBBBG1"].ToString() + ", ";
                                             }
