@@ -115,8 +115,8 @@ namespace CRMClient.Form.Delivery
             {
                 UltilEffect.f_Show_WaitForm();
 
-                FormKiemTraChiTiet frm = new FormKiemTraChiTiet(G_MaShop, EParseToInt(G_MaTTBH), Commond.LayQuyenXuLy(), EParseToInt(G_MaNhanVien));
-                frm.ShowDialog();
+                using (FormKiemTraChiTiet frm = new FormKiemTraChiTiet(G_MaShop, EParseToInt(G_MaTTBH), Commond.LayQuyenXuLy(), EParseToInt(G_MaNhanVien)))
+                    frm.ShowDialog();
 
                 UltilEffect.f_Close_WaitForm();
             }
