@@ -537,14 +537,14 @@ namespace CRMClient.Form.Delivery
                                         string trangThaiPhieu = this.grvChiTiet.GetRowCellValue(m, "TrangThaiBGPhieu").ToString();
                                         if (trangThaiPhieu.Equals("Chưa nhận"))
                                         {
-                                            // A new header opens only when both MaNoiGiao and
-                                            // NoiGiao differ from the previous header's values.
+                                            // A new header opens when MaNoiGiao or NoiGiao
+                                            // differs from the previous header's values.
                                             // Rows from one delivery source must therefore sit
                                             // next to each other in the grid. Example: sources A,
                                             // A, B, A give three headers (A, B, A), not two. The
                                             // tracking values start empty, so a first row whose
-                                            // MaNoiGiao or NoiGiao is empty opens no header.
-                                            if (this.grvChiTiet.GetRowCellValue(m, "MaNoiGiao").ToString() != maNoiGiaoTruoc && this.grvChiTiet.GetRowCellValue(m, "NoiGiao").ToString() != noiGiaoTruoc)
+                                            // MaNoiGiao and NoiGiao are both empty opens no header.
+                                            if (this.grvChiTiet.GetRowCellValue(m, "MaNoiGiao").ToString() != maNoiGiaoTruoc || this.grvChiTiet.GetRowCellValue(m, "NoiGiao").ToString() != noiGiaoTruoc)
                                             {
                                                 // Before the next header opens, the running count is
                                                 // written back into the previous header, found by
@@ -753,7 +753,7 @@ namespace CRMClient.Form.Delivery
                                                 string dsMaBienBan = "";
                                                 foreach (DataRow rowKetQua in dtKetQua.Rows)
                                                 {
-                                                    if (!dsMaBienBan.Contains(rowKetQua["MaBBBG1"].ToString()))
+                                                    if (!(", " + dsMaBienBan).Contains(", " + rowKetQua["MaBBBG1"].ToString() + ", "))
                                                     {
                                                         dsMaBienBan = dsMaBienBan + rowKetQua["MaBBBG1"].ToString() + ", ";
                                                     }
@@ -805,7 +805,7 @@ namespace CRMClient.Form.Delivery
                                                     string dsMaBienBan = "";
                                                     foreach (DataRow rowKetQua in dtKetQua.Rows)
                                                     {
-                                                        if (!dsMaBienBan.Contains(rowKetQua["MaBBBG1"].ToString()))
+                                                        if (!(", " + dsMaBienBan).Contains(", " + rowKetQua["MaBBBG1"].ToString() + ", "))
                                                         {
                                                             dsMaBienBan = dsMaBienBan + rowKetQua["MaBBBG1"].ToString() + ", ";
                                                         }
