@@ -67,6 +67,7 @@ namespace CRMClient.Form.Delivery
                     // The error text is written to the log with the date as ddMMyyyy.
                     Commond.ghiNhanLoi(string.Format("{0} - UC_NhanVao - WCF_KiemTraChiTiet_NgoaiQuan_PhuKien - {1} ", DateTime.Now.ToString("ddMMyyyy") ,dt.Rows[0]["ThongBaoLoi"].ToString()));
                     bReturn = false;
+                    return bReturn;
                 }
             }
 
