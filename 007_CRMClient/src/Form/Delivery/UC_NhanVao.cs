@@ -208,7 +208,7 @@ namespace CRMClient.Form.Delivery
             {
               new DataColumn("MaPhieuBH",typeof(System.Int32))
               ,new DataColumn("TrangThaiSELLENO",typeof(System.Int32))
-              ,new DataColumn("Imei",typeof(System.Int32))
+              ,new DataColumn("Imei",typeof(System.String))
             };
             table.Columns.AddRange(cols);
             return table;
