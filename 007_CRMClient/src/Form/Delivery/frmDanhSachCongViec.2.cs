@@ -269,6 +269,7 @@ namespace CRMClient.Form.Delivery
                 CRMClient.Form.Admin.Consult.FormConsultManu frm = new CRMClient.Form.Admin.Consult.FormConsultManu(0, 0);
                 frm.callbackContent += new EventHandler(FormConsultManus_callbackContent);
                 frm.ShowDialog();
+                frm.Dispose();
             }
             else if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete)
             {
@@ -278,6 +279,7 @@ namespace CRMClient.Form.Delivery
                 {
                     CRMClient.Form.Admin.Consult.FormConsultManu frm = new CRMClient.Form.Admin.Consult.FormConsultManu(contentId, 0);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else
