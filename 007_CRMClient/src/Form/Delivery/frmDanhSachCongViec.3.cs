@@ -105,7 +105,7 @@ namespace CRMClient.Form.Delivery
             // Nothing is loaded while g_Ketqualoi is 0.
             if (g_Ketqualoi != 0)
             {
-                if (g_SanPhamBH == 0 && (g_MaNganhHang != "7" || g_MaNganhHang != "07"))
+                if (g_SanPhamBH == 0 && (g_MaNganhHang != "7" && g_MaNganhHang != "07"))
                 {
                         if (g_Ketqualoi == 40)
                         {
@@ -555,7 +555,7 @@ namespace CRMClient.Form.Delivery
             g_DSHuongXLChoSELLENO.Columns.Add("HuongXLChoSELLENO_Ten", typeof(string));
             if (lkeHuongXuLyKhach.EditValue != null)
             {
-                if (g_SanPhamBH == 0 && (g_MaNganhHang != "7" || g_MaNganhHang != "07"))
+                if (g_SanPhamBH == 0 && (g_MaNganhHang != "7" && g_MaNganhHang != "07"))
                 {
                     int _Code = Convert.ToInt32(lkeHuongXuLyKhach.EditValue);
                     // The full list is fetched from the server only while the cached table is
