@@ -30,11 +30,11 @@ namespace CRMClient.Form.Delivery
                 // The handler has to be attached before ShowDialog, because the picker reports its
                 // choice while it is still open and the result is read only after it closes.
                 obj.CallBackCreateWarranty += new EventHandler(objForm_Thongtintimkiemsanpham);
+                g_ThongTinTimKiemSanPham = new DataTable();
                 obj.ShowDialog();
 
-                // Only the first row of the returned table is used. The field holds whatever the
-                // last callback stored, so if the picker raises no callback, the earlier result
-                // stays in place unless refreshform has emptied it.
+                // Only the first row of the returned table is used. The field is emptied before
+                // the picker opens, so if the picker raises no callback, nothing is filled in.
                 if (g_ThongTinTimKiemSanPham.Rows.Count > 0)
                 {
                     txtMaSPChoKhach.Text = g_ThongTinTimKiemSanPham.Rows[0]["MaSanPham"].ToString();
@@ -62,6 +62,7 @@ namespace CRMClient.Form.Delivery
             {
                 frmFindProduct obj = new frmFindProduct();
                 obj.CallBackCreateWarranty += new EventHandler(objForm_Thongtintimkiemsanpham);
+                g_ThongTinTimKiemSanPham = new DataTable();
                 obj.ShowDialog();
 
                 if (g_ThongTinTimKiemSanPham.Rows.Count > 0)
@@ -243,7 +244,7 @@ namespace CRMClient.Form.Delivery
                 {
                     for (int i = 0; i < gvBieuPhi.RowCount; i++)
                     {
-                        if (gvBieuPhi.GetRowCellValue(i, "LoaiPhi") != null)
+                        if (gvBieuPhi.GetRowCellValue(i, "LoaiPhi") != null && gvBieuPhi.GetRowCellValue(i, "LoaiPhi") != DBNull.Value)
                         {
                             dr = dtbBieuphi.NewRow();
                             dr["SoPhieuBH"] = SophieuBH;
@@ -285,7 +286,7 @@ namespace CRMClient.Form.Delivery
                     // the current user and time even if it already existed.
                     for (int i = 0; i < gvBieuPhi.RowCount; i++)
                     {
-                        if (gvBieuPhi.GetRowCellValue(i, "LoaiPhi") != null)
+                        if (gvBieuPhi.GetRowCellValue(i, "LoaiPhi") != null && gvBieuPhi.GetRowCellValue(i, "LoaiPhi") != DBNull.Value)
                         {
                             if (Convert.ToInt32(gvBieuPhi.GetRowCellValue(i, "LoaiPhi")) == 40)//Phi tu Shop
                             {
@@ -393,7 +394,7 @@ namespace CRMClient.Form.Delivery
                         dr["DoiTuongTraoDoi_Ten"] = gvThongTinTraoDoiKH.GetRowCellDisplayText(i, "DoiTuongTraoDoi_Ma") != null ? gvThongTinTraoDoiKH.GetRowCellDisplayText(i, "DoiTuongTraoDoi_Ma").ToString() : "";
                         dr["LoaiTraoDoi_Ma"] = Convert.ToInt32(gvThongTinTraoDoiKH.GetRowCellValue(i, "LoaiTraoDoi_Ma"));
                         dr["NoiDungTraoDoi"] = gvThongTinTraoDoiKH.GetRowCellValue(i, "NoiDungTraoDoi") != null ? gvThongTinTraoDoiKH.GetRowCellValue(i, "NoiDungTraoDoi").ToString() : "";
-                        dr["PhanHoiKH"] = gvThongTinTraoDoiKH.GetRowCellValue(i, "PhanHoiKH") != null ? Convert.ToInt32(gvThongTinTraoDoiKH.GetRowCellValue(i, "PhanHoiKH")) : 0;
+                        dr["PhanHoiKH"] = gvThongTinTraoDoiKH.GetRowCellValue(i, "PhanHoiKH") != null && gvThongTinTraoDoiKH.GetRowCellValue(i, "PhanHoiKH") != DBNull.Value ? Convert.ToInt32(gvThongTinTraoDoiKH.GetRowCellValue(i, "PhanHoiKH")) : 0;
                         // Missing dates stay DBNull in the outgoing row.
                         if (gvThongTinTraoDoiKH.GetRowCellValue(i, "NgayGiaHanBH") != DBNull.Value)
                         {
