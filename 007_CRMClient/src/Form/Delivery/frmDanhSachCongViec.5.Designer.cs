@@ -95,6 +95,7 @@ namespace CRMClient.Form.Delivery
             this.gridColumn82.VisibleIndex = 5;
             this.gridColumn83.Caption = "Ngày Nhận BH";
             this.gridColumn83.DisplayFormat.FormatString = "dd/MM/yyyy";
+            this.gridColumn83.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.gridColumn83.FieldName = "NgayTaoPhieu";
             this.gridColumn83.Name = "gridColumn83";
             this.gridColumn83.Visible = true;
