@@ -71,14 +71,14 @@ namespace CRMClient.Form.Delivery
                 // Only the date part of the current time is sent as the delivery time.
                 string strGioGiaoHang = string.Format("{0:yyyy-MM-dd}", Commond.LayNgayGio(0));
 
-                int TTBH_SELLENO_ID = (!string.IsNullOrEmpty(lueTTBHFRT.EditValue.ToString())) ? Convert.ToInt32(lueTTBHFRT.EditValue) : 0;
+                int TTBH_SELLENO_ID = (lueTTBHFRT.EditValue != null && !string.IsNullOrEmpty(lueTTBHFRT.EditValue.ToString())) ? Convert.ToInt32(lueTTBHFRT.EditValue) : 0;
                 int TTBH_Hang_ID = ((slueTTBHHang.EditValue != null && !string.IsNullOrEmpty(slueTTBHHang.EditValue.ToString())) ? Convert.ToInt32(slueTTBHHang.EditValue) : 0);
                 // An empty lookup value is sent as ID 0.
-                int HinhThucBanGiao_ID = (!string.IsNullOrEmpty(lueHinhThucBanGiao.EditValue.ToString())) ? Convert.ToInt32(lueHinhThucBanGiao.EditValue) : 0;
+                int HinhThucBanGiao_ID = (lueHinhThucBanGiao.EditValue != null && !string.IsNullOrEmpty(lueHinhThucBanGiao.EditValue.ToString())) ? Convert.ToInt32(lueHinhThucBanGiao.EditValue) : 0;
                 string HinhThucBanGiao_name = (!string.IsNullOrEmpty(lueHinhThucBanGiao.Text)) ? lueHinhThucBanGiao.Text : "";
 
                 //Cua hang, Nguoi gui
-                int CuaHangBaoHanh_ID = (!string.IsNullOrEmpty((lokShop.EditValue).ToString())) ? Convert.ToInt32(lokShop.EditValue) : 0;
+                int CuaHangBaoHanh_ID = (lokShop.EditValue != null && !string.IsNullOrEmpty((lokShop.EditValue).ToString())) ? Convert.ToInt32(lokShop.EditValue) : 0;
                 string CuaHangBaoHanh_Name = lokShop.Text;
 
                 string NguoiGui = txtTenNguoiLienHe.Text; //Nguoi lien he
@@ -513,6 +513,10 @@ namespace CRMClient.Form.Delivery
             {
                 chkHongPhuKien.ForeColor = Color.Red;
             }
+            else
+            {
+                chkHongPhuKien.ForeColor = lblMoTaLoi.ForeColor;
+            }
         }
 
         private void chkDoiPIn_CheckedChanged(object sender, EventArgs e)
@@ -571,7 +575,7 @@ namespace CRMClient.Form.Delivery
 
                                 }
                             }
-                            if (Convert.ToInt32(gvBieuPhi.GetRowCellValue(gvBieuPhi.FocusedRowHandle, "LoaiPhi")) == 40)
+                            else if (Convert.ToInt32(gvBieuPhi.GetRowCellValue(gvBieuPhi.FocusedRowHandle, "LoaiPhi")) == 40)
                             {
                                 DialogResult d = MessageBox.Show("Bạn có chắc muốn xóa dòng này", "Thông Báo", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                                 if (d == DialogResult.Yes)
@@ -633,6 +637,7 @@ namespace CRMClient.Form.Delivery
                         // dialog returned.
                         frmLyDoHuyNhanBaoHanh frm = new frmLyDoHuyNhanBaoHanh("0");
                         frm.ShowDialog();
+                        frm.Dispose();
 
                         // The old ticket table is dropped before the reload, and permissions are
                         // applied after it.
