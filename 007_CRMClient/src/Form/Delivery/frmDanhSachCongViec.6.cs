@@ -98,7 +98,7 @@ namespace CRMClient.Form.Delivery
 			string thongBaoTraPhieu = "Bạn có muốn trả máy cho khách.";
 			DialogResult Kq = MessageBox.Show(thongBaoTraPhieu, "Thông Báo", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 			if (Kq == DialogResult.Yes) {
-				DataTable dt = Commond.g_Client.f_TraKhachHang(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, Convert.ToInt32(0), Convert.ToInt32(DataUserLogin.s_UserID), DataUserLogin.s_EmplName, 0);
+				DataTable dt = Commond.g_Client.f_TraKhachHang(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, Convert.ToInt32(SophieuBH), Convert.ToInt32(DataUserLogin.s_UserID), DataUserLogin.s_EmplName, 0);
 				if ((dt != null && dt.Rows.Count > 0)) {
 					// Result "1" is success and "0" means the ticket was already returned. Any
 					// other value is an error. A null or empty table shows nothing.
