@@ -488,13 +488,16 @@ namespace CRMClient.Form.Delivery
                 int danhsach = Convert.ToInt32(lueDanhSach.EditValue);
                 try
                 {
-                    // If this call throws, the empty catch leaves ds as the empty DataSet created
-                    // above, not null. The first ds.Tables[0] below then throws, and the outer
-                    // catch shows the generic "not found" notice without logging anything.
+                    // If this call throws, the error is logged and reported, and the handler ends.
                     ds = CRMClient.Class.Commond.g_Client.f_DanhSachCongViec_DieuPhoiHang(CRMClient.Class.DataUserLogin.s_ConnectionString, CRMClient.Class.DataUserLogin.s_KeyCertify_Service, CRMClient.Class.DataUserLogin.s_Username, CRMClient.Class.DataUserLogin.s_Password
                                                                                           , CRMClient.Class.DataUserLogin.p_Code, phongban, nhom, username, danhsach);
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    CRMClient.Class.UltilEffect.f_Notify("Lỗi lấy danh sách không thành công.", false);
+                    CRMClient.Class.Commond.ghiNhanLoi("Danh Sách Công Việc - btnXuatExcel_Click - " + ex.Message);
+                    return;
+                }
                 // A null result from the service ends the handler with no notice; only the finally
                 // block runs.
                 if (ds != null)
@@ -637,12 +640,13 @@ namespace CRMClient.Form.Delivery
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // Any exception that reaches this handler ends here with the same generic notice
-                // and is not logged. That includes one thrown by an export method outside its own
+                // and is logged. That includes one thrown by an export method outside its own
                 // try.
                 CRMClient.Class.UltilEffect.f_Notify("Danh sách không tồn tại.", false);
+                CRMClient.Class.Commond.ghiNhanLoi("Danh Sách Công Việc - btnXuatExcel_Click - " + ex.Message);
             }
             finally
             {
