@@ -102,7 +102,7 @@ namespace CRMClient.Form.Delivery
                         {
                             btnDoiTra.Enabled = false;
                             btnHoanTien.Enabled = false;
-                            new frmDoiTraBaoHanh(dbThongTinChiTiet, dbPhuKien, loaitimkiem, gMaPhieuBH, gLoaiBH, gHinhThucBH, gHuongXLKH, gMaSanPham, gCuaHangTraMay, gNgayMua, gHanBaoHanh, gImei, gTenHTBH, gTenHXL, gTenSanPham, gShop, gNhomHangCRM, gHang).ShowDialog();
+                            using (var frm = new frmDoiTraBaoHanh(dbThongTinChiTiet, dbPhuKien, loaitimkiem, gMaPhieuBH, gLoaiBH, gHinhThucBH, gHuongXLKH, gMaSanPham, gCuaHangTraMay, gNgayMua, gHanBaoHanh, gImei, gTenHTBH, gTenHXL, gTenSanPham, gShop, gNhomHangCRM, gHang)) frm.ShowDialog();
                             this.Close();
                         }                        
                     }
@@ -110,7 +110,7 @@ namespace CRMClient.Form.Delivery
                     {
                         if(!ghoantat)
                         {
-                            new frmDoiTraBaoHanh(dbThongTinChiTiet, dbPhuKien, loaitimkiem, gMaPhieuBH, gLoaiBH, gHinhThucBH, gHuongXLKH, gMaSanPham, gCuaHangTraMay, gNgayMua, gHanBaoHanh, gImei, gTenHTBH, gTenHXL, gTenSanPham, gShop, gNhomHangCRM, gHang).ShowDialog();
+                            using (var frm = new frmDoiTraBaoHanh(dbThongTinChiTiet, dbPhuKien, loaitimkiem, gMaPhieuBH, gLoaiBH, gHinhThucBH, gHuongXLKH, gMaSanPham, gCuaHangTraMay, gNgayMua, gHanBaoHanh, gImei, gTenHTBH, gTenHXL, gTenSanPham, gShop, gNhomHangCRM, gHang)) frm.ShowDialog();
                         }
                         else
                         {
