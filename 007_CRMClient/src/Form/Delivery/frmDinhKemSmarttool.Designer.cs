@@ -203,7 +203,7 @@ namespace CRMClient.Form.Delivery
             this.coNgayCapNhat.AppearanceHeader.Options.UseTextOptions = true;
             this.coNgayCapNhat.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.coNgayCapNhat.Caption = "Ngày Đính Kèm";
-            this.coNgayCapNhat.DisplayFormat.FormatString = "dd/MM/yyyy hh:mm:ss";
+            this.coNgayCapNhat.DisplayFormat.FormatString = "dd/MM/yyyy HH:mm:ss";
             this.coNgayCapNhat.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.coNgayCapNhat.FieldName = "NgayTao";
             this.coNgayCapNhat.Name = "coNgayCapNhat";
