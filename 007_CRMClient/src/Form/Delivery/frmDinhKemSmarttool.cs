@@ -63,8 +63,8 @@ namespace CRMClient.Form.Delivery
 
                             String str_BateData = Commond.g_Client.WCF_DownloadImgSELLENO(DataUserLogin.s_ConnectionString1, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_EmployeeCode, DataUserLogin.s_Password, DataUserLogin.p_Code, FileName, Link);
 
-                            // An empty payload, or any failure while downloading or decoding, is
-                            // reported as a deleted file.
+                            // An empty payload is reported as a deleted file; any other failure
+                            // while downloading, saving or opening is reported with its own message.
                             byte[] _downloadedData = Convert.FromBase64String(str_BateData);
                             if (_downloadedData.Length == 0)
                             {
@@ -75,9 +75,9 @@ namespace CRMClient.Form.Delivery
                                 SaveFile(_downloadedData, FileName);
                             }
                         }
-                        catch
+                        catch (Exception ex)
                         {
-                            UltilEffect.f_Notify("File được chọn đã bị xóa.", true);
+                            UltilEffect.f_Notify(ex.Message, true);
                             return;
                         }
 
