@@ -63,10 +63,10 @@ namespace CRMClient.Form.Delivery
 
         private void btnTemplate_Click(object sender, EventArgs e)
         {
-            int Option = Convert.ToInt32(cboLoaiImport.SelectedValue.ToString());
             try
             {
                 Class.UltilEffect.f_Show_WaitForm();
+                int Option = Convert.ToInt32(cboLoaiImport.SelectedValue.ToString());
                 SaveFileDialog saveFileDialog = new SaveFileDialog();
                 saveFileDialog.Filter = "Excel Workbook|*.xlsx|Excel 97-2003 Workbook|*.xls";
                 saveFileDialog.FilterIndex = 0;
@@ -89,8 +89,8 @@ namespace CRMClient.Form.Delivery
                     string csSaveFile = saveFileDialog.FileName;
                     v_DownloadFile(csFilePath, csSaveFile);
                     System.Threading.Thread.Sleep(500);
+                    Class.UltilEffect.f_Notify("Tải file thành công!", true);
                 }
-                Class.UltilEffect.f_Notify("Tải file thành công!", true);
             }
             catch (Exception)
             { }
@@ -119,14 +119,13 @@ namespace CRMClient.Form.Delivery
                         }
                         File.Move(sLocalPath, sLocalPath + ".old");
                     }
-                    // DownloadFileAsync returns before the file is written. The download finishes
-                    // in the background.
-                    _wbData.DownloadFileAsync(new Uri(sFtpPath), sLocalPath);
+                    // DownloadFile returns once the file is written.
+                    _wbData.DownloadFile(new Uri(sFtpPath), sLocalPath);
                 }
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
 
@@ -453,7 +452,7 @@ namespace CRMClient.Form.Delivery
                         else
                         {
                             string Message = dtSaveSucces.Rows[0]["MSG"].ToString();
-                            Class.UltilEffect.f_Notify(Message, true);
+                            Class.UltilEffect.f_Notify(Message, false);
                             btnUpdate.Enabled = false;
                             btnImport.Enabled = false;
                             return;
