@@ -400,6 +400,7 @@ namespace CRMClient.Form.Delivery
                         v_DownloadFile(v_sOnline, v_sLocal);
 
                         Thread.Sleep(500);
+                        UltilEffect.f_Notify("Tải file thành công!", true);
                     }
                 }
                 else
@@ -419,13 +420,15 @@ namespace CRMClient.Form.Delivery
                         v_DownloadFile(v_sOnline, v_sLocal);
 
                         Thread.Sleep(500);
+                        UltilEffect.f_Notify("Tải file thành công!", true);
                     }
                 }
 
-                UltilEffect.f_Notify("Tải file thành công!", true);
             }
             catch (Exception ex)
             {
+                Utils.Write_Local_Log(Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
+                UltilEffect.f_Notify("Tải file không thành công! " + ex.Message, false);
             }
         }
 
@@ -449,12 +452,12 @@ namespace CRMClient.Form.Delivery
                         File.Move(path, path + ".old");
                     }
 
-                    client.DownloadFileAsync(new Uri(Url), path);
+                    client.DownloadFile(new Uri(Url), path);
                 }
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -500,6 +503,8 @@ namespace CRMClient.Form.Delivery
                     DataUserLogin.p_Code,
                     g_dt,
                     v_iType);
+                if (getResult == null)
+                    getResult = new DataTable();
 
                 // The returned rows are parsed with the same rules as LoadGrid. SoPhieuBH and
                 // SoKien must also be integers here, or the catch below reports an import error.
