@@ -63,12 +63,13 @@ namespace CRMClient.Form.Delivery
 
                 //Read the file
                 var cname = new FileInfo(file.FileName);
-                // The package is opened only to check the workbook; the rows themselves are read
-                // through OLE DB below.
-                using (var p = new ExcelPackage(cname))
+                bool l_isXls = cname.Extension.Equals(".xls", StringComparison.OrdinalIgnoreCase);
+                // The package is opened only to check an .xlsx workbook, as it cannot read .xls;
+                // the rows themselves are read through OLE DB below.
+                using (var p = l_isXls ? null : new ExcelPackage(cname))
                 {
-                    var xlWorkBook = p.Workbook;
-                    if (xlWorkBook == null)
+                    var xlWorkBook = l_isXls ? null : p.Workbook;
+                    if (!l_isXls && xlWorkBook == null)
                     {
                         UltilEffect.f_Notify("File không tồn tại!",false);
                         return;
@@ -132,7 +133,7 @@ namespace CRMClient.Form.Delivery
                 gSuccess.Add(new DTO_PhieuNoiBo
                     (
                     int.Parse(dr["ID"].ToString()),
-                    dr["Imei"].ToString() != "" ? dr["Imei"].ToString() : dr["BarcodeNCC"].ToString() + Commond_Client.ConvertTimeStamp(DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss")),
+                    dr["Imei"].ToString() != "" ? dr["Imei"].ToString() : dr["BarcodeNCC"].ToString() + Commond_Client.ConvertTimeStamp(DateTime.UtcNow.AddSeconds(g_dt.Rows.IndexOf(dr)).ToString("yyyy-MM-dd HH:mm:ss")),
                     dr["MaSanPham"].ToString(),
                     dr["TenSanPham"].ToString(),
                     dr["BarcodeNCC"].ToString(),
@@ -180,9 +181,10 @@ namespace CRMClient.Form.Delivery
                             SoKien = a.g.SoKien,
                             GhiChu = a.g.GhiChu
                         })).ToList();
-            // Any row that found no master match makes gData shorter than the sheet. The whole
-            // file is then refused: nothing is bound and the buttons stay as they were.
-            if (gData.Count < gSuccess.Count)
+            // Any row that found no master match, or more than one, leaves gData out of step with
+            // the sheet. The whole file is then refused: nothing is bound and the buttons stay as
+            // they were.
+            if (gData.Count != gSuccess.Count || gSuccess.GroupBy(s => s.ID).Any(gr => gData.Count(d => d.ID == gr.Key) != gr.Count()))
             {
                 UltilEffect.f_Notify("Vui lòng kiểm tra lại DVT hoặc Barcode NCC",false);
                 return;
@@ -212,11 +214,13 @@ namespace CRMClient.Form.Delivery
                     string p_sLocal = saveFileDialog.FileName;
                     v_DownloadFile(p_sOnline, p_sLocal);
                     Tamir.SharpSsh.java.lang.Thread.Sleep(500);
+                    UltilEffect.f_Notify("Tải file thành công!",true);
                 }
-                UltilEffect.f_Notify("Tải file thành công!",true);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);//ghi log
+                UltilEffect.f_Notify("Lỗi tải file! " + ex.Message, false);
                 return;
             }
         }
@@ -238,13 +242,13 @@ namespace CRMClient.Form.Delivery
                         }
                         File.Move(sNameLocal, sNameLocal + ".old");
                     }
-                    // Returns immediately; the file is written in the background.
-                    client.DownloadFileAsync(new Uri(sNameOnline), sNameLocal);
+                    // Returns once the file has been written.
+                    client.DownloadFile(new Uri(sNameOnline), sNameLocal);
                 }
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
         private void btnSave_Click(object sender, EventArgs e)
@@ -268,6 +272,7 @@ namespace CRMClient.Form.Delivery
                 this.gSuccess = new BindingList<DTO_PhieuNoiBo>();
                 // Result rows must carry every column read here. SoPhieuBH and SoKien must parse
                 // as integers.
+                if (dtRslt != null)
                 foreach (DataRow dr in dtRslt.Rows)
                 {
                     gSuccess.Add(new DTO_PhieuNoiBo
