@@ -132,7 +132,7 @@ namespace CRMClient.Form.Delivery
             // A Loai of "-1" is the sentinel row from getHXLChoKhach_KhoDuTru, which means the
             // product has no stock-reserve group. The options then come from the full handling
             // configuration, filtered below.
-            if (tblthisSource.Rows[0]["Loai"].ToString() != "-1")
+            if (tblthisSource.Rows.Count == 0 || tblthisSource.Rows[0]["Loai"].ToString() != "-1")
             {
                 // Stock-reserve rows are copied as they are, with no filter by group, warranty
                 // type or fault result.
@@ -270,6 +270,8 @@ namespace CRMClient.Form.Delivery
             catch { }
         }
 
+        private int g_NhomHangDSHuongXlChoSELLENO = -1;
+
         /// <summary>
         /// Fills the SELLENO handling list for the selected customer handling. It also updates
         /// g_MotDoiMot from the stock-reserve config.
@@ -309,16 +311,19 @@ namespace CRMClient.Form.Delivery
             g_DSHuongXLChoSELLENO.Columns.Add("HuongXLChoSELLENO_Ten", typeof(string));
             if (lkeHuongXuLyKhach.EditValue != null)
             {
-                if (g_SanPhamBH == 0 && (g_MaNganhHang != "7" || g_MaNganhHang != "07"))
+                if (g_SanPhamBH == 0 && (g_MaNganhHang != "7" && g_MaNganhHang != "07"))
                 {
                     int HuongXLChoKH = Convert.ToInt32(lkeHuongXuLyKhach.EditValue);
-                    // The full list is fetched only while the cached table is empty. Later calls
-                    // reuse it with the NhomHang of the first fetch.
-                    if (g_GetAllDSHuongXlChoSELLENO.Rows.Count == 0)
+                    // The full list is fetched while the cached table is empty or was fetched for
+                    // another NhomHang. Otherwise the cached list is reused.
+                    if (g_GetAllDSHuongXlChoSELLENO.Rows.Count == 0 || g_NhomHangDSHuongXlChoSELLENO != NhomHang)
+                    {
                         g_GetAllDSHuongXlChoSELLENO = CRMClient.Class.Commond.g_Client.f_LayDSHuongXLChoSELLENO(CRMClient.Class.DataUserLogin.s_ConnectionString,
                                                                                                  CRMClient.Class.DataUserLogin.s_KeyCertify_Service,
                                                                                                  CRMClient.Class.DataUserLogin.s_Username, CRMClient.Class.DataUserLogin.s_Password,
                                                                                                  CRMClient.Class.DataUserLogin.p_Code, NhomHang, TrangThaiHoanTat);
+                        g_NhomHangDSHuongXlChoSELLENO = NhomHang;
+                    }
                     for (int i = 0; i < g_GetAllDSHuongXlChoSELLENO.Rows.Count; i++)
                     {
                         Int32 HinhThucBH_Ma = Convert.ToInt32(g_GetAllDSHuongXlChoSELLENO.Rows[i]["HinhThucBH_Ma"]);
@@ -579,7 +584,8 @@ namespace CRMClient.Form.Delivery
             frmFindProduct fFindPro = new frmFindProduct();
             fFindPro.CallBackCreateWarranty += new EventHandler(objForm_Thongtintimkiemsanpham);
             // The search form reports its result through the callback. g_ThongTinTimKiemSanPham
-            // holds whatever the last callback stored, and it is read after the dialog closes.
+            // is emptied before the dialog opens and read after it closes.
+            g_ThongTinTimKiemSanPham = new DataTable();
             fFindPro.ShowDialog();
             if (g_ThongTinTimKiemSanPham.Rows.Count > 0)
             {
@@ -600,6 +606,7 @@ namespace CRMClient.Form.Delivery
                 return;
             frmFindProduct fFindPro = new frmFindProduct();
             fFindPro.CallBackCreateWarranty += new EventHandler(objForm_Thongtintimkiemsanpham);
+            g_ThongTinTimKiemSanPham = new DataTable();
             fFindPro.ShowDialog();
             if (g_ThongTinTimKiemSanPham.Rows.Count > 0)
             {
