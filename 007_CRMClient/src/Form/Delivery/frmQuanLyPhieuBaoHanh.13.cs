@@ -277,8 +277,8 @@ namespace CRMClient.Form.Delivery
                 UltilEffect.f_Show_WaitForm();
                 if (!string.IsNullOrEmpty(txtSoPhieuBH.Text))
                 {
-                    // A non-numeric ticket number throws here. The exception is swallowed and no
-                    // form opens.
+                    // A non-numeric ticket number throws here. The error is shown and no form
+                    // opens.
                     FormPhuKienKemTheo frm = new FormPhuKienKemTheo(Convert.ToInt32(txtSoPhieuBH.Text), g_NhomHangCRM, IsPhieuAo);
                     frm.ShowDialog();
                 }
@@ -287,9 +287,10 @@ namespace CRMClient.Form.Delivery
                     UltilEffect.f_Notify("Không tồn tại phụ kiện kèm theo.", true);
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 UltilEffect.f_Close_WaitForm();
+                UltilEffect.f_Notify("Lỗi hệ thống khi load phụ kiện kèm theo. \\n" + ex.Message, false);
             }
             finally
             {
@@ -311,7 +312,10 @@ namespace CRMClient.Form.Delivery
                 else
                     UltilEffect.f_Notify("Không tồn tại tình trạng máy.", true);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                UltilEffect.f_Notify("Lỗi hệ thống khi load tình trạng máy. \\n" + ex.Message, false);
+            }
             finally
             {
                 UltilEffect.f_Close_WaitForm();
@@ -344,9 +348,8 @@ namespace CRMClient.Form.Delivery
 
         private void chkHongPhuKien_CheckedChanged(object sender, EventArgs e)
         {
-            // The colour is never reset, so unchecking leaves the text red.
-            if (chkHongPhuKien.Checked)
-                chkHongPhuKien.ForeColor = Color.Red;
+            // Unchecking gives back the colour of lblMoTaLoi, as chkDoiPIn does for chkBHTaiNha.
+            chkHongPhuKien.ForeColor = chkHongPhuKien.Checked ? Color.Red : lblMoTaLoi.ForeColor;
         }
 
         private void chkDoiPIn_CheckedChanged(object sender, EventArgs e)
@@ -387,7 +390,7 @@ namespace CRMClient.Form.Delivery
 
                 DataTable dt = new DataTable();
                 // An IDUpdate of DBNull becomes an empty string here, so it maps to -1. A null
-                // cell throws, and the empty catch swallows the exception.
+                // cell throws, and the catch reports the error.
                 int iIDUpdate = !string.IsNullOrEmpty(gvBieuPhi.GetRowCellValue(gvBieuPhi.FocusedRowHandle, "IDUpdate").ToString()) ? Convert.ToInt32(gvBieuPhi.GetRowCellValue(gvBieuPhi.FocusedRowHandle, "IDUpdate")) : -1;
                 // KeyData includes modifier keys, so Ctrl+Delete or Shift+Delete do not match.
                 if (e.KeyData == Keys.Delete)
@@ -403,7 +406,7 @@ namespace CRMClient.Form.Delivery
                                 gvBieuPhi.DeleteSelectedRows();
                         }
 
-                        if (Convert.ToInt32(gvBieuPhi.GetRowCellValue(gvBieuPhi.FocusedRowHandle, "LoaiPhi")) == 40)
+                        else if (Convert.ToInt32(gvBieuPhi.GetRowCellValue(gvBieuPhi.FocusedRowHandle, "LoaiPhi")) == 40)
                         {
                             DialogResult r = MessageBox.Show("Bạn có chắc muốn xóa dòng này", "Thông Báo", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                             if (r != DialogResult.Yes)
@@ -428,7 +431,7 @@ namespace CRMClient.Form.Delivery
                                 gvBieuPhi.DeleteSelectedRows();
                         }
 
-                        if (Convert.ToInt32(gvBieuPhi.GetRowCellValue(gvBieuPhi.FocusedRowHandle, "LoaiPhi")) == 30)
+                        else if (Convert.ToInt32(gvBieuPhi.GetRowCellValue(gvBieuPhi.FocusedRowHandle, "LoaiPhi")) == 30)
                         {
                             DialogResult r = MessageBox.Show("Bạn có chắc muốn xóa dòng này", "Thông Báo", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                             if (r != DialogResult.Yes)
@@ -461,7 +464,10 @@ namespace CRMClient.Form.Delivery
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                UltilEffect.f_Notify("Xóa phí không thành công. \\n" + ex.Message, false);
+            }
         }
         private void btnHuyPhieu_Click(object sender, EventArgs e)
         {
@@ -473,8 +479,8 @@ namespace CRMClient.Form.Delivery
 
             try
             {
-                // If g_dsThongtinChung has no rows, this indexer throws. The catch only logs the
-                // error, and execution continues to the reload.
+                // If g_dsThongtinChung has no rows, this indexer throws. The catch logs the
+                // error, shows a notice and stops the method.
                 int iPhieubaohanh = g_dsThongtinChung.Rows[0]["MaPhieuBH"] != null ? Convert.ToInt32(g_dsThongtinChung.Rows[0]["MaPhieuBH"]) : 0;
 
                 // This service call runs before the status check and the Yes/No prompt below. If
@@ -494,14 +500,17 @@ namespace CRMClient.Form.Delivery
                 }
                 else
                 {
-                    // A null table is only logged. The method then carries on to the reload and
-                    // status check as if the call had succeeded.
+                    // A null table is logged, a notice is shown and the method stops.
                     Commond.ghiNhanLoi(Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + " - " + "Service gọi sp_QuanLyPhieu_HuyPhieuKhiMayMuon trả table null");
+                    UltilEffect.f_Notify("Hủy phiếu không thành công. Vui lòng thử lại.", false);
+                    return;
                 }
             }
             catch (Exception ex)
             {
                 Commond.ghiNhanLoi(Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + " - " + ex.Message);
+                UltilEffect.f_Notify("Hủy phiếu không thành công. Vui lòng thử lại.", false);
+                return;
             }
             finally
             {
