@@ -309,9 +309,9 @@ namespace CRMClient.Form.Delivery
             try
             {
                 string _Imei = txtImei.Text;
-                int _MaPhieuBH = txtSoPhieuBH.Text != null || txtSoPhieuBH.Text != "" ? Convert.ToInt32(txtSoPhieuBH.Text) : 0;
+                int _MaPhieuBH = txtSoPhieuBH.Text != null && txtSoPhieuBH.Text != "" ? Convert.ToInt32(txtSoPhieuBH.Text) : 0;
 
-                int _LoaiBH = lueLoaiBH.EditValue != null || lueLoaiBH.EditValue != DBNull.Value ? Convert.ToInt32(lueLoaiBH.EditValue.ToString()) : 0;
+                int _LoaiBH = lueLoaiBH.EditValue != null && lueLoaiBH.EditValue != DBNull.Value ? Convert.ToInt32(lueLoaiBH.EditValue.ToString()) : 0;
 
                 int _HinhThucBH = lueHinhThucBH.EditValue != null ? Convert.ToInt32(lueHinhThucBH.EditValue.ToString()) : 0;
 
@@ -319,7 +319,7 @@ namespace CRMClient.Form.Delivery
 
                 string _MaSanPham = txtMaSanPham.Text != null || txtMaSanPham.Text != "" ? txtMaSanPham.Text : "";
 
-                string _CuaHangTraMay = lokShop.EditValue != null || lokShop.EditValue != DBNull.Value ? lokShop.EditValue.ToString() : "";
+                string _CuaHangTraMay = lokShop.EditValue != null && lokShop.EditValue != DBNull.Value ? lokShop.EditValue.ToString() : "";
 
                 // Dates go to the service as text in d/M/yyyy form, with no leading zeros on day
                 // or month.
@@ -418,15 +418,15 @@ namespace CRMClient.Form.Delivery
 
         /// <summary>
         /// Manufacturer data for tab index 3 is fetched only while g_duLieu holds no tables, so
-        /// after one successful load later visits reuse it. g_duLieu must be a non-null DataSet
-        /// before this runs.
+        /// after one successful load later visits reuse it. A null g_duLieu is treated as holding
+        /// no tables.
         /// </summary>
         private void xtcTabThongTin_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
             int _indexTab = xtcTabThongTin.SelectedTabPageIndex;
             // The confirmation lookup is rebuilt on every tab change, not only for tab 3.
             LoadThongTinXacNhanTuHang();
-            if (_indexTab == 3 && g_duLieu.Tables.Count <= 0)
+            if (_indexTab == 3 && (g_duLieu == null || g_duLieu.Tables.Count <= 0))
             {
                 try
                 {
