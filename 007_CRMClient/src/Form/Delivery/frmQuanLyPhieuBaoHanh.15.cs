@@ -50,7 +50,7 @@ namespace CRMClient.Form.Delivery
                     isshop = 6;
                 // The ticket and order numbers are parsed straight from the text boxes here, not
                 // from l_sophieu, so empty text in either throws and the catch ends the click
-                // silently.
+                // with an error message.
                 frmDichVuDoiTra frmDoiTra = new frmDichVuDoiTra(
                     Convert.ToInt32(txtSoPhieuBH.Text),
                     txtImei.Text,
@@ -73,9 +73,10 @@ namespace CRMClient.Form.Delivery
                     );
                 frmDoiTra.ShowDialog();
             }
-            catch
+            catch (Exception ex)
             {
-
+                UltilEffect.f_Notify("Thông tin phiếu không hợp lệ, không thể mở form đổi trả.", false);
+                Commond.ghiNhanLoi(this.Name + " - " + MethodInfo.GetCurrentMethod().Name + "(): " + ex.Message);
             }
 
         }
@@ -321,7 +322,7 @@ namespace CRMClient.Form.Delivery
         /// </summary>
         private bool CheckKnox(bool _Init = false)
         {
-            int isLockedKnox = g_dsThongtinChung.Rows[0]["LockKnox"] != null ? Convert.ToInt32(g_dsThongtinChung.Rows[0]["LockKnox"]) : 0;
+            int isLockedKnox = g_dsThongtinChung.Rows[0]["LockKnox"] != DBNull.Value ? Convert.ToInt32(g_dsThongtinChung.Rows[0]["LockKnox"]) : 0;
 
             if (isLockedKnox == 1)
             {
@@ -591,16 +592,14 @@ namespace CRMClient.Form.Delivery
                     // This blocks the UI thread for half a second. The download itself runs
                     // asynchronously.
                     System.Threading.Thread.Sleep(500);
+                    UltilEffect.f_Notify("Tải file thành công!", true);
                 }
-
-
-
-                UltilEffect.f_Notify("Tải file thành công!", true);
 
             }
             catch (Exception ex)
             {
-
+                UltilEffect.f_Notify("Tải file không thành công!", false);
+                Commond.ghiNhanLoi(this.Name + " - " + MethodInfo.GetCurrentMethod().Name + "(): " + ex.Message);
             }
         }
         private void v_DownloadFile(string p_sOnline, string p_sLocal)
@@ -629,7 +628,9 @@ namespace CRMClient.Form.Delivery
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                throw;
+            }
         }
 
 
