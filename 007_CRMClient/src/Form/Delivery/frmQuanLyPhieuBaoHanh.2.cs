@@ -336,6 +336,7 @@ namespace CRMClient.Form.Delivery
                 // The key must be in list_dsNoiDungPhiSuaChua, which LoadNoiDugSuaChua fills for
                 // the current model.
                 var ndPsc = this.list_dsNoiDungPhiSuaChua.FirstOrDefault(srr => srr.MaNDPhiSuaChua == maNDPhiSuaChua);
+                if (ndPsc == null) return;
                 // The suggested price is written both as the suggestion and as the starting
                 // amount.
                 this.gvBieuPhi.SetRowCellValue(this.gvBieuPhi.FocusedRowHandle, "SoTienGoiY", ndPsc.GiaGoiY);
