@@ -56,7 +56,7 @@ namespace CRMClient.Form.Delivery
                         // is assigned. Moving it changes which values are already in place when it
                         // runs.
                         LoadHinhThucBaoHanh();
-                        lueHinhThucBH.EditValue = g_dsThongtinChung.Rows[0]["MaHinhThucBH"] != null
+                        lueHinhThucBH.EditValue = g_dsThongtinChung.Rows[0]["MaHinhThucBH"] != DBNull.Value
                                                       ? Convert.ToInt32(g_dsThongtinChung.Rows[0]["MaHinhThucBH"])
                                                       : 0;
                         flag = 1;
@@ -417,7 +417,7 @@ namespace CRMClient.Form.Delivery
                                      ? g_dsThongtinChung.Rows[0]["MaHang"].ToString()
                                      : "0";
 
-                        g_khodutru = g_dsThongtinChung.Rows[0]["MaNhomHangCRM"] != DBNull.Value
+                        g_khodutru = g_dsThongtinChung.Rows[0]["KhoDuTru"] != DBNull.Value
                                          ? Convert.ToInt32(g_dsThongtinChung.Rows[0]["KhoDuTru"])
                                          : 0;
 
@@ -432,7 +432,7 @@ namespace CRMClient.Form.Delivery
                         g_HinhThucBanGiao = g_dsThongtinChung.Rows[0]["HinhThucBanGiao_Ma"] != DBNull.Value
                                                 ? Convert.ToInt32(g_dsThongtinChung.Rows[0]["HinhThucBanGiao_Ma"])
                                                 : 0;
-                        g_HinhThucBH = g_dsThongtinChung.Rows[0]["MaHinhThucBH"] != null
+                        g_HinhThucBH = g_dsThongtinChung.Rows[0]["MaHinhThucBH"] != DBNull.Value
                                            ? Convert.ToInt32(g_dsThongtinChung.Rows[0]["MaHinhThucBH"])
                                            : 0;
                         g_loaiBH = Commond.EParseToInt(g_dsThongtinChung.Rows[0]["MaLoaiBH"].ToString());
