@@ -57,6 +57,11 @@ namespace CRMClient.Form.Delivery
                 dtpNgayDuKienTra.ForeColor = Color.Red;
                 lblNgayDuKien.ForeColor = Color.Red;
             }
+            else
+            {
+                dtpNgayDuKienTra.ForeColor = Color.Empty;
+                lblNgayDuKien.ForeColor = Color.Empty;
+            }
         }
 
         private void ddlFromWarranty_EditValueChanged(object sender, EventArgs e)
@@ -227,7 +232,7 @@ namespace CRMClient.Form.Delivery
                 bool show = false;
                 // show becomes true only when TrangThaiSELLENO is at least
                 // CS_TrangThaiFromHoanTat, and it stays false when the cell is null.
-                if (g_dsThongtinChung.Rows[0]["TrangThaiSELLENO"] != null)
+                if (g_dsThongtinChung.Rows[0]["TrangThaiSELLENO"] != null && g_dsThongtinChung.Rows[0]["TrangThaiSELLENO"] != DBNull.Value)
                 {
                     if (Convert.ToInt32(g_dsThongtinChung.Rows[0]["TrangThaiSELLENO"]) < CS_TrangThaiFromHoanTat)
                         show = false;
@@ -310,9 +315,10 @@ namespace CRMClient.Form.Delivery
                                 // HuongXLKhach_Tam, so it is processed again.
                                 object oldV = lkeHuongXuLyKhach.OldEditValue;
                                 UltilEffect.f_Notify(dt.Rows[0]["Msg"].ToString(), false);
-                                if (oldV.ToString().Equals(20.ToString()) || oldV.ToString().Equals(30.ToString()))
+                                if (oldV == null || oldV.ToString().Equals(20.ToString()) || oldV.ToString().Equals(30.ToString()))
                                     lkeHuongXuLyKhach.EditValue = null;
                                 else lkeHuongXuLyKhach.EditValue = oldV;
+                                return;
                             }
                         }
                     }
