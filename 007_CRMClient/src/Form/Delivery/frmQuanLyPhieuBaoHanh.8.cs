@@ -26,7 +26,7 @@ namespace CRMClient.Form.Delivery
             // the end.
             if (txtSoPhieuBH.Text != "")
             {
-                int LockKnox = g_dsThongtinChung.Rows[0]["LockKnox"] != null ? Convert.ToInt32(g_dsThongtinChung.Rows[0]["LockKnox"]) : 0;
+                int LockKnox = g_dsThongtinChung.Rows[0]["LockKnox"] != DBNull.Value ? Convert.ToInt32(g_dsThongtinChung.Rows[0]["LockKnox"]) : 0;
                 // The message only warns. The save continues after it.
                 if (LockKnox == 1)
                     if (String.IsNullOrEmpty(g_dsThongtinChung.Rows[0]["ImeiMoiKH"].ToString()) && !String.IsNullOrEmpty(txtimeiChoKhach.Text))
@@ -124,6 +124,7 @@ namespace CRMClient.Form.Delivery
                                     ketLuan = frmThongTin.g_ketluan;
                                     maLinhKien = frmThongTin.g_malinhkien;
                                     ghiChu = frmThongTin.g_ghichu;
+                                    frmThongTin.Dispose();
                                 }
                                 kqMail = Commond.g_Client.f_AutoMailChoHang(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, Commond.EParseToInt(txtSoPhieuBH.Text), buocKiemTra, ketLuan, maLinhKien, ghiChu, loaiMail);
                                 if (kqMail != null && kqMail.Rows.Count > 0)
