@@ -899,12 +899,11 @@ namespace CRMClient.Form.Delivery
                 lkeHuongXuLyKhach.Properties.DisplayMember = "HuongXLChoKH_Ten";
                 lkeHuongXuLyKhach.Properties.ValueMember = "HuongXLChoKH_Ma";
 
-                // Auto-selection uses a fresh result from LoadHuongxulychokhach, not d, so the
-                // type-40 removal above is ignored here. For example, rows 10 and 20 with type 40
-                // leave one row in d but two here, so nothing is preselected.
-                if (LoadHuongxulychokhach(_MaHTBaoHanh, _KQLoi).Rows.Count == 1)
+                // Auto-selection uses d, the bound list, so the type-40 removal above applies
+                // here too.
+                if (d.Rows.Count == 1)
                 {
-                    lkeHuongXuLyKhach.EditValue = Convert.ToInt32(LoadHuongxulychokhach(_MaHTBaoHanh, _KQLoi).Rows[0]["HuongXLChoKH_Ma"]);
+                    lkeHuongXuLyKhach.EditValue = Convert.ToInt32(d.Rows[0]["HuongXLChoKH_Ma"]);
                 }
             }
             catch 
