@@ -393,6 +393,7 @@ namespace CRMClient.Form.Delivery
                         this.g_flagHTBG =true;
                         lueHinhThucBanGiao.ShowPopup();
                         UltilEffect.f_Notify("Bạn không có quyền chọn hình thức bàn giao này.", false);
+                        return;
                     }
                 }
                 // Types 10 and 30 lock the picker without clearing it. Type 10 may be unlocked
@@ -561,10 +562,15 @@ namespace CRMClient.Form.Delivery
             
             UltilEffect.f_Show_WaitForm();            
 
-            // The object is not kept, so the constructor does all the label work.
-            new InTemDanMay(txtSoPhieuBH.Text);
-
-            UltilEffect.f_Close_WaitForm();            
+            try
+            {
+                // The object is not kept, so the constructor does all the label work.
+                new InTemDanMay(txtSoPhieuBH.Text);
+            }
+            finally
+            {
+                UltilEffect.f_Close_WaitForm();            
+            }
         }
         // ============
 
