@@ -65,14 +65,20 @@ namespace CRMClient.Form.Delivery
             
                 UltilEffect.f_Show_WaitForm();
                 
-                dt = Commond.g_Client.LoadThongTinBillNVC(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_EmployeeCode, DataUserLogin.s_Password, DataUserLogin.p_Code, soPhieuBH, listSanPham, soKien,shopGiao_Code,shopNhan_Code, tenDichVu,decimal.Parse(this.trongLuong),decimal.Parse(this.trongLuongGoiY));
-                // An empty result leaves the grid unbound, so RowCount stays 0 and "Tạo bill"
-                // stops with the no-carrier notice.
-                if (dt.Rows.Count > 0)
+                try
                 {
-                    gc_ThongTinNVC.DataSource = dt;
+                    dt = Commond.g_Client.LoadThongTinBillNVC(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_EmployeeCode, DataUserLogin.s_Password, DataUserLogin.p_Code, soPhieuBH, listSanPham, soKien,shopGiao_Code,shopNhan_Code, tenDichVu,decimal.Parse(this.trongLuong),decimal.Parse(this.trongLuongGoiY));
+                    // An empty result leaves the grid unbound, so RowCount stays 0 and "Tạo bill"
+                    // stops with the no-carrier notice.
+                    if (dt.Rows.Count > 0)
+                    {
+                        gc_ThongTinNVC.DataSource = dt;
+                    }
                 }
-                UltilEffect.f_Close_WaitForm();
+                finally
+                {
+                    UltilEffect.f_Close_WaitForm();
+                }
 
         }
 
@@ -139,7 +145,7 @@ namespace CRMClient.Form.Delivery
                 int stt_NVC = int.Parse(gv_ThongTinNVC.GetRowCellValue(RowIndex, "STT").ToString());
                 for (int i = 0; i < gv_ThongTinNVC.RowCount; i++)
                 {
-                    if (int.Parse(dt.Rows[i]["STT"].ToString()) == stt_NVC)
+                    if (int.Parse(gv_ThongTinNVC.GetRowCellValue(i, "STT").ToString()) == stt_NVC)
                     {
                         validRowIndex = true;
                         MaShopNVC = gv_ThongTinNVC.GetRowCellValue(i, "MaNVC").ToString();
