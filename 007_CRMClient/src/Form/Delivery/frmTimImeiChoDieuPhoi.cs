@@ -30,7 +30,7 @@ namespace CRMClient.Form.Delivery
         {
             if (gvDanhSach.FocusedRowHandle < 0 || gvDanhSach.FocusedRowHandle >= this.danhsachphieu.Rows.Count)
                 return;
-            int maPhieuBH = Convert.ToInt32(this.danhsachphieu.Rows[gvDanhSach.FocusedRowHandle]["MaPhieuBH"]);
+            int maPhieuBH = Convert.ToInt32(gvDanhSach.GetDataRow(gvDanhSach.FocusedRowHandle)["MaPhieuBH"]);
             // The subscriber receives the ticket number as the sender argument.
             sender = maPhieuBH;
             this.CallBackMainForm(sender, e);
