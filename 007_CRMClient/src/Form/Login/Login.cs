@@ -844,8 +844,8 @@ namespace CRMClient.Form.Login
                 Object[] objects = new Object[4];
                 objects[0] = "NotOK";
                 objects[1] = "";
-                objects[2] = loginError.error;
-                objects[3] = loginError.message;
+                objects[2] = loginError != null ? loginError.error : "";
+                objects[3] = loginError != null ? loginError.message : "";
                 newRow = dtResult.Rows.Add(objects);
             }
             return dtResult;
