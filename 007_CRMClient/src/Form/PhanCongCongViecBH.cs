@@ -141,6 +141,8 @@ namespace CRMClient.Form
                 if (dt.Rows.Count > 0)
                 {
                     g_dt_Data = dt;
+                    g_dt_tam = new DataTable();
+                    DongThayDoi.Clear();
                     // BeginUpdate and EndUpdate hold repainting while the data source is swapped.
                     gcHeader.BeginUpdate();
                     gcHeader.DataSource = dt;
@@ -151,6 +153,8 @@ namespace CRMClient.Form
                 {
                     UltilEffect.f_Notify("Không tìm thấy.", false);
                     gcHeader.DataSource = dt;
+                    g_dt_tam = new DataTable();
+                    DongThayDoi.Clear();
                     // The empty table is still bound so that rows from the previous search
                     // disappear.
                     gcHeader.RefreshDataSource();
@@ -367,6 +371,7 @@ namespace CRMClient.Form
             try
             {
                 DataTable dt_Header = Header_PhanCong();
+                XoaDongThayDoi.Clear();
                 if (DongThayDoi.Count > 0)
                 {
                     foreach (int i in DongThayDoi)
@@ -409,7 +414,7 @@ namespace CRMClient.Form
                         }
                         else
                         {
-                            if (!s_dongLoi.Contains((j + 1).ToString()))
+                            if (!(", " + s_dongLoi).Contains(", " + (j + 1).ToString() + ", "))
                             {
                                 s_dongLoi = s_dongLoi + (j + 1).ToString() + ", ";
                                 XoaDongThayDoi.Add(j);
@@ -628,6 +633,7 @@ namespace CRMClient.Form
                     g_dt_tam.Rows.Add(row);
                     g_dt_Data = g_dt_tam;
                     gcHeader.DataSource = g_dt_tam;
+                    DongThayDoi.Clear();
                     gcHeader.RefreshDataSource();
                 }
                         
@@ -687,6 +693,7 @@ namespace CRMClient.Form
                     g_dt_Data = g_dt_tam;
                     gcHeader.DataSource = g_dt_tam;
                     gcHeader.RefreshDataSource();
+                    DongThayDoi.Clear();
                 }
             }
             catch (Exception ex)
@@ -745,6 +752,11 @@ namespace CRMClient.Form
                     else
                     {
                         gvHeader.DeleteSelectedRows();
+                        DongThayDoi.Remove(g_Vitri);
+                        for (int k = 0; k < DongThayDoi.Count; k++)
+                        {
+                            if (DongThayDoi[k] > g_Vitri) DongThayDoi[k]--;
+                        }
                     }                    
                 }
             }
