@@ -40,3 +40,6 @@ void *GetDC(void *hwnd)
     }
     return graphics;
 }
+
+/* The desktop's device context is the one graphics above, kept for every GetDC: giving it back frees nothing. */
+int ReleaseDC(void *hwnd, void *hdc) { return 1; }

@@ -6,6 +6,7 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Text;
 namespace CRMClient.Form.Print.Invoice
 {
@@ -171,7 +172,17 @@ namespace CRMClient.Form.Print.Invoice
         private void SplitAddress(string strMultiline, DevExpress.XtraReports.UI.XRLabel lbl, int lblWidth, string sUserFor = "Address")
         {
             // Wrapping is measured with the report's Font, not the label's Font.
-            String[] arrStrMultiline = WrapText(strMultiline, GetDC(GetDesktopWindow()), Font, lblWidth);
+            IntPtr hWndDesktop = GetDesktopWindow();
+            IntPtr hdcDesktop = GetDC(hWndDesktop);
+            String[] arrStrMultiline;
+            try
+            {
+                arrStrMultiline = WrapText(strMultiline, hdcDesktop, Font, lblWidth);
+            }
+            finally
+            {
+                ReleaseDC(hWndDesktop, hdcDesktop);
+            }
             lbl.Text = arrStrMultiline[0];
             if (sUserFor == "Address")
             {
@@ -190,6 +201,9 @@ namespace CRMClient.Form.Print.Invoice
                 }
             }
         }
+
+        [DllImport("user32.dll")]
+        private static extern int ReleaseDC(IntPtr hWnd, IntPtr hDC);
 
         private static float GetWidth(System.Drawing.Graphics gr, string text, Font font)
         {
