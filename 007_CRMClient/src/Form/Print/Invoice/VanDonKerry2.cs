@@ -334,6 +334,9 @@ namespace CRMClient.Form.Print.Invoice
 
         [DllImport("user32.dll")]
         public static extern IntPtr GetDC(IntPtr ptr);
+
+        [DllImport("user32.dll")]
+        private static extern int ReleaseDC(IntPtr hWnd, IntPtr hDC);
         /// <summary>
         /// sUserFor chooses which field receives the leftover lines. Any other value sets only the
         /// label and leaves both fields unchanged.
@@ -343,7 +346,17 @@ namespace CRMClient.Form.Print.Invoice
             #region Cắt chuỗi
             // Text is measured with the desktop's device context and this report's Font, not the
             // label's own font.
-            string[] lines = WrapText(strMultiline, GetDC(GetDesktopWindow()), this.Font, lblWidth);
+            IntPtr hDesktop = GetDesktopWindow();
+            IntPtr hdc = GetDC(hDesktop);
+            string[] lines;
+            try
+            {
+                lines = WrapText(strMultiline, hdc, this.Font, lblWidth);
+            }
+            finally
+            {
+                ReleaseDC(hDesktop, hdc);
+            }
             lbl.Text = lines[0];
             if(sUserFor=="Address")
             {
