@@ -512,14 +512,14 @@ namespace CRMClient.Form.Report
             g_macuahang = "";
             chkLoaiBH.CheckAll();
             chkHinhThucBH.CheckAll();
-            chkTrangThai.SetEditValue(null);
+            chkTrangThai.CheckAll();
             dtp_TuNgay.Value = System.DateTime.Now.AddMonths(-1);
             dtpDenNgay.Value = System.DateTime.Now;
             // Returns to the inserted "0" row from LoadTTBHFRT.
             lueSELLENO.EditValue = ((DataTable)lueSELLENO.Properties.DataSource).Rows[0][0];
             // These lookups raise EditValueChanged only when the value actually changes. If both
-            // are already on their first row, chkTrangThai stays empty from the clear above
-            // instead of being re-checked.
+            // are already on their first row, chkTrangThai keeps its current list with every
+            // item checked above.
             lueTrangThaiTong.EditValue = ((DataTable)lueTrangThaiTong.Properties.DataSource).Rows[0][0];
             lueXemTheoNgay.EditValue = ((DataTable)lueXemTheoNgay.Properties.DataSource).Rows[0][0];
             #endregion
