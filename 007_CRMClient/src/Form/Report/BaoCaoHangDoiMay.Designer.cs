@@ -13,7 +13,7 @@ namespace CRMClient.Form.Report
             {
                 this.lueXemTheoNgay.EditValue = ((int)(CRMClient.Class.Commond.LayXemTheoNgay().Rows[0][0]));
             }
-            else
+            else if (this.cboTrangThaiTong.EditValue != null)
             {
                 this.LoadTrangThai(((int)(this.cboTrangThaiTong.EditValue)), ((int)(this.lueXemTheoNgay.EditValue)));
                 this.cboTrangThaiPhieu.CheckAll();
@@ -26,7 +26,7 @@ namespace CRMClient.Form.Report
             {
                 this.cboTrangThaiTong.EditValue = ((int)(CRMClient.Class.Commond.LayTrangThaiTong().Rows[0][0]));
             }
-            else
+            else if (this.lueXemTheoNgay.EditValue != null)
             {
                 this.LoadTrangThai(((int)(this.cboTrangThaiTong.EditValue)), ((int)(this.lueXemTheoNgay.EditValue)));
                 this.cboTrangThaiPhieu.CheckAll();
