@@ -209,8 +209,14 @@ namespace CRMClient.Form.Report
                 // The span is rounded to whole days and compared with 31. From 15 Jul to 15 Aug at
                 // the same time is 31 days and passes, and so does 31.4 days (rounds to 31). 31.6
                 // days rounds to 32 and is refused. A negative span, with the start after the end,
-                // is not refused here.
+                // is refused as well.
                 double _songay = (int)Math.Round(_tongngay.TotalDays);
+                if (_songay < 0)
+                {
+                    UltilEffect.f_Notify("Từ ngày không được lớn hơn đến ngày.", false);
+                    UltilEffect.f_Close_WaitForm();
+                    return;
+                }
                 if (_songay > 31)
                 {
                     UltilEffect.f_Notify("Dữ liệu truyền quá 1 tháng.Vui lòng chọn trong 1 tháng.", false);
