@@ -322,7 +322,7 @@ namespace CRMClient.Form.Report
                 }
                 else
                 {
-                    if (g_macuahang == "")
+                    if (string.IsNullOrEmpty(g_macuahang))
                     {
                         UltilEffect.f_Notify("Bạn không được phân quyền shop của vùng này", false);
                         UltilEffect.f_Close_WaitForm();
