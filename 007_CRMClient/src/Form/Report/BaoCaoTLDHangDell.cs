@@ -303,7 +303,15 @@ namespace CRMClient.Form.Report
             dtpDenNgay.Value = DateTime.Now;
             gcResult.DataSource = null;
             // Rebinding every lookup resets all filters to their defaults.
-            loadFilter();
+            try
+            {
+                loadFilter();
+            }
+            catch (Exception ex)
+            {
+                UltilEffect.f_Notify("Lỗi tải bộ lọc: " + ex.Message, false);
+                Commond.ghiNhanLoi("Bao Cao TLD DELL - btnTaoMoi_Click - EmployeeCode: " + DataUserLogin.s_EmployeeCode + " - " + ex.Message);
+            }
         }
 
         private void btnTim_Click(object sender, EventArgs e)
