@@ -320,11 +320,11 @@ namespace CRMClient.Form.Report
                         return r[0];
                     }));
                 }
-                // As in the other overload, an empty set for any pair throws FormatException.
-                list2 = (from s in strArray3[0].Split(new char[] { ',' })select int.Parse(s)).ToList<int>();
+                // An empty set for any pair gives an empty intersection for that group.
+                list2 = (from s in strArray3[0].Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries)select int.Parse(s)).ToList<int>();
                 for (int k = 1; k < strArray2.Length; k++)
                 {
-                    List<int> second = (from s in strArray3[k].Split(new char[] { ',' })select int.Parse(s)).ToList<int>();
+                    List<int> second = (from s in strArray3[k].Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries)select int.Parse(s)).ToList<int>();
                     list2 = list2.Intersect<int>(second).ToList<int>();
                 }
                 // The first pass seeds the result, so union starts from a real set and not an
