@@ -130,6 +130,7 @@ namespace CRMClient.Form.Shop
             worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.worker_RunWorkerCompleted);
             worker.RunWorkerAsync();
             this.fWaitGridView.ShowDialog();
+            this.fWaitGridView.Dispose();
         }
 
         private void worker_DoWork(object sender, DoWorkEventArgs e)
