@@ -140,6 +140,7 @@ namespace CRMClient
                                     if (Commond.EParseToInt(dtparent.Rows[i]["ID"].ToString()) == Commond.EParseToInt(dtchild.Rows[j]["IDCha"].ToString()))
                                     {
                                         BarButtonItem subBarBut = new BarButtonItem(manager, dtchild.Rows[j]["TenSkin"].ToString());
+                                        subBarBut.Tag = barDoiGiaoDien;
                                         subItem.AddItem(subBarBut);
                                     }
                                 }
@@ -170,6 +171,7 @@ namespace CRMClient
                 // Group headers are BarSubItems, and so is anything else that only opens a menu,
                 // so they are skipped. Only a leaf button's caption is treated as a skin name.
                 if (e.Item as DevExpress.XtraBars.BarSubItem != null) return;
+                if (!ReferenceEquals(e.Item.Tag, barDoiGiaoDien)) return;
                 DevExpress.XtraBars.Helpers.SkinHelper.InitSkinGallery(rgbiSkins, true);
                 // The button caption is passed straight through as the skin name, so the TenSkin
                 // values in the design table must match registered skin names exactly.
@@ -445,7 +447,7 @@ namespace CRMClient
         {
             // Only WM_KEYDOWN is matched, so a key that arrives as WM_SYSKEYDOWN (for example with
             // Alt held) does not start a capture.
-            if (nCode >= 0 && wParam == (IntPtr)WM_KEYDOWN)
+            if (nCode >= 0 && wParam == (IntPtr)WM_KEYDOWN && System.Windows.Forms.Form.ActiveForm != null)
             {
                 // lParam points to a KBDLLHOOKSTRUCT whose first field is the virtual-key code, so
                 // the first 32-bit read is the key.

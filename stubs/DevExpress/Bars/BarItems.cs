@@ -30,6 +30,7 @@ namespace DevExpress.XtraBars
         public string Description { get; set; }
         public int ImageIndex { get; set; }
         public int LargeImageIndex { get; set; }
+        public object Tag { get; set; }
 
         /// <summary>The manager that owns the item; its ItemClick is raised after the item's own.</summary>
         public BarManager Manager { get; set; }
