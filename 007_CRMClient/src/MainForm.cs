@@ -26,6 +26,7 @@ namespace CRMClient
             {
                 TextEdit txtImei = sender as TextEdit;
                 DataTable dtResult = new DataTable();
+                string imei = txtImei.Text;
                 try
                 {
                     if (string.IsNullOrEmpty(txtImei.Text) || string.IsNullOrWhiteSpace(txtImei.Text))
@@ -54,12 +55,12 @@ namespace CRMClient
                 else if (dtResult.Rows.Count == 1)
                 {
                     int maPhieuBH = Convert.ToInt32(dtResult.Rows[0]["MaPhieuBH"]);
-                    frmQuanLyPhieuBaoHanh frm = new frmQuanLyPhieuBaoHanh(txtImei.Text, maPhieuBH, 0) { Visible = true, Dock = DockStyle.Fill, FormBorderStyle = FormBorderStyle.None, TopLevel = false };
+                    frmQuanLyPhieuBaoHanh frm = new frmQuanLyPhieuBaoHanh(imei, maPhieuBH, 0) { Visible = true, Dock = DockStyle.Fill, FormBorderStyle = FormBorderStyle.None, TopLevel = false };
                     Utils.AddTab(xtraTabControl1, frm.Name, frm.Text, null, frm);
                 }
                 else
                 {
-                    UltilEffect.f_Notify("Imei " + txtImei.Text + " không tồn tại.", true);
+                    UltilEffect.f_Notify("Imei " + imei + " không tồn tại.", true);
                     txtImei.Text = "";
                     txtImei.Focus();
                 }
@@ -202,6 +203,7 @@ namespace CRMClient
             string password = DecryptClass.EnCrypt("<PASSWORD>", new DecryptClass().sSecretKey);
             File.WriteAllText(g_PosDataFile, "<?xml version=\"1.0\"?><data><username>" + userName + "</username><password>" + password + "</password><language>en</language></data>");
 
+            Count_CheckPOS = 0;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 1000;
             timer.Enabled = true;
