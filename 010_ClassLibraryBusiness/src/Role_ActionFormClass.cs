@@ -114,51 +114,51 @@ namespace ClassLibrary.Business
                            IDUser = _iduser,
                            IDActionForm = (from x in context.Role_ActionForms
                                            where x.IDForm == n.ID & x.IDUser == _iduser
-                                           select x.ID) == null ? 0 : (from x in context.Role_ActionForms
+                                           select x.ID).Any() == false ? 0 : (from x in context.Role_ActionForms
                                                         where x.IDForm == n.ID & x.IDUser == _iduser
                                                         select x.ID).Single(),
                          
                          
                            TruyCap = (from x in context.Role_ActionForms
                                       where x.IDForm == n.ID & x.IDUser == _iduser
-                                      select x.TruyCap) == null ? false : (from x in context.Role_ActionForms
+                                      select x.TruyCap).Any() == false ? false : (from x in context.Role_ActionForms
                                                            where x.IDForm == n.ID & x.IDUser == _iduser
                                                            select x.TruyCap).Single(),
                         Them = (from x in context.Role_ActionForms
                                where x.IDForm == n.ID & x.IDUser == _iduser
-                               select x.Them) == null ? false : (from x in context.Role_ActionForms
+                               select x.Them).Any() == false ? false : (from x in context.Role_ActionForms
                                                     where x.IDForm == n.ID & x.IDUser == _iduser
                                                     select x.Them).Single(),
                    Sua = (from x in context.Role_ActionForms
                           where x.IDForm == n.ID & x.IDUser == _iduser
-                          select x.Sua) == null ? false : (from x in context.Role_ActionForms
+                          select x.Sua).Any() == false ? false : (from x in context.Role_ActionForms
                                                where x.IDForm == n.ID & x.IDUser == _iduser
                                                select x.Sua).Single(),
                    Xoa = (from x in context.Role_ActionForms
                           where x.IDForm == n.ID & x.IDUser == _iduser
-                          select x.Xoa) == null ? false : (from x in context.Role_ActionForms
+                          select x.Xoa).Any() == false ? false : (from x in context.Role_ActionForms
                                                where x.IDForm == n.ID & x.IDUser == _iduser
                                                select x.Xoa).Single(),
                    Prints = (from x in context.Role_ActionForms
                              where x.IDForm == n.ID & x.IDUser == _iduser
-                             select x.Prints) == null ? false : (from x in context.Role_ActionForms
+                             select x.Prints).Any() == false ? false : (from x in context.Role_ActionForms
                                                    where x.IDForm == n.ID & x.IDUser == _iduser
                                                    select x.Prints).Single(),
                    TatCa = (from x in context.Role_ActionForms
                             where x.IDForm == n.ID & x.IDUser == _iduser
-                            select x.TatCa) == null ? false : (from x in context.Role_ActionForms
+                            select x.TatCa).Any() == false ? false : (from x in context.Role_ActionForms
                                                  where x.IDForm == n.ID & x.IDUser == _iduser
                                                  select x.TatCa).Single(),
 
                    Nhap = (from x in context.Role_ActionForms
                            where x.IDForm == n.ID & x.IDUser == _iduser
-                           select x.Nhap) == null ? false : (from x in context.Role_ActionForms
+                           select x.Nhap).Any() == false ? false : (from x in context.Role_ActionForms
                                                 where x.IDForm == n.ID & x.IDUser == _iduser
                                                 select x.Nhap).Single(),
 
                    Xuat = (from x in context.Role_ActionForms
                            where x.IDForm == n.ID & x.IDUser == _iduser
-                           select x.Xuat) == null ? false : (from x in context.Role_ActionForms
+                           select x.Xuat).Any() == false ? false : (from x in context.Role_ActionForms
                                                 where x.IDForm == n.ID & x.IDUser == _iduser
                                                 select x.Xuat).Single(),
 
