@@ -36,9 +36,10 @@ namespace POSClient.Class.Akachain
                             var objMemberDouble = new Aka_CreateUpdateMember_DTO();
                             objMemberDouble.fullName = Convert.ToString(tbResult.Rows[0]["fullName"]);
                             objMemberDouble.gender = Convert.ToString(tbResult.Rows[0]["gender"]);
-                            // An empty birthday makes ToDateTime throw. Nothing here catches it,
-                            // so the member is neither created nor written back.
-                            objMemberDouble.birthday = Convert.ToDateTime(Convert.ToString(tbResult.Rows[0]["birthday"]));
+                            // An empty birthday is skipped, leaving the DTO's default value.
+                            string strBirthday = Convert.ToString(tbResult.Rows[0]["birthday"]);
+                            if (strBirthday.Trim().Length > 0)
+                                objMemberDouble.birthday = Convert.ToDateTime(strBirthday);
                             objMemberDouble.email = Convert.ToString(tbResult.Rows[0]["email"]);
                             objMemberDouble.merchantLoyaltyId = Convert.ToString(tbResult.Rows[0]["CardCode"]);
                             objMemberDouble.phone = Convert.ToString(tbResult.Rows[0]["phone"]);
