@@ -86,12 +86,12 @@ namespace POSClient.Class.BaoKim
         public KeyValuePair<int, string> GetLoi_BaoKim(int maloi, params string[] addtion)
         {
             // A code missing from the table yields the default pair, Key 0 and Value null;
-            // string.Format then throws ArgumentNullException, so callers must pass a listed code.
+            // the code itself is then used as the message.
             KeyValuePair<int, string> _loi = MaLoi().Where(o => o.Key == maloi).FirstOrDefault();
             // Messages are used as format strings. None has a placeholder, so extra arguments are
             // ignored; a message containing a brace must double it or use a valid {n} index, or
             // Format throws FormatException.
-            return new KeyValuePair<int, string>(_loi.Key, string.Format(_loi.Value, addtion));
+            return new KeyValuePair<int, string>(_loi.Key, string.Format(_loi.Value ?? maloi.ToString(), addtion));
         }
 
     }
