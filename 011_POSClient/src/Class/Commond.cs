@@ -840,7 +840,7 @@ namespace POSClient.Class
             string l_Dta;
             // The key is the local time in the pattern above followed by the logged-in username,
             // so two calls by the same user within the same second return the same key.
-            l_Dta = System.DateTime.Now.ToString("yyyyMMddhmss");
+            l_Dta = System.DateTime.Now.ToString("yyyyMMddHHmmss");
             l_Dta = l_Dta + DataUserLogin.s_Username;
             return l_Dta;
         }
@@ -863,10 +863,9 @@ namespace POSClient.Class
                 }
                 File.Move(urlString, urlString + ".old");
             }
-            // DownloadFileAsync returns at once, so the file is still incomplete when this method
-            // returns. After the rename above, the target path is empty until the download
-            // finishes, and a failed download leaves only the ".old" copy.
-            client.DownloadFileAsync(new Uri(pathString), urlString);
+            // DownloadFile blocks until the file is complete, so it is in place when this method
+            // returns. A failed download throws and leaves only the ".old" copy.
+            client.DownloadFile(new Uri(pathString), urlString);
         }
         #endregion
 
