@@ -44,7 +44,7 @@ namespace POSClient.Class
         }
 
         /// <summary>
-        /// Posts a login check and deserializes the raw reply into LDAP_Result, matching the keys
+        /// Posts a login check and deserializes the unwrapped reply into LDAP_Result, matching the keys
         /// Msg and Sys_ExeLoginResult.
         /// </summary>
         public LDAP_Result CreateRequest_CheckLDAP(string a_Url, string method, object param)
@@ -63,7 +63,7 @@ namespace POSClient.Class
                .Replace("\"[", "[").Replace("]\"", "]");
                 responseString = responseString.Replace("{\"LDAP\"", "").Replace(":[", "").Replace("]}", "");
 
-                return JsonConvert.DeserializeObject<LDAP_Result>(response);
+                return JsonConvert.DeserializeObject<LDAP_Result>(responseString);
             }
         }
 
