@@ -420,9 +420,9 @@ namespace POSClient.Class
 
                                 if (bIsFillTitle)
                                 {
-                                    _ws.Cells[1, 1, 1, i].Style.Fill.PatternType = OfficeOpenXml.Style.ExcelFillStyle.Solid;
-                                    _ws.Cells[1, 1, 1, i].Style.Fill.BackgroundColor.SetColor(clrTitleBG);
-                                    _ws.Cells[1, 1, 1, i].Style.Font.Color.SetColor(clrTitleForceColor);
+                                    _ws.Cells[1, 1, 1, i - 1 + _IsNo].Style.Fill.PatternType = OfficeOpenXml.Style.ExcelFillStyle.Solid;
+                                    _ws.Cells[1, 1, 1, i - 1 + _IsNo].Style.Fill.BackgroundColor.SetColor(clrTitleBG);
+                                    _ws.Cells[1, 1, 1, i - 1 + _IsNo].Style.Font.Color.SetColor(clrTitleForceColor);
                                 }
 
                                 string[] _PropsString = sPropsString.Split(',');
@@ -523,7 +523,7 @@ namespace POSClient.Class
         {
             // Convert Base64 String to byte[]
             byte[] imageBytes = Convert.FromBase64String(base64String);
-            using (var ms = new MemoryStream(imageBytes, 0, imageBytes.Length))
+            var ms = new MemoryStream(imageBytes, 0, imageBytes.Length);
             {
                 System.Drawing.Image image = System.Drawing.Image.FromStream(ms, true);
                 return image;
