@@ -33,7 +33,7 @@ namespace POSClient.Form
                 {
                     for (int i = 0; i < myDTGRPODetail.Rows.Count; i++)
                     {
-                        // A row that throws is dropped without notice, and g_Line only advances
+                        // A row that throws is dropped with a notice and a log entry, and g_Line only advances
                         // for rows that were added. If the throw comes after the serial was
                         // recorded, the serial stays in g_ListImeis with no detail line.
                         try
@@ -72,7 +72,11 @@ namespace POSClient.Form
 
                             g_Line++;
                         }
-                        catch { }
+                        catch (Exception ex)
+                        {
+                            UltilEffect.f_Notify("Lỗi không tìm được số PO", false);
+                            Utils.Write_Local_Log(Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message + " (Line : " + FunctionBounus.ErrorLine(ex) + ")");
+                        }
                     }
 
                     #region old
@@ -156,7 +160,7 @@ namespace POSClient.Form
                                     myDTAPInvoicePODetail.Rows[i]["ItemCode"].ToString(),
                                     myDTAPInvoicePODetail.Rows[i]["ItemName"].ToString(), myDTAPInvoicePODetail.Rows[i]["Serial"].ToString(), true,
                                     myDTAPInvoicePODetail.Rows[i]["LocationCode"].ToString(), 0,
-                                    double.Parse(myDTAPInvoicePODetail.Rows[i]["GRPONum"].ToString()), "", "", "", 0));
+                                    double.Parse(myDTAPInvoicePODetail.Rows[i]["PONum"].ToString()), "", "", "", 0));
 
                             // TaxPrice is derived from TaxRate: a Price of 250000 at rate 10 gives
                             // 25000. The rounded total further on adds the row's own TaxPrice
@@ -239,31 +243,31 @@ namespace POSClient.Form
             if (cboSearchType.SelectedValue.ToString().Equals("2"))
             {
                 foreach (var Add in g_ListPODetail)
-                    Add.Check = Add.GRPONum.ToString().Equals(g_ListPOHeader[gvResult.FocusedRowHandle].GRPONum);
+                    Add.Check = Add.GRPONum.ToString().Equals(g_ListPOHeader[p_iFocusRow].GRPONum);
                 chkPODetails.Checked = true;
             }
             else if (cboSearchType.SelectedValue.ToString().Equals("3"))
             {
                 foreach (var Add in g_ListPODetail)
-                    Add.Check = Add.PONum.ToString().Equals(g_ListPOHeader[gvResult.FocusedRowHandle].PONum);
+                    Add.Check = Add.PONum.ToString().Equals(g_ListPOHeader[p_iFocusRow].PONum);
                 chkPODetails.Checked = true;
             }
             else if (cboSearchType.SelectedValue.ToString().Equals("4"))
             {
                 foreach (var Add in g_ListPODetail)
-                    Add.Check = Add.GRPONum.ToString().Equals(g_ListPOHeader[gvResult.FocusedRowHandle].GReturnNum);
+                    Add.Check = Add.GRPONum.ToString().Equals(g_ListPOHeader[p_iFocusRow].GReturnNum);
                 chkPODetails.Checked = true;
             }
             else if (cboSearchType.SelectedValue.ToString().Equals("5"))
             {
                 foreach (var Add in g_ListPODetail)
-                    Add.Check = Add.GRPONum.ToString().Equals(g_ListPOHeader[gvResult.FocusedRowHandle].GReturnNum);
+                    Add.Check = Add.GRPONum.ToString().Equals(g_ListPOHeader[p_iFocusRow].GReturnNum);
                 chkPODetails.Checked = true;
             }
             else if (cboSearchType.SelectedValue.ToString().Equals("6"))
             {
                 foreach (var Add in g_ListPODetail)
-                    Add.Check = Add.GRPONum.ToString().Equals(g_ListPOHeader[gvResult.FocusedRowHandle].GRPONum);
+                    Add.Check = Add.GRPONum.ToString().Equals(g_ListPOHeader[p_iFocusRow].GRPONum);
                 chkPODetails.Checked = true;
             }
 
@@ -362,8 +366,7 @@ namespace POSClient.Form
                         int iInputQuantity = int.Parse(myDTGRPODetail.Rows[i]["InputQuantity"].ToString());
                         // ValidComm is the divisor for the two pack fields below. An order of 25
                         // with ValidComm 12 gives 2 and a remainder of 1. An order of 5 gives 0
-                        // and 5. A ValidComm of 0 with an order of 0 or more throws
-                        // DivideByZeroException, which ends the whole load in the outer catch.
+                        // and 5. A ValidComm of 0 gives 0 and the whole order.
                         int iValidComm = int.Parse(myDTGRPODetail.Rows[i]["ValidComm"].ToString());
 
                         int iInputQuantityPO, iMissQuantity, iReturnQuantity;
@@ -387,7 +390,7 @@ namespace POSClient.Form
                                 double.Parse(myDTGRPODetail.Rows[i]["DiscountPrice"].ToString()), 0,
                                 int.Parse(myDTGRPODetail.Rows[i]["U_TaxRate"].ToString()),
                                 Convert.ToString(myDTGRPODetail.Rows[i]["MaKhoChuyen"]), Convert.ToString(myDTGRPODetail.Rows[i]["NumReq"]), 
-                                iOrderQuantity >= iValidComm ? iOrderQuantity / iValidComm : 0, iOrderQuantity >= iValidComm ? iOrderQuantity % iValidComm : iOrderQuantity,
+                                iValidComm != 0 && iOrderQuantity >= iValidComm ? iOrderQuantity / iValidComm : 0, iValidComm != 0 && iOrderQuantity >= iValidComm ? iOrderQuantity % iValidComm : iOrderQuantity,
                                 int.Parse(myDTGRPODetail.Rows[i]["InputQuantityS"].ToString()), int.Parse(myDTGRPODetail.Rows[i]["InputQuantityL"].ToString()),
                                 int.Parse(myDTGRPODetail.Rows[i]["InputQuantityR"].ToString()),
                                 myDTGRPODetail.Rows[i]["IsNo"].ToString(), iValidComm));
