@@ -143,11 +143,10 @@ namespace POSClient.Form.FormCon
                 }
                 gcSOResult.DataSource = g_dt;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Any failure of the service call is reported to the user the same way as an empty
-                // result.
-                UltilEffect.f_Notify("Không tìm thấy sản phẩm", false);
+                // A failure of the service call is reported to the user with its own message.
+                UltilEffect.f_Notify(ex.Message, false);
                 gcSOResult.DataSource = null;
             }
             finally
