@@ -439,8 +439,8 @@ namespace POSClient.Form.FormCon
 			gcImeis.DataSource = ldt_Seri;
 			InsfromFrm = fromFrm.POS166;
 			gvImeis.OptionsBehavior.ReadOnly = true;
-			ShowDialog();
 			IsCheck.Visible = false;
+			ShowDialog();
 		}
 		/// <summary>
 		/// Hàm POS066
@@ -505,8 +505,8 @@ namespace POSClient.Form.FormCon
 			}
 			gcImeis.DataSource = ldt_Seri;
 			gvImeis.OptionsBehavior.ReadOnly = true;
-			ShowDialog();
 			IsCheck.Visible = false;
+			ShowDialog();
 		}
 		private void POS047_Load(object sender, EventArgs e)
 		{
@@ -571,6 +571,9 @@ namespace POSClient.Form.FormCon
 									UltilEffect.f_Notify(string.Format("Serial {0} không cùng kho. Vui lòng chọn cùng loại kho!",item.Serial),false);
 									return;
 								}
+							}
+							foreach (var item in ListObjSerial.Where(p => p.IsCheck == true))
+							{
 								// SoLuong receives a_QuantityX, so every row carries the same
 								// export quantity rather than a per-serial count.
 								listimei.Add(new DTO_ImeiNhapXuatDemo(item.ItemCode, item.ItemName, item.Serial, item.WhsCod, item.IsCheck, a_ReceiptID, a_QuantityX));
@@ -780,10 +783,10 @@ namespace POSClient.Form.FormCon
                                             Price_Seri = decimal.Parse(row["U_Price"].ToString())
                                         });
                                     }
-                                    // Entries of g_delete_Serial with the first result row's item
-                                    // code are appended after the stock rows and offered for
+                                    // Entries of g_delete_Serial_pos166 with the first result row's
+                                    // item code are appended after the stock rows and offered for
                                     // picking. This happens only when the search returned rows.
-                                    var li_Serial_Detail = g_delete_Serial.Where(p => p.ItemCode_2 == l_dt1.Rows[0]["ItemCode"].ToString());
+                                    var li_Serial_Detail = g_delete_Serial_pos166.Where(p => p.ItemCode_2 == l_dt1.Rows[0]["ItemCode"].ToString());
                                     if (li_Serial_Detail != null)
                                     {
                                         if (li_Serial_Detail.Count() > 0)
