@@ -39,7 +39,7 @@ namespace POSClient.Form.FormCon
         {
             POS059 pos059 = new POS059();
 
-            if (g_type == 1)
+            if (g_type == 1 && gvscreen.IsValidRowHandle(gvscreen.FocusedRowHandle))
             {
                 // Writes into the role at g_index of the caller's list, so the role-management
                 // form's list changes in place.
