@@ -262,7 +262,7 @@ namespace POSClient.Form.FormCon
                     this.WhsCodeName = this.gvWhsType.GetRowCellValue(this.gvWhsType.FocusedRowHandle, this.U_NAME.FieldName).ToString();
 
                 }
-                else
+                else if ((this.g_type != 5) && (this.g_type != 6))
                 {
                     this.WhsCode = this.gvWhsType.GetRowCellValue(this.gvWhsType.FocusedRowHandle, this.U_CODE.FieldName).ToString();
                     this.WhsCodeName = this.gvWhsType.GetRowCellValue(this.gvWhsType.FocusedRowHandle, this.U_NAME.FieldName).ToString();
@@ -283,8 +283,8 @@ namespace POSClient.Form.FormCon
                 }
 
 
-                // Types 5 and 6 fall into the else branch above first. These lines then overwrite
-                // the same two values after the same-warehouse check.
+                // Types 5 and 6 skip the branches above and set the two values here, only after
+                // the same-warehouse check.
                 if (this.g_type == 5)
                 {
                     if ((this.g_DTO_Role_LoaiTru[this.g_index].ToWhsCode != "") && (this.g_DTO_Role_LoaiTru[this.g_index].ToWhsCode == this.gvWhsType.GetRowCellValue(this.gvWhsType.FocusedRowHandle, this.U_CODE.FieldName).ToString()))
@@ -313,7 +313,7 @@ namespace POSClient.Form.FormCon
         }
 
         /// <summary>
-        /// Double-click checks only types 1 and 2. Every other type is taken as picked, and POS059
+        /// Double-click checks types 1, 2, 5 and 6. Every other type is taken as picked, and POS059
         /// and POS080 are not called here.
         /// </summary>
         private void gvWHSType_DoubleClick(object sender, EventArgs e)
@@ -343,6 +343,16 @@ namespace POSClient.Form.FormCon
                 }
                 else
                 {
+                    if ((this.g_type == 5) && (this.g_DTO_Role_LoaiTru[this.g_index].ToWhsCode != "") && (this.g_DTO_Role_LoaiTru[this.g_index].ToWhsCode == this.gvWhsType.GetRowCellValue(this.gvWhsType.FocusedRowHandle, this.U_CODE.FieldName).ToString()))
+                    {
+                        UltilEffect.f_Notify("Từ kho và đến kho không được giống nhau!", false);
+                        return;
+                    }
+                    if ((this.g_type == 6) && (this.g_DTO_Role_LoaiTru[this.g_index].FromWhsCode != "") && (this.g_DTO_Role_LoaiTru[this.g_index].FromWhsCode == this.gvWhsType.GetRowCellValue(this.gvWhsType.FocusedRowHandle, this.U_CODE.FieldName).ToString()))
+                    {
+                        UltilEffect.f_Notify("Từ kho và đến kho không được giống nhau!", false);
+                        return;
+                    }
                     this.WhsCode = this.gvWhsType.GetRowCellValue(this.gvWhsType.FocusedRowHandle, this.U_CODE.FieldName).ToString();
                     this.WhsCodeName = this.gvWhsType.GetRowCellValue(this.gvWhsType.FocusedRowHandle, this.U_NAME.FieldName).ToString();
                 }
