@@ -90,10 +90,10 @@ namespace POSClient.Form
                             , 0 //TaxRate
                             , Convert.ToString(dtbTmp.Rows[i]["MaKhoChuyen"]) // Malocation
                             , Convert.ToString(dtbTmp.Rows[i]["NumReq"]) //demand number
-                            , iOrder >= iValidComm ? iOrder / iValidComm : 0,
-                            iOrder >= iValidComm ? iOrder % iValidComm : iOrder,
-                            iInputQuantity >= iValidComm ? iInputQuantity / iValidComm : 0,
-                            iInputQuantity >= iValidComm ? iInputQuantity % iValidComm : iInputQuantity,
+                            , iValidComm != 0 && iOrder >= iValidComm ? iOrder / iValidComm : 0,
+                            iValidComm != 0 && iOrder >= iValidComm ? iOrder % iValidComm : iOrder,
+                            iValidComm != 0 && iInputQuantity >= iValidComm ? iInputQuantity / iValidComm : 0,
+                            iValidComm != 0 && iInputQuantity >= iValidComm ? iInputQuantity % iValidComm : iInputQuantity,
                             iInputQuantity,
                             dtbTmp.Rows[i]["IsNo"].ToString(),
                             0,
@@ -209,8 +209,8 @@ namespace POSClient.Form
                                                         , int.Parse(dtbTmp.Rows[i]["TaxRate"].ToString()) // Taxrate
                                                         , ""
                                                         , ""
-                                                        , iQuantity >= iValidComm ? iQuantity / iValidComm : 0
-                                                        , iQuantity >= iValidComm ? iQuantity % iValidComm : iQuantity
+                                                        , iValidComm != 0 && iQuantity >= iValidComm ? iQuantity / iValidComm : 0
+                                                        , iValidComm != 0 && iQuantity >= iValidComm ? iQuantity % iValidComm : iQuantity
                                                         , 0
                                                         , 0
                                                         , 0
