@@ -57,7 +57,7 @@ namespace POSClient.Form
                                 double.Parse(r["Price"].ToString()), r["LocationCode"].ToString(), r["HasSerial"].ToString().Equals("Y"),
                                 Math.Round(decimal.Parse(r["Price"].ToString()) + decimal.Parse(r["TaxPrice"].ToString())), 0, "", double.Parse(r["DiscountPrice"].ToString()), 0,
                                 int.Parse(r["U_TaxRate"].ToString()), Convert.ToString(r["MaKhoChuyen"]), Convert.ToString(r["NumReq"]),
-                                iOrderQuantity >= iValidComm ? iOrderQuantity / iValidComm : 0, iOrderQuantity >= iValidComm ? iOrderQuantity % iValidComm : iOrderQuantity,
+                                iValidComm != 0 && iOrderQuantity >= iValidComm ? iOrderQuantity / iValidComm : 0, iValidComm != 0 && iOrderQuantity >= iValidComm ? iOrderQuantity % iValidComm : iOrderQuantity,
                                 int.Parse(r["InputQuantityS"].ToString()), int.Parse(r["InputQuantityL"].ToString()), int.Parse(r["InputQuantityR"].ToString()),
                                 r["IsNo"].ToString(), iValidComm));
                     }
