@@ -61,7 +61,7 @@ namespace POSClient
             try
             {
                 // File name is the current timestamp followed by the shop code.
-                string _FileName = DateTime.Now.ToString("yyyyMMddhmss") + txtShopCode.Text.Trim();
+                string _FileName = DateTime.Now.ToString("yyyyMMddHHmmss") + txtShopCode.Text.Trim();
                 float _FinanceRate = 0;
                 double _Release = 0;
                 DataTable _dtResult = new DataTable();
