@@ -184,7 +184,7 @@ namespace POSClient
         {
             try
             {
-                string l_InvoiceLinkNum = System.DateTime.Now.ToString("yyyyMMddhmss") + txtShopCode.Text.Trim();
+                string l_InvoiceLinkNum = System.DateTime.Now.ToString("yyyyMMddHHmmss") + txtShopCode.Text.Trim();
                 // Interest and down payment fall back to 0 on non-numeric text. The other price
                 // fields use double.Parse, and a failure there lands in the catch.
                 float percent = 0;
