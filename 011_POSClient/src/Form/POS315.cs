@@ -71,7 +71,6 @@ namespace POSClient.Form
             byte[] pData = blob;
             mStream.Write(pData, 0, Convert.ToInt32(pData.Length));
             Bitmap bm = new Bitmap(mStream, false);
-            mStream.Dispose();
             return bm;
         }
         /// <summary>
