@@ -918,11 +918,11 @@ namespace POSClient.Form.FormCon
                         break;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Every failure, whether in the service call or in a parse, shows the same
-                // not-found message and unbinds the grid.
-                UltilEffect.f_Notify("Không tìm thấy sản phẩm");
+                // A failure, whether in the service call or in a parse, is reported with its own
+                // message and unbinds the grid.
+                UltilEffect.f_Notify(ex.Message);
                 gcImeis.DataSource = null;
             }
             finally {
