@@ -17,6 +17,7 @@ namespace Program.Tests
         {
             Assert.Equal("Một nghìn không trăm lẻ năm đồng", StringLib.MoneyToStringToFirstUpper("1005"));
             Assert.Equal("Không đồng", StringLib.MoneyToStringToFirstUpper("0"));
+            Assert.Equal("Một nghìn tỷ đồng", StringLib.MoneyToStringToFirstUpper("1000000000000"));
         }
 
         [Fact]
@@ -70,6 +71,8 @@ namespace Program.Tests
             var picker = new TypedPicker();
             picker.Type("05/03/2024");
             Assert.Equal(new DateTime(2024, 3, 5), picker.Value);
+            picker.Type("06-03-2024");
+            Assert.Equal(new DateTime(2024, 3, 6), picker.Value);
         }
 
         [Fact]
