@@ -3997,6 +3997,49 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void UsageIssueImeiLookupChosenAgainAfterASerialOfAnotherWarehouseTakesEachSerialOnce()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnuXuatsudung_ItemClick", ribb, null);
+            POS149 issue = ribb.MdiChildren.OfType<POS149>().Single();
+            // SP0001 typed with Enter takes its warehouse, SH001-01, from the stock list (POS044); the line issues two.
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POSClient.Form.FormCon.POS044) Call(dialog, "btnChon_Click", dialog, EventArgs.Empty); });
+            GridView lines = Field<GridView>(issue, "gridView_Data");
+            lines.FocusedRowHandle = lines.DataRowCount - 1;
+            lines.FocusedColumn = lines.Columns["ItemCode"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SP0001";
+            Call(issue, "repositoryItemButtonEdit_MaSP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            timer.Stop();
+            lines.SetRowCellValue(0, "Quantity_X", 2);
+            // The IMEI lookup (POS047) finds IMEI0002 (SH001-01) and IMEI0003 (SH001-02): both ticked, Chọn is refused for IMEI0003's
+            // warehouse; IMEI0003 unticked, Chọn again.
+            timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POSClient.Form.FormCon.POS047)) return;
+                Call(dialog, "btn_tim_Click", dialog, EventArgs.Empty);
+                BindingList<POSClient.Form.FormCon.POS047.ObjSerial> found = Field<BindingList<POSClient.Form.FormCon.POS047.ObjSerial>>(dialog, "ListObjSerial");
+                foreach (POSClient.Form.FormCon.POS047.ObjSerial serial in found) serial.IsCheck = true;
+                Call(dialog, "btnFinish_Click", dialog, EventArgs.Empty);
+                found.Single(serial => serial.Serial == "IMEI0003").IsCheck = false;
+                Call(dialog, "btnFinish_Click", dialog, EventArgs.Empty);
+            });
+            lines.FocusedRowHandle = 0;
+            Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(issue, "xtraTabPage2");
+            GridView serials = Field<GridView>(issue, "Grv_Imei");
+            serials.FocusedRowHandle = 0;
+            serials.FocusedColumn = serials.Columns["Imei_Detail"];
+            Application.DoEvents();
+            serials.ShowEditor();
+            Call(issue, "repositoryItemButtonEdit_ImeiDetail_ButtonPressed", serials.ActiveEditor, null);
+            serials.CloseEditor();
+            timer.Stop();
+
+            Assert.Equal(new[] { "IMEI0002" }, Field<BindingList<DTO_ImeiDetail>>(issue, "g_listDTO_ImeiDetail").Select(d => d.Imei_Detail).Where(i => !string.IsNullOrEmpty(i)));
+        }
+
+        [Fact]
         public void VendorReturnMadeWithTaoMoiAfterASavedOneFinishesWithTheSerialOfTheOtherLocation()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
