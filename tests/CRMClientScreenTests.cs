@@ -993,6 +993,36 @@ namespace Program.Tests
             Assert.Equal(saved, listed(2));
         }
 
+        [Fact]
+        public void RouteDeletedFromTheSortedListIsTheOneFocused()
+        {
+            Field<BarItem>(SignInDispatcher(), "mnDinhNghiaHuongDiPhieuBH").PerformClick();
+            CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC>().Single();
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvPhanCongPhuTrach");
+            // TTBH Ho Chi Minh's routes for the shops under Tất Cả (1 and 31), sorted by number from the highest: Xoá of the first shown, confirmed, deletes 31 and Tìm lists 1,
+            // where it deleted 1, the table's first row.
+            Field<LookUpEdit>(screen, "lueTTBHFRT").EditValue = "00001";
+            Field<LookUpEdit>(screen, "lueLoaiShop").EditValue = "Shop";
+            Field<RadioGroup>(screen, "radioGroupUuTien").Controls[0].Controls.OfType<RadioButton>().ToArray()[2].PerformClick();
+            Field<SimpleButton>(screen, "btnTim").PerformClick();
+            rows.SortInfo.Add(new DevExpress.XtraGrid.Columns.GridColumnSortInfo(Field<DevExpress.XtraGrid.Columns.GridColumn>(screen, "colID_Update"), DevExpress.Data.ColumnSortOrder.Descending));
+            rows.FocusedRowHandle = 0;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                Button ok = question == null ? null : Controls(question).OfType<Button>().FirstOrDefault(b => b.Text.Contains("OK"));
+                if (ok != null) ok.PerformClick();
+            };
+            timer.Start();
+            typeof(CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC).GetMethod("btnXoa_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, EventArgs.Empty });
+            timer.Stop();
+
+            Assert.Equal(new[] { "31" }, ((System.Data.DataTable)Server.LastCall("crm", "WCF_MasterDinhNghiaHuongDi")["_tablePhanCongPhuTrach"]).Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["ID_Update"])));
+            Field<SimpleButton>(screen, "btnTim").PerformClick();
+            Assert.Equal(new[] { "1" }, Enumerable.Range(0, rows.RowCount).Select(r => Convert.ToString(rows.GetRowCellValue(r, "ID_Update"))));
+        }
+
         /// <summary>Ticks or unticks an item of a checked list in its drop-down and presses its OK, as the user does.</summary>
         static void Tick(CheckedComboBoxEdit list, int item, bool ticked)
         {
