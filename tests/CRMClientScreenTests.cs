@@ -1280,6 +1280,21 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void MakersCentresPhoneIsSavedWithItsLeadingZero()
+        {
+            Field<BarItem>(SignInDispatcher(), "mnTTBHHang").PerformClick();
+            CRMClient.Form.Admin.FormMTTBHHang centres = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Admin.FormMTTBHHang>().Single();
+            // A new centre's Điện thoại typed 0283777555: Lưu sends it so, where it sent 283777555.
+            Field<TextEdit>(centres, "txtTenTTBH").Text = "TTBH Hang E Quan 7";
+            Field<LookUpEdit>(centres, "cboTinhThanhPho").EditValue = 79;
+            Field<TextEdit>(centres, "txtDiaChi").Text = "12 Nguyen Thi Thap";
+            Field<TextEdit>(centres, "txtDienThoai").Text = "0283777555";
+            Field<SimpleButton>(centres, "btnLuu").PerformClick();
+
+            Assert.Equal("0283777555", Server.LastCall("crm", "f_CapNhat_MasterData_MTTBHHang")["SoDienThoaiTTBH"]);
+        }
+
+        [Fact]
         public void NewCentreDeletedInTheMakersCentreListLeavesItAndTheNextTakesANumberOfItsOwn()
         {
             MainForm main = SignInDispatcher();
