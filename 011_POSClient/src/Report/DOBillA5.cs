@@ -207,6 +207,8 @@ namespace POSClient.Report
         public static extern IntPtr GetDesktopWindow();
         [DllImport("user32.dll")]
         public static extern IntPtr GetDC(IntPtr ptr);
+        [DllImport("user32.dll")]
+        public static extern int ReleaseDC(IntPtr hWnd, IntPtr hDC);
 
         public DOBillA5(string p_ShopXuat, string p_KhoXuat, string p_ShopNhan, Int32 p_SoCTVanChuyen, string p_SoHD, string p_MaDV, string p_MaNV, DateTime p_NgayHoanTat, string p_SoHoaDonString, string p_NoiDungHH, string p_SoKien, string p_TrongLuong, string p_TrongLuongQuyDoi, string p_HTTT, string p_MaNVC, string p_TenNVNhan = "", string p_MaNVNhan = "", string p_KhoNhan = "", string p_GhiChu = "", Int32 p_PageSize = 0, int p_No = 1, string P_Printername = "")
         {
@@ -415,7 +417,9 @@ namespace POSClient.Report
         {
             // Measured against the desktop screen's device context, not the printer's, so break
             // points follow screen metrics.
-            String[] arrstr = WrapText(strMultiline, GetDC(GetDesktopWindow()), Font, lblWidth);
+            IntPtr hdc = GetDC(GetDesktopWindow());
+            String[] arrstr = WrapText(strMultiline, hdc, Font, lblWidth);
+            ReleaseDC(GetDesktopWindow(), hdc);
             lbl.Text = arrstr[0];
             if (sUserFor == "Address")
             {
