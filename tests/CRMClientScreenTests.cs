@@ -35,6 +35,10 @@ namespace Program.Tests
             Call asked = Server.LastCall("rest", "search/danhsachgiaodibranerel");
             Assert.Equal("SH001", asked["ShopCode"]);
             Assert.Equal("2", asked["Type"]);
+
+            // Parcel 9001, sent by TTDVSC Quan 1 to this shop, picked: its deliverer is that centre, where it was the shop receiving it.
+            screen.LoadData(0, 9001, 0);
+            Assert.Equal("TTDVSC Quan 1", Field<TextEdit>(screen, "txtTenNguoiGiao").Text);
         }
 
         /// <summary>Types a ticket number in the header's ticket search and presses Enter: the ticket's screen opens in a tab.</summary>
