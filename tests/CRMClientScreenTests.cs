@@ -838,6 +838,21 @@ namespace Program.Tests
             DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvDanhSach");
             Assert.Equal("Dien thoai A1 64GB", rows.GetRowCellValue(0, "TenSanPham"));
             rows.SetRowCellValue(0, "KQTest_Ten", "OK");
+            // Đóng, answered Yes to saving and then No at the save's own question: the screen stays with the result, where it closed and lost it.
+            Timer answer = new Timer { Interval = 200 };
+            answer.Tick += delegate
+            {
+                Form question = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                string reply = question == null ? null : Field<string>(question, "msgbox_text").Contains("chắc chắn") ? "No" : "Yes";
+                Button button = question == null ? null : Controls(question).OfType<Button>().FirstOrDefault(b => b.Text.Contains(reply));
+                if (button != null) button.PerformClick();
+            };
+            answer.Start();
+            Field<SimpleButton>(screen, "btnDong").PerformClick();
+            answer.Stop();
+            Application.DoEvents();
+            Assert.False(screen.IsDisposed);
+            Assert.Null(Server.LastCall("crm", "f_TestMay_Luu_XoaTestMay1"));
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
