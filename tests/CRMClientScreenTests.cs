@@ -870,6 +870,20 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void CollectionReportsTaoMoiKeepsEveryStatusChecked()
+        {
+            Field<BarItem>(SignInDispatcher(), "mnBaoCaoGomHang").PerformClick();
+            CRMClient.Form.Report.BaoCaoGomHang report = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Report.BaoCaoGomHang>().Single();
+            Field<SimpleButton>(report, "btnTim").PerformClick();
+            object statuses = Server.LastCall("crm", "f_BaoCaoGomHang")["p_trangthai"];
+            Assert.NotEqual("", statuses);
+            // Tạo Mới, then Tìm: the same statuses are sent, each checked again, where none was.
+            Field<SimpleButton>(report, "btnTaoMoi").PerformClick();
+            Field<SimpleButton>(report, "btnTim").PerformClick();
+            Assert.Equal(statuses, Server.LastCall("crm", "f_BaoCaoGomHang")["p_trangthai"]);
+        }
+
+        [Fact]
         public void NewWarrantyCentresRoutesAreListedByTheRouteDefinitionsUnderThePriorityChosen()
         {
             MainForm main = SignInDispatcher();
