@@ -79,7 +79,7 @@ namespace CRMClient.Form.Delivery
         private int g_BuocXLDaKTPK = 0;
         readonly Color ReadOnlycolor = UltilEffect.GetColorReadOnly();
         /// <summary>
-        /// Server time is taken once at construction and dates every saved row.
+        /// Server time is taken at construction and again at each save, and dates every saved row.
         /// </summary>
         private DateTime g_GioSERVER = Commond.LayNgayGio(0);
 
@@ -646,6 +646,7 @@ namespace CRMClient.Form.Delivery
                 try
                 {
                     bool l_CheckDataThayDoi;
+                    g_GioSERVER = Commond.LayNgayGio(0);
                     DataTable tb = new DataTable();
                     tb.TableName = "MyTable";
                     tb.Columns.Add("MaPhieuBH", typeof(int));
@@ -822,9 +823,8 @@ namespace CRMClient.Form.Delivery
 
                                     _newRow["Serial"] = bgvPhuKienKemTheo.GetRowCellValue(i, "Serial_Part") != null ? bgvPhuKienKemTheo.GetRowCellValue(i, "Serial_Part").ToString() : "";
                                     _newRow["NguoiTao"] = Convert.ToInt32(DataUserLogin.s_UserID);
-                                    // g_GioSERVER is read once when the form is built, so NgayTao
-                                    // is that date, not the moment of saving. A form left open
-                                    // past midnight keeps the earlier day.
+                                    // g_GioSERVER is read again at each save, so NgayTao is the
+                                    // date of the save itself.
                                     _newRow["NgayTao"] = g_GioSERVER.ToString("yyyy-MM-dd");
 
                                     tb.Rows.Add(_newRow);
