@@ -634,14 +634,19 @@ namespace CRMClient.Form.Delivery
                                 {
                                     try
                                     {
-                                        // If marking the stage as checked fails, the error is
-                                        // swallowed and the save is still reported as successful.
+                                        // If marking the stage as checked fails, the failure is
+                                        // reported and "Lưu Thành Công!" is not shown.
                                         if (g_MaBuocXL != 0)
                                         {
                                             Commond.g_Client.WCF_KiemTraNgoaiQuan_CapNhatBuocXuLyDaKiemTra(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, g_SoPhieu, g_MaBuocXL, 0);
                                         }
                                     }
-                                    catch { }
+                                    catch
+                                    {
+                                        UltilEffect.f_Notify("Lỗi hệ thống.", false);
+                                        txtSoPhieu.Focus();
+                                        return;
+                                    }
                                     UltilEffect.f_Notify("Lưu Thành Công!", true);
                                     // In free-entry mode the form stays open for the next ticket;
                                     // otherwise it closes.
