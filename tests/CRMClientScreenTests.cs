@@ -179,6 +179,52 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void CardsAddedBeforeAFinishAnsweredNoAreHandedToTheTicketWithTheNextOnes()
+        {
+            SignIn("20001", "crm123", dialog => dialog.Close());
+            frmQuanLyPhieuBaoHanh ticket = SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231");
+            // Thu Phí, confirmed: the bank dialog, its amount confirmed, takes a card of 10,000 and Hoàn tất answered No, then a card of 5,000 and Hoàn tất answered Yes; the receipt printed is closed.
+            string answer = "Yes", owed = null;
+            LoadNganHangDoiTra bank = null;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null || dialog == bank) return;
+                if (dialog is LoadNganHangDoiTra)
+                {
+                    bank = (LoadNganHangDoiTra)dialog;
+                    owed = Field<TextEdit>(bank, "txtTongThu").Text;
+                    bank.BeginInvoke((Action)delegate
+                    {
+                        Field<SimpleButton>(bank, "btnXacNhan").PerformClick();
+                        foreach (string[] card in new[] { new[] { "1111", "10,000", "No" }, new[] { "2222", "5,000", "Yes" } })
+                        {
+                            Field<TextEdit>(bank, "txtSoThe").Text = card[0];
+                            Field<TextEdit>(bank, "txtSoTien").Text = card[1];
+                            Field<SimpleButton>(bank, "btnAp").PerformClick();
+                            answer = card[2];
+                            Field<SimpleButton>(bank, "btnHoanTat").PerformClick();
+                        }
+                    });
+                    return;
+                }
+                Button button = Controls(dialog).OfType<Button>().FirstOrDefault(c => c.Text.Contains(answer));
+                if (button != null) button.PerformClick();
+                else dialog.Close();
+            };
+            timer.Start();
+            typeof(frmQuanLyPhieuBaoHanh).GetMethod("btnThuPhi_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { ticket, EventArgs.Empty });
+            timer.Stop();
+
+            // The payment saved holds both cards and the cash left, where the first card was dropped and the cash counted without it.
+            System.Data.DataSet sent = new System.Data.DataSet();
+            sent.ReadXml(new StringReader((string)Server.LastCall("crm", "WCF_QuanLyPhieu_ThuPhi_InsertThanhToan")["_Details_XML"]));
+            decimal cash = decimal.Parse(owed.Replace(",", "").Replace(".", "")) - 15000;
+            Assert.Equal(new[] { "1111 10,000 ", "2222 5,000 ", "  " + cash }, sent.Tables["DATA"].Rows.Cast<System.Data.DataRow>().Select(r => r["SoThe"] + " " + r["SoTien"] + " " + r["TienMat"]));
+        }
+
+        [Fact]
         public void FaultDescriptionsSavedAreAnsweredAsTicked()
         {
             frmQuanLyPhieuBaoHanh ticket = SearchTicket(SignInDispatcher(), "100237");
