@@ -1601,6 +1601,32 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ConditionCheckClosedWithANoteItCannotSaveStaysOpenWithTheNote()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnKiemTraNgoaiQuan").PerformClick();
+            FormKiemTraTinhTrangMay check = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<FormKiemTraTinhTrangMay>().Single();
+            Field<TextEdit>(check, "txtSoPhieu").Text = "100231";
+            typeof(FormKiemTraTinhTrangMay).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
+
+            // A note typed at its step, Khac unticked; Đóng, answered Yes to save first: the save asks for Khac ticked, and the screen stays open with the note, where it closed and the note was lost.
+            Field<MemoEdit>(check, "txtShopGiaoTTBHFRT").Text = "Tray them goc duoi";
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                Button yes = dialog == null ? null : Controls(dialog).OfType<Button>().FirstOrDefault(c => c.Text.Contains("Yes"));
+                if (yes != null) yes.PerformClick();
+            };
+            timer.Start();
+            Field<SimpleButton>(check, "btnDong").PerformClick();
+            timer.Stop();
+
+            Assert.False(check.IsDisposed);
+            Assert.Equal("Tray them goc duoi", Field<MemoEdit>(check, "txtShopGiaoTTBHFRT").Text);
+        }
+
+        [Fact]
         public void InternalTicketSavedWithAConditionAndAnAccessoryTickedPrintsTheirNames()
         {
             MainForm main = SignInDispatcher();
