@@ -573,6 +573,28 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ShopSendListsEveryTicketForOneCentreToBePacked()
+        {
+            SignIn("20002", "crm456", dialog =>
+            {
+                if (dialog.Name != "frmChonChucDanhKiemNhiem") { dialog.Close(); return; }
+                Field<ListBoxControl>(dialog, "lbcChucDanh").SelectedIndex = 1;
+                Field<SimpleButton>(dialog, "btnChon").PerformClick();
+            });
+            Field<BarItem>(Application.OpenForms.OfType<MainForm>().Single(), "btnShopGiaoDi").PerformClick();
+            UC_GiaoDi screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<UC_GiaoDi>().Single();
+            DevExpress.XtraGrid.Views.Grid.GridView left = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewTrai"), right = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewPhai");
+
+            // SH003's 100238 and 100239, both for TTBH Ho Chi Minh, moved right are both listed to be packed, where 100239 left the left grid and was listed nowhere.
+            Field<SimpleButton>(screen, "btnHienThi").PerformClick();
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selTrai").SelectRow(0, true);
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selTrai").SelectRow(1, true);
+            Field<SimpleButton>(screen, "btnQuaPhai").PerformClick();
+            Assert.Equal(0, left.RowCount);
+            Assert.Equal(new[] { "100238", "100239" }, Enumerable.Range(0, right.RowCount).Select(r => Convert.ToString(right.GetRowCellValue(r, "MaPhieuBH"))).OrderBy(t => t));
+        }
+
+        [Fact]
         public void RepairTicketSentToTheServiceCentreIsNotListedToSendAgain()
         {
             Field<BarItem>(SignInDispatcher(), "btn_GiaoDiBraneRel").PerformClick();

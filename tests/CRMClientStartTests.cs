@@ -27,6 +27,8 @@ namespace Program.Tests
         public void Dispose()
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
+            // The send screen closed with them: its menu item opens it again in the next test.
+            Commond.CongTacGiaoDi = false;
             Server.Stop();
         }
 
