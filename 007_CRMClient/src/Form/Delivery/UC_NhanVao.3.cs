@@ -349,18 +349,18 @@ namespace CRMClient.Form.Delivery
                 // Only distinct DonViGiao values are kept, compared by their string form.
                 foreach (LuoiChon lc in lst)
                 {
-                    if (!_lstDonviGiao.Contains(lc.DonViGiao.ToString()))
+                    if (!_lstDonviGiao.Contains((lc.DonViGiao ?? "").ToString()))
                     {
-                        _lstDonviGiao.Add(lc.DonViGiao.ToString());
-                        m = lc.DonViGiao.ToString();
+                        _lstDonviGiao.Add((lc.DonViGiao ?? "").ToString());
+                        m = (lc.DonViGiao ?? "").ToString();
                     }
                 }
 
                 if (_lstDonviGiao.Count > 1)
                 {
-                    if (cboDonViGiao.EditValue.ToString() != "")
+                    if (Convert.ToString(cboDonViGiao.EditValue) != "")
                         t = true;
-                    if (cboDonViGiao.EditValue.ToString() == "")
+                    if (Convert.ToString(cboDonViGiao.EditValue) == "")
                         t = false;
                 }
                 else if (_lstDonviGiao.Count == 1)
