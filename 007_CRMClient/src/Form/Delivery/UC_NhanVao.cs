@@ -465,9 +465,9 @@ namespace CRMClient.Form.Delivery
             // passes.
             if (Convert.ToInt16(cboBuocXuLy.EditValue) != g_Buoc_TKNhanMay)
             {
-                // EditValue.ToString() needs a non-null value. LoadBenGiaoNhan sets it to an empty
-                // string, so a fresh screen stops at the "not chosen" message below.
-                if (cboDonViGiao.EditValue.ToString() != "")
+                // LoadBenGiaoNhan sets EditValue to an empty string, so a fresh screen, like a
+                // cleared one (null), stops at the "not chosen" message below.
+                if (Convert.ToString(cboDonViGiao.EditValue) != "")
                 {
                     string dk = string.Format("MaDonVi = '{0}'", cboDonViGiao.EditValue.ToString());
                     DataRow[] drs = dt_DonViBanGiao.Select(dk);
