@@ -349,14 +349,13 @@ namespace CRMClient.Form.Delivery
                                         DataRow dr = dt_CheckkhoDuTru.Rows[i];
                                         if(sNgungBoc == dr["MaNoiNhan"].ToString()){
                                             sTenNN = dr["TenNoiNhan"].ToString();
-                                            // Duplicates are found by substring test on the joined
-                                            // text. After "PB12, " is added, "PB1" counts as
-                                            // already present.
-                                            if(!sPhieuTH.Contains(dr["MaPhieuBH_Thuong"].ToString()) ){
+                                            // Duplicates are found by whole entries of the joined
+                                            // text.
+                                            if(!(", " + sPhieuTH).Contains(", " + dr["MaPhieuBH_Thuong"].ToString() + ", ") ){
                                                 sPhieuTH = sPhieuTH + dr["MaPhieuBH_Thuong"].ToString() + ", ";
                                             }
 
-                                            if(!sPhieuKDT.Contains(dr["MaPhieuBH_KDT"].ToString()) ){
+                                            if(!(", " + sPhieuKDT).Contains(", " + dr["MaPhieuBH_KDT"].ToString() + ", ") ){
                                                 sPhieuKDT = sPhieuKDT + dr["MaPhieuBH_KDT"].ToString() + ", ";
                                             }
                                             if(i == dt_CheckkhoDuTru.Rows.Count -1)
@@ -374,11 +373,11 @@ namespace CRMClient.Form.Delivery
                                             sNgungBoc = dr["MaNoiNhan"].ToString();
 
                                             sTenNN = dr["TenNoiNhan"].ToString();
-                                            if(!sPhieuTH.Contains(dr["MaPhieuBH_Thuong"].ToString()) ){
+                                            if(!(", " + sPhieuTH).Contains(", " + dr["MaPhieuBH_Thuong"].ToString() + ", ") ){
                                                 sPhieuTH = sPhieuTH + dr["MaPhieuBH_Thuong"].ToString() + ", ";
                                             }
 
-                                            if(!sPhieuKDT.Contains(dr["MaPhieuBH_KDT"].ToString()) ){
+                                            if(!(", " + sPhieuKDT).Contains(", " + dr["MaPhieuBH_KDT"].ToString() + ", ") ){
                                                 sPhieuKDT = sPhieuKDT + dr["MaPhieuBH_KDT"].ToString() + ", ";
                                             }
                                             if(i == dt_CheckkhoDuTru.Rows.Count -1)
