@@ -563,7 +563,7 @@ namespace CRMClient.Form.Delivery
                     txtGiaTrenHoaDon.Text = string.Format("{0:N0}", Convert.ToDouble(g_dsThongtinChung.Rows[0]["PriceOnSO"]));
                     txtGiaConLai.Text = string.Format("{0:N0}", Convert.ToDouble(g_dsThongtinChung.Rows[0]["GiaConLai"]));
                     //---Kiểm tra tình trạng khoá Knox
-                    var lsknox = g_dsThongtinChung.Rows[0]["LockKnox"] != null ? Convert.ToInt32(g_dsThongtinChung.Rows[0]["LockKnox"]) : 0;
+                    var lsknox = g_dsThongtinChung.Rows[0]["LockKnox"] != DBNull.Value ? Convert.ToInt32(g_dsThongtinChung.Rows[0]["LockKnox"]) : 0;
                     // Only a LockKnox of 1 shows the logo; other values leave the logos as they
                     // are.
                     if (lsknox == 1)
