@@ -113,6 +113,22 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TicketWithKnoxLockAndStateUnsetTakesAnotherFormAndIsSaved()
+        {
+            SignIn("20001", "crm123", dialog => dialog.Close());
+            frmQuanLyPhieuBaoHanh ticket = SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231");
+            // The ticket as the server sends it with its Knox lock and its state NULL: another warranty form lists that form's fault results, and Lưu saves the ticket, where each threw.
+            System.Data.DataRow sent = Field<System.Data.DataTable>(ticket, "g_dsThongtinChung").Rows[0];
+            sent["LockKnox"] = DBNull.Value;
+            sent["TrangThaiSELLENO"] = DBNull.Value;
+            Field<LookUpEdit>(ticket, "lueHinhThucBH").EditValue = 20;
+            Assert.Equal(new[] { "Sua chua co phi" }, ((System.Data.DataTable)Field<LookUpEdit>(ticket, "lueKQLoi").Properties.DataSource).Rows.Cast<System.Data.DataRow>().Select(r => r["TenKQ"].ToString()));
+
+            Field<SimpleButton>(ticket, "btnSave").PerformClick();
+            Assert.Equal(100231, Server.LastCall("crm", "f_CapNhatPhieuBaoHanh_HuongXL")["SoPhieuBH"]);
+        }
+
+        [Fact]
         public void CashOnlyFeePaymentIsTakenOffWhatIsOwedAndListedAsTheTicketsReceipt()
         {
             SignIn("20001", "crm123", dialog => dialog.Close());
