@@ -64,6 +64,57 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void HeaderImeiSearchNamesAnUnknownImeiAndOpensTheTicketPickedInTheSortedList()
+        {
+            SignIn("20001", "crm123", dialog => dialog.Close());
+            MainForm main = Application.OpenForms.OfType<MainForm>().Single();
+            TextEdit box = ((BarEditItemLink)Field<BarEditItem>(main, "beiImei").Links[0]).ActiveEditor;
+            Action<string> search = imei =>
+            {
+                box.Text = imei;
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Return) });
+            };
+
+            // An IMEI no ticket holds is named in the notice, where it was left out.
+            search("111111111111111");
+            Assert.Contains(Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>(), f => f.Controls.OfType<Label>().Any(l => l.Text == "Imei 111111111111111 không tồn tại."));
+
+            // 356789012345671 is on 100231 and 100236: its list sorted by ticket, highest first, and the first row double-clicked opens 100236, where it opened 100231.
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                frmTimImeiChoDieuPhoi list = Application.OpenForms.OfType<frmTimImeiChoDieuPhoi>().FirstOrDefault(f => f.Visible);
+                if (list == null) return;
+                timer.Stop();
+                DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gvDanhSach");
+                rows.SortInfo.Add(new DevExpress.XtraGrid.Columns.GridColumnSortInfo(rows.Columns["MaPhieuBH"], DevExpress.Data.ColumnSortOrder.Descending));
+                Application.DoEvents();
+                rows.FocusedRowHandle = 0;
+                typeof(frmTimImeiChoDieuPhoi).GetMethod("gcDanhSach_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { list, EventArgs.Empty });
+            };
+            timer.Start();
+            search("356789012345671");
+            timer.Stop();
+
+            Assert.Equal(100236, Server.LastCall("crm", "f_LayThongTinSoPhieuBH")["SoPhieuBH"]);
+        }
+
+        [Fact]
+        public void OnlyASkinPickedFromItsMenuIsSavedAsTheUsersSkin()
+        {
+            SignIn("20001", "crm123", dialog => dialog.Close());
+            MainForm main = Application.OpenForms.OfType<MainForm>().Single();
+            BarItem skins = Field<BarItem>(main, "barDoiGiaoDien");
+
+            // Đổi Giao Diện opened, then Tìm Kiếm Phiếu BH clicked: no skin is saved, where that item's caption was saved as the user's skin; a skin picked then is.
+            skins.PerformClick();
+            Field<BarItem>(main, "btnSearchWarranty").PerformClick();
+            Assert.Equal("", Server.LastCall("crm", "f_LaySkin")["s_tenskin"]);
+            skins.Manager.Items.OfType<BarButtonItem>().Single(i => i.Caption == "Office 2019 Black").PerformClick();
+            Assert.Equal("Office 2019 Black", Server.LastCall("crm", "f_LaySkin")["s_tenskin"]);
+        }
+
+        [Fact]
         public void ReceiptPrintShowsTheTicketsLookupLinkAsQrCode()
         {
             SignIn("20001", "crm123", dialog => dialog.Close());
