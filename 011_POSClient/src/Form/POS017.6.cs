@@ -302,7 +302,7 @@ namespace POSClient.Form
 					
 					
 					// An empty MRP number is sent as 0, and non-numeric text throws
-					// FormatException. The key is the 14-digit "yyMMddhhmmssff" timestamp followed
+					// FormatException. The key is the 14-digit "yyMMddHHmmssff" timestamp followed
 					// by the user name.
 					g_dt_CB = Commond.g_Client.WCF_COMMON_InsertHeader_RequestTranfer(
 						DataUserLogin.s_ConnectionString,
@@ -318,7 +318,7 @@ namespace POSClient.Form
 						_gListDetailRequestTranfer[0].U_ComEx,
 						txtTenNhanVien.Text,
 						txtmaNhanVien.Text,
-						DateTime.Now.ToString("yyMMddhhmmssff") + DataUserLogin.s_Username,
+						DateTime.Now.ToString("yyMMddHHmmssff") + DataUserLogin.s_Username,
 						_objectType,
 						txtTenCuaHang.Text,
 						_gListDetailRequestTranfer[0].U_ShopcodeExName
@@ -479,7 +479,7 @@ namespace POSClient.Form
 						_gListDetailRequestTranfer[0].U_ComEx,
 						txtTenNhanVien.Text,
 						txtmaNhanVien.Text,
-						DateTime.Now.ToString("yyMMddhhmmssff") + DataUserLogin.s_Username,
+						DateTime.Now.ToString("yyMMddHHmmssff") + DataUserLogin.s_Username,
 						_objectType,
 						txtTenCuaHang.Text,
 						_gListDetailRequestTranfer[0].U_ShopcodeExName
