@@ -310,7 +310,7 @@ namespace POSClient.Form
                                                                                , _gListDetailRequestTranfer[0].U_ComEx
                                                                                , this.txtTenNhanVien.Text
                                                                                , this.txtmaNhanVien.Text
-                                                                               , DateTime.Now.ToString("yyMMddhhmmssff") + DataUserLogin.s_Username
+                                                                               , DateTime.Now.ToString("yyMMddHHmmssff") + DataUserLogin.s_Username
                                                                                , ycdcType
                                                                                , this.txtTenCuaHang.Text
                                                                                , _gListDetailRequestTranfer[0].U_ShopcodeExName
@@ -488,7 +488,7 @@ namespace POSClient.Form
                                                                                 , _gListDetailRequestTranfer[0].U_ComEx
                                                                                 , this.txtTenNhanVien.Text
                                                                                 , this.txtmaNhanVien.Text
-                                                                                , DateTime.Now.ToString("yyMMddhhmmssff") + DataUserLogin.s_Username
+                                                                                , DateTime.Now.ToString("yyMMddHHmmssff") + DataUserLogin.s_Username
                                                                                 , ycdcType
                                                                                 , this.txtTenCuaHang.Text
                                                                                 , _gListDetailRequestTranfer[0].U_ShopcodeExName
