@@ -234,7 +234,7 @@ namespace POSClient.Form
                         double U_Total = Convert.ToDouble(txteditU_Total.Tag);
                         double U_TaxAmo = Convert.ToDouble(txteditU_TaxAmo.Tag);
                         double U_TotalTax = Convert.ToDouble(txteditU_TotalTax.Tag);
-                        string SYBill = DateTime.Now.ToString("yyMMddhhmmssfff") + DataUserLogin.s_Username;
+                        string SYBill = DateTime.Now.ToString("yyMMddHHmmssfff") + DataUserLogin.s_Username;
                         // With no customer info the receipt goes to a default supplier card with
                         // type "3". A found customer replaces the card and sets type "5".
                         string cardcode = "00002589";
