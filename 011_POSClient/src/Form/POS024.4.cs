@@ -280,9 +280,9 @@ namespace POSClient.Form
             double CanPayPrice = iListItmOld[0].U_CanPayPrice;
             double SoTienChiKH = Convert.ToDouble(txtSoTienChiKH.Tag);
             dtcreateSO = new DataTable();
-            // Local time down to milliseconds, on a 12-hour clock with no AM/PM marker, followed
+            // Local time down to milliseconds, on a 24-hour clock, followed
             // by the login name.
-            string U_Mblno = DateTime.Now.ToString("yyMMddhhmmssfff") + DataUserLogin.s_Username;
+            string U_Mblno = DateTime.Now.ToString("yyMMddHHmmssfff") + DataUserLogin.s_Username;
             string TypeReceipt = GetTypeReceipt();
             if (TypeReceipt == "")
             {
