@@ -312,7 +312,7 @@ namespace POSClient.Form
                 // transfer lines of that item.
                 int Line = 0;
                 // CardName is a 14-digit timestamp followed by the login name.
-                string CardName = DateTime.Now.ToString("yyMMddhhmmssff") + DataUserLogin.s_Username;
+                string CardName = DateTime.Now.ToString("yyMMddHHmmssff") + DataUserLogin.s_Username;
                 
                 DataTable tb = Commond.g_Client.WCF_ITMOLD_CreateCriterialPrice(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service,
                     _ShopCode, 'O', dtpeditNgay.DateTime, _Username, DataUserLogin.s_EmplName,
