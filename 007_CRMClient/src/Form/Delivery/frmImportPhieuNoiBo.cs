@@ -165,13 +165,15 @@ namespace CRMClient.Form.Delivery
                         gcResult.RefreshDataSource();
 
                         var fileInfo = new FileInfo(openFileDialog.FileName);
-                        // The package is used only for the null workbook check. The rows
-                        // themselves are read through OLE DB below.
-                        using (ExcelPackage package = new ExcelPackage(fileInfo))
+                        bool l_isXls = fileInfo.Extension.Equals(".xls", StringComparison.OrdinalIgnoreCase);
+                        // The package is used only for the null workbook check of an .xlsx
+                        // workbook, as it cannot read .xls. The rows themselves are read through
+                        // OLE DB below.
+                        using (ExcelPackage package = l_isXls ? null : new ExcelPackage(fileInfo))
                         {
-                            var wb = package.Workbook;
+                            var wb = l_isXls ? null : package.Workbook;
 
-                            if (wb == null)
+                            if (!l_isXls && wb == null)
                             {
                                 UltilEffect.f_Notify("File không tồn tại!", false);
                                 return;
@@ -245,11 +247,12 @@ namespace CRMClient.Form.Delivery
                         gcResult.RefreshDataSource();
 
                         var fileInfo = new FileInfo(openFileDialog.FileName);
-                        using (ExcelPackage package = new ExcelPackage(fileInfo))
+                        bool l_isXls = fileInfo.Extension.Equals(".xls", StringComparison.OrdinalIgnoreCase);
+                        using (ExcelPackage package = l_isXls ? null : new ExcelPackage(fileInfo))
                         {
-                            var wb = package.Workbook;
+                            var wb = l_isXls ? null : package.Workbook;
 
-                            if (wb == null)
+                            if (!l_isXls && wb == null)
                             {
                                 UltilEffect.f_Notify("File không tồn tại!", false);
                                 return;
