@@ -198,11 +198,12 @@ namespace CRMClient.Form.Delivery
                     gcResult.RefreshDataSource();
 
                     FileInfo excelFile = new FileInfo(open.FileName);
-                    using (ExcelPackage excelPackage = new ExcelPackage(excelFile))
+                    bool l_isXls = excelFile.Extension.Equals(".xls", StringComparison.OrdinalIgnoreCase);
+                    using (ExcelPackage excelPackage = l_isXls ? null : new ExcelPackage(excelFile))
                     {
-                        ExcelWorkbook xlWorkBook = excelPackage.Workbook;
+                        ExcelWorkbook xlWorkBook = l_isXls ? null : excelPackage.Workbook;
 
-                        if (xlWorkBook == null)
+                        if (!l_isXls && xlWorkBook == null)
                         {
                             Class.UltilEffect.f_Notify("File không tồn tại!", false);
                             return;
