@@ -93,12 +93,13 @@ namespace CRMClient.Form.Admin
                 gcResult.RefreshDataSource();
 
                 FileInfo existingFile = new FileInfo(op.FileName);
-                // The package is opened only to confirm that a workbook is present. The rows are
-                // read through OLE DB below.
-                using (ExcelPackage package = new ExcelPackage(existingFile))
+                bool isXls = existingFile.Extension.Equals(".xls", StringComparison.OrdinalIgnoreCase);
+                // The package is opened only to confirm that an .xlsx workbook is present, as it
+                // cannot read .xls. The rows are read through OLE DB below.
+                using (ExcelPackage package = isXls ? null : new ExcelPackage(existingFile))
                 {
-                    ExcelWorkbook xxWorkbook = package.Workbook;
-                    if (xxWorkbook == null)
+                    ExcelWorkbook xxWorkbook = isXls ? null : package.Workbook;
+                    if (!isXls && xxWorkbook == null)
                     {
                         UltilEffect.f_Notify("File không tồn tại!", false);
                         return;
