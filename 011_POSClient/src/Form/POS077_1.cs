@@ -222,12 +222,12 @@ namespace POSClient.Form
             {
                 #region check file
                 FileInfo ExcelFile = new FileInfo(OpenFileDialog.FileName);
-                // EPPlus reads only the xlsx format, so an .xls file throws here and reaches the
-                // outer catch.
-                using (ExcelPackage package = new ExcelPackage(ExcelFile))
+                bool isXls = ExcelFile.Extension.Equals(".xls", StringComparison.OrdinalIgnoreCase);
+                // EPPlus reads only the xlsx format, so an .xls file is not opened by it.
+                using (ExcelPackage package = isXls ? null : new ExcelPackage(ExcelFile))
                 {
-                    ExcelWorkbook workbook = package.Workbook;
-                    if (workbook == null)
+                    ExcelWorkbook workbook = isXls ? null : package.Workbook;
+                    if (!isXls && workbook == null)
                     {
                         UltilEffect.f_Notify("File không tồn tại!", false);
                         return;
