@@ -202,17 +202,19 @@ namespace POSClient.Form
                     try
                     {
                         FileInfo _fileInfo = new FileInfo(_openFileDialog.FileName);
-                        using (ExcelPackage pck = new ExcelPackage(_fileInfo))
+                        // EPPlus cannot read .xls, so such a workbook is not opened by it.
+                        bool _isXls = _fileInfo.Extension.Equals(".xls", StringComparison.OrdinalIgnoreCase);
+                        using (ExcelPackage pck = _isXls ? null : new ExcelPackage(_fileInfo))
                         {
-                            ExcelWorkbook _excelWorkbook = pck.Workbook;
-                            if (_excelWorkbook == null)
+                            ExcelWorkbook _excelWorkbook = _isXls ? null : pck.Workbook;
+                            if (!_isXls && _excelWorkbook == null)
                             {
                                 UltilEffect.f_Notify("File không tồn tại!", false);
                                 return;
                             }
                             // The sheet must occur exactly once by name. EPPlus is used here only
                             // for this check, and the rows are read through OLE DB below.
-                            if (_excelWorkbook.Worksheets.Where(p => p.Name == g_sSheetName_Import).Count() != 1)
+                            if (!_isXls && _excelWorkbook.Worksheets.Where(p => p.Name == g_sSheetName_Import).Count() != 1)
                             {
                                 UltilEffect.f_Notify("File không hợp lệ!", false);
                                 return;
