@@ -261,22 +261,24 @@ namespace POSClient.Form
                     return;
                 }
 
-                // EPPlus is used only to check that the workbook and sheet exist. The package is
-                // disposed at the end of the block, before OleDb reads the file.
-                using (ExcelPackage l_ExcelPackage = new ExcelPackage(l_FileInfo))
+                // EPPlus is used only to check that an .xlsx workbook and sheet exist, as it
+                // cannot read .xls. The package is disposed at the end of the block, before OleDb
+                // reads the file.
+                bool l_IsXls = l_FileInfo.Extension.Equals(".xls", StringComparison.OrdinalIgnoreCase);
+                using (ExcelPackage l_ExcelPackage = l_IsXls ? null : new ExcelPackage(l_FileInfo))
                 {
-                    ExcelWorkbook l_ExcelWorkbook = l_ExcelPackage.Workbook;
-                    if (l_ExcelWorkbook == null)
+                    ExcelWorkbook l_ExcelWorkbook = l_IsXls ? null : l_ExcelPackage.Workbook;
+                    if (!l_IsXls && l_ExcelWorkbook == null)
                     {
                         // Thất bại
                         UltilEffect.f_Notify("File không tồn tại!", false);
                         f_FormStatus_Changing(FormStatus.Import, false);
                         return;
                     }
-                    ExcelWorksheets l_ExcelWorksheet = l_ExcelWorkbook.Worksheets;
+                    ExcelWorksheets l_ExcelWorksheet = l_IsXls ? null : l_ExcelWorkbook.Worksheets;
 
                     // Exactly one sheet with this name is required; none is rejected.
-                    if (l_ExcelWorksheet.Count(p => p.Name == g_SheetName_Import) != 1)
+                    if (!l_IsXls && l_ExcelWorksheet.Count(p => p.Name == g_SheetName_Import) != 1)
                     {
                         // Thất bại
                         UltilEffect.f_Notify("Không tồn tại Sheet Import!", false);
