@@ -253,10 +253,12 @@ namespace POSClient.Form
                 }
 
                 //Load thông tin file Excel
-                using (ExcelPackage excelPackage = new ExcelPackage(_fi))
+                // EPPlus cannot read .xls, so such a workbook is not opened by it.
+                bool _isXls = _fi.Extension.Equals(".xls", StringComparison.OrdinalIgnoreCase);
+                using (ExcelPackage excelPackage = _isXls ? null : new ExcelPackage(_fi))
                 {
-                    ExcelWorkbook workbook = excelPackage.Workbook;
-                    if (workbook == null)
+                    ExcelWorkbook workbook = _isXls ? null : excelPackage.Workbook;
+                    if (!_isXls && workbook == null)
                     {
                         UltilEffect.f_Notify("File không tồn tại!", false);
                         f_FormStatus_Changing(FormStatus.Import, false);
@@ -266,7 +268,7 @@ namespace POSClient.Form
                     // Exactly one sheet must have this name, because the OLE DB query below reads
                     // it as [PriceImport$]. Checking here first gives a specific message instead
                     // of a generic read error.
-                    if (workbook.Worksheets.Count(p => p.Name == g_SheetName_Import) != 1)
+                    if (!_isXls && workbook.Worksheets.Count(p => p.Name == g_SheetName_Import) != 1)
                     {
                         UltilEffect.f_Notify("Không tồn tại Sheet Import!", false);
                         f_FormStatus_Changing(FormStatus.Import, false);
