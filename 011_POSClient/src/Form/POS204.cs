@@ -475,17 +475,19 @@ namespace POSClient.Form
                 {
                     #region Kiểm tra file có hợp lệ
                     FileInfo newFile = new FileInfo(ofd.FileName);
-                    // EPPlus is used only to check that the workbook has exactly one sheet with
-                    // the template's name. The rows themselves are read through OLE DB below.
-                    using (ExcelPackage package = new ExcelPackage(newFile))
+                    bool isXls = newFile.Extension.Equals(".xls", StringComparison.OrdinalIgnoreCase);
+                    // EPPlus is used only to check that an .xlsx workbook has exactly one sheet
+                    // with the template's name, as it cannot read .xls. The rows themselves are
+                    // read through OLE DB below.
+                    using (ExcelPackage package = isXls ? null : new ExcelPackage(newFile))
                     {
-                        ExcelWorkbook workBook = package.Workbook;
+                        ExcelWorkbook workBook = isXls ? null : package.Workbook;
                         //Nếu tồn tại data
-                        if (workBook == null)
+                        if (!isXls && workBook == null)
                         {
                             UltilEffect.f_Notify("File không tồn tại!", false); return;
                         }
-                        else if (workBook.Worksheets.Count(p => p.Name == g_sSheetName_Import) != 1)
+                        else if (!isXls && workBook.Worksheets.Count(p => p.Name == g_sSheetName_Import) != 1)
                         {
                             UltilEffect.f_Notify("File không hợp lệ!", false); return;
                         }
