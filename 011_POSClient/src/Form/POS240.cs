@@ -99,12 +99,13 @@ namespace POSClient.Form
                     gcImport.DataSource = null;
                     gcImport.RefreshDataSource();
                     FileInfo file = new FileInfo(open.FileName);
-                    // EPPlus is used only to check that a workbook opens. The rows themselves are
-                    // read through OLE DB below.
-                    using (ExcelPackage package = new ExcelPackage(file))
+                    bool isXls = file.Extension.Equals(".xls", StringComparison.OrdinalIgnoreCase);
+                    // EPPlus is used only to check that an .xlsx workbook opens, as it cannot read
+                    // .xls. The rows themselves are read through OLE DB below.
+                    using (ExcelPackage package = isXls ? null : new ExcelPackage(file))
                     {
-                        var currentWorksheet = package.Workbook;
-                        if (currentWorksheet == null)
+                        var currentWorksheet = isXls ? null : package.Workbook;
+                        if (!isXls && currentWorksheet == null)
                         {
                             Class.UltilEffect.f_Notify("File không tồn tại!", false);
                             return;
