@@ -161,19 +161,20 @@ namespace POSClient.Form
                     return;
                 }
 
-                // EPPlus opens only the .xlsx format, so a .xls file throws here and ends in the
-                // outer catch. The package is disposed before OLE DB opens the same file.
-                using (ExcelPackage l_ExcelPackage = new ExcelPackage(l_FileImport))
+                // EPPlus opens only the .xlsx format, so a .xls file is not opened by it. The
+                // package is disposed before OLE DB opens the same file.
+                bool l_IsXls = l_FileImport.Extension.Equals(".xls", StringComparison.OrdinalIgnoreCase);
+                using (ExcelPackage l_ExcelPackage = l_IsXls ? null : new ExcelPackage(l_FileImport))
                 {
-                    ExcelWorkbook l_ExcelWorkbook = l_ExcelPackage.Workbook;
-                    if (l_ExcelWorkbook == null)
+                    ExcelWorkbook l_ExcelWorkbook = l_IsXls ? null : l_ExcelPackage.Workbook;
+                    if (!l_IsXls && l_ExcelWorkbook == null)
                     {
                         Class.UltilEffect.f_Notify("File không tồn tại!", false);
                         return;
                     }
 
                     //Ktra xem sheet Import có tồn tại ko?
-                    if (l_ExcelWorkbook.Worksheets.Count(p => p.Name == g_SheetName_Import) != 1)
+                    if (!l_IsXls && l_ExcelWorkbook.Worksheets.Count(p => p.Name == g_SheetName_Import) != 1)
                     {
                         Class.UltilEffect.f_Notify("Không tồn tại Sheet Import!", false);
                         return;
