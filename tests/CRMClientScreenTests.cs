@@ -333,6 +333,46 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void InternalTicketWhoseSaveFailsIsSavedByTheNextHoanThanh()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnTaoPhieuBHNoiBo").PerformClick();
+            FrmDanhSachHangBhNoiBo list = Application.OpenForms.OfType<FrmDanhSachHangBhNoiBo>().Single();
+            typeof(FrmDanhSachHangBhNoiBo).GetMethod("gcKetQua_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { list, System.EventArgs.Empty });
+            TaoPhieuBaoHanh ticket = Application.OpenForms.OfType<TaoPhieuBaoHanh>().Single();
+            LookUpEdit form = Field<LookUpEdit>(ticket, "lkeHinhThucBaoHanh");
+            form.EditValue = ((System.Data.DataTable)form.Properties.DataSource).Rows[0][form.Properties.ValueMember];
+            Field<TextEdit>(ticket, "txtSoDienThoaiKhachHang").Text = "0909888777";
+            // A part's ticket, which asks for no photos.
+            Field<CheckEdit>(ticket, "chkLinhKien").Checked = true;
+            Field<MemoEdit>(ticket, "txtMoTaLoi").Text = "Khong len nguon";
+            // The receipt Hoàn Thành shows once saved is closed.
+            List<Form> handled = new List<Form>();
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null || handled.Contains(dialog) || dialog.GetType().Namespace == "System.Windows.Forms") return;
+                handled.Add(dialog);
+                dialog.BeginInvoke((Action)dialog.Close);
+            };
+            timer.Start();
+            SimpleButton next = Field<SimpleButton>(ticket, "btnNext");
+            next.PerformClick();
+            next.PerformClick();
+            Assert.Equal("Hoàn Thành", next.Text);
+            Server.Stop();
+            next.PerformClick();
+            // The save failed: Hoàn Thành saves again, where it closed the screen with the ticket unsaved.
+            Assert.Equal("Hoàn Thành", next.Text);
+            StartBackEnd();
+            next.PerformClick();
+            timer.Stop();
+            Assert.Equal("100241", Field<LabelControl>(ticket, "lblSoPhieuBH").Text);
+            Assert.Equal("Đóng", next.Text);
+        }
+
+        [Fact]
         public void ShopChangeToolImportsTheWorkbooksRows()
         {
             MainForm main = SignInDispatcher();

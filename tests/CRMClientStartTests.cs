@@ -19,6 +19,12 @@ namespace Program.Tests
 
         protected CRMClientSession()
         {
+            StartBackEnd();
+        }
+
+        /// <summary>Starts the stand-in back end, anew where a test stopped it.</summary>
+        protected static void StartBackEnd()
+        {
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(root, "stubs/Backend/data"))) root = Path.GetDirectoryName(root);
             Server.Start(Path.Combine(root, "stubs/Backend/data"), null, typeof(CRMClient.ServiceReference1.IService), "127.0.0.1", HttpPort, PosPort, CrmPort);
