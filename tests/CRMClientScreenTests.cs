@@ -932,6 +932,26 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void MedicalEquipmentTicketsImportedWithNoSerialTakeASerialEach()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnImportTTBYT_LC").PerformClick();
+            frmImportPhieuTTBYT_LC screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmImportPhieuTTBYT_LC>().Single();
+            string book = Workbook("crm/Download/Template/PhieuBHTrangThietBiYTeDorlaRio.xlsx",
+                new object[] { 1, "", "TB0001", "", "8930001000011", "SH002", "Nguyen Van Lam", "20001", "Khong len nguon", 1, "OMRON", "Cai", "" },
+                new object[] { 2, "", "TB0001", "", "8930001000011", "SH002", "Tran Thi Mai", "20001", "Man hinh mo", 1, "OMRON", "Cai", "" });
+            Field<SimpleButton>(screen, "btnChoose").PerformClick();
+            File.Delete(book);
+            Field<SimpleButton>(screen, "btnSave").PerformClick();
+
+            // Each device takes a serial of its own, made from its barcode, where both took the same one.
+            DevExpress.XtraGrid.Views.Grid.GridView rows = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(screen, "gcResult").MainView;
+            string[] serials = Enumerable.Range(0, rows.RowCount).Select(r => (string)rows.GetRowCellValue(r, "Imei")).ToArray();
+            Assert.Equal(2, serials.Distinct().Count());
+            Assert.All(serials, serial => Assert.StartsWith("8930001000011", serial));
+        }
+
+        [Fact]
         public void InternalTicketImportedAfterAMedicalEquipmentTicketTakesTheNextNumber()
         {
             MainForm main = SignInDispatcher();
