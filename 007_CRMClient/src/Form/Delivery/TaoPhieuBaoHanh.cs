@@ -490,8 +490,9 @@ namespace CRMClient.Form.Delivery
                 // Counts whole days and includes the expiry day itself. Expiry today gives t = 0
                 // and o = 1, so not expired; expiry yesterday gives t = -1 and o = 0, so expired.
                 // Any time-of-day part of a is rounded to the nearest day, with midpoints going to
-                // even, before the count is made.
-                double o = (int)Math.Round(t.TotalDays) + 1;
+                // even, before the count is made; a past one is rounded down, so expiry yesterday
+                // at 14:00 is expired too.
+                double o = (int)(t.TotalDays < 0 ? Math.Floor(t.TotalDays) : Math.Round(t.TotalDays)) + 1;
                 if (o <= 0)
                 {
                     return true;
