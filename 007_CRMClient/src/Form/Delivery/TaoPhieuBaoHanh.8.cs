@@ -79,11 +79,11 @@ namespace CRMClient.Form.Delivery
                         if (ngaylap != "")
                         {
                             DateTime SoNgayConBaoHanh = Convert.ToDateTime(ngaylap);
-                            // Compares against today's date at midnight, rounded to whole days. A
-                            // warranty ending yesterday gives -1 and is rejected; one ending today
-                            // gives 0 and is accepted.
+                            // Compares against today's date at midnight, rounded to whole days, a
+                            // past time down. A warranty ending yesterday gives -1 and is rejected;
+                            // one ending today gives 0 and is accepted.
                             TimeSpan t = SoNgayConBaoHanh - Commond.LayNgayGio(0).Date;
-                            double NrOfDays = (int)Math.Round(t.TotalDays);
+                            double NrOfDays = (int)(t.TotalDays < 0 ? Math.Floor(t.TotalDays) : Math.Round(t.TotalDays));
                             if (NrOfDays < 0)
                             {
                                 UltilEffect.f_Notify("Hình thức bảo hành không hợp lệ", false);
