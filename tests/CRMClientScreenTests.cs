@@ -35,6 +35,10 @@ namespace Program.Tests
             Call asked = Server.LastCall("rest", "search/danhsachgiaodibranerel");
             Assert.Equal("SH001", asked["ShopCode"]);
             Assert.Equal("2", asked["Type"]);
+
+            // Parcel 9001, sent by TTDVSC Quan 1 to this shop, picked: its deliverer is that centre, where it was the shop receiving it.
+            screen.LoadData(0, 9001, 0);
+            Assert.Equal("TTDVSC Quan 1", Field<TextEdit>(screen, "txtTenNguoiGiao").Text);
         }
 
         /// <summary>Types a ticket number in the header's ticket search and presses Enter: the ticket's screen opens in a tab.</summary>
@@ -57,6 +61,57 @@ namespace Program.Tests
             Assert.Equal("100231", Field<TextEdit>(ticket, "txtSoPhieuBH").Text);
             Assert.Equal("356789012345671", Field<TextEdit>(ticket, "txtImei").Text);
             Assert.Equal(100231, Server.LastCall("crm", "f_LayThongTinSoPhieuBH")["SoPhieuBH"]);
+        }
+
+        [Fact]
+        public void HeaderImeiSearchNamesAnUnknownImeiAndOpensTheTicketPickedInTheSortedList()
+        {
+            SignIn("20001", "crm123", dialog => dialog.Close());
+            MainForm main = Application.OpenForms.OfType<MainForm>().Single();
+            TextEdit box = ((BarEditItemLink)Field<BarEditItem>(main, "beiImei").Links[0]).ActiveEditor;
+            Action<string> search = imei =>
+            {
+                box.Text = imei;
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(Keys.Return) });
+            };
+
+            // An IMEI no ticket holds is named in the notice, where it was left out.
+            search("111111111111111");
+            Assert.Contains(Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>(), f => f.Controls.OfType<Label>().Any(l => l.Text == "Imei 111111111111111 không tồn tại."));
+
+            // 356789012345671 is on 100231 and 100236: its list sorted by ticket, highest first, and the first row double-clicked opens 100236, where it opened 100231.
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                frmTimImeiChoDieuPhoi list = Application.OpenForms.OfType<frmTimImeiChoDieuPhoi>().FirstOrDefault(f => f.Visible);
+                if (list == null) return;
+                timer.Stop();
+                DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gvDanhSach");
+                rows.SortInfo.Add(new DevExpress.XtraGrid.Columns.GridColumnSortInfo(rows.Columns["MaPhieuBH"], DevExpress.Data.ColumnSortOrder.Descending));
+                Application.DoEvents();
+                rows.FocusedRowHandle = 0;
+                typeof(frmTimImeiChoDieuPhoi).GetMethod("gcDanhSach_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { list, EventArgs.Empty });
+            };
+            timer.Start();
+            search("356789012345671");
+            timer.Stop();
+
+            Assert.Equal(100236, Server.LastCall("crm", "f_LayThongTinSoPhieuBH")["SoPhieuBH"]);
+        }
+
+        [Fact]
+        public void OnlyASkinPickedFromItsMenuIsSavedAsTheUsersSkin()
+        {
+            SignIn("20001", "crm123", dialog => dialog.Close());
+            MainForm main = Application.OpenForms.OfType<MainForm>().Single();
+            BarItem skins = Field<BarItem>(main, "barDoiGiaoDien");
+
+            // Đổi Giao Diện opened, then Tìm Kiếm Phiếu BH clicked: no skin is saved, where that item's caption was saved as the user's skin; a skin picked then is.
+            skins.PerformClick();
+            Field<BarItem>(main, "btnSearchWarranty").PerformClick();
+            Assert.Equal("", Server.LastCall("crm", "f_LaySkin")["s_tenskin"]);
+            skins.Manager.Items.OfType<BarButtonItem>().Single(i => i.Caption == "Office 2019 Black").PerformClick();
+            Assert.Equal("Office 2019 Black", Server.LastCall("crm", "f_LaySkin")["s_tenskin"]);
         }
 
         [Fact]
@@ -106,6 +161,22 @@ namespace Program.Tests
             Assert.Equal(-20000m, Convert.ToDecimal(rows.GetRowCellValue(2, "SoTien")));
             Assert.Equal(-15000m, Convert.ToDecimal(rows.GetRowCellValue(3, "SoTien")));
             Assert.Equal(100231, Server.LastCall("crm", "f_LayBieuPhiQuanLyPhieu")["SoPhieuBH"]);
+        }
+
+        [Fact]
+        public void TicketWithKnoxLockAndStateUnsetTakesAnotherFormAndIsSaved()
+        {
+            SignIn("20001", "crm123", dialog => dialog.Close());
+            frmQuanLyPhieuBaoHanh ticket = SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231");
+            // The ticket as the server sends it with its Knox lock and its state NULL: another warranty form lists that form's fault results, and Lưu saves the ticket, where each threw.
+            System.Data.DataRow sent = Field<System.Data.DataTable>(ticket, "g_dsThongtinChung").Rows[0];
+            sent["LockKnox"] = DBNull.Value;
+            sent["TrangThaiSELLENO"] = DBNull.Value;
+            Field<LookUpEdit>(ticket, "lueHinhThucBH").EditValue = 20;
+            Assert.Equal(new[] { "Sua chua co phi" }, ((System.Data.DataTable)Field<LookUpEdit>(ticket, "lueKQLoi").Properties.DataSource).Rows.Cast<System.Data.DataRow>().Select(r => r["TenKQ"].ToString()));
+
+            Field<SimpleButton>(ticket, "btnSave").PerformClick();
+            Assert.Equal(100231, Server.LastCall("crm", "f_CapNhatPhieuBaoHanh_HuongXL")["SoPhieuBH"]);
         }
 
         [Fact]
@@ -175,6 +246,52 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void CardsAddedBeforeAFinishAnsweredNoAreHandedToTheTicketWithTheNextOnes()
+        {
+            SignIn("20001", "crm123", dialog => dialog.Close());
+            frmQuanLyPhieuBaoHanh ticket = SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231");
+            // Thu Phí, confirmed: the bank dialog, its amount confirmed, takes a card of 10,000 and Hoàn tất answered No, then a card of 5,000 and Hoàn tất answered Yes; the receipt printed is closed.
+            string answer = "Yes", owed = null;
+            LoadNganHangDoiTra bank = null;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null || dialog == bank) return;
+                if (dialog is LoadNganHangDoiTra)
+                {
+                    bank = (LoadNganHangDoiTra)dialog;
+                    owed = Field<TextEdit>(bank, "txtTongThu").Text;
+                    bank.BeginInvoke((Action)delegate
+                    {
+                        Field<SimpleButton>(bank, "btnXacNhan").PerformClick();
+                        foreach (string[] card in new[] { new[] { "1111", "10,000", "No" }, new[] { "2222", "5,000", "Yes" } })
+                        {
+                            Field<TextEdit>(bank, "txtSoThe").Text = card[0];
+                            Field<TextEdit>(bank, "txtSoTien").Text = card[1];
+                            Field<SimpleButton>(bank, "btnAp").PerformClick();
+                            answer = card[2];
+                            Field<SimpleButton>(bank, "btnHoanTat").PerformClick();
+                        }
+                    });
+                    return;
+                }
+                Button button = Controls(dialog).OfType<Button>().FirstOrDefault(c => c.Text.Contains(answer));
+                if (button != null) button.PerformClick();
+                else dialog.Close();
+            };
+            timer.Start();
+            typeof(frmQuanLyPhieuBaoHanh).GetMethod("btnThuPhi_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ticket, new object[] { ticket, EventArgs.Empty });
+            timer.Stop();
+
+            // The payment saved holds both cards and the cash left, where the first card was dropped and the cash counted without it.
+            System.Data.DataSet sent = new System.Data.DataSet();
+            sent.ReadXml(new StringReader((string)Server.LastCall("crm", "WCF_QuanLyPhieu_ThuPhi_InsertThanhToan")["_Details_XML"]));
+            decimal cash = decimal.Parse(owed.Replace(",", "").Replace(".", "")) - 15000;
+            Assert.Equal(new[] { "1111 10,000 ", "2222 5,000 ", "  " + cash }, sent.Tables["DATA"].Rows.Cast<System.Data.DataRow>().Select(r => r["SoThe"] + " " + r["SoTien"] + " " + r["TienMat"]));
+        }
+
+        [Fact]
         public void FaultDescriptionsSavedAreAnsweredAsTicked()
         {
             frmQuanLyPhieuBaoHanh ticket = SearchTicket(SignInDispatcher(), "100237");
@@ -213,6 +330,46 @@ namespace Program.Tests
                 else dialog.Close();
             });
             return Application.OpenForms.OfType<MainForm>().Single();
+        }
+
+        [Fact]
+        public void InternalTicketWhoseSaveFailsIsSavedByTheNextHoanThanh()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnTaoPhieuBHNoiBo").PerformClick();
+            FrmDanhSachHangBhNoiBo list = Application.OpenForms.OfType<FrmDanhSachHangBhNoiBo>().Single();
+            typeof(FrmDanhSachHangBhNoiBo).GetMethod("gcKetQua_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { list, System.EventArgs.Empty });
+            TaoPhieuBaoHanh ticket = Application.OpenForms.OfType<TaoPhieuBaoHanh>().Single();
+            LookUpEdit form = Field<LookUpEdit>(ticket, "lkeHinhThucBaoHanh");
+            form.EditValue = ((System.Data.DataTable)form.Properties.DataSource).Rows[0][form.Properties.ValueMember];
+            Field<TextEdit>(ticket, "txtSoDienThoaiKhachHang").Text = "0909888777";
+            // A part's ticket, which asks for no photos.
+            Field<CheckEdit>(ticket, "chkLinhKien").Checked = true;
+            Field<MemoEdit>(ticket, "txtMoTaLoi").Text = "Khong len nguon";
+            // The receipt Hoàn Thành shows once saved is closed.
+            List<Form> handled = new List<Form>();
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null || handled.Contains(dialog) || dialog.GetType().Namespace == "System.Windows.Forms") return;
+                handled.Add(dialog);
+                dialog.BeginInvoke((Action)dialog.Close);
+            };
+            timer.Start();
+            SimpleButton next = Field<SimpleButton>(ticket, "btnNext");
+            next.PerformClick();
+            next.PerformClick();
+            Assert.Equal("Hoàn Thành", next.Text);
+            Server.Stop();
+            next.PerformClick();
+            // The save failed: Hoàn Thành saves again, where it closed the screen with the ticket unsaved.
+            Assert.Equal("Hoàn Thành", next.Text);
+            StartBackEnd();
+            next.PerformClick();
+            timer.Stop();
+            Assert.Equal("100241", Field<LabelControl>(ticket, "lblSoPhieuBH").Text);
+            Assert.Equal("Đóng", next.Text);
         }
 
         [Fact]
@@ -523,6 +680,28 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ShopSendListsEveryTicketForOneCentreToBePacked()
+        {
+            SignIn("20002", "crm456", dialog =>
+            {
+                if (dialog.Name != "frmChonChucDanhKiemNhiem") { dialog.Close(); return; }
+                Field<ListBoxControl>(dialog, "lbcChucDanh").SelectedIndex = 1;
+                Field<SimpleButton>(dialog, "btnChon").PerformClick();
+            });
+            Field<BarItem>(Application.OpenForms.OfType<MainForm>().Single(), "btnShopGiaoDi").PerformClick();
+            UC_GiaoDi screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<UC_GiaoDi>().Single();
+            DevExpress.XtraGrid.Views.Grid.GridView left = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewTrai"), right = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewPhai");
+
+            // SH003's 100238 and 100239, both for TTBH Ho Chi Minh, moved right are both listed to be packed, where 100239 left the left grid and was listed nowhere.
+            Field<SimpleButton>(screen, "btnHienThi").PerformClick();
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selTrai").SelectRow(0, true);
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selTrai").SelectRow(1, true);
+            Field<SimpleButton>(screen, "btnQuaPhai").PerformClick();
+            Assert.Equal(0, left.RowCount);
+            Assert.Equal(new[] { "100238", "100239" }, Enumerable.Range(0, right.RowCount).Select(r => Convert.ToString(right.GetRowCellValue(r, "MaPhieuBH"))).OrderBy(t => t));
+        }
+
+        [Fact]
         public void RepairTicketSentToTheServiceCentreIsNotListedToSendAgain()
         {
             Field<BarItem>(SignInDispatcher(), "btn_GiaoDiBraneRel").PerformClick();
@@ -753,6 +932,26 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void MedicalEquipmentTicketsImportedWithNoSerialTakeASerialEach()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnImportTTBYT_LC").PerformClick();
+            frmImportPhieuTTBYT_LC screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmImportPhieuTTBYT_LC>().Single();
+            string book = Workbook("crm/Download/Template/PhieuBHTrangThietBiYTeDorlaRio.xlsx",
+                new object[] { 1, "", "TB0001", "", "8930001000011", "SH002", "Nguyen Van Lam", "20001", "Khong len nguon", 1, "OMRON", "Cai", "" },
+                new object[] { 2, "", "TB0001", "", "8930001000011", "SH002", "Tran Thi Mai", "20001", "Man hinh mo", 1, "OMRON", "Cai", "" });
+            Field<SimpleButton>(screen, "btnChoose").PerformClick();
+            File.Delete(book);
+            Field<SimpleButton>(screen, "btnSave").PerformClick();
+
+            // Each device takes a serial of its own, made from its barcode, where both took the same one.
+            DevExpress.XtraGrid.Views.Grid.GridView rows = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(screen, "gcResult").MainView;
+            string[] serials = Enumerable.Range(0, rows.RowCount).Select(r => (string)rows.GetRowCellValue(r, "Imei")).ToArray();
+            Assert.Equal(2, serials.Distinct().Count());
+            Assert.All(serials, serial => Assert.StartsWith("8930001000011", serial));
+        }
+
+        [Fact]
         public void InternalTicketImportedAfterAMedicalEquipmentTicketTakesTheNextNumber()
         {
             MainForm main = SignInDispatcher();
@@ -834,6 +1033,21 @@ namespace Program.Tests
             DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvDanhSach");
             Assert.Equal("Dien thoai A1 64GB", rows.GetRowCellValue(0, "TenSanPham"));
             rows.SetRowCellValue(0, "KQTest_Ten", "OK");
+            // Đóng, answered Yes to saving and then No at the save's own question: the screen stays with the result, where it closed and lost it.
+            Timer answer = new Timer { Interval = 200 };
+            answer.Tick += delegate
+            {
+                Form question = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                string reply = question == null ? null : Field<string>(question, "msgbox_text").Contains("chắc chắn") ? "No" : "Yes";
+                Button button = question == null ? null : Controls(question).OfType<Button>().FirstOrDefault(b => b.Text.Contains(reply));
+                if (button != null) button.PerformClick();
+            };
+            answer.Start();
+            Field<SimpleButton>(screen, "btnDong").PerformClick();
+            answer.Stop();
+            Application.DoEvents();
+            Assert.False(screen.IsDisposed);
+            Assert.Null(Server.LastCall("crm", "f_TestMay_Luu_XoaTestMay1"));
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
             {
@@ -848,6 +1062,20 @@ namespace Program.Tests
             System.Data.DataTable saved = (System.Data.DataTable)Server.LastCall("crm", "f_TestMay_Luu_XoaTestMay1")["p_dt"];
             Assert.Equal(100231L, saved.Rows[0]["MaPhieuBH"]);
             Assert.Equal("OK", saved.Rows[0]["KQTest_Ten"]);
+        }
+
+        [Fact]
+        public void CollectionReportsTaoMoiKeepsEveryStatusChecked()
+        {
+            Field<BarItem>(SignInDispatcher(), "mnBaoCaoGomHang").PerformClick();
+            CRMClient.Form.Report.BaoCaoGomHang report = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Report.BaoCaoGomHang>().Single();
+            Field<SimpleButton>(report, "btnTim").PerformClick();
+            object statuses = Server.LastCall("crm", "f_BaoCaoGomHang")["p_trangthai"];
+            Assert.NotEqual("", statuses);
+            // Tạo Mới, then Tìm: the same statuses are sent, each checked again, where none was.
+            Field<SimpleButton>(report, "btnTaoMoi").PerformClick();
+            Field<SimpleButton>(report, "btnTim").PerformClick();
+            Assert.Equal(statuses, Server.LastCall("crm", "f_BaoCaoGomHang")["p_trangthai"]);
         }
 
         [Fact]
@@ -991,6 +1219,36 @@ namespace Program.Tests
             Assert.Equal(saved, listed(0));
             Assert.Empty(listed(1));
             Assert.Equal(saved, listed(2));
+        }
+
+        [Fact]
+        public void RouteDeletedFromTheSortedListIsTheOneFocused()
+        {
+            Field<BarItem>(SignInDispatcher(), "mnDinhNghiaHuongDiPhieuBH").PerformClick();
+            CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC>().Single();
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gvPhanCongPhuTrach");
+            // TTBH Ho Chi Minh's routes for the shops under Tất Cả (1 and 31), sorted by number from the highest: Xoá of the first shown, confirmed, deletes 31 and Tìm lists 1,
+            // where it deleted 1, the table's first row.
+            Field<LookUpEdit>(screen, "lueTTBHFRT").EditValue = "00001";
+            Field<LookUpEdit>(screen, "lueLoaiShop").EditValue = "Shop";
+            Field<RadioGroup>(screen, "radioGroupUuTien").Controls[0].Controls.OfType<RadioButton>().ToArray()[2].PerformClick();
+            Field<SimpleButton>(screen, "btnTim").PerformClick();
+            rows.SortInfo.Add(new DevExpress.XtraGrid.Columns.GridColumnSortInfo(Field<DevExpress.XtraGrid.Columns.GridColumn>(screen, "colID_Update"), DevExpress.Data.ColumnSortOrder.Descending));
+            rows.FocusedRowHandle = 0;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form question = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                Button ok = question == null ? null : Controls(question).OfType<Button>().FirstOrDefault(b => b.Text.Contains("OK"));
+                if (ok != null) ok.PerformClick();
+            };
+            timer.Start();
+            typeof(CRMClient.Form.Assign.MasterDinhNghiaHuongDi_UC).GetMethod("btnXoa_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { screen, EventArgs.Empty });
+            timer.Stop();
+
+            Assert.Equal(new[] { "31" }, ((System.Data.DataTable)Server.LastCall("crm", "WCF_MasterDinhNghiaHuongDi")["_tablePhanCongPhuTrach"]).Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r["ID_Update"])));
+            Field<SimpleButton>(screen, "btnTim").PerformClick();
+            Assert.Equal(new[] { "1" }, Enumerable.Range(0, rows.RowCount).Select(r => Convert.ToString(rows.GetRowCellValue(r, "ID_Update"))));
         }
 
         /// <summary>Ticks or unticks an item of a checked list in its drop-down and presses its OK, as the user does.</summary>
@@ -1250,6 +1508,21 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void MakersCentresPhoneIsSavedWithItsLeadingZero()
+        {
+            Field<BarItem>(SignInDispatcher(), "mnTTBHHang").PerformClick();
+            CRMClient.Form.Admin.FormMTTBHHang centres = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Admin.FormMTTBHHang>().Single();
+            // A new centre's Điện thoại typed 0283777555: Lưu sends it so, where it sent 283777555.
+            Field<TextEdit>(centres, "txtTenTTBH").Text = "TTBH Hang E Quan 7";
+            Field<LookUpEdit>(centres, "cboTinhThanhPho").EditValue = 79;
+            Field<TextEdit>(centres, "txtDiaChi").Text = "12 Nguyen Thi Thap";
+            Field<TextEdit>(centres, "txtDienThoai").Text = "0283777555";
+            Field<SimpleButton>(centres, "btnLuu").PerformClick();
+
+            Assert.Equal("0283777555", Server.LastCall("crm", "f_CapNhat_MasterData_MTTBHHang")["SoDienThoaiTTBH"]);
+        }
+
+        [Fact]
         public void NewCentreDeletedInTheMakersCentreListLeavesItAndTheNextTakesANumberOfItsOwn()
         {
             MainForm main = SignInDispatcher();
@@ -1474,6 +1747,32 @@ namespace Program.Tests
             Field<TextEdit>(search, "txtSoPhieuBH").Text = untouched;
             Field<SimpleButton>(search, "btnTim").PerformClick();
             Assert.Equal(DateTime.Today.ToString("dd/MM/yyyy"), ((DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(search, "gcKetQua").MainView).GetRowCellValue(0, "NgayTao"));
+        }
+
+        [Fact]
+        public void ConditionCheckClosedWithANoteItCannotSaveStaysOpenWithTheNote()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnKiemTraNgoaiQuan").PerformClick();
+            FormKiemTraTinhTrangMay check = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<FormKiemTraTinhTrangMay>().Single();
+            Field<TextEdit>(check, "txtSoPhieu").Text = "100231";
+            typeof(FormKiemTraTinhTrangMay).GetMethod("txtSoPhieu_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(check, new object[] { check, new KeyEventArgs(Keys.Return) });
+
+            // A note typed at its step, Khac unticked; Đóng, answered Yes to save first: the save asks for Khac ticked, and the screen stays open with the note, where it closed and the note was lost.
+            Field<MemoEdit>(check, "txtShopGiaoTTBHFRT").Text = "Tray them goc duoi";
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                Button yes = dialog == null ? null : Controls(dialog).OfType<Button>().FirstOrDefault(c => c.Text.Contains("Yes"));
+                if (yes != null) yes.PerformClick();
+            };
+            timer.Start();
+            Field<SimpleButton>(check, "btnDong").PerformClick();
+            timer.Stop();
+
+            Assert.False(check.IsDisposed);
+            Assert.Equal("Tray them goc duoi", Field<MemoEdit>(check, "txtShopGiaoTTBHFRT").Text);
         }
 
         [Fact]

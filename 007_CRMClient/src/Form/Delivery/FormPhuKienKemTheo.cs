@@ -79,7 +79,7 @@ namespace CRMClient.Form.Delivery
         private int g_BuocXLDaKTPK = 0;
         readonly Color ReadOnlycolor = UltilEffect.GetColorReadOnly();
         /// <summary>
-        /// Server time is taken once at construction and dates every saved row.
+        /// Server time is taken at construction and again at each save, and dates every saved row.
         /// </summary>
         private DateTime g_GioSERVER = Commond.LayNgayGio(0);
 
@@ -454,7 +454,10 @@ namespace CRMClient.Form.Delivery
                 if (_result == DialogResult.Yes)
                 {
                     //Lưu dữ liệu
+                    g_CheckErrorCloseSave = false;
                     btnLuu.PerformClick();
+                    if (g_CheckErrorCloseSave || g_CheckValueChanged)
+                        e.Cancel = true;
                 }
                 else if (_result == DialogResult.Cancel)
                     e.Cancel = true;
@@ -643,6 +646,7 @@ namespace CRMClient.Form.Delivery
                 try
                 {
                     bool l_CheckDataThayDoi;
+                    g_GioSERVER = Commond.LayNgayGio(0);
                     DataTable tb = new DataTable();
                     tb.TableName = "MyTable";
                     tb.Columns.Add("MaPhieuBH", typeof(int));
@@ -713,12 +717,12 @@ namespace CRMClient.Form.Delivery
                                     case MaBuocXuLy.g_MaBuocXuLy_KHGiaoShop:
                                         break;
                                     case MaBuocXuLy.g_MaBuocXuLy_ShopGiaoTTBHFRT:
-                                        // Convert.ToInt32 throws InvalidCastException on DBNull,
-                                        // and the outer catch reports it as "Lưu thất bại!".
+                                        // An empty (DBNull) quantity is read as 0, the value
+                                        // ShowingEditor seeds for the current step's cell.
                                         // ShowingEditor seeds 0 only for the current step's cell;
                                         // the previous step's cell is read as loaded.
-                                        if (Convert.ToInt32(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + c_fieldNameByStep))
-                                            != Convert.ToInt32(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + "KHGiaoShop")))
+                                        if (SoLuongHoacKhong(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + c_fieldNameByStep))
+                                            != SoLuongHoacKhong(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + "KHGiaoShop")))
                                         {
                                             UltilEffect.f_Notify("Vui lòng nhập lý do số lượng phụ kiện " + bgvPhuKienKemTheo.GetRowCellValue(i, "TenPhuKien") + " thay đổi.", false);
                                             g_CheckErrorCloseSave = true;
@@ -727,8 +731,8 @@ namespace CRMClient.Form.Delivery
 
                                         break;
                                     case MaBuocXuLy.g_MaBuocXuLy_TTBHFRTGiaoHang:
-                                        if (Convert.ToInt32(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + c_fieldNameByStep))
-                                            != Convert.ToInt32(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + "ShopGiaoTTBHFRT")))
+                                        if (SoLuongHoacKhong(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + c_fieldNameByStep))
+                                            != SoLuongHoacKhong(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + "ShopGiaoTTBHFRT")))
                                         {
                                             UltilEffect.f_Notify("Vui lòng nhập lý do số lượng phụ kiện " + bgvPhuKienKemTheo.GetRowCellValue(i, "TenPhuKien") + " thay đổi.", false);
                                             g_CheckErrorCloseSave = true;
@@ -736,8 +740,8 @@ namespace CRMClient.Form.Delivery
                                         }
                                         break;
                                     case MaBuocXuLy.g_MaBuocXuLy_HangTraTTBHFRT:
-                                        if (Convert.ToInt32(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + c_fieldNameByStep))
-                                            != Convert.ToInt32(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + "TTBHFRTGiaoHang")))
+                                        if (SoLuongHoacKhong(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + c_fieldNameByStep))
+                                            != SoLuongHoacKhong(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + "TTBHFRTGiaoHang")))
                                         {
                                             UltilEffect.f_Notify("Vui lòng nhập lý do số lượng phụ kiện " + bgvPhuKienKemTheo.GetRowCellValue(i, "TenPhuKien") + " thay đổi.", false);
                                             g_CheckErrorCloseSave = true;
@@ -745,8 +749,8 @@ namespace CRMClient.Form.Delivery
                                         }
                                         break;
                                     case MaBuocXuLy.g_MaBuocXuLy_ShopNhanMay:
-                                        if (Convert.ToInt32(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + c_fieldNameByStep))
-                                            != Convert.ToInt32(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + "HangTraTTBHFRT")))
+                                        if (SoLuongHoacKhong(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + c_fieldNameByStep))
+                                            != SoLuongHoacKhong(bgvPhuKienKemTheo.GetRowCellValue(i, TinhTrang_SoLuong.g_SoLuong + "HangTraTTBHFRT")))
                                         {
                                             UltilEffect.f_Notify("Vui lòng nhập lý do số lượng phụ kiện " + bgvPhuKienKemTheo.GetRowCellValue(i, "TenPhuKien") + " thay đổi.", false);
                                             g_CheckErrorCloseSave = true;
@@ -819,9 +823,8 @@ namespace CRMClient.Form.Delivery
 
                                     _newRow["Serial"] = bgvPhuKienKemTheo.GetRowCellValue(i, "Serial_Part") != null ? bgvPhuKienKemTheo.GetRowCellValue(i, "Serial_Part").ToString() : "";
                                     _newRow["NguoiTao"] = Convert.ToInt32(DataUserLogin.s_UserID);
-                                    // g_GioSERVER is read once when the form is built, so NgayTao
-                                    // is that date, not the moment of saving. A form left open
-                                    // past midnight keeps the earlier day.
+                                    // g_GioSERVER is read again at each save, so NgayTao is the
+                                    // date of the save itself.
                                     _newRow["NgayTao"] = g_GioSERVER.ToString("yyyy-MM-dd");
 
                                     tb.Rows.Add(_newRow);
@@ -846,8 +849,7 @@ namespace CRMClient.Form.Delivery
                                 try
                                 {
                                     // The step update runs only after the save succeeded. Its
-                                    // failure is swallowed, so the user still sees "Lưu thành
-                                    // công!".
+                                    // failure is reported and "Lưu thành công!" is not shown.
                                     if (g_MaBuocXL != 0)
                                     {
                                         Commond.g_Client.WCF_KiemTraNgoaiQuan_CapNhatBuocXuLyDaKiemTra(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, g_SoPhieu, 0, g_MaBuocXL);
@@ -855,6 +857,9 @@ namespace CRMClient.Form.Delivery
                                 }
                                 catch
                                 {
+                                    UltilEffect.f_Notify("Lỗi hệ thống.", false);
+                                    txtSoPhieu.Focus();
+                                    return;
                                 }
                                 UltilEffect.f_Notify("Lưu thành công!", true);
                                 // In manual ticket entry (g_LuuDong false) the form stays open for
@@ -1119,6 +1124,10 @@ namespace CRMClient.Form.Delivery
             g_CheckValueChanged = _result;
             btnLuu.Enabled = _result;
 
+        }
+        private static int SoLuongHoacKhong(object _value)
+        {
+            return (_value == null || _value == DBNull.Value) ? 0 : Convert.ToInt32(_value);
         }
         private void CheckDataCopyIsNot0_WhiteSpace_EnableButonLuu(int _Soluong, string _Tinhtrang)
         {

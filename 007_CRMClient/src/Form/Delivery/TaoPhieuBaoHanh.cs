@@ -294,8 +294,8 @@ namespace CRMClient.Form.Delivery
 
         /// <summary>
         /// type selects how thongtinimei is loaded: 1 as internal product data, 2 as a booking, 3
-        /// through the APR loader. Any other value loads nothing. Every exception is swallowed, and
-        /// the wait form is always closed in finally.
+        /// through the APR loader. Any other value loads nothing. Every exception is logged and shown
+        /// to the user, and the wait form is always closed in finally.
         /// </summary>
         public TaoPhieuBaoHanh(DataTable thongtinimei, int type)
         {
@@ -351,8 +351,10 @@ namespace CRMClient.Form.Delivery
 
 
             }
-            catch
+            catch (Exception ex)
             {
+                Commond.ghiNhanLoi("MH Phiếu Bảo Hành - Khởi tạo - " + ex.Message);
+                UltilEffect.f_Notify("Lỗi khởi tạo phiếu bảo hành: " + ex.Message, false);
             }
             finally
             {
@@ -488,8 +490,9 @@ namespace CRMClient.Form.Delivery
                 // Counts whole days and includes the expiry day itself. Expiry today gives t = 0
                 // and o = 1, so not expired; expiry yesterday gives t = -1 and o = 0, so expired.
                 // Any time-of-day part of a is rounded to the nearest day, with midpoints going to
-                // even, before the count is made.
-                double o = (int)Math.Round(t.TotalDays) + 1;
+                // even, before the count is made; a past one is rounded down, so expiry yesterday
+                // at 14:00 is expired too.
+                double o = (int)(t.TotalDays < 0 ? Math.Floor(t.TotalDays) : Math.Round(t.TotalDays)) + 1;
                 if (o <= 0)
                 {
                     return true;

@@ -163,10 +163,9 @@ namespace CRMClient.Form.Delivery
                         string s_TrangThaiSELLENO = "";
                         foreach (var item in LaySoKien())
                         {
-                            // Duplicates are found by substring test on the joined string. Once
-                            // "K12|" is in it, "K1" is skipped too. "Chưa có" entries are never
-                            // sent.
-                            if (!s_TrangThaiSELLENO.Contains(item) && !item.Equals("Chưa có"))
+                            // Duplicates are found by comparing whole entries of the joined
+                            // string. "Chưa có" entries are never sent.
+                            if (!s_TrangThaiSELLENO.Split('|').Contains(item) && !item.Equals("Chưa có"))
                             {
                                 s_TrangThaiSELLENO = s_TrangThaiSELLENO + item + "|";
                             }
@@ -350,14 +349,13 @@ namespace CRMClient.Form.Delivery
                                         DataRow dr = dt_CheckkhoDuTru.Rows[i];
                                         if(sNgungBoc == dr["MaNoiNhan"].ToString()){
                                             sTenNN = dr["TenNoiNhan"].ToString();
-                                            // Duplicates are found by substring test on the joined
-                                            // text. After "PB12, " is added, "PB1" counts as
-                                            // already present.
-                                            if(!sPhieuTH.Contains(dr["MaPhieuBH_Thuong"].ToString()) ){
+                                            // Duplicates are found by whole entries of the joined
+                                            // text.
+                                            if(!(", " + sPhieuTH).Contains(", " + dr["MaPhieuBH_Thuong"].ToString() + ", ") ){
                                                 sPhieuTH = sPhieuTH + dr["MaPhieuBH_Thuong"].ToString() + ", ";
                                             }
 
-                                            if(!sPhieuKDT.Contains(dr["MaPhieuBH_KDT"].ToString()) ){
+                                            if(!(", " + sPhieuKDT).Contains(", " + dr["MaPhieuBH_KDT"].ToString() + ", ") ){
                                                 sPhieuKDT = sPhieuKDT + dr["MaPhieuBH_KDT"].ToString() + ", ";
                                             }
                                             if(i == dt_CheckkhoDuTru.Rows.Count -1)
@@ -375,11 +373,11 @@ namespace CRMClient.Form.Delivery
                                             sNgungBoc = dr["MaNoiNhan"].ToString();
 
                                             sTenNN = dr["TenNoiNhan"].ToString();
-                                            if(!sPhieuTH.Contains(dr["MaPhieuBH_Thuong"].ToString()) ){
+                                            if(!(", " + sPhieuTH).Contains(", " + dr["MaPhieuBH_Thuong"].ToString() + ", ") ){
                                                 sPhieuTH = sPhieuTH + dr["MaPhieuBH_Thuong"].ToString() + ", ";
                                             }
 
-                                            if(!sPhieuKDT.Contains(dr["MaPhieuBH_KDT"].ToString()) ){
+                                            if(!(", " + sPhieuKDT).Contains(", " + dr["MaPhieuBH_KDT"].ToString() + ", ") ){
                                                 sPhieuKDT = sPhieuKDT + dr["MaPhieuBH_KDT"].ToString() + ", ";
                                             }
                                             if(i == dt_CheckkhoDuTru.Rows.Count -1)
@@ -557,14 +555,14 @@ namespace CRMClient.Form.Delivery
                                     string _sstring = "";
                                     // Distinct parcel codes, both as a list and as a pipe-joined
                                     // string. SoKien values K1, K1, K2 give [K1, K2] and "K1|K2|".
-                                    // The string again uses a substring test.
+                                    // The string is checked by its whole entries.
                                     foreach (var item in G_listLuuTamPhai)
                                     {
                                         if (!lst.Contains(item.SoKien))
                                         {
                                             lst.Add(item.SoKien);
                                         }
-                                        if (!_sstring.Contains(item.SoKien))
+                                        if (!_sstring.Split('|').Contains(item.SoKien))
                                         {
                                             _sstring = _sstring + item.SoKien + "|";
                                         }

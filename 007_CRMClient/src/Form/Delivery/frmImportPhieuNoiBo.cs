@@ -165,13 +165,15 @@ namespace CRMClient.Form.Delivery
                         gcResult.RefreshDataSource();
 
                         var fileInfo = new FileInfo(openFileDialog.FileName);
-                        // The package is used only for the null workbook check. The rows
-                        // themselves are read through OLE DB below.
-                        using (ExcelPackage package = new ExcelPackage(fileInfo))
+                        bool l_isXls = fileInfo.Extension.Equals(".xls", StringComparison.OrdinalIgnoreCase);
+                        // The package is used only for the null workbook check of an .xlsx
+                        // workbook, as it cannot read .xls. The rows themselves are read through
+                        // OLE DB below.
+                        using (ExcelPackage package = l_isXls ? null : new ExcelPackage(fileInfo))
                         {
-                            var wb = package.Workbook;
+                            var wb = l_isXls ? null : package.Workbook;
 
-                            if (wb == null)
+                            if (!l_isXls && wb == null)
                             {
                                 UltilEffect.f_Notify("File không tồn tại!", false);
                                 return;
@@ -245,11 +247,12 @@ namespace CRMClient.Form.Delivery
                         gcResult.RefreshDataSource();
 
                         var fileInfo = new FileInfo(openFileDialog.FileName);
-                        using (ExcelPackage package = new ExcelPackage(fileInfo))
+                        bool l_isXls = fileInfo.Extension.Equals(".xls", StringComparison.OrdinalIgnoreCase);
+                        using (ExcelPackage package = l_isXls ? null : new ExcelPackage(fileInfo))
                         {
-                            var wb = package.Workbook;
+                            var wb = l_isXls ? null : package.Workbook;
 
-                            if (wb == null)
+                            if (!l_isXls && wb == null)
                             {
                                 UltilEffect.f_Notify("File không tồn tại!", false);
                                 return;
@@ -400,6 +403,7 @@ namespace CRMClient.Form.Delivery
                         v_DownloadFile(v_sOnline, v_sLocal);
 
                         Thread.Sleep(500);
+                        UltilEffect.f_Notify("Tải file thành công!", true);
                     }
                 }
                 else
@@ -419,13 +423,15 @@ namespace CRMClient.Form.Delivery
                         v_DownloadFile(v_sOnline, v_sLocal);
 
                         Thread.Sleep(500);
+                        UltilEffect.f_Notify("Tải file thành công!", true);
                     }
                 }
 
-                UltilEffect.f_Notify("Tải file thành công!", true);
             }
             catch (Exception ex)
             {
+                Utils.Write_Local_Log(Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
+                UltilEffect.f_Notify("Tải file không thành công! " + ex.Message, false);
             }
         }
 
@@ -449,12 +455,12 @@ namespace CRMClient.Form.Delivery
                         File.Move(path, path + ".old");
                     }
 
-                    client.DownloadFileAsync(new Uri(Url), path);
+                    client.DownloadFile(new Uri(Url), path);
                 }
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
@@ -500,6 +506,8 @@ namespace CRMClient.Form.Delivery
                     DataUserLogin.p_Code,
                     g_dt,
                     v_iType);
+                if (getResult == null)
+                    getResult = new DataTable();
 
                 // The returned rows are parsed with the same rules as LoadGrid. SoPhieuBH and
                 // SoKien must also be integers here, or the catch below reports an import error.
