@@ -229,7 +229,6 @@ namespace CRMClient.Class
                         }                        
                     }
                 }
-                reader.Close();
                 }
                 finally { reader.Close(); }
             }          
