@@ -224,26 +224,6 @@ namespace CRMClient.Form.Delivery
             }
         }
 
-        private void gvQuanLyFile_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
-        {
-            try
-            {
-                if (gvQuanLyFile.DataRowCount > 0)
-                {
-                    DevExpress.XtraGrid.Views.Grid.GridView gridView = sender as DevExpress.XtraGrid.Views.Grid.GridView;
-                    if (e.Column.Name.Equals("colXoaFile"))
-                    {
-                        // The editor of each colXoaFile cell, with or without the exit icon, is
-                        // chosen per row in gvQuanLyFile_CustomRowCellEdit.
-                    }
-                }
-            }
-            catch
-            {
-                UltilEffect.f_Notify("Lỗi hệ thống.", false);
-            }
-        }
-
         private void gvQuanLyFile_CustomRowCellEdit(object sender, DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventArgs e)
         {
             if (e.Column.Name.Equals("colXoaFile"))
@@ -627,7 +607,6 @@ namespace CRMClient.Form.Delivery
             new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.coNgayCapNhat, DevExpress.Data.ColumnSortOrder.Descending)});
             this.gvQuanLyFile.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.gvQuanLyFile_RowCellClick);
             this.gvQuanLyFile.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.gvQuanLyFile_CustomDrawRowIndicator);
-            this.gvQuanLyFile.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gvQuanLyFile_RowCellStyle);
             this.gvQuanLyFile.CustomRowCellEdit += new DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventHandler(this.gvQuanLyFile_CustomRowCellEdit);
             // 
             // colXoaFile
