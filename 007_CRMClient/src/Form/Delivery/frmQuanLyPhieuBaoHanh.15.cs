@@ -589,8 +589,7 @@ namespace CRMClient.Form.Delivery
                     string l_path = DataUserLogin.s_DownloadPath + "/BangGiaSuaChuaSELLENO.xlsx";
                     string sPathNew = saveFile.FileName;
                     v_DownloadFile(l_path, sPathNew);
-                    // This blocks the UI thread for half a second. The download itself runs
-                    // asynchronously.
+                    // This blocks the UI thread for half a second after the download.
                     System.Threading.Thread.Sleep(500);
                     UltilEffect.f_Notify("Tải file thành công!", true);
                 }
@@ -622,9 +621,8 @@ namespace CRMClient.Form.Delivery
                         File.Move(GetFilePath, GetFilePath + ".old");
                     }
 
-                    // DownloadFileAsync returns immediately, and the transfer continues after this
-                    // method returns.
-                    Client.DownloadFileAsync(new Uri(SetFilePath), GetFilePath);
+                    // DownloadFile returns once the file is written, and a failed transfer throws.
+                    Client.DownloadFile(new Uri(SetFilePath), GetFilePath);
                 }
             }
             catch (Exception ex)
