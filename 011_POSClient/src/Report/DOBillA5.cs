@@ -417,9 +417,10 @@ namespace POSClient.Report
         {
             // Measured against the desktop screen's device context, not the printer's, so break
             // points follow screen metrics.
-            IntPtr hdc = GetDC(GetDesktopWindow());
+            IntPtr hWndDesktop = GetDesktopWindow();
+            IntPtr hdc = GetDC(hWndDesktop);
             String[] arrstr = WrapText(strMultiline, hdc, Font, lblWidth);
-            ReleaseDC(GetDesktopWindow(), hdc);
+            ReleaseDC(hWndDesktop, hdc);
             lbl.Text = arrstr[0];
             if (sUserFor == "Address")
             {
