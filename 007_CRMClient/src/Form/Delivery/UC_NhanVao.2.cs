@@ -86,13 +86,13 @@ namespace CRMClient.Form.Delivery
                                 foreach (var _lsc in lst)
                                 {
                                     var lsc = _lsc;
-                                    if (!lstBuoc.Contains((lsc.DonViGiao ?? "").ToString()))
+                                    if (!lstBuoc.Contains(lsc.DonViGiao ?? ""))
                                     {
-                                        lstBuoc.Add((lsc.DonViGiao ?? "").ToString());
+                                        lstBuoc.Add(lsc.DonViGiao ?? "");
                                         // The code and name come from the first row of each new
                                         // DonViGiao. With a single value, that is the first row in
                                         // the list.
-                                        sHienTai = (lsc.DonViGiao ?? "").ToString();
+                                        sHienTai = lsc.DonViGiao ?? "";
                                         _BenGiaoMa = lsc.BenGiaoMa != null ? lsc.BenGiaoMa.ToString() : "";
                                         _BenGiaoTen = lsc.BenGiaoTen != null ? lsc.BenGiaoTen.ToString() : "";
                                     }
@@ -216,10 +216,10 @@ namespace CRMClient.Form.Delivery
                                 foreach (var _lsc in lst)
                                 {
                                     var lsc = _lsc;
-                                    if (!lstBuoc.Contains((lsc.DonViGiao ?? "").ToString()))
+                                    if (!lstBuoc.Contains(lsc.DonViGiao ?? ""))
                                     {
-                                        lstBuoc.Add((lsc.DonViGiao ?? "").ToString());
-                                        sHienTai = (lsc.DonViGiao ?? "").ToString();
+                                        lstBuoc.Add(lsc.DonViGiao ?? "");
+                                        sHienTai = lsc.DonViGiao ?? "";
                                         _BenGiaoMa = lsc.BenGiaoMa != null ? lsc.BenGiaoMa.ToString() : "";
                                         _BenGiaoTen = lsc.BenGiaoTen != null ? lsc.BenGiaoTen.ToString() : "";
                                     }

@@ -349,10 +349,10 @@ namespace CRMClient.Form.Delivery
                 // Only distinct DonViGiao values are kept, compared by their string form.
                 foreach (LuoiChon lc in lst)
                 {
-                    if (!_lstDonviGiao.Contains((lc.DonViGiao ?? "").ToString()))
+                    if (!_lstDonviGiao.Contains(lc.DonViGiao ?? ""))
                     {
-                        _lstDonviGiao.Add((lc.DonViGiao ?? "").ToString());
-                        m = (lc.DonViGiao ?? "").ToString();
+                        _lstDonviGiao.Add(lc.DonViGiao ?? "");
+                        m = lc.DonViGiao ?? "";
                     }
                 }
 
