@@ -337,15 +337,8 @@ namespace Program.Tests
         {
             MainForm main = SignInDispatcher();
             Field<BarItem>(main, "btnTaoPhieuBHNoiBo").PerformClick();
-            FrmDanhSachHangBhNoiBo list = Application.OpenForms.OfType<FrmDanhSachHangBhNoiBo>().Single();
-            typeof(FrmDanhSachHangBhNoiBo).GetMethod("gcKetQua_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { list, System.EventArgs.Empty });
-            TaoPhieuBaoHanh ticket = Application.OpenForms.OfType<TaoPhieuBaoHanh>().Single();
-            LookUpEdit form = Field<LookUpEdit>(ticket, "lkeHinhThucBaoHanh");
-            form.EditValue = ((System.Data.DataTable)form.Properties.DataSource).Rows[0][form.Properties.ValueMember];
-            Field<TextEdit>(ticket, "txtSoDienThoaiKhachHang").Text = "0909888777";
             // A part's ticket, which asks for no photos.
-            Field<CheckEdit>(ticket, "chkLinhKien").Checked = true;
-            Field<MemoEdit>(ticket, "txtMoTaLoi").Text = "Khong len nguon";
+            TaoPhieuBaoHanh ticket = InternalTicket(Application.OpenForms.OfType<FrmDanhSachHangBhNoiBo>().Single(), made => Field<CheckEdit>(made, "chkLinhKien").Checked = true);
             // The receipt Hoàn Thành shows once saved is closed.
             List<Form> handled = new List<Form>();
             Timer timer = new Timer { Interval = 200 };
@@ -1640,8 +1633,8 @@ namespace Program.Tests
             foreach (string column in new[] { "ID_Update", "Tinh_TP", "Quan_Huyen", "LoaiShop", "Hang", "TenHang", "NhomHangBH_Ma", "NhomHangBH_Ten", "MaTTBHFRT", "TenTTBHFRT", "HinhThucBH", "DoUuTien", "KhongDuocGiaoSELLENO", "UuTienHTBG" }) routes.Columns.Add(column);
         }
 
-        /// <summary>Opens Tạo Phiếu BH Nội Bộ's first device as a ticket of the first kind for phone 0909888777, fills it further and saves it by Hoàn Thành, its two photos attached when it asks for them.</summary>
-        static TaoPhieuBaoHanh SavedInternalTicket(FrmDanhSachHangBhNoiBo list, Action<TaoPhieuBaoHanh> fill)
+        /// <summary>Opens Tạo Phiếu BH Nội Bộ's first device as a ticket of the first kind for phone 0909888777, fills it further and describes its fault.</summary>
+        static TaoPhieuBaoHanh InternalTicket(FrmDanhSachHangBhNoiBo list, Action<TaoPhieuBaoHanh> fill)
         {
             typeof(FrmDanhSachHangBhNoiBo).GetMethod("gcKetQua_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { list, System.EventArgs.Empty });
             TaoPhieuBaoHanh ticket = Application.OpenForms.OfType<TaoPhieuBaoHanh>().Single();
@@ -1650,6 +1643,13 @@ namespace Program.Tests
             Field<TextEdit>(ticket, "txtSoDienThoaiKhachHang").Text = "0909888777";
             fill(ticket);
             Field<MemoEdit>(ticket, "txtMoTaLoi").Text = "Khong len nguon";
+            return ticket;
+        }
+
+        /// <summary>Opens and fills an internal ticket as InternalTicket does and saves it by Hoàn Thành, its two photos attached when it asks for them.</summary>
+        static TaoPhieuBaoHanh SavedInternalTicket(FrmDanhSachHangBhNoiBo list, Action<TaoPhieuBaoHanh> fill)
+        {
+            TaoPhieuBaoHanh ticket = InternalTicket(list, fill);
             Server.FileDir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             string[] photos = { Path.Combine(Server.FileDir, "mat_truoc.jpg"), Path.Combine(Server.FileDir, "mat_sau.jpg") };
             Directory.CreateDirectory(Server.FileDir);
