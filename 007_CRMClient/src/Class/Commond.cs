@@ -98,6 +98,13 @@ namespace CRMClient.Class
             return int.TryParse(a_Value, out v) ? v : 0;
         }
 
+        /// <summary>Whole days in a span: rounded to the nearest, halves to even, but a past part of a day down, so yesterday at
+        /// 14:00 (-0.42) gives -1.</summary>
+        public static double LamTronSoNgay(TimeSpan a_Khoang)
+        {
+            return a_Khoang.TotalDays < 0 ? Math.Floor(a_Khoang.TotalDays) : Math.Round(a_Khoang.TotalDays);
+        }
+
         /// <summary>0 when the text is not a number.</summary>
         public static double EParseToDouble(string a_Value)
         {

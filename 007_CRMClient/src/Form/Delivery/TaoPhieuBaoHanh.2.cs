@@ -409,7 +409,7 @@ namespace CRMClient.Form.Delivery
             // midnight today. Expiry tomorrow at 12:00 gives 1.5, which rounds to 2. Expiry
             // yesterday at 14:00 gives about -0.42, which is rounded down to -1, so it shows as
             // expired.
-            double _soNgayConLai = _ngayBH.TotalDays < 0 ? Math.Floor(_ngayBH.TotalDays) : Math.Round(_ngayBH.TotalDays);
+            double _soNgayConLai = CRMClient.Class.Commond.LamTronSoNgay(_ngayBH);
             // Negative means expired and 0 to 5 means close to expiry. Above 5 the label is hidden
             // and the colours are reset.
             if (_soNgayConLai < 0)

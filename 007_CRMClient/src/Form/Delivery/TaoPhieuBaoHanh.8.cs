@@ -83,7 +83,7 @@ namespace CRMClient.Form.Delivery
                             // past time down. A warranty ending yesterday gives -1 and is rejected;
                             // one ending today gives 0 and is accepted.
                             TimeSpan t = SoNgayConBaoHanh - Commond.LayNgayGio(0).Date;
-                            double NrOfDays = (int)(t.TotalDays < 0 ? Math.Floor(t.TotalDays) : Math.Round(t.TotalDays));
+                            double NrOfDays = (int)Commond.LamTronSoNgay(t);
                             if (NrOfDays < 0)
                             {
                                 UltilEffect.f_Notify("Hình thức bảo hành không hợp lệ", false);

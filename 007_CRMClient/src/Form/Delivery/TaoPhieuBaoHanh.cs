@@ -492,7 +492,7 @@ namespace CRMClient.Form.Delivery
                 // Any time-of-day part of a is rounded to the nearest day, with midpoints going to
                 // even, before the count is made; a past one is rounded down, so expiry yesterday
                 // at 14:00 is expired too.
-                double o = (int)(t.TotalDays < 0 ? Math.Floor(t.TotalDays) : Math.Round(t.TotalDays)) + 1;
+                double o = (int)Commond.LamTronSoNgay(t) + 1;
                 if (o <= 0)
                 {
                     return true;

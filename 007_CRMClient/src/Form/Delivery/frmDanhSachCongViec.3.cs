@@ -513,7 +513,7 @@ namespace CRMClient.Form.Delivery
             // gives 2.5, which rounds to 2, not 3. With no time of day on ngaybaohanh the
             // difference is already a whole number of days. A past time is rounded down, so
             // yesterday at 14:00 shows as expired.
-            double SoNgayBH = (int)(NbhThuc.TotalDays < 0 ? Math.Floor(NbhThuc.TotalDays) : Math.Round(NbhThuc.TotalDays));
+            double SoNgayBH = (int)Commond.LamTronSoNgay(NbhThuc);
 
             // Below 0 days the warranty has ended and shows red. From 0 to 5 days inclusive it
             // shows an orange-red countdown, so an end date of today reads "Còn 0 ngày". Above 5

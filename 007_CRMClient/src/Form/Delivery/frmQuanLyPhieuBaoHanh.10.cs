@@ -211,7 +211,7 @@ namespace CRMClient.Form.Delivery
             // Math.Round uses banker's rounding, so 2.5 days shows as 2 and 3.5 days as 4. Today
             // counts as 0 and still shows the countdown, not the expired message. A past time is
             // rounded down, so yesterday at 14:00 shows as expired.
-            double sothapphan = (int)(timespan.TotalDays < 0 ? Math.Floor(timespan.TotalDays) : Math.Round(timespan.TotalDays));
+            double sothapphan = (int)Commond.LamTronSoNgay(timespan);
             // A negative count means the expiry date has passed. Zero to five days shows an
             // orange-red countdown, and anything later hides the label and restores the normal
             // text colour.
