@@ -180,28 +180,33 @@ namespace POSClient.Form
             // none, every colour field keeps its default, Color.Empty.
             if (clsAllPara.Any())
             {
-                // The hex after ?? applies only when the matching row's ParaValue is null.
-                COLOR_TAB_CHECK = ColorTranslator.FromHtml(clsAllPara.Where(s => s.ParaKey == "COLOR_TAB_CHECK").FirstOrDefault().ParaValue ?? "#1e88e5");
-                COLOR_TAB_UPDATE = ColorTranslator.FromHtml(clsAllPara.Where(s => s.ParaKey == "COLOR_TAB_UPDATE").FirstOrDefault().ParaValue ?? "#d81b60");
-                COLOR_TAB_OPEN = ColorTranslator.FromHtml(clsAllPara.Where(s => s.ParaKey == "COLOR_TAB_OPEN").FirstOrDefault().ParaValue ?? "#8e24aa");
-                COLOR_TAB_DEFINE = ColorTranslator.FromHtml(clsAllPara.Where(s => s.ParaKey == "COLOR_TAB_DEFINE").FirstOrDefault().ParaValue ?? "#27ae60");
-                COLOR_TAB_FRIDAY = ColorTranslator.FromHtml(clsAllPara.Where(s => s.ParaKey == "COLOR_TAB_FRIDAY").FirstOrDefault().ParaValue ?? "#27ae60");
+                // The hex applies when no matching row exists or its ParaValue is null or empty.
+                COLOR_TAB_CHECK = ColorTranslator.FromHtml(fParaValue(clsAllPara, "COLOR_TAB_CHECK", "#1e88e5"));
+                COLOR_TAB_UPDATE = ColorTranslator.FromHtml(fParaValue(clsAllPara, "COLOR_TAB_UPDATE", "#d81b60"));
+                COLOR_TAB_OPEN = ColorTranslator.FromHtml(fParaValue(clsAllPara, "COLOR_TAB_OPEN", "#8e24aa"));
+                COLOR_TAB_DEFINE = ColorTranslator.FromHtml(fParaValue(clsAllPara, "COLOR_TAB_DEFINE", "#27ae60"));
+                COLOR_TAB_FRIDAY = ColorTranslator.FromHtml(fParaValue(clsAllPara, "COLOR_TAB_FRIDAY", "#27ae60"));
 
-                COLOR_GRID_EVEN_ROW_CHECK = ColorTranslator.FromHtml(clsAllPara.Where(s => s.ParaKey == "COLOR_GRID_EVEN_ROW_CHECK").FirstOrDefault().ParaValue ?? "#b3e5fc");
-                COLOR_GRID_EVEN_ROW_UPDATE = ColorTranslator.FromHtml(clsAllPara.Where(s => s.ParaKey == "COLOR_GRID_EVEN_ROW_UPDATE").FirstOrDefault().ParaValue ?? "#f8bbd0");
-                COLOR_GRID_EVEN_ROW_OPEN = ColorTranslator.FromHtml(clsAllPara.Where(s => s.ParaKey == "COLOR_GRID_EVEN_ROW_OPEN").FirstOrDefault().ParaValue ?? "#e1bee7");
-                COLOR_GRID_EVEN_ROW_DEFINE = ColorTranslator.FromHtml(clsAllPara.Where(s => s.ParaKey == "COLOR_GRID_EVEN_ROW_DEFINE").FirstOrDefault().ParaValue ?? "#c8e6c9");
-                COLOR_GRID_EVEN_ROW_FRIDAY = ColorTranslator.FromHtml(clsAllPara.Where(s => s.ParaKey == "COLOR_GRID_EVEN_ROW_FRIDAY").FirstOrDefault().ParaValue ?? "#ffe3af");
+                COLOR_GRID_EVEN_ROW_CHECK = ColorTranslator.FromHtml(fParaValue(clsAllPara, "COLOR_GRID_EVEN_ROW_CHECK", "#b3e5fc"));
+                COLOR_GRID_EVEN_ROW_UPDATE = ColorTranslator.FromHtml(fParaValue(clsAllPara, "COLOR_GRID_EVEN_ROW_UPDATE", "#f8bbd0"));
+                COLOR_GRID_EVEN_ROW_OPEN = ColorTranslator.FromHtml(fParaValue(clsAllPara, "COLOR_GRID_EVEN_ROW_OPEN", "#e1bee7"));
+                COLOR_GRID_EVEN_ROW_DEFINE = ColorTranslator.FromHtml(fParaValue(clsAllPara, "COLOR_GRID_EVEN_ROW_DEFINE", "#c8e6c9"));
+                COLOR_GRID_EVEN_ROW_FRIDAY = ColorTranslator.FromHtml(fParaValue(clsAllPara, "COLOR_GRID_EVEN_ROW_FRIDAY", "#ffe3af"));
 
-                COLOR_GRID_ODD_ROW_CHECK = ColorTranslator.FromHtml(clsAllPara.Where(s => s.ParaKey == "COLOR_GRID_ODD_ROW_CHECK").FirstOrDefault().ParaValue ?? "#ffffff");
-                COLOR_GRID_ODD_ROW_UPDATE = ColorTranslator.FromHtml(clsAllPara.Where(s => s.ParaKey == "COLOR_GRID_ODD_ROW_UPDATE").FirstOrDefault().ParaValue ?? "#ffffff");
-                COLOR_GRID_ODD_ROW_OPEN = ColorTranslator.FromHtml(clsAllPara.Where(s => s.ParaKey == "COLOR_GRID_ODD_ROW_OPEN").FirstOrDefault().ParaValue ?? "#ffffff");
-                COLOR_GRID_ODD_ROW_DEFINE = ColorTranslator.FromHtml(clsAllPara.Where(s => s.ParaKey == "COLOR_GRID_ODD_ROW_DEFINE").FirstOrDefault().ParaValue ?? "#ffffff");
-                COLOR_GRID_ODD_ROW_FRIDAY = ColorTranslator.FromHtml(clsAllPara.Where(s => s.ParaKey == "COLOR_GRID_ODD_ROW_FRIDAY").FirstOrDefault().ParaValue ?? "#ffffff");
+                COLOR_GRID_ODD_ROW_CHECK = ColorTranslator.FromHtml(fParaValue(clsAllPara, "COLOR_GRID_ODD_ROW_CHECK", "#ffffff"));
+                COLOR_GRID_ODD_ROW_UPDATE = ColorTranslator.FromHtml(fParaValue(clsAllPara, "COLOR_GRID_ODD_ROW_UPDATE", "#ffffff"));
+                COLOR_GRID_ODD_ROW_OPEN = ColorTranslator.FromHtml(fParaValue(clsAllPara, "COLOR_GRID_ODD_ROW_OPEN", "#ffffff"));
+                COLOR_GRID_ODD_ROW_DEFINE = ColorTranslator.FromHtml(fParaValue(clsAllPara, "COLOR_GRID_ODD_ROW_DEFINE", "#ffffff"));
+                COLOR_GRID_ODD_ROW_FRIDAY = ColorTranslator.FromHtml(fParaValue(clsAllPara, "COLOR_GRID_ODD_ROW_FRIDAY", "#ffffff"));
 
-                COLOR_MEMO_SUCCESS = ColorTranslator.FromHtml(clsAllPara.Where(s => s.ParaKey == "COLOR_MEMO_SUCCESS").FirstOrDefault().ParaValue ?? "#81d4fa");
-                COLOR_MEMO_FAIL = ColorTranslator.FromHtml(clsAllPara.Where(s => s.ParaKey == "COLOR_MEMO_FAIL").FirstOrDefault().ParaValue ?? "#ef9a9a");
+                COLOR_MEMO_SUCCESS = ColorTranslator.FromHtml(fParaValue(clsAllPara, "COLOR_MEMO_SUCCESS", "#81d4fa"));
+                COLOR_MEMO_FAIL = ColorTranslator.FromHtml(fParaValue(clsAllPara, "COLOR_MEMO_FAIL", "#ef9a9a"));
             }
+        }
+        private static string fParaValue(System.Collections.Generic.IEnumerable<DTO_QA_DefineTools> rows, string key, string defaultValue)
+        {
+            var row = rows.Where(s => s.ParaKey == key).FirstOrDefault();
+            return (row == null || string.IsNullOrEmpty(row.ParaValue)) ? defaultValue : row.ParaValue;
         }
         #endregion
     }
