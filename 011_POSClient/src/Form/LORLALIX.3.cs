@@ -74,7 +74,7 @@ namespace POSClient.Form
                     // Each grid row becomes one element named by ParaKey with ParaValue as its
                     // text. ParaKey "Code" with ParaValue "A1" gives <Code>A1</Code>. Rows are
                     // read in view order, so sorting or filtering the grid changes the XML.
-                    strXML = strXML + "<" + dtoCheckPara.ParaKey + ">" + dtoCheckPara.ParaValue + "</" + dtoCheckPara.ParaKey + ">";
+                    strXML = strXML + "<" + dtoCheckPara.ParaKey + ">" + System.Security.SecurityElement.Escape(dtoCheckPara.ParaValue) + "</" + dtoCheckPara.ParaKey + ">";
                 }
                 strXML = strXML + "</CHECK>";
             }
@@ -88,7 +88,7 @@ namespace POSClient.Form
                     for (int i = 0; i < gvUpdateParas.DataRowCount; i++)
                     {
                         dtoUpdateSearchPara = (DTO_QA_DefineTools)gvUpdateParas.GetRow(i);
-                        strXML = strXML + "<" + dtoUpdateSearchPara.ParaKey + ">" + dtoUpdateSearchPara.ParaValue + "</" + dtoUpdateSearchPara.ParaKey + ">";
+                        strXML = strXML + "<" + dtoUpdateSearchPara.ParaKey + ">" + System.Security.SecurityElement.Escape(dtoUpdateSearchPara.ParaValue) + "</" + dtoUpdateSearchPara.ParaKey + ">";
                     }
                     strXML = strXML + "</SEARCH>";
                 }
@@ -99,7 +99,7 @@ namespace POSClient.Form
                     for (int i = 0; i < gvUpdateGo.DataRowCount; i++)
                     {
                         dtoUpdateGoPara = (DTO_QA_DefineTools)gvUpdateGo.GetRow(i);
-                        strXML = strXML + "<" + dtoUpdateGoPara.ParaKey + ">" + dtoUpdateGoPara.ParaValue + "</" + dtoUpdateGoPara.ParaKey + ">";
+                        strXML = strXML + "<" + dtoUpdateGoPara.ParaKey + ">" + System.Security.SecurityElement.Escape(dtoUpdateGoPara.ParaValue) + "</" + dtoUpdateGoPara.ParaKey + ">";
                     }
                     strXML = strXML + "</UPDATE>";
                 }
@@ -114,7 +114,7 @@ namespace POSClient.Form
                     for (int i = 0; i < gvOpenParas.DataRowCount; i++)
                     {
                         dtoOpenSearchPara = (DTO_QA_DefineTools)gvOpenParas.GetRow(i);
-                        strXML = strXML + "<" + dtoOpenSearchPara.ParaKey + ">" + dtoOpenSearchPara.ParaValue + "</" + dtoOpenSearchPara.ParaKey + ">";
+                        strXML = strXML + "<" + dtoOpenSearchPara.ParaKey + ">" + System.Security.SecurityElement.Escape(dtoOpenSearchPara.ParaValue) + "</" + dtoOpenSearchPara.ParaKey + ">";
                     }
                     strXML = strXML + "</SEARCH>";
                 }
@@ -132,9 +132,9 @@ namespace POSClient.Form
                     for (int i = 0; i < gvOpenGo.DataRowCount; i++)
                     {
                         dtoOpenGoPara = (DTO_QA_DefineTools)gvOpenGo.GetRow(i);
-                        strXML = strXML + "<" + dtoOpenGoPara.ParaKey + ">" + dtoOpenGoPara.ParaValue + "</" + dtoOpenGoPara.ParaKey + ">" + strOpenType;
+                        strXML = strXML + "<" + dtoOpenGoPara.ParaKey + ">" + System.Security.SecurityElement.Escape(dtoOpenGoPara.ParaValue) + "</" + dtoOpenGoPara.ParaKey + ">";
                     }
-                    strXML = strXML + "</OPEN>";
+                    strXML = strXML + strOpenType + "</OPEN>";
                 }
             }
 
@@ -147,7 +147,7 @@ namespace POSClient.Form
                     for (int i = 0; i < gvDefineParas.DataRowCount; i++)
                     {
                         dtoDefineSearchPara = (DTO_QA_DefineTools)gvDefineParas.GetRow(i);
-                        strXML = strXML + "<" + dtoDefineSearchPara.ParaKey + ">" + dtoDefineSearchPara.ParaValue + "</" + dtoDefineSearchPara.ParaKey + ">";
+                        strXML = strXML + "<" + dtoDefineSearchPara.ParaKey + ">" + System.Security.SecurityElement.Escape(dtoDefineSearchPara.ParaValue) + "</" + dtoDefineSearchPara.ParaKey + ">";
                     }
                     strXML = strXML + "</SEARCH>";
                 }
@@ -158,7 +158,7 @@ namespace POSClient.Form
                     for (int i = 0; i < gvDefineGo.DataRowCount; i++)
                     {
                         dtoDefineGoPara = (DTO_QA_DefineTools)gvDefineGo.GetRow(i);
-                        strXML = strXML + "<" + dtoDefineGoPara.ParaKey + ">" + dtoDefineGoPara.ParaValue + "</" + dtoDefineGoPara.ParaKey + ">";
+                        strXML = strXML + "<" + dtoDefineGoPara.ParaKey + ">" + System.Security.SecurityElement.Escape(dtoDefineGoPara.ParaValue) + "</" + dtoDefineGoPara.ParaKey + ">";
                     }
                     strXML = strXML + "</DEFINE>";
                 }
@@ -187,9 +187,10 @@ namespace POSClient.Form
                 #region Grid Show Data Info
                 if (dto_qa_buttonTag.ButtonKey.Equals("SEARCH"))
                 {
-                    mmCheckResult.Text = dts.Tables[0].Rows[0]["Msg"].ToString();
-                    // The target memo depends on ButtonKey alone, not on Field.
-                    fChangeMemoColor(mmCheckResult, int.Parse(dts.Tables[0].Rows[0]["Result"].ToString()));
+                    MemoEdit mmSearchResult = dto_qa_buttonTag.Field == 2 ? mmUpdateResult : dto_qa_buttonTag.Field == 3 ? mmOpenResult : dto_qa_buttonTag.Field == 4 ? mmDefineResult : mmCheckResult;
+                    mmSearchResult.Text = dts.Tables[0].Rows[0]["Msg"].ToString();
+                    // For a search, the target memo follows Field.
+                    fChangeMemoColor(mmSearchResult, int.Parse(dts.Tables[0].Rows[0]["Result"].ToString()));
                 }
 
                 if (dto_qa_buttonTag.ButtonKey.Equals("UPDATE"))
@@ -504,8 +505,8 @@ namespace POSClient.Form
         }
 
         /// <summary>
-        /// Serializes any object with XmlSerializer and returns the text written so far. If the
-        /// serializer fails before writing, the result is an empty string.
+        /// Serializes any object with XmlSerializer and returns the text written. If the
+        /// serializer fails, the exception is passed on to the caller.
         /// </summary>
         private static string fGetXMLFromObject(object o)
         {
@@ -519,6 +520,7 @@ namespace POSClient.Form
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {
@@ -559,6 +561,7 @@ namespace POSClient.Form
                         if (!xtp.Name.Equals("tpCheckResultMain"))
                         {
                             tcCheckResultSet.TabPages.Remove(xtp);
+                            xtp.Dispose();
                         }
                     }
                     break;
@@ -568,6 +571,7 @@ namespace POSClient.Form
                         if (!xtp.Name.Equals("tpUpdateResultMain"))
                         {
                             tcUpdateResultSet.TabPages.Remove(xtp);
+                            xtp.Dispose();
                         }
                     }
                     break;
@@ -577,6 +581,7 @@ namespace POSClient.Form
                         if (!xtp.Name.Equals("tpOpenResultMain"))
                         {
                             tcOpenResultSet.TabPages.Remove(xtp);
+                            xtp.Dispose();
                         }
                     }
                     break;
@@ -586,6 +591,7 @@ namespace POSClient.Form
                         if (!xtp.Name.Equals("tpDefineResultMain"))
                         {
                             tcDefineResultSet.TabPages.Remove(xtp);
+                            xtp.Dispose();
                         }
                     }
                     break;
