@@ -70,12 +70,12 @@ namespace POSClient.Form {
 
             #region Initialize RepositoryItem
 
-            // Only digits are allowed, so a minus sign can never be typed. A lone "0" still
+            // Digits with an optional leading minus sign are allowed. A lone "0" still
             // matches.
             riTIntEdit.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            riTIntEdit.Mask.EditMask = @"\d+";
+            riTIntEdit.Mask.EditMask = @"-?\d+";
 
-            // This uses the same mask as riTIntEdit, so zero is accepted here too.
+            // This mask allows digits only, so zero is accepted here too.
             riTPositiveIntEdit.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             riTPositiveIntEdit.Mask.EditMask = @"\d+";
             riSearchLookUpEdit.EditValueChanged += new EventHandler(riSearchLookUpEdit_EditValueChanged);
