@@ -52,7 +52,7 @@ namespace POSClient.Form
                         sueCheckTypeTwo.Properties.DataSource = temp.ToList();
                         sueCheckTypeTwo.Properties.ValueMember = "TypeTwo";
                         sueCheckTypeTwo.Properties.DisplayMember = "TypeTwoName";
-                        sueCheckTypeTwo.EditValue = "-1";
+                        sueCheckTypeTwo.EditValue = -1;
                         intTypeTwo = int.TryParse(sueCheckTypeTwo.EditValue.ToString(), out intTempTypeTwo) ? intTempTypeTwo : 0;
                         mmCheckNote.Text = ((sueCheckTypeTwo.Properties.DataSource as List<DTO_QA_DefineTools>).Where(x => x.TypeTwo == -1)).FirstOrDefault().TypeOneDescription;
                         intIsSearchBefore = 0;
@@ -61,7 +61,7 @@ namespace POSClient.Form
                         sueUpdateTypeTwo.Properties.DataSource = temp.ToList();
                         sueUpdateTypeTwo.Properties.ValueMember = "TypeTwo";
                         sueUpdateTypeTwo.Properties.DisplayMember = "TypeTwoName";
-                        sueUpdateTypeTwo.EditValue = "-1";
+                        sueUpdateTypeTwo.EditValue = -1;
                         intTypeTwo = int.TryParse(sueUpdateTypeTwo.EditValue.ToString(), out intTempTypeTwo) ? intTempTypeTwo : 0;
                         mmUpdateNote.Text = ((sueUpdateTypeTwo.Properties.DataSource as List<DTO_QA_DefineTools>).Where(x => x.TypeTwo == -1)).FirstOrDefault().TypeOneDescription;
                         intIsSearchBefore = 0;
@@ -70,7 +70,7 @@ namespace POSClient.Form
                         sueOpenTypeTwo.Properties.DataSource = temp.ToList();
                         sueOpenTypeTwo.Properties.ValueMember = "TypeTwo";
                         sueOpenTypeTwo.Properties.DisplayMember = "TypeTwoName";
-                        sueOpenTypeTwo.EditValue = "-1";
+                        sueOpenTypeTwo.EditValue = -1;
                         intTypeTwo = int.TryParse(sueOpenTypeTwo.EditValue.ToString(), out intTempTypeTwo) ? intTempTypeTwo : 0;
                         mmOpenNote.Text = ((sueOpenTypeTwo.Properties.DataSource as List<DTO_QA_DefineTools>).Where(x => x.TypeTwo == -1)).FirstOrDefault().TypeOneDescription;
                         intIsSearchBefore = 0;
@@ -79,7 +79,7 @@ namespace POSClient.Form
                         sueDefineTypeTwo.Properties.DataSource = temp.ToList();
                         sueDefineTypeTwo.Properties.ValueMember = "TypeTwo";
                         sueDefineTypeTwo.Properties.DisplayMember = "TypeTwoName";
-                        sueDefineTypeTwo.EditValue = "-1";
+                        sueDefineTypeTwo.EditValue = -1;
                         intTypeTwo = int.TryParse(sueDefineTypeTwo.EditValue.ToString(), out intTempTypeTwo) ? intTempTypeTwo : 0;
                         mmDefineNote.Text = ((sueDefineTypeTwo.Properties.DataSource as List<DTO_QA_DefineTools>).Where(x => x.TypeTwo == -1)).FirstOrDefault().TypeOneDescription;
                         intIsSearchBefore = 0;
@@ -168,6 +168,7 @@ namespace POSClient.Form
 
         private void fButtonsRender(DevExpress.XtraEditors.GroupControl grp, int intField, int intTypeOne, int intTypeTwo)
         {
+            foreach (Control oldControl in grp.Controls.Cast<Control>().ToList()) oldControl.Dispose();
             grp.Controls.Clear();
             Point location = new Point(6, 6);
             var temp = clsTools.Where(x => x.Field == intField && x.TypeOne == intTypeOne && x.TypeTwo == intTypeTwo && x.Visible == true);
@@ -210,6 +211,7 @@ namespace POSClient.Form
                     {
                         btnButton.Width = item.ButtonWidth;
                     }
+                    graphics.Dispose();
                     btnButton.Click += new EventHandler(FRIDAYButton_Click);
 
                     grp.Controls.Add(btnButton);
