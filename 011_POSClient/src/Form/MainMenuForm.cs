@@ -162,7 +162,7 @@ namespace POSClient.Form
                         }
                         System.IO.File.Move(md5, md5 + ".old");
                     }
-                    Client.DownloadFileAsync(new Uri(file), md5);
+                    Client.DownloadFile(new Uri(file), md5);
                 }
             }
             catch (Exception ex)
@@ -502,6 +502,7 @@ namespace POSClient.Form
             Bitmap bitmap = new Bitmap(pnChooseControl.Width, pnChooseControl.Height);
             pnChooseControl.DrawToBitmap(bitmap, new Rectangle(Point.Empty, bitmap.Size));
             myPicBox.Image = new System.Drawing.Bitmap(bitmap);
+            bitmap.Dispose();
             pnImgScreenClicked.Controls.Add(myPicBox);
             myPicBox.MouseHover += new EventHandler(myPicBox_MouseHover);
             myPicBox.MouseUp += new MouseEventHandler(myPicBox_MouseUp);
@@ -555,7 +556,19 @@ namespace POSClient.Form
                     g_ListScreenClicked[i].Name = (i).ToString();
                     pnImgScreenClicked.Controls[i].Name = (i).ToString();
                 }
+                Control l_FormRemove = xtraUserControl.Controls[l_ScreenRemove];
                 xtraUserControl.Controls.RemoveAt(l_ScreenRemove);
+                l_FormRemove.Dispose();
+                PictureBox l_PicRemove = (PictureBox)sender;
+                this.BeginInvoke(new MethodInvoker(delegate
+                {
+                    Image l_Img = l_PicRemove.Image;
+                    l_PicRemove.Dispose();
+                    if (l_Img != null)
+                    {
+                        l_Img.Dispose();
+                    }
+                }));
                 for (int i = l_ScreenRemove; i < pnImgScreenClicked.Controls.Count; i++)// set lai screen truoc khi remove
                 {
                     pnImgScreenClicked.Controls[i].Location = new Point(20, i == 0 ? 0 : 110 * i);
@@ -567,7 +580,10 @@ namespace POSClient.Form
         {
             if (xtraUserControl.Controls.Count - 1 >= Int32.Parse(((PictureBox)sender).Name))
             {
-                defaultToolTipController = new DevExpress.Utils.DefaultToolTipController();
+                if (defaultToolTipController == null)
+                {
+                    defaultToolTipController = new DevExpress.Utils.DefaultToolTipController();
+                }
                 defaultToolTipController.SetToolTipIconType(((PictureBox)sender), DevExpress.Utils.ToolTipIconType.Hand);
                 defaultToolTipController.SetToolTip(((PictureBox)sender), xtraUserControl.Controls[Int32.Parse(((PictureBox)sender).Name)].Text);
             }
@@ -755,7 +771,10 @@ namespace POSClient.Form
             l_Popup.f_FormShow_FromMain(g_UserID, g_Username, g_Jobtitle,
                 g_ShopCode, g_ShopName, g_EmplName);
             l_Popup.ShowDialog();
-            f_DrawScreen(g_ListScreenClicked.Count - 1);
+            if (pnImgScreenClicked.Controls.Count < g_ListScreenClicked.Count)
+            {
+                f_DrawScreen(g_ListScreenClicked.Count - 1);
+            }
         }
 
 
