@@ -260,7 +260,7 @@ namespace POSClient.Form
                     int chkIsKH_MEC = 0;
 
                     // Check Cardcode
-                    if (g_List_Customer.Count > gvCustomer.FocusedRowHandle
+                    if (g_List_Customer != null && g_List_Customer.Count > gvCustomer.FocusedRowHandle
                             && gvCustomer.FocusedRowHandle > -1)
                     {
                         if (!txtCardCode.Text.Equals(g_List_Customer[gvCustomer.FocusedRowHandle].CardCode))
@@ -575,10 +575,13 @@ namespace POSClient.Form
                                 Convert.ToString(dt.Rows[i]["AppleID"]), memberCode, 0, ""));
                         }
                         gcCustomer.DataSource = g_List_Customer;
-                        UltilEffect.f_Notify("Tạo mới KH thành công!", true);
-                        // Filling in the new code turns the next "Cập nhật" press into an update
-                        // of this customer.
-                        txtCardCode.Text = dt.Rows[0]["CardCode"].ToString();
+                        if (!is_edit && !dt.Rows[0]["Duplicate"].ToString().Equals("3"))
+                        {
+                            UltilEffect.f_Notify("Tạo mới KH thành công!", true);
+                            // Filling in the new code turns the next "Cập nhật" press into an update
+                            // of this customer.
+                            txtCardCode.Text = dt.Rows[0]["CardCode"].ToString();
+                        }
                         // MERCEDES_OTP
                         if (chkIsKH_MEC == 1 && g_List_Customer.Count == 1)
                         {
@@ -647,7 +650,7 @@ namespace POSClient.Form
                 txtEmail.Text = gvCustomer.GetRowCellValue(rowCurrent, "Email").ToString();
                 dtpDOB.Value = Convert.ToDateTime(g_List_Customer[gvCustomer.FocusedRowHandle].DOB);
                 txt_AppleID.Text = Convert.ToString(gvCustomer.GetRowCellValue(rowCurrent, "AppleID"));
-                txt_DortatixMember.Text = Convert.ToString(gvCustomer.GetRowCellValue(rowCurrent, "MemberCode_Aka"));
+                txt_DortatixMember.Text = Convert.ToString(gvCustomer.GetRowCellValue(rowCurrent, "DortatixMember"));
             }
             catch (Exception ex)
             {
@@ -1388,7 +1391,7 @@ namespace POSClient.Form
                 }
             }
             g_CardType = cboCardType.SelectedValue.ToString();
-            g_CardTypeName = cboCardType.SelectedText;
+            g_CardTypeName = cboCardType.Text;
 
             // Each mode closes the dialog itself, because the callers read the g_ fields only
             // after ShowDialog returns.
@@ -1442,7 +1445,11 @@ namespace POSClient.Form
                     POS038 p_Form_POS038 = new POS038();
                     DataTable dt = Commond.g_Client.WCF_001_CheckOpenSO(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, int.Parse(g_CardCode));
                     if (dt == null)
+                    {
+                        UltilEffect.f_Close_WaitForm();
+                        this.Close();
                         return;
+                    }
                     if (dt.Rows.Count > 0)
                     {
                         g_List_OpenSO = new BindingList<DTO_OpenSO>();
@@ -1818,7 +1825,12 @@ namespace POSClient.Form
                 dt = Commond.g_Client.WCF_tinnhan_OTP_MDMH(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, txtPhone.Text, DataUserLogin.s_Username);
                 // Success or not, the link is hidden after one attempt until the next search shows
                 // it again.
-                if (dt.Rows[0]["Result"].ToString().Equals("1"))
+                if (dt == null || dt.Rows.Count == 0)
+                {
+                    UltilEffect.f_Notify("Gửi tin nhắn OTP thất bại. Xin hãy thực hiện gửi lại.", false);
+                    lbl_OTP_MDMH.Visible = false;
+                }
+                else if (dt.Rows[0]["Result"].ToString().Equals("1"))
                 {
                     UltilEffect.f_Notify(dt.Rows[0]["mgs"].ToString(), true);
                     lbl_OTP_MDMH.Visible = false;
