@@ -630,7 +630,7 @@ namespace POSClient.Form
                                                                                              g_dt.Rows[i]["OtherProduct"].ToString(),
                                                                                              g_dt.Rows[i]["OtherProductCode"].ToString(),
                                                                                              g_dt.Rows[i]["OtherProductName"].ToString(),
-                                                                                             (int.Parse(g_dt.Rows[i]["Quantity"].ToString())),
+                                                                                             (int.Parse(g_dt.Rows[i]["OtherProductQuantity"].ToString())),
                                                                                              l_IsVoucher,
                                                                                              l_IsNoPriceVoucher,
                                                                                              g_dt.Rows[i]["IsChoose"].ToString(),
@@ -848,7 +848,7 @@ namespace POSClient.Form
                                                                                              g_dt.Rows[i]["OtherProduct"].ToString(),
                                                                                              g_dt.Rows[i]["OtherProductCode"].ToString(),
                                                                                              g_dt.Rows[i]["OtherProductName"].ToString(),
-                                                                                             (int.Parse(g_dt.Rows[i]["Quantity"].ToString())),
+                                                                                             (int.Parse(g_dt.Rows[i]["OtherProductQuantity"].ToString())),
                                                                                              l_IsVoucher,
                                                                                              l_IsNoPriceVoucher,
                                                                                              g_dt.Rows[i]["IsChoose"].ToString(),
@@ -1671,7 +1671,7 @@ namespace POSClient.Form
                 // focus goes to -2.
                 if (l_intFocusRowHandle < 0)
                 {
-                    if (l_intFocusRowHandle < rowCount)
+                    if (l_intFocusRowHandle > -rowCount)
                     {
                         gvPromotions.FocusedRowHandle = l_intFocusRowHandle - 1;
                     }
