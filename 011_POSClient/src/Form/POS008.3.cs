@@ -64,6 +64,11 @@ namespace POSClient.Form
                     break;
                 case '2':
                     //Thông tin thanh toán chuyển khoản
+                    if (checkCKtruoc.Checked && cb_CKtruoc.GetColumnValue("Contents") == null)
+                    {
+                        UltilEffect.f_Notify("Vui lòng chọn thông tin chuyển khoản trước", false);
+                        return;
+                    }
                     if ((from ele in g_ListSalePaymentInfo
                          where checkCKtruoc.Checked && ele.ContentTransfer.Trim().Equals(cb_CKtruoc.GetColumnValue("Contents").ToString().Trim())
                          select ele).Count() > 0)
