@@ -579,6 +579,7 @@ namespace POSClient.Form
                 if (fPOS308.g_MaChuanChi.Equals(""))
                 {
                     UltilEffect.f_Notify("Phải nhập mã chuẩn chi", false);
+                    e.Cancel = true;
                     return;
                 }
                 g_MaChuanChi = fPOS308.g_MaChuanChi;
@@ -652,6 +653,7 @@ namespace POSClient.Form
             catch (Exception ex)
             {
                 Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
+                UltilEffect.f_Notify(ex.Message, false);
             }
 
         }
