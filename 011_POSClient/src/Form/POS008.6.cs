@@ -216,7 +216,7 @@ namespace POSClient.Form
                         }
                         #endregion
 
-                        var _dt_Re_Utop = Commond.g_Client.WCF_Utop_Check_Request(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, g_DocEntry_ForVoucher.ToString(), DataUserLogin.s_Username, txtVoucherCode.Text);
+                        var _dt_Re_Utop = Commond.g_Client.WCF_Utop_Check_Request(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, g_DocEntry_ForVoucher.ToString(), DataUserLogin.s_Username, FunctionBounus.Trim_SolteMex2(txtVoucherCode.Text));
 
                         if (_dt_Re_Utop != null && _dt_Re_Utop.Rows.Count > 0)
                         {
@@ -357,6 +357,11 @@ namespace POSClient.Form
                                         g_VoucherAccount = _dt_Re.Rows[0]["U_AcVoch"].ToString();
                                     }
                                 }
+                                else
+                                {
+                                    UltilEffect.f_Notify("Tạo voucher DortatixChain thất bại !", false);
+                                    return;
+                                }
 
                                 #endregion
 
@@ -492,6 +497,7 @@ namespace POSClient.Form
                         }
                         catch (Exception ex)
                         {
+                            UltilEffect.f_Notify("Đã xảy ra lỗi khi thanh toán DortatixChain Voucher", false);
                             Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message + " (Line : " + FunctionBounus.ErrorLine(ex) + ")" + ex.StackTrace);
                         }
                     }
@@ -505,7 +511,7 @@ namespace POSClient.Form
 
                         if (_isVC_AKC.Length > 0)
                         {
-                            if (_isVC_AKC.Substring(0, 3).ToLower().Equals("akc"))
+                            if (_isVC_AKC.ToLower().StartsWith("akc"))
                             {
                                 UltilEffect.f_Notify(string.Format("Không được nhập Voucher AKC khi chọn loại {0}", cboLoaiVoucher.Text), false);
                                 return;
