@@ -111,12 +111,20 @@ namespace POSClient.Form
         {
             // Removing "-" before parsing keeps the card amount non-negative. The text is
             // rewritten in double's default format.
-            txtPriceCard.Text = double.Parse(txtPriceCard.Text.Replace("-", "")).ToString();
+            double dblPriceCard;
+            if (double.TryParse(txtPriceCard.Text.Replace("-", ""), out dblPriceCard))
+            {
+                txtPriceCard.Text = dblPriceCard.ToString();
+            }
         }
 
         private void txtPriceTransfer_Leave(object sender, EventArgs e)
         {
-            txtPriceTransfer.Text = double.Parse(txtPriceTransfer.Text.Replace("-", "")).ToString();
+            double dblPriceTransfer;
+            if (double.TryParse(txtPriceTransfer.Text.Replace("-", ""), out dblPriceTransfer))
+            {
+                txtPriceTransfer.Text = dblPriceTransfer.ToString();
+            }
         }
 
         private void txtVoucherPriceInline_Leave(object sender, EventArgs e)
@@ -160,7 +168,7 @@ namespace POSClient.Form
 
         private void btn_AddFxu_Inline_ButtonPressed(object sender, ButtonPressedEventArgs e)
         {
-            if (g_ListSalePaymentInfo.Any(s => s.PaymentCode == "XAU" && s.MaVoucher.Equals(txtVoucherCode.Text.ToString())))
+            if (g_ListSalePaymentInfo.Any(s => s.VoucherCode == g_List_Fxu[gvFxu.FocusedRowHandle].VoucherCode))
             {
                 return;
             }
