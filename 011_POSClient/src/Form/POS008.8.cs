@@ -287,7 +287,7 @@ namespace POSClient.Form {
 		private void f_CountDown(Control ctrl, string ctrlType, int intSecond, string strConent = "Thanh toán (%s)") {
 			switch(ctrlType) {
 				case "Button":
-					(ctrl as SimpleButton).Text = strConent.Replace("%s", "10");
+					(ctrl as SimpleButton).Text = strConent.Replace("%s", intSecond.ToString());
 					break;
 				default:
 					break;
@@ -341,7 +341,7 @@ namespace POSClient.Form {
 			double dblTotalPriceSP = f_Cacl_Total_Price_ToValidate();
 			g_AllowPrice = g_TotalPriceSO - dblTotalPriceSP;
 
-			if(txtPriceCard.Text.Equals("0") || Double.Parse(txtPriceCard.Text) < 0) {
+			if(txtPriceCard.Text.Equals("0") || !Double.TryParse(txtPriceCard.Text, out dblRS) || dblRS < 0) {
 				UltilEffect.f_Notify("Phải nhập số tiền thẻ và >0");
 				txtPriceCard.Focus();
 				return false;
