@@ -169,9 +169,8 @@ namespace POSClient.Form
         /// <summary>
         /// Loads the lines that can still be returned and the payments on the sale order, works out
         /// the refundable amount and return type, then shows this form modally over the POS220
-        /// form. Any exception on the way, including a blank ReturnPrice, FinalPrice, Quantity,
-        /// LineNum or stock column, is only logged and shown as the network notice, and the form is
-        /// not opened.
+        /// form. Any exception on the way, including a blank Quantity, LineNum or stock column, is
+        /// only logged and shown as the network notice, and the form is not opened.
         /// </summary>
         public void f_FormShow_FromPOS220_2(POS220 a_FormPOS220, double a_DocEntry, string a_FromShopCode,
             string a_FromShopName, string a_ToShopCode, string a_ToShopName, string a_CardCode, string a_CardName, string a_EmpCode,
@@ -245,8 +244,8 @@ namespace POSClient.Form
                                                                     double.TryParse(l_dtSODetail.Rows[i]["TaxPrice"].ToString(), out l_QuantyDou) ? l_QuantyDou : 0,
                                                                     double.TryParse(l_dtSODetail.Rows[i]["FinalPrice"].ToString(), out l_QuantyDou) ? l_QuantyDou : 0,
                                                                     0,
-                                                                    double.Parse(l_dtSODetail.Rows[i]["ReturnPrice"].ToString()),
-                                                                    double.Parse(l_dtSODetail.Rows[i]["FinalPrice"].ToString()),
+                                                                    double.TryParse(l_dtSODetail.Rows[i]["ReturnPrice"].ToString(), out l_QuantyDou) ? l_QuantyDou : 0,
+                                                                    double.TryParse(l_dtSODetail.Rows[i]["FinalPrice"].ToString(), out l_QuantyDou) ? l_QuantyDou : 0,
                                                                     false,
                                                                     l_dtSODetail.Rows[i]["LocationCode"].ToString(),
                                                                     int.Parse(l_dtSODetail.Rows[i]["Quantity"].ToString()),
@@ -274,8 +273,8 @@ namespace POSClient.Form
                         }
                     }
 
-                    // Reached only when the search returned rows. When it returned none, execution
-                    // skips this block and the form still opens with an empty grid.
+                    // Reached only when the search returned rows. When it returned none, the else
+                    // branch below gives the same notice and the form is not opened.
                     if (g_ListSODetail_GR.Count == 0)
                     {
                         POSClient.Class.UltilEffect.f_Notify("Đơn hàng này đã trả hết sản phẩm", false);
@@ -335,13 +334,11 @@ namespace POSClient.Form
                                 // 19022010504001 - Tai khoan chuyen khoan FF
                                 if (l_dt.Rows[i]["AccountNum"].ToString().Equals("19022010504001"))
                                 {
-                                    // Rows on this account also add U_Price_FFriend per row, on
-                                    // top of the first row's U_Price_FFriend that is added after
-                                    // the loop for every order.
+                                    // U_Price_FFriend is not added per row here; the first row's
+                                    // U_Price_FFriend is added once after the loop for every order.
                                     l_TM_The_VC += double.Parse(l_dt.Rows[i]["U_MoCash"].ToString()) +
                                                 double.Parse(l_dt.Rows[i]["CardPrice"].ToString()) +
-                                                             double.Parse(l_dt.Rows[i]["TransferPrice"].ToString()) +
-                                                             double.Parse(l_dt.Rows[i]["U_Price_FFriend"].ToString());
+                                                             double.Parse(l_dt.Rows[i]["TransferPrice"].ToString());
                                 }
                                 else
                                 {
@@ -381,6 +378,11 @@ namespace POSClient.Form
 
                     // Load tieu chi phi
                     f_LoadCriteriaPrice();
+                }
+                else
+                {
+                    POSClient.Class.UltilEffect.f_Notify("Đơn hàng này đã trả hết sản phẩm", false);
+                    return;
                 }
                 f_Calc_TotalPrice();
 
@@ -467,16 +469,17 @@ namespace POSClient.Form
             }
             try
             {
-                // FocusedRowHandle is used directly as the list index, which matches only while
-                // grid rows keep the list order. In this handler an exception is only logged, with
-                // no notice.
-                if (!g_ListSODetail_GR[gvSODetail.FocusedRowHandle].Check)
+                // FocusedRowHandle is mapped to its list index, so sorting or filtering the grid
+                // does not change which line is used. In this handler an exception is only logged,
+                // with no notice.
+                int l_Index = gvSODetail.GetDataSourceRowIndex(gvSODetail.FocusedRowHandle);
+                if (!g_ListSODetail_GR[l_Index].Check)
                 {
                     return;
                 }
 
                 // Cleared before the call, so the dialog always receives an empty ImeiChange.
-                g_ListSODetail_GR[gvSODetail.FocusedRowHandle].ImeiChange = "";
+                g_ListSODetail_GR[l_Index].ImeiChange = "";
                 if (g_ListCriteriaPrice.Count > 0 && l_DataCriteriaPrice.Any())
                 {
                     POS010 l_ReturnSOEx = new POS010()
@@ -487,14 +490,14 @@ namespace POSClient.Form
 
                      };
                     l_ReturnSOEx.f_FormShow_FromPOS009(this, gvSODetail.GetRowCellValue(gvSODetail.FocusedRowHandle, "ItemCode").ToString(),
-                    g_ListSODetail_GR[gvSODetail.FocusedRowHandle].ItemName,
-                    g_ListSODetail_GR[gvSODetail.FocusedRowHandle].LineID,
-                    g_ListCriteriaPrice, double.Parse(txtSOPrice.Text), g_ListSODetail_GR[gvSODetail.FocusedRowHandle].TotalPrice,
-                    g_ListSODetail_GR[gvSODetail.FocusedRowHandle].Serial, g_list_PK_KemTheo, g_ListSODetail_GR[gvSODetail.FocusedRowHandle].LoiNSX,
-                    g_ListSODetail_GR[gvSODetail.FocusedRowHandle].NhuCau, g_ListSODetail_GR[gvSODetail.FocusedRowHandle].SaiThongTin,
-                    g_ListSODetail_GR[gvSODetail.FocusedRowHandle].DoiHang, g_ListSODetail_GR[gvSODetail.FocusedRowHandle].TraHang,
-                    g_ListSODetail_GR[gvSODetail.FocusedRowHandle].LoiThamMy, g_ListSODetail_GR[gvSODetail.FocusedRowHandle].XuatLaiGiamGia,
-                    g_ListSODetail_GR[gvSODetail.FocusedRowHandle].ImeiChange, g_ListSODetail_GR[gvSODetail.FocusedRowHandle].Serial, g_Status);
+                    g_ListSODetail_GR[l_Index].ItemName,
+                    g_ListSODetail_GR[l_Index].LineID,
+                    g_ListCriteriaPrice, double.Parse(txtSOPrice.Text), g_ListSODetail_GR[l_Index].TotalPrice,
+                    g_ListSODetail_GR[l_Index].Serial, g_list_PK_KemTheo, g_ListSODetail_GR[l_Index].LoiNSX,
+                    g_ListSODetail_GR[l_Index].NhuCau, g_ListSODetail_GR[l_Index].SaiThongTin,
+                    g_ListSODetail_GR[l_Index].DoiHang, g_ListSODetail_GR[l_Index].TraHang,
+                    g_ListSODetail_GR[l_Index].LoiThamMy, g_ListSODetail_GR[l_Index].XuatLaiGiamGia,
+                    g_ListSODetail_GR[l_Index].ImeiChange, g_ListSODetail_GR[l_Index].Serial, g_Status);
                     // f_Calc_TotalPrice runs after the dialog, again after the voucher recount,
                     // and once more after the refund is set, so the total is refreshed at each
                     // stage.
