@@ -143,6 +143,7 @@ namespace POSClient.Form
             {
                 if (objSO_GR.Check)
                 {
+                    _ERR_IMEI_IGNORE_DOITRA = "";
                     IEnumerable<DTO_CriteriaPrice> lstCheckIgnorance = this.g_ListCriteriaPrice.Where(a => a.LineID_Criteria == objSO_GR.LineID && a.Check);
                     foreach (DTO_CriteriaPrice cri in lstCheckIgnorance)
                     {
@@ -492,7 +493,7 @@ namespace POSClient.Form
 					}
 					else
 					{
-                        if (!this.g_DocType.Equals("04") && this.g_TypeReturnSO.Equals("5") && this.g_TypeReturnSO.Equals("6") && this.g_TypeReturnSO.Equals("7"))
+                        if (!this.g_DocType.Equals("04") && !this.g_TypeReturnSO.Equals("5") && !this.g_TypeReturnSO.Equals("6") && !this.g_TypeReturnSO.Equals("7"))
                         {
                             if (!this.g_ListSODetail_GR[i].IsPromotion && !this.g_ListSODetail_GR[i].InvItem.Equals("N"))
                             {
@@ -850,7 +851,7 @@ namespace POSClient.Form
 							// Images are uploaded after the detail rows exist and before the
 							// approval request is created.
 							this.f_UploadImg();
-							string s_MsgRequest = DateTime.Now.ToString("yyyyMMddhmss") + this.txtFromShopCode.Text.Trim();
+							string s_MsgRequest = DateTime.Now.ToString("yyyyMMddHHmmss") + this.txtFromShopCode.Text.Trim();
 							DataTable dtRequest = Commond.g_Client.WCF_001_InsertRequest_GoodsReturn(DataUserLogin.s_ConnectionString,
 								DataUserLogin.s_KeyCertify_Service, s_MsgRequest, "1", DateTime.Now, this.txtToShopCode.Text,
 								Double.Parse(this.g_DocEntry), Int32.TryParse(this.txtCardCode.Text, out int s_CardCode) ? s_CardCode : 0,
@@ -986,7 +987,7 @@ namespace POSClient.Form
 										this.g_ListCriteriaPrice[i].CurrentPrice,g_ListCriteriaPrice[i].IS_GiaVon, 0, 0, 0, 0, 0);
 								}
 							}
-							string s_MsgRequest = DateTime.Now.ToString("yyyyMMddhmss") + this.txtFromShopCode.Text.Trim();
+							string s_MsgRequest = DateTime.Now.ToString("yyyyMMddHHmmss") + this.txtFromShopCode.Text.Trim();
 							DataTable dtApproval = Commond.g_Client.WCF_Create_Approval_ReturnLostInvoice(DataUserLogin.s_ConnectionString,
 								DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, "N", "O", "Trả hàng mất hóa đơn đỏ", emp, dtGRPO.Rows[0]["SOId"].ToString(), "");
 							ModDialog.ShowCustomizeDialog("Hệ thống đã gửi Y/C duyệt cho User : " + emp,
@@ -1146,7 +1147,7 @@ namespace POSClient.Form
 										this.g_ListCriteriaPrice[i].Is_ChiTien, g_ListCriteriaPrice[i].IS_GiaVon, 0, 0, 0, 0, 0);
 								}
 							}
-							string s_MsgRequest = DateTime.Now.ToString("yyyyMMddhmss") + this.txtFromShopCode.Text.Trim();
+							string s_MsgRequest = DateTime.Now.ToString("yyyyMMddHHmmss") + this.txtFromShopCode.Text.Trim();
 							DataTable dtApproval = Commond.g_Client.WCF_Create_Approval_ReturnLostInvoice(DataUserLogin.s_ConnectionString,
 								DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username,
 								"N", "O", "Trả hàng mất hóa đơn đỏ",
@@ -1225,7 +1226,7 @@ namespace POSClient.Form
 										this.g_ListCriteriaPrice[i].Is_ChiTien, g_ListCriteriaPrice[i].IS_GiaVon, 0, 0, 0, 0, 0);
 								}
 							}
-							string s_MsgRequest = DateTime.Now.ToString("yyyyMMddhmss") + this.txtFromShopCode.Text.Trim();
+							string s_MsgRequest = DateTime.Now.ToString("yyyyMMddHHmmss") + this.txtFromShopCode.Text.Trim();
 							DataTable dtApproval = Commond.g_Client.WCF_Create_Approval_ReturnLostInvoice(DataUserLogin.s_ConnectionString,
 								DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, "N", "O",
 								"Trả hàng mất hóa đơn đỏ", emp, dtGRPO.Rows[0]["SOId"].ToString(), "");
