@@ -200,7 +200,7 @@ namespace POSClient.Form
                 foreach (var item in lstExist)
                 {
 
-                    if (!g_ListCriteriaPrice.Any(p => p.ItemCode == item))
+                    if (!g_ListCriteriaPrice.Any(p => p.ItemCode == item && p.RefuseInvoice))
                     {
                         UltilEffect.f_Notify("Tiêu chí tính phí hủy hóa đơn phải chọn hết cho tất cả sản phẩm", false);
                         return;
@@ -214,6 +214,7 @@ namespace POSClient.Form
                 {
                     if (x.Check == true)
                     {
+                        strCriCode = "";
                         foreach (var item in g_ListCriteriaPrice.Where(i => i.ItemCode == x.ItemCode))
                         {
                             strCriCode = strCriCode + item.CriteriaCode + ",";
@@ -505,7 +506,7 @@ namespace POSClient.Form
                         }
                         else
                         {
-                            if (!g_DocType.Equals("04") && g_TypeReturnSO.Equals("5") && g_TypeReturnSO.Equals("6") && g_TypeReturnSO.Equals("7"))
+                            if (!g_DocType.Equals("04") && !g_TypeReturnSO.Equals("5") && !g_TypeReturnSO.Equals("6") && !g_TypeReturnSO.Equals("7"))
                             {
                                 if (!g_ListSODetail_GR[i].IsPromotion && !g_ListSODetail_GR[i].InvItem.Equals("N"))
                                 {
@@ -915,7 +916,7 @@ namespace POSClient.Form
                     }
                 }
 
-                if (DataUserLogin.s_ShopCode != "30299" || DataUserLogin.s_ShopCode != "30899")
+                if (DataUserLogin.s_ShopCode != "30299" && DataUserLogin.s_ShopCode != "30899")
                 {
                     // A zero result from f_TraHangShopDuAn stops the save.
                     if (f_TraHangShopDuAn(g_DocEntry, 0, 0) == 0)
