@@ -78,10 +78,12 @@ namespace POSClient.Form
                     , txtEmployeeCode.Text, txtToShopCode.Text
                     , txtCardCode.Text.Trim().Length.Equals(0) ? 0 : Convert.ToInt32(txtCardCode.Text), bCKhoan);
                     POS009_3.ShowDialog();
+                    bool isHoanTatPhieuChi = POS009_3.isHoanTatPhieuChi;
+                    POS009_3.Dispose();
 
                     // Closing the payout dialog without completing the voucher leaves the return
                     // unfinished. The new order is not finished and nothing is printed.
-                    if (POS009_3.isHoanTatPhieuChi == false)
+                    if (isHoanTatPhieuChi == false)
                     {
                         Class.UltilEffect.f_Notify("Vui lòng hoàn tất chứng từ chi tiền để hoàn tất trả hàng", false);
                         return;
