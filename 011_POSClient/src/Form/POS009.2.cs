@@ -210,7 +210,7 @@ namespace POSClient.Form
                     Dortatix_OrderDetaiItem.quantity = item.Quantity;
                     Dortatix_OrderDetaiItem.unitPrice = unitPrice;
                     Dortatix_OrderDetaiItem.amountBeforeTax = Convert.ToDecimal(item.Price) * item.Quantity;
-                    Dortatix_OrderDetaiItem.amountIncludeTax = Convert.ToDecimal(item.TotalPrice * item.Quantity + item.TaxPrice);
+                    Dortatix_OrderDetaiItem.amountIncludeTax = Convert.ToDecimal(item.TotalPrice + item.TaxPrice);
                     Dortatix_OrderDetaiItem.taxAmount = Convert.ToDecimal(item.TaxPrice);
                     // On invoices calcAmount is TotalPrice and discount is unitPrice times
                     // quantity. The return branch computes both differently.
@@ -253,7 +253,7 @@ namespace POSClient.Form
                     Dortatix_OrderDetaiItem.quantity = item.Quantity;
                     Dortatix_OrderDetaiItem.unitPrice = unitPrice;
                     Dortatix_OrderDetaiItem.amountBeforeTax = Convert.ToDecimal(item.Price) * item.Quantity;
-                    Dortatix_OrderDetaiItem.amountIncludeTax = Convert.ToDecimal(item.TotalPrice * item.Quantity + item.TaxPrice);
+                    Dortatix_OrderDetaiItem.amountIncludeTax = Convert.ToDecimal(item.TotalPrice + item.TaxPrice);
                     Dortatix_OrderDetaiItem.taxAmount = Convert.ToDecimal(item.TaxPrice);
                     Dortatix_OrderDetaiItem.calcAmount = unitPrice * item.Quantity;
                     Dortatix_OrderDetaiItem.hotDeal = false;
