@@ -375,10 +375,10 @@ namespace POSClient.Form
                     #endregion
 
 
-                    // Expects the status table to hold at least two rows. When row 1 reports
+                    // When the status table holds a row 1 that reports
                     // Result "2" with a non-zero DocentrySO, the bill fields are left as they are.
                     // Otherwise they are filled from row 0.
-                    if (l_CheckIsSOBoltech.Rows[1]["Result"].ToString().Equals("2") && !l_CheckIsSOBoltech.Rows[1]["DocentrySO"].ToString().Equals("0"))
+                    if (l_CheckIsSOBoltech.Rows.Count > 1 && l_CheckIsSOBoltech.Rows[1]["Result"].ToString().Equals("2") && !l_CheckIsSOBoltech.Rows[1]["DocentrySO"].ToString().Equals("0"))
                     {
                     }
                     else
