@@ -223,22 +223,24 @@ namespace POSClient.Form
                 // a records the last step reached, so the notice and the local log show where a
                 // failure happened.
                 String a = "1";
-                ZipFile zip = new ZipFile();
-                for (int i = 0; i < g_File.Count; i++)
+                using (ZipFile zip = new ZipFile())
                 {
-                    // Every file goes to the root of the archive, so two files with the same name
-                    // map to the same entry, which DotNetZip rejects with an exception. This and
-                    // the save below run outside the try, so such errors reach the caller.
-                    zip.AddFile(g_File[i].File, "");
+                    for (int i = 0; i < g_File.Count; i++)
+                    {
+                        // Every file goes to the root of the archive, so two files with the same name
+                        // map to the same entry, which DotNetZip rejects with an exception. This and
+                        // the save below run outside the try, so such errors reach the caller.
+                        zip.AddFile(g_File[i].File, "");
+                    }
+                    a = "2";
+                    // "Temp" is relative to the current working directory.
+                    if (!Directory.Exists("Temp"))
+                    {
+                        Directory.CreateDirectory("Temp");
+                    }
+                    a = "3";
+                    zip.Save("Temp" + "\\GRSO" + txtDocEntryGRSO.Text + ".zip");
                 }
-                a = "2";
-                // "Temp" is relative to the current working directory.
-                if (!Directory.Exists("Temp"))
-                {
-                    Directory.CreateDirectory("Temp");
-                }
-                a = "3";
-                zip.Save("Temp" + "\\GRSO" + txtDocEntryGRSO.Text + ".zip");
                 a = "4";
                 try
                 {
@@ -279,6 +281,7 @@ namespace POSClient.Form
 
                 if (l_Item.Check == true)
                 {
+                    l_GrSodetail_CT = "";
                     foreach (var item in g_ListCriteriaPrice.Where(x => x.ItemCode == l_Item.ItemCode && x.Check == true && x.IsEdit == true))
                     {
                         l_GrSodetail_CT = l_GrSodetail_CT + item.CriteriaCode + "," ;
@@ -341,6 +344,7 @@ namespace POSClient.Form
             if (g_Is_XDCH.Equals("Y"))
             {
                 g_TongTienDaThu = g_TongTienDaThu - g_Price_VCKM;
+                txtTotalPriceCanPayment.Text = (double.Parse(txtTotalPriceCanPayment.Text) - g_Price_VCKM).ToString("N0");
                 g_Price_VCKM = 0;
                 txtPhiVC.Text = "0";
                 return;
@@ -552,9 +556,9 @@ namespace POSClient.Form
         #region INSERT
         private void f_Insert_Payment_Info()
         {
-            // "h" is the 12-hour hour and "m" the minute, both unpadded, so 15:05:07 gives the
-            // time part "3507" before the shop code.
-            String l_DocNum = DateTime.Now.ToString("yyyyMMddhmss") + txtFromShopCode.Text;
+            // "HH" is the 24-hour hour and "mm" the minute, both padded, so 15:05:07 gives the
+            // time part "150507" before the shop code.
+            String l_DocNum = DateTime.Now.ToString("yyyyMMddHHmmss") + txtFromShopCode.Text;
             DataTable l_dt_resul = new DataTable();
             String CardGroupPay = "";
             if (pnChitienCK.Visible)
