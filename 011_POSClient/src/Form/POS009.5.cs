@@ -415,7 +415,7 @@ namespace POSClient.Form
         {
             try
             {
-                string numAtCart = DateTime.Now.ToString("yyyyMMddhmss") + txtFromShopCode.Text.Trim();
+                string numAtCart = DateTime.Now.ToString("yyyyMMddHHmmss") + txtFromShopCode.Text.Trim();
                 int result = 0;
                 DataTable dt_return = new DataTable();
 
