@@ -199,7 +199,7 @@ namespace POSClient.Form
             try
             {
                 DataTable dataTable = Commond.g_Client.WCF_COMMOND_SearchSODetail(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_DocEntry.ToString(), "1");
-                string str = "<DATA><LineItem>";
+                string str = "<DATA>";
                 IEnumerator<DTO_SODetail_GoodsReturn> enumerator1 = this.g_ListSODetail_GR.Where(IsCheckedChangeProduct).GetEnumerator();
                 double priceTotal;
                 try
@@ -237,7 +237,7 @@ namespace POSClient.Form
                                 }
                             }
                         }
-                        str = str + "<ItemCode>" + "</ItemCode>";
+                        str = str + "<LineItem><ItemCode>" + "</ItemCode>";
                         str = str + "<ItemName>" + "</ItemName>";
                         str = str + "<IMEI>" + detailSoDetailGr.ImeiChange + "</IMEI>";
                         str = str + "<Quantity>" + detailSoDetailGr.Quantity + "</Quantity>";
@@ -247,7 +247,7 @@ namespace POSClient.Form
                         str = str + "<ImeiNew>" + detailSoDetailGr.Serial + "</ImeiNew>";
                         str = str + "<QuantityNew>" + detailSoDetailGr.Quantity + "</QuantityNew>";
                         str = str + "<TypeXDCH>3</TypeXDCH>";
-                        str = str + "<PhiTruyThu>" + priceTotal + "</PhiTruyThu>";
+                        str = str + "<PhiTruyThu>" + priceTotal + "</PhiTruyThu></LineItem>";
                     }
                 }
                 finally
@@ -255,7 +255,7 @@ namespace POSClient.Form
                     if (enumerator1 != null)
                         enumerator1.Dispose();
                 }
-                string xData = str + "</LineItem></DATA>";
+                string xData = str + "</DATA>";
                 int docEntryReturnSO = 0;
                 if (this.txtDocEntryGRSO.Text != "" && this.txtDocEntryGRSO.Text != "0")
                     docEntryReturnSO = int.Parse(this.txtDocEntryGRSO.Text);
