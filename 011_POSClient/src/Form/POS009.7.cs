@@ -92,7 +92,7 @@ namespace POSClient.Form
                         // the first return.
                         if (!dtbSODetail.Rows[i]["U_Return"].ToString().Equals("1"))
                         {
-                            g_TongTienDaThu -= Math.Round(double.Parse(dtbSODetail.Rows[i]["FinalPrice"].ToString()));
+                            g_TongTienDaThu -= Math.Round(Double.TryParse(dtbSODetail.Rows[i]["FinalPrice"].ToString(), out dbl_temp) ? dbl_temp : 0);
                             g_FirstReturn = false;
                         }
                         else
@@ -103,17 +103,17 @@ namespace POSClient.Form
                             // blank starts out checked.
                             bool isCheck = iIsCheck == iIsBookReVoice ? true : false;
 
-                            // ReturnPrice, FinalPrice, Quantity, LineNum and the stock fields are
-                            // parsed strictly. A blank or non-numeric value throws into the outer
-                            // catch, which reports a network error and never opens the form.
+                            // Quantity, LineNum and the stock fields are parsed strictly. A blank or
+                            // non-numeric value throws into the outer catch, which reports a network
+                            // error and never opens the form.
                             this.g_ListSODetail_GR.Add(new DTO_SODetail_GoodsReturn(isCheck, dtbSODetail.Rows[i]["ItemCode"].ToString(),
                                 dtbSODetail.Rows[i]["ItemName"].ToString(), dtbSODetail.Rows[i]["Serial"].ToString(), "",
                                 Double.TryParse(dtbSODetail.Rows[i]["PriceReturn"].ToString(), out dbl_temp) ? dbl_temp : 0,
                                 Double.TryParse(dtbSODetail.Rows[i]["TaxPrice"].ToString(), out dbl_temp) ? dbl_temp : 0,
                                 Double.TryParse(dtbSODetail.Rows[i]["FinalPrice"].ToString(), out dbl_temp) ? dbl_temp : 0,
                                 0,
-                                double.Parse(dtbSODetail.Rows[i]["ReturnPrice"].ToString()),
-                                double.Parse(dtbSODetail.Rows[i]["FinalPrice"].ToString()), false, dtbSODetail.Rows[i]["LocationCode"].ToString()
+                                Double.TryParse(dtbSODetail.Rows[i]["ReturnPrice"].ToString(), out dbl_temp) ? dbl_temp : 0,
+                                Double.TryParse(dtbSODetail.Rows[i]["FinalPrice"].ToString(), out dbl_temp) ? dbl_temp : 0, false, dtbSODetail.Rows[i]["LocationCode"].ToString()
                                 , int.Parse(dtbSODetail.Rows[i]["Quantity"].ToString()), (dtbSODetail.Rows[i]["InvntItem"].ToString().Equals("Y") ? "Y" : "N"),
                                   (dtbSODetail.Rows[i]["U_PROMOS"].ToString().Equals("Y") ? true : false),
                                  int.Parse(dtbSODetail.Rows[i]["LineNum"].ToString()),
@@ -208,7 +208,7 @@ namespace POSClient.Form
                                 dblTotalVC += double.Parse(dtbPaymentInfo.Rows[i]["VoucherPrice"].ToString());
                                 g_list_VC = g_list_VC + dtbPaymentInfo.Rows[i]["VoucherCode"].ToString() + ",";
                             }
-                            tongSoPhaiTra = double.Parse(dtbPaymentInfo.Rows[i]["U_MoCash"].ToString())
+                            tongSoPhaiTra += double.Parse(dtbPaymentInfo.Rows[i]["U_MoCash"].ToString())
                                                 + double.Parse(dtbPaymentInfo.Rows[i]["CardPrice"].ToString())
                                                 + double.Parse(dtbPaymentInfo.Rows[i]["U_Price_FFriend"].ToString());
 
@@ -219,9 +219,11 @@ namespace POSClient.Form
                         f__GetVC_Price_VCKM();
 
                         txtTongTienDaTraFFriend.Text = double.Parse(dtbPaymentInfo.Rows[0]["U_Price_FFriend"].ToString()).ToString("N2"); // Tng tien F.Friend da tra
-                        // Row 0's F.Friend amount is added once more, on top of whatever the loop
-                        // already added for matching account rows.
-                        totalPaymentSO += double.Parse(dtbPaymentInfo.Rows[0]["U_Price_FFriend"].ToString());
+                        // Row 0's F.Friend amount is added here unless the loop already added it
+                        // for a matching account row.
+                        if (!(dtbPaymentInfo.Rows[0]["VoucherCode"].ToString().Equals("")
+                            && dtbPaymentInfo.Rows[0]["AccountNum"].ToString().Equals("12210000551834")))
+                            totalPaymentSO += double.Parse(dtbPaymentInfo.Rows[0]["U_Price_FFriend"].ToString());
 
                         txtTienNoCuoc.Text = double.Parse(dtbPaymentInfo.Rows[0]["TienNoCuoc"].ToString()).ToString("N2"); // Tien no cuoc
                         // Fee debt blocks only return type "19". The method returns before
@@ -244,7 +246,7 @@ namespace POSClient.Form
                     }
                     if (dtbPaymentInfo != null && dtbPaymentInfo.Rows.Count > 0)
                     {
-                        // The amount is forced to "0" only when the last row's payment differs
+                        // The amount is forced to "0" only when the summed payment differs
                         // from the returnable total and the server value is not positive. With
                         // both at 5,000,000 and a server value of -200,000, "-200,000.00" is
                         // shown.
@@ -341,7 +343,7 @@ namespace POSClient.Form
                             {
                                 // Tính tiền trả theo VPKM
                                 DataTable dtbVPKM = Commond.g_Client.WCF_Get_Price_VPKM(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service,
-                                                                                        g_DocEntry, g_ListSODetail_GR[gvSODetail.FocusedRowHandle].ItemCode, g_ListSODetail_GR[gvSODetail.FocusedRowHandle].LineID);
+                                                                                        g_DocEntry, item.ItemCode, item.LineID);
                                 if (dtbVPKM != null && dtbVPKM.Rows.Count > 0)
                                 {
                                     if (g_ListSODetail_GR.Any(s => s.IsBookGiftReVoice == true))
@@ -351,8 +353,8 @@ namespace POSClient.Form
                                         {
                                             // Tính tiền trả VPKM theo line
                                             double dbl_PercenFee = item1.U_Fee_rate / 100;
-                                            item1.CriteriaPrice += (Price_VPKM * g_ListSODetail_GR[gvSODetail.FocusedRowHandle].Quantity) * dbl_PercenFee;
-                                            item1.CurrentPrice += (Price_VPKM * g_ListSODetail_GR[gvSODetail.FocusedRowHandle].Quantity) * dbl_PercenFee;
+                                            item1.CriteriaPrice += (Price_VPKM * item.Quantity) * dbl_PercenFee;
+                                            item1.CurrentPrice += (Price_VPKM * item.Quantity) * dbl_PercenFee;
                                         };
                                     }
                                 }
@@ -381,6 +383,11 @@ namespace POSClient.Form
                         f_Calc_TotalPrice();
 
                     }
+                }
+                else
+                {
+                    UltilEffect.f_Notify("Đơn hàng này đã trả hết sản phẩm", false);
+                    return;
                 }
                 #endregion
                 f_Calc_TotalPrice();
