@@ -15,9 +15,9 @@ namespace POSClient.Form
         #region Function
         /// <summary>
         /// Takes the fee choice for the focused detail row, writes its flags and refundable amount,
-        /// then rebuilds the replacement-product lines for every line marked TraHang. The list is
-        /// indexed by gvSODetail.FocusedRowHandle, so the handle must equal the row's position in
-        /// g_ListSODetail_GR.
+        /// then rebuilds the replacement-product lines for every line marked TraHang. The focused
+        /// row handle is mapped to its index in g_ListSODetail_GR, so a sorted or filtered grid
+        /// still writes the line the fee dialog was opened for.
         /// </summary>
         public void f_SetForm_FromPOS010(double a_TotalCriteriaPrice, BindingList<DTO_CriteriaPrice> a_ListCriteriaPrice, BindingList<DTO_PK_KemTheo> a_list_PK_KemTheo,
             bool a_LoiNSX, bool a_NhuCau, bool a_SaiThongTin, bool a_DoiHang, bool a_TraHang, bool a_LoiThamMy, bool a_XuatLai, bool a_ChangePro, string a_ImeiChange)
@@ -25,37 +25,38 @@ namespace POSClient.Form
 
             g_ListCriteriaPrice = a_ListCriteriaPrice;
             g_list_PK_KemTheo = a_list_PK_KemTheo;
+            int l_Index = gvSODetail.GetDataSourceRowIndex(gvSODetail.FocusedRowHandle);
 
-            g_ListSODetail_GR[gvSODetail.FocusedRowHandle].LoiNSX = a_LoiNSX;
-            g_ListSODetail_GR[gvSODetail.FocusedRowHandle].NhuCau = a_NhuCau;
-            g_ListSODetail_GR[gvSODetail.FocusedRowHandle].SaiThongTin = a_SaiThongTin;
-            g_ListSODetail_GR[gvSODetail.FocusedRowHandle].DoiHang = a_DoiHang;
-            g_ListSODetail_GR[gvSODetail.FocusedRowHandle].TraHang = a_TraHang;
-            g_ListSODetail_GR[gvSODetail.FocusedRowHandle].LoiThamMy = a_LoiThamMy;
-            g_ListSODetail_GR[gvSODetail.FocusedRowHandle].XuatLaiGiamGia = a_XuatLai;
-            g_ListSODetail_GR[gvSODetail.FocusedRowHandle].CheckChangeProd = a_ChangePro;
-            g_ListSODetail_GR[gvSODetail.FocusedRowHandle].ImeiChange = a_ImeiChange;
-            g_ListSODetail_GR[gvSODetail.FocusedRowHandle].CriteriaPrice = a_TotalCriteriaPrice;
+            g_ListSODetail_GR[l_Index].LoiNSX = a_LoiNSX;
+            g_ListSODetail_GR[l_Index].NhuCau = a_NhuCau;
+            g_ListSODetail_GR[l_Index].SaiThongTin = a_SaiThongTin;
+            g_ListSODetail_GR[l_Index].DoiHang = a_DoiHang;
+            g_ListSODetail_GR[l_Index].TraHang = a_TraHang;
+            g_ListSODetail_GR[l_Index].LoiThamMy = a_LoiThamMy;
+            g_ListSODetail_GR[l_Index].XuatLaiGiamGia = a_XuatLai;
+            g_ListSODetail_GR[l_Index].CheckChangeProd = a_ChangePro;
+            g_ListSODetail_GR[l_Index].ImeiChange = a_ImeiChange;
+            g_ListSODetail_GR[l_Index].CriteriaPrice = a_TotalCriteriaPrice;
             // A fee total of exactly zero, or a negative one, leaves IsCalcPrice false.
             if (a_TotalCriteriaPrice > 0)
             {
-                g_ListSODetail_GR[gvSODetail.FocusedRowHandle].IsCalcPrice = true;
+                g_ListSODetail_GR[l_Index].IsCalcPrice = true;
             }
             else
             {
-                g_ListSODetail_GR[gvSODetail.FocusedRowHandle].IsCalcPrice = false;
+                g_ListSODetail_GR[l_Index].IsCalcPrice = false;
             }
 
             // The refundable amount is the line total minus the chosen fees, with no floor at
             // zero. For example, TotalPrice 10,000,000 with fees of 1,500,000 gives ReturnPrice
             // 8,500,000. Fees above the total give a negative ReturnPrice.
-            g_ListSODetail_GR[gvSODetail.FocusedRowHandle].ReturnPrice = g_ListSODetail_GR[gvSODetail.FocusedRowHandle].TotalPrice - a_TotalCriteriaPrice;
+            g_ListSODetail_GR[l_Index].ReturnPrice = g_ListSODetail_GR[l_Index].TotalPrice - a_TotalCriteriaPrice;
 
             // Only the first chosen criterion's ParentCriteria is kept. With none chosen, TieuChi
             // keeps its earlier value.
             foreach (DTO_CriteriaPrice item in g_ListCriteriaPrice.Where(p => p.Check))
             {
-                g_ListSODetail_GR[gvSODetail.FocusedRowHandle].TieuChi = item.ParentCriteria;
+                g_ListSODetail_GR[l_Index].TieuChi = item.ParentCriteria;
                 break;
             }
             //Đóng khóa slotline
@@ -120,8 +121,11 @@ namespace POSClient.Form
                             #endregion
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        UltilEffect.f_Notify("Không tạo được sản phẩm đổi cho Imei " + item.ImeiChange, false);
+                        Utils.Write_Local_Log(this.Name + " - " + System.Reflection
+                           .MethodBase.GetCurrentMethod().Name + "()", ex.Message + " (Line : " + FunctionBounus.ErrorLine(ex) + ")");
                     }
                     break;
                 }
@@ -197,7 +201,7 @@ namespace POSClient.Form
                                             }
                                             else
                                             {
-                                                UltilEffect.f_Notify("Lỗi không gửi được Callog cho CSKH", true);
+                                                UltilEffect.f_Notify("Lỗi không gửi được Callog cho CSKH", false);
                                             }
                                         }
 
@@ -338,7 +342,7 @@ namespace POSClient.Form
                                                                     double.TryParse(tblSearchSODetail.Rows[i]["PriceReturn"].ToString(), out tempDouble) ? tempDouble : 0,
                                                                     double.TryParse(tblSearchSODetail.Rows[i]["TaxPrice"].ToString(), out tempDouble) ? tempDouble : 0,
                                                                     double.TryParse(tblSearchSODetail.Rows[i]["FinalPrice"].ToString(), out tempDouble) ? tempDouble : 0,
-                                                                    0, double.Parse(tblSearchSODetail.Rows[i]["ReturnPrice"].ToString()), double.Parse(tblSearchSODetail.Rows[i]["FinalPrice"].ToString()), false, tblSearchSODetail.Rows[i]["LocationCode"].ToString(),
+                                                                    0, double.TryParse(tblSearchSODetail.Rows[i]["ReturnPrice"].ToString(), out tempDouble) ? tempDouble : 0, double.TryParse(tblSearchSODetail.Rows[i]["FinalPrice"].ToString(), out tempDouble) ? tempDouble : 0, false, tblSearchSODetail.Rows[i]["LocationCode"].ToString(),
                                                                     int.Parse(tblSearchSODetail.Rows[i]["Quantity"].ToString()),
                                                                     tblSearchSODetail.Rows[i]["InvntItem"].ToString().Equals("Y") ? "Y" : "N",
                                                                     tblSearchSODetail.Rows[i]["U_PROMOS"].ToString().Equals("Y") ? true : false,
@@ -418,11 +422,11 @@ namespace POSClient.Form
                             // txtPhiVC instead.
                             if (dtLineItem.Rows[i]["VoucherCode"].ToString().Equals(""))
                             {
-                                // Rows with this fixed account number also add U_Price_FFriend to
-                                // the total.
+                                // U_Price_FFriend is not added per row here; the first row's is
+                                // added once after the loop.
                                 if (dtLineItem.Rows[i]["AccountNum"].ToString().Equals("19022010504001"))
                                 {
-                                    tempTotalGRSO += double.Parse(dtLineItem.Rows[i]["U_MoCash"].ToString()) + double.Parse(dtLineItem.Rows[i]["CardPrice"].ToString()) + double.Parse(dtLineItem.Rows[i]["TransferPrice"].ToString()) + double.Parse(dtLineItem.Rows[i]["U_Price_FFriend"].ToString());
+                                    tempTotalGRSO += double.Parse(dtLineItem.Rows[i]["U_MoCash"].ToString()) + double.Parse(dtLineItem.Rows[i]["CardPrice"].ToString()) + double.Parse(dtLineItem.Rows[i]["TransferPrice"].ToString());
                                 }
                                 else
                                 {
@@ -446,9 +450,7 @@ namespace POSClient.Form
                         }
                         txtPhiVC.Text = tempTotalPhiThanhToanVC.ToString("N2");
                         txtTongTienDaTraFFriend.Text = double.Parse(dtLineItem.Rows[0]["U_Price_FFriend"].ToString()).ToString("N2");
-                        // U_Price_FFriend from the first payment row is added once more here. A
-                        // row that already matched the account check above contributes it a second
-                        // time.
+                        // U_Price_FFriend from the first payment row is added once, here.
                         tempTotalGRSO += double.Parse(dtLineItem.Rows[0]["U_Price_FFriend"].ToString());
                     }
                     // The refundable ceiling is payment total minus the cash sum from the payment
@@ -462,7 +464,12 @@ namespace POSClient.Form
                     gcSODetail.DataSource = g_ListSODetail_GR;
                     f_LoadCriteriaPrice();
                 }
-                // Runs even when no detail rows came back.
+                else
+                {
+                    UltilEffect.f_Notify("Đơn hàng này đã trả hết sản phẩm", false);
+                    a_StatusOut = a_Status;
+                    return;
+                }
                 f_Calc_TotalPrice();
                 //shop vs cty
                 if (txtFromShopCode.Text.Equals(txtToShopCode.Text))
