@@ -420,7 +420,7 @@ namespace POSClient.Form
                             if (int.Parse(m_dt.Rows[0]["Inventory"].ToString()) > 0)
                                 return false;
                         }
-                        else return true;
+                        else continue;
                     }
 
                 }
