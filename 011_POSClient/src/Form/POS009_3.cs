@@ -95,7 +95,7 @@ namespace POSClient.Form
 
                 string DataPOSReturn = Commond.g_Client.WCF_AIO_ToDataTable("selleno_pos_LoadChiTienTranHang", JsonConvert.SerializeObject(DtParamater));
                 DataTable DtPOSReturn = JsonConvert.DeserializeObject<DataTable>(DataPOSReturn);
-                if (DtPOSReturn != null)
+                if (DtPOSReturn != null && DtPOSReturn.Rows.Count > 0)
                 {
                     if (DtPOSReturn.Rows.Count > 0)
                     {
@@ -217,7 +217,7 @@ namespace POSClient.Form
             }
             // The key is the session date from DataUserLogin, not the machine clock, followed by
             // the shop code.
-            string KeyNum = DataUserLogin.s_CurrentDate.ToString("yyyyMMddhmss") + _ShopCode;
+            string KeyNum = DataUserLogin.s_CurrentDate.ToString("yyyyMMddHHmmss") + _ShopCode;
             DataTable DtParamater = new ServiceAll().DataParameter();
             DtParamater.Rows.Add("@DocEntry", Convert.ToInt32(txt_SoPhieuChi.Text));
             DtParamater.Rows.Add("@CardCode", _MaKH);
@@ -449,11 +449,13 @@ namespace POSClient.Form
                         }
                         else
                         {
+                            isCheck = false;
                             UltilEffect.f_Notify("Không kiểm tra được thông tin OTP, vui lòng liên hệ Support để được hỗ trợ");
                         }
                     }
                     else
                     {
+                        isCheck = false;
                         UltilEffect.f_Notify("Không kiểm tra được thông tin OTP, vui lòng liên hệ Support để được hỗ trợ");
                     }
                 }
