@@ -89,15 +89,15 @@ namespace POSClient.Form
             }
             else if (!rbSaiThongTin.Checked && (rbLoiNSX.Checked || rbNhuCau.Checked))
             {
-                // The reason flags must match exactly. A row passes the handling test when either
-                // its DoiHang or its TraHang flag equals its radio's state.
+                // The reason flags must match exactly. Each ticked handling requires the row to be
+                // flagged for it.
                 var query_lst = from lst in g_ListCriteriaPrice
                 where (lst.ItemCode.Equals(g_ItemCode) &&
                     lst.LineID == g_LineID &&
                     lst.LoiNSX == rbLoiNSX.Checked &&
                     lst.NhuCau == rbNhuCau.Checked &&
                     lst.SaiThongTin == rbSaiThongTin.Checked &&
-                    (lst.DoiHang == rbDoiHang.Checked || lst.TraHang == rbTraHang.Checked))
+                    (!rbDoiHang.Checked || lst.DoiHang == true) && (!rbTraHang.Checked || lst.TraHang == true))
                 select lst;
                 gcCriteria.DataSource = query_lst.ToList();
             }
@@ -285,11 +285,11 @@ namespace POSClient.Form
             else
             {
                 // For each ticked accessory-fee row, CurrentPrice is rebuilt from the ticked
-                // accessories' PricePhiPK_Ori. Matching here is on DocEntryPk only.
+                // accessories' PricePhiPK_Ori. Matching is on code, criterion line and SO line.
                 foreach (DTO_CriteriaPrice item in g_ListCriteriaPrice.Where(x => x.PK_KemTheo.Equals("1") && x.Check))
                 {
                     item.CurrentPrice = 0;
-                    if (!g_list_PK_KemTheo.Any(x => x.DocEntryPk.Equals(item.CriteriaCode) && x.Check))
+                    if (!g_list_PK_KemTheo.Any(x => x.DocEntryPk.Equals(item.CriteriaCode) && x.LinePk.ToString().Equals(item.LineID_Criteria.ToString()) && x.LineSO.ToString().Equals(item.LineID.ToString()) && x.Check))
                     {
                         UltilEffect.f_Notify("Phí phụ kiện phải chọn PK kèm theo", false);
                         // The row is unticked so the user has to re-pick it together with an
@@ -299,7 +299,7 @@ namespace POSClient.Form
                         return false;
                     }
 
-                    foreach (DTO_PK_KemTheo itemPK in g_list_PK_KemTheo.Where(x => x.DocEntryPk.Equals(item.CriteriaCode) && x.Check == true))
+                    foreach (DTO_PK_KemTheo itemPK in g_list_PK_KemTheo.Where(x => x.DocEntryPk.Equals(item.CriteriaCode) && x.LinePk.ToString().Equals(item.LineID_Criteria.ToString()) && x.LineSO.ToString().Equals(item.LineID.ToString()) && x.Check == true))
                     {
                         item.CurrentPrice += itemPK.PricePhiPK_Ori;
                     }
@@ -722,8 +722,8 @@ namespace POSClient.Form
             }
             catch (Exception)
             {
-                // On any parse failure, the list entry at the focused handle's index gets 0.
-                g_ListCriteriaPrice[gvCriteria.FocusedRowHandle].CriteriaPrice = 0;
+                // On any parse failure, the focused row's price gets 0.
+                gvCriteria.SetRowCellValue(gvCriteria.FocusedRowHandle, "CriteriaPrice", 0);
             }
         }
 
