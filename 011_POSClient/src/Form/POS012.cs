@@ -220,9 +220,9 @@ namespace POSClient.Form
                             Convert.ToDouble(l_Table.Rows[i]["akc_Discount"]),
                             Convert.ToDouble(l_Table.Rows[i]["selleno_Discount_Voucher"])));
                         v_SOPrice = v_SOPrice + double.Parse(l_Table.Rows[i]["U_TMoney"].ToString());
-                        // In this load the header total subtracts U_PriceSO, while each row's fee
-                        // above is built from CriteriaPrice.
-                        v_ApprovePrice = v_ApprovePrice + double.Parse(l_Table.Rows[i]["U_TMoney"].ToString()) - double.Parse(l_Table.Rows[i]["U_PriceSO"].ToString());
+                        // In this load the header total subtracts CriteriaPrice, as each row's fee
+                        // above does.
+                        v_ApprovePrice = v_ApprovePrice + double.Parse(l_Table.Rows[i]["U_TMoney"].ToString()) - double.Parse(l_Table.Rows[i]["CriteriaPrice"].ToString());
                     }
                     gcSODetail.DataSource = g_ListSODetail_GR;
                     gcSODetail.Select();
@@ -446,6 +446,8 @@ namespace POSClient.Form
 
         private void f_Decline()
         {
+            try
+            {
             // The request is cancelled first; the PO is touched only once this succeeds.
             if (!Commond.g_Client.WCF_001_Cancel_RequestReturn(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, double.Parse(g_DocEntry)))
             {
@@ -473,6 +475,11 @@ namespace POSClient.Form
             // this message and the form closes.
             UltilEffect.f_Notify("Từ chối yêu cầu phê duyệt thành công", true);
             Close();
+            }
+            catch (Exception ex)
+            {
+                UltilEffect.f_Notify("Lỗi từ chối yêu cầu phê duyệt" , false);
+            }
         }
 
         private void f_Decline_2()
