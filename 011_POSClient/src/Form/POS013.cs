@@ -1164,8 +1164,7 @@ namespace POSClient.Form
             try
             {
                 UltilEffect.f_Close_WaitForm();
-                double TotalPrice = Double.Parse(txtCash.Text) + Double.Parse(txtTransferPrice.Text) + Double.Parse(txtTransferPrice.Text);
-                double b = Double.Parse(txtTransferPrice.Text);
+                double TotalPrice = Double.Parse(txtCash.Text) + Double.Parse(txtTransferPrice.Text) + Double.Parse(txtVoucherPrice.Text);
                 if (ischihuycoc == 1)
                 {
                     double payTrans = txtTransferPrice.Text.Trim().Length == 0 ? 0 : Double.Parse(txtTransferPrice.Text);
@@ -1251,7 +1250,7 @@ namespace POSClient.Form
                 }
 
                 // Type "1" without the split panel may not change the refund amount.
-                if (TotalPrice != g_DepositPrice + b)
+                if (TotalPrice != g_DepositPrice)
                 {
                     if (g_Type.Equals("1") && !pnChitienCK.Visible)
                     {
@@ -1474,7 +1473,11 @@ namespace POSClient.Form
                         return;
                     }
                 }
-                if (rbCash.Checked)
+                // Outside a cancellation with no card share, the typed amounts are kept.
+                if (ischihuycoc != 1 && g_DepositCard <= 0)
+                {
+                }
+                else if (rbCash.Checked)
                 {
                     if (ischihuycoc == 1)
                     {
@@ -1605,7 +1608,7 @@ namespace POSClient.Form
                 double TotalMoney = (Double.Parse(txtCash.Text) + Double.Parse(txtTransferPrice.Text) + Double.Parse(txtVoucherPrice.Text));
                 if (g_DepositCard > 0)
                 {
-                    TotalMoney = b;
+                    TotalMoney = a + b;
                 }
                 if (ischihuycoc == 1)
                 {
@@ -1791,11 +1794,13 @@ namespace POSClient.Form
                         }
                         else
                         {
+                            Result = false;
                             UltilEffect.f_Notify("Không kiểm tra được thông tin OTP, vui lòng liên hệ Support để được hỗ trợ", false);
                         }
                     }
                     else
                     {
+                        Result = false;
                         UltilEffect.f_Notify("Không kiểm tra được thông tin OTP, vui lòng liên hệ Support để được hỗ trợ", false);
                     }
                 }
