@@ -541,7 +541,7 @@ namespace POSClient.Form
                                                             item.ItemName, item.OrderQuantity, item.MissQuantity,
                                                             item.InputQuantity, item.ReturnQuantity, item.ReturnedQty,
                                                             item.TaxPrice, item.TaxType, item.Price, item.LocationCode,
-                                                            item.HasSerial, Convert.ToDecimal(item.TaxPrice + item.TaxPrice),
+                                                            item.HasSerial, Convert.ToDecimal(item.Price + item.TaxPrice),
                                                          item.Inventory, item.Serial, item.DiscountPrice, item.TotalReturnPrice, item.TaxRate,
                                                          item.MaKhoChuyen, item.NumReq, 0, 0, 0,
                                                           0, 0, " ", 0, ""));
