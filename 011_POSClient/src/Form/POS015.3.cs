@@ -186,10 +186,10 @@ namespace POSClient.Form
 
         public void f_SetForm_FromPOS020(BindingList<DTO_IMEIs> a_ListImeis)
         {
-            // Every serial for the PO chosen in cboCTType and this GRPO is removed before the new
-            // list is added. Saving the list a second time therefore replaces it rather than
-            // appending to it.
-            List<DTO_IMEIs> l_ListImeis = g_ListImeis.Where(r => r.PONum == double.Parse(cboCTType.Items[cboCTType.SelectedIndex].GetType().GetProperty("Value").GetValue(cboCTType.Items[cboCTType.SelectedIndex], null).ToString()) && r.GRPONum == txtGRPO.Text).ToList<DTO_IMEIs>(); // delete all IMEI
+            // Every serial of the item for the PO chosen in cboCTType and this GRPO, saved or newly
+            // added, is removed before the new list is added. Saving the list a second time
+            // therefore replaces it rather than appending to it.
+            List<DTO_IMEIs> l_ListImeis = g_ListImeis.Where(r => r.PONum == double.Parse(cboCTType.Items[cboCTType.SelectedIndex].GetType().GetProperty("Value").GetValue(cboCTType.Items[cboCTType.SelectedIndex], null).ToString()) && (r.GRPONum == txtGRPO.Text || r.GRPONum == "") && a_ListImeis.Any(x => x.ItemCode == r.ItemCode)).ToList<DTO_IMEIs>(); // delete all IMEI
             foreach (DTO_IMEIs l_Code in l_ListImeis) { g_ListImeis.Remove(l_Code); }
             for (int i = 0; i < a_ListImeis.Count; i++)
             {
@@ -208,7 +208,7 @@ namespace POSClient.Form
         /// </summary>
         public void f_SetForm_FromPOS020_2(BindingList<DTO_IMEIs> a_ListReturnImeis)
         {
-            List<DTO_IMEIs> l_ListReturnImeis = g_ListReturnImeis.Where(r => r.PONum == double.Parse(cboCTType.Items[cboCTType.SelectedIndex].GetType().GetProperty("Value").GetValue(cboCTType.Items[cboCTType.SelectedIndex], null).ToString()) && r.GRPONum == txtGRPO.Text).ToList<DTO_IMEIs>(); // delete all IMEI
+            List<DTO_IMEIs> l_ListReturnImeis = g_ListReturnImeis.Where(r => r.PONum == double.Parse(cboCTType.Items[cboCTType.SelectedIndex].GetType().GetProperty("Value").GetValue(cboCTType.Items[cboCTType.SelectedIndex], null).ToString()) && (r.GRPONum == txtGRPO.Text || r.GRPONum == "") && a_ListReturnImeis.Any(x => x.ItemCode == r.ItemCode)).ToList<DTO_IMEIs>(); // delete all IMEI
             foreach (DTO_IMEIs l_Code in l_ListReturnImeis) { g_ListReturnImeis.Remove(l_Code); }
             for (int i = 0; i < a_ListReturnImeis.Count; i++)
             {
@@ -231,8 +231,13 @@ namespace POSClient.Form
                     e.SuppressKeyPress = true;
                     DevExpress.XtraEditors.TextEdit l_Editor = (DevExpress.XtraEditors.TextEdit)sender;
                     // Minus signs are stripped, so "-5" is stored as 5. Any other non-digit text
-                    // makes int.Parse throw, and nothing in this handler catches it.
+                    // is not taken.
                     string l_Qty = l_Editor.Text.Replace("-", "");
+                    int l_QtyValue;
+                    if (!int.TryParse(l_Qty, out l_QtyValue))
+                    {
+                        return;
+                    }
                     g_ListPODetail[gvPODetail.FocusedRowHandle].InputQuantity = int.Parse(l_Qty);
                     l_Editor.Text = l_Qty;
                     // Only items tracked by serial open the serial entry form, and never when
@@ -326,6 +331,11 @@ namespace POSClient.Form
                     {
                         return;
                     }
+                    int l_ReturnQty;
+                    if (!int.TryParse(l_Qty, out l_ReturnQty) || g_ListPODetail[gvPODetail.FocusedRowHandle].InputQuantity < l_ReturnQty)
+                    {
+                        return;
+                    }
                     g_ListPODetail[gvPODetail.FocusedRowHandle].ReturnQuantity = int.Parse(l_Qty);
                     l_Editor.Text = l_Qty;
                     if (g_ListPODetail[gvPODetail.FocusedRowHandle].HasSerial)
@@ -372,11 +382,12 @@ namespace POSClient.Form
             }
             g_ListPODetail[gvPODetail.FocusedRowHandle].ReturnQuantity = int.Parse(l_Qty);
             l_Editor.Text = l_Qty;
-            // A return larger than the received quantity sets the editor text to 0 and skips the
-            // refresh, total and Finish updates. For example, 6 returned against 4 received shows
-            // 0.
+            // A return larger than the received quantity sets the return and the editor text to 0
+            // and skips the refresh, total and Finish updates. For example, 6 returned against 4
+            // received shows 0.
             if (g_ListPODetail[gvPODetail.FocusedRowHandle].InputQuantity < double.Parse(l_Qty))
             {
+                g_ListPODetail[gvPODetail.FocusedRowHandle].ReturnQuantity = 0;
                 l_Editor.Text = "0";
             }
             else
