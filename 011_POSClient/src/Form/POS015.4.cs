@@ -304,8 +304,8 @@ namespace POSClient.Form {
 										, 1
 										, g_ListPODetail[i].Price
 										, g_ListPODetail[i].LocationCode
-										, _lprice * g_ListPODetail[i].ReturnQuantity
-										, (g_ListPODetail[i].Price + _lprice) * g_ListPODetail[i].ReturnQuantity
+										, _lprice
+										, (g_ListPODetail[i].Price + _lprice)
 										, 1
 										, g_ListPODetail[i].PONum
 										, g_ListPODetail[i].Inventory
@@ -324,8 +324,8 @@ namespace POSClient.Form {
 												, 1
 												, g_ListPODetail[i].Price
 												, g_ListPODetail[i].LocationCode
-												, _lprice * g_ListPODetail[i].ReturnQuantity
-												, (g_ListPODetail[i].Price + _lprice) * g_ListPODetail[i].ReturnQuantity
+												, _lprice
+												, (g_ListPODetail[i].Price + _lprice)
 												, 1
 												, g_ListPODetail[i].PONum
 												, g_ListPODetail[i].Inventory
@@ -472,10 +472,9 @@ namespace POSClient.Form {
 				btnGoodsReturn.Enabled = false;
 
 
-				// Every IMEI of the same item and location is taken off the receipt list, not only
-				// the serials that were returned.
+				// Each returned IMEI of the same item and location is taken off the receipt list.
 				for (i = 0; i < g_ListReturnImeis.Count; i++) {
-					List<DTO_IMEIs> list_del_imeis = g_ListImeis.Where(x => x.ItemCode == g_ListReturnImeis[i].ItemCode && x.LocationCode == g_ListReturnImeis[i].LocationCode).ToList();
+					List<DTO_IMEIs> list_del_imeis = g_ListImeis.Where(x => x.ItemCode == g_ListReturnImeis[i].ItemCode && x.LocationCode == g_ListReturnImeis[i].LocationCode && x.Serial == g_ListReturnImeis[i].Serial).ToList();
 					foreach (var del_imei in list_del_imeis) {
 						g_ListImeis.Remove(del_imei);
 					}
@@ -518,9 +517,9 @@ namespace POSClient.Form {
 									foreach (var IMeis in this.g_ListReturnImeis
 										)
 									{
-										// Serials are matched by item code only, so two lines with
-										// the same item both receive that item's full serial list.
-										if (IMeis.ItemCode == item.ItemCode)
+										// Serials are matched by item code, location and PO number,
+										// so each line receives only its own serials.
+										if (IMeis.ItemCode == item.ItemCode && IMeis.LocationCode == item.LocationCode && IMeis.PONum == item.PONum)
 										{
 											list_serial.Add(IMeis.Serial);
 										}
