@@ -276,7 +276,8 @@ namespace POSClient.Form
                                 DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service,
                                 int.TryParse(g_RequestNum.ToString(), out callId) ? callId : 0, dtMissed,
                                 DataUserLogin.s_Username, txtRemark.Text);
-                            UltilEffect.f_Notify(dtbResult.Rows[0]["ERR"].ToString(), true);
+                            if (dtbResult != null && dtbResult.Rows.Count > 0)
+                                UltilEffect.f_Notify(dtbResult.Rows[0]["ERR"].ToString(), true);
                         }
                         // After a successful finish the receipt is read-only. Only return serial
                         // numbers stay removable, and printing becomes available.
@@ -347,9 +348,11 @@ namespace POSClient.Form
         {
             if (MessageBox.Show("Số Imei này sẽ bị xóa", "Thông báo", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
             {
-                // The focused row handle is used as the list index, so this relies on row order in
-                // the grid matching g_ListImeis.
-                g_ListImeis.RemoveAt(gvIMEIs.FocusedRowHandle);
+                // The focused row handle is mapped to its data source index before removal from
+                // g_ListImeis.
+                int rowIndex = gvIMEIs.GetDataSourceRowIndex(gvIMEIs.FocusedRowHandle);
+                if (rowIndex >= 0 && rowIndex < g_ListImeis.Count)
+                    g_ListImeis.RemoveAt(rowIndex);
 
                 // Any removal turns Finish off, so the edited serial list cannot be finished from
                 // this state.
@@ -362,7 +365,9 @@ namespace POSClient.Form
             if (MessageBox.Show("Số Imei này sẽ bị xóa", "Thông báo", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
             {
                 // Same index rule as above, applied to g_ListReturnImeis and gvReturnIMEIs.
-                g_ListReturnImeis.RemoveAt(gvReturnIMEIs.FocusedRowHandle);
+                int rowIndex = gvReturnIMEIs.GetDataSourceRowIndex(gvReturnIMEIs.FocusedRowHandle);
+                if (rowIndex >= 0 && rowIndex < g_ListReturnImeis.Count)
+                    g_ListReturnImeis.RemoveAt(rowIndex);
 
                 btnFinish.Enabled = false;
             }
