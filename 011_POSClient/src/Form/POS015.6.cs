@@ -59,7 +59,9 @@ namespace POSClient.Form
             {
                 // The focused row handle is used directly as an index into g_ListPODetail and
                 // g_ListPODetailTemp, so grid rows must stay in list order.
-                g_ListPODetail.RemoveAt(gvPODetail.FocusedRowHandle);
+                int iRow = gvPODetail.FocusedRowHandle;
+                g_ListPODetail.RemoveAt(iRow);
+                g_ListPODetailTemp.RemoveAt(iRow);
                 gcPODetail.RefreshDataSource();
                 f_Calc_TotalPrice();
                 btnFinish.Enabled = false;
@@ -147,8 +149,9 @@ namespace POSClient.Form
             if (gvPODetail.FocusedRowHandle >= 0)
             {
                 // Minus signs are stripped, so a discount is always taken as positive. Empty text
-                // makes double.Parse throw.
+                // is taken as zero.
                 string strDiscount = ((TextEdit)sender).Text.Replace("-", "");
+                if (strDiscount.Equals("")) { strDiscount = "0"; }
                 g_ListPODetail[gvPODetail.FocusedRowHandle].DiscountPrice = double.Parse(strDiscount);
                 gvPODetail.SetRowCellValue(gvPODetail.FocusedRowHandle, "Discount", strDiscount);
                 // (Price - Discount + Tax) * Quantity: (100000 - 5000 + 10000) * 2 gives 210000.
