@@ -22,6 +22,7 @@ namespace POSClient.Form
             // are sent. Characters 6 to 8 of LocationCode hold the warehouse part, so LocationCode
             // must be at least 8 characters long.
             IEnumerable<DTO_PODetail> list = g_ListPODetail.Where(x => x.InputQuantity > x.ReturnedQty && x.LocationCode.Substring(5, 3) == "017");
+            HashSet<string> l_EmittedSerials = new HashSet<string>();
             foreach (DTO_PODetail item in list)
             {
                 if (item.LocationCode.Substring(5, 3) == "017")
@@ -34,6 +35,7 @@ namespace POSClient.Form
                         IEnumerable<DTO_IMEIs> IL_Imeis = g_ListImeis.Where(o => o.ItemCode == item.ItemCode);
                         foreach (DTO_IMEIs l_Imeis in IL_Imeis)
                         {
+                            if (!l_EmittedSerials.Add(item.ItemCode + "|" + l_Imeis.Serial)) continue;
                             l_result += "<LineItem>";
                             l_result += "<ItemCode>" + item.ItemCode + "</ItemCode>";
                             l_result += "<IMEI>" + l_Imeis.Serial + "</IMEI>";
@@ -179,7 +181,7 @@ namespace POSClient.Form
                                 UltilEffect.f_Notify("Có sản phẩm không có kho chuyển, vui lòng kiểm tra lại, không được chuyển kho.", false);
                                 return;
                             }
-                            if (g_ListPODetail.Count(x => x.LocationCode.Substring(5, 3) != "017") > 1)
+                            if (g_ListPODetail.Count(x => x.LocationCode.Substring(5, 3) != "017") > 0)
                             {
                                 UltilEffect.f_Notify("Sản phẩm có Kho nhập không phải kho 017, không được chuyển kho.", false);
                                 return;
