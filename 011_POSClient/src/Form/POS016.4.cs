@@ -458,7 +458,7 @@ namespace POSClient.Form
                 gcPODetail.DataSource = g_ListPODetailOnGrid;
                 gcPODetail.RefreshDataSource();
 
-                chkPODetails.Checked = true;
+                chkPODetails.Checked = !chkPOHeaeder.Checked;
 
             }
         }
