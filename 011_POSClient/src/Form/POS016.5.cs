@@ -102,8 +102,12 @@ namespace POSClient.Form
             try
             {
                 // Only the first checked row is used, even if several are checked. If no row is
-                // checked, FirstOrDefault returns null and reading Status throws. The catch below
-                // then only writes the local log, and the user sees no notification.
+                // checked, the user is told to pick one and nothing else happens.
+                if (g_ListPOHeader.FirstOrDefault(a => a.Check == true) == null)
+                {
+                    Class.UltilEffect.f_Notify("Vui lòng chọn PO", false);
+                    return;
+                }
                 if (g_ListPOHeader.FirstOrDefault(a => a.Check == true).Status == "C")
                 {
                     // This repeats the same query as the status check, so it finds the same first
