@@ -116,9 +116,9 @@ namespace POSClient.Form
             cboStatus.SelectedValue = "";
 
             dtpToDate.DateTime = DataUserLogin.s_CurrentDate;
-            // The end date comes from the session's current date, but the start date is 30 days
-            // before the local machine's date, so the two clocks can differ.
-            dtpFromDate.DateTime = DateTime.Today.AddDays(-30);
+            // The end date comes from the session's current date, and the start date is 30 days
+            // before that same date.
+            dtpFromDate.DateTime = DataUserLogin.s_CurrentDate.Date.AddDays(-30);
         }
         
         private void cboSearchType_SelectedValueChanged(object sender, EventArgs e)
