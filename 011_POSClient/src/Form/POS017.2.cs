@@ -399,7 +399,7 @@ namespace POSClient.Form
                                     {
                                         lineNum = int.Parse(lineNum.ToString()),
                                         itemCode = item.U_ItemCode.ToString(),
-                                        baseQty = int.Parse(item.U_Qutity.ToString()),
+                                        baseQty = int.Parse(item.U_QtyApp.ToString()),
                                         u_WhsCod = item.U_WhsCodeEx.ToString(),
                                         u_WhsTo = item.U_WhsCodeRec.ToString(),
                                         conditioncode = "",
