@@ -29,6 +29,7 @@ namespace POSClient.Form
                 if (dtCheck == null || dtCheck.Rows.Count <= 0)
                 {
                     UltilEffect.f_Notify("Không tìm thấy YCĐC " + txtSoYeuCau.Text + "để hủy.", false);
+                    UltilEffect.f_Close_WaitForm();
                     return;
                 }
                 // These direct casts throw if a column is DBNull or not Int32. The catch below
@@ -139,6 +140,7 @@ namespace POSClient.Form
                 // Split always returns at least one element, so Any() is always true. Empty text
                 // yields one empty entry, whose int.Parse throws into the catch.
                 string[] wStr = txtSoYeuCau.Text.Split(',');
+                bool hasFailed = false;
                 if (wStr.Any())
                 {
                     // Where is lazy, so each cancel call runs as the loop enumerates. A failed
@@ -147,9 +149,11 @@ namespace POSClient.Form
                     foreach (var s in wStr.Where(s => !(Commond.g_Client.WCF_POS017_CancelRequestTranfer(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, int.Parse(s)))))
                     {
                         UltilEffect.f_Notify(string.Format("Huỷ YCĐC {0} không thành công!", int.Parse(s)), false);
+                        hasFailed = true;
                     }
                 }
-                // These lines run even when some numbers above failed to cancel. The screen is
+                if (hasFailed) return;
+                // These lines run only when every number above was cancelled. The screen is
                 // then read-only in status H.
                 cboTrangThai.SelectedValue = "H";
                 btnDuyetXinHang.Enabled = false;
@@ -175,10 +179,10 @@ namespace POSClient.Form
             dialog.DefaultExt = "*.xlsx";
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                // GetExtension keeps the dot, and the match is case-sensitive. Any other
-                // extension, including an upper-case one, exports nothing.
+                // GetExtension keeps the dot, and the match ignores case. Any other
+                // extension exports nothing and the user is told.
                 string ext = System.IO.Path.GetExtension(dialog.FileName);
-                switch (ext)
+                switch (ext.ToLowerInvariant())
                 {
                     case ".xls":
                         gctlISOItem.ExportToXls(dialog.FileName);
@@ -195,6 +199,9 @@ namespace POSClient.Form
                     case ".html":
                         gctlISOItem.ExportToHtml(dialog.FileName);
                         break;
+                    default:
+                        UltilEffect.f_Notify("Định dạng tệp không được hỗ trợ.", false);
+                        break;
                 }
             }
         }
@@ -205,13 +212,13 @@ namespace POSClient.Form
 
         /// <summary>
         /// This runs on every keystroke. Each comma-separated entry is marked as opened for lock
-        /// code "4" and then checked. Every entry must parse as an int. An empty entry, such as a
-        /// trailing comma, throws, and this handler has no catch.
+        /// code "4" and then checked. Every entry must parse as an int. Empty entries, such as a
+        /// trailing comma, are skipped, and this handler has no catch.
         /// </summary>
         private void txtSoYeuCau_TextChanged(object sender, EventArgs e)
         {
             g_SONum_Old = txtSoYeuCau.Text;
-            string[] arrSoYCĐC = g_SONum_Old.Split(',');
+            string[] arrSoYCĐC = g_SONum_Old.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             if (!string.IsNullOrEmpty(g_SONum_Old))
             {
                 if (arrSoYCĐC.Any())
@@ -413,6 +420,7 @@ namespace POSClient.Form
                 }
                 catch (Exception ex)
                 {
+                    UltilEffect.f_Notify("Dữ liệu nhập không hợp lệ!", false);
                     Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
                 }
             }
