@@ -42,8 +42,10 @@ namespace POSClient.Form
                 if (dtTable != null && dtTable.Rows.Count > 0)
                 {
                     // The lookup result is written into the row before any route check below, and
-                    // U_ShpCodReq is replaced from the lookup. A rejection further down reverts
-                    // only the editor text, not these four fields.
+                    // U_ShpCodReq is replaced from the lookup. A rejection further down puts these
+                    // four fields back from oldRec along with the editor text.
+                    var recRow = _gListDetailRequestTranfer[grvSOItem.FocusedRowHandle];
+                    string[] oldRec = { recRow.U_WhsCodeRec, recRow.U_WhsCodeRecN, recRow.U_ShpCodReq, recRow.U_ShopcodeReqName };
                     _gListDetailRequestTranfer[grvSOItem.FocusedRowHandle].U_WhsCodeRec = dtTable.Rows[0]["WhsCode"].ToString();
                     _gListDetailRequestTranfer[grvSOItem.FocusedRowHandle].U_WhsCodeRecN = dtTable.Rows[0]["WhsName"].ToString();
                     _gListDetailRequestTranfer[grvSOItem.FocusedRowHandle].U_ShpCodReq = dtTable.Rows[0]["Code"].ToString();
@@ -77,7 +79,8 @@ namespace POSClient.Form
                             if (_ReqSOPermiss == null)
                             {
                                 UltilEffect.f_Notify(string.Format("Tài khoản không tạo được YCĐC từ kho {0} đến kho {1}", From_whs, To_whs), false);
-                                ((ButtonEdit)sender).Text = ((ButtonEdit)sender).OldEditValue.ToString();
+                                f_RestoreWhsRec(oldRec);
+                                ((ButtonEdit)sender).Text = Convert.ToString(((ButtonEdit)sender).OldEditValue);
                                 grvSOItem.FocusedColumn = grvSOItem.Columns["U_WhsCodeRec"];
                                 grvSOItem.ShowEditor();
                                 return;
@@ -89,7 +92,8 @@ namespace POSClient.Form
                                 if (From_whs.Substring(From_whs.Length - 3, 3) == To_whs.Substring(To_whs.Length - 3, 3))
                                 {
                                     UltilEffect.f_Notify(string.Format("Tài khoản không tạo được YCĐC từ kho {0} đến kho {1}", From_whs, To_whs), false);
-                                    ((ButtonEdit)sender).Text = ((ButtonEdit)sender).OldEditValue.ToString();
+                                    f_RestoreWhsRec(oldRec);
+                                    ((ButtonEdit)sender).Text = Convert.ToString(((ButtonEdit)sender).OldEditValue);
                                     grvSOItem.FocusedColumn = grvSOItem.Columns["U_WhsCodeRec"];
                                     grvSOItem.ShowEditor();
                                 }
@@ -97,7 +101,8 @@ namespace POSClient.Form
                             else
                             {
                                 UltilEffect.f_Notify(string.Format("Tài khoản không tạo được YCĐC từ kho {0} đến kho {1}", From_whs, To_whs), false);
-                                ((ButtonEdit)sender).Text = ((ButtonEdit)sender).OldEditValue.ToString();
+                                f_RestoreWhsRec(oldRec);
+                                ((ButtonEdit)sender).Text = Convert.ToString(((ButtonEdit)sender).OldEditValue);
                                 grvSOItem.FocusedColumn = grvSOItem.Columns["U_WhsCodeRec"];
                                 grvSOItem.ShowEditor();
                             }
@@ -108,7 +113,8 @@ namespace POSClient.Form
                         if (_ReqSOPermiss == null)
                         {
                             UltilEffect.f_Notify(string.Format("Tài khoản không tạo được YCĐC từ kho {0} đến kho {1}", From_whs, To_whs), false);
-                            ((ButtonEdit)sender).Text = ((ButtonEdit)sender).OldEditValue.ToString();
+                            f_RestoreWhsRec(oldRec);
+                            ((ButtonEdit)sender).Text = Convert.ToString(((ButtonEdit)sender).OldEditValue);
                             grvSOItem.FocusedColumn = grvSOItem.Columns["U_WhsCodeRec"];
                             grvSOItem.ShowEditor();
                             return;
@@ -121,7 +127,8 @@ namespace POSClient.Form
                             if (From_whs.Substring(From_whs.Length - 3, 3) == To_whs.Substring(To_whs.Length - 3, 3))
                             {
                                 UltilEffect.f_Notify(string.Format("Tài khoản không tạo được YCĐC từ kho {0} đến kho {1}", From_whs, To_whs), false);
-                                ((ButtonEdit)sender).Text = ((ButtonEdit)sender).OldEditValue.ToString();
+                                f_RestoreWhsRec(oldRec);
+                                ((ButtonEdit)sender).Text = Convert.ToString(((ButtonEdit)sender).OldEditValue);
                                 grvSOItem.FocusedColumn = grvSOItem.Columns["U_WhsCodeRec"];
                                 grvSOItem.ShowEditor();
                             }
@@ -129,7 +136,8 @@ namespace POSClient.Form
                         else
                         {
                             UltilEffect.f_Notify(string.Format("Tài khoản không tạo được YCĐC từ kho {0} đến kho {1}", From_whs, To_whs), false);
-                            ((ButtonEdit)sender).Text = ((ButtonEdit)sender).OldEditValue.ToString();
+                            f_RestoreWhsRec(oldRec);
+                            ((ButtonEdit)sender).Text = Convert.ToString(((ButtonEdit)sender).OldEditValue);
                             grvSOItem.FocusedColumn = grvSOItem.Columns["U_WhsCodeRec"];
                             grvSOItem.ShowEditor();
                         }
@@ -145,8 +153,9 @@ namespace POSClient.Form
                     UltilEffect.f_Notify("Kho không tồn tại hoặc không đủ tồn kho", false);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Class.Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
         }
 
@@ -158,11 +167,12 @@ namespace POSClient.Form
                 // list directly.
                 if (grvSOItem.FocusedRowHandle < 0) return;
 
-                // A promotional line only triggers a notice here. The typed quantity is not
-                // reverted.
+                // A promotional line triggers a notice here and the typed quantity is reverted.
                 if (_gListDetailRequestTranfer[grvSOItem.FocusedRowHandle].g_U_Promos.Equals("Y"))
                 {
                     UltilEffect.f_Notify("Số lượng yêu cầu của VPKM không thể sửa.", false);                   
+                    ((ButtonEdit)sender).Text = _gListDetailRequestTranfer[grvSOItem.FocusedRowHandle].U_Qutity.ToString();
+                    return;
                 }
 
                 // The stock warning needs stock above zero. With 5 on hand, 8 warns. With 0 on
@@ -195,7 +205,6 @@ namespace POSClient.Form
                     grvSOItem.ShowEditor();
                     break;
                 case ("delete"):
-                    grvSOItem.FocusedColumn.Name = "U_ItemCode";
                     grvSOItem.ShowEditor();
                     break;
                 default:
@@ -232,6 +241,9 @@ namespace POSClient.Form
                 DataTable dtTable = Commond.g_Client.WCF_GetWhsTranfer(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, ((ButtonEdit)sender).Text.Trim(), "", 1, _gListDetailRequestTranfer[grvSOItem.FocusedRowHandle].U_ItemCode);
                 if (dtTable != null && dtTable.Rows.Count > 0)
                 {
+                    var exRow = _gListDetailRequestTranfer[grvSOItem.FocusedRowHandle];
+                    string[] oldEx = { exRow.U_WhsCodeEx, exRow.U_WhsCodeExN, exRow.U_ShpCodEx, exRow.U_ShopcodeExName, exRow.U_ComEx };
+                    int oldOnHandEx = exRow.U_OnHandEx;
                     _gListDetailRequestTranfer[grvSOItem.FocusedRowHandle].U_WhsCodeEx = dtTable.Rows[0]["WhsCode"].ToString();
                     _gListDetailRequestTranfer[grvSOItem.FocusedRowHandle].U_WhsCodeExN = dtTable.Rows[0]["WhsName"].ToString();
                     _gListDetailRequestTranfer[grvSOItem.FocusedRowHandle].U_OnHandEx = int.Parse(dtTable.Rows[0]["Qty_Available"].ToString());
@@ -256,6 +268,7 @@ namespace POSClient.Form
                             if (_ReqSOPermiss == null)
                             {
                                 UltilEffect.f_Notify(string.Format("Tài khoản không tạo được YCĐC từ kho {0} đến kho {1}", To_whs, From_whs), false);
+                                f_RestoreWhsEx(oldEx, oldOnHandEx);
                                 ((ButtonEdit)sender).Text = ((ButtonEdit)sender).OldEditValue.ToString();
                                 grvSOItem.FocusedColumn = grvSOItem.Columns["U_WhsCodeEx"];
                                 grvSOItem.ShowEditor();
@@ -269,6 +282,7 @@ namespace POSClient.Form
                                 if (From_whs.Substring(From_whs.Length - 3, 3) == To_whs.Substring(To_whs.Length - 3, 3))
                                 {
                                     UltilEffect.f_Notify(string.Format("Tài khoản không tạo được YCĐC từ kho {0} đến kho {1}", To_whs, From_whs), false);
+                                    f_RestoreWhsEx(oldEx, oldOnHandEx);
                                     ((ButtonEdit)sender).Text = ((ButtonEdit)sender).OldEditValue.ToString();
                                     grvSOItem.FocusedColumn = grvSOItem.Columns["U_WhsCodeEx"];
                                     grvSOItem.ShowEditor();
@@ -277,6 +291,7 @@ namespace POSClient.Form
                             else
                             {
                                 UltilEffect.f_Notify(string.Format("Tài khoản không tạo được YCĐC từ kho {0} đến kho {1}", To_whs, From_whs), false);
+                                f_RestoreWhsEx(oldEx, oldOnHandEx);
                                 ((ButtonEdit)sender).Text = ((ButtonEdit)sender).OldEditValue.ToString();
                                 grvSOItem.FocusedColumn = grvSOItem.Columns["U_WhsCodeEx"];
                                 grvSOItem.ShowEditor();
@@ -288,6 +303,7 @@ namespace POSClient.Form
                         if (_ReqSOPermiss == null)
                         {
                             UltilEffect.f_Notify(string.Format("Tài khoản không tạo được YCĐC từ kho {0} đến kho {1}", To_whs, From_whs), false);
+                            f_RestoreWhsEx(oldEx, oldOnHandEx);
                             ((ButtonEdit)sender).Text = ((ButtonEdit)sender).OldEditValue.ToString();
                             grvSOItem.FocusedColumn = grvSOItem.Columns["U_WhsCodeEx"];
                             grvSOItem.ShowEditor();
@@ -298,6 +314,7 @@ namespace POSClient.Form
                             if (From_whs.Substring(From_whs.Length - 3, 3) == To_whs.Substring(To_whs.Length - 3, 3))
                             {
                                 UltilEffect.f_Notify(string.Format("Tài khoản không tạo được YCĐC từ kho {0} đến kho {1}", To_whs, From_whs), false);
+                                f_RestoreWhsEx(oldEx, oldOnHandEx);
                                 ((ButtonEdit)sender).Text = ((ButtonEdit)sender).OldEditValue.ToString();
                                 grvSOItem.FocusedColumn = grvSOItem.Columns["U_WhsCodeEx"];
                                 grvSOItem.ShowEditor();
@@ -306,6 +323,7 @@ namespace POSClient.Form
                         else
                         {
                             UltilEffect.f_Notify(string.Format("Tài khoản không tạo được YCĐC từ kho {0} đến kho {1}", To_whs, From_whs), false);
+                            f_RestoreWhsEx(oldEx, oldOnHandEx);
                             ((ButtonEdit)sender).Text = ((ButtonEdit)sender).OldEditValue.ToString();
                             grvSOItem.FocusedColumn = grvSOItem.Columns["U_WhsCodeEx"];
                             grvSOItem.ShowEditor();
@@ -335,6 +353,24 @@ namespace POSClient.Form
         private void repositoryItemButtonEdit_WhsEx_Click(object sender, EventArgs e)
         {
             g_WhsCod_EX = ((ButtonEdit)sender).Text.Trim();
+        }
+
+        private void f_RestoreWhsRec(string[] oldRec)
+        {
+            _gListDetailRequestTranfer[grvSOItem.FocusedRowHandle].U_WhsCodeRec = oldRec[0];
+            _gListDetailRequestTranfer[grvSOItem.FocusedRowHandle].U_WhsCodeRecN = oldRec[1];
+            _gListDetailRequestTranfer[grvSOItem.FocusedRowHandle].U_ShpCodReq = oldRec[2];
+            _gListDetailRequestTranfer[grvSOItem.FocusedRowHandle].U_ShopcodeReqName = oldRec[3];
+        }
+
+        private void f_RestoreWhsEx(string[] oldEx, int oldOnHandEx)
+        {
+            _gListDetailRequestTranfer[grvSOItem.FocusedRowHandle].U_WhsCodeEx = oldEx[0];
+            _gListDetailRequestTranfer[grvSOItem.FocusedRowHandle].U_WhsCodeExN = oldEx[1];
+            _gListDetailRequestTranfer[grvSOItem.FocusedRowHandle].U_ShpCodEx = oldEx[2];
+            _gListDetailRequestTranfer[grvSOItem.FocusedRowHandle].U_ShopcodeExName = oldEx[3];
+            _gListDetailRequestTranfer[grvSOItem.FocusedRowHandle].U_ComEx = oldEx[4];
+            _gListDetailRequestTranfer[grvSOItem.FocusedRowHandle].U_OnHandEx = oldOnHandEx;
         }
 
         private void repositoryItemButtonEdit1_MaKhoNhan_EditValueChanged(object sender, EventArgs e)
