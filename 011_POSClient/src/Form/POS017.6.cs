@@ -184,7 +184,8 @@ namespace POSClient.Form
 				IEnumerable<DTO_Detail_RequestTranfer> _listPromos=   _gListDetailRequestTranfer_Promos.Where(p=>p.U_ComEx==p.U_ComReq && p.U_ShpCodEx==p.U_ShpCodReq);
 				if(_listPromos.Any()){
 			          foreach(DTO_Detail_RequestTranfer _item in _listPromos){
-				             _gListDetailRequestTranfer.Add(_item);
+				             if (!_gListDetailRequestTranfer.Contains(_item))
+				             	_gListDetailRequestTranfer.Add(_item);
 					}
 				}
 			}
@@ -235,17 +236,17 @@ namespace POSClient.Form
 						// with no enclosing root element.
 						strList+="<EXCLUDE>";
 						strList += "<U_DocEntry>" + ig.DocEntry + "</U_DocEntry>";
-						strList += "<U_ItemCode>" + ig.U_ItemCode + "</U_ItemCode>";
-						strList += "<U_ItemName>" + ig.U_ItemName + "</U_ItemName>";
+						strList += "<U_ItemCode>" + System.Security.SecurityElement.Escape(ig.U_ItemCode) + "</U_ItemCode>";
+						strList += "<U_ItemName>" + System.Security.SecurityElement.Escape(ig.U_ItemName) + "</U_ItemName>";
 						strList += "<U_Qutity>" + ig.U_Qutity + "</U_Qutity>";
 						strList += "<U_WhsEx>" + ig.U_WhsCodeEx + "</U_WhsEx>";
-						strList += "<U_WhsExN>" + ig.U_WhsCodeExN + "</U_WhsExN>";
+						strList += "<U_WhsExN>" + System.Security.SecurityElement.Escape(ig.U_WhsCodeExN) + "</U_WhsExN>";
 						strList += "<U_WhsRec>" + ig.U_WhsCodeRec + "</U_WhsRec>";
-						strList += "<U_WhsRecN>" + ig.U_WhsCodeRecN + "</U_WhsRecN>";
+						strList += "<U_WhsRecN>" + System.Security.SecurityElement.Escape(ig.U_WhsCodeRecN) + "</U_WhsRecN>";
 						strList += "<U_ShpRec>" + ig.U_ShpCodReq + "</U_ShpRec>";
-						strList += "<U_ShpRecN>" + ig.U_ShopcodeReqName + "</U_ShpRecN>";
+						strList += "<U_ShpRecN>" + System.Security.SecurityElement.Escape(ig.U_ShopcodeReqName) + "</U_ShpRecN>";
 						strList += "<U_ShpEx>" + ig.U_ShpCodEx + "</U_ShpEx>";
-						strList += "<U_ShpExN>" + ig.U_ShopcodeExName + "</U_ShpExN>";
+						strList += "<U_ShpExN>" + System.Security.SecurityElement.Escape(ig.U_ShopcodeExName) + "</U_ShpExN>";
 						strList += "<LineID>0</LineID>";
 						strList += "<U_OhanEx>" + ig.U_OnHandEx + "</U_OhanEx>";
 						strList += "<U_ComRec>" + ig.U_ComReq + "</U_ComRec>";
@@ -256,7 +257,7 @@ namespace POSClient.Form
 						strList += "<Mansernum>" + ig.ManserNum + "</Mansernum>";
 						strList += "<U_Promo>" + ig.U_Promos + "</U_Promo>";
 						strList += "<U_OnHandRec>" + ig.U_OnHandRec + "</U_OnHandRec>";
-						strList += "<Is5KM>" + ig.DocEntry + "</Is5KM>";
+						strList += "<Is5KM>" + ig.Is5KM + "</Is5KM>";
 						strList += "<IsOver>" + ig.IsOver + "</IsOver>";
 						strList += "<DepositSO>" + _SODeposit + "</DepositSO>";
 						
@@ -365,7 +366,7 @@ namespace POSClient.Form
 						// still receive the header DocEntry.
 						if (ig.g_WhsCodeEx!= "" && ig.g_WhsCodeRec!= "")
 						{
-							_LineID += 0;
+							_LineID += 1;
 							// A failing line returns at once. The header and any lines already
 							// inserted stay saved.
 							if (!Commond.g_Client.WCF_COMMON_InsertDetail_RequestTranfer(DataUserLogin.s_ConnectionString,
@@ -402,17 +403,17 @@ namespace POSClient.Form
 						
 						strList+="<EXCLUDE>";
 						strList += "<U_DocEntry>" + ig.DocEntry + "</U_DocEntry>";
-						strList += "<U_ItemCode>" + ig.U_ItemCode + "</U_ItemCode>";
-						strList += "<U_ItemName>" + ig.U_ItemName + "</U_ItemName>";
+						strList += "<U_ItemCode>" + System.Security.SecurityElement.Escape(ig.U_ItemCode) + "</U_ItemCode>";
+						strList += "<U_ItemName>" + System.Security.SecurityElement.Escape(ig.U_ItemName) + "</U_ItemName>";
 						strList += "<U_Qutity>" + ig.U_Qutity + "</U_Qutity>";
 						strList += "<U_WhsEx>" + ig.U_WhsCodeEx + "</U_WhsEx>";
-						strList += "<U_WhsExN>" + ig.U_WhsCodeExN + "</U_WhsExN>";
+						strList += "<U_WhsExN>" + System.Security.SecurityElement.Escape(ig.U_WhsCodeExN) + "</U_WhsExN>";
 						strList += "<U_WhsRec>" + ig.U_WhsCodeRec + "</U_WhsRec>";
-						strList += "<U_WhsRecN>" + ig.U_WhsCodeRecN + "</U_WhsRecN>";
+						strList += "<U_WhsRecN>" + System.Security.SecurityElement.Escape(ig.U_WhsCodeRecN) + "</U_WhsRecN>";
 						strList += "<U_ShpRec>" + ig.U_ShpCodReq + "</U_ShpRec>";
-						strList += "<U_ShpRecN>" + ig.U_ShopcodeReqName + "</U_ShpRecN>";
+						strList += "<U_ShpRecN>" + System.Security.SecurityElement.Escape(ig.U_ShopcodeReqName) + "</U_ShpRecN>";
 						strList += "<U_ShpEx>" + ig.U_ShpCodEx + "</U_ShpEx>";
-						strList += "<U_ShpExN>" + ig.U_ShopcodeExName + "</U_ShpExN>";
+						strList += "<U_ShpExN>" + System.Security.SecurityElement.Escape(ig.U_ShopcodeExName) + "</U_ShpExN>";
 						strList += "<LineID>0</LineID>";
 						strList += "<U_OhanEx>" + ig.U_OnHandEx + "</U_OhanEx>";
 						strList += "<U_ComRec>" + ig.U_ComReq + "</U_ComRec>";
@@ -517,6 +518,8 @@ namespace POSClient.Form
 					foreach (DTO_Detail_RequestTranfer item in _gListDetailRequestTranfer)
 					{
 						DTO_Detail_RequestTranfer ig = item;
+						if (string.IsNullOrEmpty(ig.U_ItemCode))
+							continue;
 						_LineID++;
 						if (!Commond.g_Client.WCF_COMMON_InsertDetail_RequestTranfer(DataUserLogin.s_ConnectionString,
 						                                                             DataUserLogin.s_KeyCertify_Service, _DocEntryHeader, ig.U_ItemCode, ig.U_ItemName, ig.U_Qutity, ig.U_WhsCodeEx, ig.U_WhsCodeExN, ig.U_WhsCodeRec, ig.U_WhsCodeRecN, ig.U_ShpCodReq, ig.U_ShopcodeReqName, ig.U_ShpCodEx, ig.U_ShopcodeExName, _LineID, ig.U_OnHandEx, ig.U_ComReq, ig.U_ComEx, ig.U_LastPurPrc, (decimal)ig.U_TaxRate, ig.Warranty, ig.ManserNum, ig.U_Promos, ig.U_OnHandRec, ig.Is5KM, ig.IsOver))
@@ -595,12 +598,12 @@ namespace POSClient.Form
 					foreach (var item in _gListPromos)
 					{
 						strListPromo+="<ItemCode>"+item.ItemCode+"</ItemCode>";
-						strListPromo+="<ItemName>"+item.ItemName+"</ItemName>";
+						strListPromo+="<ItemName>"+System.Security.SecurityElement.Escape(item.ItemName)+"</ItemName>";
 						strListPromo+="<PromoItemCode>"+item.PromoItemCode+"</PromoItemCode>";
-						strListPromo+="<PromoItemName>"+item.PromoItemName+"</PromoItemName>";
+						strListPromo+="<PromoItemName>"+System.Security.SecurityElement.Escape(item.PromoItemName)+"</PromoItemName>";
 						strListPromo+="<PromoQuantity>"+item.PromoQuantity+"</PromoQuantity>";
 						strListPromo+="<StructureDocEntry>"+item.StructureDocEntry+"</StructureDocEntry>";
-						strListPromo+="<StructureName>"+item.StructureName+"</StructureName>";
+						strListPromo+="<StructureName>"+System.Security.SecurityElement.Escape(item.StructureName)+"</StructureName>";
 						strListPromo+="<PromoGroup>"+item.PromoGroup+"</PromoGroup>";
 						strListPromo+="<ShopRec>"+item.ShopRec+"</ShopRec>";
 						strListPromo+="<ShopEx>"+item.ShopEx+"</ShopEx>";
@@ -610,7 +613,7 @@ namespace POSClient.Form
 						strListPromo+="<WhsEx>"+item.WhsEx+"</WhsEx>";
 						strListPromo+="<IsReplaced>"+item.IsReplaced+"</IsReplaced>";
 						strListPromo+="<ReplacedPromoItemCode>"+item.ReplacedPromoItemCode+"</ReplacedPromoItemCode>";
-						strListPromo+="<ReplacedPromoItemName>"+item.ReplacedPromoItemName+"</ReplacedPromoItemName>";
+						strListPromo+="<ReplacedPromoItemName>"+System.Security.SecurityElement.Escape(item.ReplacedPromoItemName)+"</ReplacedPromoItemName>";
 						strListPromo+="<ReplacedPromoQuantity>"+item.ReplacedPromoQuantity+"</ReplacedPromoQuantity>";
 						strListPromo+="<HeaderDocEntry>"+item.HeaderDocEntry+"</HeaderDocEntry>";
 						strListPromo+="<OnHandWhsRec>"+item.OnHandWhsRec+"</OnHandWhsRec>";
@@ -633,6 +636,7 @@ namespace POSClient.Form
 				
 			}catch(Exception ex){
 				Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
+				UltilEffect.f_Notify("Lưu vật phẩm khuyến mãi không thành công", false);
 				
 			}
 			
