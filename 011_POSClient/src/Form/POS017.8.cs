@@ -330,9 +330,9 @@ namespace POSClient.Form
             // shows only the stored lines.
             _gListDetailRequestTranfer = new BindingList<DTO_Detail_RequestTranfer>();
             var l_dt = Commond.g_Client.WCF_SearchRequetsTranfer_Detail(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, a_SoyeuCau);
-            // Rows[0] throws if the request has no detail lines. The deposit SO number is read
-            // from the first line only.
-            txtSODatCoc.Text = l_dt.Rows[0]["SOdatcoc"].ToString();
+            // The deposit SO number is read from the first line only, when there is one.
+            if (l_dt.Rows.Count > 0)
+                txtSODatCoc.Text = l_dt.Rows[0]["SOdatcoc"].ToString();
             for (int i = 0; i < l_dt.Rows.Count; i++)
             {
                 // A blank U_QtyApp falls back to the requested quantity, so requested 5 with no
