@@ -130,7 +130,7 @@ namespace POSClient.Form
                     ScreenName = dt_Result.Rows[0]["SreenName"].ToString() ,
                     FromWhsCode = dt_Result.Rows[0]["FromWhsCode"].ToString() ,
                     ToWhsCode = dt_Result.Rows[0]["ToWhsCode"].ToString() ,
-                    Direct = Convert.ToInt32(dt_Result.Rows[0]["Direct"]) ,
+                    Direct = string.IsNullOrEmpty(dt_Result.Rows[0]["Direct"].ToString()) ? 0 : Convert.ToInt32(dt_Result.Rows[0]["Direct"]) ,
                     FromWhsCodeName = dt_Result.Rows[0]["FromWhsCodeName"].ToString() ,
                     ToWhsCodeName = dt_Result.Rows[0]["ToWhsCodeName"].ToString() ,
                     ListDocType = new List<string>(),
