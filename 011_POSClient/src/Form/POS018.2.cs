@@ -123,9 +123,8 @@ namespace POSClient.Form
                 try
                 {
                     UltilEffect.f_Show_WaitForm();
-                    // These checks run only when at least one serial has been entered. With no
-                    // serials, quantities go to the service unchecked.
-                    if (g_Serial_Detail.Count > 0)
+                    // These checks run whether or not any serial has been entered.
+                    if (g_Serial_Detail != null)
                     {
                         foreach (DTO_TranferDetail item in g_TranferDetail)
                         {
