@@ -42,9 +42,13 @@ namespace POSClient.Form
                     {
                         int count = l_TranferDetailIn.Count(n => n.ItemCode.Equals(l_t.ItemCode));
                         // Only the first line of a serial-managed item code is expanded. Later
-                        // lines with the same code are skipped, and continue also skips the total
-                        // below, so their Price × OpenSum is not added.
-                        if (count > 0) continue;
+                        // lines with the same code are skipped, but their Price × OpenSum is still
+                        // added to the total.
+                        if (count > 0)
+                        {
+                            l_LineTotal += l_t.Price * l_t.OpenSum;
+                            continue;
+                        }
                         else
                         {
                             // One output line per non-empty serial, each with quantity 1, so a
@@ -103,11 +107,11 @@ namespace POSClient.Form
                 }
 
                 // Lấy thông tin phiếu gửi hàng
-                DataTable dt_Sobill = Commond.g_Client.WCF_POS169_GetCollectGood_SOandShippingBill(POSClient.Class.DataUserLogin.s_ConnectionString, POSClient.Class.DataUserLogin.s_KeyCertify_Service, Convert.ToInt32(txtDocEntryTranfer.Text), "");
-                string nameShippingBill = dt_Sobill.Rows[0]["DocEntry"].ToString();
+                DataTable dt_Sobill = Commond.g_Client.WCF_POS169_GetCollectGood_SOandShippingBill(POSClient.Class.DataUserLogin.s_ConnectionString, POSClient.Class.DataUserLogin.s_KeyCertify_Service, requestEntry, "");
+                string nameShippingBill = dt_Sobill != null && dt_Sobill.Rows.Count > 0 ? dt_Sobill.Rows[0]["DocEntry"].ToString() : "";
                 // The first two characters of the shipping bill number pick the carrier. A prefix
                 // that matches none of the three leaves the carrier name empty.
-                string soBill = nameShippingBill.Substring(0, 2);
+                string soBill = nameShippingBill.Length >= 2 ? nameShippingBill.Substring(0, 2) : "";
                 string shippingBillName = "";
                 if (soBill == POSClient.Transporters.NorreRia.Code)
                 {
@@ -217,7 +221,8 @@ namespace POSClient.Form
                     "", "", l_Serial, txtShopCodeTranfer.Text, true, "LCNB", 0, 1);
                 if (l_dt != null && l_dt.Rows.Count > 0)
                 {
-                    IEnumerable<POSClient.Class.DTO_TranferDetail> l_TranferDetail = g_TranferDetail.Where(n => n.ManSerNum.Equals("Y"));
+                    string l_ScanItemCode = l_dt.Rows[0]["ItemCode"].ToString();
+                    IEnumerable<POSClient.Class.DTO_TranferDetail> l_TranferDetail = g_TranferDetail.Where(n => n.ManSerNum.Equals("Y") && n.ItemCode.Equals(l_ScanItemCode));
                     if (l_TranferDetail.Any())
                     {
                         foreach (POSClient.Class.DTO_TranferDetail item in l_TranferDetail)
@@ -245,9 +250,8 @@ namespace POSClient.Form
                             // serial's first two characters count only when blank.
                             int count = g_Serial_Detail.Count(n => n.ItemCode_2.Equals(item.ItemCode) || n.ItemCode_2.Equals(l_Serial.Substring(0, 2)) && string.IsNullOrEmpty(n.Serial_2));
 
-                            // The limit is the summed OpenSum of every serial-managed line, not
-                            // just this item's. For example, lines with OpenSum 2 and 3 allow up
-                            // to 5 counted rows.
+                            // The limit is the summed OpenSum of the serial-managed lines of the
+                            // scanned item code only.
                             int SLNverdau = int.Parse(l_TranferDetail.Sum(n => n.OpenSum).ToString() == "" ? "0" : l_TranferDetail.Sum(n => n.OpenSum).ToString());
                             if (count < SLNverdau)
                             {
