@@ -12,7 +12,7 @@ namespace POSClient.Form {
     public partial class POS018 : DevExpress.XtraEditors.XtraForm {
 
         private void btnWarantyInfo_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) {
-            var sIMEI = gvSerial.GetFocusedRowCellValue(Serial).ToString(); //IMEI đang focus
+            var sIMEI = Convert.ToString(gvSerial.GetFocusedRowCellValue(Serial)); //IMEI đang focus
             if (String.IsNullOrEmpty(sIMEI)) return;
             // int.Parse throws if either document entry box is not numeric.
             POS169 frm = new POS169(int.Parse(txtDocEntryTranfer.Text), cboStatus.SelectedValue.ToString(), int.Parse(txtDocEnTry.Text), g_DocType, txtShopCodeTranfer.Text, txtShopCode.Text, sIMEI, g_CGDetail, 2);
