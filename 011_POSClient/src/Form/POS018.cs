@@ -288,12 +288,12 @@ namespace POSClient.Form
                         UltilEffect.f_Notify(l_dtb.Rows[0]["ERR"].ToString(), true);
                         cboStatus.SelectedValue = "S";
                         btnNhapKho.Enabled = true;
-                        // Requires an export entry whenever any entry has an IMEI. Otherwise dtoEx
-                        // is null and the loop below throws into the catch.
+                        // Entries are converted only when an export entry exists.
                         dtoEx = g_CGDetail.Where(c => c.CollectType == "X").FirstOrDefault();
                         // Every entry with an IMEI becomes an import entry. It takes the export
                         // entry's shops, the export slip as DocEntryEx and this transfer as
-                        // DocEntryIm. The export IMEI is appended to its name on each save.
+                        // DocEntryIm. The export IMEI is appended to its name once.
+                        if (dtoEx != null)
                         g_CGDetail.Where(c => c.IMEI != "").ToList().ForEach(dto =>
                         {
                             dto.ShopEx = dtoEx.ShopEx;
@@ -302,7 +302,7 @@ namespace POSClient.Form
                             dto.ShopImName = dtoEx.ShopImName;
                             dto.DocEntryEx = dtoEx.DocEntry;
                             dto.DocEntryIm = int.Parse(txtDocEntryTranfer.Text);
-                            dto.CollectName += " (" + dtoEx.IMEI + ")";
+                            if (!(dto.CollectName ?? "").EndsWith(" (" + dtoEx.IMEI + ")")) dto.CollectName += " (" + dtoEx.IMEI + ")";
                             dto.CollectType = "N";
                         });
                         var goodsImp = g_CGDetail.Where(c => c.CollectType == "N");
