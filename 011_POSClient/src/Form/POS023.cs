@@ -44,6 +44,7 @@ namespace POSClient.Form
             // order applies below.
             txtMaShopNhan.Text = frmSearch.g_sShopcode;
             txtTenShopNhan.Text = frmSearch.g_sShopName;
+            frmSearch.Dispose();
         }
         private void txtMaShopXuat_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
@@ -52,6 +53,7 @@ namespace POSClient.Form
             // Same order as above: setting the code clears the name through TextChanged.
             txtMaShopXuat.Text = frmSearch.g_sShopcode;
             txtTenShopXuat.Text = frmSearch.g_sShopName;
+            frmSearch.Dispose();
         }
         private void txtMaShopNhan_TextChanged(object sender, EventArgs e)
         {
@@ -481,7 +483,7 @@ namespace POSClient.Form
                                     g_Focus = i;
                                     // The same POS109 instance collects every qualifying request,
                                     // and it is shown once after the loop.
-                                    p.f_FormShow_Detail(int.Parse(g_ListTranferRequest[i].DocEntry.ToString()), int.Parse(g_tbDetail.Rows[0]["DocNum"].ToString()),
+                                    p.f_FormShow_Detail(int.Parse(g_ListTranferRequest[i].DocEntry.ToString()), int.Parse(g_tbDetail.Select("DocEntry = '" + g_ListTranferRequest[i].DocEntry + "'")[0]["DocNum"].ToString()),
                                   DateTime.Parse(g_ListTranferRequest[i].CreateDate.ToString()), int.Parse(g_ListTranferRequest[i].U_MRPDoc.ToString()),
                                   g_ListTranferRequest[i].U_EmpNReq.ToString(), g_ListTranferRequest[i].U_EmpNReq.ToString(), g_ListTranferRequest[i].U_ShpCod.ToString(), "",
                                    g_ListTranferRequest[i].Status.ToString(), FormType, g_ListTranferRequest[i].U_CrDoc.ToString());
