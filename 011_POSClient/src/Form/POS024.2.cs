@@ -109,8 +109,8 @@ namespace POSClient.Form
                                 {
                                     DataTable dtShopItOldRulAp = Commond.g_Client.WCF_ITMOLD_GetShop(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, _ShopCode, 1);
                                     // The company code is sent only when the shop lookup returns
-                                    // more than one row. It is read from the first row.
-                                    if (dtShopItOldRulAp.Rows.Count > 1)
+                                    // at least one row. It is read from the first row.
+                                    if (dtShopItOldRulAp.Rows.Count > 0)
                                     {
                                         string _U_ComCode = dtShopItOldRulAp.Rows[0]["U_ComCode"].ToString();
                                         Commond.g_Client.WCF_ITMOLD_CheckUpdateApprove(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, _U_ComCode, (int)DocEnt, "O", _Jobtitle);
