@@ -156,7 +156,7 @@ namespace POSClient.Form
                     txteditU_KM10.Text = (Convert.ToDouble(dtcreateSO.Rows[0]["U_TPriceAttachKM"]) != 0) ? Convert.ToDouble(dtcreateSO.Rows[0]["U_TPriceAttachKM"]).ToString("#,##") + " VNĐ" : "0 VNĐ";
                     txteditU_KM10.Tag = (Convert.ToDouble(dtcreateSO.Rows[0]["U_TPriceAttachKM"]));
                     txtSoTienChiKH.Tag = Convert.ToDouble(dtcreateSO.Rows[0]["SoTienChiKH"]);
-                    txtSoTienChiKH.Text = Convert.ToDouble(txtSoTienChiKH.Tag).ToString("#,##") + " VNĐ";
+                    txtSoTienChiKH.Text = (Convert.ToDouble(txtSoTienChiKH.Tag) != 0) ? Convert.ToDouble(txtSoTienChiKH.Tag).ToString("#,##") + " VNĐ" : "0 VNĐ";
                     DataTable a_dtbCriterialPriceDetail = Commond.g_Client.WCF_ITMOLD_GetCriterialPriceDetails(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service,
                         Convert.ToInt32(DocEnt));
 
