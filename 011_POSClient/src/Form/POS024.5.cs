@@ -116,8 +116,8 @@ namespace POSClient.Form
 
                     var DocEntryITMOLD = iListItmOld[0].U_DocEntry;
                     dtresultInfoKH = Commond.g_Client.WCF_ITMOLD_UpdateCriterialPrice_PK(DataUserLogin.s_ConnectionString,
-                        DataUserLogin.s_KeyCertify_Service, DocEnt.Value, _ShopCode, dtpeditNgayDG.DateTime, _Username,
-                         DataUserLogin.s_EmplName, btnMaKH.Text, txteditTenKH.Text, txteditGhichu.Text
+                        DataUserLogin.s_KeyCertify_Service, DocEnt.Value, l_ShopCode, dtpeditNgayDG.DateTime, l_UserCode,
+                         l_UserName, btnMaKH.Text, txteditTenKH.Text, txteditGhichu.Text
                          , TotalDocument, U_TaxAmo, U_TotalTax, (KM10 - U_TaxAmo), KM10, DocEntryITMOLD);
 
                     if (dtresultInfoKH.Rows.Count >= 0)
@@ -338,7 +338,7 @@ namespace POSClient.Form
                         // one are not saved on this pass.
                         UltilEffect.f_Notify("Cập nhật sản phẩm " + o.U_ItmCod + " lỗi", false);
                         isSave = false;
-                        break;
+                        return;
                     }
 
 
@@ -647,6 +647,7 @@ namespace POSClient.Form
             // The DoubleClick handler is attached to the active editor each time an editor is
             // shown. _baseEdit holds that editor only while it is open.
             _baseEdit = (sender as GridView).ActiveEditor;
+            _baseEdit.DoubleClick -= new EventHandler(gvHienthi_DoubleClick);
             _baseEdit.DoubleClick += new EventHandler(gvHienthi_DoubleClick);
         }
 
