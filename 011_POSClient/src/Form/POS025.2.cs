@@ -178,7 +178,7 @@ namespace POSClient.Form
                                     txtTienChiChoKH.Text = Price.ToString("#,##") + " VNĐ";
                                     txtTienChiChoKH.Tag = Price;
 
-                                    txtCongNoSO.Text = congno.ToString("#,##") + " VNĐ";
+                                    txtCongNoSO.Text = congno == 0 ? "0 VNĐ" : congno.ToString("#,##") + " VNĐ";
                                     txtCongNoSO.Tag = congno;
                                 }
                                 else
@@ -361,12 +361,12 @@ namespace POSClient.Form
 
                                         if (dscTieuChi.Tables[1] != null)
                                         {
+                                            // Both fee lists are cleared first, so with no fee
+                                            // rows the grid keeps nothing from the previous scan.
+                                            g_list_PhiPK.Clear();
+                                            g_list_PhiPK_temp2.Clear();
                                             if (dscTieuChi.Tables[1].Rows.Count > 0)
                                             {
-                                                // The fee list is cleared only when new fees arrive.
-                                                // With no fee rows, the grid keeps the list from the
-                                                // previous scan.
-                                                g_list_PhiPK.Clear();
                                                 for (int i = 0; i < dscTieuChi.Tables[1].Rows.Count; i++)
                                                 {
                                                     // Each fee row is built into two lists with the same
@@ -442,7 +442,7 @@ namespace POSClient.Form
                                 //uncheck datasource tieuchi
                                 for (int i = 0; i < gvTieuchi.RowCount; i++)
                                 {
-                                    gvTieuchi.SetRowCellValue(gvTieuchi.FocusedRowHandle, "U_Check", "N");
+                                    gvTieuchi.SetRowCellValue(i, "U_Check", "N");
                                 }
                                 // data source table km
                                 dtKM = new DataTable();
@@ -469,13 +469,12 @@ namespace POSClient.Form
                             if (dtCheckProduct.Rows.Count > 0)
                             {
                                 Int32 Err = (Int32)dtCheckProduct.Rows[0]["Err"];
-                                // Err -1 opens POS039 with the sale number currently shown in
-                                // txt_Sonum, not with a value from this result.
+                                // Err -1 opens POS039 with the sale number from this result.
                                 if (Err == -1)
                                 {
                                     UltilEffect.f_Notify(dtCheckProduct.Rows[0]["MessageError"].ToString(), false);
                                     POS039 fPos039 = new POS039();
-                                    fPos039.f_FormShow_FromPOS009(txt_Sonum.Text);
+                                    fPos039.f_FormShow_FromPOS009(dtCheckProduct.Rows[0]["DocNum"].ToString());
                                     return;
                                 }
                                 foreach (DataRow item in dtCheckProduct.Rows)
@@ -526,14 +525,16 @@ namespace POSClient.Form
                                 //thanh toan in doc 
                                 DataTable dtlis = Commond.g_Client.WCF_ITMOLD_GetInfoOPRC(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, 3, U_CogsO3_ordCode3);
 
-                                // GetInfoOPRC must return a row here. Unlike the first path there
-                                // is no null or empty check, and Rows[0] on an empty table throws.
+                                // As on the first path, an empty result leaves both boxes as they are.
+                                if (dtlis != null && dtlis.Rows.Count > 0)
+                                {
                                 DataRow dr = dtlis.Rows[0];
                                 txtU_CogsSO3.Text = dr["PrcName"].ToString();
                                 txtU_CogsSO3.Tag = dr["PrcCode"].ToString();
 
                                 txtU_ocrCode3.Text = dr["PrcName"].ToString();
                                 txtU_ocrCode3.Tag = dr["PrcCode"].ToString();
+                                }
 
                                 #endregion
 
@@ -620,6 +621,11 @@ namespace POSClient.Form
                                             pnPrice.Enabled = false;
 
                                         dscTieuChi = Commond.g_Client.WCF_ITMOLD_GetPOSListTieuChi(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, txtU_ItmCod.Text, fPos028.DocEntTC, 1, U_DaysReturntmp, Convert.ToDecimal(txteditU_Price.Tag));
+                                        if (dscTieuChi.Tables[0].Rows.Count == 0)
+                                        {
+                                            UltilEffect.f_Notify("Sản phẩm này không được hỗ trợ thu mua tiêu chí này", false);
+                                            return;
+                                        }
                                         gcTieuchi.DataSource = dscTieuChi.Tables[0];
                                         dtList = dscTieuChi.Tables[0];
 
@@ -633,12 +639,12 @@ namespace POSClient.Form
 
                                         if (dscTieuChi.Tables[1] != null)
                                         {
+                                            g_list_PhiPK.Clear();
+                                            // Both fee lists are cleared together so they stay
+                                            // in step.
+                                            g_list_PhiPK_temp2.Clear();
                                             if (dscTieuChi.Tables[1].Rows.Count > 0)
                                             {
-                                                g_list_PhiPK.Clear();
-                                                // Both fee lists are cleared together so they stay
-                                                // in step.
-                                                g_list_PhiPK_temp2.Clear();
                                                 for (int i = 0; i < dscTieuChi.Tables[1].Rows.Count; i++)
                                                 {
                                                     g_list_PhiPK.Add(new DTO_PhiPK(
@@ -666,7 +672,7 @@ namespace POSClient.Form
 
                                         gcPhiPhuKien.DataSource = g_list_PhiPK;
                                         // As in the first path, the first criterion row's WhsType
-                                        // picks the warehouse, and an empty criteria or warehouse
+                                        // picks the warehouse, and an empty warehouse
                                         // table throws here.
                                         DataTable g_dtWhs = Commond.g_Client.WCF_ITMOLD_GetWhs(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, _ShopCode, dscTieuChi.Tables[0].Rows[0]["WhsType"].ToString(), "");
                                         txteditWhsCod.Text = g_dtWhs.Rows[0]["WhsCode"].ToString();
@@ -690,7 +696,7 @@ namespace POSClient.Form
 
                                 for (int i = 0; i < gvTieuchi.RowCount; i++)
                                 {
-                                    gvTieuchi.SetRowCellValue(gvTieuchi.FocusedRowHandle, "U_Check", "N");
+                                    gvTieuchi.SetRowCellValue(i, "U_Check", "N");
                                 }
 
                                 dtKM = new DataTable();
@@ -746,14 +752,16 @@ namespace POSClient.Form
                                     //thanh toan in doc 
                                     DataTable dtlis = Commond.g_Client.WCF_ITMOLD_GetInfoOPRC(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, 3, U_CogsO3_ordCode3);
 
-                                    // As on the BW path, GetInfoOPRC must return a row, because
-                                    // Rows[0] is read without a check.
+                                    // As on the BW path, an empty result leaves both boxes as they are.
+                                    if (dtlis != null && dtlis.Rows.Count > 0)
+                                    {
                                     DataRow dr = dtlis.Rows[0];
                                     txtU_CogsSO3.Text = dr["PrcName"].ToString();
                                     txtU_CogsSO3.Tag = dr["PrcCode"].ToString();
 
                                     txtU_ocrCode3.Text = dr["PrcName"].ToString();
                                     txtU_ocrCode3.Tag = dr["PrcCode"].ToString();
+                                    }
                                     #endregion
 
                                     ((RepositoryItemButtonEdit)dtpWarranty.Properties).ReadOnly = false;
@@ -883,7 +891,7 @@ namespace POSClient.Form
 
                                     for (int i = 0; i < gvTieuchi.RowCount; i++)
                                     {
-                                        gvTieuchi.SetRowCellValue(gvTieuchi.FocusedRowHandle, "U_Check", "N");
+                                        gvTieuchi.SetRowCellValue(i, "U_Check", "N");
                                     }
                                 }
                                 else
@@ -953,10 +961,13 @@ namespace POSClient.Form
                                                 // an item code.
                                                 dscTieuChi = Commond.g_Client.WCF_ITMOLD_GetPOSListTieuChi(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, "", fPos028.DocEntTC, 1, U_DaysReturntmp,Convert.ToDecimal(txteditU_Price.Tag));
                                                 gcTieuchi.DataSource = dscTieuChi.Tables[0];
-                                                if (dtList.Rows.Count > 0)
+                                                dtList = dscTieuChi.Tables[0];
+                                                if (dtList.Rows.Count == 0)
                                                 {
-                                                    LoaiTieuChiPos25 = Convert.ToInt32(dtList.Rows[0]["LoaiTieuChi"].ToString());
+                                                    UltilEffect.f_Notify("Sản phẩm này không được hỗ trợ thu mua tiêu chí này", false);
+                                                    return;
                                                 }
+                                                LoaiTieuChiPos25 = Convert.ToInt32(dtList.Rows[0]["LoaiTieuChi"].ToString());
                                                 DataTable g_dtWhs = Commond.g_Client.WCF_ITMOLD_GetWhs(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, _ShopCode, dtList.Rows[0]["WhsType"].ToString(), "");
                                                 txteditWhsCod.Text = g_dtWhs.Rows[0]["WhsCode"].ToString();
                                                 txteditWhsName.Text = g_dtWhs.Rows[0]["WhsName"].ToString();
