@@ -70,10 +70,10 @@ namespace POSClient.Form
                             double deditU_Price = System.Math.Round(System.Convert.ToDouble(this.txteditU_Price.Tag));
                             double deditU_MTotal = System.Math.Round(System.Convert.ToDouble(this.txteditU_MTotal.Tag));
                             double val = System.Math.Round(deditU_Price - deditU_MTotal);
-                            double num = val;
-                            // num is a copy of val, so num - val is 0 and pice is 0 for any
-                            // nonzero val. For example, a price of 5,000,000 and a discount of
-                            // 500,000 give val 4,500,000 and pice 0.
+                            double num = System.Math.Round(System.Convert.ToDouble(this.caleditU_UsPrice.Text));
+                            // num is the buy-back price, so pice is its gap from the net price val
+                            // as a percentage of val, as sbtnTieptuc_ClickMC computes it. For
+                            // example, val 4,500,000 and a buy-back of 4,050,000 give pice -10.
                             double pice = System.Math.Round(num - val) * 100 / val;
                             // The flag is "Y" only when the warranty date is strictly later than
                             // the session's current date, so a same-day date gives "N".
@@ -202,23 +202,22 @@ namespace POSClient.Form
                             this.UpdateObjItmRowIns.Invoke(this.ObjItm);
                             POSClient.Class.UltilEffect.f_Notify(POSClient.Class.MultiLang.GetText("announce-update-info-success"), true);
                             sotienchichoKH = Convert.ToDouble( txtTienChiChoKH.Tag);
+                            // The form closes only after the record has been handed off, so a
+                            // failed check leaves it open.
+                            base.Close();
                         }
                     
-                    // This line sits inside the Yes branch but outside the check chain, so the
-                    // form closes after a Yes even if a check failed. Only the missing-gift return
-                    // above skips it.
-                    base.Close();
                     }
                 }
             }
             else
             {
-                // This uses the same price arithmetic as the update branch, so U_DisCou is 0 here
-                // as well.
+                // This uses the same price arithmetic as the update branch, so U_DisCou is the
+                // buy-back price's gap from the net price as a percentage here as well.
                 double deditU_Price = System.Math.Round(System.Convert.ToDouble(this.txteditU_Price.Tag));
                 double deditU_MTotal = System.Math.Round(System.Convert.ToDouble(this.txteditU_MTotal.Tag));
                 double val = System.Math.Round(deditU_Price - deditU_MTotal);
-                double num = val;
+                double num = System.Math.Round(System.Convert.ToDouble(this.caleditU_UsPrice.Text));
                 double pice = System.Math.Round(num - val) * 100 / val;
                 string isdatewaty = (this.dtpWarranty.DateTime > POSClient.Class.DataUserLogin.s_CurrentDate) ? "Y" : "N";
 
