@@ -185,7 +185,7 @@ namespace POSClient.Form
                 gcPhiPhuKien.Visible = false;
                 if (LoaiTieuChiPos25 != 1)
                 {
-                    dtList.Rows[gvTieuchi.FocusedRowHandle]["U_ToTal"] = 0;
+                    dtList.Rows[gvTieuchi.GetDataSourceRowIndex(gvTieuchi.FocusedRowHandle)]["U_ToTal"] = 0;
                 }
                 if (g_list_PhiPK != null && g_list_PhiPK.Count > 0)
                 {
@@ -305,7 +305,7 @@ namespace POSClient.Form
                         });
                     }
                 }
-                if (gvKM.RowCount > 1)
+                if (gvKM.RowCount >= 1)
                 {
                     for (int i = 0; i < gvKM.RowCount; i++)
                     {
