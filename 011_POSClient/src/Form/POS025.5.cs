@@ -49,15 +49,18 @@ namespace POSClient.Form
                 txteditU_MTotal.Tag = 0;
                 caleditU_UsPrice.Text = Convert.ToString(Math.Round(Price));
                 #region Add 15/10/2015
-                // Rows[0] is read without a count check, so a row must exist for this cost-centre
-                // code. The name goes to the Text and the code to the Tag of both boxes.
+                // Rows[0] is read only when a row exists for this cost-centre code. The name goes
+                // to the Text and the code to the Tag of both boxes.
                 DataTable dt_tmp = Commond.g_Client.WCF_ITMOLD_GetInfoOPRC(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, 3, this.U_CogsO3_ordCode3);
+                if (dt_tmp.Rows.Count > 0)
+                {
                 DataRow row = dt_tmp.Rows[0];
                 txtU_CogsSO3.Text = row["PrcName"].ToString();
                 txtU_CogsSO3.Tag = row["PrcCode"].ToString();
 
                 txtU_ocrCode3.Text = row["PrcName"].ToString();
                 txtU_ocrCode3.Tag = row["PrcCode"].ToString();
+                }
                 #endregion
                 txteditWarranty.ResetText();
                 txteditWarranty.Tag = 0;
@@ -145,13 +148,13 @@ namespace POSClient.Form
                         // The second table holds the accessory fees for the chosen criteria.
                         if (dst.Tables[1] != null)
                         {
+                            // Both lists are cleared before the fee rows are read, so an empty
+                            // fee table leaves them empty.
+                            g_list_PhiPK.Clear();
+                            g_list_PhiPK_temp2.Clear();
+                            gcPhiPhuKien.RefreshDataSource();
                             if (dst.Tables[1].Rows.Count > 0)
                             {
-                                // Both lists are cleared only when fee rows come back. An empty
-                                // fee table leaves the previous contents and the grid binding in
-                                // place.
-                                g_list_PhiPK.Clear();
-                                g_list_PhiPK_temp2.Clear();
                                 for (int k = 0; k < dst.Tables[1].Rows.Count; k++)
                                 {
                                     // Two separate objects are built per row, so edits made
