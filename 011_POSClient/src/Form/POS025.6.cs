@@ -329,9 +329,9 @@ namespace POSClient.Form
                 var dr = (DataRowView)gvTieuchi.GetRow(i);
                 if (dr["U_Check"].ToString() == "Y")
                 {
-                    // Checked codes are gathered one per line. The first code already present in
-                    // that text stops the check with a duplicate notice.
-                    if (sbError.ToString().Contains(dr["U_Code"].ToString()))
+                    // Checked codes are gathered one per line. The first code already present as
+                    // one of those lines stops the check with a duplicate notice.
+                    if (sbError.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.None).Contains(dr["U_Code"].ToString()))
                     {
                         UltilEffect.f_Notify(MultiLang.GetText("product-criteria-choose-same"), false);
                         return false;
@@ -386,7 +386,7 @@ namespace POSClient.Form
 
                 gvTieuchi.SetRowCellValue(gvTieuchi.FocusedRowHandle, "U_Total", dcGia);
                 gvTieuchi.SetRowCellValue(gvTieuchi.FocusedRowHandle, "U_Check", "Y");
-                IListObjItmXD[gvHienthi.FocusedRowHandle].U_Price = IListObjItmXD[gvHienthi.FocusedRowHandle].U_PriceItm - l_price;
+                IListObjItmXD[gvHienthi.GetDataSourceRowIndex(gvHienthi.FocusedRowHandle)].U_Price = IListObjItmXD[gvHienthi.GetDataSourceRowIndex(gvHienthi.FocusedRowHandle)].U_PriceItm - l_price;
                 gcTieuchi.RefreshDataSource();
                 gcTieuchi.Refresh();
             }
@@ -407,7 +407,7 @@ namespace POSClient.Form
                 gvTieuchi.SetRowCellValue(gvTieuchi.FocusedRowHandle, "U_Total", 0d);
                 gvTieuchi.SetRowCellValue(gvTieuchi.FocusedRowHandle, "U_Check", "N");
 
-                IListObjItmXD[gvHienthi.FocusedRowHandle].U_Price = IListObjItmXD[gvHienthi.FocusedRowHandle].U_PriceItm - l_price;
+                IListObjItmXD[gvHienthi.GetDataSourceRowIndex(gvHienthi.FocusedRowHandle)].U_Price = IListObjItmXD[gvHienthi.GetDataSourceRowIndex(gvHienthi.FocusedRowHandle)].U_PriceItm - l_price;
                 gcTieuchi.RefreshDataSource();
             }
         }
@@ -423,6 +423,7 @@ namespace POSClient.Form
                 gcTieuchi.DataSource = row.ItmInfoList;
                 txteditU_Price.Text = row.U_PriceItm.ToString("#,##") + " VNĐ";
                 txteditU_Price.Tag = row.U_PriceItm;
+                l_price = 0;
                 foreach (RowItemInfoXD item in row.ItmInfoList)
                 {
                     l_price += item.U_Total;
@@ -488,9 +489,11 @@ namespace POSClient.Form
                         U_CogsO3_ordCode3 = dr["U_CogsO3"].ToString();
                         ItemName = dr["ItemName"].ToString();
                         // OldWarranty is read as day/month/year split on '/'. A value with fewer
-                        // than three parts or non-numeric parts throws here.
+                        // than three parts or non-numeric parts leaves U_DateWarrTmp as it was.
                         string[] arr = dr["OldWarranty"].ToString().Split('/');
-                        U_DateWarrTmp = new DateTime(int.Parse(arr[2]),int.Parse(arr[1]),int.Parse(arr[0]));
+                        int day, month, year;
+                        if (arr.Length >= 3 && int.TryParse(arr[0], out day) && int.TryParse(arr[1], out month) && int.TryParse(arr[2], out year))
+                            U_DateWarrTmp = new DateTime(year, month, day);
                         break;
                     }
                     // ItemCode is set only after a successful lookup, so the check below fails
@@ -513,6 +516,7 @@ namespace POSClient.Form
                     txteditU_Price.Tag = Price;
                     txteditU_MTotal.Text = "0 VNĐ";
                     txteditU_MTotal.Tag = 0;
+                    l_price = 0;
                     caleditU_UsPrice.Text = Price.ToString();
                     if (cboEditReturn.SelectedIndex == 0)//Thu mua
                     {
@@ -558,6 +562,7 @@ namespace POSClient.Form
                         if (t.Days < 31)
                         {
                             UltilEffect.f_Notify(" Imei này dưới 31 ngày không được thu mua!", false);
+                            frm.Dispose();
                             return;
                         }
 
@@ -572,6 +577,7 @@ namespace POSClient.Form
                             frm311.f_ShowForm();
                             if (frm311.isClose)
                             {
+                                frm.Dispose();
                                 return;
                             }
                         }
@@ -581,7 +587,8 @@ namespace POSClient.Form
                         {
                             DataSet dsPOSListTC = new DataSet();
                             dsPOSListTC = Commond.g_Client.WCF_ITMOLD_GetPOSListTieuChi(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, txtU_ItmCod.Text, frm.DocEntTC, 1, U_DaysReturntmp, Convert.ToDecimal(txteditU_Price.Tag));
-                            gcTieuchi.DataSource = dsPOSListTC.Tables[0];
+                            dtList = dsPOSListTC.Tables[0];
+                            gcTieuchi.DataSource = dtList;
                         }
                         else
                         {
@@ -589,19 +596,22 @@ namespace POSClient.Form
 
                             gcTieuchi.DataSource = dtList;
                         }
+                        frm.Dispose();
                     }
 
 
 
                     DataTable dtInfoOPRC = Commond.g_Client.WCF_ITMOLD_GetInfoOPRC(DataUserLogin.s_ConnectionString,
                         DataUserLogin.s_KeyCertify_Service, 3, U_CogsO3_ordCode3);
-                    // This expects the cost-centre lookup to return at least one row. Rows[0]
-                    // throws on an empty table.
+                    // Rows[0] is read only when the cost-centre lookup returns a row.
+                    if (dtInfoOPRC.Rows.Count > 0)
+                    {
                     DataRow row = dtInfoOPRC.Rows[0];
                     txtU_CogsSO3.Text = row["PrcName"].ToString();
                     txtU_CogsSO3.Tag = row["PrcCode"].ToString();
                     txtU_ocrCode3.Text = row["PrcName"].ToString();
                     txtU_ocrCode3.Tag = row["PrcCode"].ToString();
+                    }
                     txteditWarranty.ResetText();
                     txteditWarranty.Tag = 0;
                     dtpWarranty.DateTime = DataUserLogin.s_CurrentDate;
