@@ -66,7 +66,7 @@ namespace POSClient.Form
                     {
                         // Only kind IsNORLELIO opens the grading dialog. Any other kind falls back
                         // to mode 0 with a notice.
-                        if (lkeKieuHang.EditValue == "IsNORLELIO")
+                        if ("IsNORLELIO".Equals(Convert.ToString(lkeKieuHang.EditValue)))
                         {
                             POS028 frm = new POS028();
                             frm.ItemCode = txtU_ItmCod.Text;
@@ -79,9 +79,15 @@ namespace POSClient.Form
                             {
                                 // The criteria are priced against txteditU_Price.Tag, which was
                                 // reset to Price above. The warehouse then comes from the first
-                                // row's WhsType, so both lookups must return at least one row.
+                                // row's WhsType; an empty criteria table stops here with a notice.
                                 DataSet ds = Commond.g_Client.WCF_ITMOLD_GetPOSListTieuChi(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, txtU_ItmCod.Text, frm.DocEntTC, 1, U_DaysReturntmp, Convert.ToDecimal(txteditU_Price.Tag));
-                                gcTieuchi.DataSource = ds.Tables[0];
+                                if (ds.Tables[0].Rows.Count == 0)
+                                {
+                                    UltilEffect.f_Notify("Sản phẩm này không được hỗ trợ thu mua tiêu chí này", false);
+                                    return;
+                                }
+                                dtList = ds.Tables[0];
+                                gcTieuchi.DataSource = dtList;
                                 DataTable dsTable = Commond.g_Client.WCF_ITMOLD_GetWhs(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, _ShopCode, ds.Tables[0].Rows[0]["WhsType"].ToString(), "");
                                 txteditWhsCod.Text = dsTable.Rows[0]["WhsCode"].ToString();
                                 txteditWhsName.Text = dsTable.Rows[0]["WhsName"].ToString();
@@ -266,9 +272,9 @@ namespace POSClient.Form
             try
             {
                 bool check = ((DevExpress.XtraEditors.CheckEdit)sender).Checked;
-                // The focused row handle is used as a list index, so this assumes the grid shows
-                // g_list_PhiPK unsorted and unfiltered.
-                g_list_PhiPK[gvPhiPhuKien.FocusedRowHandle].CheckPhi = check;
+                // The focused row handle is mapped to its list index, so a sorted or filtered
+                // grid ticks the fee shown.
+                g_list_PhiPK[gvPhiPhuKien.GetDataSourceRowIndex(gvPhiPhuKien.FocusedRowHandle)].CheckPhi = check;
 
                 // g_Index_PK ends at the last checked lost-accessory criterion, and that row's
                 // U_Total takes the fee.
@@ -304,11 +310,11 @@ namespace POSClient.Form
                         // A percentage fee is the buy-back price × Per_phi / 100, rounded; for
                         // example 4,000,000 × 5 / 100 = 200,000. Otherwise the fixed Phi is used.
                         // The result is stored in both Phi and Phi_Sys.
-                        g_Phi_PK = g_list_PhiPK[gvPhiPhuKien.GetDataSourceRowIndex(gvPhiPhuKien.FocusedRowHandle)].Per_phi > 0 ?
-                                 Math.Round(double.Parse(txteditU_Price.Tag.ToString()) * double.Parse(g_list_PhiPK[gvPhiPhuKien.FocusedRowHandle].Per_phi.ToString()) / 100) :
-                                  g_list_PhiPK[gvPhiPhuKien.FocusedRowHandle].Phi;
-                        g_list_PhiPK[gvPhiPhuKien.FocusedRowHandle].Phi = g_Phi_PK;
-                        g_list_PhiPK[gvPhiPhuKien.FocusedRowHandle].Phi_Sys = g_Phi_PK;
+                        g_Phi_PK = g_list_PhiPK[Index_PhiPK].Per_phi > 0 ?
+                                 Math.Round(double.Parse(txteditU_Price.Tag.ToString()) * double.Parse(g_list_PhiPK[Index_PhiPK].Per_phi.ToString()) / 100) :
+                                  g_list_PhiPK[Index_PhiPK].Phi;
+                        g_list_PhiPK[Index_PhiPK].Phi = g_Phi_PK;
+                        g_list_PhiPK[Index_PhiPK].Phi_Sys = g_Phi_PK;
                         if (LoaiTieuChiPos25 != 1)
                         {
                             gcPhiPhuKien.DataSource = g_list_PhiPK;
@@ -316,7 +322,7 @@ namespace POSClient.Form
                         gcPhiPhuKien.RefreshDataSource();
                         if (LoaiTieuChiPos25 != 1)
                         {
-                            dtList.Rows[gvTieuchi.GetDataSourceRowIndex(g_Index_PK)]["U_Total"] = (double.Parse(dtList.Rows[g_Index_PK]["U_Total"].ToString()) + g_Phi_PK).ToString();
+                            dtList.Rows[g_Index_PK]["U_Total"] = (double.Parse(dtList.Rows[g_Index_PK]["U_Total"].ToString()) + g_Phi_PK).ToString();
                         }
 
                         double GiaThu = Convert.ToDouble(txteditU_Price.Tag);
@@ -347,8 +353,8 @@ namespace POSClient.Form
 
                         // Unchecking subtracts the Phi stored when the fee was checked, so
                         // checking and then unchecking the same fee cancels out exactly.
-                        g_Phi_PK = g_list_PhiPK[gvPhiPhuKien.FocusedRowHandle].Phi;
-                        g_list_PhiPK[gvPhiPhuKien.FocusedRowHandle].Phi = g_Phi_PK;
+                        g_Phi_PK = g_list_PhiPK[Index_PhiPK].Phi;
+                        g_list_PhiPK[Index_PhiPK].Phi = g_Phi_PK;
 
                         if (LoaiTieuChiPos25 != 1)
                         {
@@ -360,7 +366,7 @@ namespace POSClient.Form
 
                         if (LoaiTieuChiPos25 != 1)
                         {
-                            dtList.Rows[g_Index_PK]["U_Total"] = (double.Parse(dtList.Rows[gvTieuchi.GetDataSourceRowIndex(g_Index_PK)]["U_Total"].ToString()) - g_Phi_PK).ToString();
+                            dtList.Rows[g_Index_PK]["U_Total"] = (double.Parse(dtList.Rows[g_Index_PK]["U_Total"].ToString()) - g_Phi_PK).ToString();
                         }
 
                         txteditU_MTotal.Tag = (double.Parse(txteditU_MTotal.Tag.ToString()) - g_Phi_PK);
@@ -384,6 +390,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Notify("Lỗi Tính phí!", false);
                 Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
                 gcPhiPhuKien.RefreshDataSource();
             }
@@ -489,7 +496,7 @@ namespace POSClient.Form
                 if (this.gvTieuchi.FocusedColumn.FieldName.Equals("U_Total"))
                 {
                     DataRowView rowview = (DataRowView)this.gvTieuchi.GetRow(viewRowHandle);
-                    string LoaiTieuChi = rowview.DataView[viewRowHandle]["LoaiTieuChi"].ToString();
+                    string LoaiTieuChi = rowview["LoaiTieuChi"].ToString();
                     e.Cancel = LoaiTieuChi.Equals("1") ? true : false;
                 }
             }
