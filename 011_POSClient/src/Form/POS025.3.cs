@@ -312,9 +312,10 @@ namespace POSClient.Form
 
         private void SetLabel25Name()
         {
-            // The grid source must be a DataView, otherwise the cast throws. Its table needs at
-            // least one row, because the code and formula name come from row 0.
-            System.Data.DataView dataView = (System.Data.DataView)this.gvTieuchi.DataSource;
+            // The label is set only from a DataView whose table has a row, because the code and
+            // formula name come from row 0; before criteria are loaded it is left as it is.
+            System.Data.DataView dataView = this.gvTieuchi.DataSource as System.Data.DataView;
+            if (dataView == null || dataView.Table.Rows.Count == 0) return;
             System.Data.DataTable dataTable = dataView.Table;
 
             string textcode = dataTable.Rows[0]["U_Code"].ToString();

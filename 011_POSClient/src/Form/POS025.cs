@@ -244,8 +244,8 @@ namespace POSClient.Form
 
         /// <summary>
         /// Setup order matters: lookups are bound first, then defaults are picked, then the mode
-        /// branch runs. Any exception is swallowed by the empty catch below, which leaves every
-        /// later step undone.
+        /// branch runs. Any exception is shown to the user by the catch below, and every later
+        /// step is left undone.
         /// </summary>
         private void POS025_Load(object sender, EventArgs e)
         {
@@ -294,7 +294,7 @@ namespace POSClient.Form
                 #region Load kho
                 DataTable dtWhs = Commond.g_Client.WCF_ITMOLD_GetWhs(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, _ShopCode, "06", "");
                 // Only the first warehouse row is used. An empty result throws here, and the
-                // swallowed exception leaves the rest of the form unloaded.
+                // reported exception leaves the rest of the form unloaded.
                 txteditWhsCod.Text = dtWhs.Rows[0]["WhsCode"].ToString();
                 txteditWhsName.Text = dtWhs.Rows[0]["WhsName"].ToString();
                 // The same first-row code and name are also kept in fields, so they stay available
@@ -392,6 +392,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
