@@ -350,6 +350,7 @@ namespace POSClient.Form
 				objForm.FlagFromPOS026 = true;
 				// ShowDialog blocks, so the list is reloaded only after the detail window closes.
 				objForm.ShowDialog();
+				objForm.Dispose();
 
 				string CompanyCode = lkeCompany.EditValue.ToString();
 				string flag = lkeTrangthai.EditValue.ToString();
