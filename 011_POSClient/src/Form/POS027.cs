@@ -86,6 +86,7 @@ namespace POSClient.Form
                 _frmPOS024.FlagFromPOS027 = true;
                 // The dialog opens only when ResLock is not "N".
                 if (_frmPOS024.ResLock != "N") _frmPOS024.ShowDialog();
+                _frmPOS024.Dispose();
             }
         }
 
@@ -159,8 +160,10 @@ namespace POSClient.Form
                     getCheckedNodes();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                ModDialog.ShowCustomizeDialog(ex.Message, "Thông báo", iMessageButton.OK, iMessageType.Error);
+                getCheckedNodes();
             }
             finally
             {
@@ -191,7 +194,7 @@ namespace POSClient.Form
                 }
                 else
                 {
-                    listCheck += str;
+                    listCheck += str.IndexOf("_") != -1 ? str.Split('_')[1] : str;
                 }
             }
             popEditShop.Text = listCheck;
@@ -266,6 +269,9 @@ namespace POSClient.Form
                         break;
                     case ".xlsx":
                         gcHienthi.ExportToXlsx(dialog.FileName);
+                        break;
+                    case ".csv":
+                        gcHienthi.ExportToCsv(dialog.FileName);
                         break;
                     case ".rtf":
                         gcHienthi.ExportToRtf(dialog.FileName);

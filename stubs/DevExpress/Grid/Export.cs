@@ -65,6 +65,23 @@ namespace DevExpress.XtraGrid
             return html.Append("</table>\n</body></html>\n").ToString();
         }
 
+        /// <summary>Comma separated values: the captions, then one line a row; a value holding a comma, quote or line break is quoted.</summary>
+        internal static void Csv(ColumnView view, string path)
+        {
+            List<GridColumn> columns; List<object[]> values; List<string[]> texts;
+            view.ExportTable(out columns, out values, out texts);
+            StringBuilder csv = new StringBuilder();
+            csv.Append(string.Join(",", columns.ConvertAll(c => CsvText(c.Caption)))).Append("\r\n");
+            foreach (string[] row in texts) csv.Append(string.Join(",", Array.ConvertAll(row, CsvText))).Append("\r\n");
+            File.WriteAllText(path, csv.ToString(), Encoding.UTF8);
+        }
+
+        private static string CsvText(string text)
+        {
+            text = text ?? string.Empty;
+            return text.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0 ? text : "\"" + text.Replace("\"", "\"\"") + "\"";
+        }
+
         /// <summary>An RTF table, one cell per shown column.</summary>
         internal static void Rtf(ColumnView view, string path)
         {

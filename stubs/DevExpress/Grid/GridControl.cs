@@ -166,6 +166,7 @@ namespace DevExpress.XtraGrid
         public void ExportToHtml(string filePath) { GridExport.Html(ExportView, filePath); }
         public void ExportToMht(string filePath) { GridExport.Mht(ExportView, filePath); }
         public void ExportToRtf(string filePath) { GridExport.Rtf(ExportView, filePath); }
+        public void ExportToCsv(string filePath) { GridExport.Csv(ExportView, filePath); }
     }
 
     /// <summary>The grid's navigator bar (not shown).</summary>
