@@ -379,6 +379,10 @@ namespace POSClient.Form
 
         private void gvHienthi_HiddenEditor(object sender, EventArgs e)
         {
+            if (this._baseedit != null)
+            {
+                this._baseedit.DoubleClick -= new EventHandler(this.gvHienthi_DoubleClick);
+            }
             this._baseedit = null;
         }
 
