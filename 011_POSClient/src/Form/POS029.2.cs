@@ -174,6 +174,25 @@ namespace POSClient.Form
 
                         if (rio != null)
                         {
+                            if (IListItem.Any(k => k != rio && k.U_ImeiOld == rsXD.Serial))
+                            {
+                                UltilEffect.f_Notify("Imei đã có trong danh sách", false); return;
+                            }
+
+                            DataTable dtCheck = Commond.g_Client.WCF_IXVETEC_CheckSerialExist(Class.DataUserLogin.s_ConnectionString, Class.DataUserLogin.s_KeyCertify_Service, rsXD.ItemCode, rsXD.Serial, this.lkeWhsOut.EditValue.ToString());
+                            if (dtCheck.Rows.Count > 0)
+                            {
+                                if (Convert.ToInt32(dtCheck.Rows[0]["Quantity"]) <= 0 || Convert.ToInt32(dtCheck.Rows[0]["CommitQty"]) > 0)
+                                {
+
+                                    UltilEffect.f_Notify("Imei không không còn tồn kho hoặc đã được đặt", false); return;
+                                }
+                            }
+                            else
+                            {
+                                UltilEffect.f_Notify("Imei không không còn tồn kho hoặc đã được đặt", false); return;
+                            }
+
                             rio.U_ItemCode = rsXD.ItemCode;
                             rio.U_ItemName = rsXD.ItemName;
                             rio.U_Imei = rsXD.Serial;
@@ -202,19 +221,7 @@ namespace POSClient.Form
                             rio.OcrCode_KBH = "B01";
 
 
-                            DataTable dtCheck = Commond.g_Client.WCF_IXVETEC_CheckSerialExist(Class.DataUserLogin.s_ConnectionString, Class.DataUserLogin.s_KeyCertify_Service, rio.U_ItemCode, rio.U_ImeiOld, rio.U_WhsCode);
-                            if (dtCheck.Rows.Count > 0)
-                            {
-                                if (Convert.ToInt32(dtCheck.Rows[0]["Quantity"]) <= 0 || Convert.ToInt32(dtCheck.Rows[0]["CommitQty"]) > 0)
-                                {
 
-                                    UltilEffect.f_Notify("Imei không không còn tồn kho hoặc đã được đặt", false); return;
-                                }
-                            }
-                            else
-                            {
-                                UltilEffect.f_Notify("Imei không không còn tồn kho hoặc đã được đặt", false); return;
-                            }
 
 
 
@@ -224,6 +231,7 @@ namespace POSClient.Form
                         {
                             DataTable list = Commond.g_Client.WCF_ITMOLD_GetListTieuChi(Class.DataUserLogin.s_ConnectionString, Class.DataUserLogin.s_KeyCertify_Service, rio.ItmsGrpCod);
 
+                            rio.ItmInfoList.Clear();
                             foreach (DataRow dl in list.Rows)
                             {
                                 rio.ItmInfoList.Add(new RowItemInfoXD
