@@ -154,9 +154,13 @@ namespace POSClient.Form
                         DataTable iTemInfo = Commond.g_Client.WCF_IXVETEC_SearchItemMaster(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service
                                                                                        , "", imrPro.Serial, dr["Kho xuất"].ToString().Substring(0, 5), dr["Kho xuất"].ToString(), "B01");
 
-                        // An item with no master row ends the import at this point. Rows added
-                        // before it stay in IListItem, and no success message is shown.
-                        if (iTemInfo.Rows.Count == 0) return;
+                        // An item with no master row ends the import at this point with a notice.
+                        // Rows added before it stay in IListItem.
+                        if (iTemInfo.Rows.Count == 0)
+                        {
+                            Class.UltilEffect.f_Notify("Sản phẩm tìm không hợp lệ", false);
+                            return;
+                        }
                         object[] objR = iTemInfo.Rows[0].ItemArray;
                         if (string.IsNullOrEmpty(objR[0].ToString()))
                         {
