@@ -124,6 +124,7 @@ namespace POSClient.Form
                         if (dt.Rows.Count > 0)
                         {
                             UltilEffect.f_Notify("Mã sản phẩm đã tồn tại trong hệ thống", false);
+                            return;
                         }
                     }
                     else
