@@ -227,8 +227,9 @@ namespace POSClient.Form
                 }
 
                 // A new list replaces the old one on every search. The result grid is rebound to
-                // it only when rows come back, at the DataSource assignments below.
+                // it at once, so an empty result also clears the old rows.
                 g_ListApproval = new BindingList<DTO_Approval>();
+                this.gcResult.DataSource = this.g_ListApproval;
                 ServiceClient l_Client = Commond.g_Client;
                 string l_ConnectionString = DataUserLogin.s_ConnectionString;
                 string l_KeyCertify_Service = DataUserLogin.s_KeyCertify_Service;
@@ -511,9 +512,11 @@ namespace POSClient.Form
                     }
                     catch (Exception Ex)
                     {
-                        // Failures in this branch are only logged, with no notice. Execution then
-                        // continues to the reload at the end.
+                        // Failures in this branch show a notice, are logged, and return before the
+                        // reload at the end.
+                        UltilEffect.f_Notify("Lỗi xem chi tiết yêu cầu!", false);
                         Utils.Write_Local_Log("" + this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", Ex.Message + " (Line : " + FunctionBounus.ErrorLine(Ex) + ")");
+                        return;
                     }
                 }
                 else if (this.g_ListApproval[nRow].ApprovalType.Trim().Equals("KM") && this.g_ListApproval[nRow].Status.Equals("N"))
@@ -700,8 +703,8 @@ namespace POSClient.Form
                     l_POS332.f_ShowFormPOS360(l_DocumentNum, l_Status);
                 }
                 // This runs after every branch except the two early returns for a missing document
-                // number. A type that matches no branch still reloads the grid. Branches that
-                // already searched reload again here.
+                // number and the return after a failed goods-return detail. A type that matches no
+                // branch still reloads the grid. Branches that already searched reload again here.
                 this.f_Search_Approval();
             }
 
