@@ -155,7 +155,7 @@ namespace POSClient.Form
             if (g_listDTO_TaoSerial.Count > 0)
             {
                 SaveFileDialog file = new SaveFileDialog();
-                file.InitialDirectory = Convert.ToString(Environment.SpecialFolder.MyDocuments);
+                file.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
                 file.Filter = "(*.XLSX)|*.xlsx";
                 // Default file name is the current date plus the first row's document number. For
                 // example, 05-03-2020 with document 1024 gives "05-03-2020-1024".
@@ -209,7 +209,7 @@ namespace POSClient.Form
                                 dt.Rows.Add(
                                     new object[]{
                                                     row.Imei
-                                                    ,""
+                                                    ,row.UItemName
                                                    ,row.UQuantity});
                             }
 
@@ -231,6 +231,9 @@ namespace POSClient.Form
                         }
                         catch (System.Exception)
                         {
+                            gcCreateSerial.DataSource = g_listDTO_TaoSerial;
+                            gcCreateSerial.RefreshDataSource();
+                            f_TaoLaiLuoi();
                             f_FormStatus_Changing(FormStatus.Export,false);
                             UltilEffect.f_Notify("Không xuất được file", false);
                         }
@@ -251,22 +254,24 @@ namespace POSClient.Form
         #region [ Method ]
         private void rep_ItemCode_ButtonPressed(object sender, ButtonPressedEventArgs e)
         {
-            POS046 frm = new POS046();
-            frm.InsfromFrm = POS046.fromFrm.POS031;
-            frm.InsfrmType = POS046.actType.ShopOutput;
-            frm.ShowDialog();
+            using (POS046 frm = new POS046())
+            {
+                frm.InsfromFrm = POS046.fromFrm.POS031;
+                frm.InsfrmType = POS046.actType.ShopOutput;
+                frm.ShowDialog();
 
-            // No returned code leaves the focused row untouched.
-            if (string.IsNullOrEmpty(frm.pItemCode))
-                return;
-            // The focused row handle is used directly as the list index. This holds only while the
-            // entry grid shows rows in list order.
-            g_listDTO_PhuKien[gvNhapPK.FocusedRowHandle].ItemCode = frm.pItemCode;
-            g_listDTO_PhuKien[gvNhapPK.FocusedRowHandle].ItemName = frm.pItemName;
-            gvNhapPK.FocusedRowHandle = g_index;
-            gvNhapPK.FocusedColumn = cQuantity;
-            gvNhapPK.ShowEditor();
-            gcNhapPK.RefreshDataSource();
+                // No returned code leaves the focused row untouched.
+                if (string.IsNullOrEmpty(frm.pItemCode))
+                    return;
+                // The focused row handle is used directly as the list index. This holds only while the
+                // entry grid shows rows in list order.
+                g_listDTO_PhuKien[gvNhapPK.FocusedRowHandle].ItemCode = frm.pItemCode;
+                g_listDTO_PhuKien[gvNhapPK.FocusedRowHandle].ItemName = frm.pItemName;
+                gvNhapPK.FocusedRowHandle = g_index;
+                gvNhapPK.FocusedColumn = cQuantity;
+                gvNhapPK.ShowEditor();
+                gcNhapPK.RefreshDataSource();
+            }
         }
 
         private void rep_ItemCode_KeyDown(object sender, KeyEventArgs e)
@@ -501,8 +506,8 @@ namespace POSClient.Form
                 g_listDTO_TaoSerial = new BindingList<DTO_CreateSerial>();
                 gcCreateSerial.DataSource = null;
                 gcCreateSerial.RefreshDataSource();
-                gvTaoSerial.FocusedRowHandle = gvNhapPK.RowCount - 1;
-                gvTaoSerial.FocusedColumn = gvNhapPK.VisibleColumns[0];
+                gvTaoSerial.FocusedRowHandle = gvTaoSerial.RowCount - 1;
+                gvTaoSerial.FocusedColumn = gvTaoSerial.VisibleColumns[0];
 
 
             }
@@ -584,7 +589,7 @@ namespace POSClient.Form
             }
             else
             {
-                gvNhapPK.FocusedRowHandle = gvNhapPK.RowCount;
+                gvNhapPK.FocusedRowHandle = gvNhapPK.FocusedRowHandle;
             }
         }
         /// <summary>
@@ -687,6 +692,10 @@ namespace POSClient.Form
 
                 }
 
+                foreach (DTO_PhuKien entry in g_listDTO_PhuKien)
+                {
+                    entry.IsError = 0;
+                }
                 l_dtbInsert = Commond.g_Client.WCF_KiemKePKImei_Insert(DataUserLogin.s_SQLConnectionString
                                                                         , DataUserLogin.s_KeyCertify_Service, dtbPara);
                 // The insert counts as failed when it returns no rows or when the first row's KQ
@@ -696,12 +705,16 @@ namespace POSClient.Form
                 {
                     UltilEffect.f_Notify("Tạo Serial thất bại!", false);
                     f_FormStatus_Changing(FormStatus.Save, false);
-                    // On failure the returned rows, with IsError and ErrorMessage, are appended
-                    // below the existing entry rows rather than replacing them. The grid then
-                    // shows both the original rows and the service's error rows.
+                    // On failure the returned rows, with IsError and ErrorMessage, replace the
+                    // sent entry rows and are placed above the blank row. The grid then shows
+                    // the service's rows with their errors.
+                    foreach (DTO_PhuKien old in g_listDTO_PhuKien.Where(p => p.IsNewRow == false).ToList())
+                    {
+                        g_listDTO_PhuKien.Remove(old);
+                    }
                     foreach (DataRow item in l_dtbInsert.Rows)
                     {
-                        g_listDTO_PhuKien.Add(new DTO_PhuKien(Convert.ToInt32(item["DocEntry"].ToString()),
+                        g_listDTO_PhuKien.Insert(g_listDTO_PhuKien.Count(p => p.IsNewRow == false), new DTO_PhuKien(Convert.ToInt32(item["DocEntry"].ToString()),
                                                             item["ItemCode"].ToString(),
                                                             item["ItemName"].ToString(),
                                                             item["DocStatus"].ToString(),
@@ -719,9 +732,8 @@ namespace POSClient.Form
                 }
                 else
                 {
-                    // IsError is set only on rows appended by a failed insert above. Any such row
-                    // still in the list sends a later successful call down this branch until New
-                    // rebuilds the list.
+                    // IsError is set only on rows added by a failed insert above, and is cleared
+                    // before each call.
                     if (g_listDTO_PhuKien.Count(p => p.IsError == 1) > 0)
                     {
                         cErrMess.Visible = true;
