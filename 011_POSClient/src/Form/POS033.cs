@@ -74,7 +74,7 @@ namespace POSClient.Form
 					// "05". The shop list comes from the last checked-node scan.
 					g_dtDetail = Commond.g_Client.WCF_Search_KiemKeHangHoa(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, l_U_Doc_DatLich
 						, txtDocName.Text, l_DocEntry, (dtpFromDate.Value.Year + "-" + dtpFromDate.Value.Month + "-" + dtpFromDate.Value.Day), (dtpToDate.Value.Year + "-" + dtpToDate.Value.Month + "-" + dtpToDate.Value.Day)
-						, cbStatus.SelectedValue.ToString(), getShopCode(), Convert.ToInt32(CbbLoaiSP.SelectedValue.ToString()));
+						, cbStatus.SelectedValue.ToString(), getShopCode(), (String.IsNullOrEmpty(CbbLoaiSP.SelectedValue.ToString()) ? 0 : Convert.ToInt32(CbbLoaiSP.SelectedValue.ToString())));
 				}
 				else
 				{
@@ -303,7 +303,7 @@ namespace POSClient.Form
 					}
 				}
 				else
-					ShopCode += value;
+					ShopCode += (value.IndexOf("_", StringComparison.CurrentCultureIgnoreCase) != -1 ? value.Split('_')[1] : value);
 			}
 			popEditShop.Text = ShopCode;
         }
@@ -459,6 +459,7 @@ namespace POSClient.Form
 				_baseEdit = (sender as GridView).ActiveEditor;
 				// Lets a double-click inside an active cell editor open the details, the same as a
 				// double-click on the row.
+				_baseEdit.DoubleClick -= gvDetails_DoubleClick;
 				_baseEdit.DoubleClick += gvDetails_DoubleClick;
 			}
 
