@@ -532,6 +532,7 @@ namespace POSClient.Form
 
         public void f_FormShow_FromPOS036(int p_iDatLich, string p_sCreateBy, string p_sStatus, string p_sFromDate, string p_sToDate, string p_sFromTime, string p_sToTime, string p_sRemark,int p_loaisp,string p_chucdanh,int p_soluongtaoct)
         {
+            bool v_bLocked = false;
             try
             {
                 string stat = "O";
@@ -554,6 +555,7 @@ namespace POSClient.Form
                     UltilEffect.f_Notify("Hiện tại có User khác đang xem phiếu này, vui lòng liên hệ SM để mở khóa", false);
                     return;
                 }
+                v_bLocked = true;
 
 
 
@@ -707,6 +709,7 @@ namespace POSClient.Form
                     ck_online.Properties.ReadOnly = true;
                     ck_online.Enabled = false;
                 }
+                v_bLocked = false;
                 ShowDialog();
             }
             catch (Exception ex)
@@ -715,6 +718,17 @@ namespace POSClient.Form
                 f_FormStatus_Changing(FormStatus.Error, true);
                 Utils.Write_Local_Log(Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
                 UltilEffect.f_Notify("Lỗi xem chi tiết!", false);
+                if (v_bLocked)
+                {
+                    try
+                    {
+                        Commond.g_Client.WCF_COMMON_LockScreen_Openning(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, 0, DataUserLogin.s_Username, "10", p_iDatLich, "D");
+                    }
+                    catch (Exception ex2)
+                    {
+                        Utils.Write_Local_Log(Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex2.Message);
+                    }
+                }
             }
             finally
             {
