@@ -345,7 +345,7 @@ namespace POSClient.Form
             // 
             this.dtpToDate.CustomFormat = "dd / MM / yyyy";
             this.dtpToDate.ErrorMessage = "Ngày không đúng định dạng!";
-            this.dtpToDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpToDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpToDate.Location = new System.Drawing.Point(487, 64);
             this.dtpToDate.Name = "dtpToDate";
             this.dtpToDate.NullableValue = true;
