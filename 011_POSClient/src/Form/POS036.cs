@@ -23,8 +23,7 @@ namespace POSClient.Form
         }
         public FromForm g_FromForm = FromForm.Orther;
         /// <summary>
-        /// ChiTiet and the grid row click both write g_iDatLich. The update and cancel handlers
-        /// send whichever value was written last.
+        /// The grid row click writes g_iDatLich. The update and cancel handlers send that value.
         /// </summary>
         public int g_iDatLich;
         public string g_sCreateBy;
@@ -193,7 +192,7 @@ namespace POSClient.Form
                         try
                         {
                             int Index = this.gvDetails.FocusedRowHandle;
-                            g_iDatLich = Convert.ToInt32(this.gvDetails.GetRowCellValue(Index, this.cDocEntry));
+                            int iDatLich = Convert.ToInt32(this.gvDetails.GetRowCellValue(Index, this.cDocEntry));
                             g_sCreateBy = this.gvDetails.GetRowCellValue(Index, this.CCreateBy).ToString();
                             g_sStatus = this.gvDetails.GetRowCellValue(Index, this.cU_DocStatus).ToString();
                             g_sFromDate = this.gvDetails.GetRowCellValue(Index, this.cFromDate).ToString();
@@ -204,10 +203,10 @@ namespace POSClient.Form
                             p_loaisp = Convert.ToInt32(this.gvDetails.GetRowCellValue(Index, this.cLoaiMay).ToString());
                             string ChucDanh = this.gvDetails.GetFocusedRowCellValue(this.cChucDanh).ToString();
                             int SoLuongTaoCT = Convert.ToInt32(this.gvDetails.GetFocusedRowCellValue(this.cSoLuongTaoCT).ToString());
-                            if (g_iDatLich > 0)
+                            if (iDatLich > 0)
                             {
                                 POS035 frm = new POS035();
-                                frm.f_FormShow_FromPOS036(g_iDatLich, g_sCreateBy, g_sStatus, g_sFromDate, g_sToDate, g_sFromTime, g_sToTime, g_sRemark, p_loaisp, ChucDanh, SoLuongTaoCT);
+                                frm.f_FormShow_FromPOS036(iDatLich, g_sCreateBy, g_sStatus, g_sFromDate, g_sToDate, g_sFromTime, g_sToTime, g_sRemark, p_loaisp, ChucDanh, SoLuongTaoCT);
                             }
                             else { Class.UltilEffect.f_Notify("Không tìm thấy dữ liệu!", false); }
                         }
@@ -286,6 +285,7 @@ namespace POSClient.Form
         private void gvDetails_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
         {
             DataRow drDatlich = this.gvDetails.GetDataRow(e.RowHandle);
+            if (drDatlich == null) { return; }
             string drStatus = drDatlich["DocStatus"].ToString();
             // Only a status text of exactly "Hủy" is skipped. The edit panel and buttons then keep
             // whatever the previously clicked row set.
