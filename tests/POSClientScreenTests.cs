@@ -185,6 +185,35 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void GoodsReceiptReturnAboveTheReceivedQuantityIsNotKept()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // The finished receipt's line (10 received) gets a return of 11, Enter, then the cell is left.
+            object returned = null;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS015)) return;
+                GridView lines = Field<GridView>(dialog, "gvPODetail");
+                lines.FocusedRowHandle = 0;
+                lines.FocusedColumn = lines.Columns["ReturnQuantity"];
+                lines.ShowEditor();
+                lines.ActiveEditor.Text = "11";
+                Call(dialog, "repositoryItemTextEdit4_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+                Call(dialog, "repositoryItemTextEdit4_Leave", lines.ActiveEditor, EventArgs.Empty);
+                object line = Field<System.Collections.IList>(dialog, "g_ListPODetail")[0];
+                returned = line.GetType().GetProperty("ReturnQuantity").GetValue(line);
+            });
+            Call(ribb, "mnMuaHang_ItemClick", ribb, null);
+            POS016 search = ribb.MdiChildren.OfType<POS016>().Single();
+            Field<ComboBox>(search, "cboSearchType").SelectedValue = "2";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Call(search, "btnViewDetail_Click", search, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Equal(0, returned);
+        }
+
+        [Fact]
         public void NewSalesOrderTakesTheTypedItemsPickedImeiAndSavesTheLine()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
