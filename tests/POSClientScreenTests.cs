@@ -2938,6 +2938,38 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ServiceOrderReturnPayoutFinishesWithTheCashItSaved()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            Call(ribb, "mnSOService_ItemClick", ribb, null);
+            timer.Stop();
+            POS120 order = ribb.MdiChildren.OfType<POS120>().Single();
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            lines.SetRowCellValue(0, "Desc", "Dich vu cai dat");
+            lines.SetRowCellValue(0, "Price", 1000000d);
+            lines.SetRowCellValue(0, "TotalPrice", 1000000d);
+            lines.SetRowCellValue(0, "Account", "511300100");
+            lines.SetRowCellValue(0, "GiaVon", 100000m);
+            Call(order, "f_Reset_Grid");
+            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
+            // Trả hàng opens POS122, whose Trả hàng opens the payout (POS013): Lưu, then Hoàn tất with the cash it proposes.
+            timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS122) Call(dialog, "btnFinish_Click", dialog, EventArgs.Empty);
+                if (!(dialog is POS013)) return;
+                Call(dialog, "btnSave_Click", dialog, EventArgs.Empty);
+                Call(dialog, "btnFinish_Click", dialog, EventArgs.Empty);
+            });
+            Call(order, "btnProductReturn_Click", order, EventArgs.Empty);
+            timer.Stop();
+
+            object saved = Server.LastCall("pos", "WCF_COMMOND_InsertDisbursementPayment")["a_CashPrice"];
+            Assert.NotEqual(0d, saved);
+            Assert.Equal(saved, Server.LastCall("pos", "WCF_COMMOND_UpdateDisbursementPayment")["a_CashPrice"]);
+        }
+
+        [Fact]
         public void TransportSlipOfTheSecondRequestOpensFromItsSearchWithThatRequestAloneItsMakerAndWeightsAndIsSavedAgain()
         {
             // 10002 picks SH001.
