@@ -206,6 +206,10 @@ namespace POSClient.Form
 
         private void gvSanpham_HiddenEditor(object sender, EventArgs e)
         {
+            if (this._baseEdit != null)
+            {
+                this._baseEdit.DoubleClick -= new EventHandler(gvSanpham_DoubleClick);
+            }
             this._baseEdit = null;
         }
 
