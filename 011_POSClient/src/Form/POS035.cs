@@ -319,9 +319,8 @@ namespace POSClient.Form
             string tasks = "";
             g_getCheckedNodes = new GetCheckedNodesOperation();
             TreeList_Shop.NodesIterator.DoOperation(g_getCheckedNodes);
-            // The first checked value is kept whole; later values keep only their second "_"
-            // segment. For example, "X_S1" and "X_S2" give "X_S1,S2". With no checked node the
-            // editor text becomes null.
+            // Each checked value keeps only its second "_" segment. For example, "X_S1" and
+            // "X_S2" give "S1,S2". With no checked node the editor text becomes null.
             foreach (String item in g_getCheckedNodes.ValueNodes)
             {
                 if (tasks != "")
@@ -341,7 +340,7 @@ namespace POSClient.Form
                 }
                 else
                 {
-                    tasks += item;
+                    tasks += (item.IndexOf("_", StringComparison.CurrentCultureIgnoreCase) != -1 ? item.Split('_')[1] : item);
                 }
             }
             popVungEdit.Text = tasks == "" ? null : tasks;
