@@ -209,8 +209,8 @@ namespace POSClient.Form
             {
                 if (values != "")
                 {
-                    // Display only. The first value is kept whole and later ones keep their second
-                    // underscore-separated part, joined with ", ".
+                    // Display only. Each value keeps its second underscore-separated part, joined
+                    // with ", ".
                     if (val.IndexOf("_") != -1)
                     {
                         words = val.Split('_');
@@ -221,7 +221,7 @@ namespace POSClient.Form
                 }
                 else
                 {
-                    values += val;
+                    values += (val.IndexOf("_") != -1 ? val.Split('_')[1] : val);
                 }
             }
             // This text only acts as a non-empty flag for f_BtnSeachClick. The shop codes actually
