@@ -1179,7 +1179,7 @@ namespace POSClient.Form
                 }
                 else
                 {
-                    value += node;
+                    value += (node.IndexOf("_", StringComparison.CurrentCultureIgnoreCase) != -1 ? node.Split('_')[1] : node);
                 }
             }
             this.popEditShop.Text = value;
