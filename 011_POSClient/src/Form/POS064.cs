@@ -203,8 +203,8 @@ namespace POSClient.Form
             treeListShop.NodesIterator.DoOperation(op);
             foreach (string text in op.ValueNodes)
             {
-                // The display list separates entries with ", ", and only the entries after the
-                // first are cut at the underscore.
+                // The display list separates entries with ", ", and every entry is cut at the
+                // underscore.
                 if (TextValue != "")
                 {
                     if (text.IndexOf("_") != -1)
@@ -219,7 +219,7 @@ namespace POSClient.Form
                 }
                 else
                 {
-                    TextValue += text;
+                    TextValue += (text.IndexOf("_") != -1 ? text.Split('_')[1] : text);
                 }
             }
 
