@@ -269,9 +269,8 @@ namespace POSClient.Form
             //Display the list of checked nodes
             foreach (string s in op.ValueNodes)
             {
-                // For display, only later entries are cut at the underscore; the first value is
-                // shown whole. Entries are joined with ", " here, while getShopCode joins with
-                // ",".
+                // For display, every entry is cut at the underscore. Entries are joined with ", "
+                // here, while getShopCode joins with ",".
                 if (listShopCode != "")
                 {
                     if (s.IndexOf("_") != -1)
@@ -288,7 +287,7 @@ namespace POSClient.Form
                 }
                 else
                 {
-                    listShopCode += s;
+                    listShopCode += (s.IndexOf("_") != -1 ? s.Split('_')[1] : s);
                 }
             }
             this.popEditShop.Text = listShopCode;
