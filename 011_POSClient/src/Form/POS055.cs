@@ -198,7 +198,7 @@ namespace POSClient.Form
                 else
                 {
 
-                    values = values + i;
+                    values = values + (i.IndexOf("_") != -1 ? i.Split('_')[1] : i);
                 }
 
             }
@@ -412,6 +412,10 @@ namespace POSClient.Form
 
         private void gvHienthi_HiddenEditor(object sender, EventArgs e)
         {
+            if (this._baseEdit != null)
+            {
+                this._baseEdit.DoubleClick -= new EventHandler(this.gvHienthi_DoubleClick);
+            }
             this._baseEdit = null;
         }
 
