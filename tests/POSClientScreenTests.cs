@@ -4271,6 +4271,56 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void StockCountScheduleClickedIsTheOneUpdatedAfterAnotherRowsChiTiet()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            DateTime from = DateTime.Today.AddDays(1);
+            // Two schedules of tomorrow, each saved from its own Đặt lịch kiểm kê hàng hóa.
+            for (int i = 0; i < 2; i++)
+            {
+                Call(ribb, "mnDatLichKiemKe_ItemClick", ribb, null);
+                POS035 schedule = ribb.MdiChildren.OfType<POS035>().Single();
+                Field<DateTimePicker>(schedule, "dtpTuNgay").Value = from;
+                Field<DateTimePicker>(schedule, "dtpDenNgay").Value = from;
+                DevExpress.XtraTreeList.TreeList shops = Field<DevExpress.XtraTreeList.TreeList>(schedule, "TreeList_Shop");
+                shops.SetNodeCheckState(shops.FindNodeByFieldValue("ID", "00001_SH001"), CheckState.Checked, true);
+                Call(schedule, "TreeList_Shop_AfterCheckNode", shops, null);
+                Call(schedule, "popVungEdit_Closed", schedule, null);
+                Timer saving = AnswerDialogs(dialog => { if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick(); });
+                Call(schedule, "btnSave_Click", schedule, EventArgs.Empty);
+                saving.Stop();
+                schedule.Close();
+            }
+
+            // Tìm kiếm thông tin đặt lịch lists both; the first row clicked, the focus moved to the second and its Chi tiết opened and closed; other dates typed, Cập nhật.
+            Call(ribb, "mnTimKiemDatLich_ItemClick", ribb, null);
+            POS036 search = ribb.MdiChildren.OfType<POS036>().Single();
+            GridView rows = Field<GridView>(search, "gvDetails");
+            Func<DateTime, IEnumerable<string>> listed = day =>
+            {
+                Field<DateTimePickerExtra.DateTimePickerExtra>(search, "dtpFromDate").Value = day;
+                Field<DateTimePickerExtra.DateTimePickerExtra>(search, "dtpToDate").Value = day;
+                Call(search, "btnSearch_Click", search, EventArgs.Empty);
+                return Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "DocEntry") + " " + rows.GetRowCellValue(r, "FromDate"));
+            };
+            Assert.Equal(2, listed(from).Count());
+            string clicked = rows.GetRowCellValue(0, "DocEntry").ToString(), other = rows.GetRowCellValue(1, "DocEntry").ToString();
+            Call(search, "gvDetails_RowClick", rows, new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(0));
+            rows.FocusedRowHandle = 1;
+            Timer timer = AnswerDialogs(dialog => { });
+            Call(search, "btnChiTiet_Click", search, EventArgs.Empty);
+            timer.Stop();
+            DateTime moved = from.AddDays(2);
+            Field<DateTimePicker>(search, "dtpTuNgay_U").Value = moved;
+            Field<DateTimePicker>(search, "dtpDenNgay_U").Value = moved;
+            Call(search, "btnUpdate_Click", search, EventArgs.Empty);
+
+            // The row clicked moved to the new day; the one whose Chi tiết was opened stays on its own.
+            Assert.Equal(new[] { clicked + " " + moved.ToString("dd / MM / yyyy") }, listed(moved));
+            Assert.Equal(new[] { other + " " + from.ToString("dd / MM / yyyy") }, listed(from));
+        }
+
+        [Fact]
         public void FeeCriterionSavedOpensFromItsSearchsChiTietAfterTheStockCountWasOpened()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
