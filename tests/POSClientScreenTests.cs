@@ -100,6 +100,30 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void CustomerUpdatedWithNoSearchBeforeIsSentToTheService()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Cập nhật of a customer typed in the dialog, no search made, sends the typed code.
+            string sent = null;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS002)) return;
+                Field<Control>(dialog, "txtPhone").Text = "0901234567";
+                Field<Control>(dialog, "txtCardCode").Text = "100001";
+                Field<Control>(dialog, "txtCardName").Text = "Tran Thi Binh";
+                Field<Control>(dialog, "txtAddress").Text = "12 Le Loi, Quan 1";
+                Call(dialog, "btnSave_Click", dialog, EventArgs.Empty);
+                var call = Server.LastCall("pos", "WCF_AIO_ToDataTable");
+                sent = call == null ? "" : call["storeName"] + " " + call["param"];
+                dialog.Close();
+            });
+            Call(ribb, "mnBanHang_ItemClick", ribb, null);
+            timer.Stop();
+            Assert.StartsWith("sp_COMMOND_InsertCustomer ", sent);
+            Assert.Contains("100001", sent);
+        }
+
+        [Fact]
         public void SalesOrderSearchListsTheTypedCustomersOrdersOfTheShop()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
