@@ -613,6 +613,66 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void BuyBackValuedAgainUnderASetWithNoFeesOffersNoFeeOfTheSetBefore()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            int set = 0;
+            List<int> fees = new List<int>();
+            // The valuation dialog takes the serial typed twice: the first time under set 501 (one accessory fee, Thieu sac), the second under 502 (none).
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS025)
+                {
+                    Control serial = Field<Control>(dialog, "txteditU_Serial");
+                    for (int i = 0; i < 2; i++)
+                    {
+                        serial.Text = "IMEI0001";
+                        Call(dialog, "txteditU_Serial_PreviewKeyDown", serial, new PreviewKeyDownEventArgs(Keys.Enter));
+                        fees.Add(Field<System.Collections.IList>(dialog, "g_list_PhiPK").Count);
+                    }
+                }
+                else if (dialog is POS028)
+                {
+                    Field<GridView>(dialog, "gvHienthi").FocusedRowHandle = set++;
+                    Call(dialog, "sbtnChoose_Click", dialog, EventArgs.Empty);
+                }
+            });
+            Call(ribb, "mnNhapMayCu_ItemClick", ribb, null);
+            timer.Stop();
+
+            Assert.Equal(new[] { 1, 0 }, fees);
+        }
+
+        [Fact]
+        public void BuyBackPaidAboveItsValuationListsThePercentOverIt()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // The valuation dialog takes the serial typed (valued 11,809,091), set 502 and a buy-back price of 12,000,000 typed, then Tiếp tục.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS025)
+                {
+                    Control serial = Field<Control>(dialog, "txteditU_Serial");
+                    serial.Text = "IMEI0001";
+                    Call(dialog, "txteditU_Serial_PreviewKeyDown", serial, new PreviewKeyDownEventArgs(Keys.Enter));
+                    Field<Control>(dialog, "caleditU_UsPrice").Text = "12000000";
+                    Call(dialog, "sbtnTieptuc_Click", dialog, EventArgs.Empty);
+                }
+                else if (dialog is POS028)
+                {
+                    Field<GridView>(dialog, "gvHienthi").FocusedRowHandle = 1;
+                    Call(dialog, "sbtnChoose_Click", dialog, EventArgs.Empty);
+                }
+            });
+            Call(ribb, "mnNhapMayCu_ItemClick", ribb, null);
+            timer.Stop();
+
+            // Its line's % Vượt giá: (12,000,000 - 11,809,091) x 100 / 11,809,091, rounded, 2.
+            GridView lines = Field<GridView>(ribb.MdiChildren.OfType<POS024>().Single(), "gvHienthi");
+            Assert.Equal(2d, Convert.ToDouble(lines.GetRowCellValue(0, "U_DisCou")));
+        }
+
+        [Fact]
         public void StockCountDifferenceConfirmedReadsConfirmedOnTheNextSearch()
         {
             Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
