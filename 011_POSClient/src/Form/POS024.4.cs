@@ -37,8 +37,8 @@ namespace POSClient.Form
 
 
         /// <summary>
-        /// A serial already in the list is rejected. A row without a serial adds one to the row
-        /// with the same code, or is appended when no row has that code.
+        /// A serial already in the list is rejected, and a new serial is appended. A row without a
+        /// serial adds one to the row with the same code, or is appended when no row has that code.
         /// </summary>
         public void AddObjItmRowDelegate(object ObjItm)
         {
@@ -78,6 +78,8 @@ namespace POSClient.Form
                         }
                     }
                 }
+                if (!string.IsNullOrEmpty(oObjItm.U_Imei))
+                    InsertRowItmOld(oObjItm);
                 UltilEffect.f_Notify(MultiLang.GetText("so-added-info"), true);
             }
         }
@@ -87,16 +89,16 @@ namespace POSClient.Form
             RowItmOld oObjItm = (RowItmOld)ObjItm;
             foreach (var drv in iListItmOld)
             {
-                if (drv.U_Imei == oObjItm.U_Imei)
+                if (drv.U_Imei == oObjItm.U_Imei && (!string.IsNullOrEmpty(drv.U_Imei) || drv.U_ItmCod == oObjItm.U_ItmCod))
                 {
                     // Gap between the user price and the valued price, as a percent of the valued
                     // price. For example, 900,000 against 1,000,000 gives -10. A valued price of 0
                     // gives NaN or infinity.
                     double Percent = ((oObjItm.U_UsPrice - oObjItm.U_Price) * 100) / oObjItm.U_Price;
-                    // Any change to a valuation clears the approval on the focused grid row, so it
+                    // Any change to a valuation clears the approval on the updated row, so it
                     // needs approving again.
-                    iListItmOld[gvHienthi.FocusedRowHandle].U_Approved = "N";
-                    iListItmOld[gvHienthi.FocusedRowHandle].U_UsAppro = "";
+                    drv.U_Approved = "N";
+                    drv.U_UsAppro = "";
                     drv.U_DisAmou = oObjItm.U_DisAmou;
                     drv.U_DisCou = Percent;
                     drv.U_Price = oObjItm.U_Price;
@@ -108,11 +110,11 @@ namespace POSClient.Form
                     drv.U_Return = oObjItm.U_Return;
                     drv.U_DaysReturn = oObjItm.U_DaysReturn;
                     drv.PhiPKVoHop = oObjItm.PhiPKVoHop;
-                    drv.ItmOldInfoList.Clear();
+                    if (drv.ItmOldInfoList != oObjItm.ItmOldInfoList) drv.ItmOldInfoList.Clear();
                     drv.ItmOldInfoList = oObjItm.ItmOldInfoList;
-                    drv.ItmOldKMList.Clear();
+                    if (drv.ItmOldKMList != oObjItm.ItmOldKMList) drv.ItmOldKMList.Clear();
                     drv.ItmOldKMList = oObjItm.ItmOldKMList;
-                    drv.ItmOldPK.Clear();
+                    if (drv.ItmOldPK != oObjItm.ItmOldPK) drv.ItmOldPK.Clear();
                     drv.ItmOldPK = oObjItm.ItmOldPK;
                 }
             }
@@ -151,7 +153,7 @@ namespace POSClient.Form
             OldDocSO = Convert.ToInt32(frm.NumSO);
             double SoTienChiKH = frm.sotienchichoKH;
             txtSoTienChiKH.Tag = SoTienChiKH;
-            txtSoTienChiKH.Text = SoTienChiKH.ToString("#,##") + " VNĐ";
+            txtSoTienChiKH.Text = SoTienChiKH != 0 ? SoTienChiKH.ToString("#,##") + " VNĐ" : "0 VNĐ";
             LoaiTieuChi = frm.LoaiTieuChiPos25;
             if (!string.IsNullOrEmpty(frm.U_CrdCod))
             {
@@ -272,6 +274,7 @@ namespace POSClient.Form
         private void SaveSO()
         {
             int iLine;
+            bool bDetailFail = false;
             double U_Total = Convert.ToDouble(txteditU_Total.Tag);
             double U_TaxAmo = Convert.ToDouble(txteditU_TaxAmo.Tag);
             double U_TotalTax = Convert.ToDouble(txteditU_TotalTax.Tag);
@@ -366,8 +369,8 @@ namespace POSClient.Form
                     string U_FromWhsCod = "N";
                     string U_WhsCod = drv.U_WhsCod;
                     string U_CodeMap = drv.U_CodeMap;
-                    // NaN from a zero price in the percent calculation is sent as 0.
-                    double U_DisCou = drv.U_DisCou.ToString() == "NaN" ? 0 : drv.U_DisCou;
+                    // NaN or infinity from a zero price in the percent calculation is sent as 0.
+                    double U_DisCou = double.IsNaN(drv.U_DisCou) || double.IsInfinity(drv.U_DisCou) ? 0 : drv.U_DisCou;
                     double U_DisAmou = drv.U_DisAmou;
                     double U_UsPrice = drv.U_UsPrice;
                     int U_ItmsGrpCod = drv.U_ItmsGrpCod;
@@ -395,8 +398,8 @@ namespace POSClient.Form
                                , 0, U_DisCouKM, U_PriceKM, U_PriceAttachKM, drv.U_Return, drv.U_DaysReturn, U_ImeiNew, U_DefineName, U_PhiBH, U_CheckWelove, PhiPKVoHop, OldDocSO))
                     {
                         // Rows without a serial are also recorded against their source order
-                        // through drv.U_DocEntry. An empty result only shows a notice and the loop
-                        // goes on.
+                        // through drv.U_DocEntry. An empty result shows a notice, the loop goes on
+                        // and the save is not reported complete.
                         if (U_Imei == "")
                         {
                             DataTable dt = new DataTable();
@@ -404,6 +407,7 @@ namespace POSClient.Form
                             if (dt.Rows.Count == 0)
                             {
                                 UltilEffect.f_Notify("Cập nhật sản phẩm " + drv.U_ItmCod + " lỗi", false);
+                                bDetailFail = true;
                             } 
                         }
                         int lineRowID = 0;
@@ -453,20 +457,28 @@ namespace POSClient.Form
                         int CheckPOS31or24 = 0;
                         int U_TypeTMCode = 0;
                         // The type code is the integer before the first '-' in U_DefineName, e.g.
-                        // "3 - abc" gives 3. A null value or a prefix that is not a number throws
-                        // here, after the detail line is already saved.
-                        U_TypeTMCode = Convert.ToInt32((((System.Object)U_DefineName).ToString().Split('-')).ToList()[0].Trim());
+                        // "3 - abc" gives 3. A null value or a prefix that is not a number skips
+                        // the type check below.
+                        bool bTypeOk = int.TryParse((U_DefineName ?? "").Split('-')[0].Trim(), out U_TypeTMCode);
                         // A result of 1 shows the reminder to upload contract images before paying
                         // out.
-                        CheckPOS31or24 = Commond.g_Client.WCF_POS_CheckLoaiThuMua(U_TypeTMCode);
+                        if (bTypeOk) CheckPOS31or24 = Commond.g_Client.WCF_POS_CheckLoaiThuMua(U_TypeTMCode);
                         if (CheckPOS31or24 == 1)
                         {
                             UltilEffect.f_Notify("Shop vui long vào Mdelivry để up hình hợp đồng máy cũ/ Mặt trước của thẻ + CMND  trước khi thu tiền.", true);
                         }
                     }
+                    else
+                    {
+                        UltilEffect.f_Notify("Cập nhật sản phẩm " + U_ItmCod + " lỗi", false);
+                        bDetailFail = true;
+                    }
                 }
-                UltilEffect.f_Notify(MultiLang.GetText("so-save-complete"), true);
-                frmStatusTransfer(frmStatus._ok);
+                if (!bDetailFail)
+                {
+                    UltilEffect.f_Notify(MultiLang.GetText("so-save-complete"), true);
+                    frmStatusTransfer(frmStatus._ok);
+                }
             }
         }
 
