@@ -673,6 +673,37 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void BuyBackOfTwoDevicesValuedOneAfterTheOtherListsBoth()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Each valuation takes the next serial typed (two devices of order 5001) with the buy-back criterion (502).
+            Queue<string> serials = new Queue<string>(new[] { "IMEI0001", "IMEI0004" });
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS025)
+                {
+                    Control serial = Field<Control>(dialog, "txteditU_Serial");
+                    serial.Text = serials.Dequeue();
+                    Call(dialog, "txteditU_Serial_PreviewKeyDown", serial, new PreviewKeyDownEventArgs(Keys.Enter));
+                    Call(dialog, "sbtnTieptuc_Click", dialog, EventArgs.Empty);
+                }
+                else if (dialog is POS028)
+                {
+                    Field<GridView>(dialog, "gvHienthi").FocusedRowHandle = 1;
+                    Call(dialog, "sbtnChoose_Click", dialog, EventArgs.Empty);
+                }
+                else if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick();
+            });
+            Call(ribb, "mnNhapMayCu_ItemClick", ribb, null);
+            POS024 buyBack = ribb.MdiChildren.OfType<POS024>().Single();
+            Call(buyBack, "sbtnDinhgia_Click", buyBack, EventArgs.Empty);
+            timer.Stop();
+
+            GridView lines = Field<GridView>(buyBack, "gvHienthi");
+            Assert.Equal(new[] { "IMEI0001", "IMEI0004" }, Enumerable.Range(0, lines.RowCount).Select(row => Convert.ToString(lines.GetRowCellValue(row, "U_Imei"))));
+        }
+
+        [Fact]
         public void StockCountDifferenceConfirmedReadsConfirmedOnTheNextSearch()
         {
             Ribb ribb = Relogin("10001", "pos123", dialog => dialog.Close());
