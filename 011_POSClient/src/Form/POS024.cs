@@ -195,9 +195,8 @@ namespace POSClient.Form
                             mess = ds_Result.Tables[0].Rows[0]["Msg"].ToString();
                             // "XXX" in the server message becomes the payout held in
                             // txtSoTienChiKH.Tag, e.g. 1500000 becomes "1,500,000 VNĐ" with the
-                            // culture's group separator. A null Tag converts to 0, and "#,##"
-                            // formats 0 as empty text, leaving only " VNĐ".
-                            lb_Warning.Text = mess.Replace("XXX", Convert.ToDouble(txtSoTienChiKH.Tag).ToString("#,##") + " VNĐ");
+                            // culture's group separator. A null Tag converts to 0, shown as "0 VNĐ".
+                            lb_Warning.Text = mess.Replace("XXX", Convert.ToDouble(txtSoTienChiKH.Tag) != 0 ? Convert.ToDouble(txtSoTienChiKH.Tag).ToString("#,##") + " VNĐ" : "0 VNĐ");
                             lb_Warning.Visible = true;
                         }
                     }
