@@ -299,10 +299,9 @@ namespace POSClient.Form
                         sbtnImport.Invoke((System.Windows.Forms.MethodInvoker)(() => sbtnImport.Text = @"Đang xử lí"));
 
                         // The key names this batch on the service, and save, complete and cancel
-                        // all reuse it, so a new import replaces it. h is the 12-hour hour and m
-                        // the minute, both unpadded: 14:07:05 adds "2", "7", "05", giving yyyyMMdd
-                        // + "2705" + shop code.
-                        l_KeyNum = DateTime.Now.ToString("yyyyMMddhmss") + _ShopCode;
+                        // all reuse it, so a new import replaces it. HH is the 24-hour hour and mm
+                        // the minute, both padded: 14:07:05 gives yyyyMMdd + "140705" + shop code.
+                        l_KeyNum = DateTime.Now.ToString("yyyyMMddHHmmss") + _ShopCode;
                         DataTable dtcheck = new DataTable();
                         DataTable dterr = new DataTable();
                         // Raw rows are stored under the key first; the two calls after it then
