@@ -209,7 +209,7 @@ namespace POSClient.Form
         private void f_Insert_Payment_Info()
         {
             // Key sent with the voucher: a timestamp followed by the shop code.
-            string SchemaKeyF = DateTime.Now.ToString("yyyyMMddhmss") + txtShopCode.Text;
+            string SchemaKeyF = DateTime.Now.ToString("yyyyMMddHHmmss") + txtShopCode.Text;
             DataTable dataTable = new DataTable();
 
             string type = "";//loại tiền 
@@ -334,7 +334,7 @@ namespace POSClient.Form
         /// </summary>
         private void f_Insert_Payment_Info_ChiCoc()
         {
-            string SchemaKeyF = DateTime.Now.ToString("yyyyMMddhmss") + txtShopCode.Text;
+            string SchemaKeyF = DateTime.Now.ToString("yyyyMMddHHmmss") + txtShopCode.Text;
             DataTable dataTable = new DataTable();
 
             string type = "";//loại tiền 
