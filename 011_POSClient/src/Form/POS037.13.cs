@@ -156,7 +156,7 @@ namespace POSClient.Form
                         }
                         // Keynum is the current time followed by the shop code, so two deposits
                         // from the same shop within the same second get the same key.
-                        String keynum = DateTime.Now.ToString("yyyyMMddhmss") + DataUserLogin.s_ShopCode.ToString();
+                        String keynum = DateTime.Now.ToString("yyyyMMddHHmmss") + DataUserLogin.s_ShopCode.ToString();
                         DataTable pdt_Table = new ServiceAll().DataParameter();
                         // Sonum holds the DocEntry of the last payment row. It can't be empty here
                         // because the deposit minimum has already required payment rows, but a
