@@ -1407,6 +1407,22 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void FxuVoucherAddedTwiceFromItsRowIsPaidOnce()
+        {
+            ShownMainWindow("10001", "pos123");
+            POS008 payment = new POS008();
+            payment.Show();
+            // The Fxu list as the order hands it over; its row's add button pressed twice.
+            BindingList<POSClient.POS001.DTO_Fxu> fxu = Field<BindingList<POSClient.POS001.DTO_Fxu>>(payment, "g_List_Fxu");
+            fxu.Add(new POSClient.POS001.DTO_Fxu("FXU0001", "Fxu 50.000", "3388", 50000, ""));
+            Field<DevExpress.XtraGrid.GridControl>(payment, "gcFxu").DataSource = fxu;
+            Call(payment, "btn_AddFxu_Inline_ButtonPressed", payment, null);
+            Call(payment, "btn_AddFxu_Inline_ButtonPressed", payment, null);
+
+            Assert.Equal(new[] { "FXU0001" }, Field<BindingList<DTO_SalePaymentInfomation>>(payment, "g_ListSalePaymentInfo").Select(p => p.VoucherCode));
+        }
+
+        [Fact]
         public void ScratchCardPromotionOpensWithItsListsAndSavesANewProgramme()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
