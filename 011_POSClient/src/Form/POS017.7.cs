@@ -190,7 +190,8 @@ namespace POSClient.Form
                     if (KMDetails.Any())
                     {
                         foreach (var kmdetail in KMDetails)
-                            _gListDetailRequestTranfer.Add(kmdetail);
+                            if (!_gListDetailRequestTranfer.Contains(kmdetail))
+                                _gListDetailRequestTranfer.Add(kmdetail);
                     }
                 }
             }
@@ -259,7 +260,7 @@ namespace POSClient.Form
                     details += "<Mansernum>" + XmlText(x.ManserNum) + "</Mansernum>";
                     details += "<U_Promo>" + XmlText(x.U_Promos) + "</U_Promo>";
                     details += "<U_OnHandRec>" + x.U_OnHandRec.ToString() + "</U_OnHandRec>";
-                    details += "<Is5KM>" + x.DocEntry.ToString() + "</Is5KM>";
+                    details += "<Is5KM>" + XmlText(x.Is5KM) + "</Is5KM>";
                     details += "<IsOver>" + XmlText(x.IsOver) + "</IsOver>";
                     details += "</EXCLUDE>";
                 }
@@ -343,16 +344,17 @@ namespace POSClient.Form
                     else
                         this.txtSoYeuCau.Text += "," + g_DocRequest.ToString();
 
-                    // count is never incremented in this branch, so every line is sent with line
-                    // number 0, the same as the LineID written into the XML.
+                    // count numbers the inserted lines from 1; the LineID written into the XML
+                    // stays 0.
                     int count = 0;
                     foreach (DTO_Detail_RequestTranfer Detail in _gListDetailRequestTranfer)
                     {
                         DTO_Detail_RequestTranfer x = Detail;
-                        // Only in this branch are lines skipped when g_WhsCodeEx or g_WhsCodeRec
-                        // is empty. The other branch inserts every line.
+                        // Here lines are skipped when g_WhsCodeEx or g_WhsCodeRec is empty. The
+                        // other branch skips lines with no item code.
                         if (x.g_WhsCodeEx != "" && x.g_WhsCodeRec != "")
                         {
+                            count++;
                             if (!Commond.g_Client.WCF_COMMON_InsertDetail_RequestTranfer(DataUserLogin.s_ConnectionString
                                                                                        , DataUserLogin.s_KeyCertify_Service
                                                                                        , g_DocRequest
@@ -518,6 +520,8 @@ namespace POSClient.Form
                     foreach (DTO_Detail_RequestTranfer Detail in _gListDetailRequestTranfer)
                     {
                         DTO_Detail_RequestTranfer x = Detail;
+                        if (string.IsNullOrEmpty(x.U_ItemCode))
+                            continue;
                         count++;
 
                         if (!Commond.g_Client.WCF_COMMON_InsertDetail_RequestTranfer(DataUserLogin.s_ConnectionString
@@ -616,7 +620,7 @@ namespace POSClient.Form
 
             gctlISOItem.RefreshDataSource();
             // Success is reported before the promotions are saved. A failure while saving them is
-            // only written to the local log.
+            // logged and shown.
             POSClient.Class.UltilEffect.f_Notify("Tạo yêu cầu điều chuyển thành công.", true);
             // Only the promotion save is guarded. The requests created above stay in place
             // whatever happens here.
@@ -662,6 +666,7 @@ namespace POSClient.Form
             catch (Exception exception)
             {
                 Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", exception.Message);
+                UltilEffect.f_Notify("Lưu vật phẩm khuyến mãi không thành công", false);
             }
         }
 
