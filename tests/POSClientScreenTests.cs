@@ -1667,6 +1667,31 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TransferRequestSavedSendsItsLineAloneWithoutTheBlankEntryRow()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
+            POS017 request = ribb.MdiChildren.OfType<POS017>().Single();
+            GridView lines = Field<GridView>(request, "grvSOItem");
+            // SP0001 from the display warehouse SH001020, each typed with Enter; the blank entry row stays below it.
+            foreach (string[] cell in new[] { new[] { "U_ItemCode", "SP0001", "RepositoryItemButtonEditMaSP_KeyDown" }, new[] { "U_WhsCodeEx", "SH001020", "repositoryItemButtonEdit_WhsEx_KeyDown" } })
+            {
+                lines.FocusedRowHandle = 0;
+                lines.FocusedColumn = lines.Columns[cell[0]];
+                Application.DoEvents();
+                lines.ShowEditor();
+                lines.ActiveEditor.Text = cell[1];
+                Call(request, cell[2], lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            }
+            lines.CloseEditor();
+
+            // Lưu inserts SP0001's line as the request's last line: the blank entry row is no line of it.
+            Call(request, "btnLuu_Click", request, EventArgs.Empty);
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Tạo YCĐC thành công"));
+            Assert.Equal("SP0001 SH001020", Server.LastCall("pos", "WCF_COMMON_InsertDetail_RequestTranfer")["ItemCode"] + " " + Server.LastCall("pos", "WCF_COMMON_InsertDetail_RequestTranfer")["WhsEx"]);
+        }
+
+        [Fact]
         public void TransferRequestApprovedInTheKcxlSearchIsListedApprovedOnTheNextSearchWithItsLine()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
