@@ -100,6 +100,30 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void CustomerUpdatedWithNoSearchBeforeIsSentToTheService()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Cập nhật of a customer typed in the dialog, no search made, sends the typed code.
+            string sent = null;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS002)) return;
+                Field<Control>(dialog, "txtPhone").Text = "0901234567";
+                Field<Control>(dialog, "txtCardCode").Text = "100001";
+                Field<Control>(dialog, "txtCardName").Text = "Tran Thi Binh";
+                Field<Control>(dialog, "txtAddress").Text = "12 Le Loi, Quan 1";
+                Call(dialog, "btnSave_Click", dialog, EventArgs.Empty);
+                var call = Server.LastCall("pos", "WCF_AIO_ToDataTable");
+                sent = call == null ? "" : call["storeName"] + " " + call["param"];
+                dialog.Close();
+            });
+            Call(ribb, "mnBanHang_ItemClick", ribb, null);
+            timer.Stop();
+            Assert.StartsWith("sp_COMMOND_InsertCustomer ", sent);
+            Assert.Contains("100001", sent);
+        }
+
+        [Fact]
         public void SalesOrderSearchListsTheTypedCustomersOrdersOfTheShop()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -182,6 +206,35 @@ namespace Program.Tests
 
             Assert.Single(Directory.GetFiles(folder, "StockInput_*.pdf"));
             Assert.Equal("Phiếu nhập kho", Server.LastCall("pos", "WCF_Print_Log")["a_Desc"]);
+        }
+
+        [Fact]
+        public void GoodsReceiptReturnAboveTheReceivedQuantityIsNotKept()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // The finished receipt's line (10 received) gets a return of 11, Enter, then the cell is left.
+            object returned = null;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS015)) return;
+                GridView lines = Field<GridView>(dialog, "gvPODetail");
+                lines.FocusedRowHandle = 0;
+                lines.FocusedColumn = lines.Columns["ReturnQuantity"];
+                lines.ShowEditor();
+                lines.ActiveEditor.Text = "11";
+                Call(dialog, "repositoryItemTextEdit4_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+                Call(dialog, "repositoryItemTextEdit4_Leave", lines.ActiveEditor, EventArgs.Empty);
+                object line = Field<System.Collections.IList>(dialog, "g_ListPODetail")[0];
+                returned = line.GetType().GetProperty("ReturnQuantity").GetValue(line);
+            });
+            Call(ribb, "mnMuaHang_ItemClick", ribb, null);
+            POS016 search = ribb.MdiChildren.OfType<POS016>().Single();
+            Field<ComboBox>(search, "cboSearchType").SelectedValue = "2";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Call(search, "btnViewDetail_Click", search, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Equal(0, returned);
         }
 
         [Fact]
@@ -557,6 +610,97 @@ namespace Program.Tests
             Field<Control>(search, "txteditDocEntry").Text = number;
             Call(search, "btnFindSO_Click", search, EventArgs.Empty);
             Assert.Equal(new[] { number + " 10001 " }, ((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gcHienthi").DataSource).Rows.Cast<DataRow>().Select(r => r["DocEntry"] + " " + r["U_EplCod"] + " " + r["U_Desc"]));
+        }
+
+        [Fact]
+        public void BuyBackValuedAgainUnderASetWithNoFeesOffersNoFeeOfTheSetBefore()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            int set = 0;
+            List<int> fees = new List<int>();
+            // The valuation dialog takes the serial typed twice: the first time under set 501 (one accessory fee, Thieu sac), the second under 502 (none).
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS025)
+                {
+                    Control serial = Field<Control>(dialog, "txteditU_Serial");
+                    for (int i = 0; i < 2; i++)
+                    {
+                        serial.Text = "IMEI0001";
+                        Call(dialog, "txteditU_Serial_PreviewKeyDown", serial, new PreviewKeyDownEventArgs(Keys.Enter));
+                        fees.Add(Field<System.Collections.IList>(dialog, "g_list_PhiPK").Count);
+                    }
+                }
+                else if (dialog is POS028)
+                {
+                    Field<GridView>(dialog, "gvHienthi").FocusedRowHandle = set++;
+                    Call(dialog, "sbtnChoose_Click", dialog, EventArgs.Empty);
+                }
+            });
+            Call(ribb, "mnNhapMayCu_ItemClick", ribb, null);
+            timer.Stop();
+
+            Assert.Equal(new[] { 1, 0 }, fees);
+        }
+
+        [Fact]
+        public void BuyBackPaidAboveItsValuationListsThePercentOverIt()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // The valuation dialog takes the serial typed (valued 11,809,091), set 502 and a buy-back price of 12,000,000 typed, then Tiếp tục.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS025)
+                {
+                    Control serial = Field<Control>(dialog, "txteditU_Serial");
+                    serial.Text = "IMEI0001";
+                    Call(dialog, "txteditU_Serial_PreviewKeyDown", serial, new PreviewKeyDownEventArgs(Keys.Enter));
+                    Field<Control>(dialog, "caleditU_UsPrice").Text = "12000000";
+                    Call(dialog, "sbtnTieptuc_Click", dialog, EventArgs.Empty);
+                }
+                else if (dialog is POS028)
+                {
+                    Field<GridView>(dialog, "gvHienthi").FocusedRowHandle = 1;
+                    Call(dialog, "sbtnChoose_Click", dialog, EventArgs.Empty);
+                }
+            });
+            Call(ribb, "mnNhapMayCu_ItemClick", ribb, null);
+            timer.Stop();
+
+            // Its line's % Vượt giá: (12,000,000 - 11,809,091) x 100 / 11,809,091, rounded, 2.
+            GridView lines = Field<GridView>(ribb.MdiChildren.OfType<POS024>().Single(), "gvHienthi");
+            Assert.Equal(2d, Convert.ToDouble(lines.GetRowCellValue(0, "U_DisCou")));
+        }
+
+        [Fact]
+        public void BuyBackOfTwoDevicesValuedOneAfterTheOtherListsBoth()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Each valuation takes the next serial typed (two devices of order 5001) with the buy-back criterion (502).
+            Queue<string> serials = new Queue<string>(new[] { "IMEI0001", "IMEI0004" });
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS025)
+                {
+                    Control serial = Field<Control>(dialog, "txteditU_Serial");
+                    serial.Text = serials.Dequeue();
+                    Call(dialog, "txteditU_Serial_PreviewKeyDown", serial, new PreviewKeyDownEventArgs(Keys.Enter));
+                    Call(dialog, "sbtnTieptuc_Click", dialog, EventArgs.Empty);
+                }
+                else if (dialog is POS028)
+                {
+                    Field<GridView>(dialog, "gvHienthi").FocusedRowHandle = 1;
+                    Call(dialog, "sbtnChoose_Click", dialog, EventArgs.Empty);
+                }
+                else if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick();
+            });
+            Call(ribb, "mnNhapMayCu_ItemClick", ribb, null);
+            POS024 buyBack = ribb.MdiChildren.OfType<POS024>().Single();
+            Call(buyBack, "sbtnDinhgia_Click", buyBack, EventArgs.Empty);
+            timer.Stop();
+
+            GridView lines = Field<GridView>(buyBack, "gvHienthi");
+            Assert.Equal(new[] { "IMEI0001", "IMEI0004" }, Enumerable.Range(0, lines.RowCount).Select(row => Convert.ToString(lines.GetRowCellValue(row, "U_Imei"))));
         }
 
         [Fact]
@@ -1263,6 +1407,22 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void FxuVoucherAddedTwiceFromItsRowIsPaidOnce()
+        {
+            ShownMainWindow("10001", "pos123");
+            POS008 payment = new POS008();
+            payment.Show();
+            // The Fxu list as the order hands it over; its row's add button pressed twice.
+            BindingList<POSClient.POS001.DTO_Fxu> fxu = Field<BindingList<POSClient.POS001.DTO_Fxu>>(payment, "g_List_Fxu");
+            fxu.Add(new POSClient.POS001.DTO_Fxu("FXU0001", "Fxu 50.000", "3388", 50000, ""));
+            Field<DevExpress.XtraGrid.GridControl>(payment, "gcFxu").DataSource = fxu;
+            Call(payment, "btn_AddFxu_Inline_ButtonPressed", payment, null);
+            Call(payment, "btn_AddFxu_Inline_ButtonPressed", payment, null);
+
+            Assert.Equal(new[] { "FXU0001" }, Field<BindingList<DTO_SalePaymentInfomation>>(payment, "g_ListSalePaymentInfo").Select(p => p.VoucherCode));
+        }
+
+        [Fact]
         public void ScratchCardPromotionOpensWithItsListsAndSavesANewProgramme()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -1504,6 +1664,31 @@ namespace Program.Tests
             // Tab moves on along SP0002's line (to its name), so the warehouse typed next goes to that line, not to SP0001's.
             Assert.Equal("SP0002", lines.GetRowCellValue(lines.FocusedRowHandle, "U_ItemCode"));
             Assert.Equal("U_ItemName", lines.FocusedColumn.FieldName);
+        }
+
+        [Fact]
+        public void TransferRequestSavedSendsItsLineAloneWithoutTheBlankEntryRow()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
+            POS017 request = ribb.MdiChildren.OfType<POS017>().Single();
+            GridView lines = Field<GridView>(request, "grvSOItem");
+            // SP0001 from the display warehouse SH001020, each typed with Enter; the blank entry row stays below it.
+            foreach (string[] cell in new[] { new[] { "U_ItemCode", "SP0001", "RepositoryItemButtonEditMaSP_KeyDown" }, new[] { "U_WhsCodeEx", "SH001020", "repositoryItemButtonEdit_WhsEx_KeyDown" } })
+            {
+                lines.FocusedRowHandle = 0;
+                lines.FocusedColumn = lines.Columns[cell[0]];
+                Application.DoEvents();
+                lines.ShowEditor();
+                lines.ActiveEditor.Text = cell[1];
+                Call(request, cell[2], lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            }
+            lines.CloseEditor();
+
+            // Lưu inserts SP0001's line as the request's last line: the blank entry row is no line of it.
+            Call(request, "btnLuu_Click", request, EventArgs.Empty);
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Tạo YCĐC thành công"));
+            Assert.Equal("SP0001 SH001020", Server.LastCall("pos", "WCF_COMMON_InsertDetail_RequestTranfer")["ItemCode"] + " " + Server.LastCall("pos", "WCF_COMMON_InsertDetail_RequestTranfer")["WhsEx"]);
         }
 
         [Fact]
@@ -2909,6 +3094,38 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ServiceOrderReturnPayoutFinishesWithTheCashItSaved()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            Call(ribb, "mnSOService_ItemClick", ribb, null);
+            timer.Stop();
+            POS120 order = ribb.MdiChildren.OfType<POS120>().Single();
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            lines.SetRowCellValue(0, "Desc", "Dich vu cai dat");
+            lines.SetRowCellValue(0, "Price", 1000000d);
+            lines.SetRowCellValue(0, "TotalPrice", 1000000d);
+            lines.SetRowCellValue(0, "Account", "511300100");
+            lines.SetRowCellValue(0, "GiaVon", 100000m);
+            Call(order, "f_Reset_Grid");
+            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
+            // Trả hàng opens POS122, whose Trả hàng opens the payout (POS013): Lưu, then Hoàn tất with the cash it proposes.
+            timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS122) Call(dialog, "btnFinish_Click", dialog, EventArgs.Empty);
+                if (!(dialog is POS013)) return;
+                Call(dialog, "btnSave_Click", dialog, EventArgs.Empty);
+                Call(dialog, "btnFinish_Click", dialog, EventArgs.Empty);
+            });
+            Call(order, "btnProductReturn_Click", order, EventArgs.Empty);
+            timer.Stop();
+
+            object saved = Server.LastCall("pos", "WCF_COMMOND_InsertDisbursementPayment")["a_CashPrice"];
+            Assert.NotEqual(0d, saved);
+            Assert.Equal(saved, Server.LastCall("pos", "WCF_COMMOND_UpdateDisbursementPayment")["a_CashPrice"]);
+        }
+
+        [Fact]
         public void TransportSlipOfTheSecondRequestOpensFromItsSearchWithThatRequestAloneItsMakerAndWeightsAndIsSavedAgain()
         {
             // 10002 picks SH001.
@@ -4207,6 +4424,56 @@ namespace Program.Tests
             Assert.EndsWith("Hủy thông tin đặt lịch kiểm kê thành công!", Commond.g_List_Notification_History.Last(n => !n.Content.Contains("Tìm kiếm") && !n.Content.Contains("Không tìm thấy")).Content);
             Assert.Equal(new[] { string.Format(shown, "C") }, listed(moved, "C"));
             Assert.Empty(listed(moved, "O"));
+        }
+
+        [Fact]
+        public void StockCountScheduleClickedIsTheOneUpdatedAfterAnotherRowsChiTiet()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            DateTime from = DateTime.Today.AddDays(1);
+            // Two schedules of tomorrow, each saved from its own Đặt lịch kiểm kê hàng hóa.
+            for (int i = 0; i < 2; i++)
+            {
+                Call(ribb, "mnDatLichKiemKe_ItemClick", ribb, null);
+                POS035 schedule = ribb.MdiChildren.OfType<POS035>().Single();
+                Field<DateTimePicker>(schedule, "dtpTuNgay").Value = from;
+                Field<DateTimePicker>(schedule, "dtpDenNgay").Value = from;
+                DevExpress.XtraTreeList.TreeList shops = Field<DevExpress.XtraTreeList.TreeList>(schedule, "TreeList_Shop");
+                shops.SetNodeCheckState(shops.FindNodeByFieldValue("ID", "00001_SH001"), CheckState.Checked, true);
+                Call(schedule, "TreeList_Shop_AfterCheckNode", shops, null);
+                Call(schedule, "popVungEdit_Closed", schedule, null);
+                Timer saving = AnswerDialogs(dialog => { if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick(); });
+                Call(schedule, "btnSave_Click", schedule, EventArgs.Empty);
+                saving.Stop();
+                schedule.Close();
+            }
+
+            // Tìm kiếm thông tin đặt lịch lists both; the first row clicked, the focus moved to the second and its Chi tiết opened and closed; other dates typed, Cập nhật.
+            Call(ribb, "mnTimKiemDatLich_ItemClick", ribb, null);
+            POS036 search = ribb.MdiChildren.OfType<POS036>().Single();
+            GridView rows = Field<GridView>(search, "gvDetails");
+            Func<DateTime, IEnumerable<string>> listed = day =>
+            {
+                Field<DateTimePickerExtra.DateTimePickerExtra>(search, "dtpFromDate").Value = day;
+                Field<DateTimePickerExtra.DateTimePickerExtra>(search, "dtpToDate").Value = day;
+                Call(search, "btnSearch_Click", search, EventArgs.Empty);
+                return Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "DocEntry") + " " + rows.GetRowCellValue(r, "FromDate"));
+            };
+            Assert.Equal(2, listed(from).Count());
+            string clicked = rows.GetRowCellValue(0, "DocEntry").ToString(), other = rows.GetRowCellValue(1, "DocEntry").ToString();
+            Call(search, "gvDetails_RowClick", rows, new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(0));
+            rows.FocusedRowHandle = 1;
+            Timer timer = AnswerDialogs(dialog => { });
+            Call(search, "btnChiTiet_Click", search, EventArgs.Empty);
+            timer.Stop();
+            DateTime moved = from.AddDays(2);
+            Field<DateTimePicker>(search, "dtpTuNgay_U").Value = moved;
+            Field<DateTimePicker>(search, "dtpDenNgay_U").Value = moved;
+            Call(search, "btnUpdate_Click", search, EventArgs.Empty);
+
+            // The row clicked moved to the new day; the one whose Chi tiết was opened stays on its own.
+            Assert.Equal(new[] { clicked + " " + moved.ToString("dd / MM / yyyy") }, listed(moved));
+            Assert.Equal(new[] { other + " " + from.ToString("dd / MM / yyyy") }, listed(from));
         }
 
         [Fact]
