@@ -236,17 +236,17 @@ namespace POSClient.Form
 						// with no enclosing root element.
 						strList+="<EXCLUDE>";
 						strList += "<U_DocEntry>" + ig.DocEntry + "</U_DocEntry>";
-						strList += "<U_ItemCode>" + System.Security.SecurityElement.Escape(ig.U_ItemCode) + "</U_ItemCode>";
-						strList += "<U_ItemName>" + System.Security.SecurityElement.Escape(ig.U_ItemName) + "</U_ItemName>";
+						strList += "<U_ItemCode>" + XmlText(ig.U_ItemCode) + "</U_ItemCode>";
+						strList += "<U_ItemName>" + XmlText(ig.U_ItemName) + "</U_ItemName>";
 						strList += "<U_Qutity>" + ig.U_Qutity + "</U_Qutity>";
 						strList += "<U_WhsEx>" + ig.U_WhsCodeEx + "</U_WhsEx>";
-						strList += "<U_WhsExN>" + System.Security.SecurityElement.Escape(ig.U_WhsCodeExN) + "</U_WhsExN>";
+						strList += "<U_WhsExN>" + XmlText(ig.U_WhsCodeExN) + "</U_WhsExN>";
 						strList += "<U_WhsRec>" + ig.U_WhsCodeRec + "</U_WhsRec>";
-						strList += "<U_WhsRecN>" + System.Security.SecurityElement.Escape(ig.U_WhsCodeRecN) + "</U_WhsRecN>";
+						strList += "<U_WhsRecN>" + XmlText(ig.U_WhsCodeRecN) + "</U_WhsRecN>";
 						strList += "<U_ShpRec>" + ig.U_ShpCodReq + "</U_ShpRec>";
-						strList += "<U_ShpRecN>" + System.Security.SecurityElement.Escape(ig.U_ShopcodeReqName) + "</U_ShpRecN>";
+						strList += "<U_ShpRecN>" + XmlText(ig.U_ShopcodeReqName) + "</U_ShpRecN>";
 						strList += "<U_ShpEx>" + ig.U_ShpCodEx + "</U_ShpEx>";
-						strList += "<U_ShpExN>" + System.Security.SecurityElement.Escape(ig.U_ShopcodeExName) + "</U_ShpExN>";
+						strList += "<U_ShpExN>" + XmlText(ig.U_ShopcodeExName) + "</U_ShpExN>";
 						strList += "<LineID>0</LineID>";
 						strList += "<U_OhanEx>" + ig.U_OnHandEx + "</U_OhanEx>";
 						strList += "<U_ComRec>" + ig.U_ComReq + "</U_ComRec>";
@@ -403,17 +403,17 @@ namespace POSClient.Form
 						
 						strList+="<EXCLUDE>";
 						strList += "<U_DocEntry>" + ig.DocEntry + "</U_DocEntry>";
-						strList += "<U_ItemCode>" + System.Security.SecurityElement.Escape(ig.U_ItemCode) + "</U_ItemCode>";
-						strList += "<U_ItemName>" + System.Security.SecurityElement.Escape(ig.U_ItemName) + "</U_ItemName>";
+						strList += "<U_ItemCode>" + XmlText(ig.U_ItemCode) + "</U_ItemCode>";
+						strList += "<U_ItemName>" + XmlText(ig.U_ItemName) + "</U_ItemName>";
 						strList += "<U_Qutity>" + ig.U_Qutity + "</U_Qutity>";
 						strList += "<U_WhsEx>" + ig.U_WhsCodeEx + "</U_WhsEx>";
-						strList += "<U_WhsExN>" + System.Security.SecurityElement.Escape(ig.U_WhsCodeExN) + "</U_WhsExN>";
+						strList += "<U_WhsExN>" + XmlText(ig.U_WhsCodeExN) + "</U_WhsExN>";
 						strList += "<U_WhsRec>" + ig.U_WhsCodeRec + "</U_WhsRec>";
-						strList += "<U_WhsRecN>" + System.Security.SecurityElement.Escape(ig.U_WhsCodeRecN) + "</U_WhsRecN>";
+						strList += "<U_WhsRecN>" + XmlText(ig.U_WhsCodeRecN) + "</U_WhsRecN>";
 						strList += "<U_ShpRec>" + ig.U_ShpCodReq + "</U_ShpRec>";
-						strList += "<U_ShpRecN>" + System.Security.SecurityElement.Escape(ig.U_ShopcodeReqName) + "</U_ShpRecN>";
+						strList += "<U_ShpRecN>" + XmlText(ig.U_ShopcodeReqName) + "</U_ShpRecN>";
 						strList += "<U_ShpEx>" + ig.U_ShpCodEx + "</U_ShpEx>";
-						strList += "<U_ShpExN>" + System.Security.SecurityElement.Escape(ig.U_ShopcodeExName) + "</U_ShpExN>";
+						strList += "<U_ShpExN>" + XmlText(ig.U_ShopcodeExName) + "</U_ShpExN>";
 						strList += "<LineID>0</LineID>";
 						strList += "<U_OhanEx>" + ig.U_OnHandEx + "</U_OhanEx>";
 						strList += "<U_ComRec>" + ig.U_ComReq + "</U_ComRec>";
@@ -598,12 +598,12 @@ namespace POSClient.Form
 					foreach (var item in _gListPromos)
 					{
 						strListPromo+="<ItemCode>"+item.ItemCode+"</ItemCode>";
-						strListPromo+="<ItemName>"+System.Security.SecurityElement.Escape(item.ItemName)+"</ItemName>";
+						strListPromo+="<ItemName>"+XmlText(item.ItemName)+"</ItemName>";
 						strListPromo+="<PromoItemCode>"+item.PromoItemCode+"</PromoItemCode>";
-						strListPromo+="<PromoItemName>"+System.Security.SecurityElement.Escape(item.PromoItemName)+"</PromoItemName>";
+						strListPromo+="<PromoItemName>"+XmlText(item.PromoItemName)+"</PromoItemName>";
 						strListPromo+="<PromoQuantity>"+item.PromoQuantity+"</PromoQuantity>";
 						strListPromo+="<StructureDocEntry>"+item.StructureDocEntry+"</StructureDocEntry>";
-						strListPromo+="<StructureName>"+System.Security.SecurityElement.Escape(item.StructureName)+"</StructureName>";
+						strListPromo+="<StructureName>"+XmlText(item.StructureName)+"</StructureName>";
 						strListPromo+="<PromoGroup>"+item.PromoGroup+"</PromoGroup>";
 						strListPromo+="<ShopRec>"+item.ShopRec+"</ShopRec>";
 						strListPromo+="<ShopEx>"+item.ShopEx+"</ShopEx>";
@@ -613,7 +613,7 @@ namespace POSClient.Form
 						strListPromo+="<WhsEx>"+item.WhsEx+"</WhsEx>";
 						strListPromo+="<IsReplaced>"+item.IsReplaced+"</IsReplaced>";
 						strListPromo+="<ReplacedPromoItemCode>"+item.ReplacedPromoItemCode+"</ReplacedPromoItemCode>";
-						strListPromo+="<ReplacedPromoItemName>"+System.Security.SecurityElement.Escape(item.ReplacedPromoItemName)+"</ReplacedPromoItemName>";
+						strListPromo+="<ReplacedPromoItemName>"+XmlText(item.ReplacedPromoItemName)+"</ReplacedPromoItemName>";
 						strListPromo+="<ReplacedPromoQuantity>"+item.ReplacedPromoQuantity+"</ReplacedPromoQuantity>";
 						strListPromo+="<HeaderDocEntry>"+item.HeaderDocEntry+"</HeaderDocEntry>";
 						strListPromo+="<OnHandWhsRec>"+item.OnHandWhsRec+"</OnHandWhsRec>";
