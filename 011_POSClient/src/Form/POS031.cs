@@ -587,10 +587,6 @@ namespace POSClient.Form
             {
                 gvNhapPK.FocusedRowHandle = gvNhapPK.RowCount - 1;
             }
-            else
-            {
-                gvNhapPK.FocusedRowHandle = gvNhapPK.FocusedRowHandle;
-            }
         }
         /// <summary>
         /// Counts rows whose code equals the given one, including the row being checked, with exact
