@@ -237,13 +237,13 @@ namespace POSClient.Form
                                     v_Content += "<U_CTLKName>" + row2.CtlkName + "</U_CTLKName>";
                                     v_Content += "<U_NumCre>" + row2.CardNum + "</U_NumCre>";
                                     v_Content += "<U_MoTran>" + row2.TransferPrice.ToString() + "</U_MoTran>";
-                                    v_Content += "<U_Acbank>" + row2.BankCard + "</U_Acbank>";
-                                    v_Content += "<U_AccNum>" + row2.AccountNum + "</U_AccNum>";
-                                    v_Content += "<U_AccName>" + row2.AccountName + "</U_AccName>";
-                                    v_Content += "<U_BankTs>" + row2.BankTransfer + "</U_BankTs>";
+                                    v_Content += "<U_Acbank>" + System.Security.SecurityElement.Escape(Convert.ToString(row2.BankCard)) + "</U_Acbank>";
+                                    v_Content += "<U_AccNum>" + System.Security.SecurityElement.Escape(Convert.ToString(row2.AccountNum)) + "</U_AccNum>";
+                                    v_Content += "<U_AccName>" + System.Security.SecurityElement.Escape(Convert.ToString(row2.AccountName)) + "</U_AccName>";
+                                    v_Content += "<U_BankTs>" + System.Security.SecurityElement.Escape(Convert.ToString(row2.BankTransfer)) + "</U_BankTs>";
                                     v_Content += "<U_MoVoCh>" + row2.VoucherPrice.ToString() + "</U_MoVoCh>";
-                                    v_Content += "<U_NumVch>" + row2.VoucherCode + "</U_NumVch>";
-                                    v_Content += "<U_NaVoch>" + row2.VoucherName + "</U_NaVoch>";
+                                    v_Content += "<U_NumVch>" + System.Security.SecurityElement.Escape(Convert.ToString(row2.VoucherCode)) + "</U_NumVch>";
+                                    v_Content += "<U_NaVoch>" + System.Security.SecurityElement.Escape(Convert.ToString(row2.VoucherName)) + "</U_NaVoch>";
                                     v_Content += "</ORCTSubsidyInfo>";
                                 }
                                 else
@@ -262,11 +262,12 @@ namespace POSClient.Form
                                     row.SOSubsidy, row.MSPTroGia, row.MSPSIM, row.TenGoiCuoc, row.NgayKichHoat);
                                 if (tempResult != null && tempResult.Rows.Count > 0)
                                 {
-                                    // A Result other than "1" only shows Msg. g_DocORCT keeps its
-                                    // previous value, and the branch below decides on its length.
+                                    // A Result other than "1" shows Msg and clears g_DocORCT,
+                                    // and the branch below decides on its length.
                                     if (!tempResult.Rows[0]["Result"].ToString().Equals("1"))
                                     {
                                         UltilEffect.f_Notify(tempResult.Rows[0]["Msg"].ToString(), false);
+                                        g_DocORCT = "";
                                     }
                                     else if (tempResult.Rows[0]["Result"].ToString().Equals("1"))
                                     {
@@ -424,7 +425,6 @@ namespace POSClient.Form
                                 txtSubsidyCallLogOutsideID.Text = "";
                                 btnPrintOutsidePayment.Enabled = false;
                                 btnFinishOutsidePayment.Enabled = false;
-                                btnPrintOutsidePayment.Enabled = true;
                                 lueZENLARIXAdvancePaymentPeridoList.ReadOnly = true;
                             }
                             #endregion
@@ -456,13 +456,13 @@ namespace POSClient.Form
                                     v_Content += "<U_CTLKName>" + row2.CtlkName + "</U_CTLKName>";
                                     v_Content += "<U_NumCre>" + row2.CardNum + "</U_NumCre>";
                                     v_Content += "<U_MoTran>" + row2.TransferPrice.ToString() + "</U_MoTran>";
-                                    v_Content += "<U_Acbank>" + row2.BankCard + "</U_Acbank>";
-                                    v_Content += "<U_AccNum>" + row2.AccountNum + "</U_AccNum>";
-                                    v_Content += "<U_AccName>" + row2.AccountName + "</U_AccName>";
-                                    v_Content += "<U_BankTs>" + row2.BankTransfer + "</U_BankTs>";
+                                    v_Content += "<U_Acbank>" + System.Security.SecurityElement.Escape(Convert.ToString(row2.BankCard)) + "</U_Acbank>";
+                                    v_Content += "<U_AccNum>" + System.Security.SecurityElement.Escape(Convert.ToString(row2.AccountNum)) + "</U_AccNum>";
+                                    v_Content += "<U_AccName>" + System.Security.SecurityElement.Escape(Convert.ToString(row2.AccountName)) + "</U_AccName>";
+                                    v_Content += "<U_BankTs>" + System.Security.SecurityElement.Escape(Convert.ToString(row2.BankTransfer)) + "</U_BankTs>";
                                     v_Content += "<U_MoVoCh>" + row2.VoucherPrice.ToString() + "</U_MoVoCh>";
-                                    v_Content += "<U_NumVch>" + row2.VoucherCode + "</U_NumVch>";
-                                    v_Content += "<U_NaVoch>" + row2.VoucherName + "</U_NaVoch>";
+                                    v_Content += "<U_NumVch>" + System.Security.SecurityElement.Escape(Convert.ToString(row2.VoucherCode)) + "</U_NumVch>";
+                                    v_Content += "<U_NaVoch>" + System.Security.SecurityElement.Escape(Convert.ToString(row2.VoucherName)) + "</U_NaVoch>";
                                     v_Content += "</ORCTSubsidyInfo>";
                                 }
                                 else
@@ -484,6 +484,7 @@ namespace POSClient.Form
                                     if (!tempResult.Rows[0]["Result"].ToString().Equals("1"))
                                     {
                                         UltilEffect.f_Notify(tempResult.Rows[0]["Msg"].ToString(), false);
+                                        g_DocORCT = "";
                                     }
                                     else if (tempResult.Rows[0]["Result"].ToString().Equals("1"))
                                     {
@@ -681,7 +682,6 @@ namespace POSClient.Form
                                 txtSubsidyCallLogOutsideID.Text = "";
                                 btnPrintOutsidePayment.Enabled = false;
                                 btnFinishOutsidePayment.Enabled = false;
-                                btnPrintOutsidePayment.Enabled = true;
                                 lueZENLARIXAdvancePaymentPeridoList.ReadOnly = true;
                             }
                             #endregion
@@ -709,13 +709,13 @@ namespace POSClient.Form
                                     v_Content += "<U_CTLKName>" + item2.CtlkName + "</U_CTLKName>";
                                     v_Content += "<U_NumCre>" + item2.CardNum + "</U_NumCre>";
                                     v_Content += "<U_MoTran>" + item2.TransferPrice.ToString() + "</U_MoTran>";
-                                    v_Content += "<U_Acbank>" + item2.BankCard + "</U_Acbank>";
-                                    v_Content += "<U_AccNum>" + item2.AccountNum + "</U_AccNum>";
-                                    v_Content += "<U_AccName>" + item2.AccountName + "</U_AccName>";
-                                    v_Content += "<U_BankTs>" + item2.BankTransfer + "</U_BankTs>";
+                                    v_Content += "<U_Acbank>" + System.Security.SecurityElement.Escape(Convert.ToString(item2.BankCard)) + "</U_Acbank>";
+                                    v_Content += "<U_AccNum>" + System.Security.SecurityElement.Escape(Convert.ToString(item2.AccountNum)) + "</U_AccNum>";
+                                    v_Content += "<U_AccName>" + System.Security.SecurityElement.Escape(Convert.ToString(item2.AccountName)) + "</U_AccName>";
+                                    v_Content += "<U_BankTs>" + System.Security.SecurityElement.Escape(Convert.ToString(item2.BankTransfer)) + "</U_BankTs>";
                                     v_Content += "<U_MoVoCh>" + item2.VoucherPrice.ToString() + "</U_MoVoCh>";
-                                    v_Content += "<U_NumVch>" + item2.VoucherCode + "</U_NumVch>";
-                                    v_Content += "<U_NaVoch>" + item2.VoucherName + "</U_NaVoch>";
+                                    v_Content += "<U_NumVch>" + System.Security.SecurityElement.Escape(Convert.ToString(item2.VoucherCode)) + "</U_NumVch>";
+                                    v_Content += "<U_NaVoch>" + System.Security.SecurityElement.Escape(Convert.ToString(item2.VoucherName)) + "</U_NaVoch>";
                                     v_Content += "</ORCTSubsidyInfo>";
                                 }
                                 else
@@ -795,13 +795,13 @@ namespace POSClient.Form
                                     tempContent += "<U_CTLKName>" + item.CtlkName + "</U_CTLKName>";
                                     tempContent += "<U_NumCre>" + item.CardNum + "</U_NumCre>";
                                     tempContent += "<U_MoTran>" + item.TransferPrice.ToString() + "</U_MoTran>";
-                                    tempContent += "<U_Acbank>" + item.BankCard + "</U_Acbank>";
-                                    tempContent += "<U_AccNum>" + item.AccountNum + "</U_AccNum>";
-                                    tempContent += "<U_AccName>" + item.AccountName + "</U_AccName>";
-                                    tempContent += "<U_BankTs>" + item.BankTransfer + "</U_BankTs>";
+                                    tempContent += "<U_Acbank>" + System.Security.SecurityElement.Escape(Convert.ToString(item.BankCard)) + "</U_Acbank>";
+                                    tempContent += "<U_AccNum>" + System.Security.SecurityElement.Escape(Convert.ToString(item.AccountNum)) + "</U_AccNum>";
+                                    tempContent += "<U_AccName>" + System.Security.SecurityElement.Escape(Convert.ToString(item.AccountName)) + "</U_AccName>";
+                                    tempContent += "<U_BankTs>" + System.Security.SecurityElement.Escape(Convert.ToString(item.BankTransfer)) + "</U_BankTs>";
                                     tempContent += "<U_MoVoCh>" + item.VoucherPrice.ToString() + "</U_MoVoCh>";
-                                    tempContent += "<U_NumVch>" + item.VoucherCode + "</U_NumVch>";
-                                    tempContent += "<U_NaVoch>" + item.VoucherName + "</U_NaVoch>";
+                                    tempContent += "<U_NumVch>" + System.Security.SecurityElement.Escape(Convert.ToString(item.VoucherCode)) + "</U_NumVch>";
+                                    tempContent += "<U_NaVoch>" + System.Security.SecurityElement.Escape(Convert.ToString(item.VoucherName)) + "</U_NaVoch>";
                                     tempContent += "<UnlockingPhoneNumber>" + txtUnlockingPhoneNumber.Text + "</UnlockingPhoneNumber>";
                                     tempContent += "</ORCTSubsidyInfo>";
                                 }
@@ -893,21 +893,22 @@ namespace POSClient.Form
                                             0, "7", item2.DocEntry, s_sodienthoai, v_Status, item.IDCardCode);
                                         if (v_Data != null && v_Data.Rows.Count > 0)
                                         {
-                                            v_Result = Convert.ToInt32(v_Data.Rows[0]["IsError"].ToString());
+                                            var v_IsError = Convert.ToInt32(v_Data.Rows[0]["IsError"].ToString());
                                             // IsError 0 is treated as failure here: it sets
                                             // v_Result to 0 and stops the remaining payment lines
                                             // of this item.
-                                            if (v_Result == 0)
+                                            if (v_IsError == 0)
                                             {
+                                                v_Result = 0;
                                                 break;
                                             }
                                             else
                                             {
-                                                v_Result = Convert.ToInt32(v_Data.Rows[0]["IsError"].ToString());
+                                                v_Result = v_Result == 0 ? 0 : v_IsError;
                                                 // IsError -1 asks the user to confirm the server's
                                                 // Content text. No aborts the click, and Yes repeats
                                                 // the call with "|2" appended to the phone number.
-                                                if (v_Result == -1)
+                                                if (v_IsError == -1)
                                                 {
                                                     if (ModDialog.ShowCustomizeDialog(v_Data.Rows[0]["Content"].ToString(), "Thông báo", iMessageButton.YesNo, iMessageType.Warning) == System.Windows.Forms.DialogResult.No)
                                                     {
@@ -922,11 +923,18 @@ namespace POSClient.Form
                                                         0, DataUserLogin.s_ShopCode, DataUserLogin.s_CashAccount, 1, DataUserLogin.s_Username,
                                                         item.Remark,
                                                         0, "7", item2.DocEntry, s_sodienthoai + "|2", v_Status, item.IDCardCode);
-                                                        v_Result = Convert.ToInt32(v_Data3.Rows[0]["IsError"].ToString());
-                                                        if (v_Result == 0)
+                                                        if (v_Data3 == null || v_Data3.Rows.Count == 0)
+                                                        {
+                                                            v_Result = 0;
+                                                            break;
+                                                        }
+                                                        v_IsError = Convert.ToInt32(v_Data3.Rows[0]["IsError"].ToString());
+                                                        v_Result = v_Result == 0 ? 0 : v_IsError;
+                                                        if (v_IsError == 0)
                                                         {
                                                             break;
                                                         }
+                                                        v_Data = v_Data3;
                                                     }
                                                 }
                                                 // Receipt numbers here are joined with a bare comma,
