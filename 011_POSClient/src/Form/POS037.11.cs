@@ -79,7 +79,7 @@ namespace POSClient.Form
             gcThutienFF.DataSource = g_list_ThuTienFF;
             gcThutienFF.RefreshDataSource();
 
-            gcThuTienSubsidy.DataSource = g_list_ThuTienFF;
+            gcThuTienSubsidy.DataSource = g_list_ThuTienSubsidy;
             gcThuTienSubsidy.RefreshDataSource();
 
             gcAExpert.DataSource = g_list_ThuTienAExpert;
