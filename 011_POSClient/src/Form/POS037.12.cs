@@ -55,16 +55,18 @@ namespace POSClient.Form
                         ls_method_pay.Remove(Wordconten);
                     }
                     //xóa textbox
-                    txtCard_ThutienFF.Text = "0";
+                    txtCard.Text = "0";
                     //uncheck
-                    chkCard_ThutienFF.Checked = false;
+                    chkCard.Checked = false;
                     
                 }
                 else
                 {
                     // Answering No leaves ls_method_pay untouched and restores the tick on
-                    // chkCard_ThutienFF.
-                    chkCard_ThutienFF.Checked = true;
+                    // chkCard.
+                    chkCard.CheckedChanged -= chkCard_CheckedChanged;
+                    chkCard.Checked = true;
+                    chkCard.CheckedChanged += chkCard_CheckedChanged;
                     
                 }
             }
@@ -101,7 +103,8 @@ namespace POSClient.Form
             // empty CardNum. Only that one is updated, and a new one is added when none exists.
             DTO_SalePaymentInfomation itemTienMat = ls_method_pay.Where(x => x.CardPrice == 0 && x.TransferPrice == 0 && x.VoucherPrice == 0 && x.CardNum == "").FirstOrDefault();
 
-            double tienmat = Convert.ToDouble(txtTienMat.Text);
+            double tienmat;
+            if (!double.TryParse(txtTienMat.Text, out tienmat)) return;
             if (itemTienMat != null)
             {
                 itemTienMat.Cash = tienmat;
@@ -188,8 +191,8 @@ namespace POSClient.Form
             // Count is read before the Add, so the new entry gets its zero-based position: 0 on
             // the first call, 1 on the second. double.Parse throws on a non-numeric Tienphaithu.
             g_ListSalePaymentInfo_HasInput_ThuTienGalralia.Add(new DTO_SalePaymentInfomation("",
-                                            g_lst_SOgalralia_037[gv_thugalralia.FocusedRowHandle].Docentry
-                                                , double.Parse(g_lst_SOgalralia_037[gv_thugalralia.FocusedRowHandle].Tienphaithu),
+                                            g_lst_SOgalralia_037[g_lst_SOgalralia_037.Count - 1].Docentry
+                                                , double.Parse(g_lst_SOgalralia_037[g_lst_SOgalralia_037.Count - 1].Tienphaithu),
            "", "", "", "", "", "", 0.00, DateTime.Now.ToShortDateString(), "", "", "", 0.00, DateTime.Now.ToShortDateString(), "", "", 0.00, 0.00, "", DateTime.Now.ToShortDateString(), g_ListSalePaymentInfo_HasInput_ThuTienGalralia.Count
            , true, false, false, false, 0, "N", false, 0, false, false, false, "Không", 0, false));
         }
@@ -197,10 +200,10 @@ namespace POSClient.Form
         #region chkCash_galralia_Click
         private void chkCash_galralia_Click(object sender, EventArgs e)
         {
-            if (chkCashPrice.Checked == false)
+            if (chkCash_galralia.Checked == false)
             {
-                txtCash.Focus();
-                chkCashPrice.Checked = false;
+                txtCash_galralia.Focus();
+                chkCash_galralia.Checked = false;
             }
             else
             {
@@ -396,29 +399,26 @@ namespace POSClient.Form
             try
             {
                 string _Docentry = "";
-                // After the loop, _Docentry holds the DocEntry of the last entry. With an empty
-                // list it stays "".
-                for (int i = 0; i < g_ListSalePaymentInfo_HasInput_ThuTienGalralia.Count; i++)
+                // Each DocEntry in the list is checked in turn. With an empty list a single
+                // check runs with "".
+                foreach (string docentry in g_ListSalePaymentInfo_HasInput_ThuTienGalralia.Select(x => x.DocEntry).Distinct().DefaultIfEmpty(""))
                 {
-                    _Docentry = g_ListSalePaymentInfo_HasInput_ThuTienGalralia[i].DocEntry;
-                }
-                DataTable table = new ServiceAll().DataParameter();
-                table.Rows.Add("@Docentry", _Docentry);
-                table.Rows.Add("@type", 3);
+                    _Docentry = docentry;
+                    DataTable table = new ServiceAll().DataParameter();
+                    table.Rows.Add("@Docentry", _Docentry);
+                    table.Rows.Add("@type", 3);
 
-                String serializedResult = Commond.g_Client.WCF_AIO_ToDataTable("sp_load_listSO_galralia", JsonConvert.SerializeObject(table));
-                DataTable dt = JsonConvert.DeserializeObject<DataTable>(serializedResult);
-                // A Result of "0" means the server refused, and its Msg is shown. An empty result
-                // table throws here and ends in the catch, which also returns false.
-                if (dt.Rows[0]["Result"].ToString().Equals("0"))
-                {
-                    UltilEffect.f_Notify(dt.Rows[0]["Msg"].ToString(), false);
-                    return false;
+                    String serializedResult = Commond.g_Client.WCF_AIO_ToDataTable("sp_load_listSO_galralia", JsonConvert.SerializeObject(table));
+                    DataTable dt = JsonConvert.DeserializeObject<DataTable>(serializedResult);
+                    // A Result of "0" means the server refused, and its Msg is shown. An empty result
+                    // table throws here and ends in the catch, which also returns false.
+                    if (dt.Rows[0]["Result"].ToString().Equals("0"))
+                    {
+                        UltilEffect.f_Notify(dt.Rows[0]["Msg"].ToString(), false);
+                        return false;
+                    }
                 }
-                else
-                {
-                    return true;
-                }
+                return true;
             }
             catch (Exception ex)
             {
