@@ -53,10 +53,11 @@ namespace POSClient.Form {
                 // double.Parse throws if any of these boxes holds non-numeric text.
                 txtcash_thutien.Text = (g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].TakePrice - (double.Parse(txtcard_thutien.Text) + double.Parse(txttran_thutien.Text) + double.Parse(txtvou_thutien.Text))).ToString();
 
-                // Single() throws unless exactly one payment entry exists for the focused order's
-                // DocEntry.
-                DTO_SalePaymentInfomation cSale = g_ListSalePaymentInfo_HasInput_thutien.Where(x => x.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].DocEntry)).Single();
-                cSale.Cash = double.Parse(txtcash_thutien.Text);
+                // SingleOrDefault() throws if more than one payment entry exists for the focused
+                // order's DocEntry, and gives null when there is none.
+                DTO_SalePaymentInfomation cSale = g_ListSalePaymentInfo_HasInput_thutien.Where(x => x.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].DocEntry)).SingleOrDefault();
+                if (cSale != null)
+                    cSale.Cash = double.Parse(txtcash_thutien.Text);
             }
         }
 
@@ -206,8 +207,9 @@ namespace POSClient.Form {
 
         private void txtcash_thutien_EditValueChanged(object sender, EventArgs e) {
             // The tick follows the amount: it is ticked only when the amount is above zero.
-            // double.Parse throws on empty or non-numeric text.
-            if (double.Parse(txtcash_thutien.Text) > 0) {
+            // Empty or non-numeric text counts as not above zero.
+            double nCash;
+            if (double.TryParse(txtcash_thutien.Text, out nCash) && nCash > 0) {
                 chkcash_thutien.Checked = true;
             }
             else {
@@ -265,7 +267,8 @@ namespace POSClient.Form {
         }
 
         private void txtcard_thutien_EditValueChanged(object sender, EventArgs e) {
-            if (double.Parse(txtcard_thutien.Text) > 0) {
+            double nCard;
+            if (double.TryParse(txtcard_thutien.Text, out nCard) && nCard > 0) {
                 chkcard_thutien.Checked = true;
             }
             else {
