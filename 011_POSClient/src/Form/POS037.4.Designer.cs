@@ -191,7 +191,7 @@ namespace POSClient.Form
                                         Double.Parse(_PayRow["VoucherPrice"].ToString()),
                                         _PayRow["VoucherAccount"].ToString(),
                                         _PayRow["CreateDateVoucher"].ToString(),
-                                        g_ListSalePaymentInfo_HasInput.Count, (Double.Parse(_PayRow["U_MoCash"].ToString()) > 0 ? true : false), (_PayRow["CardType"].ToString().Equals("") ? false : true), (_PayRow["BankTransfer"].ToString().Equals("") ? false : true), (_PayRow["VoucherCode"].ToString().Equals("") ? false : true), 0, "N", false, 0, false, false, false, "Không", 0, false));
+                                        g_ListSalePaymentInfo_HasInput_thutien.Count, (Double.Parse(_PayRow["U_MoCash"].ToString()) > 0 ? true : false), (_PayRow["CardType"].ToString().Equals("") ? false : true), (_PayRow["BankTransfer"].ToString().Equals("") ? false : true), (_PayRow["VoucherCode"].ToString().Equals("") ? false : true), 0, "N", false, 0, false, false, false, "Không", 0, false));
                                     _Tong = _Tong + Double.Parse(_PayRow["U_MoCash"].ToString()) + Double.Parse(_PayRow["TransferPrice"].ToString()) + Double.Parse(_PayRow["CardPrice"].ToString()) + Double.Parse(_PayRow["VoucherPrice"].ToString());
                                     g_ListSOHeader_thutien[i].Check = true;
                                 }
