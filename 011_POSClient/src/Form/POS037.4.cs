@@ -140,19 +140,20 @@ namespace POSClient.Form
             if (gvSOHeader.FocusedRowHandle >= 0 && g_ListSOHeader.Count >= gvSOHeader.FocusedRowHandle)
             {
 
-                // These totals cover every entry in the list, not only the focused row's order.
+                // These totals cover only the entries of the focused row's order.
                 // Leaving out zeros does not change the sums.
+                var docEntry = g_ListSOHeader[gvSOHeader.FocusedRowHandle].DocEntry;
                 var filterCash = from c in g_ListSalePaymentInfo_HasInput
-                                 where c.Cash != 0
+                                 where c.Cash != 0 && c.DocEntry == docEntry
                                  select c;
                 var filterCard = from c in g_ListSalePaymentInfo_HasInput
-                                 where c.CardPrice != 0
+                                 where c.CardPrice != 0 && c.DocEntry == docEntry
                                  select c;
                 var filterTransfer = from c in g_ListSalePaymentInfo_HasInput
-                                     where c.TransferPrice != 0
+                                     where c.TransferPrice != 0 && c.DocEntry == docEntry
                                      select c;
                 var filterVoucher = from c in g_ListSalePaymentInfo_HasInput
-                                    where c.VoucherPrice != 0
+                                    where c.VoucherPrice != 0 && c.DocEntry == docEntry
                                     select c;
                 double dCash = 0;
                 double dCard = 0;
@@ -268,9 +269,9 @@ namespace POSClient.Form
         {
             if (chkCashPrice.Checked)
             {
-                // Cash is whatever the other methods leave uncovered. For example, LackPrice 1000,
-                // card 300, transfer 200 and voucher 0 give cash 500.
-                txtCash.Text = (g_ListSOHeader[gvSOHeader.FocusedRowHandle].LackPrice - (double.Parse(txtCardPrice.Text) + double.Parse(txtTransferPrice.Text) + double.Parse(txtVoucher.Text))).ToString();
+                // Cash is whatever the other methods leave uncovered. For example, an amount due of
+                // 1000, card 300, transfer 200 and voucher 0 give cash 500.
+                txtCash.Text = ((g_ListSOHeader[gvSOHeader.FocusedRowHandle].OriginalPrice - g_ListSOHeader[gvSOHeader.FocusedRowHandle].PriceHasTaken) - (double.Parse(txtCardPrice.Text) + double.Parse(txtTransferPrice.Text) + double.Parse(txtVoucher.Text))).ToString();
                 // Single throws unless exactly one entry with an empty CardNum exists for this
                 // DocEntry; the entry added when the row is ticked is that one.
                 var filter = g_ListSalePaymentInfo_HasInput.Single(c => (c.CardNum == "" && c.DocEntry == g_ListSOHeader[gvSOHeader.FocusedRowHandle].DocEntry));
