@@ -291,21 +291,19 @@ namespace POSClient.Form
                                 }
                                 else
                                 {
-                                    foreach (var itemHeader in g_ListSOHeader.Where(x => x.Check == true))
+                                    foreach (var itemHeader in g_ListSOHeader.Where(x => x.Check == true && x.DocEntry == g_ListSalePaymentInfo_HasInput[i].DocEntry))
                                     {
-                                        // Every checked order's LackPrice is overwritten for each
-                                        // posted receipt, so after the loop it holds TakePrice
-                                        // minus the last posted receipt only. For example,
-                                        // TakePrice 800 and a last receipt of cash 500 plus card
-                                        // 300 give 0.
-                                        itemHeader.LackPrice = itemHeader.TakePrice - (g_ListSalePaymentInfo_HasInput[i].Cash + g_ListSalePaymentInfo_HasInput[i].CardPrice + g_ListSalePaymentInfo_HasInput[i].TransferPrice + g_ListSalePaymentInfo_HasInput[i].VoucherPrice);
+                                        // The receipt's own order gets LackPrice as its TakePrice
+                                        // minus all of its receipts. For example, TakePrice 800
+                                        // and receipts of cash 500 plus card 300 give 0.
+                                        itemHeader.LackPrice = itemHeader.TakePrice - g_ListSalePaymentInfo_HasInput.Where(x => x.DocEntry == itemHeader.DocEntry).Sum(x => x.Cash + x.CardPrice + x.TransferPrice + x.VoucherPrice);
                                     }
 
                                     //dtp lưu lại diễn giải
                                     String a_Remark = "";
-                                    // The remark comes from the first checked order and is reused
-                                    // for every receipt.
-                                    foreach (var a_dtp in g_ListSOHeader.Where(x => x.Check == true))
+                                    // The remark comes from the checked order this receipt
+                                    // belongs to.
+                                    foreach (var a_dtp in g_ListSOHeader.Where(x => x.Check == true && x.DocEntry == g_ListSalePaymentInfo_HasInput[i].DocEntry))
                                     {
                                         a_Remark = a_dtp.Remark;
                                         break;
