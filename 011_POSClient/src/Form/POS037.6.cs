@@ -74,6 +74,7 @@ namespace POSClient.Form
         /// <param name="a_Type">Loại thanh toán</param>
         private void f_CallForm_ToPOS008(char a_Type)
         {
+            if (g_ListSOHeader.Count == 0 || gvSOHeader.FocusedRowHandle < 0) return;
             bool l_checkAGMode = true;
             POS008 l_POS008 = new POS008(l_checkAGMode);
             // The focused row handle is used directly as an index into g_ListSOHeader, so this
@@ -387,9 +388,10 @@ namespace POSClient.Form
         /// <param name="e"></param>
         private void txtCash_EditValueChanged(object sender, EventArgs e)
         {
-            // The text must parse as a number in the current culture; empty or non-numeric text
-            // throws here. The same holds for the card, transfer and voucher boxes.
-            if (double.Parse(txtCash.Text) > 0)
+            // Empty or non-numeric text counts as not above zero. The card, transfer and voucher
+            // boxes are read-only and always hold a number.
+            double l_Cash;
+            if (double.TryParse(txtCash.Text, out l_Cash) && l_Cash > 0)
             {
                 chkCashPrice.Checked = true;
             }
