@@ -39,6 +39,7 @@ namespace POSClient.Form
         /// <returns></returns>
         private void f_CallForm_ToPOS008_2(char a_Type)
         {
+            if (gvThuTienCRM.FocusedRowHandle < 0) return;
             bool chkDisplay = true;
             POS008 frm = new POS008(chkDisplay);
             // Needs a focused row. A negative handle would index outside g_listThuChiCRM.
@@ -55,10 +56,10 @@ namespace POSClient.Form
             {
                 // PaymentType 1 is cash, 2 card, 3 transfer and 4 voucher. Each type is summed
                 // from its own amount field.
-                IEnumerable<DTO_SalePaymentInfomation> listCash = g_ListSalePaymentInfo_HasInput_ThuchiCRM.Where<DTO_SalePaymentInfomation>(p => p.PaymentType == 1);
-                IEnumerable<DTO_SalePaymentInfomation> listCard = g_ListSalePaymentInfo_HasInput_ThuchiCRM.Where<DTO_SalePaymentInfomation>(p => p.PaymentType == 2);
-                IEnumerable<DTO_SalePaymentInfomation> listTransfer = g_ListSalePaymentInfo_HasInput_ThuchiCRM.Where<DTO_SalePaymentInfomation>(p => p.PaymentType == 3);
-                IEnumerable<DTO_SalePaymentInfomation> listVoucher = g_ListSalePaymentInfo_HasInput_ThuchiCRM.Where<DTO_SalePaymentInfomation>(p => p.PaymentType == 4);
+                IEnumerable<DTO_SalePaymentInfomation> listCash = g_ListSalePaymentInfo_HasInput_ThuchiCRM.Where<DTO_SalePaymentInfomation>(p => p.PaymentType == 1 && p.STTCRM == gvThuTienCRM.FocusedRowHandle);
+                IEnumerable<DTO_SalePaymentInfomation> listCard = g_ListSalePaymentInfo_HasInput_ThuchiCRM.Where<DTO_SalePaymentInfomation>(p => p.PaymentType == 2 && p.STTCRM == gvThuTienCRM.FocusedRowHandle);
+                IEnumerable<DTO_SalePaymentInfomation> listTransfer = g_ListSalePaymentInfo_HasInput_ThuchiCRM.Where<DTO_SalePaymentInfomation>(p => p.PaymentType == 3 && p.STTCRM == gvThuTienCRM.FocusedRowHandle);
+                IEnumerable<DTO_SalePaymentInfomation> listVoucher = g_ListSalePaymentInfo_HasInput_ThuchiCRM.Where<DTO_SalePaymentInfomation>(p => p.PaymentType == 4 && p.STTCRM == gvThuTienCRM.FocusedRowHandle);
 
                 double cash = 0, card = 0, transfer = 0, voucher = 0;
                 foreach (DTO_SalePaymentInfomation cashinfo in listCash)
@@ -97,7 +98,7 @@ namespace POSClient.Form
                 // Single needs exactly one cash entry (PaymentType 1) in the list whenever the
                 // cash box is checked.
                 DTO_SalePaymentInfomation dto = g_ListSalePaymentInfo_HasInput_ThuchiCRM.Single<DTO_SalePaymentInfomation>(p => p.PaymentType == 1);
-                dto.Cash = double.Parse(txtCash.Text);
+                dto.Cash = double.Parse(txtCash_Tab2.Text);
             }
         }
 
@@ -175,7 +176,8 @@ namespace POSClient.Form
                 else
                 {
                     ((TextEdit)sender).Text = "";
-                    g_listThuChiCRM[gvThuTienCRM.FocusedRowHandle].CRMCode = "";
+                    if (gvThuTienCRM.FocusedRowHandle >= 0)
+                        g_listThuChiCRM[gvThuTienCRM.FocusedRowHandle].CRMCode = "";
                 }
             }
         }
@@ -303,7 +305,7 @@ namespace POSClient.Form
             if (g_listThuChiCRM.Count > 0 && gvThuTienCRM.FocusedRowHandle >= 0
                 && g_listThuChiCRM[gvThuTienCRM.FocusedRowHandle].CRMCode.Equals(""))
             { return; }
-            if (chkCardPrice.Checked == false)
+            if (cbCard_Tab2.Checked == false)
             {
                 f_CallForm_ToPOS008_2('1');
             }
@@ -337,7 +339,7 @@ namespace POSClient.Form
             if (g_listThuChiCRM.Count > 0 && gvThuTienCRM.FocusedRowHandle >= 0
                 && g_listThuChiCRM[gvThuTienCRM.FocusedRowHandle].CRMCode.Equals(""))
             { return; }
-            if (cbCard_Tab2.Checked == false)
+            if (cbTransfer_Tab2.Checked == false)
             {
                 f_CallForm_ToPOS008_2('2');
             }
@@ -368,9 +370,9 @@ namespace POSClient.Form
             if (g_listThuChiCRM.Count > 0 && gvThuTienCRM.FocusedRowHandle >= 0
                 && g_listThuChiCRM[gvThuTienCRM.FocusedRowHandle].CRMCode.Equals(""))
             { return; }
-            if (chkCardPrice.Checked == false)
+            if (cbVoucher_Tab2.Checked == false)
             {
-                f_CallForm_ToPOS008_2('1');
+                f_CallForm_ToPOS008_2('3');
             }
             else
             {
