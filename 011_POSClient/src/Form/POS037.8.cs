@@ -42,7 +42,7 @@ namespace POSClient.Form
                 txtCash_ThutienFF.Text = d_Total_Cash.ToString();
                 txtCard_ThutienFF.Text = d_Total_Card.ToString();
             }
-            if (g_SearchType_ThuTienFF.Equals((7).ToString()))
+            else if (g_SearchType_ThuTienFF.Equals((7).ToString()))
             {
                 double d_Total_Cash = 0;
                 double d_Total_Card = 0;
@@ -55,7 +55,7 @@ namespace POSClient.Form
                 txtCard_ThutienFF.Text = d_Total_Card.ToString();
             }
             // TTNB: Tri Pi
-            if (g_SearchType_ThuTienFF.Equals(9.ToString()))
+            else if (g_SearchType_ThuTienFF.Equals(9.ToString()))
             {
                 double d_Total_Cash = 0;
                 double d_Total_Card = 0;
@@ -109,7 +109,7 @@ namespace POSClient.Form
                 g_list_ThuHoTripi[gv_thuho_tripi.FocusedRowHandle].TienDaThu = d_Tonng;
                 this.gc_thuho_tripi.RefreshDataSource();
             }
-            else if(!g_SearchType_ThuTienFF.Equals((7).ToString()))
+            else if(!g_SearchType_ThuTienFF.Equals((7).ToString()) && !f_IsSubsidySearch(g_SearchType_ThuTienFF))
             {
                 foreach (DTO_SalePaymentInfomation item in g_ListSalePaymentInfo_HasInput_ThuTienOutside.Where(item => item.PaymentMethodCode == 1330 || item.PaymentMethodCode == 1320))
                 {
@@ -119,7 +119,7 @@ namespace POSClient.Form
                 g_list_ThuTienFF[gvThutienFF.FocusedRowHandle].TakePrice = d_Tonng;
                 this.gcThutienFF.RefreshDataSource();
             }
-            else
+            else if (g_SearchType_ThuTienFF.Equals((7).ToString()))
             {
                 foreach (DTO_SalePaymentInfomation item in g_ListSalePaymentInfo_HasInput_ThuTienOutside.Where(item => item.PaymentMethodCode == 1330 || item.PaymentMethodCode == 1320))
                 {
