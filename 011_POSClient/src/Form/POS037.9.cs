@@ -32,15 +32,19 @@ namespace POSClient.Form
                     txtPaymentOutsideDocEntry.Text = "";
                     txtSubsidyCallLogOutsideID.Text = "";
                 }
-                // The typed order number and phone are saved before btnNew_ThutienFF_Click runs
-                // and written back after it, so the search uses what the clerk entered.
+                // The typed order number and phone, and the outside document fields, are saved
+                // before btnNew_ThutienFF_Click runs and written back after it, so the search uses
+                // what the clerk entered.
                 // s_sodienthoai also becomes the baseline for the changed-number check on the next
                 // search.
                 s_SoNum = txtSO_ThutienFF.Text;
                 s_sodienthoai = txtSDT_KH_ThutienFF.Text;
+                string l_PaymentOutsideDocEntry = txtPaymentOutsideDocEntry.Text, l_SubsidyCallLogOutsideID = txtSubsidyCallLogOutsideID.Text;
                 btnNew_ThutienFF_Click(null, null);
                 txtSDT_KH_ThutienFF.Text = s_sodienthoai;
                 txtSO_ThutienFF.Text = s_SoNum;
+                txtPaymentOutsideDocEntry.Text = l_PaymentOutsideDocEntry;
+                txtSubsidyCallLogOutsideID.Text = l_SubsidyCallLogOutsideID;
                 try
                 {
                     // Fresh lists on every search, so no rows from an earlier lookup stay in any
@@ -54,9 +58,6 @@ namespace POSClient.Form
                     // With nothing selected the type is "", which matches neither "9" nor "7" and
                     // goes to the installment search.
                     g_SearchType_ThuTienFF = cbType.SelectedValue != null ? cbType.SelectedValue.ToString() : "";
-
-                    txtPaymentOutsideDocEntry.Text = "";
-                    txtSubsidyCallLogOutsideID.Text = "";
 
                     if (g_SearchType_ThuTienFF == "9")
                     {
