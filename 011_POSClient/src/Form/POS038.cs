@@ -76,9 +76,9 @@ namespace POSClient.Form
         private void f_Choose_OpenSO()
         {
             String V_DocNum = gvSOHeader.GetRowCellValue(gvSOHeader.FocusedRowHandle, "DocNum").ToString();
-            // The focused row handle doubles as an index into g_List_OpenSO, so this holds only
-            // while header rows stay in list order.
-            String V_DocEntry = g_List_OpenSO[gvSOHeader.FocusedRowHandle].DocEntry;
+            // The order is read from the focused header row itself, so sorting or filtering the
+            // header grid does not change which order is used.
+            String V_DocEntry = ((DTO_OpenSO)gvSOHeader.GetRow(gvSOHeader.FocusedRowHandle)).DocEntry;
             BindingList<DTO_SaleOrderDetail> V_Biding_POS = new BindingList<DTO_SaleOrderDetail>();
             for (int i = 0; i < g_List_OpenSODetail.Count; i++)
             {
@@ -169,9 +169,10 @@ namespace POSClient.Form
             // Negative handles mean no data row is focused, so the buttons keep their last state.
             if (e.FocusedRowHandle >= 0)
             {
-                f_ShowOpenSODetail(g_List_OpenSO[e.FocusedRowHandle].DocEntry);
+                DTO_OpenSO l_OpenSO = (DTO_OpenSO)gvSOHeader.GetRow(e.FocusedRowHandle);
+                f_ShowOpenSODetail(l_OpenSO.DocEntry);
                 // Only orders created by the logged-in shop may be chosen.
-                if (!g_List_OpenSO[e.FocusedRowHandle].ShopCode.Equals(DataUserLogin.s_ShopCode))
+                if (!l_OpenSO.ShopCode.Equals(DataUserLogin.s_ShopCode))
                     btnChoose.Enabled = false;
                 else btnChoose.Enabled = true;
             }
@@ -196,7 +197,7 @@ namespace POSClient.Form
         private void gvSOHeader_DoubleClick(object sender, EventArgs e)
         {
                 // Double-click bypasses btnChoose, so the shop check is repeated here.
-                if (g_List_OpenSO[gvSOHeader.FocusedRowHandle].ShopCode.Equals(DataUserLogin.s_ShopCode))
+                if (((DTO_OpenSO)gvSOHeader.GetRow(gvSOHeader.FocusedRowHandle)).ShopCode.Equals(DataUserLogin.s_ShopCode))
                     f_Choose_OpenSO(); 
                 else 
                     UltilEffect.f_Notify("Không thể mở đơn hàng của Shop khác", false);
