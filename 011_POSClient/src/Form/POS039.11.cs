@@ -128,7 +128,7 @@ namespace POSClient.Form
                                 // for a single unit, so quantity is "1" and price, tax and total
                                 // are split per unit.
                                 g_listPrintPreviewWaranty.Add(
-                                    new DTO_PrintPreviewSO(i + 1.ToString(), a_ListPODetail[i].ItemCode, a_ListPODetail[i].ItemName, "", a_ListImeis[x].Serial, "1", "Cái", (a_ListPODetail[i].Price).ToString("N0"), a_ListPODetail[i].TaxType, (a_ListPODetail[i].TaxPrice / (a_ListPODetail[i].InputQuantity == 0 ? 1 : a_ListPODetail[i].InputQuantity)).ToString("N0")
+                                    new DTO_PrintPreviewSO((i + 1).ToString(), a_ListPODetail[i].ItemCode, a_ListPODetail[i].ItemName, "", a_ListImeis[x].Serial, "1", "Cái", (a_ListPODetail[i].Price).ToString("N0"), a_ListPODetail[i].TaxType, (a_ListPODetail[i].TaxPrice / (a_ListPODetail[i].InputQuantity == 0 ? 1 : a_ListPODetail[i].InputQuantity)).ToString("N0")
                                         , (a_ListPODetail[i].TotalPrice / (a_ListPODetail[i].InputQuantity == 0 ? 1 : a_ListPODetail[i].InputQuantity)).ToString("N0"), ((a_ListPODetail[i].TotalPrice - decimal.Parse(a_ListPODetail[i].TaxPrice.ToString())) / (a_ListPODetail[i].InputQuantity == 0 ? 1 : a_ListPODetail[i].InputQuantity)).ToString(), a_ListPODetail[i].TaxPrice.ToString()
                                         , (a_ListPODetail[i].TotalPrice / (a_ListPODetail[i].InputQuantity == 0 ? 1 : a_ListPODetail[i].InputQuantity)).ToString(), ""
                                         , ""
@@ -142,7 +142,7 @@ namespace POSClient.Form
                     else
                     {
                         g_listPrintPreviewWaranty.Add(
-                                    new DTO_PrintPreviewSO(i + 1.ToString(), a_ListPODetail[i].ItemCode, a_ListPODetail[i].ItemName, "", "", a_ListPODetail[i].InputQuantityR.ToString(), "Cái", (a_ListPODetail[i].Price).ToString("N0"), a_ListPODetail[i].TaxType, (a_ListPODetail[i].TaxPrice).ToString("N0")
+                                    new DTO_PrintPreviewSO((i + 1).ToString(), a_ListPODetail[i].ItemCode, a_ListPODetail[i].ItemName, "", "", a_ListPODetail[i].InputQuantityR.ToString(), "Cái", (a_ListPODetail[i].Price).ToString("N0"), a_ListPODetail[i].TaxType, (a_ListPODetail[i].TaxPrice).ToString("N0")
                                         , (a_ListPODetail[i].TotalPrice).ToString("N0"), (a_ListPODetail[i].TotalPrice - decimal.Parse(a_ListPODetail[i].TaxPrice.ToString())).ToString(), a_ListPODetail[i].TaxPrice.ToString()
                                         , a_ListPODetail[i].TotalPrice.ToString(), ""
                                         , ""
@@ -193,7 +193,7 @@ namespace POSClient.Form
                     // Unlike the serial slip, this gives one row per purchase-order line, with the
                     // received quantity and full line amounts.
                     g_listPrintPreviewNotSR.Add(
-                                new DTO_PrintPreviewSO(i + 1.ToString(), a_ListPODetail[i].ItemCode, a_ListPODetail[i].ItemName, "", "", a_ListPODetail[i].InputQuantityR.ToString(), "Cái", a_ListPODetail[i].Price.ToString("N0"), a_ListPODetail[i].TaxType, (a_ListPODetail[i].TaxPrice).ToString("N0")
+                                new DTO_PrintPreviewSO((i + 1).ToString(), a_ListPODetail[i].ItemCode, a_ListPODetail[i].ItemName, "", "", a_ListPODetail[i].InputQuantityR.ToString(), "Cái", a_ListPODetail[i].Price.ToString("N0"), a_ListPODetail[i].TaxType, (a_ListPODetail[i].TaxPrice).ToString("N0")
                                     , (a_ListPODetail[i].TotalPrice).ToString("N0"), (a_ListPODetail[i].TotalPrice - decimal.Parse(a_ListPODetail[i].TaxPrice.ToString())).ToString(), a_ListPODetail[i].TaxPrice.ToString()
                                     , a_ListPODetail[i].TotalPrice.ToString(), ""
                                     , ""
