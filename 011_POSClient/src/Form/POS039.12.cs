@@ -205,7 +205,7 @@ namespace POSClient.Form
 
                     PrivateSO report = new PrivateSO();
                     report.f_Bindding(g_TransferNum, g_InvNum, g_Remark, g_Tranporter, g_FromWarehouse, g_FromAddress,
-                        g_ToWarehouse, g_ToAddress, g_SODate, g_ListInputInv_Done.Count <= i + 1 ? g_ListInputInv_Done[i].InvoiceNum : g_NuBill, tenhang, g_DocEntrySplit);
+                        g_ToWarehouse, g_ToAddress, g_SODate, g_ListInputInv_Done.Count > i ? g_ListInputInv_Done[i].InvoiceNum : g_NuBill, tenhang, g_DocEntrySplit);
                     f_PrintPreview(report, g_listPrintPreviewWaranty, PaperKind.A4, false, g_InvNum + " - Lệnh điều động nội bộ", null, "PrivateSO");
                 }
             }
