@@ -229,9 +229,12 @@ namespace POSClient.Form
                                         {
                                             strSerial = strSerial + System.Environment.NewLine + "Số Seri : " + dt2.Rows[i]["Serial"].ToString();
                                         }
-                                        if (!dt2.Rows[i]["Warranty"].ToString().Equals(""))
+                                        if (!g_DocType.Equals("04"))
                                         {
-                                            strWarranty = strWarranty + System.Environment.NewLine + "Hạn bảo hành : " + dt2.Rows[i]["Warranty"].ToString();
+                                            if (!dt2.Rows[i]["Warranty"].ToString().Equals(""))
+                                            {
+                                                strWarranty = strWarranty + System.Environment.NewLine + "Hạn bảo hành : " + dt2.Rows[i]["Warranty"].ToString();
+                                            }
                                         }
 
 
