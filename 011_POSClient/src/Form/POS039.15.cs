@@ -235,6 +235,8 @@ namespace POSClient.Form
         public void f_FormShow_FromPOS001_3(POS001 a_FormPOS001, string a_DocNum, string a_DocType)
         {
             Class.UltilEffect.f_Show_WaitForm();
+            try
+            {
 
             DataTable l_DT = Class.Commond.g_Client.WCF_Print_EInvoice(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, double.Parse(a_DocNum), 1);
 
@@ -282,7 +284,11 @@ namespace POSClient.Form
                     f_AddTab_2(xtraTabControl, "Hóa đơn chuyển đổi", l_PrintControl, "Split", l_HoaDonGTGT);
                 }
             }
-            Class.UltilEffect.f_Close_WaitForm();
+            }
+            finally
+            {
+                Class.UltilEffect.f_Close_WaitForm();
+            }
         }
 
         /// <summary>
@@ -553,7 +559,7 @@ namespace POSClient.Form
 
         /// <summary>
         /// A stored form for the order takes precedence. The remote service is called only when
-        /// none is stored, and its answer is shown and then saved.
+        /// none is stored, and its answer is shown and, when successful, saved.
         /// </summary>
         private void ckb_DonHangSSD_Click(object sender, EventArgs e)
         {
@@ -603,9 +609,12 @@ namespace POSClient.Form
 
                             Add_Tab_PhieuDangKySSD(l_List_Phieu_DangKySSD.Success, l_SoDonHang, l_List_Phieu_DangKySSD.Base64);
 
+                            if (l_List_Phieu_DangKySSD.Success == "True")
+                            {
                             DataTable l_DTLuu = new DataTable();
                             l_DTLuu = Class.Commond.g_Client.WCF_LuuThongTin_GiayDangKy_SSD(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, 
                                 l_SoDonHang, l_List_Phieu_DangKySSD.Base64, DataUserLogin.s_ShopCode, DataUserLogin.s_Username);
+                            }
 
                     }
                     else
