@@ -134,6 +134,8 @@ namespace POSClient.Form
             graphics.DrawString("-----------------------------------------", font, brush, width, height + offset);
             offset += 20;
             graphics.DrawString("  Cam on Quy khach. Hen gap lai", font, brush, width, height + offset);
+            font.Dispose();
+            brush.Dispose();
         }
         #endregion [Print 80mm Samsung]
 
