@@ -400,7 +400,7 @@ namespace POSClient.Form
                                         // place, so running this loop twice on the same table
                                         // would repeat them. Warranty is added only when the
                                         // document type is not "04".
-                                        for (int j = 0; j < _dt.Rows.Count; j++)
+                                        for (int j = 0; _dt != null && j < _dt.Rows.Count; j++)
                                         {
                                             string _SeriInvoice = "";
                                             string _Warranty = "";
@@ -425,10 +425,9 @@ namespace POSClient.Form
                                         var _res = new HDDTTT78_Response();
                                         _case = "3";
                                         // Invoices signed on or after _NgayTT78 are looked up on
-                                        // TVAN by split entry. Rows[0] requires at least one row,
-                                        // so an empty result throws here and is logged with marker
-                                        // "3".
-                                        if (Convert.ToDateTime(_dt.Rows[0]["NgayKy"]) >= _NgayTT78)
+                                        // TVAN by split entry. An empty or missing result skips
+                                        // the lookup.
+                                        if (_dt != null && _dt.Rows.Count > 0 && Convert.ToDateTime(_dt.Rows[0]["NgayKy"]) >= _NgayTT78)
                                         {
                                             var _eInv = new EinvoiceTT78_DAL();
                                             _res = _eInv.f_GetHoaDonFromTVAN(Convert.ToString(g_DocentrySplited[i]), "1");
@@ -486,7 +485,7 @@ namespace POSClient.Form
                                                 f_AddTab_2(xtraTabControl, "Hóa đơn chuyển đổi", pt_InBRD, "Split", rptt);
                                             }
                                         }
-                                        else
+                                        else if (_dt != null && _dt.Rows.Count > 0)
                                         {
                                             // Documents signed on or after 2021-12-01 use the
                                             // HDDT_HoaDonGTGT layout, and earlier ones use the
@@ -936,9 +935,9 @@ namespace POSClient.Form
                                         else
                                         {
                                             #region bình thường
-                                            // l_dtCer is dereferenced here before its null check
-                                            // below.
-                                            for (int j = 0; j < l_dtCer.Rows.Count; j++)
+                                            // l_dtCer is checked for null before its rows are
+                                            // read.
+                                            for (int j = 0; l_dtCer != null && j < l_dtCer.Rows.Count; j++)
                                             {
                                                 string _SeriInvoice = "";
                                                 string _Warranty = "";
@@ -1151,7 +1150,7 @@ namespace POSClient.Form
                         string dtmid = "";
                         string dtmom = "";
                         string dtmsg = "";
-                        if (dtinfo.Rows.Count > 0 && dtinfo != null)
+                        if (dtinfo != null && dtinfo.Rows.Count > 0)
                         {
                             // Only the first row's fields are bound. The whole table is still set
                             // as the data source.
