@@ -331,8 +331,8 @@ namespace POSClient.Form
                                 _WarrantyForPrint = string.Empty;
                             }
                             // The row number is 1-based and counts only the non-"#" lines of this
-                            // page. The price column is the unit price less both discounts,
-                            // rounded, with any minus sign removed. Example: price 100,000 with
+                            // page. The price column is the line amount after both discounts
+                            // divided by the quantity, rounded, with any minus sign removed. Example: price 100,000 with
                             // discounts 5,000 and 0 gives "95000". The fields that strip "-" print
                             // return lines as positive. The TotalPrice, TotalTaxPrice and
                             // TotalFinalPrice fields keep their sign, so page sums net sales
@@ -350,7 +350,7 @@ namespace POSClient.Form
 
                                     g_ListSplitSOTooLong[j][i].Unit,
                                     g_ListSplitSOTooLong[j][i].Quantity.ToString(),
-                                    Math.Round(g_ListSplitSOTooLong[j][i].Price - g_ListSplitSOTooLong[j][i].Discount - g_ListSplitSOTooLong[j][i].DiscountInShop).ToString().Replace("-", ""),
+                                    Math.Round((g_ListSplitSOTooLong[j][i].Price * g_ListSplitSOTooLong[j][i].Quantity - g_ListSplitSOTooLong[j][i].Discount - g_ListSplitSOTooLong[j][i].DiscountInShop) / g_ListSplitSOTooLong[j][i].Quantity).ToString().Replace("-", ""),
                                     g_ListSplitSOTooLong[j][i].TaxRate.ToString(),
                                     g_ListSplitSOTooLong[j][i].TaxPrice.ToString().Replace("-", ""),
                                     (g_ListSplitSOTooLong[j][i].TaxPrice / g_ListSplitSOTooLong[j][i].Quantity).ToString().Replace("-", ""),
@@ -488,7 +488,7 @@ namespace POSClient.Form
                             // Calculator
                             item.TotalPrice = Convert.ToDouble(item.TotalPrice).ToString("N2");
                             item.TotalTaxPrice = Convert.ToDouble(item.TotalTaxPrice).ToString("N2");
-                            item.TotalFinalPrice = Convert.ToDouble(item.TotalFinalPrice).ToString("N0");
+                            item.TotalFinalPrice = Convert.ToDouble(item.TotalFinalPrice).ToString();
 
                             item.FinalPriceNotTax = Convert.ToDouble(item.FinalPriceNotTax).ToString("N2");
 
@@ -579,10 +579,9 @@ namespace POSClient.Form
                         {
                             item.TotalPrice = (Math.Round(_TotalFinalPrice + 0.1) - Math.Round(_TotalTaxPrice + 0.1)).ToString("N2");
                             item.TotalTaxPrice = Math.Round(_TotalTaxPrice + 0.1).ToString("N2");
-                            // This total is rounded without the 0.1 shift, unlike the pre-tax
-                            // figure above, so a total ending in exactly .5 follows Math.Round's
-                            // round-half-to-even rule.
-                            item.TotalFinalPrice = Math.Round(_TotalFinalPrice).ToString("N0");
+                            // This total gets the same 0.1 shift as the pre-tax figure above,
+                            // so a total ending in exactly .5 rounds up here too.
+                            item.TotalFinalPrice = Math.Round(_TotalFinalPrice + 0.1).ToString("N0");
 
                             item.TotalPrice_0P = (Math.Round(_TotalFinalPrice_0P + 0.1) - Math.Round(_TotalTaxPrice_0P + 0.1)).ToString("N0");
                             item.TotalTaxPrice_0P = Convert.ToDouble(_TotalTaxPrice_0P).ToString("N0");
@@ -610,9 +609,10 @@ namespace POSClient.Form
                     if (g_ListSODetail_Promotion.Count > 0)
                     {
                         int ax = 0;
+                        g_sanphamnokm = "";
                         foreach (var item in g_ListSODetail_Promotion)
                         {
-                            g_sanphamnokm = g_ListSODetail_Promotion[ax].ItemName + "; ";
+                            g_sanphamnokm += g_ListSODetail_Promotion[ax].ItemName + "; ";
                             ax++;
                         }
                         // This removes the trailing "; ", so "Item A; " becomes "Item A".
