@@ -405,9 +405,8 @@ namespace POSClient.Form
                     // 100,000.
                     dr.TotalPrice = (Math.Round(l_FinalPriceTotal + 0.1) - Math.Round(l_TaxPriceTotal_10 + 0.1)).ToString("N2");
                     dr.TotalTaxPrice = Math.Round(l_TaxPriceTotal_10 + 0.1).ToString("N2");
-                    // This total is rounded without the 0.1 shift, so a .5 amount goes to the even
-                    // neighbour here.
-                    dr.TotalFinalPrice = Math.Round(l_FinalPriceTotal).ToString("N0");
+                    // This total gets the same 0.1 shift, so a .5 amount rounds up here too.
+                    dr.TotalFinalPrice = Math.Round(l_FinalPriceTotal + 0.1).ToString("N0");
                     dr.TotalPrice_0P = (Math.Round(l_TotalFinalPrice_0P + 0.1) - Math.Round(l_TotalTaxPrice_0P + 0.1)).ToString("N0");
                     // The per-rate tax and final totals are only formatted with N0. They do not
                     // get the 0.1 shift used for the per-rate net amounts.
