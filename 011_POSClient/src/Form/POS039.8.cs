@@ -4,6 +4,7 @@ using POSClient.Report;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.Data;
 using System.Drawing.Printing;
 using System.IO;
@@ -244,6 +245,7 @@ namespace POSClient.Form
                         else
                         {
                             vTransfer.OpenSum = vTransfer.OpenSum + Tranfer.l_DTO_PODetail.OpenSum;
+                            vTransfer.QuantityIn = vTransfer.QuantityIn + Tranfer.l_DTO_PODetail.QuantityIn;
 
                         }
 
@@ -257,8 +259,8 @@ namespace POSClient.Form
                     var ListPrintST = new BindingList<DTO_PrintPreviewSO>();
                     for (int i = 0; i < ListST.Count; i++)
                     {
-                        // Only OpenSum is accumulated in the merge, so the amount columns still
-                        // come from Price and QuantityIn of the first row kept.
+                        // OpenSum and QuantityIn are accumulated in the merge, so the amount
+                        // columns come from Price of the first row kept and the merged QuantityIn.
                         ListPrintST.Add(new DTO_PrintPreviewSO((i + 1).ToString(), ListST[i].ItemCode, ListST[i].Dscription, "", ListST[i].SerialNum, ListST[i].OpenSum.ToString(), "Cái", ListST[i].Price.ToString("N0"), "", "0", (ListST[i].Price * ListST[i].QuantityIn).ToString("N0"), (ListST[i].Price * ListST[i].QuantityIn).ToString("N0"), "0", (ListST[i].Price * ListST[i].QuantityIn).ToString("N0"), ListST[i].WhsRec, ListST[i].WhsEx, ListST[i].WhsRecName, ListST[i].Remarks));
                     }
                     var Report = new POSClient.Report.StockOutputWithTransfer_1();
@@ -306,11 +308,11 @@ namespace POSClient.Form
                                     List<HHDVu> lstHHDVu = HDon.DLHDon.NDHDon.DSHHDVu.HHDVu;
                                     foreach (var hhdvu in lstHHDVu)
                                     {
-                                        // SLuong, DGia and ThTien are parsed with the current
+                                        // SLuong, DGia and ThTien are parsed with the invariant
                                         // culture, and a zero price or amount prints as "/". The
                                         // quantity has no decimals, while the price and amount
                                         // have two.
-                                        l_listPrintPreviewWaranty.Add(new DTO_PrintPreviewSO(hhdvu.STT, hhdvu.MHHDVu, hhdvu.THHDVu, "", "", string.Format("{0:N0}", decimal.Parse(hhdvu.SLuong)), hhdvu.DVTinh, decimal.Parse(hhdvu.DGia) != 0 ? string.Format("{0:N2}", decimal.Parse(hhdvu.DGia)) : "/", "", "", "", "", "", decimal.Parse(hhdvu.ThTien) != 0 ? string.Format("{0:N2}", decimal.Parse(hhdvu.ThTien)) : "/", "", "", "",""));
+                                        l_listPrintPreviewWaranty.Add(new DTO_PrintPreviewSO(hhdvu.STT, hhdvu.MHHDVu, hhdvu.THHDVu, "", "", string.Format("{0:N0}", decimal.Parse(hhdvu.SLuong, CultureInfo.InvariantCulture)), hhdvu.DVTinh, decimal.Parse(hhdvu.DGia, CultureInfo.InvariantCulture) != 0 ? string.Format("{0:N2}", decimal.Parse(hhdvu.DGia, CultureInfo.InvariantCulture)) : "/", "", "", "", "", "", decimal.Parse(hhdvu.ThTien, CultureInfo.InvariantCulture) != 0 ? string.Format("{0:N2}", decimal.Parse(hhdvu.ThTien, CultureInfo.InvariantCulture)) : "/", "", "", "",""));
                                     }
 
 
