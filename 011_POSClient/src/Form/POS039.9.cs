@@ -128,10 +128,9 @@ namespace POSClient.Form
                             }
                             else
                             {
-                                // Quantities are summed as integers and amounts as doubles. A
-                                // quantity string with a fractional part throws a FormatException
-                                // here.
-                                g_Find.Quantity = (Convert.ToInt32(g_Find.Quantity) + Convert.ToInt32(dto.Quantity)).ToString();
+                                // Quantities and amounts are summed as doubles, so a quantity
+                                // string with a fractional part is accepted.
+                                g_Find.Quantity = (Convert.ToDouble(g_Find.Quantity) + Convert.ToDouble(dto.Quantity)).ToString();
                                 g_Find.TaxPrice = (Convert.ToDouble(g_Find.TaxPrice) + Convert.ToDouble(dto.TaxPrice)).ToString();
                                 g_Find.FinalPrice = (Convert.ToDouble(g_Find.FinalPrice) + Convert.ToDouble(dto.FinalPrice)).ToString();
                                 g_Find.TotalTaxPrice = (Convert.ToDouble(g_Find.TotalTaxPrice) + Convert.ToDouble(dto.TotalTaxPrice)).ToString();
@@ -185,7 +184,10 @@ namespace POSClient.Form
                     UltilEffect.f_Notify("Không lấy được dữ liệu biên bản trả hàng", false);
                 }
             }
-            catch(Exception) { }
+            catch(Exception ex)
+            {
+                UltilEffect.f_Notify("Không lấy được dữ liệu biên bản trả hàng: " + ex.Message, false);
+            }
             //Biên nhận thanh toán
             g_DocNum = a_DocNum;
             // A DocNum of "0" skips both the payment receipt and the converted invoice. Any other
