@@ -111,11 +111,11 @@ namespace POSClient.Form
 
             // The matches are copied with ToList before removing, because removing from the list
             // while the Where query enumerates it would throw InvalidOperationException.
-            List<DTO_SaleOrderDetail> g_list_Del = a_ListSODetail.Where(c => c.ItemCode.Equals("*#*#")).ToList();
+            List<DTO_SaleOrderDetail> g_list_Del = g_ListSODetailTemp.Where(c => c.ItemCode.Equals("*#*#")).ToList();
             foreach (DTO_SaleOrderDetail result in g_list_Del)
             {
                 DTO_SaleOrderDetail order_Del = result;
-                a_ListSODetail.Remove(order_Del);    
+                g_ListSODetailTemp.Remove(order_Del);    
             }
 
             //Lặp danh sách phần thừa
@@ -383,27 +383,27 @@ namespace POSClient.Form
                             // straight to the default printer without a dialog.
                             if (l_name.Equals("ĐK trả góp thẻ - 13"))
                             {
-                                DKTG_1 l_report3 = new DKTG_1();
-                                ReportPrintTool tool1 = new ReportPrintTool(l_report3);
-                                tool1.Print();
+                                using (DKTG_1 l_report3 = new DKTG_1())
+                                using (ReportPrintTool tool1 = new ReportPrintTool(l_report3))
+                                    tool1.Print();
                             }
                             if (l_name.Equals("ĐK trả góp thẻ - 5"))
                             {
-                                DKTG_2 l_report3 = new DKTG_2();
-                                ReportPrintTool tool1 = new ReportPrintTool(l_report3);
-                                tool1.Print();
+                                using (DKTG_2 l_report3 = new DKTG_2())
+                                using (ReportPrintTool tool1 = new ReportPrintTool(l_report3))
+                                    tool1.Print();
                             }
                             if (l_name.Equals("ĐK trả góp thẻ - 14"))
                             {
-                                DKTG_3 l_report3 = new DKTG_3();
-                                ReportPrintTool tool1 = new ReportPrintTool(l_report3);
-                                tool1.Print();
+                                using (DKTG_3 l_report3 = new DKTG_3())
+                                using (ReportPrintTool tool1 = new ReportPrintTool(l_report3))
+                                    tool1.Print();
                             }
                             if (l_name.Equals("ĐK trả góp thẻ - 15"))
                             {
-                                DKTG_4 l_report3 = new DKTG_4();
-                                ReportPrintTool tool1 = new ReportPrintTool(l_report3);
-                                tool1.Print();
+                                using (DKTG_4 l_report3 = new DKTG_4())
+                                using (ReportPrintTool tool1 = new ReportPrintTool(l_report3))
+                                    tool1.Print();
                             }
                         }
                     }
