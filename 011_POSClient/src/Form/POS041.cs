@@ -134,6 +134,7 @@ namespace POSClient.Form
             catch (Exception l_ex)
             {
                 Class.UltilEffect.f_Notify("Lỗi khi mở lại phiếu yêu cầu", false);
+                Class.Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", l_ex.Message + " (Line : " + POSClient.Class.FunctionBounus.ErrorLine(l_ex) + ")");
             }
         }
 
@@ -394,8 +395,8 @@ namespace POSClient.Form
         }
 
         /// <summary>
-        /// Reject mirrors approve but sends "K". Only types "1" and "2" have a branch, so on a form
-        /// opened by f_FormShow_FromAlertControl_3 this click does nothing.
+        /// Reject mirrors approve but sends "K", with the same branches for types "1", "2" and
+        /// "3".
         /// </summary>
         private void btnCancel_Click(object sender, EventArgs e)
         {
@@ -439,6 +440,31 @@ namespace POSClient.Form
                         Class.DataUserLogin.s_Username,
                         "K",
                         "D",
+                        -1
+                    ))
+                        Class.UltilEffect.f_Notify("Lỗi không thể chuyển trạng thái phê duyệt", false);
+
+                    //DONE
+                    this.Dispose();
+                }
+                catch (Exception ex)
+                {
+                    Class.UltilEffect.f_Notify("Lỗi không thể chuyển trạng thái phê duyệt", false);
+                    Class.Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message + " (Line : " + POSClient.Class.FunctionBounus.ErrorLine(ex) + ")");
+                }
+            }
+            else if (g_TypeApp.Equals("3"))//PO Đổi Trả
+            {
+                try
+                {
+                    if (!Class.Commond.g_Client.WCF_COMMOND_ApproveByScreen
+                    (
+                        Class.DataUserLogin.s_ConnectionString,
+                        Class.DataUserLogin.s_KeyCertify_Service,
+                        g_RequestNum,
+                        Class.DataUserLogin.s_Username,
+                        "K",
+                        "B",
                         -1
                     ))
                         Class.UltilEffect.f_Notify("Lỗi không thể chuyển trạng thái phê duyệt", false);
