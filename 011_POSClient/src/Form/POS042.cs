@@ -440,7 +440,7 @@ namespace POSClient.Form
                                             int.Parse(dt.Rows[i]["QtyAvailable"].ToString()),
                                             int.Parse(dt.Rows[i]["Qty_Order"].ToString()),
                                             int.Parse(dt.Rows[i]["PreOrder"].ToString()),
-                                            dt.Rows[i]["CreatedDate"].ToString()
+                                            string.Format("{0:dd/MM/yyyy}", dt.Rows[i]["CreatedDate"])
                                          ));
                             #endregion
                         }
@@ -458,7 +458,7 @@ namespace POSClient.Form
                                             int.Parse(dt.Rows[i]["QtyAvailable"].ToString()),
                                             int.Parse(dt.Rows[i]["Qty_Order"].ToString()),
                                             int.Parse(dt.Rows[i]["PreOrder"].ToString()),
-                                            dt.Rows[i]["CreatedDate"].ToString()
+                                            string.Format("{0:dd/MM/yyyy}", dt.Rows[i]["CreatedDate"])
                                          ));
                             #endregion
                         }
@@ -561,7 +561,7 @@ namespace POSClient.Form
                                                 int.Parse(dt.Rows[i]["QtyAvailable"].ToString()),
                                                 int.Parse(dt.Rows[i]["Qty_Order"].ToString()),
                                                 int.Parse(dt.Rows[i]["PreOrder"].ToString()),
-                                                dt.Rows[i]["CreatedDate"].ToString()
+                                                string.Format("{0:dd/MM/yyyy}", dt.Rows[i]["CreatedDate"])
                                              ));
                                 #endregion
                             }
@@ -579,7 +579,7 @@ namespace POSClient.Form
                                                 int.Parse(dt.Rows[i]["QtyAvailable"].ToString()),
                                                 int.Parse(dt.Rows[i]["Qty_Order"].ToString()),
                                                 int.Parse(dt.Rows[i]["PreOrder"].ToString()),
-                                                dt.Rows[i]["CreatedDate"].ToString()
+                                                string.Format("{0:dd/MM/yyyy}", dt.Rows[i]["CreatedDate"])
                                              ));
                                 #endregion
                             }
@@ -679,7 +679,7 @@ namespace POSClient.Form
                                             int.Parse(dt.Rows[i]["QtyAvailable"].ToString()),
                                             int.Parse(dt.Rows[i]["Qty_Order"].ToString()),
                                             int.Parse(dt.Rows[i]["PreOrder"].ToString()),
-                                            dt.Rows[i]["CreatedDate"].ToString()
+                                            string.Format("{0:dd/MM/yyyy}", dt.Rows[i]["CreatedDate"])
                                          ));
                             #endregion
                         }
@@ -697,7 +697,7 @@ namespace POSClient.Form
                                             int.Parse(dt.Rows[i]["QtyAvailable"].ToString()),
                                             int.Parse(dt.Rows[i]["Qty_Order"].ToString()),
                                             int.Parse(dt.Rows[i]["PreOrder"].ToString()),
-                                            dt.Rows[i]["CreatedDate"].ToString()
+                                            string.Format("{0:dd/MM/yyyy}", dt.Rows[i]["CreatedDate"])
                                          ));
                             #endregion
                         }
