@@ -74,9 +74,9 @@ namespace POSClient.Form
             string values = "";
             // A new operation per check event collects every currently checked node, so the text
             // is rebuilt from scratch. Checked IDs K1 and K2 give "K1,K2".
-            op = new GetCheckedNodesOperation();
-            treeListKhoCon.NodesIterator.DoOperation(op);
-            foreach (string val in op.ValueNodes)
+            GetCheckedNodesOperation khoConOp = new GetCheckedNodesOperation();
+            treeListKhoCon.NodesIterator.DoOperation(khoConOp);
+            foreach (string val in khoConOp.ValueNodes)
             {
                 if (values != "")
                 {
@@ -263,8 +263,8 @@ namespace POSClient.Form
                 // call.
                 if (g_ShopCodeString != shopCode)
                 {
+                    DataTable dt = Commond.g_Client.WCF_GetWhsCode_ByShopCode(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, shopCode);
                     g_ShopCodeString = shopCode;
-                    DataTable dt = Commond.g_Client.WCF_GetWhsCode_ByShopCode(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_ShopCodeString);
                     if (dt != null)
                     {
                         // Rows with a null ParentID become root sub-warehouses.
@@ -279,6 +279,7 @@ namespace POSClient.Form
             }
             catch (Exception)
             {
+                UltilEffect.f_Notify("Lỗi tải danh sách kho con", false);
             }
         }
 
@@ -757,7 +758,7 @@ namespace POSClient.Form
         /// <returns></returns>
         public string getShopCode()
         {
-            // Reads op as the last tree check operation left it, not popEditShop.Text. Each value
+            // Reads op as the last shop tree check left it, not popEditShop.Text. Each value
             // keeps only its second underscore-separated part. For example, "A_S1" and "S2" give
             // "S1,S2".
             string values = "";
@@ -1037,14 +1038,15 @@ namespace POSClient.Form
             chkDisplayImei.Checked = true;
             chkDisplayImei.Enabled = false;
             ckinventstatus.Enabled = false;
+            g_IsSuccess = false;
             this.ShowDialog(a_Form);
             // The outputs are taken from the focused row after the dialog closes. Case '6' of
-            // f_Choose_Product only closes the form and hands nothing back itself.
+            // f_Choose_Product only marks the choice and closes the form; it hands nothing back itself.
             a_Imei = "";
             a_ItemCode = "";
             // FocusedRowHandle is negative when the grid holds no data row, and both outputs then
             // stay empty.
-            if (gvSOResult.FocusedRowHandle > -1)
+            if (g_IsSuccess && gvSOResult.FocusedRowHandle > -1)
             {
                 // A serial with a booked quantity (Qty_Order > 0) returns both outputs empty.
                 if (!string.IsNullOrEmpty(g_ListProductResult[gvSOResult.FocusedRowHandle].Serial) && g_ListProductResult[gvSOResult.FocusedRowHandle].Qty_Order > 0)
@@ -1243,6 +1245,7 @@ namespace POSClient.Form
                             UltilEffect.f_Notify("Sản phẩm đã hết số lượng có thể bán", false);
                             return;
                         }
+                        g_IsSuccess = true;
                         this.Close();
                         break;
                     case '7':
