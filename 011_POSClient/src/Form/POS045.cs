@@ -53,7 +53,7 @@ namespace POSClient.Form
         {
             // With no rows the focused handle points at no data row, so the reads below would hit
             // null and throw.
-            if (gvPromotions.RowCount > 0)
+            if (gvPromotions.RowCount > 0 && !gvPromotions.IsGroupRow(gvPromotions.FocusedRowHandle))
             {
                 // int.Parse throws if DocEntry is empty or not a whole number.
                 g_DocEnTry = int.Parse(this.gvPromotions.GetRowCellValue(gvPromotions.FocusedRowHandle, "DocEntry").ToString());
