@@ -408,6 +408,11 @@ namespace POSClient.Form
         {
             if (g_ListVendor != null && g_ListVendor.Count > 0)
             {
+                DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo hitInfo = gvVendor.CalcHitInfo(gcVendor.PointToClient(System.Windows.Forms.Control.MousePosition));
+                if (!hitInfo.InRow)
+                {
+                    return;
+                }
                 g_VendorCode = g_ListVendor[gvVendor.GetDataSourceRowIndex(gvVendor.FocusedRowHandle)].VendorCode;
                 g_VendorName = g_ListVendor[gvVendor.GetDataSourceRowIndex(gvVendor.FocusedRowHandle)].VendorName;
                 bolCloseFromButton = true;

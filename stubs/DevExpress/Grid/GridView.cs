@@ -671,6 +671,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 
         public int RowHandle { get; internal set; }
         public GridColumn Column { get; internal set; }
+        public bool InRow => RowHandle != GridControl.InvalidRowHandle;
     }
 
     public partial class GridGroupRowInfo
