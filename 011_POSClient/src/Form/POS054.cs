@@ -58,10 +58,12 @@ namespace POSClient.Form
         bool g_UserClose = false;
         string g_IP;
         string g_DBName;
+        static string g_KeyCertify_Base;
+        System.ServiceModel.OperationContextScope g_LoginScope;
 
         public String StatusCode = "";
         /// <summary>
-        /// 1 means the password is masked. The first click, from 0, turns masking on.
+        /// 1 means the password is masked. A click flips the box's current masking.
         /// </summary>
         private int f_Index = 0;
 
@@ -739,15 +741,17 @@ namespace POSClient.Form
                 // header added below stays on every call made through g_Client on this thread
                 // while the scope is current. It must be created before the next lines, because
                 // they write into OperationContext.Current.
-                Commond.g_Scope = new System.ServiceModel.OperationContextScope(Commond.g_Client.InnerChannel);
+                if (g_LoginScope != null) ((IDisposable)g_LoginScope).Dispose();
+                Commond.g_Scope = g_LoginScope = new System.ServiceModel.OperationContextScope(Commond.g_Client.InnerChannel);
                 HttpRequestMessageProperty v_contentType = new HttpRequestMessageProperty();
                 v_contentType.Headers["Authorization"] = "Bearer " + DataUserLogin.s_LoginGatewayToken;
                 OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = v_contentType;
 
-                // This appends to the existing key on every call, so a second attempt in the same
-                // session adds a second suffix. Example: "K" becomes "K-123-<encrypted
+                // This appends to the key as it was before the first attempt, so a second attempt
+                // in the same session replaces the suffix. Example: "K" becomes "K-123-<encrypted
                 // password>-456-<version>".
-                DataUserLogin.s_KeyCertify_Service = DataUserLogin.s_KeyCertify_Service + "-" + txtUsername.Text + "-" + Utils.Encrypt(txtPassword.Text) + "-" + txtCerCRM.Text + "-" + DataUserLogin.s_ApplicationVersion;
+                if (g_KeyCertify_Base == null) g_KeyCertify_Base = DataUserLogin.s_KeyCertify_Service;
+                DataUserLogin.s_KeyCertify_Service = g_KeyCertify_Base + "-" + txtUsername.Text + "-" + Utils.Encrypt(txtPassword.Text) + "-" + txtCerCRM.Text + "-" + DataUserLogin.s_ApplicationVersion;
                 // Login
                 DataTable v_dt = new DataTable();
                 v_dt = Commond.g_Client.WCF_COMMOND_Login(DataUserLogin.s_ConnectionString,
@@ -1060,7 +1064,7 @@ namespace POSClient.Form
         /// </summary>
         private void btn_ShowPass_Click(object sender, EventArgs e)
         {
-            if (f_Index.Equals(1))
+            if (txtPassword.Properties.UseSystemPasswordChar)
             {
                 txtPassword.Properties.UseSystemPasswordChar = false;
                 f_Index = 0;
