@@ -1068,8 +1068,8 @@ namespace POSClient.Form
                 // checked sub-warehouses.
                 if (g_sShopCodeString != shopCodeString)
                 {
+                    DataTable l_dt_Data = Commond.g_Client.WCF_GetWhsCode_ByShopCode(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, shopCodeString);
                     g_sShopCodeString = shopCodeString;
-                    DataTable l_dt_Data = Commond.g_Client.WCF_GetWhsCode_ByShopCode(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_sShopCodeString);
                     if (l_dt_Data != null)
                     {
                         this.treeListKhoCon.DataSource = l_dt_Data;
