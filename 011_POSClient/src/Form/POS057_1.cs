@@ -244,9 +244,9 @@ namespace POSClient.Form
                 // no service call and keeps the current warehouse checks.
                 if (g_sShopCodeString != sShopCode)
                 {
-                    g_sShopCodeString = sShopCode;
                     DataTable dtbWhs = Commond.g_Client.WCF_GetWhsCode_ByShopCode(DataUserLogin.s_ConnectionString,
-                        DataUserLogin.s_KeyCertify_Service, g_sShopCodeString);
+                        DataUserLogin.s_KeyCertify_Service, sShopCode);
+                    g_sShopCodeString = sShopCode;
                     if(dtbWhs != null)
                     {
                         treeListKhoCon.DataSource = dtbWhs;
@@ -363,9 +363,9 @@ namespace POSClient.Form
             bool hasCharactor;
             foreach (string value in g_opShop.ValueNodes)
             {
+                hasCharactor = value.IndexOf("_", System.StringComparison.CurrentCultureIgnoreCase) != -1;
                 if (sNameShop != "")
                 {
-                    hasCharactor = value.IndexOf("_", System.StringComparison.CurrentCultureIgnoreCase) != -1;
                     if (hasCharactor)
                     {
                         g_sWordsList = value.Split('_');
@@ -381,7 +381,7 @@ namespace POSClient.Form
                 }
                 else
                 {
-                    sNameShop = sNameShop + value;
+                    sNameShop = sNameShop + (hasCharactor ? value.Split('_')[1] : value);
                 }
             }
             // Both tabs' shop editors get the same text, built from treeListShop only.
