@@ -57,7 +57,7 @@ namespace POSClient.Form
                 // The focused row handle is converted to its index in the bound list, and that
                 // index is what RemoveAt uses below.
                 int intRow = gvResult.GetDataSourceRowIndex(gvResult.FocusedRowHandle);
-                int docEntry = Convert.ToInt32(gvResult.GetRowCellValue(intRow, cDocEntry).ToString());
+                int docEntry = Convert.ToInt32(gvResult.GetRowCellValue(gvResult.FocusedRowHandle, cDocEntry).ToString());
                 // Rows with DocEntry 0 have never been saved, so they exist only in the local list
                 // and need no service call.
                 if (docEntry > 0)
@@ -82,6 +82,7 @@ namespace POSClient.Form
         }
         private void repDocType_LookUpEdit_EditValueChanged(object sender, EventArgs e)
         {
+            gvResult.PostEditor();
             // Types 1, 2 and 6 use the amount and percent ranges. Types 3, 4 and 5 use the
             // warehouse range instead. Any other value unlocks all six columns.
             switch (gvResult.GetRowCellValue(gvResult.FocusedRowHandle, cDocType).ToString())
@@ -136,7 +137,8 @@ namespace POSClient.Form
         private void repositoryItemButtonEdit1_ChucDanh_ButtonPressed(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             // Job titles can only be picked on rows that have not been saved yet (DocEntry 0).
-            if (g_DTO_Role[gvResult.FocusedRowHandle].DocEntry != 0) return;
+            if (g_DTO_Role[gvResult.GetDataSourceRowIndex(gvResult.FocusedRowHandle)].DocEntry != 0) return;
+            g_index = gvResult.FocusedRowHandle;
             // Job titles are fetched once and then cached until btnNew clears the list. An empty
             // or null result leaves the cache empty, so the next press tries again.
             if (g_DTO_Jobtitle.Count == 0)
