@@ -377,8 +377,9 @@ namespace POSClient.Form
         {
             // Job title can be picked only on a row not yet saved, which has DocEntry 0, as
             // f_NewRow_LoaiTru creates. Rows loaded from a search ignore the button.
-            if (g_DTO_Role_LoaiTru[gv_Data_LoaiTru.FocusedRowHandle].DocEntry == 0)
+            if (g_DTO_Role_LoaiTru[gv_Data_LoaiTru.GetDataSourceRowIndex(gv_Data_LoaiTru.FocusedRowHandle)].DocEntry == 0)
             {
+                g_index = gv_Data_LoaiTru.FocusedRowHandle;
                 // The job title list is fetched once and reused. Search and create-new reset the
                 // list, so the next press reloads it from the service.
                 if (g_DTO_Jobtitle.Count == 0)
@@ -405,9 +406,9 @@ namespace POSClient.Form
         }
         private void rep_LoaiPhanQuyen_LoaiTru_EditValueChanged(object sender, EventArgs e)
         {
-            // This reads the value already committed to the row, so it reflects the choice that
-            // raised this event.
-            switch (Convert.ToString(gv_Data_LoaiTru.GetRowCellValue(gv_Data_LoaiTru.FocusedRowHandle, cLoaiPhanQuyen_LoaiTru)))
+            // This reads the value from the editor that raised this event, so it reflects the
+            // new choice before it is posted to the row.
+            switch (Convert.ToString(((BaseEdit)sender).EditValue))
             {
                 //GIẢM GIÁ ĐƠN HÀNG
                 case "1":
