@@ -90,7 +90,7 @@ namespace POSClient.Form
             {
                 g_index = gv_Data_LoaiTru.FocusedRowHandle;
                 POSClient.Form.FormCon.POS062 fWhsType = new POSClient.Form.FormCon.POS062();
-                fWhsType.f_Form059_POS_SearchWhstype_LoaiTru(g_DTO_Role_LoaiTru, 2, g_index);
+                fWhsType.f_Form059_POS_SearchWhstype_LoaiTru(g_DTO_Role_LoaiTru, 6, g_index);
 
                 gv_Data_LoaiTru.FocusedRowHandle = g_index;
                 gv_Data_LoaiTru.FocusedColumn = this.cDirect_LoaiTru;
@@ -123,7 +123,7 @@ namespace POSClient.Form
                 // The focused handle is converted to a list position so that RemoveAt targets the
                 // matching item in the bound list.
                 int index = this.gvResult.GetDataSourceRowIndex(this.gvResult.FocusedRowHandle);
-                int DocEntry = Convert.ToInt32(this.gvResult.GetRowCellValue(index, this.cDocEntry).ToString());
+                int DocEntry = Convert.ToInt32(this.gvResult.GetRowCellValue(this.gvResult.FocusedRowHandle, this.cDocEntry).ToString());
                 // A DocEntry of zero or less has no stored record, so the row is only dropped
                 // locally.
                 if (DocEntry > 0)
@@ -152,7 +152,7 @@ namespace POSClient.Form
                     return;
                 }
                 int index = this.gv_Data_LoaiTru.GetDataSourceRowIndex(this.gv_Data_LoaiTru.FocusedRowHandle);
-                int DocEntry = Convert.ToInt32(this.gv_Data_LoaiTru.GetRowCellValue(index, this.cDocEntry_LoaiTru).ToString());
+                int DocEntry = Convert.ToInt32(this.gv_Data_LoaiTru.GetRowCellValue(this.gv_Data_LoaiTru.FocusedRowHandle, this.cDocEntry_LoaiTru).ToString());
                 if (DocEntry > 0)
                 {
                     DataTable Tb = new Class.ServiceAll().DataParameter();
