@@ -194,7 +194,7 @@ namespace POSClient.Form
                 DataTable dtTable = new DataTable();
 
                 // An empty job title selection makes EditValue null, so ToString throws here and
-                // the catch below reports it the same way as an empty result. The second argument
+                // the catch below reports the error to the user. The second argument
                 // is sent as a 16-bit document type code.
                 dtTable = Commond.g_Client.WCF_Roles_Search(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, cboJobtitle.EditValue.ToString(), Convert.ToInt16(cboDocType.SelectedValue));// Send Obj to Server Program!
                 if (dtTable != null && dtTable.Rows.Count > 0)
@@ -266,9 +266,9 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
-                // The user sees the same message as for an empty result. Only the local log,
-                // tagged with form and method name, shows that an exception occurred.
-                UltilEffect.f_Notify("Không tồn tại thông tin tìm kiếm!", false);
+                // The user sees the error message. The local log, tagged with form and method
+                // name, records it as well.
+                UltilEffect.f_Notify(ex.Message, false);
                 // As on the empty path, the grid is unbound and Save disabled, so nothing from a
                 // failed load can be saved.
                 gcResult.DataSource = null;
