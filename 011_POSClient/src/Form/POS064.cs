@@ -233,6 +233,8 @@ namespace POSClient.Form
         public string getShopCode()
         {
             string TextValue = "";
+            if (op == null)
+                return TextValue;
             // Builds the comma-separated list, with no spaces, that every report call receives. A
             // value containing "_" contributes only the part between its first and second
             // underscore, so "a_b" and "c" give "b,c". No checked nodes gives an empty string.
@@ -510,11 +512,12 @@ namespace POSClient.Form
 
         private void btnNNKH_Click(object sender, EventArgs e)
         {
-            // Text that is only whitespace counts as empty. Non-numeric text makes Convert.ToInt32
-            // throw, and zero or a negative number prints nothing and shows no message.
+            // Text that is only whitespace counts as empty. Non-numeric text, zero or a negative
+            // number prints nothing and shows no message.
             if (txtDocEntry.Text.Trim() != "")
             {
-                int value = Convert.ToInt32(txtDocEntry.Text.Trim());
+                int value;
+                int.TryParse(txtDocEntry.Text.Trim(), out value);
                 if (value > 0)
                 {
                     NhanNoKM report = new NhanNoKM();
