@@ -351,7 +351,7 @@ namespace POSClient.Form
 
                                 ListSerial.Add(l_ItemImeiMain);
 
-                                if (!ListItem.Any(item => item.ItemCode == _iio.ItemCode))
+                                if (!ListItem.Any(item => item.ItemCode == _iio.ItemCode && item.U_WhsCode == _iio.U_WhsCode && item.OcrCode_PB == _iio.OcrCode_PB))
                                     ListItem.Add(_iio);
                             }
 
@@ -362,7 +362,7 @@ namespace POSClient.Form
                             {
                                 if (ListSerial.Any(item1 => item1.ItemCode_2 == l_iio.ItemCode))
                                 {
-                                    foreach (ItemImei _Item_2 in ListSerial.Where(item => item.ItemCode_2 == l_iio.ItemCode))
+                                    foreach (ItemImei _Item_2 in ListSerial.Where(item => item.ItemCode_2 == l_iio.ItemCode && item.U_WhsCode_2 == l_iio.U_WhsCode))
                                     {
                                         l_iio.ListImei.Add(new ItemImei { ItemCode_2 = _Item_2.ItemCode_2, ItemName_2 = _Item_2.ItemName_2, Serial = _Item_2.Serial, U_WhsCode_2 = _Item_2.U_WhsCode_2, Price = _Item_2.Price });
                                     }
