@@ -40,9 +40,9 @@ namespace POSClient.Form
                 var ds = JsonConvert.DeserializeObject<DataSet>(_json);
                 // Table 0 holds the document header and table 1 holds the detail rows with one
                 // serial per row.
-                var dt = ds.Tables[0];
-                var dt2 = ds.Tables[1];
-                if (ds != null)
+                var dt = ds != null && ds.Tables.Count > 1 ? ds.Tables[0] : null;
+                var dt2 = dt != null ? ds.Tables[1] : null;
+                if (dt != null)
                 {
                     CreateOutOtherDto create = new CreateOutOtherDto();
                     // If there are several header rows, the last one sets the fields. If there are
@@ -268,8 +268,8 @@ namespace POSClient.Form
                                 //check dong hang khac bi trung
                                 if (grvSOItem.RowCount > 1)
                                 {
-                                    // Only rows before the last one are compared, so the last row
-                                    // is never checked against itself.
+                                    // RowCount also counts the entry row shown at the bottom, so
+                                    // the rows before it are every line of the grid.
                                     for (int i = 0; i < grvSOItem.RowCount - 1; i++)
                                     {
                                         if (grvSOItem.GetRowCellValue(i, "ItemCode").ToString() == _ItemCode
