@@ -42,14 +42,15 @@ namespace POSClient.Form
                                         if (i != grvSOItem.FocusedRowHandle)
                                         {
                                             UltilEffect.f_Notify("Không được chọn trùng sản phẩm và kho", false);
+                                            frm44.Dispose();
                                             return;
                                         }
                                     }
                                 }
                             }
 
-                            ItemInOut item = gvSerial.GetFocusedDataSourceRowIndex() >= 0
-                                            ? ListItem[gvSerial.GetFocusedDataSourceRowIndex()]
+                            ItemInOut item = grvSOItem.GetFocusedDataSourceRowIndex() >= 0
+                                            ? ListItem[grvSOItem.GetFocusedDataSourceRowIndex()]
                                             : null;
 
                             if (item != null && item.U_WhsCode != frm44._pWhsCode)
@@ -67,6 +68,7 @@ namespace POSClient.Form
                             grvSOItem.SetRowCellValue(grvSOItem.FocusedRowHandle, "U_Price", frm44._pLastPurPrc);
                             grvSOItem.SetRowCellValue(grvSOItem.FocusedRowHandle, "U_Total", frm44._pLastPurPrc * qantityLoad);
                         }
+                        frm44.Dispose();
                         break;
                     case actType.ShopInput:
                         string item2Load = grvSOItem.GetRowCellValue(grvSOItem.FocusedRowHandle, "ItemCode").ToString();
@@ -93,14 +95,15 @@ namespace POSClient.Form
                                         if (i != grvSOItem.FocusedRowHandle)
                                         {
                                             UltilEffect.f_Notify("Không được chọn trùng sản phẩm và kho", false);
+                                            frm442.Dispose();
                                             return;
                                         }
                                     }
                                 }
                             }
 
-                            ItemInOut item = gvSerial.GetFocusedDataSourceRowIndex() >= 0
-                                            ? ListItem[gvSerial.GetFocusedDataSourceRowIndex()]
+                            ItemInOut item = grvSOItem.GetFocusedDataSourceRowIndex() >= 0
+                                            ? ListItem[grvSOItem.GetFocusedDataSourceRowIndex()]
                                             : null;
                             if (item != null && item.U_WhsCode != frm442._pWhsCode)
                             {
@@ -117,6 +120,7 @@ namespace POSClient.Form
                             grvSOItem.SetRowCellValue(grvSOItem.FocusedRowHandle, "U_Price", frm442._pLastPurPrc);
                             grvSOItem.SetRowCellValue(grvSOItem.FocusedRowHandle, "U_Total", frm442._pLastPurPrc * qantity2Load);
                         }
+                        frm442.Dispose();
                         break;
                 }
 
@@ -170,8 +174,8 @@ namespace POSClient.Form
                                             }
                                         }
 
-                                        ItemInOut item = gvSerial.GetFocusedDataSourceRowIndex() >= 0
-                                                   ? ListItem[gvSerial.GetFocusedDataSourceRowIndex()]
+                                        ItemInOut item = grvSOItem.GetFocusedDataSourceRowIndex() >= 0
+                                                   ? ListItem[grvSOItem.GetFocusedDataSourceRowIndex()]
                                                    : null;
 
                                         if (item != null && item.U_WhsCode != (sender as DevExpress.XtraEditors.ButtonEdit).Text)
@@ -235,8 +239,8 @@ namespace POSClient.Form
                                             }
                                         }
 
-                                        ItemInOut item = gvSerial.GetFocusedDataSourceRowIndex() >= 0
-                                                   ? ListItem[gvSerial.GetFocusedDataSourceRowIndex()]
+                                        ItemInOut item = grvSOItem.GetFocusedDataSourceRowIndex() >= 0
+                                                   ? ListItem[grvSOItem.GetFocusedDataSourceRowIndex()]
                                                    : null;
 
                                         if (item != null && item.U_WhsCode != (sender as DevExpress.XtraEditors.ButtonEdit).Text)
@@ -327,6 +331,7 @@ namespace POSClient.Form
                 ListImeiTmp.Remove(item);
                 foreach (var v in ListItem)
                 {
+                    if (v.ListImei == null) continue;
                     foreach (var v0 in v.ListImei)
                     {
                         if (item != null && v0.Serial == item.Serial)
