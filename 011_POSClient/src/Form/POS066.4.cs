@@ -424,10 +424,11 @@ namespace POSClient.Form
                 }
                 catch (Exception ex)
                 {
-                    // Any exception from the service calls ends up here. Only the wait form is
-                    // closed, no message is shown, and anything already created on the server
-                    // stays.
+                    // Any exception from the service calls ends up here. The wait form is
+                    // closed, the error message is shown, and anything already created on the
+                    // server stays.
                     DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
+                    ModDialog.ShowCustomizeDialog(ex.Message, "", iMessageButton.OK, iMessageType.Warning);
                 }
             }
             else
