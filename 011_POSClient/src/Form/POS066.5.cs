@@ -27,6 +27,7 @@ namespace POSClient.Form
                 try
                 {
                     SplashScreenManager.ShowForm(typeof(WaitForm1));
+                    var saved = false;
                     switch (InsfrmType)
                     {
                         //xuat kho noi bo
@@ -312,6 +313,7 @@ namespace POSClient.Form
                                 // status update, so the on-hand figures shown include this
                                 // voucher's new bookings.
                                 UltilEffect.f_Notify("Cập nhật phiếu xuất thành công", true);
+                                saved = true;
                                 //refresh onHandEx
                                 ReUpdateOnHandEx();
                             }
@@ -486,22 +488,25 @@ namespace POSClient.Form
                                 //update status
                                 Commond.g_Client.WCF_IXVETEC_UpdateStatusAPI(DataUserLogin.s_ConnectionString,
                                               DataUserLogin.s_KeyCertify_Service, MainDocEntry,
-                                              "XK", 1, DateTime.Now, _Username + " - " + _EmployeeName, "OWTQ");
+                                              "NK", 1, DateTime.Now, _Username + " - " + _EmployeeName, "OWTQ");
 
                                 UltilEffect.f_Notify("Cập nhật phiếu nhập thành công!", true);
+                                saved = true;
                             }
                             break;
                     }
                     // Also reached when UpdateOWTQ returns false or the type matches neither case.
-                    // In those cases nothing was saved, yet the form still moves to Ok.
-                    frmStatusTransfer(frmStatus.Ok);
+                    // In those cases nothing was saved, so the form status is left as it was.
+                    if (saved)
+                        frmStatusTransfer(frmStatus.Ok);
                     SplashScreenManager.CloseForm();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    // Exceptions are swallowed. Only the splash is closed, and the form status is
+                    // The splash is closed and the error is shown; the form status is
                     // left as it was.
                     SplashScreenManager.CloseForm();
+                    ModDialog.ShowCustomizeDialog(ex.Message, "", iMessageButton.OK, iMessageType.Warning);
                 }
             }
             else
@@ -628,6 +633,7 @@ namespace POSClient.Form
                 }
                 catch (Exception ex)
                 {
+                    Del.Visible = true;
                     ModDialog.ShowCustomizeDialog(ex.Message, "", iMessageButton.OK, iMessageType.Warning);
                 }
             }
