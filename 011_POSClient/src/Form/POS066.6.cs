@@ -95,6 +95,10 @@ namespace POSClient.Form
             {
                 // Each non-empty entry asks the service to lock it with "O". ResLock changes only
                 // when the service returns at least one row.
+                if (this.txtDocEnTry.OldEditValue != null && !string.IsNullOrEmpty(this.txtDocEnTry.OldEditValue.ToString()))
+                {
+                    Commond.g_Client.WCF_COMMON_LockScreen_Openning(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, 0, DataUserLogin.s_Username, "7", Convert.ToInt32(this.txtDocEnTry.OldEditValue), "D");
+                }
                 DataTable dt = Commond.g_Client.WCF_COMMON_LockScreen_Openning(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, 0, DataUserLogin.s_Username, "7", Convert.ToInt32(this.txtDocEnTry.EditValue), "O");
                 if(dt.Rows.Count>0)
                 {
