@@ -78,7 +78,7 @@ namespace POSClient.Form
                                             {
                                                 for (int i = 0; i < grvSOItem.RowCount - 1; i++)
                                                 {
-                                                    if (grvSOItem.GetRowCellValue(i, "ItemCode").ToString() == (sender as ButtonEdit).Text && grvSOItem.GetRowCellValue(i, "U_WhsCode").ToString() == POS044._pWhsCode)
+                                                    if (grvSOItem.GetRowCellValue(i, "ItemCode").ToString() == rowDMVT["ItemCode"].ToString() && grvSOItem.GetRowCellValue(i, "U_WhsCode").ToString() == POS044._pWhsCode)
                                                     {
                                                         if (ModDialog.ShowCustomizeDialog("Không được chọn trùng sản phẩm và kho. Chọn lại ?", "", iMessageButton.YesNo, iMessageType.Question) == DialogResult.Yes)
                                                         {
@@ -86,7 +86,10 @@ namespace POSClient.Form
                                                             break;
                                                         }
                                                         else
+                                                        {
+                                                            POS044.Dispose();
                                                             return;
+                                                        }
                                                     }
                                                 }
                                             }
@@ -99,6 +102,7 @@ namespace POSClient.Form
                                             grvSOItem.SetRowCellValue(grvSOItem.FocusedRowHandle, "U_Total", POS044._pLastPurPrc * _pQuantity);
                                         }
                                     }
+                                    POS044.Dispose();
                                 }
                                 else
                                 {
@@ -129,7 +133,7 @@ namespace POSClient.Form
                                             {
                                                 for (int i = 0; i < grvSOItem.RowCount - 1; i++)
                                                 {
-                                                    if (grvSOItem.GetRowCellValue(i, "ItemCode").ToString() == (sender as ButtonEdit).Text && grvSOItem.GetRowCellValue(i, "U_WhsCode").ToString() == POS044._pWhsCode)
+                                                    if (grvSOItem.GetRowCellValue(i, "ItemCode").ToString() == rowDMVT["ItemCode"].ToString() && grvSOItem.GetRowCellValue(i, "U_WhsCode").ToString() == POS044._pWhsCode)
                                                     {
                                                         if (ModDialog.ShowCustomizeDialog("Không được chọn trùng sản phẩm và kho. Chọn lại ?", "", iMessageButton.YesNo, iMessageType.Question) == DialogResult.Yes)
                                                         {
@@ -137,7 +141,10 @@ namespace POSClient.Form
                                                             break;
                                                         }
                                                         else
+                                                        {
+                                                            POS044.Dispose();
                                                             return;
+                                                        }
                                                     }
                                                 }
                                             }
@@ -150,6 +157,7 @@ namespace POSClient.Form
                                             grvSOItem.SetRowCellValue(grvSOItem.FocusedRowHandle, "U_Total", POS044._pLastPurPrc * _pQuantity);
                                         }
                                     }
+                                    POS044.Dispose();
                                 }
                                 else
                                 {
@@ -179,7 +187,9 @@ namespace POSClient.Form
                 
             }
             catch (Exception ex)
-            { }
+            {
+                UltilEffect.f_Notify(ex.Message, false);
+            }
         }
 
         private void repositoryItemTextQuantity_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
