@@ -323,9 +323,9 @@ public partial class POS066 : DevExpress.XtraEditors.XtraForm
                             // The document is finished by its DocEntry only after every line has
                             // passed. The returned table has one row with Result and DESC_ERR.
                             DataTable dataTable = Commond.g_Client.WCF_Finish_XK_NK(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, MainDocEntry, _Username);
-                            // The push runs whenever the service returns at least one row, before
-                            // Result is read. So it also runs when Result is "0".
-                            if (dataTable != null && dataTable.Rows.Count > 0 && DataUserLogin.Is_swm)
+                            // The push runs only when the service returns at least one row whose
+                            // Result is not "0".
+                            if (dataTable != null && dataTable.Rows.Count > 0 && DataUserLogin.Is_swm && dataTable.Rows[0]["Result"].ToString() != "0")
                             {
                                 f_XK_DayTichHopSWM();
                             }
@@ -416,11 +416,11 @@ public partial class POS066 : DevExpress.XtraEditors.XtraForm
                                 }
                             }
                             DataTable dataTable = Commond.g_Client.WCF_Finish_XK_NK(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, MainDocEntry, _Username);
-                            // As with issues, the receipt push depends only on the service
-                            // returning a row, not on its Result value.
+                            // As with issues, the receipt push needs the service to return a row
+                            // whose Result is not "0".
                             if (dataTable != null && dataTable.Rows.Count > 0)
                             {
-                                if (DataUserLogin.Is_swm)
+                                if (DataUserLogin.Is_swm && dataTable.Rows[0]["Result"].ToString() != "0")
                                 {
                                     f_NK_DayTichHopSWM();
                                 }
@@ -523,9 +523,9 @@ public partial class POS066 : DevExpress.XtraEditors.XtraForm
             dt.Rows.Add("@ShopInput", "NK");
             string data = Commond.g_Client.WCF_AIO_ToDataSet("selleno_pos_NhapXuatKhac_SWM", JsonConvert.SerializeObject(dt));
             DataSet dataSet = JsonConvert.DeserializeObject<DataSet>(data);
-            DataTable dtHeader = dataSet.Tables[0];
-            DataTable dtDetail = dataSet.Tables[1];
-            if (dataSet != null)
+            DataTable dtHeader = dataSet != null && dataSet.Tables.Count > 1 ? dataSet.Tables[0] : null;
+            DataTable dtDetail = dtHeader != null ? dataSet.Tables[1] : null;
+            if (dtHeader != null)
             {
                 Commond.CreateInOtherDto createInOtherDto = new Commond.CreateInOtherDto();
                 if (dtHeader.Rows.Count > 0)
