@@ -61,6 +61,7 @@ namespace POSClient.Form
                             strSerial = insFrm._Serial;
                         if (insFrm._ArrSerial.Count > 0 || insFrm._ArrSerial != null)
                             ArrSerial = insFrm._ArrSerial;
+                        insFrm.Dispose();
 
                         // If the lookup returns neither a single serial nor a list, the handler
                         // ends quietly.
@@ -339,7 +340,7 @@ namespace POSClient.Form
                 try
                 {
                     // The wait form is shown only here. Every return below closes it before
-                    // leaving, and the catch closes it too. An exception shows no message.
+                    // leaving, and the catch closes it too. An exception shows its message.
                     UltilEffect.f_Show_WaitForm();
                     switch (InsfrmType)
                     {
@@ -539,9 +540,10 @@ namespace POSClient.Form
                     }
                     UltilEffect.f_Close_WaitForm();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
                     UltilEffect.f_Close_WaitForm();
+                    UltilEffect.f_Notify(ex.Message, false);
                 }
             }
         }
