@@ -378,6 +378,7 @@ namespace POSClient.Form
             // closes.
             f.f_FormShow_FromMain(this._Username, this._Jobtitle, this._ShopCode, this._ShopName, this._EmployeeName);
             f.ShowDialog();
+            f.Dispose();
         }
 
         private bool ValidateInputSearchBill()
@@ -502,7 +503,7 @@ namespace POSClient.Form
                  // Scans the grid for a row that already has this invoice under the chosen shop.
                  // If one is found, the focused cell is put back to its old shop. The entry queued
                  // above stays in the list.
-                 for (int i = 0; i < this.GridViewTranferReques.DataRowCount - 1; i++)
+                 for (int i = 0; i < this.GridViewTranferReques.DataRowCount; i++)
                  {
                      DataRow rowData = GridViewTranferReques.GetDataRow(i);
                      a_ShpCod = rowData["U_ShpCod"].ToString();
@@ -526,9 +527,10 @@ namespace POSClient.Form
             {
                 UltilEffect.f_Show_WaitForm();
                 bool flag = true;
+                List<DTO_UpdateBill> lstFailed = new List<DTO_UpdateBill>();
 
-                // Each pending entry is sent in its own service call, and only the result of the
-                // last call sets flag. With no pending entries no call is made, flag stays true
+                // Each pending entry is sent in its own service call, and flag is true only if
+                // every call succeeded. With no pending entries no call is made, flag stays true
                 // and the success message is shown.
                 foreach (var dto in lstDTOUpdateBill)
                 {
@@ -554,14 +556,17 @@ namespace POSClient.Form
                     {
                         flag = Commond.g_Client.WCF_068_Update_Bill(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, a_ShpCod, a_Symbol, a_NuBill, a_Dealer, a_Status, a_ShpCodTranf, DataUserLogin.s_Username, Convert.ToInt32(lkeType.EditValue));
                     }
+                    if (!flag)
+                        lstFailed.Add(dto);
 
                 }
+                flag = lstFailed.Count == 0;
 
                 if (flag)
                 {
                     UltilEffect.f_Notify("Cập nhật thành công",true);
-                    // The pending list is cleared whether or not the save succeeded, so failed
-                    // edits must be made again. Refresh only repaints the grid; it does not search
+                    // On success the pending list is cleared; on failure only the failed entries
+                    // stay pending. Refresh only repaints the grid; it does not search
                     // again.
                     lstDTOUpdateBill = new List<DTO_UpdateBill>();
                     status = false;
@@ -570,7 +575,7 @@ namespace POSClient.Form
                 else
                 {
                     UltilEffect.f_Notify("Cập nhật không thành công", false);
-                    lstDTOUpdateBill = new List<DTO_UpdateBill>();
+                    lstDTOUpdateBill = lstFailed;
                     status = false;
                     gridSearch.Refresh();
                 }
@@ -779,9 +784,12 @@ namespace POSClient.Form
         private void lkeType_EditValueChanged(object sender, EventArgs e)
         {
 
-            // Clears the results so rows loaded for one invoice type are never edited with the
-            // other type's columns. Shop controls and company controls swap visibility.
+            // Clears the results and pending edits so rows loaded for one invoice type are never
+            // edited or saved with the other type's columns. Shop controls and company controls
+            // swap visibility.
             gridSearch.DataSource = null;
+            lstDTOUpdateBill = new List<DTO_UpdateBill>();
+            status = false;
             // EditValue holds a boxed int, so both sides are compared as strings, for example "2"
             // for EINVOICE.
             lblShop.Visible = lkeType.EditValue.ToString() != EINVOICE.ToString() && lkeType.EditValue.ToString() != TRANSINVOICE.ToString();
