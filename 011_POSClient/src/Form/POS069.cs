@@ -166,7 +166,7 @@ namespace POSClient.Form
                     txteditU_Symbol.Focus();
                     return false;
                 }
-                if (Regex.IsMatch(txteditU_Symbol.Text, @"/^[ÀÁÂÃÈÉÊÌÍÒÓÔÕÙÚĂĐĨŨƠàáâãèéêìíòóôõùúăđĩũơƯĂẠẢẤẦẨẪẬẮẰẲẴẶẸẺẼỀỀỂưăạảấầẩẫậắằẳẵặẹẻẽềềểỄỆỈỊỌỎỐỒỔỖỘỚỜỞỠỢỤỦỨỪễệỉịọỏốồổỗộớờởỡợụủứừỬỮỰỲỴÝỶỸửữựỳỵỷỹ]+$/"))
+                if (Regex.IsMatch(txteditU_Symbol.Text, @"^[ÀÁÂÃÈÉÊÌÍÒÓÔÕÙÚĂĐĨŨƠàáâãèéêìíòóôõùúăđĩũơƯĂẠẢẤẦẨẪẬẮẰẲẴẶẸẺẼỀỀỂưăạảấầẩẫậắằẳẵặẹẻẽềềểỄỆỈỊỌỎỐỒỔỖỘỚỜỞỠỢỤỦỨỪễệỉịọỏốồổỗộớờởỡợụủứừỬỮỰỲỴÝỶỸửữựỳỵỷỹ]+$"))
                 {
                     UltilEffect.f_Notify("Ký hiệu hóa đơn không được nhập chữ tiếng Việt", false);
                     txteditU_Symbol.Focus();
@@ -485,13 +485,13 @@ namespace POSClient.Form
                                        string NgayBanGiao, string NgayBatDauSD, string GhiChu, string TinhTrang,bool Visible)
         {
             f_FormShow_FromMain(DataUserLogin.s_Username, DataUserLogin.s_Jobtitle, DataUserLogin.s_ShopCode, DataUserLogin.s_ShopName, DataUserLogin.s_EmplName);
-            lkeInvType.EditValue = loaihd;
+            lkeInvType.EditValue = Convert.ToInt32(loaihd);
             txt_DocEntry.Text = docentry;
             lkeU_Shpcod.EditValue = macuahang;
             // The same code is written to both lookups. Only the one visible for the chosen type
             // is shown.
             lkeCom.EditValue = macuahang;
-            lkeU_Type.EditValue = Kieu;
+            lkeU_Type.EditValue = Convert.ToInt32(Kieu);
             txtBillTemplate.Text = MauHD;
             txteditU_BillLength.Text = DoDaiHD;
             txteditU_Books.Text = Quyen;
@@ -569,8 +569,7 @@ namespace POSClient.Form
                 {
                     U_ComCode = lkeU_Shpcod.EditValue.ToString();
                 }
-                // Convert.ToInt32 handles both the int set by the form and the string passed in
-                // from f_show_from_POS030.
+                // Convert.ToInt32 reads the int key held by the lookup.
                 _InvTypeBill = Convert.ToInt32(lkeInvType.EditValue);
                 dtResult = Commond.g_Client.WCF_069_Insert_Bill(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, U_ShpCod, U_Books, U_Symbol, U_QuantityBill,
                             U_Dealer, U_FromNumber, U_ToNumber, U_DIssue, U_DTranf, U_BillLength, U_DName, U_Notes,DataUserLogin.s_Username,U_ComCode, U_MauHD, _InvTypeBill,Loai, 
@@ -672,13 +671,35 @@ namespace POSClient.Form
 
         private void btn_Duyet_Click(object sender, EventArgs e)
         {
-            TaoHoaDon(1);
+            try
+            {
+                TaoHoaDon(1);
+            }
+            catch (Exception ex)
+            {
+                ModDialog.ShowCustomizeDialog("Lỗi tạo hóa đơn. Xin hãy thử lại sau.", "Thông báo", iMessageButton.OK, iMessageType.Error);
+            }
+            finally
+            {
+                UltilEffect.f_Close_WaitForm();
+            }
 
         }
 
         private void btn_TuChoiDuyet_Click(object sender, EventArgs e)
         {
-            TaoHoaDon(2);
+            try
+            {
+                TaoHoaDon(2);
+            }
+            catch (Exception ex)
+            {
+                ModDialog.ShowCustomizeDialog("Lỗi tạo hóa đơn. Xin hãy thử lại sau.", "Thông báo", iMessageButton.OK, iMessageType.Error);
+            }
+            finally
+            {
+                UltilEffect.f_Close_WaitForm();
+            }
         }
     }
 }
