@@ -129,13 +129,14 @@ namespace POSClient.Form
 
         private void BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
+            OperationContextScope l_Scope = null;
             try
             {
                 UltilEffect.f_Show_WaitForm();
                 // Creating the scope makes OperationContext.Current refer to this client's channel
                 // on the worker thread, so it must come before the header is set and before any
                 // service call below.
-                Commond.g_Scope = new OperationContextScope(Commond.g_Client.InnerChannel);
+                Commond.g_Scope = l_Scope = new OperationContextScope(Commond.g_Client.InnerChannel);
                 HttpRequestMessageProperty property = new HttpRequestMessageProperty();
                 // Every service call in this DoWork run carries the login gateway token as a
                 // Bearer Authorization HTTP header.
@@ -250,6 +251,13 @@ namespace POSClient.Form
                 ModDialog.ShowCustomizeDialog(exception2.Message, "", iMessageButton.OK, iMessageType.Warning);
                 UltilEffect.f_Close_WaitForm();
                 e.Cancel = true;
+            }
+            finally
+            {
+                if (l_Scope != null)
+                {
+                    l_Scope.Dispose();
+                }
             }
         }
 
@@ -516,11 +524,12 @@ namespace POSClient.Form
             }
             else
             {
-                // From p_New this just clears the form again. The four listed states ask for
-                // confirmation first, and any other state does nothing.
+                // From p_New or p_Error this just clears the form again. The four listed states ask
+                // for confirmation first, and any other state does nothing.
                 switch (this.g_eFormStatus)
                 {
                     case eFormStatus.p_New:
+                    case eFormStatus.p_Error:
                         this.v_FormStatus_Changing(eFormStatus.p_New);
                         return;
 
@@ -1261,14 +1270,15 @@ namespace POSClient.Form
                         }
                         File.Move(path, path + ".old");
                     }
-                    // The download runs asynchronously, so this method returns before the file is
-                    // written.
-                    client.DownloadFileAsync(new Uri(address), path);
+                    // The download runs synchronously, so the file is written before this method
+                    // returns.
+                    client.DownloadFile(new Uri(address), path);
                 }
             }
             catch (Exception exception)
             {
                 ModDialog.ShowCustomizeDialog("Ham download" + exception.Message + this.l_sLocal + p_sOnline, "", iMessageButton.OK, iMessageType.Error);
+                throw;
             }
         }
 
