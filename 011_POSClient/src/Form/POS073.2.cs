@@ -221,8 +221,8 @@ namespace POSClient.Form
                 List<DTO_IMEIs_Return_GRPO> index_Option = g_listImei.Where(z => z.ItemCode.Equals(s_ItemCode) && z.Serial.Equals("")).ToList();
                 IEnumerable<DTO_IMEIs_Return_GRPO> index2 = g_listImei.Where(z => z.ItemCode.Equals(s_ItemCode) && z.Serial.Equals(""));
                 // A new serial row is added only when the serial is non-empty and no placeholder
-                // exists. The quantity is read from the focused detail row.
-                if ((!string.IsNullOrEmpty(s_Serial) && index_Option.Any() == false && g_ListReturnGRPO[gvPODetail.FocusedRowHandle].ReturnQuantity > index2.Count()))
+                // exists. The quantity is read from the detail lines of this item code.
+                if ((!string.IsNullOrEmpty(s_Serial) && index_Option.Any() == false && g_ListReturnGRPO.Where(z => z.ItemCode.Equals(s_ItemCode)).Sum(z => z.ReturnQuantity) > index2.Count()))
                 {
                     g_listImei.Add(new DTO_IMEIs_Return_GRPO(0, s_ItemCode, a_ItemName, s_Serial, 0, (a_LocationCode == null ? "" : s_LocationCode), 0));
                 }
