@@ -20,8 +20,8 @@ namespace POSClient.Form
     {
         public void f_SetForm_FromPOS075(BindingList<DTO_ProductResult> a_listDTO_ReturnGRPO_Item)
         {
-            //Delete item đã đảo nợ
-            var deleteList = g_ListReturnGRPO.Where(p => p.ReturnDebt == true).ToList();
+            //Delete item đã đảo nợ and the blank entry row from the previous load
+            var deleteList = g_ListReturnGRPO.Where(p => p.ReturnDebt == true || string.IsNullOrEmpty(p.ItemName)).ToList();
 
             foreach (var item in deleteList)
             {
@@ -74,7 +74,8 @@ namespace POSClient.Form
 
                 }
 
-                if (dtbResult.Rows[0]["ManSerNum1"].ToString().Equals("Y") && !string.IsNullOrEmpty(a_listDTO_ReturnGRPO_Item[i].Serial))
+                if (dtbResult != null && dtbResult.Rows.Count > 0 &&
+                    dtbResult.Rows[0]["ManSerNum1"].ToString().Equals("Y") && !string.IsNullOrEmpty(a_listDTO_ReturnGRPO_Item[i].Serial))
                 {
                     // Serials from product search are stored with GRPONum 0. The save check
                     // matches serials to rows on that value.
