@@ -248,7 +248,9 @@ namespace POSClient.Form
                     g_ListReturnGRPO[gvPODetail.FocusedRowHandle].ReturnQuantity = int.TryParse(gvPODetail.GetRowCellDisplayText(gvPODetail.FocusedRowHandle, "ReturnQuantity"), out quantity) ? quantity : 0;
                     // Minus signs are stripped, so "-3" is read as 3. This value sizes the blank
                     // slots only when no serial has been chosen for the item yet.
-                    int intQuantity = int.Parse(((DevExpress.XtraEditors.TextEdit)sender).Text.Replace("-", ""));
+                    int intQuantity = 0;
+                    if (!int.TryParse(((DevExpress.XtraEditors.TextEdit)sender).Text.Replace("-", ""), out intQuantity))
+                        return;
                     BindingList<DTO_IMEIs> _ListImeiNCC = new BindingList<DTO_IMEIs>();
                     var IMEIs_Selected = g_listImei.Where(item => item.ItemCode.Trim() == g_ListReturnGRPO[gvPODetail.FocusedRowHandle].ItemCode.Trim()).ToList();
                     // Builds the slots shown in the serial picker. Already chosen serials of this
