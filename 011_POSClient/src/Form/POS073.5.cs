@@ -72,6 +72,10 @@ namespace POSClient.Form
         {
             if (!string.IsNullOrEmpty(txtGRPO.Text))
             {
+                if (txtGRPO.OldEditValue != null && !string.IsNullOrEmpty(txtGRPO.OldEditValue.ToString()))
+                {
+                    POSClient.Class.Commond.g_Client.WCF_COMMON_LockScreen_Openning(POSClient.Class.DataUserLogin.s_ConnectionString, POSClient.Class.DataUserLogin.s_KeyCertify_Service, 0, POSClient.Class.DataUserLogin.s_Username, "3", Convert.ToInt32(txtGRPO.OldEditValue), "D");
+                }
                 var dtResult = POSClient.Class.Commond.g_Client.WCF_COMMON_LockScreen_Openning(POSClient.Class.DataUserLogin.s_ConnectionString, POSClient.Class.DataUserLogin.s_KeyCertify_Service, 0, POSClient.Class.DataUserLogin.s_Username, "3", Convert.ToInt32(txtGRPO.EditValue), "O");
                 if (dtResult.Rows.Count > 0)
                 {
