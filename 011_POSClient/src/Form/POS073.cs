@@ -69,12 +69,13 @@ namespace POSClient.Form
                     for (int j = 0; j < g_ListReturnGRPO.Count; j++)
                     {
                         // Folds duplicates onto the first row with the same PO, GRPO, item and
-                        // location. That row gains one unit per match, and each match gets the
+                        // location. That row gains each match's quantity and stock, and each match gets the
                         // sentinel item code. A marked row is never matched again, and since its
                         // own code is the sentinel, it never absorbs others.
                         if (i != j && g_ListReturnGRPO[i].PONum.Equals(g_ListReturnGRPO[j].PONum) && g_ListReturnGRPO[i].GRPONum.Equals(g_ListReturnGRPO[j].GRPONum) && g_ListReturnGRPO[i].ItemCode.Equals(g_ListReturnGRPO[j].ItemCode) && g_ListReturnGRPO[i].LocationCode.Equals(g_ListReturnGRPO[j].LocationCode) && !g_ListReturnGRPO[j].ItemCode.Equals("*#*#"))
                         {
-                            g_ListReturnGRPO[i].ReturnQuantity += 1;
+                            g_ListReturnGRPO[i].ReturnQuantity += g_ListReturnGRPO[j].ReturnQuantity;
+                            g_ListReturnGRPO[i].Inventory += g_ListReturnGRPO[j].Inventory;
                             g_ListReturnGRPO[j].ItemCode = "*#*#";
                         }
                     }
