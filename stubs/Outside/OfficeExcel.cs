@@ -27,6 +27,13 @@ namespace Microsoft.Office.Interop.Excel
 
         // No Excel window exists to show.
         public bool Visible { get; set; }
+
+        public bool DisplayAlerts { get; set; }
+
+        // No Excel process runs, so there is none to end.
+        public void Quit()
+        {
+        }
     }
 
     public class ApplicationClass : Application

@@ -79,7 +79,7 @@ namespace POSClient.Form
         public string g_U_IssIn;
         public int g_U_SOType = 0;
         /// <summary>
-        /// Holds the response of the latest update call.
+        /// Holds the response of the latest update call, or of the last failed one.
         /// </summary>
         private DataTable dtUpdateVoucher = new DataTable("tblUpdateVoucher");
         public int _hasPrice = 0;
@@ -176,12 +176,12 @@ namespace POSClient.Form
 
         /// <summary>
         /// Edits waiting for the update button, one entry per voucher. CellValueChanged fills it,
-        /// and each update attempt empties it.
+        /// and each update attempt empties it, keeping only rows whose call failed.
         /// </summary>
         private List<DTO_UpdateVoucher> lstDTOUpdateVoucher = new List<DTO_UpdateVoucher>();
         /// <summary>
         /// Sends every queued row edit to the service, one call per row in list order, after a role
-        /// check. The queue is emptied afterwards whatever each call returned.
+        /// check. Afterwards the queue keeps only the rows whose call failed.
         /// </summary>
         private void btnUpdate_Click(object sender, EventArgs e)
         {
@@ -205,6 +205,8 @@ namespace POSClient.Form
                 }
                 // Each entry is copied into the form fields before its call. After the loop the
                 // fields hold the last entry sent.
+                List<DTO_UpdateVoucher> lstFailed = new List<DTO_UpdateVoucher>();
+                DataTable dtFailed = null;
                 foreach (var lst in this.lstDTOUpdateVoucher)
                 {
                     _DIssue = lst._DIssue;
@@ -232,18 +234,27 @@ namespace POSClient.Form
                     g_U_Nhan_AD = lst._U_Nhan_AD;
                     g_U_ItemCode_AD = lst._U_ItemCode_AD;
                     g_U_Model_AD = lst._U_Model_AD;
-                    // Each call replaces dtUpdateVoucher, so only the response for the last row
-                    // sent is shown below.
+                    // Each call replaces dtUpdateVoucher. A row whose call fails stays queued, and
+                    // the last failed response is shown below in place of the last one.
                     dtUpdateVoucher = Commond.g_Client.WCF_Update_Voucher(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, _DIssue, _BankCo, _AcVoch, _Symbol, _NuSeri, _FacVal, _StartD, _EndD, _IssBill, _Status, _Voucher, _VchName, _LoaiVou, _ItmCod, _ItmName, _NG_CODE, _FirmCode, _BPGroup, _IssIn, _BillIn, g_U_Nganh_AD, g_U_Loai_AD, g_U_Nhan_AD, g_U_ItemCode_AD, g_U_Model_AD, DataUserLogin.s_Username, Utils.MacAddress());
+                    if (dtUpdateVoucher != null && dtUpdateVoucher.Rows.Count > 0 && dtUpdateVoucher.Rows[0]["Result"].ToString() == "-1")
+                    {
+                        lstFailed.Add(lst);
+                        dtFailed = dtUpdateVoucher;
+                    }
                 }
                 // With nothing queued, dtUpdateVoucher keeps its earlier content; on first use
                 // that is the empty table built with the form, and no message appears. A Result of
                 // "-1" is shown as a failure and any other value as success.
+                if (dtFailed != null)
+                {
+                    dtUpdateVoucher = dtFailed;
+                }
                 if (dtUpdateVoucher != null && dtUpdateVoucher.Rows.Count > 0)
                 {
                     UltilEffect.f_Notify(dtUpdateVoucher.Rows[0]["ERR"].ToString(), dtUpdateVoucher.Rows[0]["Result"].ToString() == "-1" ? false : true);
                 }
-                lstDTOUpdateVoucher = new List<DTO_UpdateVoucher>();
+                lstDTOUpdateVoucher = lstFailed;
                 this.status = false;
                 gridSearch.Refresh();
             }
@@ -357,6 +368,12 @@ namespace POSClient.Form
                             UltilEffect.f_Notify("Nếu voucher ko giá thì phải nhập nhóm KH", false);
                             return;
                         }
+                    }
+                    if (FaceValue == 0 && Convert.ToInt32(gridViewSearch.GetRowCellValue(e.RowHandle, "U_BPGroup")) == 0)
+                    {
+                        gridViewSearch.SetColumnError(colGroup, "Nếu voucher ko giá thì phải nhập nhóm KH");
+                        UltilEffect.f_Notify("Nếu voucher ko giá thì phải nhập nhóm KH", false);
+                        return;
                     }
                 }
             }
@@ -703,9 +720,9 @@ namespace POSClient.Form
         private void repItemCodeAD_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             int rowFocus = gridViewSearch.FocusedRowHandle;
-            // The focused row handle is used directly as an index into the bound DataTable. The
-            // two line up only while the view is neither sorted nor filtered.
-            DataRow row = ((DataTable)this.gridSearch.DataSource).Rows[rowFocus];
+            // The focused row handle is resolved to its data row through the view, so sorting
+            // and filtering do not change which row is read.
+            DataRow row = gridViewSearch.GetDataRow(rowFocus);
             // Mode 0 here and mode 1 in the model handler open the same popup. Both pass the row's
             // U_Nganh_AD, U_Loai_AD and U_Nhan_AD values, and both read the answer from
             // ReturnItemsCodeAD.
@@ -721,7 +738,7 @@ namespace POSClient.Form
         private void repModelAD_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             int rowFocus = gridViewSearch.FocusedRowHandle;
-            DataRow row = ((DataTable)this.gridSearch.DataSource).Rows[rowFocus];
+            DataRow row = gridViewSearch.GetDataRow(rowFocus);
             POS131 popModel = new POS131(1, row["U_Nganh_AD"].ToString(), row["U_Loai_AD"].ToString(), row["U_Nhan_AD"].ToString());
             DialogResult resultModel = popModel.ShowDialog();
             if (resultModel == DialogResult.OK)
@@ -995,11 +1012,12 @@ namespace POSClient.Form
                     sfd.FileName = filename;
                     if (sfd.ShowDialog() == DialogResult.OK)
                     {
+                        Microsoft.Office.Interop.Excel.Application excelApp = null;
                         try
                         {
                             if (dt.Rows.Count > 0)
                             {
-                                Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.Application();
+                                excelApp = new Microsoft.Office.Interop.Excel.Application();
                                 Microsoft.Office.Interop.Excel.Workbook objWB = excelApp.Workbooks.Add(Type.Missing);
                                 Microsoft.Office.Interop.Excel.Sheets objSH = null;
                                 Microsoft.Office.Interop.Excel.Worksheet objWS = null;
@@ -1040,6 +1058,12 @@ namespace POSClient.Form
                         }
                         catch (Exception ex)
                         {
+                            if (excelApp != null)
+                            {
+                                excelApp.DisplayAlerts = false;
+                                excelApp.Quit();
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
+                            }
                             UltilEffect.f_Close_WaitForm();
                             UltilEffect.f_Notify(ex.Message, false);
                             Utils.Write_Local_Log(this.Name + " - " + MethodInfo.GetCurrentMethod().Name + "()", ex.Message);
@@ -1049,6 +1073,10 @@ namespace POSClient.Form
                         {
                             UltilEffect.f_Close_WaitForm();
                         }
+                    }
+                    else
+                    {
+                        UltilEffect.f_Close_WaitForm();
                     }
                 }
                 else
