@@ -236,7 +236,8 @@ namespace POSClient.Form
             sueU_FirmCode.Properties.DataSource = dtNhan;
             sueU_FirmCode.Properties.DisplayMember = "OcrName";
             sueU_FirmCode.Properties.ValueMember = "OcrCode";
-            (sueU_FirmCode.Properties.View as DevExpress.XtraGrid.Views.Base.ColumnView).Columns.AddField("OcrFull").Visible = true;
+            if ((sueU_FirmCode.Properties.View as DevExpress.XtraGrid.Views.Base.ColumnView).Columns.ColumnByFieldName("OcrFull") == null)
+                (sueU_FirmCode.Properties.View as DevExpress.XtraGrid.Views.Base.ColumnView).Columns.AddField("OcrFull").Visible = true;
             sueU_FirmCode.EditValue = "";
             sueU_FirmCode.Refresh();
 
