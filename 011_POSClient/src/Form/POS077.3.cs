@@ -47,7 +47,7 @@ namespace POSClient.Form
                 }
                 if (string.IsNullOrEmpty(txtU_LgthVoch.Text.Trim())) { UltilEffect.f_Notify("Độ dài voucher không để trống.", false); txtU_LgthVoch.Focus(); return false; }
                 if (string.IsNullOrEmpty(sueU_NG_CODE.Text.Trim())) { UltilEffect.f_Notify("Phải chọn ngành hàng.", false); sueU_NG_CODE.Focus(); return false; }
-                if (string.IsNullOrEmpty(txtU_Percent.Text.Trim())) { UltilEffect.f_Notify("Phần trăm không được trống.", false); sueU_FirmCode.Focus(); return false; }
+                if (string.IsNullOrEmpty(txtU_Percent.Text.Trim())) { UltilEffect.f_Notify("Phần trăm không được trống.", false); txtU_Percent.Focus(); return false; }
                 if (string.IsNullOrEmpty(sueU_AcVoch.Text.Trim())) { UltilEffect.f_Notify("Tài khoản không được trống.", false); sueU_AcVoch.Focus(); return false; }
                 // "B" goes through both the "Y" checks and the "N" checks below.
                 if (lkeU_LoaiVou.EditValue.ToString().Equals("Y") || lkeU_LoaiVou.EditValue.ToString().Equals("B"))
@@ -149,7 +149,7 @@ namespace POSClient.Form
                 // straight away.
                 if (string.IsNullOrEmpty(popU_Nganh_AD.Text)) { UltilEffect.f_Notify("Chưa chọn ngành áp dụng.", false); popU_Nganh_AD.ShowPopup(); return false; }
                 if (string.IsNullOrEmpty(popU_Loai_AD.Text)) { UltilEffect.f_Notify("Chưa chọn loại áp dụng.", false); popU_Loai_AD.ShowPopup(); return false; }
-                if (string.IsNullOrEmpty(popType_ReturnSO.Text)) { UltilEffect.f_Notify("Chưa chọn kiểu đơn hàng.", false); popDocType_SO.ShowPopup(); return false; }
+                if (string.IsNullOrEmpty(popType_ReturnSO.Text)) { UltilEffect.f_Notify("Chưa chọn kiểu đơn hàng.", false); popType_ReturnSO.ShowPopup(); return false; }
                 if (string.IsNullOrEmpty(popU_Nhan_AD.Text)) { UltilEffect.f_Notify("Chưa chọn nhãn áp dụng.", false); popU_Nhan_AD.ShowPopup(); return false; }
                 if (lkeU_LoaiVou.EditValue.Equals("Y") || lkeU_LoaiVou.EditValue.Equals("B"))
                 {
