@@ -1,6 +1,7 @@
 // Stand-in for Tamir.SharpSsh (SFTP client with its jsch/java layers): the transfers are handed on to SSH.NET.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using Renci.SshNet;
 using Renci.SshNet.Common;
@@ -115,6 +116,7 @@ namespace Tamir.SharpSsh.jsch
         private readonly int m_Port;
         private UserInfo m_UserInfo;
         private bool m_Connected;
+        private readonly List<ChannelSftp> m_Channels = new List<ChannelSftp>();
 
         internal Session(string user, string host, int port)
         {
@@ -134,11 +136,21 @@ namespace Tamir.SharpSsh.jsch
             m_Connected = true;
         }
 
+        // The channels' connections end with the session.
+        public void disconnect()
+        {
+            foreach (ChannelSftp channel in m_Channels) channel.exit();
+            m_Channels.Clear();
+            m_Connected = false;
+        }
+
         public Channel openChannel(java.String type)
         {
             if (!m_Connected) throw new InvalidOperationException("session is down");
             if (type.ToString() != "sftp") throw new NotSupportedException("channel type " + type);
-            return new ChannelSftp(new SftpClient(m_Host, m_Port, m_User, m_UserInfo?.getPassword() ?? ""));
+            ChannelSftp channel = new ChannelSftp(new SftpClient(m_Host, m_Port, m_User, m_UserInfo?.getPassword() ?? ""));
+            m_Channels.Add(channel);
+            return channel;
         }
     }
 

@@ -209,14 +209,20 @@ namespace POSClient.Form
             try
             {
                 response = (FtpWebResponse)request.GetResponse();
+                response.Close();
             }
             catch (WebException ex)
             {
                 response = (FtpWebResponse)ex.Response;
+                FtpStatusCode status = response != null ? response.StatusCode : FtpStatusCode.Undefined;
+                if (response != null)
+                {
+                    response.Close();
+                }
 
                 // Only the "file unavailable" status counts as missing. Any other FTP error is
                 // logged and the method still returns true.
-                if (response.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable)
+                if (status == FtpStatusCode.ActionNotTakenFileUnavailable)
                 {
                     return false;
                 }
@@ -300,12 +306,18 @@ namespace POSClient.Form
                 }
 
                 Tamir.SharpSsh.Sftp g_sftp = new Tamir.SharpSsh.Sftp(g_FTPLink, g_FTP_User, g_FTP_Pass);
-                g_sftp.Connect(g_FTP_port);
-                // Existence is tested by downloading the whole file into ImgVouchers and then
-                // deleting the copy. Any exception here, including a failed connection or login,
-                // is read as "file missing".
-                g_sftp.Get(a_FolderPath + a_FileName, "ImgVouchers/" + a_FileName);
-                g_sftp.Close();
+                try
+                {
+                    g_sftp.Connect(g_FTP_port);
+                    // Existence is tested by downloading the whole file into ImgVouchers and then
+                    // deleting the copy. Any exception here, including a failed connection or login,
+                    // is read as "file missing".
+                    g_sftp.Get(a_FolderPath + a_FileName, "ImgVouchers/" + a_FileName);
+                }
+                finally
+                {
+                    g_sftp.Close();
+                }
                 //xoa file sau khi get xong
                 if (File.Exists("ImgVouchers/" + a_FileName))
                 {
@@ -334,9 +346,15 @@ namespace POSClient.Form
             try
             {
                 Tamir.SharpSsh.Sftp g_sftp = new Tamir.SharpSsh.Sftp(g_FTPLink, g_FTP_User, g_FTP_Pass);
-                g_sftp.Connect(g_FTP_port);
-                g_sftp.Put(a_FromPath, a_ToPath);
-                g_sftp.Close();
+                try
+                {
+                    g_sftp.Connect(g_FTP_port);
+                    g_sftp.Put(a_FromPath, a_ToPath);
+                }
+                finally
+                {
+                    g_sftp.Close();
+                }
             }
             catch (Exception ex)
             {
@@ -377,22 +395,33 @@ namespace POSClient.Form
             try
             {
                 Tamir.SharpSsh.Sftp g_sftp = new Tamir.SharpSsh.Sftp(g_FTPLink, g_FTP_User, g_FTP_Pass);
-                g_sftp.Connect(g_FTP_port);
-                //Process FTP
-                Tamir.SharpSsh.jsch.JSch jsch = new Tamir.SharpSsh.jsch.JSch();
-                Tamir.SharpSsh.jsch.Session session = jsch.getSession(g_FTP_User, g_FTPLink, g_FTP_port);
-                Tamir.SharpSsh.jsch.UserInfo ui = new POS202.UInfo(g_FTP_Pass);
-                session.setUserInfo(ui);
-                session.connect();
-                Tamir.SharpSsh.jsch.Channel channel = session.openChannel((Tamir.SharpSsh.java.String)"sftp");
-                Tamir.SharpSsh.jsch.ChannelSftp c = (Tamir.SharpSsh.jsch.ChannelSftp)channel;
-                channel.connect();
-                // The rename goes through its own JSch session and SFTP channel, opened with the
-                // same host, port and credentials as the Sftp wrapper.
-                c.rename((Tamir.SharpSsh.java.String)(a_Path + strOldFileName), (Tamir.SharpSsh.java.String)(a_Path + strNewFilename));
-                c.exit();
-                //End Process FTP
-                g_sftp.Close();
+                Tamir.SharpSsh.jsch.Session session = null;
+                try
+                {
+                    g_sftp.Connect(g_FTP_port);
+                    //Process FTP
+                    Tamir.SharpSsh.jsch.JSch jsch = new Tamir.SharpSsh.jsch.JSch();
+                    session = jsch.getSession(g_FTP_User, g_FTPLink, g_FTP_port);
+                    Tamir.SharpSsh.jsch.UserInfo ui = new POS202.UInfo(g_FTP_Pass);
+                    session.setUserInfo(ui);
+                    session.connect();
+                    Tamir.SharpSsh.jsch.Channel channel = session.openChannel((Tamir.SharpSsh.java.String)"sftp");
+                    Tamir.SharpSsh.jsch.ChannelSftp c = (Tamir.SharpSsh.jsch.ChannelSftp)channel;
+                    channel.connect();
+                    // The rename goes through its own JSch session and SFTP channel, opened with the
+                    // same host, port and credentials as the Sftp wrapper.
+                    c.rename((Tamir.SharpSsh.java.String)(a_Path + strOldFileName), (Tamir.SharpSsh.java.String)(a_Path + strNewFilename));
+                    c.exit();
+                    //End Process FTP
+                }
+                finally
+                {
+                    if (session != null)
+                    {
+                        session.disconnect();
+                    }
+                    g_sftp.Close();
+                }
             }
             catch (Exception ex)
             {
@@ -410,21 +439,32 @@ namespace POSClient.Form
             try
             {
                 Tamir.SharpSsh.Sftp g_sftp = new Tamir.SharpSsh.Sftp(g_FTPLink, g_FTP_User, g_FTP_Pass);
-                g_sftp.Connect(g_FTP_port);
-                //Process FTP
-                Tamir.SharpSsh.jsch.JSch jsch = new Tamir.SharpSsh.jsch.JSch();
-                Tamir.SharpSsh.jsch.Session session = jsch.getSession(g_FTP_User, g_FTPLink, g_FTP_port);
-                Tamir.SharpSsh.jsch.UserInfo ui = new POS202.UInfo(g_FTP_Pass);
-                session.setUserInfo(ui);
-                session.connect();
-                Tamir.SharpSsh.jsch.Channel channel = session.openChannel((Tamir.SharpSsh.java.String)"sftp");
-                Tamir.SharpSsh.jsch.ChannelSftp c = (Tamir.SharpSsh.jsch.ChannelSftp)channel;
-                channel.connect();
-                // a_Path must be the full remote file path. Errors are only logged.
-                c.rm((Tamir.SharpSsh.java.String)a_Path);
-                c.exit();
-                //End Process FTP
-                g_sftp.Close();
+                Tamir.SharpSsh.jsch.Session session = null;
+                try
+                {
+                    g_sftp.Connect(g_FTP_port);
+                    //Process FTP
+                    Tamir.SharpSsh.jsch.JSch jsch = new Tamir.SharpSsh.jsch.JSch();
+                    session = jsch.getSession(g_FTP_User, g_FTPLink, g_FTP_port);
+                    Tamir.SharpSsh.jsch.UserInfo ui = new POS202.UInfo(g_FTP_Pass);
+                    session.setUserInfo(ui);
+                    session.connect();
+                    Tamir.SharpSsh.jsch.Channel channel = session.openChannel((Tamir.SharpSsh.java.String)"sftp");
+                    Tamir.SharpSsh.jsch.ChannelSftp c = (Tamir.SharpSsh.jsch.ChannelSftp)channel;
+                    channel.connect();
+                    // a_Path must be the full remote file path. Errors are only logged.
+                    c.rm((Tamir.SharpSsh.java.String)a_Path);
+                    c.exit();
+                    //End Process FTP
+                }
+                finally
+                {
+                    if (session != null)
+                    {
+                        session.disconnect();
+                    }
+                    g_sftp.Close();
+                }
             }
             catch (Exception ex)
             {
@@ -441,22 +481,33 @@ namespace POSClient.Form
             try
             {
                 Tamir.SharpSsh.Sftp g_sftp = new Tamir.SharpSsh.Sftp(g_FTPLink, g_FTP_User, g_FTP_Pass);
-                g_sftp.Connect(g_FTP_port);
-                //Process FTP
-                Tamir.SharpSsh.jsch.JSch jsch = new Tamir.SharpSsh.jsch.JSch();
-                Tamir.SharpSsh.jsch.Session session = jsch.getSession(g_FTP_User, g_FTPLink, g_FTP_port);
-                Tamir.SharpSsh.jsch.UserInfo ui = new POS202.UInfo(g_FTP_Pass);
-                session.setUserInfo(ui);
-                session.connect();
-                Tamir.SharpSsh.jsch.Channel channel = session.openChannel((Tamir.SharpSsh.java.String)"sftp");
-                Tamir.SharpSsh.jsch.ChannelSftp c = (Tamir.SharpSsh.jsch.ChannelSftp)channel;
-                channel.connect();
-                // mkdir throws if the folder already exists or the parent is missing. The error is
-                // only logged, and the local ImgVouchers folder below is then not created.
-                c.mkdir((Tamir.SharpSsh.java.String)a_Path);
-                c.exit();
-                //End Process FTP
-                g_sftp.Close();
+                Tamir.SharpSsh.jsch.Session session = null;
+                try
+                {
+                    g_sftp.Connect(g_FTP_port);
+                    //Process FTP
+                    Tamir.SharpSsh.jsch.JSch jsch = new Tamir.SharpSsh.jsch.JSch();
+                    session = jsch.getSession(g_FTP_User, g_FTPLink, g_FTP_port);
+                    Tamir.SharpSsh.jsch.UserInfo ui = new POS202.UInfo(g_FTP_Pass);
+                    session.setUserInfo(ui);
+                    session.connect();
+                    Tamir.SharpSsh.jsch.Channel channel = session.openChannel((Tamir.SharpSsh.java.String)"sftp");
+                    Tamir.SharpSsh.jsch.ChannelSftp c = (Tamir.SharpSsh.jsch.ChannelSftp)channel;
+                    channel.connect();
+                    // mkdir throws if the folder already exists or the parent is missing. The error is
+                    // only logged, and the local ImgVouchers folder below is then not created.
+                    c.mkdir((Tamir.SharpSsh.java.String)a_Path);
+                    c.exit();
+                    //End Process FTP
+                }
+                finally
+                {
+                    if (session != null)
+                    {
+                        session.disconnect();
+                    }
+                    g_sftp.Close();
+                }
                 //TAO 1 THU MUC TEMP TREN MAY NEU KHONG CO
                 if (!Directory.Exists("ImgVouchers"))
                 {
