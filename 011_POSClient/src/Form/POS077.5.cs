@@ -19,6 +19,7 @@ using DevExpress.XtraTreeList.Nodes;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using System.Linq;
+using System.Security;
 #endregion << NAMESPACE >>
 
 namespace POSClient.Form
@@ -152,14 +153,14 @@ namespace POSClient.Form
                     {
                         DataCostAllocation = DataCostAllocation + "<CA>";
                         DataCostAllocation = DataCostAllocation + "<U_ItmCod>" + item.U_ItmCod + "</U_ItmCod>";
-                        DataCostAllocation = DataCostAllocation + "<U_ItmName>" + item.U_ItmName + "</U_ItmName>";
+                        DataCostAllocation = DataCostAllocation + "<U_ItmName>" + SecurityElement.Escape(item.U_ItmName) + "</U_ItmName>";
                         DataCostAllocation = DataCostAllocation + "<U_Facval>" + item.U_Facval.ToString() + "</U_Facval>";
                         DataCostAllocation = DataCostAllocation + "<U_PhongBan>" + item.U_PhongBan + "</U_PhongBan>";
                         DataCostAllocation = DataCostAllocation + "<U_NG_CODE>" + item.U_NG_CODE + "</U_NG_CODE>";
                         DataCostAllocation = DataCostAllocation + "<U_FirmCode>" + item.U_FirmCode + "</U_FirmCode>";
                         DataCostAllocation = DataCostAllocation + "<U_Percent>" + item.U_Percent.ToString() + "</U_Percent>";
                         DataCostAllocation = DataCostAllocation + "<U_Cost>" + item.U_Cost.ToString() + "</U_Cost>";
-                        DataCostAllocation = DataCostAllocation + "<Description>" + item.Description + "</Description>";
+                        DataCostAllocation = DataCostAllocation + "<Description>" + SecurityElement.Escape(item.Description) + "</Description>";
                         DataCostAllocation = DataCostAllocation + "</CA>";
                     }
                     // - Tạo voucher (từ service)
@@ -185,7 +186,7 @@ namespace POSClient.Form
                     UltilEffect.f_Notify(dsResult.Tables[0].Rows[0]["ERR"].ToString(), dsResult.Tables[0].Rows[0]["Result"].ToString().Equals("1"));
                     if (dsResult.Tables[0].Rows[0]["Result"].ToString().Equals("1"))
                     {
-                        if (dsResult.Tables[0].Rows[0]["VoucherSourceDocEntry"] != null)
+                        if (dsResult.Tables[0].Rows[0]["VoucherSourceDocEntry"] != null && dsResult.Tables[0].Rows[0]["VoucherSourceDocEntry"] != DBNull.Value)
                             g_intVoucherSourceDocEntry = int.Parse(dsResult.Tables[0].Rows[0]["VoucherSourceDocEntry"].ToString());
 
                         // - Thêm ảnh (Nếu có)
@@ -283,6 +284,7 @@ namespace POSClient.Form
             POS131 POS131Frm = new POS131(0, popU_Nganh_AD.Text, popU_Loai_AD.Text, popU_Nhan_AD.Text);
             DialogResult IsOk = POS131Frm.ShowDialog();
             if (IsOk == DialogResult.OK) txtU_ItemCode.Text = POS131Frm.ReturnItemsCodeAD;
+            POS131Frm.Dispose();
         }
 
         private void txtU_Model_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -290,6 +292,7 @@ namespace POSClient.Form
             POS131 POS131Frm = new POS131(1, popU_Nganh_AD.Text, popU_Loai_AD.Text, popU_Nhan_AD.Text);
             DialogResult IsOk = POS131Frm.ShowDialog();
             if (IsOk == DialogResult.OK) txtU_Model.Text = POS131Frm.ReturnItemsCodeAD;
+            POS131Frm.Dispose();
         }
 
         private void lkeU_Type_EditValueChanged(object sender, EventArgs e)
@@ -344,7 +347,11 @@ namespace POSClient.Form
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                popU_Loai_AD.Text = "";
+                UltilEffect.f_Notify("Lỗi tải danh sách loại hàng.", false);
+                Utils.Write_Local_Log(this.Name + " - " + MethodInfo.GetCurrentMethod().Name + "()", ex.Message + " (Line : " + FunctionBounus.ErrorLine(ex) + ")");
+            }
         }
 
         private void fLoadLoaiSO()
