@@ -109,7 +109,7 @@ namespace POSClient.Form
                     g_Value_SO_From = seValue_SO_From.Value;
                     g_Value_SO_To = seValue_SO_To.Value;
                     g_Subsidy = Int32.Parse(lue_Subsidy.EditValue.ToString());
-                    g_Percent = decimal.Parse(txtU_Percent.ToString());
+                    g_Percent = Convert.ToDecimal(txtU_Percent.EditValue);
                     
                     U_CheckOTP = checkOTP.Checked == true ? 1 : 0;
                     // The insert below sends the program type only when lk_chuongtrinh is not "1".
