@@ -240,12 +240,14 @@ namespace POSClient.Form
                     // HDR=Yes makes the first row the header, so the sheet must be named Sheet1
                     // and have a header cell reading exactly "Mã sản phẩm".
                     string excelConnectionString = "Provider = Microsoft.Ace.OLEDB.12.0; Data source = " + OpenFileDialog.FileName + "; Extended Properties = 'Excel 8.0; HDR=Yes'";
-                    OleDbConnection excelConnection = new OleDbConnection(excelConnectionString);
-                    OleDbCommand cmd = new OleDbCommand("SELECT [Mã sản phẩm] FROM [Sheet1$]", excelConnection);
-                    OleDbDataAdapter adapter = new OleDbDataAdapter(cmd);
                     DataTable m_dtbl = new DataTable("Sheet1");
-                    adapter.FillSchema(m_dtbl, SchemaType.Source);
-                    adapter.Fill(m_dtbl);
+                    using (OleDbConnection excelConnection = new OleDbConnection(excelConnectionString))
+                    using (OleDbCommand cmd = new OleDbCommand("SELECT [Mã sản phẩm] FROM [Sheet1$]", excelConnection))
+                    using (OleDbDataAdapter adapter = new OleDbDataAdapter(cmd))
+                    {
+                        adapter.FillSchema(m_dtbl, SchemaType.Source);
+                        adapter.Fill(m_dtbl);
+                    }
 
                     // Walks backwards so RemoveAt does not shift rows that are not yet visited.
                     // Cells that are empty or only whitespace are dropped.
@@ -332,8 +334,7 @@ namespace POSClient.Form
                 m_sLocal = SaveFileDialog.FileName;
                 v_DownloadFile(m_sOnline, m_sLocal);
 
-                // This pause does not wait for the download, so the success notice appears whether
-                // or not the file has arrived.
+                // v_DownloadFile has waited for the download, so the file is there by now.
                 Thread.Sleep(500);
                 UltilEffect.f_Notify("Tải file thành công!", true);
             }
@@ -370,9 +371,9 @@ namespace POSClient.Form
                         File.Move(sDir, sDir + ".old");
                     }
 
-                    // DownloadFileAsync returns before the file is written. Errors during the
-                    // transfer are not raised into this try.
-                    client.DownloadFileAsync(new Uri(sPath), sDir);
+                    // DownloadFile returns after the file is written. Errors during the
+                    // transfer are raised into this try.
+                    client.DownloadFile(new Uri(sPath), sDir);
                 }
             }
             catch (Exception ex)
