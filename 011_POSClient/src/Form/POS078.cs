@@ -97,6 +97,7 @@ namespace POSClient.Form
                 if (gvIMP.RowCount == 0)
                 {
                     UltilEffect.f_Notify("Không tồn tại thông tin!", false);
+                    UltilEffect.f_Close_WaitForm();
                     return;
                 }
 
@@ -166,6 +167,7 @@ namespace POSClient.Form
                 if (gvIMP.RowCount == 0)
                 {
                     UltilEffect.f_Notify("Không tồn tại thông tin!", false);
+                    UltilEffect.f_Close_WaitForm();
                     return;
                 }
 
@@ -229,6 +231,7 @@ namespace POSClient.Form
                 if (gvIMP.RowCount == 0)
                 {
                     UltilEffect.f_Notify("Không tồn tại thông tin!", false);
+                    UltilEffect.f_Close_WaitForm();
                     return;
                 }
 
@@ -407,7 +410,7 @@ namespace POSClient.Form
 
         private void btnExport_Click(object sender, EventArgs e)
         {
-            if (g_FormStatus != FormStatus.Import) return;
+            if (g_FormStatus != FormStatus.Import && g_FormStatus != FormStatus.Save && g_FormStatus != FormStatus.Finish && g_FormStatus != FormStatus.Cancel) return;
 
             if (gvIMPErr.RowCount == 0)
             {
@@ -435,7 +438,7 @@ namespace POSClient.Form
                         // The format is chosen only from the extension typed in the save dialog.
                         // xlsx and xls exports name their sheet Sheet1, the same sheet name the
                         // importer reads.
-                        switch (ext)
+                        switch (ext.ToLowerInvariant())
                         {
                             case ".xlsx":
                                 XlsxExportOptions optXlsx = new XlsxExportOptions { SheetName = "Sheet1" };
@@ -455,7 +458,7 @@ namespace POSClient.Form
                                 gcIMPErr.ExportToHtml(sfd.FileName);
                                 break;
                             default:
-                                break;
+                                return;
                         }
 
                         gridColumn30.Visible = false;
@@ -468,6 +471,11 @@ namespace POSClient.Form
                         ModDialog.ShowCustomizeDialog(ex.Message, "", iMessageButton.OK, iMessageType.Warning);
 
                         Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
+                    }
+                    finally
+                    {
+                        gridColumn30.Visible = false;
+                        gridColumn1.Visible = true;
                     }
                 }
             }
