@@ -242,7 +242,8 @@ namespace POSClient.Form
             }
             else
             {
-                btnAdd.Enabled = false;
+                btnAdd.Enabled = true;
+                cDeleteRow.Visible = true;
                 Class.UltilEffect.f_Notify("Lưu không thành công!", false);
                 Class.UltilEffect.f_Close_WaitForm();
             }
@@ -617,6 +618,7 @@ namespace POSClient.Form
             newRow["RowID"] = 0;
             newRow["U_Loai"] = -999;
             newRow["U_LoaiName"] = "";
+            tbl2.Rows.InsertAt(newRow, 0);
             repU_ItmsGrpCod.DataSource = tbl2;
             repU_ItmsGrpCod.ValueMember = "U_Loai";
             repU_ItmsGrpCod.DisplayMember = "U_LoaiName";
@@ -628,6 +630,7 @@ namespace POSClient.Form
             newRow["RowID"] = 0;
             newRow["U_Nganh"] = "";
             newRow["U_NganhName"] = "";
+            tbl4.Rows.InsertAt(newRow, 0);
             repU_PRO_CODE.DataSource = tbl4;
             repU_PRO_CODE.ValueMember = "U_Nganh";
             repU_PRO_CODE.DisplayMember = "U_NganhName";
@@ -639,6 +642,7 @@ namespace POSClient.Form
             newRow["RowID"] = 0;
             newRow["U_Nhan"] = -999;
             newRow["U_NhanName"] = "";
+            tbl3.Rows.InsertAt(newRow, 0);
             repU_FirmCode.DataSource = tbl3;
             repU_FirmCode.ValueMember = "U_Nhan";
             repU_FirmCode.DisplayMember = "U_NhanName";
