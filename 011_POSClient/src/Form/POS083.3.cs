@@ -500,13 +500,13 @@ namespace POSClient.Form
                             // ToList takes a snapshot, because removing from g_ListSalePaymentInfo
                             // while enumerating it directly would throw. Every voucher line is
                             // removed, including the installment ones added above. Each amount
-                            // goes back to the first line whose DocEntry equals g_DocEntry, and to
-                            // no line if none has that DocEntry. The lines built from the service
+                            // goes back to the first line whose DocEntry is "1", and to no line
+                            // if none has that DocEntry. The lines built from the service
                             // result below take their place.
                             foreach (DTO_SalePaymentInfomation l_drw in g_ListSalePaymentInfo.Where(p => !p.VoucherCode.Equals("")).ToList())
                             {
                                 g_ListSalePaymentInfo.Remove(l_drw);
-                                foreach (DTO_SalePaymentInfomation l_ItemLine in g_ListSalePaymentInfo.Where(p => p.DocEntry.Equals(g_DocEntry)))
+                                foreach (DTO_SalePaymentInfomation l_ItemLine in g_ListSalePaymentInfo.Where(p => p.DocEntry.Equals("1")))
                                 {
                                     l_ItemLine.Cash += l_drw.VoucherPrice;
                                     break;
