@@ -118,7 +118,7 @@ namespace POSClient.Form
 
                     foreach (DTO_SalePaymentInfomation item in g_ListSalePaymentInfo_HasInput.Where(n => n.IsCard == false && (n.IsTransfer == false)))
                     {
-                        Tmoney += item.TransferPrice;
+                        Tmoney += item.Cash + item.CardPrice + item.TransferPrice + item.VoucherPrice;
                     }
 
                     // checkCKNH marks that at least one bank-transfer line exists, and transfer is
@@ -180,9 +180,9 @@ namespace POSClient.Form
                     list_info = "<Doc>" + list_info + "</Doc>";
                 }
 
-                // Lines must be both voucher-flagged and have a positive TransferPrice. The result
+                // Lines must be both voucher-flagged and have a positive VoucherPrice. The result
                 // is a JSON array of their VoucherPrice, or an empty string when none match.
-                var result_Have_Voucher = g_ListSalePaymentInfo.Where(n => n.TransferPrice > 0 && n.IsVoucher == true)
+                var result_Have_Voucher = g_ListSalePaymentInfo.Where(n => n.VoucherPrice > 0 && n.IsVoucher == true)
                     .Select(n => new
                     {
                         SalePaymentCode = n.SalePaymentCode,
@@ -200,8 +200,8 @@ namespace POSClient.Form
                     }
                 }
 
-                // double.Parse on the text boxes throws on empty or non-numeric text. The empty
-                // catch then ends the click with no message.
+                // double.Parse on the text boxes throws on empty or non-numeric text. The catch
+                // then ends the click and shows the error message.
                 DataTable p = new ServiceAll().DataParameter();
                 p.Rows.Add("@DocEntry", g_DocEntry);
                 p.Rows.Add("@Tmoney", Tmoney);
@@ -648,8 +648,9 @@ namespace POSClient.Form
                 UltilEffect.f_Close_WaitForm();
                 this.Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                UltilEffect.f_Notify(ex.Message, false);
             }
             finally
             {
