@@ -29,7 +29,7 @@ namespace POSClient.Form
 
             // Only switches when a split list exists at that index. Otherwise the previous detail
             // stays shown.
-            if (g_ListSOSplit.Count - 1 >= gvInputInv.FocusedRowHandle)
+            if (gvInputInv.FocusedRowHandle >= 0 && g_ListSOSplit.Count - 1 >= gvInputInv.FocusedRowHandle)
             {
                 gcSODetail.DataSource = g_ListSOSplit[gvInputInv.FocusedRowHandle];
             }
@@ -107,8 +107,8 @@ namespace POSClient.Form
         private void txtCash_Leave(object sender, EventArgs e)
         {
             double total = 0;
-            txtCash.Text = double.Parse(txtCash.Text.Replace("-", "")).ToString();
-            total = double.Parse(txtCash.Text.Replace("-", ""));
+            double.TryParse(txtCash.Text.Replace("-", ""), out total);
+            txtCash.Text = total.ToString();
 
             List<DTO_SalePaymentInfomation> list = g_ListSalePaymentInfo.Where(row => row.Cash >= 0).ToList();
             foreach (var item in list)
@@ -412,8 +412,8 @@ namespace POSClient.Form
 
                 if (g_strDeliveryType != "3") return l_Result;
 
-                // A non-numeric order number throws here. The catch logs it and returns the empty
-                // result.
+                // A non-numeric order number throws here. The catch logs it and returns its
+                // message.
                 int l_EcomNum = int.Parse(g_strEcomNum);
 
                 l_objResponse_ECom_Nhan_Vien_Phan_Cong = l_API_Ecom.f_API_Kiem_Tra_Don_Hang_Da_Duoc_Phan_Cong(l_EcomNum);
@@ -467,6 +467,7 @@ namespace POSClient.Form
             catch (Exception ex)
             {
                 Utils.Write_Local_Log(Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message + " (Line : " + FunctionBounus.ErrorLine(ex) + ")");
+                l_Result = ex.Message;
             }
 
             return l_Result;
