@@ -634,9 +634,9 @@ namespace POSClient.Form
         private bool Read_DTO_PaymentInf_CK(DTO_SalePaymentInfomation x)
         {
 
-            // Matches any row of the focused invoice with a positive Cash amount, whatever its
-            // IsCash flag. The amount is checked first, so rows with Cash 0 skip the lookup.
-            return x.Cash > 0 && x.DocEntry.Equals(g_ListInputInv[gvInputInv.FocusedRowHandle].DocEntrySO);
+            // Matches any row of the focused invoice with a positive TransferPrice, whatever its
+            // IsTransfer flag. The amount is checked first, so rows with TransferPrice 0 skip the lookup.
+            return x.TransferPrice > 0 && x.DocEntry.Equals(g_ListInputInv[gvInputInv.FocusedRowHandle].DocEntrySO);
 
         }
 
@@ -648,7 +648,7 @@ namespace POSClient.Form
         private bool getSum_Paymentinf_CK(DTO_SalePaymentInfomation x)
         {
             // Identical test to Read_DTO_PaymentInf_CK.
-            return x.Cash > 0 && x.DocEntry.Equals(g_ListInputInv[gvInputInv.FocusedRowHandle].DocEntrySO);
+            return x.TransferPrice > 0 && x.DocEntry.Equals(g_ListInputInv[gvInputInv.FocusedRowHandle].DocEntrySO);
         }
 
         /// <summary>
