@@ -23,12 +23,12 @@ namespace POSClient.Form
         /// </summary>
         private void btnGet_Click(object sender, EventArgs e)
         {
-            double docNum;
+            double docNum = 0;
             if (Class.FunctionBounus.Trim_SolteMex2(txtDocNum.Text).Equals("") && Class.FunctionBounus.Trim_SolteMex2(txtNuBill.Text).Equals(""))
             {
                 Class.UltilEffect.f_Notify("Phải nhập DocNum hoặc NuBill", false);
             }
-            else if (!double.TryParse(txtDocNum.Text, out docNum))
+            else if (!Class.FunctionBounus.Trim_SolteMex2(txtDocNum.Text).Equals("") && !double.TryParse(txtDocNum.Text, out docNum))
             {
                 Class.UltilEffect.f_Notify("DocNum phải là số", false);
             }
@@ -38,7 +38,7 @@ namespace POSClient.Form
                 {
                     Class.UltilEffect.f_Show_WaitForm();
                     // The checkbox is sent as "X" when checked and as an empty string when not.
-                    System.Data.DataTable tbl = Class.Commond.g_Client.WCF_COMMOND_GetOrderB1ToPOS(Class.DataUserLogin.s_ConnectionString, Class.DataUserLogin.s_KeyCertify_Service, txtNuBill.Text, double.Parse(txtDocNum.Text),
+                    System.Data.DataTable tbl = Class.Commond.g_Client.WCF_COMMOND_GetOrderB1ToPOS(Class.DataUserLogin.s_ConnectionString, Class.DataUserLogin.s_KeyCertify_Service, txtNuBill.Text, docNum,
                                                                                         Class.DataUserLogin.s_CompanyCode, chkCheck.Checked ? "X" : "", Class.DataUserLogin.s_ShopCode);
                     gcResult.DataSource = tbl;
                 }
