@@ -391,13 +391,13 @@ namespace POSClient.Form
                     UltilEffect.f_Show_WaitForm();
                     for (int i = 0; i < g_ListChitien.Count; i++)
                     {
-                        if (g_ListChitien[i].CardCode.Equals(""))
+                        if (g_ListChitien[i].CardCode.Equals("") || !string.IsNullOrEmpty(g_ListChitien[i].PaymentNum))
                         {
                            
                         }
                         else
                         {
-                            // Each row that has a customer is posted as its own call. The key
+                            // Each row that has a customer and no voucher number yet is posted as its own call. The key
                             // passed is Commond.f_GetKeyNum(txtShopCode.Text) with the list index
                             // appended, so rows in one run differ only by that index. For type
                             // "15", the amount and the login shop name are appended to the remark.
@@ -618,7 +618,7 @@ namespace POSClient.Form
             DevExpress.XtraEditors.BaseEdit edit = sender as DevExpress.XtraEditors.BaseEdit;
             if (edit != null)
             {
-                object editValue = edit.EditValue;
+                object editValue = edit.EditValue ?? "";
                 // Captions apply to the whole column, not one row. The type picked most recently
                 // sets them for every row.
                 if (editValue.ToString() == "16")
