@@ -338,6 +338,7 @@ namespace POSClient.Form
                     }
                     catch (Exception ex)
                     {
+                        UltilEffect.f_Close_WaitForm();
                         Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
                         ModDialog.ShowCustomizeDialog(ex.Message, "", iMessageButton.OK, iMessageType.Warning);
                     }
@@ -764,13 +765,14 @@ namespace POSClient.Form
                         }
                         File.Move(_sPath, _sPath + ".old");
                     }
-                    _client.DownloadFileAsync(new Uri(_sUrl), _sPath);
+                    _client.DownloadFile(new Uri(_sUrl), _sPath);
                 }
             }
             catch (Exception ex)
             {
                 Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
                 ModDialog.ShowCustomizeDialog("Hàm download - " + ex.Message + " - " + l_sLocal + " - " + p_sOnline, "", iMessageButton.OK, iMessageType.Error);
+                throw;
             }
         }
 
