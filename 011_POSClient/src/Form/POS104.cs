@@ -12,6 +12,7 @@ namespace POSClient.Form
         private string g_PaymentNum;
         private string g_ApprovalNum;
         private string g_DocEntry;
+        private bool g_PKWithoutLineSO = false;
         /// <summary>
         /// The three lists back the three grids: returned items, fee criteria and accessories. They
         /// are only ever appended to, so loading a second document into the same form instance
@@ -283,7 +284,7 @@ namespace POSClient.Form
                     for (int i = 0; i < TableResult_PK_KemTheo.Rows.Count; i++)
                     {
                         // In normal returns LineSO comes from the row. The other two modes store
-                        // 0, and the focus handlers compare LineSO with the criteria LineID.
+                        // 0, and there the focus handlers skip the LineSO test.
                         g_list_PK_KemTheo.Add(new DTO_PK_KemTheo(
                                 "",
                                 "",
@@ -303,8 +304,8 @@ namespace POSClient.Form
                     // g_list_PK_KemTheo was still empty. It reads the focused criteria row, so the
                     // criteria grid must be bound first. Unlike the focus handlers, it matches on
                     // criteria code and criteria line only, not on LineSO.
-                    string l_CriCod = gvCriteria.GetRowCellValue(gvCriteria.FocusedRowHandle, "CriteriaCode").ToString();
-                    string l_LineID_Criteria = gvCriteria.GetRowCellValue(gvCriteria.FocusedRowHandle, "LineID_Criteria").ToString();
+                    string l_CriCod = Convert.ToString(gvCriteria.GetRowCellValue(gvCriteria.FocusedRowHandle, "CriteriaCode"));
+                    string l_LineID_Criteria = Convert.ToString(gvCriteria.GetRowCellValue(gvCriteria.FocusedRowHandle, "LineID_Criteria"));
                     var List = from x in g_list_PK_KemTheo
                                where x.DocEntryPk.Equals(l_CriCod) && x.LinePk.ToString().Equals(l_LineID_Criteria)
                                select x;
@@ -427,8 +428,8 @@ namespace POSClient.Form
                                 int.Parse(TableResult_PK_KemTheo.Rows[i]["PercentPK"].ToString())
                                 ));
                     }
-                    string l_CriCod = gvCriteria.GetRowCellValue(gvCriteria.FocusedRowHandle, "CriteriaCode").ToString();
-                    string l_LineID_Criteria = gvCriteria.GetRowCellValue(gvCriteria.FocusedRowHandle, "LineID_Criteria").ToString();
+                    string l_CriCod = Convert.ToString(gvCriteria.GetRowCellValue(gvCriteria.FocusedRowHandle, "CriteriaCode"));
+                    string l_LineID_Criteria = Convert.ToString(gvCriteria.GetRowCellValue(gvCriteria.FocusedRowHandle, "LineID_Criteria"));
                     var List = from x in g_list_PK_KemTheo
                                where x.DocEntryPk.Equals(l_CriCod) && x.LinePk.ToString().Equals(l_LineID_Criteria)
                                select x;
@@ -516,8 +517,8 @@ namespace POSClient.Form
                                 int.Parse(TableResult_PK_KemTheo.Rows[i]["PercentPK"].ToString())
                                 ));
                     }
-                    string l_CriCod = gvCriteria.GetRowCellValue(gvCriteria.FocusedRowHandle, "CriteriaCode").ToString();
-                    string l_LineID_Criteria = gvCriteria.GetRowCellValue(gvCriteria.FocusedRowHandle, "LineID_Criteria").ToString();
+                    string l_CriCod = Convert.ToString(gvCriteria.GetRowCellValue(gvCriteria.FocusedRowHandle, "CriteriaCode"));
+                    string l_LineID_Criteria = Convert.ToString(gvCriteria.GetRowCellValue(gvCriteria.FocusedRowHandle, "LineID_Criteria"));
                     var List = from x in g_list_PK_KemTheo
                                where x.DocEntryPk.Equals(l_CriCod) && x.LinePk.ToString().Equals(l_LineID_Criteria)
                                select x;
@@ -555,12 +556,14 @@ namespace POSClient.Form
         {
             // The lost-invoice entry point: detail and criteria come from the _LostInvoice
             // services, and accessories use mode 2.
+            g_PKWithoutLineSO = true;
             f_GetApprovalDetail_3(a_DocEntry);
             base.ShowDialog(a_Form);
         }
         public void f_FormShow_FromPOS009_3(POS009 a_Form, string a_DocEntry)
         {
             // The third entry point, using the DoiTraDALRITRA criteria service and accessory mode 2.
+            g_PKWithoutLineSO = true;
             f_GetApprovalDetail_4(a_DocEntry);
             base.ShowDialog(a_Form);
         }
@@ -590,11 +593,11 @@ namespace POSClient.Form
                 string l_CriCod = gvCriteria.GetRowCellValue(gvCriteria.FocusedRowHandle, "CriteriaCode").ToString();
                 string l_LineID_Criteria = gvCriteria.GetRowCellValue(gvCriteria.FocusedRowHandle, "LineID_Criteria").ToString();
                 string l_LineID = gvCriteria.GetRowCellValue(gvCriteria.FocusedRowHandle, "LineID").ToString();
-                // An accessory row is shown only when all three keys match: DocEntryPk equals the
-                // criteria code, LinePk equals the criteria line, and LineSO equals the criteria
-                // LineID. The match is on text, so LinePk 2 becomes "2" and would not match a cell
-                // holding "02".
-                var List = from x in g_list_PK_KemTheo where x.DocEntryPk.Equals(l_CriCod) && x.LinePk.ToString().Equals(l_LineID_Criteria) && x.LineSO.ToString().Equals(l_LineID) select x;
+                // An accessory row is shown only when the keys match: DocEntryPk equals the
+                // criteria code, LinePk equals the criteria line, and, in modes that keep LineSO,
+                // LineSO equals the criteria LineID. The match is on text, so LinePk 2 becomes "2"
+                // and would not match a cell holding "02".
+                var List = from x in g_list_PK_KemTheo where x.DocEntryPk.Equals(l_CriCod) && x.LinePk.ToString().Equals(l_LineID_Criteria) && (g_PKWithoutLineSO || x.LineSO.ToString().Equals(l_LineID)) select x;
                 gcPKKemTheo.DataSource = List;
             }
         }
@@ -608,7 +611,7 @@ namespace POSClient.Form
                 string l_CriCod = gvCriteria.GetRowCellValue(gvCriteria.FocusedRowHandle, "CriteriaCode").ToString();
                 string l_LineID_Criteria = gvCriteria.GetRowCellValue(gvCriteria.FocusedRowHandle, "LineID_Criteria").ToString();
                 string l_LineID = gvCriteria.GetRowCellValue(gvCriteria.FocusedRowHandle, "LineID").ToString();
-                var List = from x in g_list_PK_KemTheo where x.DocEntryPk.Equals(l_CriCod) && x.LinePk.ToString().Equals(l_LineID_Criteria) && x.LineSO.ToString().Equals(l_LineID) select x;
+                var List = from x in g_list_PK_KemTheo where x.DocEntryPk.Equals(l_CriCod) && x.LinePk.ToString().Equals(l_LineID_Criteria) && (g_PKWithoutLineSO || x.LineSO.ToString().Equals(l_LineID)) select x;
                 gcPKKemTheo.DataSource = List;
             }
         }
