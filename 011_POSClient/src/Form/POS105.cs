@@ -145,7 +145,7 @@ namespace POSClient.Form
                 }
 
                 //Đặc biệt: Không cho trùng mã máy quẹt thẻ.
-                for (int i = 0; i < g_DTO_PoSMachine.Count - 1; i++)  //- 1: bỏ dòng Add.
+                for (int i = 0; i < g_DTO_PoSMachine.Count - (btnSaveOrUpdate.Text == g_sLuu ? 1 : 0); i++)  //- 1: bỏ dòng Add.
                 {
                     if (string.IsNullOrEmpty(g_DTO_PoSMachine[i].PoSCode))
                     {
@@ -241,6 +241,7 @@ namespace POSClient.Form
                             if (_sResult == "0")
                             {
                                 UltilEffect.f_Notify(g_DTO_PoSMachine[i].PoSCode + " - " + _sMsg, false);
+                                btnSaveOrUpdate.Text = g_sCapNhat;
 
                                 gvDetail.FocusedRowHandle = i;
                                 gvDetail.FocusedColumn = cMaMayQuetThe;
