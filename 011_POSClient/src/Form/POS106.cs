@@ -317,7 +317,7 @@ namespace POSClient.Form
                 
                 // Only typed digits and the two editing keys get through. Text that arrives
                 // another way falls back to 0 at the lookup.
-                if (Char.IsNumber(e.KeyChar) || e.KeyChar == Convert.ToChar(Keys.Back) || e.KeyChar == Convert.ToChar(Keys.Delete))
+                if (Char.IsNumber(e.KeyChar) || e.KeyChar == Convert.ToChar(Keys.Back) || e.KeyChar == (char)127)
                 {
                     return;
                 }
@@ -338,7 +338,6 @@ namespace POSClient.Form
             if (this.cboSystem.SelectedValue.ToString().Equals(SOSystem.mPOS.Code.ToString()))
             {
                 this.f_mPOS2POS();
-                UltilEffect.f_Notify("Đã làm mới danh sách.", true);
             }
             else
             {
@@ -428,24 +427,25 @@ namespace POSClient.Form
                         POS001 fPOS001 = new POS001();
                         fPOS001.f_FormShow_FromMain2(DataUserLogin.s_ShopCode, DataUserLogin.s_ShopName);
                         UltilEffect.g_Rib.f_Choose_Menu(fPOS001);
-                        // The focused row handle is used as an index into g_listDTO_SOHeader. This
-                        // holds only while the grid shows rows in list order, unsorted and
-                        // unfiltered. The designer turns off sorting for that reason.
-                        fPOS001.f_SetForm_FromPOS002(this.g_listDTO_SOHeader[this.gvOtherSOResult.FocusedRowHandle].CardCode, this.g_listDTO_SOHeader[this.gvOtherSOResult.FocusedRowHandle].CardName, "", "", "", 0, 0, "", "");
-                        fPOS001.f_SetForm_FromPOS007(this.g_listDTO_SOHeader[this.gvOtherSOResult.FocusedRowHandle].SO_POS.ToString(), this.g_listDTO_SOHeader[this.gvOtherSOResult.FocusedRowHandle].CardCode, this.g_listDTO_SOHeader[this.gvOtherSOResult.FocusedRowHandle].CardName, 0, false);
+                        // The focused row is taken by its index in g_listDTO_SOHeader, so rows
+                        // filtered through the auto-filter row still open the order shown.
+                        DTO_SOHeader oFocusedSO = this.g_listDTO_SOHeader[this.gvOtherSOResult.GetDataSourceRowIndex(this.gvOtherSOResult.FocusedRowHandle)];
+                        fPOS001.f_SetForm_FromPOS002(oFocusedSO.CardCode, oFocusedSO.CardName, "", "", "", 0, 0, "", "");
+                        fPOS001.f_SetForm_FromPOS007(oFocusedSO.SO_POS.ToString(), oFocusedSO.CardCode, oFocusedSO.CardName, 0, false);
                     }
                 }
                 else
                 {
                     if (ModDialog.ShowCustomizeDialog("Xác nhận kéo đơn hàng!", "Hệ thống", iMessageButton.YesNo, iMessageType.Warning) == DialogResult.Yes)
                     {
-                        if (this.gvOtherSOResult.RowCount > 0)
+                        if (this.gvOtherSOResult.RowCount > 0 && this.gvOtherSOResult.FocusedRowHandle >= 0)
                         {
                             DataTable dtResult;
+                            DTO_SOHeader oFocusedSO = this.g_listDTO_SOHeader[this.gvOtherSOResult.GetDataSourceRowIndex(this.gvOtherSOResult.FocusedRowHandle)];
                             // Codes 1 and 5 go through the ECOM pull service, which also needs the
                             // row's SO_POS. All other codes go through the instalment pull
                             // service, which receives the code as text.
-                            if (this.g_listDTO_SOHeader[this.gvOtherSOResult.FocusedRowHandle].SOSystem == 1 || this.g_listDTO_SOHeader[this.gvOtherSOResult.FocusedRowHandle].SOSystem == 5)
+                            if (oFocusedSO.SOSystem == 1 || oFocusedSO.SOSystem == 5)
                             {
                                 // The phone or tax code box only has to be filled in here. The
                                 // service receives the row's LidTrad, not the typed text.
@@ -454,11 +454,11 @@ namespace POSClient.Form
                                     UltilEffect.f_Notify("Chưa nhập số điện thoại hoặc mã số thuế.", false);
                                     return;
                                 }
-                                dtResult = Commond.g_Client.WCF_COMMON_GET_ECOM_TO_POS(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_listDTO_SOHeader[this.gvOtherSOResult.FocusedRowHandle].DocEntry, g_listDTO_SOHeader[this.gvOtherSOResult.FocusedRowHandle].LidTrad, DataUserLogin.s_ShopCode, DataUserLogin.s_Username, g_listDTO_SOHeader[this.gvOtherSOResult.FocusedRowHandle].SO_POS);
+                                dtResult = Commond.g_Client.WCF_COMMON_GET_ECOM_TO_POS(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, oFocusedSO.DocEntry, oFocusedSO.LidTrad, DataUserLogin.s_ShopCode, DataUserLogin.s_Username, oFocusedSO.SO_POS);
                             }
                             else
                             {
-                                dtResult = Commond.g_Client.WCF_Callog_TraGopTanTay_ToPOS(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_listDTO_SOHeader[this.gvOtherSOResult.FocusedRowHandle].DocEntry, g_listDTO_SOHeader[this.gvOtherSOResult.FocusedRowHandle].LidTrad, DataUserLogin.s_ShopCode, DataUserLogin.s_Username, g_listDTO_SOHeader[this.gvOtherSOResult.FocusedRowHandle].SOSystem.ToString());
+                                dtResult = Commond.g_Client.WCF_Callog_TraGopTanTay_ToPOS(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, oFocusedSO.DocEntry, oFocusedSO.LidTrad, DataUserLogin.s_ShopCode, DataUserLogin.s_Username, oFocusedSO.SOSystem.ToString());
                             }
                             if (dtResult != null && dtResult.Rows.Count > 0)
                             {
@@ -928,12 +928,14 @@ namespace POSClient.Form
                                                                     ));
                     }
                     this.g_dtSOmPOSDetail = dsmPOS.Tables[1];
+                    UltilEffect.f_Notify("Đã làm mới danh sách.", true);
                 }
                 else
                 { 
                      UltilEffect.f_Notify("Không tim thấy đơn hàng mPOS nào mới.", false);
                 }
                 this.gcOtherSOResult.DataSource = this.g_listDTO_SOHeader;
+                f_FormStatus_Changing(FormStatus.Search, this.g_listDTO_SOHeader.Count > 0);
                 if (this.gvOtherSOResult.FocusedRowHandle >= 0)
                 {
                     int intDocEntry;
