@@ -62,8 +62,11 @@ namespace POSClient.Form
                             case ".html":
                                 gcGomHangResult.ExportToHtml(saveDlg.FileName);
                                 break;
+                            default:
+                                return;
                         }
                     }
+                    else return;
                 }
 
                 else
@@ -90,8 +93,11 @@ namespace POSClient.Form
                             case ".html":
                                 gcGomHangResult_TraHang.ExportToHtml(saveDlg.FileName);
                                 break;
+                            default:
+                                return;
                         }
                     }
+                    else return;
                 }
 
                 UltilEffect.f_Notify("Xuất file thành công!", true);
@@ -387,7 +393,7 @@ namespace POSClient.Form
                 {
                     // Rows are painted by their position in g_listDTO_GomHang_Detail, and those
                     // with IsError equal to 1 get a tomato background.
-                    if (g_listDTO_GomHang_Detail[e.RowHandle].IsError == 1)
+                    if (g_listDTO_GomHang_Detail[gvGomHangResult.GetDataSourceRowIndex(e.RowHandle)].IsError == 1)
                     {
                         e.Appearance.BackColor = System.Drawing.Color.Tomato;
                     }
@@ -446,9 +452,9 @@ namespace POSClient.Form
 
         private void repCheckCheckEdit_CheckedChanged(object sender, EventArgs e)
         {
-            // The focused row handle is used directly as the list index. This points at the right
-            // item only while the handle and list position match.
-            g_listDTO_GomHang_Detail[gvGomHangResult.FocusedRowHandle].Check = ((DevExpress.XtraEditors.CheckEdit)sender).Checked;
+            // The focused row handle is converted to its index in the list before the item is
+            // updated.
+            g_listDTO_GomHang_Detail[gvGomHangResult.GetDataSourceRowIndex(gvGomHangResult.FocusedRowHandle)].Check = ((DevExpress.XtraEditors.CheckEdit)sender).Checked;
         }
 
         private void repDeleteRowButtonEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -463,8 +469,8 @@ namespace POSClient.Form
                 // g_listDTO_GomHang_Detail, so RemoveAt below removes the item the user is looking
                 // at even when the grid is sorted or filtered.
                 int iRow = gvGomHangResult.GetDataSourceRowIndex(gvGomHangResult.FocusedRowHandle);
-                int iDocEntry = Convert.ToInt32(gvGomHangResult.GetRowCellValue(iRow, cDocEntry).ToString());
-                int iLineNum = Convert.ToInt32(gvGomHangResult.GetRowCellValue(iRow, cLineNum).ToString());
+                int iDocEntry = Convert.ToInt32(gvGomHangResult.GetRowCellValue(gvGomHangResult.FocusedRowHandle, cDocEntry).ToString());
+                int iLineNum = Convert.ToInt32(gvGomHangResult.GetRowCellValue(gvGomHangResult.FocusedRowHandle, cLineNum).ToString());
                 // The server delete runs only for lines that already have a DocEntry above 0 and a
                 // LineNum of 0 or more. Other lines are only dropped from the local list.
                 if (iDocEntry > 0 && iLineNum >= 0)
@@ -667,6 +673,7 @@ namespace POSClient.Form
                 }
                 // ShowDialog is modal, so this call returns only after the form closes, and the
                 // finally block runs at that point.
+                UltilEffect.f_Close_WaitForm();
                 this.ShowDialog();
             }
             catch (Exception ex)
