@@ -446,9 +446,8 @@ namespace POSClient.Form
                 // against the cached keys.
                 string p_sShopCode = string.IsNullOrEmpty(popEditShop.Text) ? "" : popEditShop.Text;
                 string p_sWhsType = string.IsNullOrEmpty(popEditLoaiKho.Text) ? "" : popEditLoaiKho.Text;
-                // The cached keys are written before the service call, so if the call fails, a
-                // later call with the same shop and warehouse type returns early and does not
-                // retry.
+                // The cached keys are written before the service call and are cleared again if
+                // the call fails, so a later call with the same shop and warehouse type retries.
                 if (g_sShopCodeString == p_sShopCode && g_sWhsTypeString == p_sWhsType)
                 {
                     return;
@@ -471,6 +470,8 @@ namespace POSClient.Form
             catch (Exception ex)
             {
                 Utils.Write_Local_Log(this.Name + " - " + MethodInfo.GetCurrentMethod().Name + "()", ex.Message);
+                g_sShopCodeString = null;
+                g_sWhsTypeString = null;
                 UltilEffect.f_Notify("Lỗi load kho con!", false);
             }
         }
@@ -504,24 +505,32 @@ namespace POSClient.Form
         #region Khodich
         private void v_LoadCboKhoden()
         {
-            DataTable dt = Commond.g_Client.WCF_GomHang_GetWhsCode_ByShopCode(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_ShopCode);
-            foreach (DataRow r in dt.Rows)
+            try
             {
-                // The row whose ID equals the logged-in user's shop code becomes the placeholder,
-                // with an empty ID, so the user's own shop cannot be picked as the destination.
-                // The SelectedValue of "" below selects that placeholder. If no row matches,
-                // nothing is selected.
-                if (r["ID"].ToString() == DataUserLogin.s_ShopCode)
+                DataTable dt = Commond.g_Client.WCF_GomHang_GetWhsCode_ByShopCode(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_ShopCode);
+                foreach (DataRow r in dt.Rows)
                 {
-                    r["ID"] = "";
-                    r["Name"] = "---Chọn---";
+                    // The row whose ID equals the logged-in user's shop code becomes the placeholder,
+                    // with an empty ID, so the user's own shop cannot be picked as the destination.
+                    // The SelectedValue of "" below selects that placeholder. If no row matches,
+                    // nothing is selected.
+                    if (r["ID"].ToString() == DataUserLogin.s_ShopCode)
+                    {
+                        r["ID"] = "";
+                        r["Name"] = "---Chọn---";
+                    }
                 }
-            }
 
-            cboKhoden.ValueMember = "ID";
-            cboKhoden.DisplayMember = "Name";
-            cboKhoden.DataSource = dt;
-            cboKhoden.SelectedValue = "";
+                cboKhoden.ValueMember = "ID";
+                cboKhoden.DisplayMember = "Name";
+                cboKhoden.DataSource = dt;
+                cboKhoden.SelectedValue = "";
+            }
+            catch (Exception ex)
+            {
+                Utils.Write_Local_Log(this.Name + " - " + MethodInfo.GetCurrentMethod().Name + "()", ex.Message);
+                UltilEffect.f_Notify("Lỗi load kho đến!", false);
+            }
         }
         #endregion
 
