@@ -430,7 +430,7 @@ namespace POSClient.Form
                 }
                 else
                 {
-                    values += str;
+                    values += str.IndexOf("_", StringComparison.CurrentCultureIgnoreCase) != -1 ? str.Split('_')[1] : str;
                 }
             }
             // With nothing checked, Text is set to null, and the search then sends "" for this
@@ -533,7 +533,7 @@ namespace POSClient.Form
 
                     DataTable dtResult = Commond.g_Client.WCF_GomHang_Get_TreeListItemCode_ByNganhLoaiNhan(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, g_sNganhString, g_sLoaiString, g_sNhanString);
 
-                    if (dtResult.Rows.Count > 0 || dtResult != null)
+                    if (dtResult != null)
                     {
                         // Cleared here because DataTableToList only appends.
                         g_list_SanPham.Clear();
