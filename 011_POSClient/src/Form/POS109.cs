@@ -997,7 +997,7 @@ namespace POSClient.Form
         {
             try
             {
-                int v_RowIndex = gvDetails.FocusedRowHandle;
+                int v_RowIndex = gvDetails.GetDataSourceRowIndex(gvDetails.FocusedRowHandle);
                 string v_Wattus = g_listDTO_GomHang_RequestTranfer_Detail[v_RowIndex].U_Status;
                 int v_DocEntry = g_listDTO_GomHang_RequestTranfer_Detail[v_RowIndex].DocEntry;
                 int v_LineID = g_listDTO_GomHang_RequestTranfer_Detail[v_RowIndex].LineID;
