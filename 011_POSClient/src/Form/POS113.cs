@@ -196,10 +196,13 @@ out string CardCode, out string CardName, out string EmpSale, out string EmpDMH,
             // listImeiSO must be assigned before checkChonSaiImeiSO, which iterates it. Any
             // prefilled selection or replacement IMEI from the caller is cleared here.
             listImeiSO = listImei;
-            gc_ImeiXuatSai.DataSource = listImeiSO;
-            checkChonSaiImeiSO(false);
+            if (!IsDisposed)
+            {
+                gc_ImeiXuatSai.DataSource = listImeiSO;
+                checkChonSaiImeiSO(false);
 
-            ShowDialog(a_form);
+                ShowDialog(a_form);
+            }
             SymbolBill = txtSymbolBill.Text;
             NuBill = txtNuBill.Text;
             ContractNumber = txtContractNumber.Text;
@@ -293,7 +296,7 @@ out string CardCode, out string CardName, out string EmpSale, out string EmpDMH,
                 Close();
             }
 
-            ShowDialog(a_form);
+            if (!IsDisposed) ShowDialog(a_form);
             SymbolBill = txtSymbolBill.Text;
             NuBill = txtNuBill.Text;
             ContractNumber = txtContractNumber.Text;
@@ -383,14 +386,14 @@ out string CardCode, out string CardName, out string EmpSale, out string EmpDMH,
                     {
                         // All rows are appended inside one LineItem element. For two rows that is
                         // <DATA><LineItem> followed by two runs of ItemCode…PhiTruyThu.
-                        itemXML += "<ItemCode>" + p.ItemCode + "</ItemCode>";
-                        itemXML += "<ItemName>" + p.ItemName + "</ItemName>";
-                        itemXML += "<IMEI>" + p.ImeiDoi + "</IMEI>";
+                        itemXML += "<ItemCode>" + System.Security.SecurityElement.Escape(p.ItemCode) + "</ItemCode>";
+                        itemXML += "<ItemName>" + System.Security.SecurityElement.Escape(p.ItemName) + "</ItemName>";
+                        itemXML += "<IMEI>" + System.Security.SecurityElement.Escape(p.ImeiDoi) + "</IMEI>";
                         itemXML += "<Quantity>" + 1 + "</Quantity>";
-                        itemXML += "<Whscode>" + p.WhsCode + "</Whscode>";
+                        itemXML += "<Whscode>" + System.Security.SecurityElement.Escape(p.WhsCode) + "</Whscode>";
                         itemXML += "<Note>Cập nhật Imei SO</Note>";
-                        itemXML += "<ItemcodeNew>" + p.ItemCode + "</ItemcodeNew>";
-                        itemXML += "<ImeiNew>" + p.ImeiSO + "</ImeiNew>";
+                        itemXML += "<ItemcodeNew>" + System.Security.SecurityElement.Escape(p.ItemCode) + "</ItemcodeNew>";
+                        itemXML += "<ImeiNew>" + System.Security.SecurityElement.Escape(p.ImeiSO) + "</ImeiNew>";
                         itemXML += "<QuantityNew>" + 1 + "</QuantityNew>";
                         itemXML += "<TypeXDCH>3</TypeXDCH>";
                         itemXML += "<PhiTruyThu>" + p.PhiTruyThu + "</PhiTruyThu>";
@@ -464,6 +467,7 @@ out string CardCode, out string CardName, out string EmpSale, out string EmpDMH,
                 txtCardCode.Text = CardCodeEx;
                 txtCardName.Text = CardNameEx;
             }
+            frm.Dispose();
 
         }
 
@@ -568,6 +572,10 @@ out string CardCode, out string CardName, out string EmpSale, out string EmpDMH,
         private void ckb_CheckImei_CheckedChanged(object sender, EventArgs e)
         {
             bool chon = (sender as DevExpress.XtraEditors.CheckEdit).Checked;
+            if (listImeiSO == null)
+            {
+                return;
+            }
             checkChonSaiImeiSO(chon);
         }
 
