@@ -163,6 +163,7 @@ namespace POSClient.Form
                 Utils.Write_Local_Log(base.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", exception.Message);
                 // Clears the grid so rows from a previous search are not shown after a failed one.
                 this.gcGomHang.DataSource = null;
+                this.btnDetail.Enabled = false;
                 UltilEffect.f_Notify("Lỗi tìm kiếm!", false);
             }
             finally
