@@ -278,13 +278,14 @@ namespace POSClient.Form
 
         private void _bw_DoWork(object sender, DoWorkEventArgs e)
         {
+            OperationContextScope l_Scope = null;
             try
             {
                 UltilEffect.f_Show_WaitForm();
                 // OperationContextScope makes OperationContext.Current valid only on this worker
                 // thread. That is why the header is attached after it and every service call in
                 // this method runs on the same thread.
-                Commond.g_Scope = new OperationContextScope(Commond.g_Client.InnerChannel);
+                Commond.g_Scope = l_Scope = new OperationContextScope(Commond.g_Client.InnerChannel);
 
                 HttpRequestMessageProperty httpRequestProperty = new HttpRequestMessageProperty();
                 // The bearer token rides on every HTTP request sent while this scope is current.
@@ -365,6 +366,13 @@ namespace POSClient.Form
                 ModDialog.ShowCustomizeDialog(ex.Message, "", iMessageButton.OK, iMessageType.Warning);
                 UltilEffect.f_Close_WaitForm();
                 e.Cancel = true;
+            }
+            finally
+            {
+                if (l_Scope != null)
+                {
+                    l_Scope.Dispose();
+                }
             }
         }
 
@@ -901,7 +909,7 @@ namespace POSClient.Form
         public bool _UpdateState = true;
         /// <summary>
         /// Sends each pending entry by Imei, item code and status; the item name is not passed.
-        /// _UpdateState keeps only the last call's result, and an empty list makes no call and
+        /// _UpdateState is false if any call fails, and an empty list makes no call and
         /// reuses the previous value.
         /// </summary>
         private void btnUpdate_Click(object sender, EventArgs e)
@@ -909,6 +917,7 @@ namespace POSClient.Form
             try
             {
                 UltilEffect.f_Show_WaitForm();
+                bool allUpdated = true;
                 foreach (var item in lstRowTblItemNotReturn)
                 {
                     _Imei = item.U_Imei.Trim();
@@ -916,8 +925,9 @@ namespace POSClient.Form
                     _ItemName = item.U_TenSP.Trim();
                     _Status = item.U_Status.Trim();
 
-                    _UpdateState = Commond.g_Client.WCF_POS085_Update_ItemNotReturn(DataUserLogin.s_ConnectionString,
-                        DataUserLogin.s_KeyCertify_Service, _Imei, _ItemCode, _Status);
+                    allUpdated = Commond.g_Client.WCF_POS085_Update_ItemNotReturn(DataUserLogin.s_ConnectionString,
+                        DataUserLogin.s_KeyCertify_Service, _Imei, _ItemCode, _Status) && allUpdated;
+                    _UpdateState = allUpdated;
                 }
 
                 if (_UpdateState)
