@@ -1366,6 +1366,27 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void MposOrdersRefreshedAfterAnotherChannelFoundNoneCanBeOpened()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnSearchOtherSO_ItemClick", ribb, null);
+            POS106 search = ribb.MdiChildren.OfType<POS106>().Single();
+            // F.Friends with an order number no order holds (9999) finds none; back on mPOS, with the number cleared, Tìm kiếm lists its orders.
+            ComboBox channel = Field<ComboBox>(search, "cboSystem");
+            channel.SelectedIndex = 2;
+            Call(search, "cboSystem_SelectionChangeCommitted", channel, EventArgs.Empty);
+            Field<Control>(search, "txtSONum").Text = "9999";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Assert.False(Field<Control>(search, "btnGetSO").Enabled);
+            channel.SelectedIndex = 0;
+            Call(search, "cboSystem_SelectionChangeCommitted", channel, EventArgs.Empty);
+            Field<Control>(search, "txtSONum").Text = "";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Assert.Equal(8101, Field<GridView>(search, "gvOtherSOResult").GetRowCellValue(0, "DocEntry"));
+            Assert.True(Field<Control>(search, "btnGetSO").Enabled);
+        }
+
+        [Fact]
         public void CardPaymentFromThuTienAddsTheCardLineAndHandsItBackToThePayment()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
