@@ -1387,6 +1387,25 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void BackOfficeOrderIsPulledByItsBillNumberAloneWithItsLines()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Kéo SO B1: the bill number B1005002 typed, DocNum left empty, Get.
+            int pulled = -1;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS093)) return;
+                Field<Control>(dialog, "txtNuBill").Text = "B1005002";
+                Call(dialog, "btnGet_Click", dialog, EventArgs.Empty);
+                pulled = Field<GridView>(dialog, "gvResult").RowCount;
+            });
+            Call(ribb, "mnGetSOB1_ItemClick", ribb, null);
+            timer.Stop();
+            Assert.Equal(2, pulled);
+            Assert.Equal("B1005002", Server.LastCall("pos", "WCF_COMMOND_GetOrderB1ToPOS")["U_Numbill"]);
+        }
+
+        [Fact]
         public void CardPaymentFromThuTienAddsTheCardLineAndHandsItBackToThePayment()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
