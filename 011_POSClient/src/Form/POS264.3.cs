@@ -428,7 +428,7 @@ namespace POSClient.Form
             {
                 // Only digits, Backspace and Delete are let through as typed. Pasted text does not
                 // pass through KeyPress.
-                if (Char.IsNumber(e.KeyChar) || e.KeyChar == Convert.ToChar(Keys.Back) || e.KeyChar == Convert.ToChar(Keys.Delete))
+                if (Char.IsNumber(e.KeyChar) || e.KeyChar == Convert.ToChar(Keys.Back) || e.KeyChar == (char)127)
                 {
                     return;
                 }
