@@ -280,6 +280,7 @@ namespace POSClient.Form
 
         private void BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
+            OperationContextScope l_Scope = null;
             try
             {
                 // The wait form is closed on both the success and exception paths.
@@ -287,7 +288,7 @@ namespace POSClient.Form
                 // The scope attaches the outgoing message context to this worker thread. It must
                 // exist before OperationContext.Current is used to add the bearer token header
                 // below.
-                Class.Commond.g_Scope = new OperationContextScope((IContextChannel)Class.Commond.g_Client.InnerChannel);
+                Class.Commond.g_Scope = l_Scope = new OperationContextScope((IContextChannel)Class.Commond.g_Client.InnerChannel);
                 HttpRequestMessageProperty requestProperty = new HttpRequestMessageProperty();
 
                 ((System.Collections.Specialized.NameValueCollection)requestProperty.Headers)["Authorization"] = (("Bearer " + DataUserLogin.s_LoginGatewayToken));
@@ -356,6 +357,13 @@ namespace POSClient.Form
                 // Setting Cancel here makes e.Cancelled true in RunWorkerCompleted, so the failure
                 // message is shown instead of the success one.
                 e.Cancel = true;
+            }
+            finally
+            {
+                if (l_Scope != null)
+                {
+                    l_Scope.Dispose();
+                }
             }
         }
 
