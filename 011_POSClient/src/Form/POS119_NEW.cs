@@ -412,6 +412,7 @@ namespace POSClient.Form
 
         private void BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
+            OperationContextScope l_Scope = null;
             string MthName = "";
 
             try
@@ -421,7 +422,7 @@ namespace POSClient.Form
                 UltilEffect.f_Show_WaitForm();
 
                 //Add Logon Token to Service
-                Commond.g_Scope = new OperationContextScope(Commond.g_Client.InnerChannel);
+                Commond.g_Scope = l_Scope = new OperationContextScope(Commond.g_Client.InnerChannel);
                 var httpRequestProperty = new System.ServiceModel.Channels.HttpRequestMessageProperty();
                 httpRequestProperty.Headers["Authorization"] = "Bearer " + DataUserLogin.s_LoginGatewayToken;
                 OperationContext.Current.OutgoingMessageProperties[System.ServiceModel.Channels.HttpRequestMessageProperty.Name] = httpRequestProperty;
@@ -582,6 +583,13 @@ namespace POSClient.Form
                 f_FormStatus_Changing(FormStatus.Error);
                 UltilEffect.f_Close_WaitForm();
                 e.Cancel = true;
+            }
+            finally
+            {
+                if (l_Scope != null)
+                {
+                    l_Scope.Dispose();
+                }
             }
         }
 
