@@ -551,13 +551,14 @@ namespace POSClient.Form
         //Chạy tại thời điểm gọi procedure
         private void BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
+            System.ServiceModel.OperationContextScope l_Scope = null;
             try
             {
                 // OperationContextScope sets OperationContext.Current only for the thread that
                 // creates it. So the scope and the bearer header have to be built here, on the
                 // worker thread, before any service call. A scope built on the UI thread would not
                 // carry the header for these calls.
-                Commond.g_Scope = new System.ServiceModel.OperationContextScope(Commond.g_Client.InnerChannel);
+                Commond.g_Scope = l_Scope = new System.ServiceModel.OperationContextScope(Commond.g_Client.InnerChannel);
                 System.ServiceModel.Channels.HttpRequestMessageProperty httpRequestProperty = new System.ServiceModel.Channels.HttpRequestMessageProperty();
                 httpRequestProperty.Headers["Authorization"] = "Bearer " + DataUserLogin.s_LoginGatewayToken;
                 System.ServiceModel.OperationContext.Current.OutgoingMessageProperties[System.ServiceModel.Channels.HttpRequestMessageProperty.Name] = httpRequestProperty;
@@ -697,6 +698,13 @@ namespace POSClient.Form
                 // Setting e.Cancel makes RunWorkerCompleted see e.Cancelled as true. Every branch
                 // there treats that as a failure and leaves the form status unchanged.
                 e.Cancel = true;
+            }
+            finally
+            {
+                if (l_Scope != null)
+                {
+                    l_Scope.Dispose();
+                }
             }
         }
 
