@@ -255,13 +255,14 @@ namespace POSClient.Form
                     }
                     #endregion
 
-                    // DownloadFileAsync returns before the file is written.
-                    Client.DownloadFileAsync(new Uri(url), p_Path);
+                    // The download runs synchronously, so the file is written before this returns.
+                    Client.DownloadFile(new Uri(url), p_Path);
                 }
             }
             catch (Exception ex)
             {
                 ModDialog.ShowCustomizeDialog("Ham download" + ex.Message, "", iMessageButton.OK, iMessageType.Error);
+                throw;
             }
         }
 
@@ -279,7 +280,7 @@ namespace POSClient.Form
                     string p_sOnline = DataUserLogin.s_DownloadPath + "/ExcelTemplate/ImportSPTTCTKM.xlsx";
                     string p_sLocal = fileDialog.FileName;
                     v_DownloadFile(p_sOnline, p_sLocal);
-                    // Gives the asynchronous download half a second before the success notice.
+                    // A half-second pause comes before the success notice.
                     System.Threading.Thread.Sleep(500);
                 }
 
