@@ -60,12 +60,13 @@ namespace POSClient.Form
                             File.Delete(l_sTemp + ".old");
                         File.Move(l_sTemp, l_sTemp + ".old");
                     }
-                    myWebClient.DownloadFileAsync(new Uri(l_sPathOnline), l_sTemp);
+                    myWebClient.DownloadFile(new Uri(l_sPathOnline), l_sTemp);
                 }
             }
             catch (Exception ex)
             {
                 ModDialog.ShowCustomizeDialog("Ham download" + ex.Message + l_sLocal + p_sOnline, "", iMessageButton.OK, iMessageType.Error);
+                throw;
             }
         }
         /// <summary>
