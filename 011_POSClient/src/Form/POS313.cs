@@ -64,14 +64,15 @@ namespace POSClient.Form
                         }
                         File.Move(my_sLocal, my_sLocal + ".old");
                     }
-                    // The download runs in the background and this method returns before it ends.
-                    // Download errors are not raised here, so the catch only sees setup failures.
-                    req_download.DownloadFileAsync(new Uri(my_sOnline), my_sLocal);
+                    // The download runs synchronously, so its errors reach the catch below, which
+                    // passes them on to the caller.
+                    req_download.DownloadFile(new Uri(my_sOnline), my_sLocal);
                 }
             }
             catch (Exception ex)
             {
                 ModDialog.ShowCustomizeDialog("Ham download" + ex.Message + l_sLocal + p_sOnline, "", iMessageButton.OK, iMessageType.Error);
+                throw;
             }
         }
         string l_sOnline = "";
@@ -91,7 +92,7 @@ namespace POSClient.Form
                     this.l_sLocal = f.FileName;
                     v_DownloadFile(l_sOnline, l_sLocal);
                     btn_Import.Enabled = true;
-                    // The download is not awaited. This pause only delays the notice.
+                    // This pause only delays the notice.
                     Thread.Sleep(500);
                     UltilEffect.f_Notify("Tải file thành công!", true);
                 }
