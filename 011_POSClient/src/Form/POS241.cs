@@ -327,13 +327,14 @@ namespace POSClient.Form
                     }
 
                     {
-                        _ftpClient.DownloadFileAsync(new Uri(_sLinkFile), _sFilethumnail);
+                        _ftpClient.DownloadFile(new Uri(_sLinkFile), _sFilethumnail);
                     }
                 }
             }
             catch (Exception ex)
             {
                 ModDialog.ShowCustomizeDialog("Ham download" + ex.Message, "", iMessageButton.OK, iMessageType.Error);
+                throw;
             }
         }
         #endregion
