@@ -365,9 +365,9 @@ namespace POSClient.Form
                         }
                         File.Move(l_sLocalFull, l_sLocalFull + ".old");
                     }
-                    // DownloadFileAsync returns before the file is written. The caller waits 500
-                    // ms and then reports success without checking the result.
-                    Client.DownloadFileAsync(new Uri(l_sOnlineFull), l_sLocalFull);
+                    // The download runs synchronously; a failure is passed on to the caller, which
+                    // then reports no success.
+                    Client.DownloadFile(new Uri(l_sOnlineFull), l_sLocalFull);
                 }
             }
             catch (Exception ex)
@@ -376,6 +376,7 @@ namespace POSClient.Form
                 ModDialog.ShowCustomizeDialog("Hàm download - " + ex.Message + " - " + l_sLocal + " - " +  p_sOnline, ""
                        , iMessageButton.OK
                        , iMessageType.Error);
+                throw;
             }
         }
 
