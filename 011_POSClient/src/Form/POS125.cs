@@ -1315,15 +1315,16 @@ namespace POSClient.Form
                         File.Move(p_sLocal, p_sLocal + ".old");
                     }
 
-                    // DownloadFileAsync returns once the transfer has started, not when the file
-                    // is complete.
-                    client.DownloadFileAsync(new Uri(p_sOnline), (p_sLocal));
+                    // The download runs synchronously, so the file is written before this method
+                    // returns.
+                    client.DownloadFile(new Uri(p_sOnline), (p_sLocal));
 
                 }
             }
             catch (System.Exception ex)
             {
                 ModDialog.ShowCustomizeDialog("Ham download" + ex.Message + l_sLocal + p_sOnline, "", iMessageButton.OK, iMessageType.Error);
+                throw;
             }
         }
 
