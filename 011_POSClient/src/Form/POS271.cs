@@ -71,10 +71,9 @@ namespace POSClient.Form
                         }
                         File.Move(fileLocal, fileLocal + ".old");
                     }//Xoa file old di
-                    // DownloadFileAsync returns as soon as the transfer starts, so true here means
-                    // the download was started; this method does not wait for it to finish or see
-                    // transfer errors.
-                    client.DownloadFileAsync(new Uri(fileDownload), fileLocal);
+                    // The download runs synchronously, so true here means the file was written; a
+                    // failed transfer ends in the catch below.
+                    client.DownloadFile(new Uri(fileDownload), fileLocal);
                 }
                 return true;
 
