@@ -872,8 +872,8 @@ namespace POSClient.Form
 
         /// <summary>
         /// An existing file at the target is renamed to "&lt;name&gt;.old". An older backup is
-        /// deleted first, because File.Move fails when the destination exists. DownloadFileAsync
-        /// returns before the file is written, so true means only that the download was started.
+        /// deleted first, because File.Move fails when the destination exists. The download runs
+        /// synchronously, so true means the file was written.
         /// </summary>
         private bool f_DownloadFile(string p_sOnlinePath, string p_sLocalPath)
         {
@@ -893,7 +893,7 @@ namespace POSClient.Form
                         }
                         File.Move(newLocalFileDownload, newLocalFileDownload + ".old");
                     }
-                    webClient.DownloadFileAsync(new Uri(newOnlineFileDownload), newLocalFileDownload);
+                    webClient.DownloadFile(new Uri(newOnlineFileDownload), newLocalFileDownload);
                 }
                 return true;
             }
