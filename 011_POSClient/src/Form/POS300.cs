@@ -462,12 +462,13 @@ namespace POSClient.Form
                         // current file is renamed.
                         File.Move(l_sLocal, l_sLocal + ".old");
                     }
-                    wc.DownloadFileAsync(new System.Uri(l_sOnline), l_sLocal);
+                    wc.DownloadFile(new System.Uri(l_sOnline), l_sLocal);
             }
             }
             catch (Exception ex)
             {
                 ModDialog.ShowCustomizeDialog("Ham download" + ex.Message + l_sLocal + p_sOnline, "", iMessageButton.OK, iMessageType.Error);
+                throw;
             }
         }
 
