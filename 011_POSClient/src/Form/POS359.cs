@@ -370,12 +370,13 @@ namespace POSClient.Form
                         }
                         System.IO.File.Move(l_sLocalFile, l_sLocalFile + ".old");
                     }
-                    client.DownloadFileAsync(new Uri(l_sOnlineFile), l_sLocalFile);
+                    client.DownloadFile(new Uri(l_sOnlineFile), l_sLocalFile);
                 }
             }
             catch (Exception ex)
             {
                 ModDialog.ShowCustomizeDialog("Ham download" + ex.Message + l_sLocal + p_sOnline, "", iMessageButton.OK, iMessageType.Error);
+                throw;
             }
         }
 
