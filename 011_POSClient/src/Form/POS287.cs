@@ -60,12 +60,13 @@ namespace POSClient.Form
                         }
                         File.Move(l_sLocalAdd, l_sLocalAdd + ".old");
                     }
-                    client.DownloadFileAsync(new Uri(l_sOnlineAdd), @l_sLocalAdd);
+                    client.DownloadFile(new Uri(l_sOnlineAdd), @l_sLocalAdd);
                 }
             }
             catch (Exception ex)
             {
                 ModDialog.ShowCustomizeDialog("Ham download" + ex.Message + l_sLocal + p_sOnline, "", iMessageButton.OK, iMessageType.Error);
+                throw;
             }
         }
         private void LayDuLieu()
