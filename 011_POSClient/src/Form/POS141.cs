@@ -518,7 +518,7 @@ namespace POSClient.Form
                         File.Move(l_sLoc, l_sLoc + ".old");
                     }
 
-                    client.DownloadFileAsync(new Uri(l_soL), l_sLoc);
+                    client.DownloadFile(new Uri(l_soL), l_sLoc);
                 }
             }
             catch (Exception ex)
@@ -557,6 +557,7 @@ namespace POSClient.Form
             catch (Exception ex)
             {
                 ModDialog.ShowCustomizeDialog("Nhan nut down" + ex.Message + l_sOnline + l_sLocal, "Error", iMessageButton.OK, iMessageType.Error);
+                throw;
             }
         }
 
