@@ -841,7 +841,7 @@ namespace POSClient.Form
                         }
                         File.Move(sFullPath, sFullPath + ".old");
                     }
-                    webClient.DownloadFileAsync(new Uri(sPath), sFullPath);
+                    webClient.DownloadFile(new Uri(sPath), sFullPath);
                 }
                 return true;
             }
