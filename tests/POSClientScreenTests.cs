@@ -1960,6 +1960,22 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void GoodsReceiptImportRefusingAWorkbookWithoutItsSheetTakesAnotherAfterTaoMoi()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnImportGRPO_ItemClick", ribb, null);
+            POS071 import = ribb.MdiChildren.OfType<POS071>().Single();
+            // Import G.R.P.O's Nhập từ file given the price import's workbook, which has no Sheet1: every button but Tạo mới is disabled.
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/PriceImport_Pattern.xlsx");
+            Call(import, "btnImport_Click", import, EventArgs.Empty);
+            File.Delete(book);
+            Assert.False(Field<Control>(import, "btnImport").Enabled);
+            // Tạo mới: Nhập từ file takes a workbook again.
+            Call(import, "btnNew_Click", import, EventArgs.Empty);
+            Assert.True(Field<Control>(import, "btnImport").Enabled);
+        }
+
+        [Fact]
         public void ConfigurationChangeFinishMakesItsOwnTransfersAndTheInternalTransferPullListsOnlyItsLines()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
