@@ -1925,6 +1925,40 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void OtherReceiptUpdatedByCapNhatIsRecordedAsAReceipt()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnnhapkho_ItemClick", ribb, null);
+            POS066 receipt = ribb.MdiChildren.OfType<POS066>().Single();
+            GridView lines = Field<GridView>(receipt, "grvSOItem");
+            // SP0002 typed into the entry row, Enter, taking SH001-01 from the stock list (POS044); account 6328, department KD; Lưu.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POSClient.Form.FormCon.POS044) Call(dialog, "btnChon_Click", dialog, EventArgs.Empty);
+            });
+            lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            lines.FocusedColumn = lines.Columns["ItemCode"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SP0002";
+            Call(receipt, "repositoryItemButtonEditMa_SP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            lines.CloseEditor();
+            lines.SetRowCellValue(lines.FocusedRowHandle, "U_AccCode", "6328");
+            lines.SetRowCellValue(lines.FocusedRowHandle, "OcrCode_PB", "KD");
+            Field<Control>(receipt, "btnSaveSO").Focus();
+            Application.DoEvents();
+            Call(receipt, "btnSaveSO_Click", receipt, EventArgs.Empty);
+            Assert.Equal("NK", Server.LastCall("pos", "WCF_IXVETEC_UpdateStatusAPI")["DocType"]);
+            // A note typed, Cập nhật: the receipt is recorded open again as a receipt (NK), not as an issue.
+            Field<Control>(receipt, "txtRemark").Text = "Nhap bo sung";
+            Call(receipt, "btnSaveSO_Click", receipt, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Equal("Nhap bo sung", Server.LastCall("pos", "WCF_IXVETEC_UpdateOWTQ")["Remarks"]);
+            Assert.Equal("NK", Server.LastCall("pos", "WCF_IXVETEC_UpdateStatusAPI")["DocType"]);
+        }
+
+        [Fact]
         public void OtherIssueAndReceiptImportedAreFoundOpenOnceSavedAndCancelledOnceCancelledByTheirNumbersAndAmongTodays()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
