@@ -1534,6 +1534,28 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PaymentCollectionShowsTheFocusedOrdersOwnCash()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnPayment_ItemClick", ribb, null);
+            POS037 screen = ribb.MdiChildren.OfType<POS037>().Single();
+            Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+            // 7101 comes ticked with its pending receipt of 500,000 in cash; 7102 ticked takes its 12,990,000 in cash. 7101 focused
+            // again shows its own cash alone.
+            GridView view = Field<GridView>(screen, "gvSOHeader");
+            view.FocusedRowHandle = 1;
+            view.FocusedColumn = view.Columns["Check"];
+            Application.DoEvents();
+            view.ShowEditor();
+            ((CheckEdit)view.ActiveEditor).Checked = true;
+            view.CloseEditor();
+            view.FocusedRowHandle = 0;
+            Application.DoEvents();
+
+            Assert.Equal("500,000", Field<Control>(screen, "txtCash").Text);
+        }
+
+        [Fact]
         public void TransferRequestTakesTheTypedItemFromTheDisplayWarehouseAndSavesItsLineForTheKcxlDetail()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
