@@ -1556,6 +1556,28 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PaymentCollectionCashClearedToTypeANewAmountUnticksCashTillTheAmountIsTyped()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnPayment_ItemClick", ribb, null);
+            POS037 screen = ribb.MdiChildren.OfType<POS037>().Single();
+            Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+            // 7102 ticked takes its 12,990,000 in cash; the cash box emptied, then 5,000,000 typed.
+            GridView view = Field<GridView>(screen, "gvSOHeader");
+            view.FocusedRowHandle = 1;
+            view.FocusedColumn = view.Columns["Check"];
+            Application.DoEvents();
+            view.ShowEditor();
+            ((CheckEdit)view.ActiveEditor).Checked = true;
+            view.CloseEditor();
+            Control cash = Field<Control>(screen, "txtCash");
+            cash.Text = "";
+            Assert.False(Field<CheckEdit>(screen, "chkCashPrice").Checked);
+            cash.Text = "5000000";
+            Assert.True(Field<CheckEdit>(screen, "chkCashPrice").Checked);
+        }
+
+        [Fact]
         public void TransferRequestTakesTheTypedItemFromTheDisplayWarehouseAndSavesItsLineForTheKcxlDetail()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
