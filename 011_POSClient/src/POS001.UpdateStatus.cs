@@ -437,12 +437,12 @@ namespace POSClient
                             value += "<U_MoVoCh>" + item.VoucherPrice + "</U_MoVoCh>";
                             value += "<U_MoTran>" + item.TransferPrice + "</U_MoTran>";
                             value += "<U_MoCCad>" + item.CardPrice + "</U_MoCCad>";
-                            value += "<U_NumVch>" + item.VoucherCode + "</U_NumVch>";
-                            value += "<U_NaVoch>" + item.VoucherName + "</U_NaVoch>";
+                            value += "<U_NumVch>" + System.Security.SecurityElement.Escape(Convert.ToString(item.VoucherCode)) + "</U_NumVch>";
+                            value += "<U_NaVoch>" + System.Security.SecurityElement.Escape(Convert.ToString(item.VoucherName)) + "</U_NaVoch>";
                             value += "<U_ShpCod>" + DataUserLogin.s_ShopCode + "</U_ShpCod>";
-                            value += "<U_AccNum>" + item.AccountNum + "</U_AccNum>";
-                            value += "<U_AccName>" + item.AccountName + "</U_AccName>";
-                            value += "<U_BankTs>" + item.BankTransfer + "</U_BankTs>";
+                            value += "<U_AccNum>" + System.Security.SecurityElement.Escape(Convert.ToString(item.AccountNum)) + "</U_AccNum>";
+                            value += "<U_AccName>" + System.Security.SecurityElement.Escape(Convert.ToString(item.AccountName)) + "</U_AccName>";
+                            value += "<U_BankTs>" + System.Security.SecurityElement.Escape(Convert.ToString(item.BankTransfer)) + "</U_BankTs>";
                             value += "<CardType>" + item.CardType + "</CardType>";
                             value += "<U_NumCre>" + item.CardNum + "</U_NumCre>";
                             value += "<U_CTLKCode>" + item.CtlKcode + "</U_CTLKCode>";
