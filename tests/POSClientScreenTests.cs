@@ -1556,6 +1556,41 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PaymentCollectionCardKeptLeavesTheRestOfTheOrderInCash()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnPayment_ItemClick", ribb, null);
+            POS037 screen = ribb.MdiChildren.OfType<POS037>().Single();
+            Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+            // 7102 ticked takes its 12,990,000 in cash; Thẻ adds a card of 1,000,000, then Thẻ again asks to remove it, answered No.
+            GridView view = Field<GridView>(screen, "gvSOHeader");
+            view.FocusedRowHandle = 1;
+            view.FocusedColumn = view.Columns["Check"];
+            Application.DoEvents();
+            view.ShowEditor();
+            ((CheckEdit)view.ActiveEditor).Checked = true;
+            view.CloseEditor();
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS008)
+                {
+                    Field<Control>(dialog, "txtCardNum").Text = "4111222233334444";
+                    Field<Control>(dialog, "txtPriceCard").Text = "1000000";
+                    Call(dialog, "btnAddCard_Click", dialog, EventArgs.Empty);
+                    Call(dialog, "btnFinishCard_Click", dialog, EventArgs.Empty);
+                }
+                else dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("No"))?.PerformClick();
+            });
+            Call(screen, "chkCardPrice_Click", screen, EventArgs.Empty);
+            Assert.Equal("1,000,000", Field<Control>(screen, "txtCardPrice").Text);
+            Call(screen, "chkCardPrice_Click", screen, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Equal("11,990,000", Field<Control>(screen, "txtCash").Text);
+            Assert.Equal(11990000d, Field<BindingList<DTO_SalePaymentInfomation>>(screen, "g_ListSalePaymentInfo_HasInput").Single(p => p.DocEntry == "7102" && p.CardNum == "").Cash);
+        }
+
+        [Fact]
         public void PaymentCollectionCashClearedToTypeANewAmountUnticksCashTillTheAmountIsTyped()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
