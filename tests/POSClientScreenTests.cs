@@ -4453,6 +4453,39 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void VendorReturnOfTwoSerialsOfOneItemAtOneLocationFinishes()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // IMEI0002 and IMEI0005, both SP0001 at SH001-01, typed into Thêm serial, each then Enter; the line's quantity typed as 2,
+            // saved and finished with its invoice, answered Yes.
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS052) Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty); });
+            Call(ribb, "mnGRPOReturn_ItemClick", ribb, null);
+            timer.Stop();
+            POS073 vendorReturn = ribb.MdiChildren.OfType<POS073>().Single();
+            foreach (string imei in new[] { "IMEI0002", "IMEI0005" })
+            {
+                Field<Control>(vendorReturn, "txtAddSerial").Text = imei;
+                Call(vendorReturn, "txtAddSerial_PreviewKeyDown", vendorReturn, new PreviewKeyDownEventArgs(Keys.Enter));
+            }
+            GridView lines = Field<GridView>(vendorReturn, "gvPODetail");
+            lines.FocusedRowHandle = 0;
+            lines.FocusedColumn = lines.Columns["ReturnQuantity"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "2";
+            lines.CloseEditor();
+            Call(vendorReturn, "btnSave_Click", vendorReturn, EventArgs.Empty);
+            Field<Control>(vendorReturn, "txtInvoiceSymbol").Text = "AA/19E";
+            Field<Control>(vendorReturn, "txtInvoiceNum").Text = "123";
+            Timer yes = AnswerYes();
+            Call(vendorReturn, "btnFinish_Click", vendorReturn, EventArgs.Empty);
+            yes.Stop();
+
+            Assert.Equal(new[] { "IMEI0002", "IMEI0005" }, Field<System.Collections.IList>(vendorReturn, "g_listImei").Cast<DTO_IMEIs_Return_GRPO>().Select(s => s.Serial));
+            Assert.Equal(POSClient.Class.Commond.f_SOStatus("F"), Field<Control>(vendorReturn, "txtStatus").Text);
+        }
+
+        [Fact]
         public void BankReconciliationSearchByCardMachineListsThatMachinesRowsOnly()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
