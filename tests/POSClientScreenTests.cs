@@ -4486,6 +4486,32 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void VendorReturnTakesASecondProductFromTimSanPham()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Tìm sản phẩm twice, its search listing the shop's stock: SP0002 chosen, then IMEI0002 (SP0001).
+            Queue<int> chosen = new Queue<int>(new[] { 3, 0 });
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS052) Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+                if (dialog is POS075)
+                {
+                    Call(dialog, "btnSearch_Click", dialog, EventArgs.Empty);
+                    Field<GridView>(dialog, "gvResult").FocusedRowHandle = chosen.Dequeue();
+                    Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+                }
+            });
+            Call(ribb, "mnGRPOReturn_ItemClick", ribb, null);
+            POS073 vendorReturn = ribb.MdiChildren.OfType<POS073>().Single();
+            Call(vendorReturn, "btnSearchItem_Click", vendorReturn, EventArgs.Empty);
+            Call(vendorReturn, "btnSearchItem_Click", vendorReturn, EventArgs.Empty);
+            timer.Stop();
+
+            // Both are listed, then the one blank line to type the next code into.
+            Assert.Equal(new[] { "SP0002", "SP0001", "" }, Field<System.Collections.IList>(vendorReturn, "g_ListReturnGRPO").Cast<DTO_ReturnGRPO>().Select(l => l.ItemCode ?? ""));
+        }
+
+        [Fact]
         public void BankReconciliationSearchByCardMachineListsThatMachinesRowsOnly()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
