@@ -504,7 +504,7 @@ namespace POSClient.Form
                         File.Move(DistinationFile, DistinationFile + ".old");
                     }
 
-                    Client.DownloadFileAsync(new Uri(SourceFile), DistinationFile);
+                    Client.DownloadFile(new Uri(SourceFile), DistinationFile);
                 }
             }
             catch (System.Exception exception)
