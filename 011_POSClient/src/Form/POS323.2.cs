@@ -76,7 +76,7 @@ namespace POSClient.Form
                     _xmllineitem += "<LineItem>";
                     _xmllineitem += "<SubType>" + _items.KhoanMuc + "</SubType>";
                     _xmllineitem += "<Money>" + _items.SoTienYeuCau + "</Money>";
-                    _xmllineitem += "<Description>" + _items.DienGiai + "</Description>";
+                    _xmllineitem += "<Description>" + System.Security.SecurityElement.Escape(_items.DienGiai) + "</Description>";
                     _xmllineitem += "</LineItem>";
                 }
             }
@@ -90,7 +90,7 @@ namespace POSClient.Form
                         _xmllineitem += "<LineItem>";
                         _xmllineitem += "<SubDocEntry>" + _items.SoCTBaoHanh + "</SubDocEntry>";
                         _xmllineitem += "<Money>" + _items.SoTienHoanTra + "</Money>";
-                        _xmllineitem += "<Description>" + _items.DienGiai + "</Description>";
+                        _xmllineitem += "<Description>" + System.Security.SecurityElement.Escape(_items.DienGiai) + "</Description>";
                         _xmllineitem += "</LineItem>";
                     }
                 }
@@ -106,7 +106,7 @@ namespace POSClient.Form
                             _xmllineitem += "<HinhThucHoanTien>" + _items.HinhThucHoanTien + "</HinhThucHoanTien>";
                             _xmllineitem += "<SOMoney>" + _items.SoTienChuyenKhoan + "</SOMoney>";
                             _xmllineitem += "<Money>" + _items.SoTienThucTeChiTra + "</Money>";
-                            _xmllineitem += "<Description>" + _items.DienGiai + "</Description>";
+                            _xmllineitem += "<Description>" + System.Security.SecurityElement.Escape(_items.DienGiai) + "</Description>";
                             _xmllineitem += "<HoTenKH>" + _items.HoTenKH + "</HoTenKH>";
                             _xmllineitem += "<CMTND>" + _items.CMTND + "</CMTND>";
                             _xmllineitem += "<NgayCap>" + _items.NgayCap + "</NgayCap>";
@@ -129,7 +129,7 @@ namespace POSClient.Form
                                 _xmllineitem += "<SubDocEntry>" + _items.SoMpos + "</SubDocEntry>";
                                 _xmllineitem += "<OTP>" + _items.OTP_Code + "</OTP>";
                                 _xmllineitem += "<Money>" + _items.SoTienHoanTra + "</Money>";
-                                _xmllineitem += "<Description>" + _items.DienGiai + "</Description>";
+                                _xmllineitem += "<Description>" + System.Security.SecurityElement.Escape(_items.DienGiai) + "</Description>";
                                 _xmllineitem += "</LineItem>";
                             }
                         }
@@ -144,7 +144,7 @@ namespace POSClient.Form
                                     _xmllineitem += "<SubType>" + _items.KhoanMuc + "</SubType>";
                                     _xmllineitem += "<SoTien>" + _items.SoTien + "</SoTien>";
                                     _xmllineitem += "<SoPhieuThu>" + _items.SoPhieuThu + "</SoPhieuThu>";
-                                    _xmllineitem += "<Description>" + _items.DienGiai + "</Description>";
+                                    _xmllineitem += "<Description>" + System.Security.SecurityElement.Escape(_items.DienGiai) + "</Description>";
                                     _xmllineitem += "</LineItem>";
                                 }
                             }
@@ -161,7 +161,7 @@ namespace POSClient.Form
                                     _xmllineitem += "<SOMoney>" + _items.SoTienDonHang + "</SOMoney>";
                                     _xmllineitem += "<TienThucThu>" + _items.TienThucThu + "</TienThucThu>";
                                     _xmllineitem += "<Money>" + _items.SoTienCanChi + "</Money>";
-                                    _xmllineitem += "<Description>" + _items.DienGiai + "</Description>";
+                                    _xmllineitem += "<Description>" + System.Security.SecurityElement.Escape(_items.DienGiai) + "</Description>";
                                     _xmllineitem += "<HoTenKH>" + _items.HoTenKH + "</HoTenKH>";
                                     _xmllineitem += "<CMTND>" + _items.CMTND + "</CMTND>";
                                     _xmllineitem += "<NgayCap>" + _items.NgayCap + "</NgayCap>";
@@ -184,7 +184,7 @@ namespace POSClient.Form
                                     _xmllineitem += "<HinhThucHoanTien>" + _items.HinhThucHoanTien + "</HinhThucHoanTien>";
                                     _xmllineitem += "<SOMoney>" + _items.SoTienDonHang + "</SOMoney>";
                                     _xmllineitem += "<Money>" + _items.SoTienCanChi + "</Money>";
-                                    _xmllineitem += "<Description>" + _items.DienGiai + "</Description>";
+                                    _xmllineitem += "<Description>" + System.Security.SecurityElement.Escape(_items.DienGiai) + "</Description>";
                                     _xmllineitem += "<HoTenKH>" + _items.HoTenKH + "</HoTenKH>";
                                     _xmllineitem += "<CMTND>" + _items.CMTND + "</CMTND>";
                                     _xmllineitem += "<NgayCap>" + _items.NgayCap + "</NgayCap>";
