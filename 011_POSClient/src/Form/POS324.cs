@@ -233,7 +233,7 @@ namespace POSClient.Form
                         detailxml += "<SubDocEntry>" + duyet.SoCTBaoHanh + "</SubDocEntry>";
                         detailxml += "<RequestMoney>" + duyet.SoTienHoanTra + "</RequestMoney>";
                         detailxml += "<ApprovedMoney>" + 0 + "</ApprovedMoney>";
-                        detailxml += "<Description>" + duyet.DienGiai + "</Description>";
+                        detailxml += "<Description>" + System.Security.SecurityElement.Escape(duyet.DienGiai) + "</Description>";
                         detailxml += "<URCTDocEntry>" + duyet.SoPhieuChiHoanBH + "</URCTDocEntry>";
                         detailxml += "</LineItem>";
                     }
@@ -248,7 +248,7 @@ namespace POSClient.Form
                         detailxml += "<SubDocEntry>" + duyet.SoDonHang + "</SubDocEntry>";
                         detailxml += "<RequestMoney>" + duyet.SoTienChuyenKhoan + "</RequestMoney>";
                         detailxml += "<ApprovedMoney>" + 0 + "</ApprovedMoney>";
-                        detailxml += "<Description>" + duyet.DienGiai + "</Description>";
+                        detailxml += "<Description>" + System.Security.SecurityElement.Escape(duyet.DienGiai) + "</Description>";
                         detailxml += "<URCTDocEntry>" + duyet.SoPhieuChi + "</URCTDocEntry>";
                         detailxml += "</LineItem>";
                     }
@@ -266,7 +266,7 @@ namespace POSClient.Form
                         detailxml += "<SubDocEntry>" + duyet.SoDonHang + "</SubDocEntry>";
                         detailxml += "<RequestMoney>" + duyet.SoTienCanChi + "</RequestMoney>";
                         detailxml += "<ApprovedMoney>" + 0 + "</ApprovedMoney>";
-                        detailxml += "<Description>" + duyet.DienGiai + "</Description>";
+                        detailxml += "<Description>" + System.Security.SecurityElement.Escape(duyet.DienGiai) + "</Description>";
                         detailxml += "<URCTDocEntry>" + duyet.SoPhieuChi + "</URCTDocEntry>";
                         detailxml += "</LineItem>";
                     }
