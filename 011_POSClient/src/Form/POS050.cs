@@ -201,7 +201,8 @@ namespace POSClient.Form
         private void gvSanpham_ShownEditor(object sender, EventArgs e)
         {
             this._baseEdit = ((GridView)sender).ActiveEditor;
-            this._baseEdit.DoubleClick += new EventHandler(gvSanpham_DoubleClick);
+            if (((GridView)sender).FocusedColumn.ColumnEdit != this.repositoryItemTextEdit1 && ((GridView)sender).FocusedColumn.ColumnEdit != this.repositoryItemTextEdit2)
+                this._baseEdit.DoubleClick += new EventHandler(gvSanpham_DoubleClick);
         }
 
         private void gvSanpham_HiddenEditor(object sender, EventArgs e)
