@@ -152,6 +152,8 @@ namespace Program.Tests
             Assert.Equal(1, view.RowCount);
             Assert.Equal(0, view.GetRowCellValue(0, "QtyAvailable"));
             Assert.Equal(1, view.GetRowCellValue(0, "Qty_Order"));
+            // Ngày Nhập shows the day received, as its column's format asks, not the date's text with its time.
+            Assert.Equal(new DateTime(2026, 12, 1).ToString("dd/MM/yyyy"), view.GetRowCellDisplayText(0, "CreatedDate"));
         }
 
         [Fact]
