@@ -152,6 +152,8 @@ namespace Program.Tests
             Assert.Equal(1, view.RowCount);
             Assert.Equal(0, view.GetRowCellValue(0, "QtyAvailable"));
             Assert.Equal(1, view.GetRowCellValue(0, "Qty_Order"));
+            // Ngày Nhập shows the day received, as its column's format asks, not the date's text with its time.
+            Assert.Equal(new DateTime(2026, 12, 1).ToString("dd/MM/yyyy"), view.GetRowCellDisplayText(0, "CreatedDate"));
         }
 
         [Fact]
@@ -1366,6 +1368,46 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void MposOrdersRefreshedAfterAnotherChannelFoundNoneCanBeOpened()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnSearchOtherSO_ItemClick", ribb, null);
+            POS106 search = ribb.MdiChildren.OfType<POS106>().Single();
+            // F.Friends with an order number no order holds (9999) finds none; back on mPOS, with the number cleared, Tìm kiếm lists its orders.
+            ComboBox channel = Field<ComboBox>(search, "cboSystem");
+            channel.SelectedIndex = 2;
+            Call(search, "cboSystem_SelectionChangeCommitted", channel, EventArgs.Empty);
+            Field<Control>(search, "txtSONum").Text = "9999";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Assert.False(Field<Control>(search, "btnGetSO").Enabled);
+            channel.SelectedIndex = 0;
+            Call(search, "cboSystem_SelectionChangeCommitted", channel, EventArgs.Empty);
+            Field<Control>(search, "txtSONum").Text = "";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Assert.Equal(8101, Field<GridView>(search, "gvOtherSOResult").GetRowCellValue(0, "DocEntry"));
+            Assert.True(Field<Control>(search, "btnGetSO").Enabled);
+        }
+
+        [Fact]
+        public void BackOfficeOrderIsPulledByItsBillNumberAloneWithItsLines()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Kéo SO B1: the bill number B1005002 typed, DocNum left empty, Get.
+            int pulled = -1;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS093)) return;
+                Field<Control>(dialog, "txtNuBill").Text = "B1005002";
+                Call(dialog, "btnGet_Click", dialog, EventArgs.Empty);
+                pulled = Field<GridView>(dialog, "gvResult").RowCount;
+            });
+            Call(ribb, "mnGetSOB1_ItemClick", ribb, null);
+            timer.Stop();
+            Assert.Equal(2, pulled);
+            Assert.Equal("B1005002", Server.LastCall("pos", "WCF_COMMOND_GetOrderB1ToPOS")["U_Numbill"]);
+        }
+
+        [Fact]
         public void CardPaymentFromThuTienAddsTheCardLineAndHandsItBackToThePayment()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -1491,6 +1533,85 @@ namespace Program.Tests
             Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Thu tiền đơn hàng thành công."));
             Assert.Equal("7102", Server.LastCall("pos", "WCF_COMMOND_Sale_Payment")["a_SOId"]);
             Assert.Equal(12990000d, Server.LastCall("pos", "WCF_COMMOND_Sale_Payment")["a_CashPrice"]);
+        }
+
+        [Fact]
+        public void PaymentCollectionShowsTheFocusedOrdersOwnCash()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnPayment_ItemClick", ribb, null);
+            POS037 screen = ribb.MdiChildren.OfType<POS037>().Single();
+            Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+            // 7101 comes ticked with its pending receipt of 500,000 in cash; 7102 ticked takes its 12,990,000 in cash. 7101 focused
+            // again shows its own cash alone.
+            GridView view = Field<GridView>(screen, "gvSOHeader");
+            view.FocusedRowHandle = 1;
+            view.FocusedColumn = view.Columns["Check"];
+            Application.DoEvents();
+            view.ShowEditor();
+            ((CheckEdit)view.ActiveEditor).Checked = true;
+            view.CloseEditor();
+            view.FocusedRowHandle = 0;
+            Application.DoEvents();
+
+            Assert.Equal("500,000", Field<Control>(screen, "txtCash").Text);
+        }
+
+        [Fact]
+        public void PaymentCollectionCardKeptLeavesTheRestOfTheOrderInCash()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnPayment_ItemClick", ribb, null);
+            POS037 screen = ribb.MdiChildren.OfType<POS037>().Single();
+            Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+            // 7102 ticked takes its 12,990,000 in cash; Thẻ adds a card of 1,000,000, then Thẻ again asks to remove it, answered No.
+            GridView view = Field<GridView>(screen, "gvSOHeader");
+            view.FocusedRowHandle = 1;
+            view.FocusedColumn = view.Columns["Check"];
+            Application.DoEvents();
+            view.ShowEditor();
+            ((CheckEdit)view.ActiveEditor).Checked = true;
+            view.CloseEditor();
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS008)
+                {
+                    Field<Control>(dialog, "txtCardNum").Text = "4111222233334444";
+                    Field<Control>(dialog, "txtPriceCard").Text = "1000000";
+                    Call(dialog, "btnAddCard_Click", dialog, EventArgs.Empty);
+                    Call(dialog, "btnFinishCard_Click", dialog, EventArgs.Empty);
+                }
+                else dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("No"))?.PerformClick();
+            });
+            Call(screen, "chkCardPrice_Click", screen, EventArgs.Empty);
+            Assert.Equal("1,000,000", Field<Control>(screen, "txtCardPrice").Text);
+            Call(screen, "chkCardPrice_Click", screen, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Equal("11,990,000", Field<Control>(screen, "txtCash").Text);
+            Assert.Equal(11990000d, Field<BindingList<DTO_SalePaymentInfomation>>(screen, "g_ListSalePaymentInfo_HasInput").Single(p => p.DocEntry == "7102" && p.CardNum == "").Cash);
+        }
+
+        [Fact]
+        public void PaymentCollectionCashClearedToTypeANewAmountUnticksCashTillTheAmountIsTyped()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnPayment_ItemClick", ribb, null);
+            POS037 screen = ribb.MdiChildren.OfType<POS037>().Single();
+            Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+            // 7102 ticked takes its 12,990,000 in cash; the cash box emptied, then 5,000,000 typed.
+            GridView view = Field<GridView>(screen, "gvSOHeader");
+            view.FocusedRowHandle = 1;
+            view.FocusedColumn = view.Columns["Check"];
+            Application.DoEvents();
+            view.ShowEditor();
+            ((CheckEdit)view.ActiveEditor).Checked = true;
+            view.CloseEditor();
+            Control cash = Field<Control>(screen, "txtCash");
+            cash.Text = "";
+            Assert.False(Field<CheckEdit>(screen, "chkCashPrice").Checked);
+            cash.Text = "5000000";
+            Assert.True(Field<CheckEdit>(screen, "chkCashPrice").Checked);
         }
 
         [Fact]
@@ -1885,6 +2006,40 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void OtherReceiptUpdatedByCapNhatIsRecordedAsAReceipt()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnnhapkho_ItemClick", ribb, null);
+            POS066 receipt = ribb.MdiChildren.OfType<POS066>().Single();
+            GridView lines = Field<GridView>(receipt, "grvSOItem");
+            // SP0002 typed into the entry row, Enter, taking SH001-01 from the stock list (POS044); account 6328, department KD; Lưu.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POSClient.Form.FormCon.POS044) Call(dialog, "btnChon_Click", dialog, EventArgs.Empty);
+            });
+            lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            lines.FocusedColumn = lines.Columns["ItemCode"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SP0002";
+            Call(receipt, "repositoryItemButtonEditMa_SP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            lines.CloseEditor();
+            lines.SetRowCellValue(lines.FocusedRowHandle, "U_AccCode", "6328");
+            lines.SetRowCellValue(lines.FocusedRowHandle, "OcrCode_PB", "KD");
+            Field<Control>(receipt, "btnSaveSO").Focus();
+            Application.DoEvents();
+            Call(receipt, "btnSaveSO_Click", receipt, EventArgs.Empty);
+            Assert.Equal("NK", Server.LastCall("pos", "WCF_IXVETEC_UpdateStatusAPI")["DocType"]);
+            // A note typed, Cập nhật: the receipt is recorded open again as a receipt (NK), not as an issue.
+            Field<Control>(receipt, "txtRemark").Text = "Nhap bo sung";
+            Call(receipt, "btnSaveSO_Click", receipt, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Equal("Nhap bo sung", Server.LastCall("pos", "WCF_IXVETEC_UpdateOWTQ")["Remarks"]);
+            Assert.Equal("NK", Server.LastCall("pos", "WCF_IXVETEC_UpdateStatusAPI")["DocType"]);
+        }
+
+        [Fact]
         public void OtherIssueAndReceiptImportedAreFoundOpenOnceSavedAndCancelledOnceCancelledByTheirNumbersAndAmongTodays()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -1917,6 +2072,22 @@ namespace Program.Tests
             // Tìm xuất khác, nhập khác finds the issue and the receipt, cancelled (U_Status 2), among today's, and each by its number.
             foreach (string typed in new[] { "" }.Concat(made.Select(m => m.Split(' ')[0])))
                 Assert.Equal(made.Where(m => m.StartsWith(typed)).Select(m => m + " 2"), listed(typed));
+        }
+
+        [Fact]
+        public void GoodsReceiptImportRefusingAWorkbookWithoutItsSheetTakesAnotherAfterTaoMoi()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnImportGRPO_ItemClick", ribb, null);
+            POS071 import = ribb.MdiChildren.OfType<POS071>().Single();
+            // Import G.R.P.O's Nhập từ file given the price import's workbook, which has no Sheet1: every button but Tạo mới is disabled.
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/PriceImport_Pattern.xlsx");
+            Call(import, "btnImport_Click", import, EventArgs.Empty);
+            File.Delete(book);
+            Assert.False(Field<Control>(import, "btnImport").Enabled);
+            // Tạo mới: Nhập từ file takes a workbook again.
+            Call(import, "btnNew_Click", import, EventArgs.Empty);
+            Assert.True(Field<Control>(import, "btnImport").Enabled);
         }
 
         [Fact]
@@ -4281,6 +4452,65 @@ namespace Program.Tests
             Assert.Equal("8006", Field<Control>(vendorReturn, "txtGRPO").Text);
             Assert.Equal("SH001-02", Server.LastCall("pos", "WCF_001_book_Item_from_ReturnSO")["a_WhsCode"]);
             Assert.Equal(POSClient.Class.Commond.f_SOStatus("F"), Field<Control>(vendorReturn, "txtStatus").Text);
+        }
+
+        [Fact]
+        public void VendorReturnOfTwoSerialsOfOneItemAtOneLocationFinishes()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // IMEI0002 and IMEI0005, both SP0001 at SH001-01, typed into Thêm serial, each then Enter; the line's quantity typed as 2,
+            // saved and finished with its invoice, answered Yes.
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS052) Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty); });
+            Call(ribb, "mnGRPOReturn_ItemClick", ribb, null);
+            timer.Stop();
+            POS073 vendorReturn = ribb.MdiChildren.OfType<POS073>().Single();
+            foreach (string imei in new[] { "IMEI0002", "IMEI0005" })
+            {
+                Field<Control>(vendorReturn, "txtAddSerial").Text = imei;
+                Call(vendorReturn, "txtAddSerial_PreviewKeyDown", vendorReturn, new PreviewKeyDownEventArgs(Keys.Enter));
+            }
+            GridView lines = Field<GridView>(vendorReturn, "gvPODetail");
+            lines.FocusedRowHandle = 0;
+            lines.FocusedColumn = lines.Columns["ReturnQuantity"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "2";
+            lines.CloseEditor();
+            Call(vendorReturn, "btnSave_Click", vendorReturn, EventArgs.Empty);
+            Field<Control>(vendorReturn, "txtInvoiceSymbol").Text = "AA/19E";
+            Field<Control>(vendorReturn, "txtInvoiceNum").Text = "123";
+            Timer yes = AnswerYes();
+            Call(vendorReturn, "btnFinish_Click", vendorReturn, EventArgs.Empty);
+            yes.Stop();
+
+            Assert.Equal(new[] { "IMEI0002", "IMEI0005" }, Field<System.Collections.IList>(vendorReturn, "g_listImei").Cast<DTO_IMEIs_Return_GRPO>().Select(s => s.Serial));
+            Assert.Equal(POSClient.Class.Commond.f_SOStatus("F"), Field<Control>(vendorReturn, "txtStatus").Text);
+        }
+
+        [Fact]
+        public void VendorReturnTakesASecondProductFromTimSanPham()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Tìm sản phẩm twice, its search listing the shop's stock: SP0002 chosen, then IMEI0002 (SP0001).
+            Queue<int> chosen = new Queue<int>(new[] { 3, 0 });
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS052) Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+                if (dialog is POS075)
+                {
+                    Call(dialog, "btnSearch_Click", dialog, EventArgs.Empty);
+                    Field<GridView>(dialog, "gvResult").FocusedRowHandle = chosen.Dequeue();
+                    Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+                }
+            });
+            Call(ribb, "mnGRPOReturn_ItemClick", ribb, null);
+            POS073 vendorReturn = ribb.MdiChildren.OfType<POS073>().Single();
+            Call(vendorReturn, "btnSearchItem_Click", vendorReturn, EventArgs.Empty);
+            Call(vendorReturn, "btnSearchItem_Click", vendorReturn, EventArgs.Empty);
+            timer.Stop();
+
+            // Both are listed, then the one blank line to type the next code into.
+            Assert.Equal(new[] { "SP0002", "SP0001", "" }, Field<System.Collections.IList>(vendorReturn, "g_ListReturnGRPO").Cast<DTO_ReturnGRPO>().Select(l => l.ItemCode ?? ""));
         }
 
         [Fact]

@@ -365,9 +365,9 @@ namespace POSClient.Form
                         }
                         File.Move(l_sLocalFull, l_sLocalFull + ".old");
                     }
-                    // DownloadFileAsync returns before the file is written. The caller waits 500
-                    // ms and then reports success without checking the result.
-                    Client.DownloadFileAsync(new Uri(l_sOnlineFull), l_sLocalFull);
+                    // The download runs synchronously; a failure is passed on to the caller, which
+                    // then reports no success.
+                    Client.DownloadFile(new Uri(l_sOnlineFull), l_sLocalFull);
                 }
             }
             catch (Exception ex)
@@ -376,6 +376,7 @@ namespace POSClient.Form
                 ModDialog.ShowCustomizeDialog("Hàm download - " + ex.Message + " - " + l_sLocal + " - " +  p_sOnline, ""
                        , iMessageButton.OK
                        , iMessageType.Error);
+                throw;
             }
         }
 
@@ -551,13 +552,14 @@ namespace POSClient.Form
         //Chạy tại thời điểm gọi procedure
         private void BackgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
+            System.ServiceModel.OperationContextScope l_Scope = null;
             try
             {
                 // OperationContextScope sets OperationContext.Current only for the thread that
                 // creates it. So the scope and the bearer header have to be built here, on the
                 // worker thread, before any service call. A scope built on the UI thread would not
                 // carry the header for these calls.
-                Commond.g_Scope = new System.ServiceModel.OperationContextScope(Commond.g_Client.InnerChannel);
+                Commond.g_Scope = l_Scope = new System.ServiceModel.OperationContextScope(Commond.g_Client.InnerChannel);
                 System.ServiceModel.Channels.HttpRequestMessageProperty httpRequestProperty = new System.ServiceModel.Channels.HttpRequestMessageProperty();
                 httpRequestProperty.Headers["Authorization"] = "Bearer " + DataUserLogin.s_LoginGatewayToken;
                 System.ServiceModel.OperationContext.Current.OutgoingMessageProperties[System.ServiceModel.Channels.HttpRequestMessageProperty.Name] = httpRequestProperty;
@@ -697,6 +699,13 @@ namespace POSClient.Form
                 // Setting e.Cancel makes RunWorkerCompleted see e.Cancelled as true. Every branch
                 // there treats that as a failure and leaves the form status unchanged.
                 e.Cancel = true;
+            }
+            finally
+            {
+                if (l_Scope != null)
+                {
+                    l_Scope.Dispose();
+                }
             }
         }
 
