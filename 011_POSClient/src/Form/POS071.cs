@@ -367,7 +367,6 @@ namespace POSClient.Form
                     this.l_sOnline = POSClient.Class.DataUserLogin.s_DownloadPath + "/ExcelTemplate/G.R.P.O_Pattern.xlsx";
                     this.l_sLocal = dialog.FileName;
                     this.v_DownloadFile(this.l_sOnline, this.l_sLocal);
-                    System.Threading.Thread.Sleep(500);
                     UltilEffect.f_Notify("Tải file thành công!", true);
                 }
             }

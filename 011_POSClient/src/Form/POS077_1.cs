@@ -334,8 +334,6 @@ namespace POSClient.Form
                 m_sLocal = SaveFileDialog.FileName;
                 v_DownloadFile(m_sOnline, m_sLocal);
 
-                // v_DownloadFile has waited for the download, so the file is there by now.
-                Thread.Sleep(500);
                 UltilEffect.f_Notify("Tải file thành công!", true);
             }
             catch (Exception ex)

@@ -365,7 +365,6 @@ namespace POSClient.Form
                     l_sOnline = DataUserLogin.s_DownloadPath + "/ExcelTemplate/DoiSoatNganHang_Pattern.xlsx";
                     l_sLocal = saveFileDialog.FileName;
                     v_DownloadFile(l_sOnline, l_sLocal);
-                    System.Threading.Thread.Sleep(500);
                     UltilEffect.f_Notify("Tải file thành công!", true);
                 }
             }

@@ -369,14 +369,12 @@ namespace POSClient.Form
                 g_Local = l_SaveFileDialog.FileName;
                 if (f_DownloadFile(g_Online, g_Local))
                 {
-                    System.Threading.Thread.Sleep(500);
                     // Thành công
                     UltilEffect.f_Notify("Tải file thành công!", true);
                     f_FormStatus_Changing(FormStatus.Download, true);
                 }
                 else
                 {
-                    System.Threading.Thread.Sleep(500);
                     // Thất bại
                     UltilEffect.f_Notify("Tải file không thành công!", false);
                     f_FormStatus_Changing(FormStatus.Download, false);

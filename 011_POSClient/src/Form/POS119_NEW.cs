@@ -370,13 +370,11 @@ namespace POSClient.Form
 
                 if (f_DownloadFile(g_Online, g_Local))
                 {
-                    System.Threading.Thread.Sleep(500);
                     UltilEffect.f_Notify("Tải file thành công!", true);
                     f_FormStatus_Changing(FormStatus.Download);
                 }
                 else
                 {
-                    System.Threading.Thread.Sleep(500);
                     UltilEffect.f_Notify("Tải file không thành công!", false);
                     f_FormStatus_Changing(FormStatus.Download, false);
                 }

@@ -404,7 +404,6 @@ namespace POSClient.Form
                     l_sOnline = DataUserLogin.s_DownloadPath + @"/ExcelTemplate/ChanDoiTra_Import.xlsx";
                     l_sLocal = dialog.FileName;
                     v_DownloadFile(l_sOnline, l_sLocal);
-                    System.Threading.Thread.Sleep(500);
                 }
                 UltilEffect.f_Notify("Tải file thành công!", true);
             }

@@ -545,7 +545,6 @@ namespace POSClient.Form
                     l_sLocal = l_Sfd.FileName;
                     v_DownloadFile(l_sOnline, l_sLocal);
                     btnImport.Enabled = true;
-                    System.Threading.Thread.Sleep(500);
                     UltilEffect.f_Notify("Tải file thành công!",true);
                 }
                 else

@@ -331,7 +331,6 @@ namespace POSClient.Form
                 l_sOnline = DataUserLogin.s_DownloadPath + @"/ExcelTemplate/Import_ThongTinHangThua.xlsx";
                 l_sLocal = saveFileDialog_File.FileName;
                 v_DownloadFile(l_sOnline, l_sLocal);
-                System.Threading.Thread.Sleep(500);
                 #endregion Kiểm tra dữ liệu
                 UltilEffect.f_Notify("Tải file thành công!", true);
             }

@@ -280,8 +280,6 @@ namespace POSClient.Form
                     string p_sOnline = DataUserLogin.s_DownloadPath + "/ExcelTemplate/ImportSPTTCTKM.xlsx";
                     string p_sLocal = fileDialog.FileName;
                     v_DownloadFile(p_sOnline, p_sLocal);
-                    // A half-second pause comes before the success notice.
-                    System.Threading.Thread.Sleep(500);
                 }
 
                 Class.UltilEffect.f_Notify("Tải file thành công!", true);

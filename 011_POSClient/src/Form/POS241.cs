@@ -299,7 +299,6 @@ namespace POSClient.Form
                     string _onl = Class.DataUserLogin.s_DownloadPath + "/ExcelTemplate/Import_HuySO_DatCoc.xlsx";
                     string _essFil = sf.FileName;
                     v_DownloadFile(_onl, _essFil);
-                    Tamir.SharpSsh.java.lang.Thread.Sleep(500);
                 }
                 UltilEffect.f_Notify("Tải file thành công!", true);
             }

@@ -86,7 +86,6 @@ namespace POSClient.Form
                     //Thực hiện hàm download
                     v_DownloadFile(l_sOnline, l_sLocal);
                     btn_Import.Enabled = true;
-                    Thread.Sleep(500);
                     UltilEffect.f_Notify("Tải file thành công!", true);
                 }
                 else

@@ -91,7 +91,6 @@ namespace POSClient.Form
                     l_sLocal = fdlg.FileName;
                     v_DownloadFile(l_sOnline, l_sLocal);
                     btn_Import.Enabled = true;
-                    System.Threading.Thread.Sleep(500);
                     Class.UltilEffect.f_Notify("Tải file thành công!", true);
                 }
                 else

@@ -492,7 +492,6 @@ namespace POSClient.Form
                     v_DownloadFile(l_sOnline, l_sLocal);
                     // Import is enabled once the save dialog is confirmed.
                     btn_Import.Enabled = true;
-                    Thread.Sleep(500);
                     Class.UltilEffect.f_Notify("Tải file thành công!", true);
                 }
                 else

@@ -92,8 +92,6 @@ namespace POSClient.Form
                     this.l_sLocal = f.FileName;
                     v_DownloadFile(l_sOnline, l_sLocal);
                     btn_Import.Enabled = true;
-                    // This pause only delays the notice.
-                    Thread.Sleep(500);
                     UltilEffect.f_Notify("Tải file thành công!", true);
                 }
                 else

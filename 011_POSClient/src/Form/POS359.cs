@@ -400,7 +400,6 @@ namespace POSClient.Form
                     l_sLocal = dlg.FileName;
                     v_DownloadFile(l_sOnline, l_sLocal);
                     this.btn_Import.Enabled = true;
-                    System.Threading.Thread.Sleep(500);
                     UltilEffect.f_Notify("Tải file thành công!", true);
                 }
                 else

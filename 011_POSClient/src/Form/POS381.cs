@@ -212,7 +212,6 @@ namespace POSClient.Form
                     l_sOnline = Class.DataUserLogin.s_DownloadPath + "/ExcelTemplate/Import_Cancel_YCDC.xlsx";
                     l_sLocal = saveFileDialog1.FileName;
                     v_DownloadFile(l_sOnline, l_sLocal);
-                    Thread.Sleep(500);
                 }
                 UltilEffect.f_Notify("Tải file thành công!", true);
             }
