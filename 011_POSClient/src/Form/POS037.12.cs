@@ -398,14 +398,12 @@ namespace POSClient.Form
         {
             try
             {
-                string _Docentry = "";
                 // Each DocEntry in the list is checked in turn. With an empty list a single
                 // check runs with "".
                 foreach (string docentry in g_ListSalePaymentInfo_HasInput_ThuTienGalralia.Select(x => x.DocEntry).Distinct().DefaultIfEmpty(""))
                 {
-                    _Docentry = docentry;
                     DataTable table = new ServiceAll().DataParameter();
-                    table.Rows.Add("@Docentry", _Docentry);
+                    table.Rows.Add("@Docentry", docentry);
                     table.Rows.Add("@type", 3);
 
                     String serializedResult = Commond.g_Client.WCF_AIO_ToDataTable("sp_load_listSO_galralia", JsonConvert.SerializeObject(table));
