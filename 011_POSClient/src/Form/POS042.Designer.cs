@@ -541,7 +541,6 @@ namespace POSClient.Form
             // 
             this.CreatedDate.Caption = "Ngày Nhập";
             this.CreatedDate.DisplayFormat.FormatString = "dd/MM/yyyy";
-            this.CreatedDate.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.CreatedDate.FieldName = "CreatedDate";
             this.CreatedDate.Name = "CreatedDate";
             this.CreatedDate.Visible = true;
