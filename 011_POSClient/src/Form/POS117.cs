@@ -970,7 +970,7 @@ namespace POSClient.Form
                 {
                     // A focused handle that falls outside the list makes the indexer throw. The
                     // empty catch then leaves the fee grid as it was.
-                    int rowHandle = gvSODetail.FocusedRowHandle;
+                    int rowHandle = gvSODetail.GetDataSourceRowIndex(gvSODetail.FocusedRowHandle);
                     f_GetCriteria(g_ListSODetail_GR[rowHandle].ItemCode, g_ListSODetail_GR[rowHandle].LineID);
                 }
             }
@@ -1007,8 +1007,9 @@ namespace POSClient.Form
                         prDownloadStatus.Properties.Maximum = dt.Rows.Count;
                         prDownloadStatus.Properties.Minimum = 0;
                         // The counters and the path are reset on each run. DownloadCompleted reads
-                        // all three.
+                        // all of them.
                         g_CountFileComplete = 0;
+                        g_CountFileError = 0;
                         g_CountFileDownload = dt.Rows.Count;
                         g_DownPath = f.SelectedPath;
                         for (int i = 0; i < dt.Rows.Count; i++)
@@ -1046,7 +1047,7 @@ namespace POSClient.Form
                                 // completion is missed. Progress and the final notice happen only
                                 // in DownloadCompleted.
                                 client.DownloadFileCompleted += DownloadCompleted;
-                                client.DownloadFileAsync(new Uri(url), destFile);
+                                client.DownloadFileAsync(new Uri(url), destFile, destFile);
 
                             }
                         }
@@ -1080,23 +1081,39 @@ namespace POSClient.Form
 
         private int g_CountFileDownload = 0;
 
+        private int g_CountFileError = 0;
+
         private string g_DownPath = "";
         /// <summary>
-        /// Every completion counts toward g_CountFileDownload, and e is not read. The notice and
-        /// the opening of the folder in the shell happen once, when the count of finished files
-        /// equals the count expected.
+        /// Every completion counts toward g_CountFileDownload; a failed or cancelled one is
+        /// recorded and its earlier copy is put back. The notice and the opening of the folder in
+        /// the shell happen once, when the count of finished files equals the count expected.
         /// </summary>
         public void DownloadCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
 
             g_CountFileComplete++;
+            if (e.Error != null || e.Cancelled)
+            {
+                g_CountFileError++;
+                string destFile = e.UserState as string;
+                if (destFile != null && System.IO.File.Exists(destFile + ".old"))
+                {
+                    if (System.IO.File.Exists(destFile))
+                        System.IO.File.Delete(destFile);
+                    System.IO.File.Move(destFile + ".old", destFile);
+                }
+            }
             prDownloadStatus.PerformStep();
             prDownloadStatus.Update();
             // This is an exact match, so it fires on the completion that brings the count level
             // with the target.
             if (g_CountFileComplete == g_CountFileDownload)
             {
-                POSClient.Class.UltilEffect.f_Notify("Tải file thành công", true);
+                if (g_CountFileError > 0)
+                    POSClient.Class.UltilEffect.f_Notify("Lỗi tải File", false);
+                else
+                    POSClient.Class.UltilEffect.f_Notify("Tải file thành công", true);
                 if (System.IO.Directory.Exists(g_DownPath))
                     System.Diagnostics.Process.Start(g_DownPath);
 
