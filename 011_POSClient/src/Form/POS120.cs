@@ -192,6 +192,7 @@ namespace POSClient.Form
                 {
                     UltilEffect.f_Notify("Lưu đơn hàng không thành công");
                     g_DocStatus = "N";
+                    return;
                 }
 
                 f_SettingForm_WithStatus();
@@ -291,7 +292,7 @@ namespace POSClient.Form
                             g_ListDetail_Split.Add(l_Data_Split);
                             l_Data_Split = new BindingList<DTO_SOService_Detail>();
                             l_Data_Split.Add(new DTO_SOService_Detail(lst.Split, lst.Desc, lst.Line, lst.Nganh, lst.Nhan, lst.Price, lst.TaxPercent, lst.TaxPrice, lst.Account, lst.PhongBan, lst.TotalPrice, lst.SaleChannel, lst.TaxType, lst.Line_In_Invoice, lst.GiaVon, lst.Account_No, lst.Account_doiung));
-                            l_totalline = 0;
+                            l_totalline = lst.Line_In_Invoice;
                         }
                     }
                     // The last open group is added here, because the loop only adds a group when a
@@ -872,7 +873,11 @@ namespace POSClient.Form
                 // Minus signs are stripped, so a negative price that is typed in is stored as
                 // positive.
                 string l_Price = ((DevExpress.XtraEditors.TextEdit)sender).Text.Replace("-", "");
-                g_ListDetail[gvSODetail.FocusedRowHandle].Price = Convert.ToDouble(l_Price);
+                if (!double.TryParse(l_Price, out double l_Value))
+                {
+                    return;
+                }
+                g_ListDetail[gvSODetail.FocusedRowHandle].Price = l_Value;
                 f_Calc_Price();
             }
         }
