@@ -24,6 +24,7 @@ namespace POSClient.Form
     {
         string g_DocEntry = "";
         string g_PaymentType = "";
+        string g_PaymentType_Base = "";
         string g_IsCer = "";
         string g_DocStatus = "";
         private string g_InvType;
@@ -63,6 +64,10 @@ namespace POSClient.Form
                 item.DocEntry = g_DocEntry;
             }
             g_lisPayHeader[0].STT = g_DocEntry;
+            foreach (DTO_PayDetail item in g_lisPayDetail.Where(x => x.DocEntry.Equals("1")))
+            {
+                item.DocEntry = g_DocEntry;
+            }
 
 
             double l_TotalPayCard = 0;
@@ -167,6 +172,7 @@ namespace POSClient.Form
             g_lisPayHeader = new BindingList<DTO_PayHeader>();
             g_lisPayDetail = new BindingList<DTO_PayDetail>();
             g_PaymentType = a_PaymentType;
+            g_PaymentType_Base = a_PaymentType;
             g_TypeInvoice = a_TypeInvoice;
             // In KhongLay mode the symbol and number columns are hidden, and btnPrint_Click skips
             // every invoice-number check.
@@ -314,6 +320,7 @@ namespace POSClient.Form
                 }
             }
 
+            g_PaymentType = g_PaymentType_Base;
             ////Thanh toán tiền mặt
             if (g_ListSalePaymentInfo.Where(x => x.IsCash && x.Cash > 0).Any())
             {
@@ -376,7 +383,7 @@ namespace POSClient.Form
             bool l_IS_Notify;
             POS123 l_Form121 = new POS123();
             // The form closes only when POS123 reports true through l_IS_Notify. Otherwise the
-            // user stays here with the label already extended.
+            // user stays here, and the next print builds the label again from the one passed in.
             l_Form121.f_FormShow_FromPOS121(this, g_Form120, g_ListDetail_Split, g_lisPayHeader, g_DocEntry, g_ListSalePaymentInfo, g_InvType, g_PaymentType, g_TypeInvoice, g_IsCer, g_DocStatus, out l_IS_Notify);
             if (l_IS_Notify)
             {
@@ -388,8 +395,8 @@ namespace POSClient.Form
         {
             double l_Value = 0;
             // Removing "-" turns a negative entry into its positive value.
-            txtCash.Text = double.Parse(txtCash.Text.Replace("-", "")).ToString();
-            l_Value = double.Parse(txtCash.Text.Replace("-", ""));
+            double.TryParse(txtCash.Text.Replace("-", ""), out l_Value);
+            txtCash.Text = l_Value.ToString();
             // Only a row already holding positive cash matches here. The Enter/Tab handler matches
             // on IsCash instead, so it also reaches a row whose cash is zero.
             List<DTO_SalePaymentInfomation> list = g_ListSalePaymentInfo.Where(x => x.Cash > 0 && x.DocEntry.Equals(g_lisPayHeader[gvInputInv.FocusedRowHandle].STT)).ToList();
@@ -408,7 +415,9 @@ namespace POSClient.Form
         {
             if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab)
             {
-                txtCash.Text = double.Parse(txtCash.Text.Replace("-", "")).ToString();
+                double l_Value;
+                double.TryParse(txtCash.Text.Replace("-", ""), out l_Value);
+                txtCash.Text = l_Value.ToString();
                 List<DTO_SalePaymentInfomation> list = g_ListSalePaymentInfo.Where(x => x.IsCash && x.DocEntry.Equals(g_lisPayHeader[gvInputInv.FocusedRowHandle].STT)).ToList();
 
                 foreach (DTO_SalePaymentInfomation item in list)
