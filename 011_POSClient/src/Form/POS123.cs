@@ -444,7 +444,7 @@ namespace POSClient.Form
                                         PrintControl l_Print = new PrintControl();
                                         l_Print.PrintingSystem = l_HDDT.PrintingSystem;
                                         l_HDDT.CreateDocument();
-                                        f_AddTab(xtraTabControl, "Hóa đơn chuyển đổi xác thực", l_Print, "");
+                                        f_AddTab(xtraTabControl, "Hóa đơn chuyển đổi xác thực", l_Print, "1");
                                     }
                                 }
                             }
@@ -493,6 +493,7 @@ namespace POSClient.Form
 
                         for (int i = 1; i < g_ListDetail_Split.Count; i++)
                         {
+                            DocEntrys = "";
                             for (int j = 0; j < g_ListDetail_Split[i].Count; j++)
                             {
                                 if (string.IsNullOrEmpty(DocEntrys))
@@ -586,7 +587,7 @@ namespace POSClient.Form
                                         {
                                             // The certified invoice is fetched again and rendered
                                             // into its own tab for each split group.
-                                            DataTable table_inv = Commond.g_Client.WCF_Print_EInvoice_Cer(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, double.Parse(g_DocEntry), 1);
+                                            DataTable table_inv = Commond.g_Client.WCF_Print_EInvoice_Cer(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, double.Parse(dt_Split.Rows[0]["SOId"].ToString()), 1);
                                             if (table_inv != null && table_inv.Rows.Count > 0)
                                             {
                                                 DataColumnCollection column = table_inv.Columns;
@@ -1098,10 +1099,13 @@ namespace POSClient.Form
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
                 UltilEffect.f_Notify("Lỗi in hóa đơn", false);
                 Close();
+                a_IsSuccess = false;
+                return;
             }
 
             // Shown even when the print data was empty. a_IsSuccess is set only after the dialog
@@ -1348,10 +1352,12 @@ namespace POSClient.Form
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
                 UltilEffect.f_Notify("Lỗi in hóa đơn", false);
                 Close();
+                return;
             }
 
             this.ShowDialog(a_form);
@@ -1390,21 +1396,18 @@ namespace POSClient.Form
             else
             {
                 PrintControl l_Print = new PrintControl();
-                TaxType_SOService l_GiayBaoGiao = new TaxType_SOService();
-                l_GiayBaoGiao.DataSource = g_PrintPreview_SOService;
-                l_GiayBaoGiao.f_Bindding(DataUserLogin.s_CompanyName,
+                ReturnTax_SOService l_ReturnTax = new ReturnTax_SOService();
+                l_ReturnTax.DataSource = g_PrintPreview_SOService;
+                l_ReturnTax.f_Bindding(DataUserLogin.s_CompanyName,
                 DataUserLogin.s_CompanyAddress,
                 g_dtPrint.Rows[0]["CardName"].ToString(),
                 g_dtPrint.Rows[0]["Address"].ToString(),
                 g_DocEntry,
-                g_PaymentType,
                 g_dtPrint.Rows[0]["CusTaxCode"].ToString(),
-                "",
-                g_dtPrint.Rows[0]["CusTaxCode"].ToString(),
-                g_dtPrint.Rows[0]["SODate"].ToString()
+                DateTime.TryParse(g_dtPrint.Rows[0]["SODate"].ToString(), out l_DocDate) ? l_DocDate : DataUserLogin.s_CurrentDate
                 );
-                l_Print.PrintingSystem = l_GiayBaoGiao.PrintingSystem;
-                l_GiayBaoGiao.CreateDocument();
+                l_Print.PrintingSystem = l_ReturnTax.PrintingSystem;
+                l_ReturnTax.CreateDocument();
                 f_AddTab(xtraTabControl, "Đơn hàng Service", l_Print, g_DocEntry);
             }
         }
@@ -1679,7 +1682,7 @@ namespace POSClient.Form
                        DataUserLogin.s_CompanyName,
                        DataUserLogin.s_ShopName,
                        "",
-                       g_TienDaThu,
+                       g_dtPrint.Rows[0]["tiendathu"].ToString(),
                        g_dtPrint.Rows[0]["DocEntry"].ToString(), 0, g_sanphamnokm,
                             g_ngaylayno == "" ? "" : Convert.ToDateTime(g_ngaylayno).ToString("dd/MM/yyyy"), 1,"","","","","");
 
