@@ -607,6 +607,15 @@ namespace POSClient.Form
                         txtValue.Text = "";
                         txtValue.Focus();
                     }
+                    else
+                    {
+                        g_listDTO_LCNB.Clear();
+                        btnExcelExport.Visible = false;
+                        gcLCNB.Visible = false;
+                        gcLCNB.DataSource = null;
+                        gcLCNB.RefreshDataSource();
+                        UltilEffect.f_Notify("Không có dữ liệu.", false);
+                    }
                 }
             }
             catch (Exception ex)
@@ -631,8 +640,10 @@ namespace POSClient.Form
                 saveFileDialog1.DefaultExt = "*.xlsx";
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    if (System.IO.Path.GetExtension(saveFileDialog1.FileName) == ".xls") gvLCNB.ExportToXls(saveFileDialog1.FileName);
-                    if (System.IO.Path.GetExtension(saveFileDialog1.FileName) == ".xlsx") gvLCNB.ExportToXlsx(saveFileDialog1.FileName);
+                    string ext = System.IO.Path.GetExtension(saveFileDialog1.FileName).ToLowerInvariant();
+                    if (ext == ".xls") gvLCNB.ExportToXls(saveFileDialog1.FileName);
+                    else if (ext == ".xlsx") gvLCNB.ExportToXlsx(saveFileDialog1.FileName);
+                    else { ModDialog.ShowCustomizeDialog("Lưu không thành công.", "Error", iMessageButton.OK, iMessageType.Error); return; }
                     UltilEffect.f_Notify("Lưu file thành công.\nĐường dẫn: " + saveFileDialog1.FileName, true);
                 }
             }
