@@ -539,6 +539,7 @@ namespace POSClient.Form
 
         public void f_FormShow_FromPOS134(DataTable l_bangtam)
         {
+            bool l_bLocked = false;
             try
             {
                 int DocNum = Convert.ToInt32(l_bangtam.Rows[0]["DocEntry"].ToString());
@@ -564,6 +565,7 @@ namespace POSClient.Form
                     return;
                 }
 
+                l_bLocked = true;
                 f_LoadHuongXuLy();
                 f_LoadMDTieuChi();
                 loadLuoi2(l_bangtam);
@@ -573,6 +575,10 @@ namespace POSClient.Form
                 UltilEffect.f_Notify("Lỗi bảo hành!", false);
                 Utils.Write_Local_Log(Name + " - " + MethodInfo.GetCurrentMethod().Name + "()", ex.Message);
                 f_FormStatus_Changing(FormStatus.Error, false);
+                if (l_bLocked)
+                {
+                    Commond.g_Client.WCF_COMMON_LockScreen_Openning(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, 0, DataUserLogin.s_Username, "11", Sonum_load, "D");
+                }
             }
         }
 
@@ -793,7 +799,7 @@ namespace POSClient.Form
                             str += "<Chon>" + item.Chon + "</Chon>";
                             str += "<MaTieuChi>" + item.MaTieuChi + "</MaTieuChi>";
                             str += "<LoaiTieuChi>" + item.LoaiTieuChi + "</LoaiTieuChi>";
-                            str += "<TenTieuChi>" + item.TieuChi + "</TenTieuChi>";
+                            str += "<TenTieuChi>" + System.Security.SecurityElement.Escape(Convert.ToString(item.TieuChi)) + "</TenTieuChi>";
                             str += "<PhanTram>" + item.PhanTram + "</PhanTram>";
                             str += "<PhiChuan>" + item.PhiChuan + "</PhiChuan>";
                             str += "<PhiSauDieuChinh>" + item.PhiSauDieuChinh + "</PhiSauDieuChinh>";
@@ -939,7 +945,7 @@ namespace POSClient.Form
             frm.type = Type_BH;
             string l_ItemCode = g_listDTO_BaoHanh[gv_HoanTatBH.FocusedRowHandle].ItemCode;
             string l_ItemName = g_listDTO_BaoHanh[gv_HoanTatBH.FocusedRowHandle].ItemName;
-            string l_WhsCode = g_listDTO_BaoHanh[gv_HoanTatBH.FocusedRowHandle].ItemCode;
+            string l_WhsCode = g_listDTO_BaoHanh[gv_HoanTatBH.FocusedRowHandle].WhsCode;
             frm.f_FormShow_Pos262_FromPOS135(l_ItemCode, l_ItemName, l_WhsCode);
             // If the picker returns nothing, the values fall back to the combo code and name of
             // the first loaded row.
@@ -1084,7 +1090,7 @@ namespace POSClient.Form
                         g_list_pos356 = frm.g_list;
                         TinhTienDoiTra();
                     }
-                    gv_HoanTatBH.FocusedColumn = gv_HoanTatBH.Columns["cMaSPBH"];
+                    gv_HoanTatBH.FocusedColumn = cMaSPBH;
 
                 }
                 else
