@@ -87,8 +87,8 @@ namespace POSClient.Form
 
         void wc_DownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            // Failure is reported here only when the download was cancelled.
-            if (!e.Cancelled)
+            // Failure is reported here when the download was cancelled or ended with an error.
+            if (!e.Cancelled && e.Error == null)
             {
                 UltilEffect.f_Notify("Tải tập tin thành công", true);
             }
