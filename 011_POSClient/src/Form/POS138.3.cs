@@ -137,7 +137,10 @@ namespace POSClient.Form
                     btn_Finish.Enabled = true;
                 }
                 else
+                {
+                    UltilEffect.f_Notify("Lưu thất bại", false);
                     return;
+                }
             }
             catch (Exception _ex)
             {
@@ -332,10 +335,10 @@ namespace POSClient.Form
                     {
                         DialogResult ds = ModDialog.ShowCustomizeDialog("Xóa và thay đối dữ liệu hiện tại?", "Thông báo", iMessageButton.YesNo, iMessageType.Warning);
                         if (ds == DialogResult.No) return;
-                        _dtDetail = f._dtDetailChoose.Copy();
-                        if (f._dtVoucherAutoHeader != null)
-                            _dtHeader = f._dtVoucherAutoHeader.Copy();
                     }
+                    _dtDetail = f._dtDetailChoose.Copy();
+                    if (f._dtVoucherAutoHeader != null)
+                        _dtHeader = f._dtVoucherAutoHeader.Copy();
                 }
                 refreshGrid();
                 if (_dtHeader == null) return;
@@ -488,6 +491,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Close_WaitForm();
                 Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
                 ModDialog.ShowCustomizeDialog(ex.Message, "", iMessageButton.OK, iMessageType.Warning);
             }
