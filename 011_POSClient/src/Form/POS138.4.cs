@@ -135,8 +135,8 @@ namespace POSClient.Form
                                    drv["HierachyCat"].ToString().Trim() != "" ? drv["HierachyCat"].ToString() : "",
                                    drv["Model"].ToString(),
                                    drv["ItemCode"].ToString(),
-                                   Convert.ToDateTime(_dtDataVoucher.Rows[0]["U_StartD"]),
-                                   Convert.ToDateTime(_dtDataVoucher.Rows[0]["U_EndD"]),
+                                   drv["BeginDate"].ToString().Trim() != "" ? Convert.ToDateTime(drv["BeginDate"]) : DateTime.Today,
+                                   drv["EndDate"].ToString().Trim() != "" ? Convert.ToDateTime(drv["EndDate"]) : DateTime.Today,
                                    0,
                                    drv["QuantityExpected"].ToString().Trim() != "" ? Convert.ToInt32(drv["QuantityExpected"].ToString()) : 0
                                     );
@@ -287,9 +287,9 @@ namespace POSClient.Form
         {
             try
             {
-                // Types are loaded only when the focused row handle is above 0. Focus still moves
+                // Types are loaded only when the focused row handle is 0 or above. Focus still moves
                 // to the next column either way.
-                if (gridView_ListVoucher.FocusedRowHandle > 0)
+                if (gridView_ListVoucher.FocusedRowHandle >= 0)
                 {
                     string val = ((LookUpEdit)sender).EditValue.ToString();
                     if (val == "") return;
@@ -331,12 +331,13 @@ namespace POSClient.Form
                     string hierachytype = gridView_ListVoucher.GetFocusedRowCellValue("HierachyType").ToString();
                     string hierachycat = gridView_ListVoucher.GetFocusedRowCellValue("HierachyCat").ToString();
                     // The search is filtered only by the focused row's three hierarchy cells. The
-                    // typed text only gates the call, and the first returned row wins. The last
+                    // typed text then picks the matching model from the returned rows. The last
                     // argument 1 asks for models, and 0 asks for items.
                     DataTable _dt = POSClient.Class.Commond.g_Client.WCF_COMMOND_SearchVoucherProduct(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, hierachy, hierachytype, hierachycat, 1);
-                    if (_dt != null && _dt.Rows.Count > 0)
+                    DataRow[] _rows = _dt != null ? _dt.Select(string.Format("U_Model = '{0}'", ((ButtonEdit)sender).Text.Trim().Replace("'", "''"))) : new DataRow[0];
+                    if (_rows.Length > 0)
                     {
-                        gridView_ListVoucher.SetFocusedRowCellValue("Model", _dt.Rows[0]["U_Model"].ToString());
+                        gridView_ListVoucher.SetFocusedRowCellValue("Model", _rows[0]["U_Model"].ToString());
                         // After the cell is set, focus goes back to the grid so editing continues
                         // there.
                         gridControl_ListVoucher.Select();
@@ -367,9 +368,10 @@ namespace POSClient.Form
                     // Same search as the model lookup, but with 0, reading ItemCode instead of
                     // U_Model.
                     DataTable _dt = POSClient.Class.Commond.g_Client.WCF_COMMOND_SearchVoucherProduct(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, hierachy, hierachytype, hierachycat, 0);
-                    if (_dt != null && _dt.Rows.Count > 0)
+                    DataRow[] _rows = _dt != null ? _dt.Select(string.Format("ItemCode = '{0}'", ((ButtonEdit)sender).Text.Trim().Replace("'", "''"))) : new DataRow[0];
+                    if (_rows.Length > 0)
                     {
-                        gridView_ListVoucher.SetFocusedRowCellValue("ItemCode", _dt.Rows[0]["ItemCode"].ToString());
+                        gridView_ListVoucher.SetFocusedRowCellValue("ItemCode", _rows[0]["ItemCode"].ToString());
                         gridControl_ListVoucher.Select();
                         gridControl_ListVoucher.Focus();
                     }
@@ -393,8 +395,9 @@ namespace POSClient.Form
                 string hierachy = gridView_ListVoucher.GetFocusedRowCellValue("Hierachy").ToString();
                 string hierachytype = gridView_ListVoucher.GetFocusedRowCellValue("HierachyType").ToString();
                 string hierachycat = gridView_ListVoucher.GetFocusedRowCellValue("HierachyCat").ToString();
-                // Typing into the item editor triggers a service call on every value change, not
-                // just on Enter or Tab.
+                // While the user is typing in the item editor, the lookup is left to Enter or
+                // Tab.
+                if (((ButtonEdit)sender).ContainsFocus) return;
                 DataTable _dt = POSClient.Class.Commond.g_Client.WCF_COMMOND_SearchVoucherProduct(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, hierachy, hierachytype, hierachycat, 0);
                 if (_dt != null && _dt.Rows.Count > 0)
                 {
@@ -421,7 +424,9 @@ namespace POSClient.Form
                 string hierachy = gridView_ListVoucher.GetFocusedRowCellValue("Hierachy").ToString();
                 string hierachytype = gridView_ListVoucher.GetFocusedRowCellValue("HierachyType").ToString();
                 string hierachycat = gridView_ListVoucher.GetFocusedRowCellValue("HierachyCat").ToString();
-                // Same as the model KeyDown lookup, but it runs on every value change.
+                // Same search as the model KeyDown lookup, but it runs only on value changes made
+                // while the user is not typing in the editor.
+                if (((ButtonEdit)sender).ContainsFocus) return;
                 DataTable _dt = POSClient.Class.Commond.g_Client.WCF_COMMOND_SearchVoucherProduct(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, hierachy, hierachytype, hierachycat, 1);
                 if (_dt != null && _dt.Rows.Count > 0)
                 {
@@ -496,7 +501,7 @@ namespace POSClient.Form
         {
             // The handler acts only on a real change. Mode 2 is used once _unitTime has left -1,
             // the same mode the unit combo uses.
-            if (_fromdate != (DateTime)dtp_FromDate.EditValue)
+            if (dtp_FromDate.EditValue is DateTime && _fromdate != (DateTime)dtp_FromDate.EditValue)
             {
                 _fromdate = (DateTime)dtp_FromDate.EditValue;
                 if (_unitTime != -1) CheckValidDateTime(2);
@@ -506,7 +511,7 @@ namespace POSClient.Form
         private void dtp_ToDate_EditValueChanged(object sender, EventArgs e)
         {
             // Same rule as the begin date picker.
-            if (_todate != (DateTime)dtp_ToDate.EditValue)
+            if (dtp_ToDate.EditValue is DateTime && _todate != (DateTime)dtp_ToDate.EditValue)
             {
                 _todate = (DateTime)dtp_ToDate.EditValue;
                 if (_unitTime != -1) CheckValidDateTime(2);
@@ -573,7 +578,7 @@ namespace POSClient.Form
             {
                 // A blank voucher code marks the editor invalid. The grid then keeps the editor
                 // open and shows ErrorText.
-                if (e.Value == DBNull.Value || e.Value == "")
+                if (e.Value == null || e.Value == DBNull.Value || e.Value.ToString() == "")
                 {
                     e.Valid = false;
                     e.ErrorText = "Nhập hoặc chọn mã sản phẩm";
