@@ -10,7 +10,7 @@ namespace POSClient.Form
             try
             {
                 int rowHandel = gridView_ListVoucher.GetDataSourceRowIndex(e.RowHandle);
-                if (rowHandel == 0)
+                if (rowHandel < 0)
                     return;
                 DataRow row1 = _dtDetail.Rows[rowHandel];
                 DataRow[] rows = _dtDetail.Select(String.Format("VoucherCode = '{0}' ", row1["VoucherCode"].ToString()));
