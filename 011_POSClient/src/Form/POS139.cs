@@ -228,12 +228,12 @@ namespace POSClient.Form
                 DateTime fromdate = (DateTime)dtp_FromDate.EditValue;
                 DateTime todate = (DateTime)dtp_ToDate.EditValue;
 
-                // When both pickers show the same calendar day, the search uses today for both
-                // bounds, whichever day was picked.
+                // When both pickers show the same calendar day, the search uses that day, without
+                // its time, for both bounds.
                 if (fromdate.Date == todate.Date)
                 {
-                    fromdate = System.DateTime.Today;
-                    todate = System.DateTime.Today;
+                    fromdate = fromdate.Date;
+                    todate = todate.Date;
                 }
 
                 // Index 0 sends -1 as the type; any other entry sends its CreateByType value.
@@ -290,7 +290,7 @@ namespace POSClient.Form
                 // toggled.
                 for (int i = 0; i < gridView_StatisticVoucher.RowCount; i++)
                 {
-                    if (gridView_StatisticVoucher.GetRowCellValue(i, "LyDo").ToString().Trim() == "")
+                    if (Convert.ToString(gridView_StatisticVoucher.GetRowCellValue(i, "LyDo")).Trim() == "")
                         gridView_StatisticVoucher.SetRowCellValue(i, "IsCheck", ischeck);
                 }
             }
@@ -880,13 +880,15 @@ namespace POSClient.Form
                                              + "Excel 8.0;" + "Imex=2;HDR=yes" + Convert.ToChar(34).ToString();
 
                 string selectString = string.Format("select * from [{0}]", sheetname);
-                System.Data.OleDb.OleDbConnection MyConnection = new System.Data.OleDb.OleDbConnection(connetString);
-                System.Data.OleDb.OleDbCommand myCommand = new System.Data.OleDb.OleDbCommand("select * from [Sheet1$]", MyConnection);
-                System.Data.OleDb.OleDbDataAdapter MyAdapter = new System.Data.OleDb.OleDbDataAdapter(myCommand);
-                // FillSchema applies the sheet's column types to dt before Fill adds the rows.
-                // Fill opens and closes the connection itself.
-                MyAdapter.FillSchema(dt, SchemaType.Mapped);
-                MyAdapter.Fill(dt);
+                using (System.Data.OleDb.OleDbConnection MyConnection = new System.Data.OleDb.OleDbConnection(connetString))
+                using (System.Data.OleDb.OleDbCommand myCommand = new System.Data.OleDb.OleDbCommand(selectString, MyConnection))
+                using (System.Data.OleDb.OleDbDataAdapter MyAdapter = new System.Data.OleDb.OleDbDataAdapter(myCommand))
+                {
+                    // FillSchema applies the sheet's column types to dt before Fill adds the rows.
+                    // Fill opens and closes the connection itself.
+                    MyAdapter.FillSchema(dt, SchemaType.Mapped);
+                    MyAdapter.Fill(dt);
+                }
             }
             catch (Exception ex)
             {
@@ -1080,8 +1082,10 @@ namespace POSClient.Form
                         btn_OK.Enabled = false;
                     }
             }
-            catch
+            catch (Exception ex)
             {
+                btn_OK.Enabled = false;
+                POSClient.Class.UltilEffect.f_Notify("Lỗi khi kiểm tra dữ liệu import. " + ex.Message, false);
                 
             }
         }
@@ -1314,7 +1318,7 @@ namespace POSClient.Form
         {
             try
             {
-                for (int i = 0; i < gridView_StatisticVoucher.RowCount; i++)
+                int i = gridView_StatisticVoucher.FocusedRowHandle;
                 {
 
                     string lydo = (gridView_StatisticVoucher.GetRowCellValue(i, "LyDo")).ToString().Trim();
