@@ -350,9 +350,9 @@ namespace POSClient.Form
                                 // rows of every device opened in the dialog.
                                 if (g_dtb_TinhTrangMay.Rows.Count <= 0)
                                 {
-                                    for (int i = 0; i < g_List_DTO_HuongXuLy.Where(q => q.Code != "0" && q.Chon == true && q.ItemCode != "").Count(); i++)
+                                    for (int i = 0; i < l_lstString1.Length; i++)
                                     {
-                                        String l_TDLCode = ((object)gvDetails.GetRowCellValue(i, Imei)).ToString();
+                                        String l_TDLCode = p.TDL;
                                         l_lstString1 = l_TDLCode.Split(',');
                                         dtb_DX_detail.Rows.Add(((object)l_lstString1[i]).ToString(), p.Serial, "");
                                     }
@@ -588,7 +588,7 @@ namespace POSClient.Form
                     }
                     // A serial already on a filled row is rejected and focus returns to the entry
                     // row. The blank row is ignored because its ItemCode is empty.
-                    var lis_HXL = this.g_List_DTO_HuongXuLy.Where(p => p.Serial.ToUpper() == ((DevExpress.XtraEditors.TextEdit)sender).Text && p.ItemCode != "");
+                    var lis_HXL = this.g_List_DTO_HuongXuLy.Where(p => p.Serial.ToUpper() == ((DevExpress.XtraEditors.TextEdit)sender).Text.ToUpper() && p.ItemCode != "");
                     if (lis_HXL != null && lis_HXL.Count() > 0)
                     {
                         UltilEffect.f_Notify("Trùng imei!", false);
@@ -1161,11 +1161,11 @@ namespace POSClient.Form
                     UltilEffect.f_Notify("Lỗi tìm chúng từ gom hàng!", false);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 UltilEffect.f_Notify("Lỗi tìm chúng từ gom hàng!", false);
-                // The exception is rethrown after the notice, so it leaves this handler.
-                throw;
+                // The exception is logged after the notice and stays inside this handler.
+                Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
             finally
             {
