@@ -390,7 +390,7 @@ namespace POSClient.Form
             catch (Exception ex)
             {
                 Class.UltilEffect.f_Notify("Lỗi Gửi thông tin!", false);
-                f_FormStatus_Changing(FormStatus.Finish, false);
+                f_FormStatus_Changing(FormStatus.Lock, false);
                 Class.Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
         }
@@ -447,9 +447,9 @@ namespace POSClient.Form
                         return;
                     }
                 }
-                // The row handle is used directly as an index into g_listDTO_InOutDetail. This
-                // holds only while the grid is neither sorted, filtered nor grouped.
-                int rownowx = gridView_Data.FocusedRowHandle;
+                // The row handle is converted to an index into g_listDTO_InOutDetail, so the
+                // right line is used even when the grid is sorted, filtered or grouped.
+                int rownowx = gridView_Data.GetDataSourceRowIndex(gridView_Data.FocusedRowHandle);
                 int rowtotal = g_listDTO_ImeiDetail.Count;
 
                 int qtyallimei = Convert.ToInt32(quantityinv);
