@@ -89,7 +89,7 @@ namespace POSClient.Form
                                 // or whenever any line at all has ManserNum "-1", whatever its
                                 // item. Cancelling the prompt does not return; the loop goes on to
                                 // the next row.
-                                if (gridView_Data.GetRowCellValue(i, "ItemCode").ToString() == ((ButtonEdit)sender).Text 
+                                if (gridView_Data.GetRowCellValue(i, "ItemCode").ToString() == _DTO._ItemCode
                                     && gridView_Data.GetRowCellValue(i, "WhsCode").ToString() == l_POS044._pWhsCode
                                     && cbo_type.SelectedValue.ToString() != "5"
                                     || count >= 1)
@@ -117,7 +117,7 @@ namespace POSClient.Form
                         XoaImei(_DTO._ItemCode);
                         gridView_Data.SetRowCellValue(gridView_Data.FocusedRowHandle, "WhsCode", l_POS044._pWhsCode);
                         gridView_Data.SetRowCellValue(gridView_Data.FocusedRowHandle, "QuantityInv", l_POS044._pQuantity);
-
+                        g_listDTO_InOutDetail[gridView_Data.FocusedRowHandle].ManserNum = dt.Rows[0]["ManSerNum"].ToString();
                         g_listDTO_InOutDetail[gridView_Data.FocusedRowHandle].IsNewRow = false;
                         gridView_Data.FocusedColumn = cQuantity_X;
                         var count_mergeDo2 = g_listDTO_InOutDetail.Count(c => c.ManserNum == "-1");
@@ -345,7 +345,7 @@ namespace POSClient.Form
                 var l_POS047 = new POS047() { InsfromFrm = POS047.fromFrm.POS149 };
                 l_POS047.f_show_POS149(_ItemCode, _ItemName, _Imei, _ShopCode, _ReceiptId, _Quantity, _WhsCode, _Itemcode_type);
                 l_POS047.ShowDialog();
-                var _lstImeiDetail = l_POS047.listimei.ToList<POS047.DTO_ImeiNhapXuatDemo>(); ;
+                var _lstImeiDetail = l_POS047.listimei?.ToList<POS047.DTO_ImeiNhapXuatDemo>(); ;
                 if (l_POS047.listimei != null)
                 {
                     int slgxuat = 1;
@@ -391,10 +391,10 @@ namespace POSClient.Form
                                             return;
                                     }
                                 }
-                                // Every picked serial must come from the same warehouse as each
-                                // line that has an item code; one mismatch rejects the whole
+                                // Every picked serial must come from the same warehouse as the
+                                // focused line; one mismatch rejects the whole
                                 // selection.
-                                if (_WhsCode_detail != item.WhsCod)
+                                if (i == _pos && _WhsCode_detail != item.WhsCod)
                                 {
                                     UltilEffect.f_Notify("Serial " + item.Serial + " bạn chọn không cùng kho. Vui lòng chọn lại.", false);
                                     return;
