@@ -281,7 +281,7 @@ namespace POSClient.Form
 
                     cSoDHGoc.Visible = true;
                     cSoDHGoc.VisibleIndex = 6;
-                    cSoDHGoc.Name = "Số đơn hàng gốc";
+                    cSoDHGoc.Caption = "Số đơn hàng gốc";
 
                     cCTKM.Visible = true;
                     cCTKM.VisibleIndex = 7;
@@ -351,14 +351,14 @@ namespace POSClient.Form
                 frm.f_show_POS149(sItemCode, sItemName, sImei, sShopCode, sReceiptID, iQuantity, sWarehouseCode, sType);
                 // ShowDialog blocks until the picker closes. Its listimei is read only after that.
                 frm.ShowDialog();
-                List<POS047.DTO_ImeiNhapXuatDemo> list = frm.listimei.ToList();
+                List<POS047.DTO_ImeiNhapXuatDemo> list = frm.listimei != null ? frm.listimei.ToList() : null;
 
                 if (frm.listimei != null)
                 {
                     int re1=1;
                     string sitemcode12 = "";
                     string swhscode12 = "";
-                    // i_dem is declared outside the row loop and keeps counting across rows.
+                    // i_dem is declared outside the row loop and is reset for each row.
                     int i_dem = 0;
                     int i_vitri = 0;
                     // The bound counts rows with an ItemCode, but rows are read by position.
@@ -369,6 +369,7 @@ namespace POSClient.Form
                         re1 = g_listDTO_InOutDetail[i_vitri].Quantity_X;
                         sitemcode12 = g_listDTO_InOutDetail[i_vitri].ItemCode;
                         swhscode12 = g_listDTO_InOutDetail[i_vitri].WhsCode;
+                        i_dem = 0;
 
                         if (g_listDTO_ImeiDetail.Count(x => !string.IsNullOrEmpty(x.ItemCode_Detail)) > 0)
                         {
@@ -397,9 +398,9 @@ namespace POSClient.Form
                                 }
                             }
 
-                            // A chosen serial from another warehouse than the row's stops the
-                            // whole assignment before any list is changed.
-                            if (swhscode12 != k.WhsCod)
+                            // A chosen serial from another warehouse than the focused row's stops
+                            // the whole assignment before any list is changed.
+                            if (sWarehouseCode != k.WhsCod)
                             {
                                 UltilEffect.f_Notify("Serial " + k.Serial + " bạn chọn không cùng kho. Vui lòng chọn lại.", false);
                                 return;
