@@ -140,7 +140,8 @@ namespace POSClient.Form
                 // adding items.
                 f_NewRow(cbo_type.SelectedValue.ToString());
                 // The approver is read from the first detail row only.
-                slk_Employee.EditValue = SelectData.Tables[0].Rows[0]["Approver"].ToString();
+                if (SelectData.Tables[0].Rows.Count > 0)
+                    slk_Employee.EditValue = SelectData.Tables[0].Rows[0]["Approver"].ToString();
             }
             else
             {
@@ -170,6 +171,7 @@ namespace POSClient.Form
                     gv_file.OptionsBehavior.ReadOnly = false;
                     gridView_Data.OptionsBehavior.ReadOnly = false;
                     Grv_Imei.OptionsBehavior.ReadOnly = false;
+                    cQuantity_X.OptionsColumn.AllowEdit = true;
                     cbo_type.Enabled = true;
                     break;
 
