@@ -274,7 +274,7 @@ namespace POSClient.Form {
                                             Commond.g_Client.WCF_Intergration_CancelDeliveryOrder(Transporters.VNCPost.Code, Transporters.VNCPost.KeyCertify, Transporters.VNCPost.KeyName, V_SoBill, mmRemark.Text); //Log lại vận đơn đã hủy
                                         }
                                         else {
-                                            UltilEffect.f_Notify(dt.Rows[0]["POSMsg"].ToString(), false);
+                                            UltilEffect.f_Notify(dtCancel.Rows[0]["POSMsg"].ToString(), false);
                                             return false;
                                         }
                                     }
