@@ -292,12 +292,14 @@ namespace POSClient.Form
                                         {
                                             UltilEffect.f_Notify("Nhà vận chuyển RalnoTro xử lý lỗi, xin hãy thử lại sau.", false);
                                             Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodInfo.GetCurrentMethod().Name + "()", "RalnoTroResponse = \"" + objTokenRalnoTro.access_token + "\"\r\nvarRequest = \"" + varResulToken + "\"");
+                                            return;
                                         }
                                     }
                                     else
                                     {
                                         UltilEffect.f_Notify("Kết nối đến nhà vận chuyển RalnoTro thất bại.\r\nXin hãy thử lại sau.", false);
                                         f_API_Log_VanChuyen(urlGetTokenRalnoTroLog, urlGetTokenRalnoTroLog, responseToken.StatusCode.ToString(), txtSoBillSELLENO.Text);
+                                        return;
                                     }
                                 }
                             }
@@ -336,21 +338,25 @@ namespace POSClient.Form
                                             else
                                             {
                                                 UltilEffect.f_Notify(dtCancelVNCPost.Rows[0]["POSMsg"].ToString(), false);
+                                                return;
                                             }
                                         }
                                         else
                                         {
                                             UltilEffect.f_Notify("Hủy vận đơn nhà vận chuyển VNC Post thất bại do không kết nối được đến với máy chủ VNP Post.\nXin hãy thử lại sau.", false);
+                                            return;
                                         }
                                     }
                                     else
                                     {
                                         UltilEffect.f_Notify(dtTokenVNCPost.Rows[0]["POSMsg"].ToString(), false);
+                                        return;
                                     }
                                 }
                                 else
                                 {
                                     UltilEffect.f_Notify("Không kết nối được đến mấy chủ VNC Post để lấy mã xác thực đăng nhập.\nXin hãy thử lại sau ít phút.", false);
+                                    return;
                                 }
                             }
                             else
@@ -494,7 +500,9 @@ namespace POSClient.Form
                             }
                             catch (Exception ex)
                             {
+                                UltilEffect.f_Notify("Hủy vận đơn thất bại, xin thử lại sau!", false);
                                 Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodInfo.GetCurrentMethod().Name + "()", ex.Message);
+                                return;
                             }
 
                             #endregion
