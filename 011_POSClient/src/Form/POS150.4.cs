@@ -202,7 +202,7 @@ namespace POSClient.Form
                     iCount++;
                     // Joins with ", " and leaves out the separator after the last row, so invoices
                     // H1, H2, H3 give "H1, H2, H3".
-                    a = a + (!string.IsNullOrEmpty(book.SoHoaDon) ? book.SoHoaDon + (iCount == g_BindingList_DTO_VanChuyen_Detail_ForSave.Count() ? "" : ", ") : "");
+                    a = a + (!string.IsNullOrEmpty(book.SoHoaDon) ? (string.IsNullOrEmpty(a) ? "" : ", ") + book.SoHoaDon : "");
                     f = f + (book.SoYCDC > 0 ? book.SoYCDC + (iCount == g_BindingList_DTO_VanChuyen_Detail_ForSave.Count() ? "" : ", ") : "");
                     // c and d keep only the last row's carrier code and payment-method name.
                     c = book.MaNVC;
@@ -555,7 +555,7 @@ namespace POSClient.Form
                                                                           , DataUserLogin.s_ShopCode
                                                                           , DataUserLogin.s_Username);
 
-                    if (dtUpdate.Rows.Count > 0 && dtUpdate != null)
+                    if (dtUpdate != null && dtUpdate.Rows.Count > 0)
                     {
                         UltilEffect.f_Notify(dtUpdate.Rows[0]["Msg"].ToString(), dtUpdate.Rows[0]["Result"].ToString().Equals("1"));
                         // Reset whenever a row comes back, whether or not Result is 1.
@@ -597,11 +597,11 @@ namespace POSClient.Form
             // order.
             string strShopNhan = g_BindingList_DTO_VanChuyen_ShopList[e.RowHandle].ShopNhan;
             string strNguoiXuatHang = g_BindingList_DTO_VanChuyen_ShopList[e.RowHandle].NguoiXuatHang;
-            // Contains is a substring test, so a shop-list row for shop "12" also collects details
-            // for shop "123". An empty ShopNhan or NguoiXuatHang matches every detail row.
+            // Only detail rows whose ShopNhan and NguoiXuatHang equal the shop-list row's values
+            // are collected.
             var query = from s in g_BindingList_DTO_VanChuyen_Detail
-                        where s.ShopNhan.Contains(strShopNhan)
-                        && s.NguoiXuatHang.Contains(strNguoiXuatHang)
+                        where s.ShopNhan == strShopNhan
+                        && s.NguoiXuatHang == strNguoiXuatHang
                         select s;
             e.ChildList = query.ToList();
         }
