@@ -175,10 +175,10 @@ namespace POSClient.Form
                         }
                     }
                 }
-                // Both counts cover every detail line, not just the chosen shop's. For example, 2
+                // Both counts cover only the chosen shop's detail lines. For example, 2
                 // checked lines out of 5 give 2 and 3.
-                var So_Detail_Check_True = g_BindingList_DTO_VanChuyen_Detail.Where(p => p.Check == true).Count();
-                var So_Detail_Check_False = g_BindingList_DTO_VanChuyen_Detail.Where(p => p.Check == false).Count();
+                var So_Detail_Check_True = g_BindingList_DTO_VanChuyen_Detail.Where(p => p.ShopNhan == g_SelectedShopNhan && p.Check == true).Count();
+                var So_Detail_Check_False = g_BindingList_DTO_VanChuyen_Detail.Where(p => p.ShopNhan == g_SelectedShopNhan && p.Check == false).Count();
 
                 // With no chosen shop, every shop row goes back to Sel 0.
                 if (string.IsNullOrEmpty(g_SelectedShopNhan))
@@ -190,7 +190,7 @@ namespace POSClient.Form
                 }
                 else
                 {
-                    if (So_Detail_Check_True == So_Detail_Check_False)
+                    if (So_Detail_Check_True > 0 && So_Detail_Check_False == 0)
                     {
                         foreach (var item in g_BindingList_DTO_VanChuyen_ShopList)
                         {
