@@ -86,10 +86,10 @@ namespace POSClient.Form
                         foreach (var i in g_BindingList_DTO_VanChuyen_Detail_ForSave)
                         {
                             iOtherBill++;
-                            // Rows without an invoice number add nothing. A separator is added
-                            // after every row except the last one. Example: invoices "A", "", "C"
+                            // Rows without an invoice number add nothing. A separator goes
+                            // before every invoice but the first. Example: invoices "A", "C", ""
                             // give "A, C".
-                            OtherBill += !string.IsNullOrEmpty(i.SoHoaDon) ? i.SoHoaDon + (iOtherBill == g_BindingList_DTO_VanChuyen_Detail_ForSave.Count() ? "" : ", ") : "";
+                            OtherBill += !string.IsNullOrEmpty(i.SoHoaDon) ? (string.IsNullOrEmpty(OtherBill) ? "" : ", ") + i.SoHoaDon : "";
                         }
                         Norreria_Sender sender = new Norreria_Sender
                         {
@@ -207,7 +207,7 @@ namespace POSClient.Form
                     foreach (var i in g_BindingList_DTO_VanChuyen_Detail_ForSave)
                     {
                         iOtherBill++;
-                        OtherBill += !string.IsNullOrEmpty(i.SoHoaDon) ? i.SoHoaDon + (iOtherBill == g_BindingList_DTO_VanChuyen_Detail_ForSave.Count() ? "" : ", ") : "";
+                        OtherBill += !string.IsNullOrEmpty(i.SoHoaDon) ? (string.IsNullOrEmpty(OtherBill) ? "" : ", ") + i.SoHoaDon : "";
                     }
 
                     // The contact name is sent as "MaShop - TenShop", for example "S01 - Shop A".
@@ -330,9 +330,9 @@ namespace POSClient.Form
                         foreach (var i in g_BindingList_DTO_VanChuyen_Detail_ForSave)
                         {
                             iOtherBill++;
-                            OtherBill += !string.IsNullOrEmpty(i.SoHoaDon) ? i.SoHoaDon + (iOtherBill == g_BindingList_DTO_VanChuyen_Detail_ForSave.Count() ? "" : ", ") : "";
-                            // Only positive SoYCDC values are listed, using the same separator
-                            // rule as the invoice list. Example: 12, 0, 15 give "12, 15".
+                            OtherBill += !string.IsNullOrEmpty(i.SoHoaDon) ? (string.IsNullOrEmpty(OtherBill) ? "" : ", ") + i.SoHoaDon : "";
+                            // Only positive SoYCDC values are listed, with a separator after
+                            // every row except the last one. Example: 12, 0, 15 give "12, 15".
                             OtherBillYCDC += i.SoYCDC <= 0 ? "" : i.SoYCDC + (iOtherBill == g_BindingList_DTO_VanChuyen_Detail_ForSave.Count() ? "" : ", ");
                         }
 
@@ -426,7 +426,7 @@ namespace POSClient.Form
                         foreach (var i in g_BindingList_DTO_VanChuyen_Detail_ForSave)
                         {
                             iOtherBill++;
-                            OtherBill += !string.IsNullOrEmpty(i.SoHoaDon) ? i.SoHoaDon + (iOtherBill == g_BindingList_DTO_VanChuyen_Detail_ForSave.Count() ? "" : ", ") : "";
+                            OtherBill += !string.IsNullOrEmpty(i.SoHoaDon) ? (string.IsNullOrEmpty(OtherBill) ? "" : ", ") + i.SoHoaDon : "";
                             OtherBillYCDC += i.SoYCDC <= 0 ? "" : i.SoYCDC + (iOtherBill == g_BindingList_DTO_VanChuyen_Detail_ForSave.Count() ? "" : ", ");
                         }
 
@@ -598,7 +598,7 @@ namespace POSClient.Form
                                 foreach (var i in g_BindingList_DTO_VanChuyen_Detail_ForSave)
                                 {
                                     iOtherBill++;
-                                    OtherBill += !string.IsNullOrEmpty(i.SoHoaDon) ? i.SoHoaDon + (iOtherBill == g_BindingList_DTO_VanChuyen_Detail_ForSave.Count() ? "" : ", ") : "";
+                                    OtherBill += !string.IsNullOrEmpty(i.SoHoaDon) ? (string.IsNullOrEmpty(OtherBill) ? "" : ", ") + i.SoHoaDon : "";
                                 }
 
                                 int SvCode = 12490;
@@ -655,7 +655,7 @@ namespace POSClient.Form
                                     }
                                     else
                                     {
-                                        UltilEffect.f_Notify(dtToken.Rows[0]["POSMsg"].ToString(), false);
+                                        UltilEffect.f_Notify(dtCreateDO.Rows[0]["VNCPostMsg"].ToString(), false);
                                         SELLENO_ERROR = true;
                                     }
                                 }
@@ -754,7 +754,7 @@ namespace POSClient.Form
                             int quantity = 0;
                             // lấy số lượng
                             DataTable dtQuantity = POSClient.Class.Commond.g_Client.WCF_POS183_VanChuyen_Search_ItemsGroup(POSClient.Class.DataUserLogin.s_ConnectionString, POSClient.Class.DataUserLogin.s_KeyCertify_Service, txtSoCTVanChuyen.Text);
-                            if (dtQuantity.Rows.Count > 0 && dtQuantity != null)
+                            if (dtQuantity != null && dtQuantity.Rows.Count > 0)
                             {
                                 foreach (DataRow dtrQuantity in dtQuantity.Rows)
                                 {
@@ -769,7 +769,7 @@ namespace POSClient.Form
                             foreach (var i in g_BindingList_DTO_VanChuyen_Detail_ForSave)
                             {
                                 iOtherBill++;
-                                OtherBill += !string.IsNullOrEmpty(i.SoHoaDon) ? i.SoHoaDon + (iOtherBill == g_BindingList_DTO_VanChuyen_Detail_ForSave.Count() ? "" : ", ") : "";
+                                OtherBill += !string.IsNullOrEmpty(i.SoHoaDon) ? (string.IsNullOrEmpty(OtherBill) ? "" : ", ") + i.SoHoaDon : "";
                             }
                             //Insert DO
                             WebClient wcPOST = new WebClient();
@@ -832,7 +832,7 @@ namespace POSClient.Form
                                 string responseDo = wcPOST.UploadString(linkDo, JSON);
                                 Response_ViettelPost_DOInfos responeDoDto = JsonConvert.DeserializeObject<Response_ViettelPost_DOInfos>(responseDo);
 
-                                f_API_Log_VanChuyen(linkToken, JSON, responseDo, txtSoBillSELLENO.Text);
+                                f_API_Log_VanChuyen(linkDo, JSON, responseDo, txtSoBillSELLENO.Text);
                                 // Only status 200 saves the delivery order. Statuses 201, 203, 204
                                 // and 206 set the flag and fall through to Finish.
                                 switch (responeDoDto.status)
@@ -980,7 +980,7 @@ namespace POSClient.Form
                             int quantity = 0;
                             // lấy số lượng
                             DataTable dtQuantity = POSClient.Class.Commond.g_Client.WCF_POS183_VanChuyen_Search_ItemsGroup(POSClient.Class.DataUserLogin.s_ConnectionString, POSClient.Class.DataUserLogin.s_KeyCertify_Service, txtSoCTVanChuyen.Text);
-                            if (dtQuantity.Rows.Count > 0 && dtQuantity != null)
+                            if (dtQuantity != null && dtQuantity.Rows.Count > 0)
                             {
                                 foreach (DataRow dtrQuantity in dtQuantity.Rows)
                                 {
@@ -1025,7 +1025,7 @@ namespace POSClient.Form
                                 foreach (var i in g_BindingList_DTO_VanChuyen_Detail_ForSave)
                                 {
                                     iOtherBill++;
-                                    OtherBill += !string.IsNullOrEmpty(i.SoHoaDon) ? i.SoHoaDon + (iOtherBill == g_BindingList_DTO_VanChuyen_Detail_ForSave.Count() ? "" : ", ") : "";
+                                    OtherBill += !string.IsNullOrEmpty(i.SoHoaDon) ? (string.IsNullOrEmpty(OtherBill) ? "" : ", ") + i.SoHoaDon : "";
                                 }
 
                                 // The update request carries the carrier's existing order code in
@@ -1186,6 +1186,11 @@ namespace POSClient.Form
                                 SELLENO_ERROR = true;
                             }
                         }
+                    }
+                    else
+                    {
+                        UltilEffect.f_Notify("Không có số vận đơn!", false);
+                        SELLENO_ERROR = true;
                     }
                     #endregion
                 }
