@@ -96,7 +96,8 @@ namespace POSClient.Form
                 RemoteConfig = dt1.Select("Num = 1");
                 WholeSytem = dt1.Select("Num = 2");
             }
-            if (RemoteConfig.Count() > 0 && RemoteConfig != null)
+            bIsAllowZeroWeightShopCode = false;
+            if (RemoteConfig.Count() > 0 || WholeSytem.Count() > 0)
             {
                 foreach (var row in RemoteConfig)
                 {
@@ -109,9 +110,7 @@ namespace POSClient.Form
                         if (bIsAllowZeroWeightShopCode) break;
                     }
                 }
-                // Whole-code rows are checked only when prefix rows exist and none of them
-                // matched. If the config returns no Num = 1 rows, bIsAllowZeroWeightShopCode keeps
-                // whatever value it already had.
+                // Whole-code rows are checked only when no prefix row matched.
                 if (!bIsAllowZeroWeightShopCode && WholeSytem.Count() > 0 && WholeSytem != null)
                 {
                     foreach (var row in WholeSytem)
@@ -170,6 +169,7 @@ namespace POSClient.Form
                     MANVC = _GoodsInTransit.MaNVC;
                     TenHTTT = _GoodsInTransit.TenHTTT;
                 }
+                ssHD = ssHD.TrimEnd(' ', ',');
                 ind = 0;
                 // GroupBy keeps groups in order of first appearance, so each source warehouse is
                 // listed once, in row order.
