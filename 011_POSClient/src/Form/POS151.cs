@@ -224,10 +224,10 @@ namespace POSClient.Form
         }
         private void gvResult_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
-            // Rows are indexed by grid row handle, which relies on grid rows staying in
-            // binding-list order. Any cell edit sets Sua, including ticking the Sel checkbox, so
-            // btnUpdate_Click also sends such rows with their current weight.
-            g_BindingList_DTO_VanChuyen_Header[e.RowHandle].Sua = 1; 
+            // The row handle is mapped to its binding-list index. Any cell edit sets Sua, including
+            // ticking the Sel checkbox, so btnUpdate_Click also sends such rows with their current
+            // weight.
+            g_BindingList_DTO_VanChuyen_Header[gvResult.GetDataSourceRowIndex(e.RowHandle)].Sua = 1; 
         }
 
         #endregion
@@ -538,7 +538,8 @@ namespace POSClient.Form
         /// </summary>
         private void f_PrintDOBill(int intPageSize = PAGESIZEA5)
         {
-            int FocusedIndex = gvResult.FocusedRowHandle;
+            int FocusedIndex = gvResult.GetDataSourceRowIndex(gvResult.FocusedRowHandle);
+            if (FocusedIndex < 0 || FocusedIndex >= g_BindingList_DTO_VanChuyen_Header.Count) return;
             if (g_BindingList_DTO_VanChuyen_Header[FocusedIndex].MaTrangThai == "F")
             {
                 // Copy count is SoKien, or SoKienSELLENO when SoKien is empty. Example: "" and "3"
@@ -922,14 +923,19 @@ namespace POSClient.Form
         }
         private void btnInLenh_Click(object sender, EventArgs e)
         {
-            // The grid row handle is used as an index into the binding list, so this relies on the
-            // grid keeping list order.
-            int iFocuse = gvResult.FocusedRowHandle;
+            // The focused row's data source index is used as an index into the binding list.
+            int iFocuse = gvResult.GetDataSourceRowIndex(gvResult.FocusedRowHandle);
+            if (iFocuse < 0 || iFocuse >= g_BindingList_DTO_VanChuyen_Header.Count) return;
             DataTable l_SoCT = Commond.g_Client.WCF_POS150_VanChuyen_SearchYCDCFromBill(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, g_BindingList_DTO_VanChuyen_Header[iFocuse].SoCTVanChuyen);
             string sSoCT = "";
             foreach (DataRow item in l_SoCT.Rows)
             {
                 sSoCT = sSoCT + "," + item["SoYCDC"].ToString();
+            }
+            if (sSoCT.Length == 0)
+            {
+                UltilEffect.f_Notify("Không tìm thấy Yêu cầu điều chuyển!", false);
+                return;
             }
             // Drops the leading comma added by the loop. Example: ",12,15" becomes "12,15".
             sSoCT = sSoCT.Substring(1, sSoCT.Length - 1);
@@ -1033,9 +1039,9 @@ namespace POSClient.Form
 
                 if (dt.Rows.Count > 0 && dt != null)
                 {
-                    // The carrier updates below run whenever a reply row exists, whatever its
-                    // Result value.
+                    // The carrier updates below run only when the reply's Result is "1".
                     UltilEffect.f_Notify(dt.Rows[0]["Msg"].ToString(),dt.Rows[0]["Result"].ToString().Equals("1"));
+                    if (!dt.Rows[0]["Result"].ToString().Equals("1")) return;
                     // Credentials for both carriers are fetched before the loop. user1 serves "FS"
                     // and user2 serves "VS".
                     DataTable user1 = Commond.g_Client.WCF_POS150_GetTransporterUser(Transporters.NorreRia.Code);
@@ -1166,8 +1172,9 @@ namespace POSClient.Form
 
         private void chkChonTatCa_CheckedChanged(object sender, EventArgs e)
         {
-            // Acts on the list objects, not through the grid. Every loaded row gets Sel true.
-            g_BindingList_DTO_VanChuyen_Header.ToList().ForEach((x) => x.Sel = true);
+            // Acts on the list objects, not through the grid. Every loaded row gets Sel set to the
+            // checkbox state.
+            g_BindingList_DTO_VanChuyen_Header.ToList().ForEach((x) => x.Sel = chkChonTatCa.Checked);
         }
 
         private void btnXuatExcel_Click(object sender, EventArgs e)
