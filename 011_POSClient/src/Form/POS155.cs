@@ -70,9 +70,9 @@ namespace POSClient.Form
         /// <returns> Nếu form đó tồn tại trả về true</returns>
         private bool f_CheckExist_form(XtraForm a_form)
         {
-            foreach (System.Windows.Forms.Form lForm in this.MdiChildren)
+            foreach (System.Windows.Forms.Form lForm in Application.OpenForms)
             {
-                if (lForm.Name == a_form.Name)
+                if (lForm != a_form && lForm.Name == a_form.Name)
                 {
                     // POS001 is never treated as an existing instance, so the search goes on past
                     // it.
@@ -207,6 +207,7 @@ namespace POSClient.Form
         {
             try
             {
+                check_tonkho = false;
                 string strMsg = CheckBeforeSave();
                 if (strMsg != "")
                 {
@@ -220,7 +221,7 @@ namespace POSClient.Form
                 sXMLIf += "<HD ReceiptIDOld =\"" + _ReceiptID + "\" CreateBy =\"" + System.Security.SecurityElement.Escape(DataUserLogin.s_Username) + "\" STATUS =\"" + status + "\" Notes =\"" + System.Security.SecurityElement.Escape(txt_note.Text.Trim()) + "\"/>";
                 sXMLIf += "</Root>";
                 //Xóa những dòng ko có số phiếu bảo hành
-                for (int i=0;i<_dtBorrowReceipt_Details.Rows.Count;i++)
+                for (int i=_dtBorrowReceipt_Details.Rows.Count-1;i>=0;i--)
                 {
                     if (_dtBorrowReceipt_Details.Rows[i]["WarrantityID"].ToString() == "")
                         _dtBorrowReceipt_Details.Rows.RemoveAt(i);
@@ -232,8 +233,8 @@ namespace POSClient.Form
                 {
                     // The service reports a refusal as a single row with Err = -1 and the text in
                     // Mess. The (int) cast needs Err to come back as an int column. check_tonkho
-                    // is set here and after a success only; an exception or an empty result leaves
-                    // it at its previous value.
+                    // is cleared when the save starts and set true only after a success, so an
+                    // exception or an empty result leaves it false.
                     if (dtResult.Rows.Count == 1 && (int)dtResult.Rows[0]["Err"] == -1)
                     {
                         string sMsg = dtResult.Rows[0]["Mess"].ToString();
@@ -317,6 +318,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                result = false;
                 Utils.Write_Local_Log(Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
                 ModDialog.ShowCustomizeDialog(ex.Message, "", iMessageButton.OK, iMessageType.Warning);
             }
@@ -344,9 +346,9 @@ namespace POSClient.Form
                 if (rowCount == row || _dtBorrowReceipt_Details.Rows[rowCount]["WarrantityID"].ToString()=="")
                     continue;
                 if (warrantityID == Convert.ToInt32(_dtBorrowReceipt_Details.Rows[rowCount]["WarrantityID"].ToString()))
-                    return result = "Đã tồn tại số phiếu bảo hành "+warrantityID.ToString()+" này tại dòng "+row.ToString();
-                if (warrantityImei.Equals(_dtBorrowReceipt_Details.Rows[rowCount]["WarrantityImei"].ToString()))
-                    return result = "Đã tồn tại Imei " + warrantityImei.ToString() + " này tại dòng " + row.ToString();
+                    return result = "Đã tồn tại số phiếu bảo hành "+warrantityID.ToString()+" này tại dòng "+rowCount.ToString();
+                if (warrantityImei != "" && warrantityImei.Equals(_dtBorrowReceipt_Details.Rows[rowCount]["BorrowImei"].ToString()))
+                    return result = "Đã tồn tại Imei " + warrantityImei.ToString() + " này tại dòng " + rowCount.ToString();
             }
             DataTable dt = Commond.g_Client.WCF_POS_OldMachineBorrows_Details_Sel(DataUserLogin.s_ConnectionString,
                 DataUserLogin.s_KeyCertify_Service, Convert.ToInt32(warrantityID), warrantityImei);
@@ -366,7 +368,7 @@ namespace POSClient.Form
         /// </summary>
         private void LoadBindingGrid()
         {
-            for (int i = 0; i < _dtBorrowReceipt_Details.Rows.Count; i++)
+            for (int i = _dtBorrowReceipt_Details.Rows.Count - 1; i >= 0; i--)
             {
                 if (_dtBorrowReceipt_Details.Rows[i]["WarrantityID"].ToString() == "")
                     _dtBorrowReceipt_Details.Rows.RemoveAt(i);
@@ -452,9 +454,16 @@ namespace POSClient.Form
                 return;
 
             UltilEffect.f_Show_WaitForm();
-            DataTable dt = Commond.g_Client.WCF_COMMOND_SearchProduct_For_BorrowOldMachine(DataUserLogin.s_ConnectionString,
-                DataUserLogin.s_KeyCertify_Service, sIdProduct, DataUserLogin.s_ShopCode, borrowimei);
-            UltilEffect.f_Close_WaitForm();
+            DataTable dt;
+            try
+            {
+                dt = Commond.g_Client.WCF_COMMOND_SearchProduct_For_BorrowOldMachine(DataUserLogin.s_ConnectionString,
+                    DataUserLogin.s_KeyCertify_Service, sIdProduct, DataUserLogin.s_ShopCode, borrowimei);
+            }
+            finally
+            {
+                UltilEffect.f_Close_WaitForm();
+            }
             // No rows means the shop has no old handset available for this item.
             if (dt == null || dt.Rows.Count <= 0)
             {
@@ -472,6 +481,8 @@ namespace POSClient.Form
             }
             else
             {
+                if (borrowimei == "")
+                    borrowimei = dt.Rows[0]["Serial"].ToString();
                 if (borrowimei != "")
                 {
                     #region Chan ko cho muon neu Imei nam trong cac kho cua doai giao hang
@@ -600,8 +611,9 @@ namespace POSClient.Form
             // and F, R and C are closed.
             if(_statusID =="F" || _statusID=="R" || _statusID=="N" || _statusID=="C")
                 return;
-            _statusID = "C";
             SaveReceipt("C");
+            if (check_tonkho)
+                _statusID = "C";
         }
         /// <summary>
         /// Hoan tat
@@ -642,7 +654,7 @@ namespace POSClient.Form
         /// <param name="e"></param>
         private void btn_New_Click(object sender, EventArgs e)
         {
-            if ((_statusID == "N") == (_dtBorrowReceipt_Details.Rows.Count > 1))
+            if (_statusID == "N" && _dtBorrowReceipt_Details.Rows.Count > 1)
             {
                 if (MessageBox.Show("Bạn muốn xóa dữ liệu hiện tại và tạo phiếu mới?", "POS", MessageBoxButtons.YesNo,
                     MessageBoxIcon.Question) == DialogResult.No)
