@@ -29,6 +29,10 @@ namespace POSClient.Form
         /// and log calls.
         /// </summary>
         private int iYCDCType;
+        /// <summary>
+        /// Request number of the last search, reused by save to reload the log.
+        /// </summary>
+        private int iApprovalNum;
 
         private BindingList<DTO_UpdateUserApproval> gApproval = new BindingList<DTO_UpdateUserApproval>();
         private BindingList<DTO_UpdateUserApprovalLog> gApprovalLog = new BindingList<DTO_UpdateUserApprovalLog>();
@@ -99,9 +103,10 @@ namespace POSClient.Form
 
                 // The mask allows digits only, but a number above Int32.MaxValue makes
                 // Convert.ToInt32 throw. The catch below then shows the generic search error.
+                iApprovalNum = Convert.ToInt32(txtApprovalNum.Text);
                 DataSet dsSO = Commond.g_Client.WCF_164_SearchApprovalForSupport(DataUserLogin.s_ConnectionString,
                                                                                                   DataUserLogin.s_KeyCertify_Service,
-                                                                                                 Convert.ToInt32(txtApprovalNum.Text),
+                                                                                                 iApprovalNum,
                                                                                                  sType, iYCDCType);
                 // Tables[1] is read only when Tables[0] has rows. An empty Tables[0] shows the
                 // not-found message and leaves the grids as they were.
@@ -321,7 +326,7 @@ namespace POSClient.Form
                 }
                 DataTable dtLog = Commond.g_Client.WCF_164_UpdateUserApprovalLog(DataUserLogin.s_ConnectionString,
                                                                                                  DataUserLogin.s_KeyCertify_Service,
-                                                                                                Convert.ToInt32(txtApprovalNum.Text),sType, iYCDCType);
+                                                                                                iApprovalNum,sType, iYCDCType);
                 if (dtLog != null && dtLog.Rows.Count > 0)
                 {
                     foreach (DataRow r in dtLog.Rows)
@@ -371,33 +376,43 @@ namespace POSClient.Form
 
         private void txtReplaceUserApprovalInLine_Leave(object sender, EventArgs e)
         {
-            int iRow = gvResult.FocusedRowHandle;
-            if (!string.IsNullOrEmpty(gApproval[iRow].ReplaceUserApprove))
+            try
             {
-                DataTable dtUser = POSClient.Class.Commond.g_Client.WCF_164_GetUserInfomartion(POSClient.Class.DataUserLogin.s_ConnectionString,
-                                                       POSClient.Class.DataUserLogin.s_KeyCertify_Service,
-                                                       gApproval[iRow].ReplaceUserApprove);
-                if (dtUser != null && dtUser.Rows.Count > 0)
+                int iRow = gvResult.FocusedRowHandle;
+                if (iRow < 0)
+                    return;
+                if (!string.IsNullOrEmpty(gApproval[iRow].ReplaceUserApprove))
                 {
-                    gApproval[iRow].ReplaceUserApproveName = dtUser.Rows[0]["EmployeeName"].ToString();
-                    gApproval[iRow].ReplaceJobTitle = dtUser.Rows[0]["JobTitle"].ToString();
-                    gApproval[iRow].ReplaceJobtitleName = dtUser.Rows[0]["JobTitleName"].ToString();
+                    DataTable dtUser = POSClient.Class.Commond.g_Client.WCF_164_GetUserInfomartion(POSClient.Class.DataUserLogin.s_ConnectionString,
+                                                           POSClient.Class.DataUserLogin.s_KeyCertify_Service,
+                                                           gApproval[iRow].ReplaceUserApprove);
+                    if (dtUser != null && dtUser.Rows.Count > 0)
+                    {
+                        gApproval[iRow].ReplaceUserApproveName = dtUser.Rows[0]["EmployeeName"].ToString();
+                        gApproval[iRow].ReplaceJobTitle = dtUser.Rows[0]["JobTitle"].ToString();
+                        gApproval[iRow].ReplaceJobtitleName = dtUser.Rows[0]["JobTitleName"].ToString();
+                    }
+                    else
+                    {
+                        // Unlike KeyDown, an unknown code here clears the name and both job title
+                        // fields but keeps the typed code.
+                        POSClient.Class.UltilEffect.f_Notify("Không tìm thấy mã nhân viên.", false, null);
+                        gApproval[iRow].ReplaceUserApproveName = "";
+                        gApproval[iRow].ReplaceJobTitle = "";
+                        gApproval[iRow].ReplaceJobtitleName = "";
+                    }
                 }
                 else
                 {
-                    // Unlike KeyDown, an unknown code here clears the name and both job title
-                    // fields but keeps the typed code.
-                    POSClient.Class.UltilEffect.f_Notify("Không tìm thấy mã nhân viên.", false, null);
                     gApproval[iRow].ReplaceUserApproveName = "";
                     gApproval[iRow].ReplaceJobTitle = "";
                     gApproval[iRow].ReplaceJobtitleName = "";
                 }
             }
-            else
+            catch (Exception ex)
             {
-                gApproval[iRow].ReplaceUserApproveName = "";
-                gApproval[iRow].ReplaceJobTitle = "";
-                gApproval[iRow].ReplaceJobtitleName = "";
+                POSClient.Class.UltilEffect.f_Notify("Lỗi tìm kiếm nhân viên duyệt!", false, null);
+                Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
         }
     }
