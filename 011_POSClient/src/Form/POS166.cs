@@ -850,7 +850,7 @@ namespace POSClient.Form
 				return;
 			// The focused row handle indexes the list directly.
 			var itemcode = g_Serial_Detail[gvSerial.FocusedRowHandle].ItemCode_2;
-			string l_StatusCode = this.g_TranferDetail.Where(p => p.ItemCode == itemcode).First().TrangThaiCode;
+			string l_StatusCode = this.g_TranferDetail.Where(p => p.ItemCode == itemcode).FirstOrDefault()?.TrangThaiCode;
 			// Deleting is allowed only while the line's status code is C or S.
 			if (l_StatusCode == "C" || l_StatusCode == "S")
 				if (ModDialog.ShowCustomizeDialog("Bạn muốn xoá số serial này ?", "Thông báo", iMessageButton.YesNo, iMessageType.Question) == System.Windows.Forms.DialogResult.Yes)
@@ -1320,7 +1320,7 @@ namespace POSClient.Form
 							// enforces it. An item on two lines is added twice.
 							foreach (DataRow row in resultMajor.Rows)
 								if (item.ItemCode.ToUpper() == row["ItemCode"].ToString().ToUpper() && item.OpenSum > 0)
-									g_Serial_Detail.Add(new DTO_Serial_Detail_POS166(row["ItemCode"].ToString(), row["itemName"].ToString(), row["Serial"].ToString(), 1, 1, 1, item.U_ShpCodReq));
+									g_Serial_Detail.Add(new DTO_Serial_Detail_POS166(row["ItemCode"].ToString(), row["itemName"].ToString(), row["Serial"].ToString(), 1, 1, item.Price, item.U_ShpCodReq));
 						}
 						// Appended as the trailing row.
 						this.g_Serial_Detail.Add(new DTO_Serial_Detail_POS166());
