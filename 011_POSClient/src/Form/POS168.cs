@@ -210,7 +210,7 @@ namespace POSClient.Form
                     // The code must still equal the focused row's code, so edits are saved only
                     // against the customer that was selected. The return still runs the finally
                     // block, so the wait form closes.
-                    if (!txtCardCode.Text.Equals(g_List_Customer[gvCustomer.FocusedRowHandle].CardCode))
+                    if (!txtCardCode.Text.Equals(Convert.ToString(gvCustomer.GetRowCellValue(gvCustomer.FocusedRowHandle, "CardCode"))))
                     {
                         UltilEffect.f_Notify("Mã KH không đúng", false);
                         return;
@@ -285,7 +285,7 @@ namespace POSClient.Form
                                                              dt_Result.Rows[i]["U_Passport"].ToString(),
                                                              dt_Result.Rows[i]["U_Citizen"].ToString(),
                                                              dt_Result.Rows[i]["Email"].ToString(),
-                                                             Convert.ToDateTime(dt_Result.Rows[i]["BirthDay"])));
+                                                             Convert.ToDateTime(dt_Result.Rows[i]["BirthDay"])) { KH_Si = dt_Result.Rows[i]["KH_Si"].ToString() });
                         }
                         gcCustomer.DataSource = g_List_Customer;
                         g_DuocChon = true;
@@ -427,7 +427,7 @@ namespace POSClient.Form
                                                              dt_Result.Rows[i]["U_Passport"].ToString(),
                                                              dt_Result.Rows[i]["U_Citizen"].ToString(),
                                                              dt_Result.Rows[i]["Email"].ToString(),
-                                                             Convert.ToDateTime(dt_Result.Rows[i]["BirthDay"])));
+                                                             Convert.ToDateTime(dt_Result.Rows[i]["BirthDay"])) { KH_Si = dt_Result.Rows[i]["KH_Si"].ToString() });
                         }
                         gcCustomer.DataSource = g_List_Customer;
                     }
@@ -461,15 +461,24 @@ namespace POSClient.Form
                 // GetRowCellValue return null. ToString then throws, and the catch below swallows
                 // it, leaving some fields updated and others not.
                 int p_iRow = e.FocusedRowHandle;
+                DTO_Customer p_Row = (DTO_Customer)gvCustomer.GetRow(p_iRow);
                 txtPhone.Text = gvCustomer.GetRowCellValue(p_iRow, "Phone").ToString();
                 txtCardCode.Text = gvCustomer.GetRowCellValue(p_iRow, "CardCode").ToString();
                 txtCardName.Text = gvCustomer.GetRowCellValue(p_iRow, "CardName").ToString();
-                // The card type is read from g_List_Customer by row handle rather than from the
-                // grid. This relies on the list order matching the grid row order.
-                cboCardType.SelectedValue = g_List_Customer[p_iRow].CardType;
+                // The card type is read from the focused row's object, since it has no grid
+                // column.
+                cboCardType.SelectedValue = p_Row.CardType;
                 txtContactPerson.Text = gvCustomer.GetRowCellValue(p_iRow, "ContactPerson").ToString();
                 txtTaxCode.Text = gvCustomer.GetRowCellValue(p_iRow, "TaxCode").ToString();
                 txtAddress.Text = gvCustomer.GetRowCellValue(p_iRow, "Address").ToString();
+                txtCMND.Text = p_Row.ID;
+                txtNoicap.Text = p_Row.PlaceID;
+                dtNgaycap.EditValue = p_Row.DateID;
+                txtPassport.Text = p_Row.Passport;
+                lkeQuoctich.EditValue = p_Row.Citizen;
+                txtEmail.Text = p_Row.Email;
+                dtpDOB.Value = p_Row.DOB;
+                Chk_KHSi.Checked = p_Row.KH_Si == "1";
             }
             catch (NullReferenceException)
             {
@@ -727,7 +736,7 @@ namespace POSClient.Form
                                                              dt_Result.Rows[i]["U_Passport"].ToString()/*15*/,
                                                              dt_Result.Rows[i]["U_Citizen"].ToString()/*16*/,
                                                              dt_Result.Rows[i]["Email"].ToString()/*17*/,
-                                                             Convert.ToDateTime(dt_Result.Rows[i]["BirthDay"])/*18*/));
+                                                             Convert.ToDateTime(dt_Result.Rows[i]["BirthDay"])/*18*/) { KH_Si = dt_Result.Rows[i]["KH_Si"].ToString() });
                     }
                     gcCustomer.DataSource = g_List_Customer;
                     gcCustomer.RefreshDataSource();
@@ -748,6 +757,8 @@ namespace POSClient.Form
                         dtNgaycap.EditValue = Convert.ToDateTime(dt_Result.Rows[0]["U_DateID"]);
                         txtPassport.Text = dt_Result.Rows[0]["U_Passport"].ToString();
                         lkeQuoctich.EditValue = dt_Result.Rows[0]["U_Citizen"].ToString();
+                        txtEmail.Text = dt_Result.Rows[0]["Email"].ToString();
+                        dtpDOB.Value = Convert.ToDateTime(dt_Result.Rows[0]["BirthDay"]);
                        // The "KH_Si" column sets the checkbox only when it is exactly "1".
                        // Anything else, including an empty value, clears it.
                        if(dt_Result.Rows[0]["KH_Si"].ToString()== "1")
@@ -799,6 +810,8 @@ namespace POSClient.Form
             dtNgaycap.EditValue = DateTime.Today;
             txtPassport.Text = "";
             lkeQuoctich.EditValue = "VN";
+            txtEmail.Text = "";
+            dtpDOB.Value = DateTime.Today;
             Chk_KHSi.Checked = false;
         }
         /// <summary>
@@ -841,11 +854,19 @@ namespace POSClient.Form
             }
             else
             {
-                DataTable dt_Result = Commond.g_Client.WCF_IXVETEC_CheckExistsPassportCustomer(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, txtPassport.Text);
-                if (dt_Result.Rows.Count > 0)
+                try
                 {
-                    UltilEffect.f_Notify("Passport đã tồn tại!", false);
-                    txtCardName.Focus();
+                    DataTable dt_Result = Commond.g_Client.WCF_IXVETEC_CheckExistsPassportCustomer(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, txtPassport.Text);
+                    if (dt_Result.Rows.Count > 0)
+                    {
+                        UltilEffect.f_Notify("Passport đã tồn tại!", false);
+                        txtCardName.Focus();
+                        return false;
+                    }
+                }
+                catch (Exception)
+                {
+                    UltilEffect.f_Notify("Lỗi kiểm tra Passport!", false);
                     return false;
                 }
             }
@@ -1822,6 +1843,7 @@ namespace POSClient.Form
             public string Citizen { get; set; }
             public string Email { get; set; }
             public DateTime DOB { get; set; }
+            public string KH_Si { get; set; }
             public DTO_Customer(string p_sCardCode, string p_sCardName, string p_sPhone, string p_sTaxCode,float p_fFMoney, float p_fFPoint,
                                 string p_sContactPersion, string p_sCardType, string p_sCardTypeName, string p_sAddress,
                                string p_sId, DateTime p_dtDateId, string p_sPlaceId, string p_sGroupCode, string p_sGroupName,
