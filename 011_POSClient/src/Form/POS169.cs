@@ -98,7 +98,7 @@ namespace POSClient.Form
                 Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message + " (Line : " + FunctionBounus.ErrorLine(ex) + ")");
                 // Any failure while reading rows, including a non-numeric ID, shows a notice, logs
                 // the error and closes the form.
-                this.Close();
+                this.Load += (s, a) => this.Close();
             }
         }
 
@@ -154,8 +154,8 @@ namespace POSClient.Form
                     cCallLogName.Visible = false;
                     cCollectImCheck.OptionsColumn.ReadOnly = true;
                     cCollectImNote.OptionsColumn.ReadOnly = true;
-                    cCollectImCheck.OptionsColumn.ReadOnly = false;
-                    cCollectImNote.OptionsColumn.ReadOnly = false;
+                    cCollectExCheck.OptionsColumn.ReadOnly = false;
+                    cCollectExNote.OptionsColumn.ReadOnly = false;
                 }
                 else
                 {
@@ -272,7 +272,7 @@ namespace POSClient.Form
             {
                 // Row 0 supplies the sales order entry and row 1 the shipping bill entry.
                 txtSODocEntry.Text = dtCollectGoodSOandShippingBill.Rows[0]["DocEntry"].ToString();
-                txtShippingBill.Text = dtCollectGoodSOandShippingBill.Rows[1]["DocEntry"].ToString();
+                txtShippingBill.Text = dtCollectGoodSOandShippingBill.Rows.Count > 1 ? dtCollectGoodSOandShippingBill.Rows[1]["DocEntry"].ToString() : "";
             }
             #endregion
             #region Editor gửi call Log
