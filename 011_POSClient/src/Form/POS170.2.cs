@@ -221,6 +221,11 @@ namespace POSClient.Form
                             g_list_SanPhamChinh_Header[g_CurrentPage].RebateCode = txtRebateCode.Text;
                             g_list_SanPhamChinh_Header[g_CurrentPage].HienThiWeb = txtViewInWeb.HtmlText;
                             g_list_SanPhamChinh_Header[g_CurrentPage].LoaiCTKM = cboLoaiCTKM1.SelectedValue != null ? cboLoaiCTKM1.SelectedValue.ToString() : "1";
+                            g_list_SanPhamChinh_Header[g_CurrentPage].TenVietTat = txt_TenVietTat.Text;
+                            g_list_SanPhamChinh_Header[g_CurrentPage].HT_Web = ck_web.Checked ? 0 : 1;
+                            g_list_SanPhamChinh_Header[g_CurrentPage].GH_TanNha = ck_TaiNha.Checked ? 1 : 0;
+                            g_list_SanPhamChinh_Header[g_CurrentPage].ngaycoc = dt_ngaybatdaucoc.Value;
+                            g_list_SanPhamChinh_Header[g_CurrentPage].ketthuccoc = dt_ngayketthuccoc.Value;
                         }
                         f_ChangePage(m_PageNum - 1);
                     }
