@@ -31,9 +31,9 @@ namespace POSClient.Form
             // at 0 fails here.
             if (g_list_CTKM_Condition.Any(r => (r.TuGiaTri ) <= 0) == true) { UltilEffect.f_Notify("Điều kiện thêm loại giá trị đơn hàng phải nhập số", false); return; }
             if (g_list_CTKM_Condition.Any(r => r.DenGiaTri <= 0) == true) { UltilEffect.f_Notify("Điều kiện thêm loại giá trị đơn hàng phải nhập số", false); return; }
-            // Only the day of the year is compared with the session date. On failure the picker is
+            // Only the calendar date is compared with the session date. On failure the picker is
             // reset to the session date before returning.
-            if (dtpFromDate.Value.DayOfYear < DataUserLogin.s_CurrentDate.DayOfYear) { dtpFromDate.Value = DataUserLogin.s_CurrentDate;UltilEffect.f_Notify("Ngày hiệu lực CTKM không được chọn ngày quá khứ", false); return; }
+            if (dtpFromDate.Value.Date < DataUserLogin.s_CurrentDate.Date) { dtpFromDate.Value = DataUserLogin.s_CurrentDate;UltilEffect.f_Notify("Ngày hiệu lực CTKM không được chọn ngày quá khứ", false); return; }
             
             // Trim_SolteMex2 is applied first, so a name that trims to empty counts as missing.
             // Focus moves to the box that needs input.
@@ -69,7 +69,7 @@ namespace POSClient.Form
                     // the added row is sent with the save.
                     if (g_list_SanPhamChinh_Detail[i].GiamGia > 0 || g_list_SanPhamChinh_Detail[i].SoTienPhaiGiam > 0 || g_list_SanPhamChinh_Detail[i].GiaCoDinh > 0)
                     {
-                        if (!g_list_CTKM_Condition.Any(r => r.ConditionCode ==1))
+                        if (!g_list_CTKM_Condition.Any(r => r.ConditionCode ==1 && r.HeaderCode_Temp == g_list_SanPhamChinh_Detail[i].HeaderCode_Temp))
                         {
                             int l_int = 0;
                             // The line number is the current count, so the new condition takes the
@@ -81,7 +81,7 @@ namespace POSClient.Form
                                                                              , g_list_SanPhamChinh_Detail[i].HeaderCode_Temp,
                                                                               "N", 1, 1, "Loại kho"
                                                                              , 0, "010", ""
-                                                                             , DateTime.Parse(""), DateTime.Parse("")));
+                                                                             , DateTime.MinValue, DateTime.MinValue));
                             // The grid is rebound to show only ConditionCode 1 rows, so the added
                             // condition appears.
                             gcDieuKienThem.DataSource = g_list_CTKM_Condition.Where(r => r.ConditionCode == 1);
