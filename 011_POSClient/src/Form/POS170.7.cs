@@ -15,8 +15,8 @@ namespace POSClient.Form
     {
         private void Rib_KieuGiaTri_ButtonPressed(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // A missing cell or a non-numeric Object or Properties throws, and the catch swallows
-            // it silently.
+            // A missing cell or a non-numeric Object or Properties throws, and the catch shows
+            // the message to the user.
             try
                 {
                     int Object = int.Parse(gvDieuKienThem.GetRowCellValue(gvDieuKienThem.FocusedRowHandle, "Object").ToString());
@@ -38,6 +38,7 @@ namespace POSClient.Form
                 }
                 catch (System.Exception ex)
                 {
+                    POSClient.Class.UltilEffect.f_Notify(ex.Message, false);
 
                 }
         }
@@ -59,6 +60,7 @@ namespace POSClient.Form
              }
             catch (System.Exception ex)
             {
+                POSClient.Class.UltilEffect.f_Notify(ex.Message, false);
 
             }
         }
