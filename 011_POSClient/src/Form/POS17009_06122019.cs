@@ -117,7 +117,7 @@ namespace POSClient.Form
                             g_list_SanPhamChinh_Detail[i].HeaderCode_Temp ,
                             "N" , 1, 1 ,
                             "Loại kho" , 
-                            0 , "010"  , "" , DateTime.Parse("") , DateTime.Parse("")));
+                            0 , "010"  , "" , DateTime.MinValue , DateTime.MinValue));
                         // The grid is rebound to the non-replacement conditions (Is_Replace "N")
                         // so an appended row shows at once.
                         gcDieuKienThem.DataSource = g_list_CTKM_Condition.Where(x => x.Is_Replace == "N");
