@@ -102,6 +102,10 @@ namespace POSClient.Form
                 dtpToDate.Value = DataUserLogin.s_CurrentDate;
                 UltilEffect.f_Notify("Ngày hết hiệu lực CTKM không được chọn ngày quá khứ");
             }
+            else if (dtpToDate.Value.Date < dtpFromDate.Value.Date)
+            {
+                UltilEffect.f_Notify("Ngày hết hiệu lực CTKM không được nhỏ hơn ngày hiệu lực");
+            }
             else if(FunctionBounus.Trim_SolteMex2(txtTenCTKM.Text).Equals(""))
             {
                 UltilEffect.f_Notify("Chưa nhập tên CTKM");
@@ -378,6 +382,7 @@ namespace POSClient.Form
             _f_DetailCTKM.g_ChaySS_CTKM = btnCTKMSongSong.Text;
             _f_DetailCTKM.f_fillData(txtMaCTKM.Text);
             _f_DetailCTKM.ShowDialog();
+            _f_DetailCTKM.Dispose();
             
         }
 
