@@ -221,7 +221,8 @@ namespace POSClient.Form
             for (int i = 0; i < g_list_CTKM_Gift.Count; i++)
             {
                 //Check xem SP chính có bị trùng với SP khuyến mãi hay không
-                if (g_list_CTKM_Gift_Ex.Any(c => c.LineNumMap == g_list_CTKM_Gift[i].LineNum))
+                if (g_list_CTKM_Gift_Ex.Any(c => c.LineNumMap == g_list_CTKM_Gift[i].LineNum
+                         && c.ItemCode.Equals(g_list_CTKM_Gift[i].ItemCode)))
                 {
                     UltilEffect.f_Notify("Chi tiết sản phâm khuyến mãi thay thế bị trùng với sản phẩm chính. Cơ cấu : " + g_list_CTKM_Gift[i].CTKM_structure_DocEntry + ", mã sp : " + g_list_CTKM_Gift[i].ItemCode, false);
                     return;
@@ -246,7 +247,11 @@ namespace POSClient.Form
             for (int i = 0; i < g_list_CTKM_Condition.Count; i++)
             {
                 //Check xem SP chính có bị trùng với SP khuyến mãi hay không
-                if (g_list_CTKM_Condition_Ex.Any(c => c.LineNumMap == g_list_CTKM_Condition[i].LineNum))
+                if (g_list_CTKM_Condition_Ex.Any(c => c.LineNumMap == g_list_CTKM_Condition[i].LineNum
+                         && c.Object.Equals(g_list_CTKM_Condition[i].Object)
+                         && c.Properties.Equals(g_list_CTKM_Condition[i].Properties)
+                         && c.Compare.Equals(g_list_CTKM_Condition[i].Compare)
+                         && c.Value.Equals(g_list_CTKM_Condition[i].Value)))
                 {
                     UltilEffect.f_Notify("Chi tiết điều kiện thêm thay thế bị trùng với sản phẩm chính", false);
                     return;
