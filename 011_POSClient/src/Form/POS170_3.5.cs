@@ -197,6 +197,7 @@ namespace POSClient.Form
                         "TenNganhHang",
                         l_pos179.TenNganhHang
                         );
+            l_pos179.Dispose();
 
             // Refresh so the grid shows the list values changed above.
             gcSanPhamChinh.RefreshDataSource();
@@ -225,6 +226,7 @@ namespace POSClient.Form
                         "TenLoaiHang",
                         l_pos179.TenLoaiHang
                         );
+            l_pos179.Dispose();
 
 
             gcSanPhamChinh.RefreshDataSource();
@@ -251,6 +253,7 @@ namespace POSClient.Form
                         "TenNhanHang",
                         l_pos179.TenNhan
                         );
+            l_pos179.Dispose();
 
             gcSanPhamChinh.RefreshDataSource();
         }
@@ -271,6 +274,7 @@ namespace POSClient.Form
                         "NhomHang",
                         l_pos179.MaNhomHang
                         );
+            l_pos179.Dispose();
 
             gcSanPhamChinh.RefreshDataSource();
         }
@@ -296,6 +300,7 @@ namespace POSClient.Form
                         "TenDongHang",
                         l_pos179.TenDongHang
                         );
+            l_pos179.Dispose();
 
             gcSanPhamChinh.RefreshDataSource();
         }
@@ -400,6 +405,7 @@ namespace POSClient.Form
 
             POS176 l_pos = new POS176();
             l_pos.f_FormShow_FromPOS170(this, ((DevExpress.XtraEditors.LookUpEdit)sender).EditValue.ToString(), out l_maDoiTuong_Properties, out l_tenDoiTuong_Properties);
+            l_pos.Dispose();
 
             int l_line = int.Parse(gvDieuKienThem.GetRowCellValue(gvDieuKienThem.FocusedRowHandle, "LineNum").ToString());
 
@@ -460,6 +466,7 @@ namespace POSClient.Form
             string l_maDoiTuong_Properties;
             string l_tenDoiTuong_Properties;
             l_pos.f_FormShow_FromPOS170(this, l_MaDoiTuong_object.ToString(), out l_maDoiTuong_Properties, out l_tenDoiTuong_Properties);
+            l_pos.Dispose();
 
 
             // The list Value is cleared only when the property actually changes. The grid Value
@@ -535,6 +542,7 @@ namespace POSClient.Form
                     // The current Value is passed in so the picker can start from it, and its
                     // result replaces the cell.
                     l_pos.f_FormShow_FromPOS170_3(this, l_DataTable_Condition, gvDieuKienThem.GetRowCellValue(gvDieuKienThem.FocusedRowHandle, "Value").ToString(), out l_result);
+                    l_pos.Dispose();
 
                     gvDieuKienThem.SetRowCellValue(
                         gvDieuKienThem.FocusedRowHandle,
@@ -549,6 +557,7 @@ namespace POSClient.Form
                 {
                     POS176 l_pos = new POS176();
                     l_pos.f_FormShow_FromPOS170_2(this, l_DataTable_Condition, gvDieuKienThem.GetRowCellValue(gvDieuKienThem.FocusedRowHandle, "Value").ToString(), l_MaDoiTuong_object, l_MaDoiTuong_Properties, out l_result);
+                    l_pos.Dispose();
 
 
                     gvDieuKienThem.SetRowCellValue(
@@ -558,9 +567,9 @@ namespace POSClient.Form
                         );
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                UltilEffect.f_Notify(ex.Message, false);
             }
         }
 
@@ -591,6 +600,7 @@ namespace POSClient.Form
                     string l_result;
                     POS176 l_pos = new POS176();
                     l_pos.f_FormShow_FromPOS170_2(this, l_DataTable_Condition, gvDieuKienThem.GetRowCellValue(gvDieuKienThem.FocusedRowHandle, "ToValue").ToString(), l_MaDoiTuong_object, l_MaDoiTuong_Properties, out l_result);
+                    l_pos.Dispose();
 
 
                     gvDieuKienThem.SetRowCellValue(
@@ -600,9 +610,9 @@ namespace POSClient.Form
                         );
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                UltilEffect.f_Notify(ex.Message, false);
             }
         }
 
