@@ -418,6 +418,11 @@ namespace POSClient.Form
 
         private void btnSave_VCloaitru_Click(object sender, EventArgs e)
         {
+                if (txtMaCoCau.Text.Equals(""))
+                {
+                    UltilEffect.f_Notify("Chưa chọn cơ cấu", false);
+                    return;
+                }
                 // Rows still holding an empty Itemcode are blank rows from btnNew_VCloaitru. They
                 // are removed so they are not sent with the saved list.
                 foreach (var item in g_list_CTKM_Voucherloaitru.Where(x => x.Itemcode =="").ToList())
