@@ -167,6 +167,7 @@ namespace POSClient.Form
             }
             
             gvDanhSachHangKhuyenMai.SetRowCellValue(gvDanhSachHangKhuyenMai.FocusedRowHandle, "AccDim1_Name", frm.TenNganhHang);
+            frm.Dispose();
             gcDanhSachHangKhuyenMai.RefreshDataSource();
         }
 
@@ -181,6 +182,7 @@ namespace POSClient.Form
             }
 
             gvDanhSachHangKhuyenMai.SetRowCellValue(gvDanhSachHangKhuyenMai.FocusedRowHandle, "AccDim2_Name", frm.TenNhan);
+            frm.Dispose();
             gcDanhSachHangKhuyenMai.RefreshDataSource();
         }
 
@@ -207,7 +209,7 @@ namespace POSClient.Form
                     {
                         item.ItemCode = "";
                     }
-                    gvDanhSachHangKhuyenMai.SetRowCellValue(gvDanhSachHangKhuyenMai.FocusedRowHandle, "TenHang", "");
+                    gvDanhSachHangKhuyenMai.SetRowCellValue(gvDanhSachHangKhuyenMai.FocusedRowHandle, "ItemName", "");
                 }
                 l_TabedImei = true;
             }
@@ -307,11 +309,12 @@ namespace POSClient.Form
 
                 // set lại giá trị
 
-                g_list_CTKM_Gift_Ex[((DevExpress.XtraGrid.Views.Grid.GridView)gvDanhSachHangKhuyenMai).FocusedRowHandle].HinhAnh = string.IsNullOrEmpty(frm.url) ? hinhanh : frm.url;
+                var l_row = (DTO_CTKM_Gift_Ex)gvDanhSachHangKhuyenMai.GetRow(gvDanhSachHangKhuyenMai.FocusedRowHandle);
+                l_row.HinhAnh = string.IsNullOrEmpty(frm.url) ? hinhanh : frm.url;
                 // Each field falls back to its old value when POS260 returns an empty one. The
-                // list is indexed by the grid's focused row handle.
-                g_list_CTKM_Gift_Ex[((DevExpress.XtraGrid.Views.Grid.GridView)gvDanhSachHangKhuyenMai).FocusedRowHandle].ItemCode = string.IsNullOrEmpty(frm.itemcode2) ? itemCodeCu : frm.itemcode2;
-                g_list_CTKM_Gift_Ex[((DevExpress.XtraGrid.Views.Grid.GridView)gvDanhSachHangKhuyenMai).FocusedRowHandle].ItemName = string.IsNullOrEmpty(frm.itemname1) ? tensp : frm.itemname1;
+                // list item is the grid's focused row object.
+                l_row.ItemCode = string.IsNullOrEmpty(frm.itemcode2) ? itemCodeCu : frm.itemcode2;
+                l_row.ItemName = string.IsNullOrEmpty(frm.itemname1) ? tensp : frm.itemname1;
 
                 ((DevExpress.XtraGrid.Views.Grid.GridView)gvDanhSachHangKhuyenMai).SetFocusedRowCellValue("HinhAnh", string.IsNullOrEmpty(frm.url) ? hinhanh : frm.url);
                 ((DevExpress.XtraGrid.Views.Grid.GridView)gvDanhSachHangKhuyenMai).SetFocusedRowCellValue("ItemName", string.IsNullOrEmpty(frm.itemname1) ? tensp : frm.itemname1);
