@@ -64,8 +64,8 @@ namespace POSClient.Form
 
             // Returns whichever attribute row has focus when the dialog closes, however it was
             // closed.
-            a_PropCode = gvChonThuocTinh.GetRowCellValue(gvChonThuocTinh.FocusedRowHandle, "Properties").ToString();
-            a_PropName = gvChonThuocTinh.GetRowCellValue(gvChonThuocTinh.FocusedRowHandle, "PropertiesName").ToString();
+            a_PropCode = Convert.ToString(gvChonThuocTinh.GetRowCellValue(gvChonThuocTinh.FocusedRowHandle, "Properties"));
+            a_PropName = Convert.ToString(gvChonThuocTinh.GetRowCellValue(gvChonThuocTinh.FocusedRowHandle, "PropertiesName"));
         }
 
         int g_Obj = 0;
@@ -232,8 +232,8 @@ namespace POSClient.Form
 
             this.ShowDialog(a_form);
 
-            a_PropCode = gvChonThuocTinh.GetRowCellValue(gvChonThuocTinh.FocusedRowHandle, "Properties").ToString();
-            a_PropName = gvChonThuocTinh.GetRowCellValue(gvChonThuocTinh.FocusedRowHandle, "PropertiesName").ToString();
+            a_PropCode = Convert.ToString(gvChonThuocTinh.GetRowCellValue(gvChonThuocTinh.FocusedRowHandle, "Properties"));
+            a_PropName = Convert.ToString(gvChonThuocTinh.GetRowCellValue(gvChonThuocTinh.FocusedRowHandle, "PropertiesName"));
         }
         public void f_FormShow_FromPOS173_2(Form.POS173 a_form, DataTable a_dtResult, string a_CodeChecked, out string a_Code)
         {
@@ -278,6 +278,7 @@ namespace POSClient.Form
             f_LoadShop_GetByUser();
             tab1.PageVisible = true;
 
+            popEditShop.Text = a_CodeChecked;
             this.ShowDialog(a_form);
 
             a_Code = popEditShop.Text;
