@@ -171,6 +171,7 @@ namespace POSClient.Form
                     da.Fill(dt);
                     if (dt.Rows.Count == 0)
                     {
+                        UltilEffect.f_Close_WaitForm();
                         ModDialog.ShowCustomizeDialog("Danh sách không tồn tại thông tin hoặc STT không tồn tại", "", iMessageButton.OK, iMessageType.Warning);
                         return;
                     }
@@ -178,6 +179,7 @@ namespace POSClient.Form
                     // service.
                     if (dt.Rows.Count > 1000)
                     {
+                        UltilEffect.f_Close_WaitForm();
                         ModDialog.ShowCustomizeDialog("Danh sách không vượt quá 1000 dòng", "", iMessageButton.OK, iMessageType.Warning);
                         return;
                     }
