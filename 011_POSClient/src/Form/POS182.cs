@@ -40,8 +40,14 @@ namespace POSClient.Form
             // The wait form covers the service calls made while LoadControl fills the lookups and
             // trees.
             SplashScreenManager.ShowForm(typeof(WaitForm1));
-            LoadControl();
-            SplashScreenManager.CloseForm();
+            try
+            {
+                LoadControl();
+            }
+            finally
+            {
+                SplashScreenManager.CloseForm();
+            }
         }
         #region Event
 
@@ -432,20 +438,24 @@ namespace POSClient.Form
         {
             POSClient.Class.UltilEffect.f_Show_WaitForm();
             // The search-side category selection from the popup text is passed to the picker.
-            POS131 _POS131 = new POS131(0, popU_Nganh_AD.Text, "0", "0");
-            DialogResult _Result = _POS131.ShowDialog();
-            if (_Result == DialogResult.OK) txtMaSanPhamAD.Text = _POS131.ReturnItemsCodeAD;
+            using (POS131 _POS131 = new POS131(0, popU_Nganh_AD.Text, "0", "0"))
+            {
+                DialogResult _Result = _POS131.ShowDialog();
+                if (_Result == DialogResult.OK) txtMaSanPhamAD.Text = _POS131.ReturnItemsCodeAD;
+            }
             POSClient.Class.UltilEffect.f_Close_WaitForm();
         }
 
         private void txtMaSanPhamAD_CapNhat_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             POSClient.Class.UltilEffect.f_Show_WaitForm();
-            // Fills the update-side product code. The picker receives the search-side category
+            // Fills the update-side product code. The picker receives the update-side category
             // text.
-            POS131 _POS131 = new POS131(0, popU_Nganh_AD.Text, "0", "0");
-            DialogResult _Result = _POS131.ShowDialog();
-            if (_Result == DialogResult.OK) txtMaSanPhamAD_CapNhat.Text = _POS131.ReturnItemsCodeAD;
+            using (POS131 _POS131 = new POS131(0, popU_Nganh_AD_CapNhat.Text, "0", "0"))
+            {
+                DialogResult _Result = _POS131.ShowDialog();
+                if (_Result == DialogResult.OK) txtMaSanPhamAD_CapNhat.Text = _POS131.ReturnItemsCodeAD;
+            }
             POSClient.Class.UltilEffect.f_Close_WaitForm();
         }
         #endregion
@@ -531,11 +541,15 @@ namespace POSClient.Form
             if (!(dt_Search.Rows.Count > 0))
             {
                 POSClient.Class.UltilEffect.f_Notify("Bạn không có thông tin để cập nhật ! Xin vui lòng bấm tìm kiếm", false);
+                POSClient.Class.UltilEffect.f_Close_WaitForm();
                 return;
             }
             DialogResult _Result = ModDialog.ShowCustomizeDialog("Bạn có chắc có muốn cập nhật tất cả dữ liệu này không ?", "Thông báo", iMessageButton.YesNo, iMessageType.Question);
             if (_Result != DialogResult.Yes)
+            {
+                POSClient.Class.UltilEffect.f_Close_WaitForm();
                 return;
+            }
             try
             {
                 //Lấy thông tin cập nhật
