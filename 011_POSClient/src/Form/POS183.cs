@@ -173,6 +173,10 @@ namespace POSClient.Form
                     gcDetail.RefreshDataSource();
                     break;
 
+                case Class.FormStatus.Cancel:
+                    btnUpdate.Enabled = false;
+                    break;
+
                 case Class.FormStatus.Export:
                     break;
             }
@@ -222,8 +226,8 @@ namespace POSClient.Form
                     // g_BindingList_DTO_VanChuyen_Detail to the grid. If the detail load fails, it
                     // has already set Error, so the Save below is forced to Error as well.
                     f_LoadGridDetail(p_SoCTVanChuyen);
-                    // Only status F opens the form for editing. FormStatus.Cancel has no case in
-                    // f_FormStatus_Changing, so C leaves the controls as the New state set them.
+                    // Only status F opens the form for editing. For C, the Cancel state keeps the
+                    // controls as the New state set them but disables Update.
                     // Any other code puts the form into Error.
                     switch (g_TrangThai)
                     {
@@ -387,7 +391,7 @@ namespace POSClient.Form
                     // Invoice numbers are joined with commas. k counts every row, including rows
                     // without an invoice, and no comma follows the last row. Rows 101, empty, 103
                     // give "101,103".
-                    SoHoaDon += !string.IsNullOrEmpty(i.SoHoaDon) ? i.SoHoaDon + (k == g_BindingList_DTO_VanChuyen_Detail.Count() ? "" : ",") : "";
+                    SoHoaDon += !string.IsNullOrEmpty(i.SoHoaDon) ? (SoHoaDon == "" ? "" : ",") + i.SoHoaDon : "";
                 }
                 k = 0;
                 // One row per distinct warehouse, so each KhoXuat is printed once.
@@ -452,7 +456,7 @@ namespace POSClient.Form
                 foreach (DTO_VanChuyen_Detail i in g_BindingList_DTO_VanChuyen_Detail)
                 {
                     k++;
-                    SoHoaDon += !string.IsNullOrEmpty(i.SoHoaDon) ? i.SoHoaDon + (k == g_BindingList_DTO_VanChuyen_Detail.Count() ? "" : ",") : "";
+                    SoHoaDon += !string.IsNullOrEmpty(i.SoHoaDon) ? (SoHoaDon == "" ? "" : ",") + i.SoHoaDon : "";
                 }
                 k = 0;
                 IEnumerable<DTO_VanChuyen_Detail> DistinctItems = g_BindingList_DTO_VanChuyen_Detail.GroupBy(x => x.KhoXuat).Select(y => y.FirstOrDefault());
@@ -500,19 +504,27 @@ namespace POSClient.Form
             {
                 NumbersOfOrder = NumbersOfOrder + "," + i.SoYCDC;
             }
-            DataTable Result = Commond.g_Client.WCF_POS183_VanChuyen_Update(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_SoCTVanChuyen.ToString(), txt_SoKien.Text, Convert.ToDouble(spnWeight.Value), Convert.ToDouble(spnConvertWeight.Value), DataUserLogin.s_Jobtitle, Convert.ToInt32(cboHTTT.SelectedValue.ToString()),(cboHTTT.Text).ToString(), txtMaNVNhan.Text, txtTenNVNhan.Text);
-            // Only the text "1" in the first row's Result column counts as success. Success
-            // enables printing but leaves the form in the Save state, so it can be updated again.
-            if (Result.Rows[0]["Result"].ToString().Equals("1"))
+            try
             {
-                g_TenNV = Result.Rows[0]["CreateByName"].ToString();
-                UltilEffect.f_Notify("Cập nhật thành công!", true);
-                btnPrint.Enabled = true;
-                ddlInVanDon.Enabled = true;
+                DataTable Result = Commond.g_Client.WCF_POS183_VanChuyen_Update(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_SoCTVanChuyen.ToString(), txt_SoKien.Text, Convert.ToDouble(spnWeight.Value), Convert.ToDouble(spnConvertWeight.Value), DataUserLogin.s_Jobtitle, Convert.ToInt32(cboHTTT.SelectedValue.ToString()),(cboHTTT.Text).ToString(), txtMaNVNhan.Text, txtTenNVNhan.Text);
+                // Only the text "1" in the first row's Result column counts as success. Success
+                // enables printing but leaves the form in the Save state, so it can be updated again.
+                if (Result.Rows[0]["Result"].ToString().Equals("1"))
+                {
+                    g_TenNV = Result.Rows[0]["CreateByName"].ToString();
+                    UltilEffect.f_Notify("Cập nhật thành công!", true);
+                    btnPrint.Enabled = true;
+                    ddlInVanDon.Enabled = true;
+                }
+                else
+                {
+                    UltilEffect.f_Notify("Cập nhật thất bại!", false);
+                }
             }
-            else
+            catch (Exception ex)
             {
                 UltilEffect.f_Notify("Cập nhật thất bại!", false);
+                Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
         }
 
