@@ -253,22 +253,26 @@ namespace POSClient.Form
                         }
                     }
                     UltilEffect.f_Show_WaitForm();
+                    List<DTO_XemGiaSanPham> lsSaved = new List<DTO_XemGiaSanPham>();
                     foreach (DTO_XemGiaSanPham row in ls_record)
                     {
+                        int iBefore = iUpdate;
                         UpdateRowGrid(row);
+                        if (iUpdate > iBefore)
+                            lsSaved.Add(row);
                     }
-                    // If at least one row saved, the whole pending list is cleared, including rows
-                    // that returned 0 or -1 in the same pass.
+                    // If at least one row saved, only the saved rows are removed from the pending
+                    // list; rows that returned 0 or -1 in the same pass stay queued.
                     if (iUpdate > 0)
                     {
                         UltilEffect.f_Notify("Cập nhật dữ liệu thành công.", true);
-                        ls_record.Clear();
+                        ls_record.RemoveAll(n => lsSaved.Contains(n));
                     }
                     else
                     {
-                        // In new-entry mode, zero saved rows is reported as the product already
-                        // having a price list.
-                        if (newRow)
+                        // In new-entry mode, zero saved rows with code and name filled is reported
+                        // as the product already having a price list.
+                        if (newRow && ls_record.All(n => !string.IsNullOrEmpty(n.itemCode) && !string.IsNullOrEmpty(n.itemName)))
                         {
                             UltilEffect.f_Notify("Sản phẩm đã có bảng giá.", false);
                         }
@@ -342,9 +346,11 @@ namespace POSClient.Form
                 // Dates go to the service as yyyy-MM-dd. An empty cell is sent as an empty string.
                 string sFromDate = string.IsNullOrEmpty(row.fromDate) ? "" : Convert.ToDateTime(row.fromDate).ToString("yyyy-MM-dd");
                 string sToDate = string.IsNullOrEmpty(row.toDate) ? "" : Convert.ToDateTime(row.toDate).ToString("yyyy-MM-dd");
-                // The price list written is the one currently selected in the combo, not the row's
-                // priceList text, which is only the displayed name.
-                int priceList = (int)cboPList.EditValue;
+                // For searched rows the price list written is the one whose name matches the row's
+                // priceList text; new entries use the one currently selected in the combo.
+                DataTable dtPList = cboPList.Properties.DataSource as DataTable;
+                DataRow drPList = (newRow || dtPList == null) ? null : dtPList.Rows.Cast<DataRow>().FirstOrDefault(d => d["Name"].ToString() == row.priceList);
+                int priceList = drPList != null ? Convert.ToInt32(drPList["Id"]) : (int)cboPList.EditValue;
                 DataTable dtResult = Commond.g_Client.WCF_POS_XemGiaSanPham_Update(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service,
                                                                                    row.docEntry, row.lineID, row.itemCode.ToString(), dPrice, dPriceNew, sFromDate,
                                                                                    sToDate, row.note.ToString(), row.infoPro.ToString(), row.itemCodePro.ToString(),
