@@ -254,7 +254,7 @@ namespace POSClient.Form
                     txt_SoHopSua.Text = dt_Data.Tables[0].Rows[0]["ValidComm"].ToString();
                     cboMaCombo.SelectedValue = dt_Data.Tables[0].Rows[0]["isCombo"].ToString();
                     txtBarCode_2.Text = dt_Data.Tables[0].Rows[0]["CodeBars1"].ToString();
-                    if ((dt_Data.Tables[0].Rows[0]["EOL"]).ToString() == "Y") { checkEdit_EOL.Checked = true; }
+                    checkEdit_EOL.Checked = (dt_Data.Tables[0].Rows[0]["EOL"]).ToString() == "Y";
                     ckb_XuLyTon.Checked = (dt_Data.Tables[0].Rows[0]["XuLyTon"]).ToString() == "Y" ? true : false;
                     if ((dt_Data.Tables[0].Rows[0]["Preorder"]).ToString() == "Y")
                     {
@@ -268,7 +268,8 @@ namespace POSClient.Form
                         chk_preorder.Checked = false;
                         label46.Visible = false;
                         date_hieuluc_preorder.Visible = false;
-                        date_hieuluc_preorder.DateTime = (DateTime.Parse(dt_Data.Tables[0].Rows[0]["Hieuluc_pre"].ToString()));
+                        DateTime hieuLucPre;
+                        if (DateTime.TryParse(dt_Data.Tables[0].Rows[0]["Hieuluc_pre"].ToString(), out hieuLucPre)) date_hieuluc_preorder.DateTime = hieuLucPre; else date_hieuluc_preorder.EditValue = null;
                     }
 
                     string sourceFrom = dt_Data.Tables[0].Rows[0]["Source_From"].ToString();
