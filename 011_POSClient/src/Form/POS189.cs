@@ -235,12 +235,14 @@ namespace POSClient.Form
                 if (dtTable.Rows.Count == 0)
                 {
                     ModDialog.ShowCustomizeDialog("Danh sách không tồn tại thông tin hoặc STT không tồn tại", "", iMessageButton.OK, iMessageType.Warning);
+                    UltilEffect.f_Close_WaitForm();
                     return;
                 }
                 // Exactly 1000 rows is accepted. 1001 is rejected before any service call.
                 if (dtTable.Rows.Count > 1000)
                 {
                     ModDialog.ShowCustomizeDialog("Danh sách không vượt quá 1000 dòng", "", iMessageButton.OK, iMessageType.Warning);
+                    UltilEffect.f_Close_WaitForm();
                     return;
                 }
                 dtImp = new DataTable();
@@ -518,7 +520,6 @@ namespace POSClient.Form
                         // The download runs asynchronously, and the result is reported by
                         // WebClient_DownloadFileCompleted.
                         webClient.DownloadFileAsync(new Uri(sPath), sf.FileName);
-                        Process.Start(sf.FileName);
                     }
                 }
                 else
@@ -537,13 +538,21 @@ namespace POSClient.Form
         }
 
         /// <summary>
-        /// Only cancellation is reported as failure here.
+        /// Cancellation and download errors are reported as failure here.
         /// </summary>
         private void WebClient_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
             {
                 UltilEffect.f_Notify("Tải tập tin thành công", true);
+                try
+                {
+                    Process.Start(sf.FileName);
+                }
+                catch (Exception ex)
+                {
+                    UltilEffect.f_Notify(ex.Message, false);
+                }
             }
             else
             {
@@ -560,6 +569,7 @@ namespace POSClient.Form
             {
                 tcGrid.SelectedTabPage = tpComplete_NewItem;
                 tpThuocTinh.PageVisible = false;
+                btnDownPattern.Enabled = InsfrmStatus == frmStatus._new;
             }
 
             if (cboAction.SelectedValue.ToString() == "2")
@@ -573,6 +583,7 @@ namespace POSClient.Form
             {
                 tcGrid.SelectedTabPage = tpComplete_NewItem;
                 tpThuocTinh.PageVisible = false;
+                btnDownPattern.Enabled = InsfrmStatus == frmStatus._new;
             }
         }
 
@@ -584,6 +595,7 @@ namespace POSClient.Form
                 if (cboAction.SelectedValue == "1")
                 {
                     dsImp = Commond.g_Client.WCF_MDM_Import_Item(DataUserLogin.s_SQLConnectionString_MDM, DataUserLogin.s_KeyCertify_Service, dtImp, DataUserLogin.s_Username, "1");
+                    dtcheck = dsImp.Tables[0];
                     if (dtcheck.Rows[0]["Result"].ToString() == "0")
                     {
                         gcIMPErr.DataSource = dsImp.Tables[0];
@@ -618,6 +630,7 @@ namespace POSClient.Form
                         // The casts unbox directly, so U_STT and U_Type must come back as int. Any
                         // other type or DBNull throws InvalidCastException, which ends in the
                         // outer catch after the grids are already bound.
+                        g_Binding_DTO_Import_ThuocTinhSP.Clear();
                         foreach (DataRow item in dtTTSP.Rows)
                         {
                             g_Binding_DTO_Import_ThuocTinhSP.Add(new DTO_Import_ThuocTinhSP(item["ItemCode"].ToString(), item["ItemName"].ToString(), item["U_Loai"].ToString(),
@@ -722,6 +735,7 @@ namespace POSClient.Form
                 {
                     // Mode "4" here, against "3" used when the same file was imported.
                     dsImp = Commond.g_Client.WCF_MDM_Import_Item_MayCu(DataUserLogin.s_SQLConnectionString_MDM, DataUserLogin.s_KeyCertify_Service, dtImp, DataUserLogin.s_Username, "4");
+                    dtcheck = dsImp.Tables[0];
                     if (dtcheck.Rows[0]["Result"].ToString() == "0")
                     {
                         gcIMPErr.DataSource = dsImp.Tables[0];
