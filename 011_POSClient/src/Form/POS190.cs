@@ -8,6 +8,7 @@ namespace POSClient.Form
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
+    using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using System;
     using System.ComponentModel;
     using System.Data;
@@ -61,6 +62,11 @@ namespace POSClient.Form
 
         private void gvResult_DoubleClick(object sender, EventArgs e)
         {
+            GridHitInfo hitInfo = this.gvResult.CalcHitInfo(this.gcResult.PointToClient(Control.MousePosition));
+            if (!hitInfo.InRow || !this.gvResult.IsDataRow(hitInfo.RowHandle) || !this.gvResult.IsDataRow(this.gvResult.FocusedRowHandle))
+            {
+                return;
+            }
             // A view row handle, so it follows the grid's current sort and filter, not the
             // DataTable row index.
             this.g_ViTri = this.gvResult.FocusedRowHandle;

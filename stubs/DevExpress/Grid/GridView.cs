@@ -95,6 +95,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < DataRows; }
         public bool IsLastRow { get { return FocusedRowHandle >= 0 && FocusedRowHandle == DataRows - 1; } }
         public bool IsGroupRow(int rowHandle) { return false; }
+        public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
         public int GroupCount { get; set; }
 
         /// <summary>The row object of the data source (a DataRowView for tables).</summary>
