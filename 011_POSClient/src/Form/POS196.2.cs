@@ -245,23 +245,27 @@ namespace POSClient.Form
                     // become the columns of the table sent to the service.
                     string excelConnString = "Provider = Microsoft.Ace.OLEDB.12.0; Data source = " + ofd.FileName + ";Extended Properties = 'Excel 8.0;HDR=Yes' ";
 
-                    OleDbConnection excelConn = new OleDbConnection(excelConnString);
+                    DataTable dtResult = new DataTable("MyData");
+                    using (OleDbConnection excelConn = new OleDbConnection(excelConnString))
                     // The sheet must be named Sheet1, and a header cell must be named STT. Rows
                     // whose STT compares equal to the empty string are dropped before counting.
-                    OleDbCommand excelCmd = new OleDbCommand("select * from [Sheet1$] where STT <> ''", excelConn);
-                    OleDbDataAdapter excelAdapt = new OleDbDataAdapter(excelCmd);
-                    DataTable dtResult = new DataTable("MyData");
-                    // FillSchema runs before Fill so that column definitions come from the source
-                    // rather than being inferred from the data.
-                    excelAdapt.FillSchema(dtResult, SchemaType.Source);
-                    excelAdapt.Fill(dtResult);
+                    using (OleDbCommand excelCmd = new OleDbCommand("select * from [Sheet1$] where STT <> ''", excelConn))
+                    using (OleDbDataAdapter excelAdapt = new OleDbDataAdapter(excelCmd))
+                    {
+                        // FillSchema runs before Fill so that column definitions come from the source
+                        // rather than being inferred from the data.
+                        excelAdapt.FillSchema(dtResult, SchemaType.Source);
+                        excelAdapt.Fill(dtResult);
+                    }
                     if (dtResult.Rows.Count == 0)
                     {
+                        UltilEffect.f_Close_WaitForm();
                         ModDialog.ShowCustomizeDialog("Danh sách không tồn tại thông tin hoặc STT không tồn tại", "", iMessageButton.OK, iMessageType.Warning);
                         return;
                     }
                     else if (dtResult.Rows.Count > 1000)
                     {
+                        UltilEffect.f_Close_WaitForm();
                         ModDialog.ShowCustomizeDialog("Danh sách không vượt quá 1000 dòng", "", iMessageButton.OK, iMessageType.Warning);
                         return;
                     }
@@ -371,8 +375,7 @@ namespace POSClient.Form
                     if (DownLoadFileDialog.ShowDialog() == DialogResult.OK)
                     {
                         client.DownloadFileCompleted += WebClient_DownloadFileCompleted;
-                        client.DownloadFileAsync(new Uri(filePath), DownLoadFileDialog.FileName);
-                        Process.Start(DownLoadFileDialog.FileName);
+                        client.DownloadFileAsync(new Uri(filePath), DownLoadFileDialog.FileName, DownLoadFileDialog.FileName);
                     }
                 }
                 else
@@ -462,6 +465,7 @@ namespace POSClient.Form
                     System.ServiceModel.OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
 
 
+                    g_SoChungTu = int.Parse(dtcheck.Rows[0]["U_NumImp"].ToString());
                     dtApprove = new DataTable();
                     dtApprove = Commond.g_Client.WCF_KSNB_Send_Approve_XDCH(DataUserLogin.s_ConnectionString,
                                                                            DataUserLogin.s_KeyCertify_Service,
@@ -534,7 +538,7 @@ namespace POSClient.Form
                             gcIMP.ExportToHtml(ofd.FileName);
                             break;
                         default:
-                            break;
+                            return;
 
                     }
                     Process.Start(ofd.FileName);
@@ -587,7 +591,7 @@ namespace POSClient.Form
                             gcIMPErr.ExportToHtml(ofd.FileName);
                             break;
                         default:
-                            break;
+                            return;
 
                     }
                     Process.Start(ofd.FileName);
@@ -690,13 +694,21 @@ namespace POSClient.Form
         }
         /// <summary>
         /// Completion handler for the template download started in btnDownPattern_Click; it reports
-        /// based on e.Cancelled.
+        /// based on e.Cancelled and e.Error, and opens the saved file on success.
         /// </summary>
         private void WebClient_DownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
             {
                 UltilEffect.f_Notify("Tải tập tin thành công", true);
+                try
+                {
+                    Process.Start((string)e.UserState);
+                }
+                catch (Exception ex)
+                {
+                    ModDialog.ShowCustomizeDialog(ex.Message, "", iMessageButton.OK, iMessageType.Warning);
+                }
             }
             else
             {
@@ -975,7 +987,6 @@ namespace POSClient.Form
                                                                  dr["Description"].ToString(),
                                                                  (int)dr["Approved"],
                                                                  "",""));
-                    chkTatCa.Checked = true;
                 }
                 else
                 {
@@ -998,6 +1009,10 @@ namespace POSClient.Form
                                                                  (int)dr["Approved"],
                                                                  dr["Remark"].ToString(),"" ));
                 }
+            }
+            if (TrangThai == "N" && dtApprove.Rows.Count > 0)
+            {
+                chkTatCa.Checked = true;
             }
             // Rebinding after the loop displays every added row at once.
             gcDuyet.DataSource = g_Binding_DTO_KSNB_XDCH_Approve;
