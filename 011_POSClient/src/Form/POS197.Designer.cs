@@ -244,6 +244,7 @@ namespace POSClient.Form
             catch (Exception ex)
             {
                 POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
+                POSClient.Class.UltilEffect.f_Close_WaitForm();
                 POSClient.Class.UltilEffect.f_Notify("Lỗi nhập kho !!", false);
             }
         }
