@@ -44,6 +44,7 @@ namespace POSClient.Form
         bool g_IsDelete_MtCMND_BIDV = false;
         bool g_IsDelete_MsCMND_BIDV = false;
         bool g_IsDelete_Customer = false;
+        bool g_Download_Failed = false;
 
         /// <summary>
         ///  Check file exists
@@ -59,11 +60,12 @@ namespace POSClient.Form
                 request.Credentials = new NetworkCredential(g_FTP_User, g_FTP_Pass);
                 request.Method = WebRequestMethods.Ftp.GetFileSize;
                 FtpWebResponse response = (FtpWebResponse)request.GetResponse();
+                response.Close();
             }
             catch (WebException ex)
             {
                 FtpWebResponse response = (FtpWebResponse)ex.Response;
-                if (response.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable)
+                if (response != null && response.StatusCode == FtpStatusCode.ActionNotTakenFileUnavailable)
                 {
                     //Does not exist
                     return false;
@@ -83,11 +85,7 @@ namespace POSClient.Form
                     {
                         try
                         {
-                            FtpWebRequest request = (FtpWebRequest)FtpWebRequest.Create(g_FTPLink + g_listResult[gvResult.FocusedRowHandle].ImgPath_MtCMND);
-                            request.Method = WebRequestMethods.Ftp.DeleteFile;
-                            request.Credentials = new NetworkCredential(this.g_FTP_User, this.g_FTP_Pass);
-                            FtpWebResponse response = (FtpWebResponse)request.GetResponse();
-                            response.Close();
+                            f_FTP_Delete(g_FTP_Folder + g_listResult[gvResult.FocusedRowHandle].ImgPath_MtCMND);
                         }
                         catch (System.Net.WebException WebE)
                         {
@@ -143,11 +141,7 @@ namespace POSClient.Form
                     {
                         try
                         {
-                            FtpWebRequest request = (FtpWebRequest)FtpWebRequest.Create(g_FTPLink + g_listResult[gvResult.FocusedRowHandle].ImgPath_MsCMND);
-                            request.Method = WebRequestMethods.Ftp.DeleteFile;
-                            request.Credentials = new NetworkCredential(this.g_FTP_User, this.g_FTP_Pass);
-                            FtpWebResponse response = (FtpWebResponse)request.GetResponse();
-                            response.Close();
+                            f_FTP_Delete(g_FTP_Folder + g_listResult[gvResult.FocusedRowHandle].ImgPath_MsCMND);
                         }
                         catch (System.Net.WebException WebE)
                         {
@@ -204,11 +198,7 @@ namespace POSClient.Form
                     {
                         try
                         {
-                            FtpWebRequest request = (FtpWebRequest)FtpWebRequest.Create(g_FTPLink + g_listResult[gvResult.FocusedRowHandle].ImgPath_UyQuyenNH);
-                            request.Method = WebRequestMethods.Ftp.DeleteFile;
-                            request.Credentials = new NetworkCredential(this.g_FTP_User, this.g_FTP_Pass);
-                            FtpWebResponse response = (FtpWebResponse)request.GetResponse();
-                            response.Close();
+                            f_FTP_Delete(g_FTP_Folder + g_listResult[gvResult.FocusedRowHandle].ImgPath_UyQuyenNH);
                         }
                         catch (System.Net.WebException WebE)
                         {
@@ -265,11 +255,7 @@ namespace POSClient.Form
                     {
                         try
                         {
-                            FtpWebRequest request = (FtpWebRequest)FtpWebRequest.Create(g_FTPLink + g_listResult[gvResult.FocusedRowHandle].ImgPath_GiayDoiChuKy);
-                            request.Method = WebRequestMethods.Ftp.DeleteFile;
-                            request.Credentials = new NetworkCredential(this.g_FTP_User, this.g_FTP_Pass);
-                            FtpWebResponse response = (FtpWebResponse)request.GetResponse();
-                            response.Close();
+                            f_FTP_Delete(g_FTP_Folder + g_listResult[gvResult.FocusedRowHandle].ImgPath_GiayDoiChuKy);
                         }
                         catch (System.Net.WebException WebE)
                         {
@@ -326,11 +312,7 @@ namespace POSClient.Form
                     {
                         try
                         {
-                            FtpWebRequest request = (FtpWebRequest)FtpWebRequest.Create(g_FTPLink + g_listResult[gvResult.FocusedRowHandle].ImgPath_MtCMND_BIDV);
-                            request.Method = WebRequestMethods.Ftp.DeleteFile;
-                            request.Credentials = new NetworkCredential(this.g_FTP_User, this.g_FTP_Pass);
-                            FtpWebResponse response = (FtpWebResponse)request.GetResponse();
-                            response.Close();
+                            f_FTP_Delete(g_FTP_Folder + g_listResult[gvResult.FocusedRowHandle].ImgPath_MtCMND_BIDV);
                         }
                         catch (System.Net.WebException WebE)
                         {
@@ -386,11 +368,7 @@ namespace POSClient.Form
                     {
                         try
                         {
-                            FtpWebRequest request = (FtpWebRequest)FtpWebRequest.Create(g_FTPLink + g_listResult[gvResult.FocusedRowHandle].ImgPath_MsCMND_BIDV);
-                            request.Method = WebRequestMethods.Ftp.DeleteFile;
-                            request.Credentials = new NetworkCredential(this.g_FTP_User, this.g_FTP_Pass);
-                            FtpWebResponse response = (FtpWebResponse)request.GetResponse();
-                            response.Close();
+                            f_FTP_Delete(g_FTP_Folder + g_listResult[gvResult.FocusedRowHandle].ImgPath_MsCMND_BIDV);
                         }
                         catch (System.Net.WebException WebE)
                         {
@@ -492,6 +470,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                g_Download_Failed = true;
                 UltilEffect.f_Notify(ex.Message, false);
             }
         }
@@ -500,19 +479,30 @@ namespace POSClient.Form
         {
             Tamir.SharpSsh.Sftp sftp1 = new Tamir.SharpSsh.Sftp(g_FTPLink, g_FTP_User, g_FTP_Pass);
             sftp1.Connect(g_FTP_port);
-            JSch jsch = new JSch();
+            Session session = null;
+            try
+            {
+                JSch jsch = new JSch();
 
-            Session session = jsch.getSession(g_FTP_User, g_FTPLink, g_FTP_port);
-            UserInfo ui = new UInfo(g_FTP_Pass);
-            session.setUserInfo(ui);
-            session.connect();
+                session = jsch.getSession(g_FTP_User, g_FTPLink, g_FTP_port);
+                UserInfo ui = new UInfo(g_FTP_Pass);
+                session.setUserInfo(ui);
+                session.connect();
 
-            Channel channel = session.openChannel("sftp");
-            ChannelSftp sftpChannel = (ChannelSftp)channel;
-            sftpChannel.connect();
-            sftpChannel.rm(a_Path);
-            sftpChannel.exit();
-            sftp1.Close();
+                Channel channel = session.openChannel("sftp");
+                ChannelSftp sftpChannel = (ChannelSftp)channel;
+                sftpChannel.connect();
+                sftpChannel.rm(a_Path);
+                sftpChannel.exit();
+            }
+            finally
+            {
+                if (session != null)
+                {
+                    session.disconnect();
+                }
+                sftp1.Close();
+            }
         }
 
         private void f_FTP_CreateFolder(string a_Path)
@@ -771,7 +761,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
-
+                UltilEffect.f_Notify(ex.Message, false);
             }
         }
 
@@ -797,11 +787,8 @@ namespace POSClient.Form
                         UltilEffect.f_Notify("Lỗi không xóa được file", false);
                         return;
                     }
-                    finally
-                    {
-                        g_listResult[gvResult.FocusedRowHandle].ImgPath_MtCMND = "";
-                        gcResult.RefreshDataSource();
-                    }
+                    g_listResult[gvResult.FocusedRowHandle].ImgPath_MtCMND = "";
+                    gcResult.RefreshDataSource();
 
                     //Update database
                     DataTable dt = Commond.g_Client.WCF_Delete_ImgPath_TraGopTanTay(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_listResult[gvResult.FocusedRowHandle].DocEntry,
@@ -854,11 +841,8 @@ namespace POSClient.Form
                         UltilEffect.f_Notify("Lỗi không xóa được file", false);
                         return;
                     }
-                    finally
-                    {
-                        g_listResult[gvResult.FocusedRowHandle].ImgPath_MsCMND = "";
-                        gcResult.RefreshDataSource();
-                    }
+                    g_listResult[gvResult.FocusedRowHandle].ImgPath_MsCMND = "";
+                    gcResult.RefreshDataSource();
 
                     //Update database
                     DataTable dt = Commond.g_Client.WCF_Delete_ImgPath_TraGopTanTay(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_listResult[gvResult.FocusedRowHandle].DocEntry,
@@ -912,11 +896,8 @@ namespace POSClient.Form
                         UltilEffect.f_Notify("Lỗi không xóa được file", false);
                         return;
                     }
-                    finally
-                    {
-                        g_listResult[gvResult.FocusedRowHandle].ImgPath_UyQuyenNH = "";
-                        gcResult.RefreshDataSource();
-                    }
+                    g_listResult[gvResult.FocusedRowHandle].ImgPath_UyQuyenNH = "";
+                    gcResult.RefreshDataSource();
 
                     //Update database
                     DataTable dt = Commond.g_Client.WCF_Delete_ImgPath_TraGopTanTay(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_listResult[gvResult.FocusedRowHandle].DocEntry,
@@ -970,11 +951,8 @@ namespace POSClient.Form
                         UltilEffect.f_Notify("Lỗi không xóa được file", false);
                         return;
                     }
-                    finally
-                    {
-                        g_listResult[gvResult.FocusedRowHandle].ImgPath_GiayDoiChuKy = "";
-                        gcResult.RefreshDataSource();
-                    }
+                    g_listResult[gvResult.FocusedRowHandle].ImgPath_GiayDoiChuKy = "";
+                    gcResult.RefreshDataSource();
 
                     //Update database
                     DataTable dt = Commond.g_Client.WCF_Delete_ImgPath_TraGopTanTay(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_listResult[gvResult.FocusedRowHandle].DocEntry,
@@ -1029,11 +1007,8 @@ namespace POSClient.Form
                         UltilEffect.f_Notify("Lỗi không xóa được file", false);
                         return;
                     }
-                    finally
-                    {
-                        g_listResult[gvResult.FocusedRowHandle].ImgPath_MtCMND_BIDV = "";
-                        gcResult.RefreshDataSource();
-                    }
+                    g_listResult[gvResult.FocusedRowHandle].ImgPath_MtCMND_BIDV = "";
+                    gcResult.RefreshDataSource();
 
                     //Update database
                     DataTable dt = Commond.g_Client.WCF_Delete_ImgPath_TraGopTanTay(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_listResult[gvResult.FocusedRowHandle].DocEntry, "5");
@@ -1086,11 +1061,8 @@ namespace POSClient.Form
                         UltilEffect.f_Notify("Lỗi không xóa được file", false);
                         return;
                     }
-                    finally
-                    {
-                        g_listResult[gvResult.FocusedRowHandle].ImgPath_MsCMND_BIDV = "";
-                        gcResult.RefreshDataSource();
-                    }
+                    g_listResult[gvResult.FocusedRowHandle].ImgPath_MsCMND_BIDV = "";
+                    gcResult.RefreshDataSource();
 
                     //Update database
                     DataTable dt = Commond.g_Client.WCF_Delete_ImgPath_TraGopTanTay(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_listResult[gvResult.FocusedRowHandle].DocEntry, "6");
@@ -1127,6 +1099,7 @@ namespace POSClient.Form
             FolderBrowserDialog dlgFolder = new FolderBrowserDialog();
             if (dlgFolder.ShowDialog() != DialogResult.OK)
                 return;
+            g_Download_Failed = false;
 
             //Tải file 
             if (gvResult.Columns["ImgPath_MtCMND"].Visible && !g_listResult[gvResult.FocusedRowHandle].ImgPath_MtCMND.Equals(""))
@@ -1164,7 +1137,8 @@ namespace POSClient.Form
                 f_FTP_Download(g_FTP_Folder + g_listResult[gvResult.FocusedRowHandle].ImgPath_Customer,
                     dlgFolder.SelectedPath + @"\" + Path.GetFileName(g_listResult[gvResult.FocusedRowHandle].ImgPath_Customer));
             }
-            UltilEffect.f_Notify("Tải file thành công", true);
+            if (!g_Download_Failed)
+                UltilEffect.f_Notify("Tải file thành công", true);
         }
 
         private void btnDownloadTemplate_Click(object sender, EventArgs e)
@@ -1239,11 +1213,8 @@ namespace POSClient.Form
                         UltilEffect.f_Notify("Lỗi không xóa được file", false);
                         return;
                     }
-                    finally
-                    {
-                        g_listResult[gvResult.FocusedRowHandle].ImgPath_Customer = "";
-                        gcResult.RefreshDataSource();
-                    }
+                    g_listResult[gvResult.FocusedRowHandle].ImgPath_Customer = "";
+                    gcResult.RefreshDataSource();
 
                     //Update database
                     DataTable dt = Commond.g_Client.WCF_Delete_ImgPath_TraGopTanTay(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_listResult[gvResult.FocusedRowHandle].DocEntry,
