@@ -26,6 +26,13 @@ namespace POSClient.Form
 
                 return;
             }
+            catch (OverflowException)
+            {
+                txt_NumCode.Text = "";
+                UltilEffect.f_Notify("Chừng từ trả hàng không hợp lệ", false);
+
+                return;
+            }
             dt = new System.Data.DataTable();
             dt = Commond.g_Client.WCF_GetCode_Msg(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, FunctionBounus.Trim_SolteMex2(txt_CTReturn.Text));
             // An empty Result means no code came back for this document; the box is cleared so an
