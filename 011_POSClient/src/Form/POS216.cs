@@ -65,9 +65,10 @@ namespace POSClient.Form
             }
             catch (Exception b)
             {
-                // Any failure shows the same message as an empty result; the detail goes only to
-                // the local log.
-                UltilEffect.f_Notify("Khong Tìm Thấy !", false); ;
+                // Any failure clears the grid and shows the error; the detail also goes to the
+                // local log.
+                gcResult.DataSource = null;
+                UltilEffect.f_Notify("Lỗi: " + b.Message, false); ;
                 Utils.Write_Local_Log(Name + " - " + MethodBase.GetCurrentMethod().Name + "()", b.Message + " (Line : " + FunctionBounus.ErrorLine(b) + ")");
             }
             finally
