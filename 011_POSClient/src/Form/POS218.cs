@@ -25,7 +25,7 @@ namespace POSClient.Form
             this.ShowDialog(a_form);
             // This is read even after Cancel, defaulting to "01", so callers must check
             // a_IsSuccess.
-            a_DocType = cboSOType.SelectedValue.ToString();
+            a_DocType = Convert.ToString(cboSOType.SelectedValue);
             a_IsSuccess = this.g_IsSuccess;
             a_TypeReturnSO = this.g_TypeReturnSO;
         }
