@@ -107,6 +107,8 @@ namespace POSClient.Form
 
                                 Sftp MySftp = new Sftp(host, userName, password);
                                 MySftp.Connect();
+                                try
+                                {
                                 // The remote path is listed as a folder. Its own entries, the
                                 // parent entry and "Processed" are removed, and ArrayList.Remove
                                 // drops only the first match of each.
@@ -142,7 +144,11 @@ namespace POSClient.Form
                                     System.Diagnostics.Process.Start(v_Path);
                                     System.Threading.Thread.Sleep(100);
                                 }
-                                MySftp.Close();
+                                }
+                                finally
+                                {
+                                    MySftp.Close();
+                                }
                                 // Shows the server's message only after every file has been
                                 // handled.
                                 UltilEffect.f_Notify(dt.Rows[0]["Msg"].ToString(), dt.Rows[0]["Result"].ToString().Equals("1"));
@@ -264,10 +270,17 @@ namespace POSClient.Form
         /// </summary>
         public void DownloadCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                Utils.Write_Local_Log(Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", (e.Error != null ? e.Error.Message : "Cancelled") + " - " + g_Local + " - " + g_Online);
+                UltilEffect.f_Notify("Tải file không thành công!", false);
+                return;
+            }
             g_fileEdited = Path.GetDirectoryName(g_Local) + "\\" + Path.GetFileNameWithoutExtension(g_Local) + "_2.PDF";
             f_AddText_Pdf(g_Local, g_fileEdited);
             File.Delete(g_Local);
             System.Diagnostics.Process.Start(g_fileEdited);
+            UltilEffect.f_Notify("Tải file thành công!", true);
         }
 
         private void Templace()
@@ -284,11 +297,7 @@ namespace POSClient.Form
                     return;
                 g_Online = DataUserLogin.s_DownloadPath + "/ExcelTemplate/VPB_RegCard_Form.PDF";
                 g_Local = g_SaveFile.FileName;
-                if (f_DownloadFile(g_Online, g_Local))
-                {
-                    UltilEffect.f_Notify("Tải file thành công!", true);
-                }
-                else
+                if (!f_DownloadFile(g_Online, g_Local))
                 {
                     UltilEffect.f_Notify("Tải file không thành công!", false);
                 }
@@ -327,7 +336,10 @@ namespace POSClient.Form
 
             System.Drawing.Font fontText = new System.Drawing.Font("Arial", 10);
             SizeF flagSize = flagGraphics.MeasureString(dateText, fontText);
+            flagGraphics.Dispose();
+            Bitmap v_Measure = bitmap1;
             bitmap1 = new Bitmap(bitmap1, (int)flagSize.Width, (int)flagSize.Height);
+            v_Measure.Dispose();
             flagGraphics = Graphics.FromImage(bitmap1);
 
             flagGraphics.Clear(Color.White);
@@ -339,6 +351,7 @@ namespace POSClient.Form
             flagGraphics.Dispose();
 
             bitmap1.Save(ms, System.Drawing.Imaging.ImageFormat.Gif);
+            bitmap1.Dispose();
             byte[] bi = ms.ToArray();
             ms.Close();
 
