@@ -519,9 +519,9 @@ namespace POSClient.Form
                         row["PONum"].ToString()
                         );
                     g_ListBill.Add(item);
-                    MaBillRuti = item.NumBillRed + ", ";
-                    MaBillRuti = MaBillRuti.Remove(MaBillRuti.Length - 2);
-                    bteListBillPO.Text = MaBillRuti;
+                    MaBillRuti += item.NumBillRed + ", ";
+                    string v_BillText = MaBillRuti.Remove(MaBillRuti.Length - 2);
+                    bteListBillPO.Text = v_BillText;
                 }
             }
 
