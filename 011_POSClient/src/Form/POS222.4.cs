@@ -50,7 +50,7 @@ namespace POSClient.Form
                 for (int i = 0; i < g_ListPODetail.Count(); i++)
                 {
                     var vitri = g_ListPODetail.Where(p => p.ReturnQuantity > p.InputQuantity);
-                    if (!vitri.Any())
+                    if (vitri.Any())
                     {
                         MessageBox.Show("Số lượng trả không hợp lệ", "Thông báo");
                         return;
@@ -301,6 +301,11 @@ namespace POSClient.Form
                                                                                           double.Parse(txtPriceAfterTax.Text),
                                                                                           Commond.f_GetKeyNum(txtShopCode.Text),
                                                                                           DataUserLogin.s_Username, "");
+                    if (dt_HeaderGRPO == null || dt_HeaderGRPO.Rows.Count == 0)
+                    {
+                        UltilEffect.f_Notify("Lỗi không thể hoàn tất trả hàng GRPO ", false);
+                        return;
+                    }
                 }
                 
                 // Details, stock and receipt closing run only when the header insert returned a
@@ -313,8 +318,7 @@ namespace POSClient.Form
 
                     // Line numbers of the return document run from 0 across all receipt lines. A
                     // serial line uses one number per matching serial; a non-serial line uses one
-                    // number in total. The counter advances even when a detail insert returns
-                    // false.
+                    // number in total. A detail insert that returns false stops the return.
                     int intLine_DocEntry = 0;
                     for (int i = 0; i < g_ListPODetail.Count; i++)
                     {
@@ -358,9 +362,8 @@ namespace POSClient.Form
                                             1,
                                             g_ListPODetail[i].Price,
                                             g_ListPODetail[i].LocationCode,
-                                            d_TaxPrice*g_ListPODetail[i].ReturnQuantity,
-                                            (g_ListPODetail[i].Price + d_TaxPrice) *
-                                            g_ListPODetail[i].ReturnQuantity,
+                                            d_TaxPrice,
+                                            (g_ListPODetail[i].Price + d_TaxPrice),
                                             1,
                                             g_ListPODetail[i].PONum,
                                             g_ListPODetail[i].Inventory,//Tonkho thực tế
@@ -388,14 +391,19 @@ namespace POSClient.Form
                                             1,
                                             g_ListPODetail[i].Price, //price
                                             g_ListPODetail[i].LocationCode,
-                                           d_TaxPrice * g_ListPODetail[i].ReturnQuantity,
-                                            (g_ListPODetail[i].Price + d_TaxPrice) * g_ListPODetail[i].ReturnQuantity,
+                                           d_TaxPrice,
+                                            (g_ListPODetail[i].Price + d_TaxPrice),
                                             1,
                                             g_ListPODetail[i].PONum,
                                             g_ListPODetail[i].Inventory,
                                             "O");
                                         }
                                         #endregion
+                                    }
+                                    else
+                                    {
+                                        UltilEffect.f_Notify("Lỗi không thể hoàn tất trả hàng GRPO ", false);
+                                        return;
                                     }
 
                                     intLine_DocEntry = intLine_DocEntry + 1;
@@ -445,6 +453,11 @@ namespace POSClient.Form
                                         "O");
                                 }
                                 #endregion
+                            }
+                            else
+                            {
+                                UltilEffect.f_Notify("Lỗi không thể hoàn tất trả hàng GRPO ", false);
+                                return;
                             }
 
                             intLine_DocEntry = intLine_DocEntry + 1;
