@@ -103,7 +103,7 @@ namespace POSClient.Form
             {
                 for (int i = 0; i < g_ListNoPO_print.Count; i++)
                 {
-                    var _TTcu = _listDetailPrint.Where(m => m.ItemCode == g_ListImeis[i].ItemCode).FirstOrDefault();
+                    var _TTcu = _listDetailPrint.Where(m => m.ItemCode == g_ListNoPO_print[i].ItemCode).FirstOrDefault();
                     if (_TTcu != null) { _TTcu.InputQuantityR = g_ListNoPO_print[i].SLTraNo; }
                     var _TTNo = _listDetailPrint.Where(m => m.ItemCode == g_ListNoPO_print[i].ItemCode
                     && m.InputQuantity == (decimal)g_ListNoPO_print[i].SLTraNo
@@ -193,9 +193,10 @@ namespace POSClient.Form
         private void txtDiscountInLine_Leave(object sender, EventArgs e)
         {
             if (gvPODetail.FocusedRowHandle < 0) return;
-            // The sign is stripped, so the discount is never negative. Empty text makes
-            // double.Parse throw.
+            // The sign is stripped, so the discount is never negative. Empty text is taken as
+            // 0.
             string _discount = ((TextEdit)sender).Text.Replace("-", "");
+            if (_discount == "") _discount = "0";
             g_ListPODetail[gvPODetail.FocusedRowHandle].DiscountPrice = double.Parse(_discount);
             gvPODetail.SetRowCellValue(gvPODetail.FocusedRowHandle, "Discount", _discount);
 
@@ -211,6 +212,7 @@ namespace POSClient.Form
             if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab)
             {
                 txtDiscountHeaderPercent.Text = txtDiscountHeaderPercent.Text.Replace("-", "");
+                if (txtDiscountHeaderPercent.Text == "") txtDiscountHeaderPercent.Text = "0";
                 // Example: before-tax total 2,000,000 at 5 % gives a header discount of 100,000.
                 double _percent = double.Parse(txtPriceBeforeTax.Text) * double.Parse(txtDiscountHeaderPercent.Text) / 100;
                 txtDiscountHeaderPrice.Text = _percent.ToString();
@@ -228,6 +230,7 @@ namespace POSClient.Form
         private void txtDiscountHeaderPercent_Leave(object sender, EventArgs e)
         {
             txtDiscountHeaderPercent.Text = txtDiscountHeaderPercent.Text.Replace("-", "");
+            if (txtDiscountHeaderPercent.Text == "") txtDiscountHeaderPercent.Text = "0";
             txtDiscountHeaderPrice.Text = (double.Parse(txtPriceBeforeTax.Text) * double.Parse(txtDiscountHeaderPercent.Text) / 100).ToString();
             f_Calc_TotalPrice();
             btnPrint.Enabled = false;
@@ -264,7 +267,7 @@ namespace POSClient.Form
                 g_sResult = dtbLockScreen.Rows[0]["Result"].ToString();
             }
             // Updated only after both calls, so the next text change releases this receipt's lock.
-            g_GRPO_Old = txtGRPO.Text;
+            g_GRPO_Old = txtGRPO.Text == "" ? "0" : txtGRPO.Text;
         }
 
         /// <summary>
@@ -409,7 +412,7 @@ namespace POSClient.Form
 
         private void btnWarrantyInfo_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            var sIMEI = gvIMEIs.GetFocusedRowCellValue(GridColumn14).ToString();
+            var sIMEI = Convert.ToString(gvIMEIs.GetFocusedRowCellValue(GridColumn14));
             if (string.IsNullOrEmpty(sIMEI)) return;
             int result = 0;
             // A request number that does not parse as an integer is sent as 0.
