@@ -23,11 +23,11 @@ namespace POSClient.Form
     {
         private void gvPODetail_RowStyle(object sender, RowStyleEventArgs e)
         {
-            // Negative handles are group or new-item rows. Indexing the list by handle relies on
-            // the grid rows keeping the list order.
+            // Negative handles are group or new-item rows. The handle is mapped to its data
+            // source index, so sorting or filtering the grid does not matter.
             if (e.RowHandle >= 0 && g_ListPODetail.Count > 0)
             {
-                if (g_ListPODetail[e.RowHandle].IsNo.Equals("N"))
+                if (g_ListPODetail[gvPODetail.GetDataSourceRowIndex(e.RowHandle)].IsNo.Equals("N"))
                 {
                     e.Appearance.BackColor = Color.SkyBlue;
                 }
@@ -50,7 +50,8 @@ namespace POSClient.Form
                 dtNhapNo.Columns.Add("SLTraNo");
 
                 // Every owed line goes both into the table sent to the service and onto the print
-                // list. The print list is appended to, not cleared.
+                // list. The print list is rebuilt on each click.
+                g_ListNoPO_print.Clear();
                 for (int i = 0; i < g_ListNoPO.Count; i++)
                 {
                     dtNhapNo.Rows.Add(g_ListNoPO[i].ItemCode,
@@ -217,12 +218,14 @@ namespace POSClient.Form
         /// </summary>
         private void bteListBillPO_ButtonPressed(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            POS228 frm = new POS228();
-            frm.l_Data = g_ListBill;
-            frm.trangthai = txtStatus.Text;
-            frm.ShowDialog();
-            // The chosen bills are copied back however the dialog was closed.
-            txtInvoiceNum.Text = frm.l_bills;
+            using (POS228 frm = new POS228())
+            {
+                frm.l_Data = g_ListBill;
+                frm.trangthai = txtStatus.Text;
+                frm.ShowDialog();
+                // The chosen bills are copied back however the dialog was closed.
+                txtInvoiceNum.Text = frm.l_bills;
+            }
 
 
         }
