@@ -252,7 +252,9 @@ namespace POSClient.Form
             {
                 e.SuppressKeyPress = true;
                 string txt = ((TextEdit)sender).Text.Replace("-", "");
-                g_ListPODetail[gvPODetail.FocusedRowHandle].InputQuantity = int.Parse(txt);
+                int a_Qty;
+                if (!int.TryParse(txt, out a_Qty)) return;
+                g_ListPODetail[gvPODetail.FocusedRowHandle].InputQuantity = a_Qty;
                 ((TextEdit)sender).Text = txt;
                 if (g_ListPODetail[gvPODetail.FocusedRowHandle].HasSerial && !g_Type.Equals("3"))
                 {
@@ -320,7 +322,9 @@ namespace POSClient.Form
                 {
                     return;
                 }
-                g_ListPODetail[gvPODetail.FocusedRowHandle].ReturnQuantity = int.Parse(txt);
+                int a_Qty;
+                if (!int.TryParse(txt, out a_Qty)) return;
+                g_ListPODetail[gvPODetail.FocusedRowHandle].ReturnQuantity = a_Qty;
                 ((TextEdit)sender).Text = txt;
                 if (g_ListPODetail[gvPODetail.FocusedRowHandle].HasSerial)
                 {
@@ -362,6 +366,7 @@ namespace POSClient.Form
             ((TextEdit)sender).Text = txt;
             if (g_ListPODetail[gvPODetail.FocusedRowHandle].InputQuantity < double.Parse(txt))
             {
+                g_ListPODetail[gvPODetail.FocusedRowHandle].ReturnQuantity = 0;
                 ((TextEdit)sender).Text = "0";
             }
             else
