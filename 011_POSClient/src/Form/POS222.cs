@@ -35,7 +35,8 @@ namespace POSClient.Form
                         i--;
                         continue;
                     }
-                    g_ListPODetail[i].InputQuantityR = g_ListPODetail[i].InputQuantity;
+                    if (g_ListPODetail[i].InputQuantityR == 0)
+                        g_ListPODetail[i].InputQuantityR = g_ListPODetail[i].InputQuantity;
                 }
                 //Validate số lượng
                 for (int i = 0; i < g_ListPODetail.Count; i++)
@@ -269,7 +270,7 @@ namespace POSClient.Form
                 }
             }
 
-            if (System.Text.RegularExpressions.Regex.IsMatch(txtInvoiceSymbol.Text, "/^[ÀÁÂÃÈÉÊÌÍÒÓÔÕÙÚĂĐĨŨƠàáâãèéêìíòóôõùúăđĩũơƯĂẠẢẤẦẨẪẬẮẰẲẴẶẸẺẼỀỀỂưăạảấầẩẫậắằẳẵặẹẻẽềềểỄỆỈỊỌỎỐỒỔỖỘỚỜỞỠỢỤỦỨỪễệỉịọỏốồổỗộớờởỡợụủứừỬỮỰỲỴÝỶỸửữựỳỵỷỹ]+$/"))
+            if (System.Text.RegularExpressions.Regex.IsMatch(txtInvoiceSymbol.Text, "^[ÀÁÂÃÈÉÊÌÍÒÓÔÕÙÚĂĐĨŨƠàáâãèéêìíòóôõùúăđĩũơƯĂẠẢẤẦẨẪẬẮẰẲẴẶẸẺẼỀỀỂưăạảấầẩẫậắằẳẵặẹẻẽềềểỄỆỈỊỌỎỐỒỔỖỘỚỜỞỠỢỤỦỨỪễệỉịọỏốồổỗộớờởỡợụủứừỬỮỰỲỴÝỶỸửữựỳỵỷỹ]+$"))
             {
                 UltilEffect.f_Notify("Ký hiệu hóa đơn không được nhập chữ tiếng Việt", false);
                 txtInvoiceSymbol.Focus();
