@@ -237,7 +237,7 @@ namespace POSClient.Form
             {
                 if (ModDialog.ShowCustomizeDialog("Bạn muốn xóa dòng này?", "Thông báo", iMessageButton.YesNo, iMessageType.Warning) == DialogResult.No)
                     return;
-                l_Data.RemoveAt(gv_ListBill.FocusedRowHandle);
+                l_Data.RemoveAt(gv_ListBill.GetDataSourceRowIndex(gv_ListBill.FocusedRowHandle));
             }
         }
 
@@ -245,6 +245,7 @@ namespace POSClient.Form
         {
             // This runs on every close, including the window's close box, even if f_CheckValidBill
             // was never called. Incomplete rows are dropped instead of blocking the close.
+            bool added = false;
             for (int idx = 0; idx < l_Data.Count; idx++)
             {
              // && binds tighter than ||, so a row is dropped if the number is blank, the symbol is
@@ -258,10 +259,10 @@ namespace POSClient.Form
                  continue;
              }
              if (l_Data.Count > 0)
-             l_bills += l_Data[idx].NumBillRed + ", ";
+             { l_bills += l_Data[idx].NumBillRed + ", "; added = true; }
             }
             // Strips the trailing ", ". For example, "A1, B2, " becomes "A1, B2".
-            if (l_bills.Length >= 2)
+            if (added && l_bills.Length >= 2)
             { l_bills = l_bills.Remove(l_bills.Length - 2); }
         }
 
