@@ -484,10 +484,10 @@ namespace POSClient.Form
                     POS228.DTO_PO_Bill _U = new POS228.DTO_PO_Bill(dr["U_NuBill"].ToString(), dr["U_SyBill"].ToString(), Double.Parse(dr["U_VaBill"].ToString()), dr["PONum"].ToString());
                     
                     g_ListBill.Add(_U);
-                    _sNumBill = _U.NumBillRed + ", ";
+                    _sNumBill += _U.NumBillRed + ", ";
                     // Trims the ", " just appended. For example, "123, " becomes "123".
-                    _sNumBill = _sNumBill.Remove(_sNumBill.Length - 2);
-                    bteListBillPO.Text = _sNumBill;
+                    string _sShown = _sNumBill.Remove(_sNumBill.Length - 2);
+                    bteListBillPO.Text = _sShown;
                 }
             }
         }
