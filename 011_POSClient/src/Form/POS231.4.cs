@@ -76,13 +76,18 @@ namespace POSClient.Form
                 {
                     e.SuppressKeyPress = true;
 
-                    // Minus signs are stripped, so "-5" is stored as 5. int.Parse still throws on
-                    // text that is empty after stripping or holds other non-digits.
+                    // Minus signs are stripped, so "-5" is stored as 5. Text that is empty after
+                    // stripping or holds other non-digits is left for the Leave handler.
                     string vQty = ((DevExpress.XtraEditors.TextEdit)sender).Text.Replace("-", "");
+                    int vParsedQty;
+                    if (!int.TryParse(vQty, out vParsedQty))
+                    {
+                        return;
+                    }
 
                     // Indexing g_ListPODetail by FocusedRowHandle relies on grid row handles
                     // matching list positions.
-                    g_ListPODetail[gvPODetail.FocusedRowHandle].InputQuantity = int.Parse(vQty);
+                    g_ListPODetail[gvPODetail.FocusedRowHandle].InputQuantity = vParsedQty;
                     ((DevExpress.XtraEditors.TextEdit)sender).Text = vQty;
 
                     if (g_ListPODetail[gvPODetail.FocusedRowHandle].HasSerial)
@@ -177,7 +182,13 @@ namespace POSClient.Form
                         return;
                     }
 
-                    g_ListPODetail[gvPODetail.FocusedRowHandle].ReturnQuantity = int.Parse(vQtyRetun);
+                    int vParsedReturn;
+                    if (!int.TryParse(vQtyRetun, out vParsedReturn))
+                    {
+                        return;
+                    }
+
+                    g_ListPODetail[gvPODetail.FocusedRowHandle].ReturnQuantity = vParsedReturn;
                     ((DevExpress.XtraEditors.TextEdit)sender).Text = vQtyRetun;
                     if (g_ListPODetail[gvPODetail.FocusedRowHandle].HasSerial)
                     {
@@ -223,10 +234,11 @@ namespace POSClient.Form
 
             g_ListPODetail[gvPODetail.FocusedRowHandle].ReturnQuantity = int.Parse(vQty);
             ((DevExpress.XtraEditors.TextEdit)sender).Text = vQty;
-            // A return above the received quantity only resets the editor text to "0". It then
-            // skips the refresh, the total recalculation and disabling Finish.
+            // A return above the received quantity resets the stored quantity and the editor text
+            // to "0". It then skips the refresh, the total recalculation and disabling Finish.
             if (g_ListPODetail[gvPODetail.FocusedRowHandle].InputQuantity < Double.Parse(vQty))
             {
+                g_ListPODetail[gvPODetail.FocusedRowHandle].ReturnQuantity = 0;
                 ((DevExpress.XtraEditors.TextEdit)sender).Text = "0";
             }
             else
