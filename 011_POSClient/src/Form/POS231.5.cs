@@ -125,13 +125,12 @@ namespace POSClient.Form
                         }
                         else
                         {
-                            // Items without serials pass when stock is above zero. The return
-                            // quantity itself is not compared with stock.
+                            // Items without serials pass when stock covers the return quantity.
                             dtb_Check = Commond.g_Client.WCF_COMMOND_SearchInventory_OfProduct(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service,
                                 g_ListPODetail[i].ItemCode, "", "", txtShopCode.Text, false, "ALL", 1, 1);
                             if (dtb_Check != null && dtb_Check.Rows.Count > 0)
                             {
-                                if (!(int.Parse(dtb_Check.Rows[0]["Inventory"].ToString())>0))
+                                if (!(int.Parse(dtb_Check.Rows[0]["Inventory"].ToString()) >= g_ListPODetail[i].ReturnQuantity))
                                 {
                                     POSClient.Class.ModDialog.ShowCustomizeDialog("Tồn tại sản phẩm không đủ tồn kho\nTại line : " + (i + 1) + "\nSản phẩm : " + g_ListPODetail[i].ItemCode + " - " + g_ListPODetail[i].ItemName, "Hệ thống", iMessageButton.OK, iMessageType.Warning);
                                     return;
@@ -220,6 +219,11 @@ namespace POSClient.Form
                     double.TryParse(txtCTNum.Text, out var ctNum) ? ctNum : 0, txtInvoiceNum.Text, txtInvoiceSymbol.Text, double.TryParse(txtCTNum.Text, out ctNum) ? ctNum : 0, isOverDay ? "O" : "F", double.TryParse(txtGRPO.Text, out var grpo) ? grpo : 0,
                     txtRemark.Text, dtpCreateDate.Value.ToString("yyyy-MM-dd"), dtpTaxDate.Value.ToString("yyyy-MM-dd"), dtpAcDate.Value.ToString("yyyy-MM-dd"),
                     double.Parse(txtPriceBeforeTax.Text), double.Parse(txtTaxPrice.Text), double.Parse(txtPriceAfterTax.Text), Commond.f_GetKeyNum(txtShopCode.Text), DataUserLogin.s_Username, "");
+                        if (dtb_IDReturnHandle == null || dtb_IDReturnHandle.Rows.Count == 0)
+                        {
+                            UltilEffect.f_Notify("Lỗi không thể hoàn tất trả hàng GRPO ", false);
+                            return;
+                        }
                     }
                     // Detail rows, stock and receipt updates all depend on the header having
                     // returned its DocEntry.
@@ -255,8 +259,8 @@ namespace POSClient.Form
                                         //Update GRPODetail
                                         if (Commond.g_Client.WCF_002_Insert_PODetail_GR(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, double.Parse(dtb_IDReturnHandle.Rows[0]["DocEntry"].ToString()),
                                         i_Quantity, g_ListPODetail[i].ItemCode, g_ListPODetail[i].ItemName, g_ListReturnImeis[j].Serial, 1,
-                                        1, g_ListPODetail[i].Price, g_ListPODetail[i].LocationCode, g_ListPODetail[i].ReturnQuantity * taxNumber,
-                                        (g_ListPODetail[i].Price + taxNumber) * g_ListPODetail[i].ReturnQuantity, 1, g_ListPODetail[i].PONum, g_ListPODetail[i].Inventory,
+                                        1, g_ListPODetail[i].Price, g_ListPODetail[i].LocationCode, taxNumber,
+                                        (g_ListPODetail[i].Price + taxNumber), 1, g_ListPODetail[i].PONum, g_ListPODetail[i].Inventory,
                                         g_ListPODetail[i].TaxPrice!=0? Math.Round(g_ListPODetail[i].Price / g_ListPODetail[i].TaxPrice):0))
                                         {
                                             //Update lại GRPO để làm báo cáo cho 2 trường hợp trả
@@ -268,15 +272,19 @@ namespace POSClient.Form
                                                 Commond.g_Client.WCF_002_Update_PODetail_GR_2(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service,
                                                     double.TryParse(txtGRPO.Text, out var doc) ? doc : 0, i, g_ListPODetail[i].ItemCode, g_ListPODetail[i].ItemName,
                                                     g_ListReturnImeis[j].Serial, 1,1, g_ListPODetail[i].Price, g_ListPODetail[i].LocationCode,
-                                                    g_ListPODetail[i].ReturnQuantity * taxNumber,(g_ListPODetail[i].Price + taxNumber) * g_ListPODetail[i].ReturnQuantity,
+                                                    taxNumber,(g_ListPODetail[i].Price + taxNumber),
                                                1, g_ListPODetail[i].PONum, g_ListPODetail[i].Inventory, "O");
                                             }
 
 
 
                                         }
-                                        // The row number advances whether or not the insert
-                                        // succeeded.
+                                        else
+                                        {
+                                            UltilEffect.f_Notify("Lỗi không thể hoàn tất trả hàng GRPO ", false);
+                                            return;
+                                        }
+                                        // The row number advances after each written row.
                                         i_Quantity++;
                                     }
                                 }
@@ -298,6 +306,11 @@ namespace POSClient.Form
                                             g_ListPODetail[i].ReturnQuantity, g_ListPODetail[i].Price, g_ListPODetail[i].LocationCode, g_ListPODetail[i].ReturnQuantity * taxNumber,
                                            (g_ListPODetail[i].Price + taxNumber) * g_ListPODetail[i].ReturnQuantity, g_ListPODetail[i].OrderQuantity, g_ListPODetail[i].PONum, g_ListPODetail[i].Inventory, "O");
                                     }
+                                }
+                                else
+                                {
+                                    UltilEffect.f_Notify("Lỗi không thể hoàn tất trả hàng GRPO ", false);
+                                    return;
                                 }
                                 i_Quantity++;
                             }
