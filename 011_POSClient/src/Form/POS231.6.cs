@@ -73,6 +73,7 @@ namespace POSClient.Form
         {
             if (gvPODetail.FocusedRowHandle < 0) { return; }
             string Text = ((DevExpress.XtraEditors.TextEdit)sender).Text.Replace("-", "");
+            if (Text == "") Text = "0";
             g_ListPODetail[gvPODetail.FocusedRowHandle].DiscountPrice = Double.Parse(Text);
             gvPODetail.SetRowCellValue(gvPODetail.FocusedRowHandle, "Discount", Text);
             // The line total is (Price - DiscountPrice + TaxPrice) * InputQuantity. For example
@@ -89,6 +90,7 @@ namespace POSClient.Form
             if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab)
             {
                 txtDiscountHeaderPercent.Text = txtDiscountHeaderPercent.Text.Replace("-", "");
+                if (txtDiscountHeaderPercent.Text == "") txtDiscountHeaderPercent.Text = "0";
                 // The header discount amount is PriceBeforeTax * percent / 100. For example
                 // 2000000 * 5 / 100 = 100000.
                 double Price = Double.Parse(txtPriceBeforeTax.Text) * Double.Parse(txtDiscountHeaderPercent.Text) / 100;
@@ -104,6 +106,7 @@ namespace POSClient.Form
         private void txtDiscountHeaderPercent_Leave(object sender, EventArgs e)
         {
             txtDiscountHeaderPercent.Text = txtDiscountHeaderPercent.Text.Replace("-", "");
+            if (txtDiscountHeaderPercent.Text == "") txtDiscountHeaderPercent.Text = "0";
             txtDiscountHeaderPrice.Text =
                 (Double.Parse(txtPriceBeforeTax.Text) * Double.Parse(txtDiscountHeaderPercent.Text) / 100).ToString();
             f_Calc_TotalPrice();
@@ -139,7 +142,7 @@ namespace POSClient.Form
             {
                 g_sResult = vTb.Rows[0]["Result"].ToString();
             }
-            g_GRPO_Old = txtGRPO.Text;
+            g_GRPO_Old = txtGRPO.Text == "" ? "0" : txtGRPO.Text;
         }
 
         /// <summary>
@@ -238,12 +241,13 @@ namespace POSClient.Form
         }
         private void btnWarrantyInfo_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            string sIMEI = gvIMEIs.GetFocusedRowCellValue(GridColumn14).ToString();
+            string sIMEI = Convert.ToString(gvIMEIs.GetFocusedRowCellValue(GridColumn14));
             if (string.IsNullOrEmpty(sIMEI)) return;
             int _requestNum = int.TryParse(g_RequestNum.ToString(), out _requestNum) ? _requestNum : 0;
             // The search must return at least one row, because Rows[0] is read here and again for
             // every new entry.
             DataTable dtWarehousePullUp = Commond.g_Client.WCF_SearchWhsTranfer(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, "", "", "X", _requestNum.ToString(), dtYCDC.Rows[0]["U_ShpCod"].ToString());
+            if (dtWarehousePullUp.Rows.Count == 0) return;
             // Đưa vào màn danh sách thu hồi.
             POS169 f = new POS169(_requestNum, txtStatus.Tag.ToString() == "F" ? "O" : (txtStatus.Tag.ToString() == "O" ? "N" : ""),
                 int.Parse(dtWarehousePullUp.Rows[0]["DocEntry"].ToString()), "N", dtYCDC.Rows[0]["U_ShpRec"].ToString(), dtYCDC.Rows[0]["U_ShpCod"].ToString(),
@@ -318,7 +322,7 @@ namespace POSClient.Form
             if ((e.RowHandle >= 0) && (g_ListPODetail.Count > 0))
             {
                 // Rows marked IsNo "N" are highlighted and ignore quantity edits.
-                if (g_ListPODetail[e.RowHandle].IsNo.Equals("N"))
+                if (g_ListPODetail[gvPODetail.GetDataSourceRowIndex(e.RowHandle)].IsNo.Equals("N"))
                 {
                     e.Appearance.BackColor = Color.SkyBlue;
                 }
@@ -336,11 +340,12 @@ namespace POSClient.Form
                 dtbTemp.Columns.Add("SLNhapTT");
                 dtbTemp.Columns.Add("SLNo");
                 dtbTemp.Columns.Add("SLTraNo");
+                g_ListNoPO_print.Clear();
                 for (int i = 0; i < g_ListNoPO.Count; i++)
                 {
                     dtbTemp.Rows.Add(g_ListNoPO[i].ItemCode, g_ListNoPO[i].SLHoaDon, g_ListNoPO[i].SLNhapTT, g_ListNoPO[i].SLNoConlai, g_ListNoPO[i].SLTraNo);
-                    // Rows are copied to the print list before the user confirms, so the print
-                    // list grows even when the answer is No.
+                    // Rows are copied to the print list before the user confirms, and the print
+                    // list is rebuilt on each click.
                     g_ListNoPO_print.Add(new DTO_NO_GRPO(g_ListNoPO[i].ItemCode, g_ListNoPO[i].SLHoaDon, g_ListNoPO[i].SLNhapTT, g_ListNoPO[i].SLNoConlai, g_ListNoPO[i].SLTraNo, 0));
                 }
 
@@ -441,11 +446,13 @@ namespace POSClient.Form
 
         private void bteListBillPO_ButtonPressed(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            POS228 f = new POS228();
-            f.l_Data = g_ListBill;
-            f.ShowDialog();
-            // The invoice text is taken from the picker whatever button closed it.
-            txtInvoiceNum.Text = f.l_bills;
+            using (POS228 f = new POS228())
+            {
+                f.l_Data = g_ListBill;
+                f.ShowDialog();
+                // The invoice text is taken from the picker whatever button closed it.
+                txtInvoiceNum.Text = f.l_bills;
+            }
         }
         private void addNewRow()
         {
