@@ -191,7 +191,7 @@ namespace POSClient.Form
                 gvPODetail.SetRowCellValue(gvPODetail.FocusedRowHandle, "TaxPrice", Convert.ToDouble(row["TaxRate"]));
                 gvPODetail.SetRowCellValue(gvPODetail.FocusedRowHandle, "TaxType", row["TaxPercent"].ToString());
             }
-            gvPODetail.SetRowCellValue(gvPODetail.FocusedRowHandle, "InvntItem", row["Barcode"].ToString());
+            gvPODetail.SetRowCellValue(gvPODetail.FocusedRowHandle, "Barcode", row["Barcode"].ToString());
 
             //get location mã kho
             string _SL = gvPODetail.GetRowCellValue(gvPODetail.FocusedRowHandle, "ItemCode").ToString();
