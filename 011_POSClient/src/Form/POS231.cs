@@ -32,11 +32,16 @@ namespace POSClient.Form
                         continue;
                     }
 
-                    g_ListPODetail[i].InputQuantityR = g_ListPODetail[i].InputQuantity;
+                    if (g_ListPODetail[i].InputQuantityR == 0)
+                        g_ListPODetail[i].InputQuantityR = g_ListPODetail[i].InputQuantity;
                 }
 
-                for (int i = 0; i < g_ListPODetail.Count - 1; i++)
+                for (int i = 0; i < g_ListPODetail.Count; i++)
                 {
+                    // Blank item codes, as on the trailing entry row, are not validated.
+                    if (String.IsNullOrEmpty(g_ListPODetail[i].ItemCode.Trim()))
+                        continue;
+
                     if (g_ListPODetail[i].InputQuantityR > g_ListPODetail[i].InputQuantity)
                     {
                         UltilEffect.f_Notify("Bạn đã nhập thực tế quá số lượng có trên hóa đơn !", false);
@@ -220,7 +225,7 @@ namespace POSClient.Form
                 }
             }
 
-            if (Regex.IsMatch(txtInvoiceSymbol.Text, @"/^[ÀÁÂÃÈÉÊÌÍÒÓÔÕÙÚĂĐĨŨƠàáâãèéêìíòóôõùúăđĩũơƯĂẠẢẤẦẨẪẬẮẰẲẴẶẸẺẼỀỀỂưăạảấầẩẫậắằẳẵặẹẻẽềềểỄỆỈỊỌỎỐỒỔỖỘỚỜỞỠỢỤỦỨỪễệỉịọỏốồổỗộớờởỡợụủứừỬỮỰỲỴÝỶỸửữựỳỵỷỹ]+$/"))
+            if (Regex.IsMatch(txtInvoiceSymbol.Text, @"^[ÀÁÂÃÈÉÊÌÍÒÓÔÕÙÚĂĐĨŨƠàáâãèéêìíòóôõùúăđĩũơƯĂẠẢẤẦẨẪẬẮẰẲẴẶẸẺẼỀỀỂưăạảấầẩẫậắằẳẵặẹẻẽềềểỄỆỈỊỌỎỐỒỔỖỘỚỜỞỠỢỤỦỨỪễệỉịọỏốồổỗộớờởỡợụủứừỬỮỰỲỴÝỶỸửữựỳỵỷỹ]+$"))
             {
                 UltilEffect.f_Notify("Ký hiệu hóa đơn không được nhập chữ tiếng Việt", false);
                 txtInvoiceSymbol.Focus();
