@@ -235,18 +235,18 @@ namespace POSClient.Form
                 // Any older copy is deleted first. A failed download then leaves no file, so the
                 // read below throws and the catch shows the "no demo image" message instead of a
                 // stale picture.
-                if(File.Exists("ImgVouchers/"+ list_VC[gvVoucher.FocusedRowHandle].U_ItmCod + ".jpg"))
+                if(File.Exists("ImgVouchers/"+ list_VC[gvVoucher.GetDataSourceRowIndex(gvVoucher.FocusedRowHandle)].U_ItmCod + ".jpg"))
                 {
-                    File.Delete("ImgVouchers/" + list_VC[gvVoucher.FocusedRowHandle].U_ItmCod + ".jpg");
+                    File.Delete("ImgVouchers/" + list_VC[gvVoucher.GetDataSourceRowIndex(gvVoucher.FocusedRowHandle)].U_ItmCod + ".jpg");
                 }    
                 // The remote path repeats the item code as folder and file name. For code "ABC" it
                 // fetches "POS_Vouchers/ABC/ABC.jpg" into "ImgVouchers/ABC.jpg", relative to the
                 // working directory.
-                f_FTP_Download(g_FTP_Folder + list_VC[gvVoucher.FocusedRowHandle].U_ItmCod + "/" + list_VC[gvVoucher.FocusedRowHandle].U_ItmCod + ".jpg", "ImgVouchers/" + list_VC[gvVoucher.FocusedRowHandle].U_ItmCod + ".jpg");
+                f_FTP_Download(g_FTP_Folder + list_VC[gvVoucher.GetDataSourceRowIndex(gvVoucher.FocusedRowHandle)].U_ItmCod + "/" + list_VC[gvVoucher.GetDataSourceRowIndex(gvVoucher.FocusedRowHandle)].U_ItmCod + ".jpg", "ImgVouchers/" + list_VC[gvVoucher.GetDataSourceRowIndex(gvVoucher.FocusedRowHandle)].U_ItmCod + ".jpg");
                 // The bytes are read into memory rather than opening the image from the file, so
                 // the JPEG is not kept locked and the delete above can succeed on the next
                 // preview.
-                var img = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes("ImgVouchers/" + list_VC[gvVoucher.FocusedRowHandle].U_ItmCod + ".jpg")));
+                var img = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes("ImgVouchers/" + list_VC[gvVoucher.GetDataSourceRowIndex(gvVoucher.FocusedRowHandle)].U_ItmCod + ".jpg")));
                 picPreview.Image = img;
                 picPreview.Visible = true;
                 picPreview.Dock = DockStyle.Fill;
@@ -279,9 +279,15 @@ namespace POSClient.Form
             try
             {
                 Sftp sftpFile = new Sftp(g_FTPLink, g_FTP_User, g_FTP_Pass);
-                sftpFile.Connect(g_FTP_port);
-                sftpFile.Get(a_FromPath, a_ToPath);
-                sftpFile.Close();
+                try
+                {
+                    sftpFile.Connect(g_FTP_port);
+                    sftpFile.Get(a_FromPath, a_ToPath);
+                }
+                finally
+                {
+                    sftpFile.Close();
+                }
             }
             catch (Exception ex)
             {
