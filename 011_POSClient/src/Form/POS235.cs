@@ -62,7 +62,7 @@ namespace POSClient.Form
             {
                 foreach (var v in clsA)
                 {
-                    if (!(v.U_PhongBan.Equals("") && v.U_NG_CODE.Equals("") && v.U_Facval.Equals("") && v.U_PhongBan != null && v.U_NG_CODE != null && v.U_FirmCode != null))
+                    if (!(string.IsNullOrEmpty(v.U_PhongBan) && string.IsNullOrEmpty(v.U_NG_CODE) && string.IsNullOrEmpty(v.U_FirmCode)))
                     {
                         // Each kept row takes the header item code, name and face value, plus the
                         // current description.
@@ -127,28 +127,28 @@ namespace POSClient.Form
 
             // Missing codes are only rejected when U_Cost > 0, which lets the zero-cost blank
             // entry row pass.
-            var resultValidPhongBan_NganhHang_Nhan = clsA.Where(x => (x.U_NG_CODE.Equals("") || x.U_FirmCode.Equals("") || x.U_PhongBan.Equals("") || x.U_NG_CODE == null || x.U_FirmCode == null || x.U_PhongBan == null) && x.U_Cost > 0);
+            var resultValidPhongBan_NganhHang_Nhan = clsA.Where(x => (string.IsNullOrEmpty(x.U_NG_CODE) || string.IsNullOrEmpty(x.U_FirmCode) || string.IsNullOrEmpty(x.U_PhongBan)) && x.U_Cost > 0);
             if (resultValidPhongBan_NganhHang_Nhan.Any())
             {
                 UltilEffect.f_Notify("Phải chọn phòng ban, ngành, nhãn.", false);
                 isValid = false;
             }
 
-            var resultValidNganhHang_Nhan = clsA.Where(x => ((x.U_NG_CODE.Equals("") || x.U_NG_CODE == null) && x.U_Cost > 0));
+            var resultValidNganhHang_Nhan = clsA.Where(x => (string.IsNullOrEmpty(x.U_NG_CODE) && x.U_Cost > 0));
             if (resultValidNganhHang_Nhan.Any())
             {
                 UltilEffect.f_Notify("Phải chọn ngành hàng!", false);
                 isValid = false;
             }
 
-            var resultValidNhanHang_Nhan = clsA.Where(x => ((x.U_FirmCode.Equals("") || x.U_FirmCode == null) && x.U_Cost > 0));
+            var resultValidNhanHang_Nhan = clsA.Where(x => (string.IsNullOrEmpty(x.U_FirmCode) && x.U_Cost > 0));
             if (resultValidNhanHang_Nhan.Any())
             {
                 UltilEffect.f_Notify("Phải chọn nhãn hàng!", false);
                 isValid = false;
             }
 
-            var resultValidPhongBan = clsA.Where(x => ((x.U_PhongBan.Equals("") || x.U_PhongBan == null) && x.U_Cost > 0));
+            var resultValidPhongBan = clsA.Where(x => (string.IsNullOrEmpty(x.U_PhongBan) && x.U_Cost > 0));
             if (resultValidPhongBan.Any())
             {
                 UltilEffect.f_Notify("Phải chọn phòng ban!", false);
@@ -235,7 +235,7 @@ namespace POSClient.Form
         private void btn_add_phanbo_Click(object sender, EventArgs e)
         {
 
-            if (slk_phongban1.EditValue.ToString() != "" && bn_Nganhhang.Text.ToString() != "" && bn_Nhanhang.Text.ToString() != "" && txt_tyle1.Text.ToString() != "")
+            if (Convert.ToString(slk_phongban1.EditValue) != "" && bn_Nganhhang.Text.ToString() != "" && bn_Nhanhang.Text.ToString() != "" && txt_tyle1.Text.ToString() != "")
             {
                 // The cost comes from the percentage by the same formula as the grid.
                 // decimal.Parse throws on text that is not a number.
