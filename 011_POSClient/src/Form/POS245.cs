@@ -16,11 +16,13 @@ namespace POSClient.Form {
         }
 
         private void txtShopCode_Leave(object sender, EventArgs e) {
-            // Replaces the typed text with ShopName from the first returned row; this throws if
-            // the lookup returns no row.
-            txtShopCode.Text = Commond.g_Client
+            // Replaces the typed text with ShopName from the first returned row; the text is kept
+            // if the lookup returns no row.
+            var dtShop = Commond.g_Client
                 .WCF_ITMOLD_GetShop(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, txtShopCode.Text,
-                    1).Rows[0]["ShopName"].ToString();
+                    1);
+            if (dtShop.Rows.Count > 0)
+                txtShopCode.Text = dtShop.Rows[0]["ShopName"].ToString();
         }
 
         private void txtShopCode_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) {
@@ -28,10 +30,10 @@ namespace POSClient.Form {
         }
 
         private void btnCheck_Click(object sender, EventArgs e) {
-            // Only the first five characters of the box are sent as the shop code, so text shorter
-            // than five characters throws.
+            // Only the first five characters of the box are sent as the shop code; shorter text
+            // is sent whole.
             var dts = Commond.g_Client.WCF_Support_CheckCallLogReportFund(DataUserLogin.s_ConnectionString,
-                DataUserLogin.s_KeyCertify_Service, txtShopCode.Text.Substring(0, 5), dteCheckedDate.DateTime,
+                DataUserLogin.s_KeyCertify_Service, txtShopCode.Text.Substring(0, Math.Min(5, txtShopCode.Text.Length)), dteCheckedDate.DateTime,
                 DataUserLogin.s_Username, DataUserLogin.s_Jobtitle);
 
             // Table 0 holds a status row, where Result "1" means Table 1 has the tickets;
