@@ -248,13 +248,15 @@ namespace POSClient.Form {
                     }
                     if (dtReturn != null && dtReturn.Rows.Count > 0 && isLoadData) {
                         if (dtReturn.Rows[0]["Result"].ToString().Equals("1")) {
-                            // The grid is rebound only when Result is "1". Its DataSource is set
-                            // to null only on a type switch, so a later non-"1" result leaves the
-                            // rows from the earlier check of this type in the grid.
+                            // The grid is rebound only when Result is "1". On any other result its
+                            // DataSource is set to null, so no rows from an earlier check of this
+                            // type remain in the grid.
                             gcResult.DataSource = dtReturn;
                             gcResult.Refresh();
                             gcResult.RefreshDataSource();
                             gvResult.RefreshData();
+                        } else {
+                            gcResult.DataSource = null;
                         }
                         //showkết quả check ở text box
                         mmResult.Text = dtReturn.Rows[0]["Msg"].ToString();
@@ -281,6 +283,8 @@ namespace POSClient.Form {
                             gcResult.Refresh();
                             gcResult.RefreshDataSource();
                             gvResult.RefreshData();
+                        } else {
+                            gcResult.DataSource = null;
                         }
                         //showkết quả check ở text box
                         mmResult.Text = dtReturn.Rows[0]["Msg"].ToString();
