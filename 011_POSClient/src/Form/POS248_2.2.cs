@@ -138,26 +138,32 @@ namespace POSClient.Form
                  
                 // Each colour comes from the row whose ParaName matches, parsed as an HTML colour
                 // such as "#1e88e5". The hex literal after ?? is the built-in colour used when
-                // ParaValue is null. A string FromHtml cannot parse throws and stops fRender
+                // the row is missing or its ParaValue is empty. A string FromHtml cannot parse throws and stops fRender
                 // before the remaining colours are set.
-                COLOR_TAB_CHECK = ColorTranslator.FromHtml(cFriday.Where(x => x.ParaName == "@COLOR_TAB_CHECK").FirstOrDefault().ParaValue                            ?? "#1e88e5");
-                COLOR_TAB_UPDATE = ColorTranslator.FromHtml(cFriday.Where(x => x.ParaName == "@COLOR_TAB_UPDATE").FirstOrDefault().ParaValue                          ?? "#d81b60");
-                COLOR_TAB_OPEN = ColorTranslator.FromHtml(cFriday.Where(x => x.ParaName == "@COLOR_TAB_OPEN").FirstOrDefault().ParaValue                              ?? "#8e24aa");
-                COLOR_TAB_DEFINE = ColorTranslator.FromHtml(cFriday.Where(x => x.ParaName == "@COLOR_TAB_DEFINE").FirstOrDefault().ParaValue                          ?? "#27ae60");
-                COLOR_TAB_FRIDAY = ColorTranslator.FromHtml(cFriday.Where(x => x.ParaName == "@COLOR_TAB_FRIDAY").FirstOrDefault().ParaValue                          ?? "#27ae60");
-                COLOR_GRID_EVEN_ROW_CHECK = ColorTranslator.FromHtml(cFriday.Where(x => x.ParaName == "@COLOR_GRID_EVEN_ROW_CHECK").FirstOrDefault().ParaValue    ?? "#b3e5fc");
-                COLOR_GRID_EVEN_ROW_UPDATE = ColorTranslator.FromHtml(cFriday.Where(x => x.ParaName == "@COLOR_GRID_EVEN_ROW_UPDATE").FirstOrDefault().ParaValue  ?? "#f8bbd0");
-                COLOR_GRID_EVEN_ROW_OPEN = ColorTranslator.FromHtml(cFriday.Where(x => x.ParaName == "@COLOR_GRID_EVEN_ROW_OPEN").FirstOrDefault().ParaValue      ?? "#e1bee7");
-                COLOR_GRID_EVEN_ROW_DEFINE = ColorTranslator.FromHtml(cFriday.Where(x => x.ParaName == "@COLOR_GRID_EVEN_ROW_DEFINE").FirstOrDefault().ParaValue  ?? "#c8e6c9");
-                COLOR_GRID_EVEN_ROW_FRIDAY = ColorTranslator.FromHtml(cFriday.Where(x => x.ParaName == "@COLOR_GRID_EVEN_ROW_FRIDAY").FirstOrDefault().ParaValue  ?? "#ffe3af");
-                COLOR_GRID_ODD_ROW_CHECK = ColorTranslator.FromHtml(cFriday.Where(x => x.ParaName == "@COLOR_GRID_ODD_ROW_CHECK").FirstOrDefault().ParaValue      ?? "#ffffff");
-                COLOR_GRID_ODD_ROW_UPDATE = ColorTranslator.FromHtml(cFriday.Where(x => x.ParaName == "@COLOR_GRID_ODD_ROW_UPDATE").FirstOrDefault().ParaValue    ?? "#ffffff");
-                COLOR_GRID_ODD_ROW_OPEN = ColorTranslator.FromHtml(cFriday.Where(x => x.ParaName == "@COLOR_GRID_ODD_ROW_OPEN").FirstOrDefault().ParaValue        ?? "#ffffff");
-                COLOR_GRID_ODD_ROW_DEFINE = ColorTranslator.FromHtml(cFriday.Where(x => x.ParaName == "@COLOR_GRID_ODD_ROW_DEFINE").FirstOrDefault().ParaValue    ?? "#ffffff");
-                COLOR_GRID_ODD_ROW_FRIDAY = ColorTranslator.FromHtml(cFriday.Where(x => x.ParaName == "@COLOR_GRID_ODD_ROW_FRIDAY").FirstOrDefault().ParaValue    ?? "#ffffff");
-                COLOR_MEMO_SUCCESS = ColorTranslator.FromHtml(cFriday.Where(x => x.ParaName == "@COLOR_MEMO_SUCCESS").FirstOrDefault().ParaValue                    ?? "#81d4fa");
-                COLOR_MEMO_FAIL = ColorTranslator.FromHtml(cFriday.Where(x => x.ParaName == "@COLOR_MEMO_FAIL").FirstOrDefault().ParaValue                          ?? "#ef9a9a");
+                COLOR_TAB_CHECK = ColorTranslator.FromHtml(fParaValue(cFriday, "@COLOR_TAB_CHECK")                            ?? "#1e88e5");
+                COLOR_TAB_UPDATE = ColorTranslator.FromHtml(fParaValue(cFriday, "@COLOR_TAB_UPDATE")                          ?? "#d81b60");
+                COLOR_TAB_OPEN = ColorTranslator.FromHtml(fParaValue(cFriday, "@COLOR_TAB_OPEN")                              ?? "#8e24aa");
+                COLOR_TAB_DEFINE = ColorTranslator.FromHtml(fParaValue(cFriday, "@COLOR_TAB_DEFINE")                          ?? "#27ae60");
+                COLOR_TAB_FRIDAY = ColorTranslator.FromHtml(fParaValue(cFriday, "@COLOR_TAB_FRIDAY")                          ?? "#27ae60");
+                COLOR_GRID_EVEN_ROW_CHECK = ColorTranslator.FromHtml(fParaValue(cFriday, "@COLOR_GRID_EVEN_ROW_CHECK")    ?? "#b3e5fc");
+                COLOR_GRID_EVEN_ROW_UPDATE = ColorTranslator.FromHtml(fParaValue(cFriday, "@COLOR_GRID_EVEN_ROW_UPDATE")  ?? "#f8bbd0");
+                COLOR_GRID_EVEN_ROW_OPEN = ColorTranslator.FromHtml(fParaValue(cFriday, "@COLOR_GRID_EVEN_ROW_OPEN")      ?? "#e1bee7");
+                COLOR_GRID_EVEN_ROW_DEFINE = ColorTranslator.FromHtml(fParaValue(cFriday, "@COLOR_GRID_EVEN_ROW_DEFINE")  ?? "#c8e6c9");
+                COLOR_GRID_EVEN_ROW_FRIDAY = ColorTranslator.FromHtml(fParaValue(cFriday, "@COLOR_GRID_EVEN_ROW_FRIDAY")  ?? "#ffe3af");
+                COLOR_GRID_ODD_ROW_CHECK = ColorTranslator.FromHtml(fParaValue(cFriday, "@COLOR_GRID_ODD_ROW_CHECK")      ?? "#ffffff");
+                COLOR_GRID_ODD_ROW_UPDATE = ColorTranslator.FromHtml(fParaValue(cFriday, "@COLOR_GRID_ODD_ROW_UPDATE")    ?? "#ffffff");
+                COLOR_GRID_ODD_ROW_OPEN = ColorTranslator.FromHtml(fParaValue(cFriday, "@COLOR_GRID_ODD_ROW_OPEN")        ?? "#ffffff");
+                COLOR_GRID_ODD_ROW_DEFINE = ColorTranslator.FromHtml(fParaValue(cFriday, "@COLOR_GRID_ODD_ROW_DEFINE")    ?? "#ffffff");
+                COLOR_GRID_ODD_ROW_FRIDAY = ColorTranslator.FromHtml(fParaValue(cFriday, "@COLOR_GRID_ODD_ROW_FRIDAY")    ?? "#ffffff");
+                COLOR_MEMO_SUCCESS = ColorTranslator.FromHtml(fParaValue(cFriday, "@COLOR_MEMO_SUCCESS")                    ?? "#81d4fa");
+                COLOR_MEMO_FAIL = ColorTranslator.FromHtml(fParaValue(cFriday, "@COLOR_MEMO_FAIL")                          ?? "#ef9a9a");
             }
+        }
+
+        private string fParaValue(System.Collections.Generic.IEnumerable<DTO_FRIDAY_DefineTools> rows, string paraName)
+        {
+            var item = rows.Where(x => x.ParaName == paraName).FirstOrDefault();
+            return (item == null || String.IsNullOrEmpty(item.ParaValue)) ? null : item.ParaValue;
         }
 
         #endregion
