@@ -63,7 +63,7 @@ namespace POSClient.Form
                     for (int i = 0; i < gvCheckParas.DataRowCount; i++)
                     {
                         _temp = (DTO_FRIDAY_DefineTools)gvCheckParas.GetRow(i);
-                        strXML += "<" + _temp.ParaKey + ">" + _temp.ParaValue + "</" + _temp.ParaKey + ">";
+                        strXML += "<" + _temp.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(_temp.ParaValue)) + "</" + _temp.ParaKey + ">";
                     }
                     strXML += "</CHECK>";
                     break;
@@ -75,7 +75,7 @@ namespace POSClient.Form
                         for (int i = 0; i < gvUpdateParas.DataRowCount; i++)
                         {
                             _temp = (DTO_FRIDAY_DefineTools)gvUpdateParas.GetRow(i);
-                            strXML += "<" + _temp.ParaKey + ">" + _temp.ParaValue + "</" + _temp.ParaKey + ">";
+                            strXML += "<" + _temp.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(_temp.ParaValue)) + "</" + _temp.ParaKey + ">";
                         }
                         strXML += "</SEARCH>";
                     }
@@ -86,7 +86,7 @@ namespace POSClient.Form
                         for (int i = 0; i < gvUpdateGo.DataRowCount; i++)
                         {
                             _temp = (DTO_FRIDAY_DefineTools)gvUpdateGo.GetRow(i);
-                            strXML += "<" + _temp.ParaKey + ">" + _temp.ParaValue + "</" + _temp.ParaKey + ">";
+                            strXML += "<" + _temp.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(_temp.ParaValue)) + "</" + _temp.ParaKey + ">";
                         }
                         strXML += "</UPDATE>";
                     }
@@ -99,7 +99,7 @@ namespace POSClient.Form
                         for (int i = 0; i < gvOpenParas.DataRowCount; i++)
                         {
                             _temp = (DTO_FRIDAY_DefineTools)gvOpenParas.GetRow(i);
-                            strXML += "<" + _temp.ParaKey + ">" + _temp.ParaValue + "</" + _temp.ParaKey + ">";
+                            strXML += "<" + _temp.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(_temp.ParaValue)) + "</" + _temp.ParaKey + ">";
                         }
                         strXML += "</SEARCH>";
                     }
@@ -117,8 +117,9 @@ namespace POSClient.Form
                         for (int i = 0; i < gvOpenGo.DataRowCount; i++)
                         {
                             _temp = (DTO_FRIDAY_DefineTools)gvOpenGo.GetRow(i);
-                            strXML += "<" + _temp.ParaKey + ">" + _temp.ParaValue + "</" + _temp.ParaKey + ">" + strType;
+                            strXML += "<" + _temp.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(_temp.ParaValue)) + "</" + _temp.ParaKey + ">";
                         }
+                        strXML += strType;
                         strXML += "</OPEN>";
                     }
                     break;
@@ -130,7 +131,7 @@ namespace POSClient.Form
                         for (int i = 0; i < gvDefineParas.DataRowCount; i++)
                         {
                             _temp = (DTO_FRIDAY_DefineTools)gvDefineParas.GetRow(i);
-                            strXML += "<" + _temp.ParaKey + ">" + _temp.ParaValue + "</" + _temp.ParaKey + ">";
+                            strXML += "<" + _temp.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(_temp.ParaValue)) + "</" + _temp.ParaKey + ">";
                         }
                         strXML += "</SEARCH>";
                     }
@@ -141,7 +142,7 @@ namespace POSClient.Form
                         for (int i = 0; i < gvDefineResult.DataRowCount; i++)
                         {
                             _temp = (DTO_FRIDAY_DefineTools)gvDefineResult.GetRow(i);
-                            strXML += "<" + _temp.ParaKey + ">" + _temp.ParaValue + "</" + _temp.ParaKey + ">";
+                            strXML += "<" + _temp.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(_temp.ParaValue)) + "</" + _temp.ParaKey + ">";
                         }
                         strXML += "</DEFINE>";
                     }
@@ -448,6 +449,25 @@ namespace POSClient.Form
             return fontTem;
         }
 
+        private void fDisposeResultPage(XtraTabPage page)
+        {
+            List<Font> fonts = new List<Font>();
+            foreach (GridControl gc in page.Controls.OfType<GridControl>())
+            {
+                GridView gv = gc.MainView as GridView;
+                if (gv == null) continue;
+                if (gv.Appearance.OddRow.Options.UseFont) fonts.Add(gv.Appearance.OddRow.Font);
+                if (gv.Appearance.EvenRow.Options.UseFont) fonts.Add(gv.Appearance.EvenRow.Font);
+                if (gv.Appearance.ViewCaption.Options.UseFont) fonts.Add(gv.Appearance.ViewCaption.Font);
+                if (gv.Appearance.HeaderPanel.Options.UseFont) fonts.Add(gv.Appearance.HeaderPanel.Font);
+            }
+            page.Dispose();
+            foreach (Font f in fonts.Distinct())
+            {
+                f.Dispose();
+            }
+        }
+
 
         /// <summary>
         /// Clears every result tab of the given Field except its main page. Any other Field value
@@ -465,6 +485,7 @@ namespace POSClient.Form
                         if (!page.Name.Equals("tpCheckResultMain"))
                         {
                             tcCheckResultSet.TabPages.Remove(page);
+                            fDisposeResultPage(page);
                         }
                     }
                     break;
@@ -474,6 +495,7 @@ namespace POSClient.Form
                         if (!page.Name.Equals("tpUpdateResultMain"))
                         {
                             tcUpdateResultSet.TabPages.Remove(page);
+                            fDisposeResultPage(page);
                         }
                     }
                     break;
@@ -483,6 +505,7 @@ namespace POSClient.Form
                         if (!page.Name.Equals("tpOpenResultMain"))
                         {
                             tcOpenResultSet.TabPages.Remove(page);
+                            fDisposeResultPage(page);
                         }
                     }
                     break;
@@ -492,6 +515,7 @@ namespace POSClient.Form
                         if (!page.Name.Equals("tpDefineResultMain"))
                         {
                             tcDefineResultSet.TabPages.Remove(page);
+                            fDisposeResultPage(page);
                         }
                     }
                     break;
