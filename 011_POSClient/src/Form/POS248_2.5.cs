@@ -1424,7 +1424,7 @@ namespace POSClient.Form
             // cOpenResultValue
             // 
             this.cOpenResultValue.Caption = "Value";
-            this.cOpenResultValue.FieldName = "Value";
+            this.cOpenResultValue.FieldName = "ResultValue";
             this.cOpenResultValue.Name = "cOpenResultValue";
             this.cOpenResultValue.Visible = true;
             this.cOpenResultValue.VisibleIndex = 1;
