@@ -30,7 +30,7 @@ namespace POSClient.Form
         private void POS248_Load(object sender, System.EventArgs e)
         {
             riTIntEdit.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            riTIntEdit.Mask.EditMask = @"\d+";
+            riTIntEdit.Mask.EditMask = @"-?\d+";
             riTPositiveIntEdit.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             riTPositiveIntEdit.Mask.EditMask = @"\d+";
             riSearchLookUpEdit.EditValueChanged += new System.EventHandler(riSearchLookUpEdit_EditValueChanged);
@@ -91,11 +91,12 @@ namespace POSClient.Form
         {
             if (dsResturn.Tables.Count >= 2)
             {
-                if (e.RowHandle != DevExpress.XtraGrid.GridControl.AutoFilterRowHandle && e.RowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle && e.RowHandle > -1 && dsResturn.Tables[1].Rows.Count > e.RowHandle)
+                int rowIndex = ((DevExpress.XtraGrid.Views.Grid.GridView)sender).GetDataSourceRowIndex(e.RowHandle);
+                if (e.RowHandle != DevExpress.XtraGrid.GridControl.AutoFilterRowHandle && e.RowHandle != DevExpress.XtraGrid.GridControl.InvalidRowHandle && e.RowHandle > -1 && rowIndex > -1 && dsResturn.Tables[1].Rows.Count > rowIndex)
                 {
-                    if (dsResturn.Tables[1].Rows[e.RowHandle][e.Column.FieldName].ToString().Equals("") == false)
+                    if (dsResturn.Tables[1].Rows[rowIndex][e.Column.FieldName].ToString().Equals("") == false)
                     {
-                        e.Appearance.BackColor = System.Drawing.ColorTranslator.FromHtml(dsResturn.Tables[1].Rows[e.RowHandle]["Color"].ToString());
+                        e.Appearance.BackColor = System.Drawing.ColorTranslator.FromHtml(dsResturn.Tables[1].Rows[rowIndex]["Color"].ToString());
                         e.Appearance.Options.UseBackColor = true;
                     }
                 }
