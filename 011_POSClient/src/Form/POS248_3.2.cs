@@ -95,7 +95,7 @@ namespace POSClient.Form
                         // The reset value "-1" parses to -1, so intTypeTwo leaves this branch
                         // negative. The binding check further down then treats it as no choice.
                         intTypeTwo = int.TryParse(this.sueCheckTypeTwo.EditValue.ToString(), out intResult) ? intResult : 0;
-                        this.mmCheckNote.Text = (this.sueCheckTypeTwo.Properties.DataSource as List<DTO_FRIDAY_DefineTools>).Where(o => o.TypeTwo == intTypeTwo).FirstOrDefault().TypeOneDescription;
+                        this.mmCheckNote.Text = (this.sueCheckTypeTwo.Properties.DataSource as List<DTO_FRIDAY_DefineTools>).FirstOrDefault().TypeOneDescription;
                         intBefore = 0;
                         break;
                     case 2://UPDATEACTION
@@ -105,7 +105,7 @@ namespace POSClient.Form
 
                         this.sueUpdateTypeTwo.EditValue = "-1";
                         intTypeTwo = int.TryParse(this.sueUpdateTypeTwo.EditValue.ToString(), out intResult) ? intResult : 0;
-                        this.mmUpdateNote.Text = (this.sueUpdateTypeTwo.Properties.DataSource as List<DTO_FRIDAY_DefineTools>).Where(o => o.TypeTwo == intTypeTwo).FirstOrDefault().TypeOneDescription;
+                        this.mmUpdateNote.Text = (this.sueUpdateTypeTwo.Properties.DataSource as List<DTO_FRIDAY_DefineTools>).FirstOrDefault().TypeOneDescription;
                         intBefore = 0;
                         break;
                     case 3://OPENACTION
@@ -115,7 +115,7 @@ namespace POSClient.Form
 
                         this.sueOpenTypeTwo.EditValue = "-1";
                         intTypeTwo = int.TryParse(this.sueOpenTypeTwo.EditValue.ToString(), out intResult) ? intResult : 0;
-                        this.mmOpenNote.Text = (this.sueOpenTypeTwo.Properties.DataSource as List<DTO_FRIDAY_DefineTools>).Where(o => o.TypeTwo == intTypeTwo).FirstOrDefault().TypeOneDescription;
+                        this.mmOpenNote.Text = (this.sueOpenTypeTwo.Properties.DataSource as List<DTO_FRIDAY_DefineTools>).FirstOrDefault().TypeOneDescription;
                         intBefore = 0;
                         break;
                     case 4://DEFINEACTION
@@ -125,7 +125,7 @@ namespace POSClient.Form
 
                         this.sueDefineTypeTwo.EditValue = "-1";
                         intTypeTwo = int.TryParse(this.sueDefineTypeTwo.EditValue.ToString(), out intResult) ? intResult : 0;
-                        this.mmDefineNote.Text = (this.sueDefineTypeTwo.Properties.DataSource as List<DTO_FRIDAY_DefineTools>).Where(o => o.TypeTwo == intTypeTwo).FirstOrDefault().TypeOneDescription;
+                        this.mmDefineNote.Text = (this.sueDefineTypeTwo.Properties.DataSource as List<DTO_FRIDAY_DefineTools>).FirstOrDefault().TypeOneDescription;
                         intBefore = 0;
                         break;
                     case 7://VANHANH
@@ -135,7 +135,7 @@ namespace POSClient.Form
 
                         this.sueVanHanhTypeTwo.EditValue = "-1";
                         intTypeTwo = int.TryParse(this.sueVanHanhTypeTwo.EditValue.ToString(), out intResult) ? intResult : 0;
-                        this.mmVanHanhNote.Text = (this.sueVanHanhTypeTwo.Properties.DataSource as List<DTO_FRIDAY_DefineTools>).Where(o => o.TypeTwo == intTypeTwo).FirstOrDefault().TypeOneDescription;
+                        this.mmVanHanhNote.Text = (this.sueVanHanhTypeTwo.Properties.DataSource as List<DTO_FRIDAY_DefineTools>).FirstOrDefault().TypeOneDescription;
                         intBefore = 0;
                         break;
                 }
@@ -218,9 +218,9 @@ namespace POSClient.Form
             ///=============================================
             var getTools2 = this.clsTools
                 .Where(o => o.TypeTwo > 0 && o.IsStatus == 1
-                    && ((intField == 3 && o.TypeOne == (int)enumFRIDAY_TypeOne.DefineAction)
-                        || (intField == 4 && o.TypeOne == (int)enumFRIDAY_TypeOne.CheckAction)
-                        || (intField == 1 && o.TypeOne == (int)enumFRIDAY_TypeOne.OpenAction)
+                    && ((intField == 3 && o.TypeOne == (int)enumFRIDAY_TypeOne.OpenAction)
+                        || (intField == 4 && o.TypeOne == (int)enumFRIDAY_TypeOne.DefineAction)
+                        || (intField == 1 && o.TypeOne == (int)enumFRIDAY_TypeOne.CheckAction)
                         || (intField == 2 && o.TypeOne == (int)enumFRIDAY_TypeOne.UpdateAction)
                         || (intField == 7 && o.TypeOne == (int)enumFRIDAY_TypeOne.VanHanhProductAction)
                     )
@@ -236,9 +236,8 @@ namespace POSClient.Form
             ///=============================================
             if (tpSearch != null)
             {
-                // getTools2 maps fields to TypeOne differently from getTools1: field 1 pulls
-                // OpenAction, 3 pulls DefineAction and 4 pulls CheckAction, while 2 and 7 match
-                // getTools1. The parameter tab shows only when gcPara is enabled, which requires
+                // getTools2 maps fields to TypeOne the same way as getTools1. The parameter tab
+                // shows only when gcPara is enabled, which requires
                 // getTools2 to have rows and either intField to be 1 or the description row's
                 // search-before flag to be 1.
                 tpSearch.PageVisible = gcPara.Enabled;
