@@ -97,6 +97,7 @@ namespace POSClient.Form
 
                     // Buttons run left to right in one row with 6 px gaps and never wrap.
                     Location.X += sbtnButton.Width + 6;
+                    g.Dispose();
                 }
             }
         }
@@ -162,7 +163,7 @@ namespace POSClient.Form
                         // Each grid row becomes one element named by ParaKey holding ParaValue, in
                         // grid order. An empty grid still sends the bare wrapper, e.g.
                         // <CHECK></CHECK>.
-                        strParas += "<" + dtoData.ParaKey + ">" + dtoData.ParaValue + "</" + dtoData.ParaKey + ">";
+                        strParas += "<" + dtoData.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(dtoData.ParaValue)) + "</" + dtoData.ParaKey + ">";
                     }
                     strParas += "</CHECK>";
                     break;
@@ -178,7 +179,7 @@ namespace POSClient.Form
                         {
                             dtoData = (DTO_FRIDAY_DefineTools)gvUpdateParas.GetRow(i);
 
-                            strParas += "<" + dtoData.ParaKey + ">" + dtoData.ParaValue + "</" + dtoData.ParaKey + ">";
+                            strParas += "<" + dtoData.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(dtoData.ParaValue)) + "</" + dtoData.ParaKey + ">";
                         }
                         strParas += "</SEARCH>";
                     }
@@ -191,7 +192,7 @@ namespace POSClient.Form
                         {
                             dtoData = (DTO_FRIDAY_DefineTools)gvUpdateGo.GetRow(i);
 
-                            strParas += "<" + dtoData.ParaKey + ">" + dtoData.ParaValue + "</" + dtoData.ParaKey + ">";
+                            strParas += "<" + dtoData.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(dtoData.ParaValue)) + "</" + dtoData.ParaKey + ">";
                         }
                         strParas += "</UPDATE>";
                     }
@@ -208,7 +209,7 @@ namespace POSClient.Form
                         {
                             dtoData = (DTO_FRIDAY_DefineTools)gvOpenParas.GetRow(i);
 
-                            strParas += "<" + dtoData.ParaKey + ">" + dtoData.ParaValue + "</" + dtoData.ParaKey + ">";
+                            strParas += "<" + dtoData.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(dtoData.ParaValue)) + "</" + dtoData.ParaKey + ">";
                         }
                         strParas += "</SEARCH>";
                     }
@@ -228,12 +229,11 @@ namespace POSClient.Form
                         {
                             dtoData = (DTO_FRIDAY_DefineTools)gvOpenGo.GetRow(i);
 
-                            // The Type element is appended after every parameter, not once. Rows
-                            // A=1 and B=2 with type X give
-                            // <OPEN><A>1</A><Type>X</Type><B>2</B><Type>X</Type></OPEN>. When no
-                            // type is selected, no Type element is added.
-                            strParas += "<" + dtoData.ParaKey + ">" + dtoData.ParaValue + "</" + dtoData.ParaKey + ">" + strTypeTwo;
+                            strParas += "<" + dtoData.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(dtoData.ParaValue)) + "</" + dtoData.ParaKey + ">";
                         }
+                        // The Type element follows the parameters once. When no type is selected,
+                        // no Type element is added.
+                        strParas += strTypeTwo;
                         strParas += "</OPEN>";
                     }
                     break;
@@ -249,7 +249,7 @@ namespace POSClient.Form
                         {
                             dtoData = (DTO_FRIDAY_DefineTools)gvDefineParas.GetRow(i);
 
-                            strParas += "<" + dtoData.ParaKey + ">" + dtoData.ParaValue + "</" + dtoData.ParaKey + ">";
+                            strParas += "<" + dtoData.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(dtoData.ParaValue)) + "</" + dtoData.ParaKey + ">";
                         }
                         strParas += "</SEARCH>";
                     }
@@ -262,7 +262,7 @@ namespace POSClient.Form
                         {
                             dtoData = (DTO_FRIDAY_DefineTools)gridView3.GetRow(i);
 
-                            strParas += "<" + dtoData.ParaKey + ">" + dtoData.ParaValue + "</" + dtoData.ParaKey + ">";
+                            strParas += "<" + dtoData.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(dtoData.ParaValue)) + "</" + dtoData.ParaKey + ">";
                         }
                         strParas += "</DEFINE>";
                     }
@@ -279,7 +279,7 @@ namespace POSClient.Form
                         {
                             dtoData = (DTO_FRIDAY_DefineTools)gvDefineParas.GetRow(i);
 
-                            strParas += "<" + dtoData.ParaKey + ">" + dtoData.ParaValue + "</" + dtoData.ParaKey + ">";
+                            strParas += "<" + dtoData.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(dtoData.ParaValue)) + "</" + dtoData.ParaKey + ">";
                         }
                         strParas += "</SEARCH>";
                     }
@@ -292,7 +292,7 @@ namespace POSClient.Form
                         {
                             dtoData = (DTO_FRIDAY_DefineTools)gridView3.GetRow(i);
 
-                            strParas += "<" + dtoData.ParaKey + ">" + dtoData.ParaValue + "</" + dtoData.ParaKey + ">";
+                            strParas += "<" + dtoData.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(dtoData.ParaValue)) + "</" + dtoData.ParaKey + ">";
                         }
                         strParas += "</RERUN>";
                     }
