@@ -103,12 +103,22 @@ namespace POSClient.Form
                 f_FormStatus_Changing(FormStatus.Error, true);
                 Class.Utils.Write_Local_Log(Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
+            finally
+            {
+                UltilEffect.f_Close_WaitForm();
+            }
         }
         private void btnNew_Click(object sender, EventArgs e)
         {
             try
             {
                 UltilEffect.f_Show_WaitForm();
+
+                if (BackgroundWorker.IsBusy)
+                {
+                    f_BackgroundWorkerIsBusyNotes();
+                    return;
+                }
 
                 // Thành công
                 f_FormStatus_Changing(FormStatus.New, true);
@@ -511,6 +521,7 @@ namespace POSClient.Form
                         catch (Exception ex)
                         {
                             UltilEffect.f_Notify(ex.ToString(), false);
+                            e.Cancel = true;
                         }
                         break;
                     case 4: // Hủy
@@ -535,8 +546,11 @@ namespace POSClient.Form
                 // handler reports the step as failed.
                 Class.Utils.Write_Local_Log(Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
                 // Thất bại
-                Class.ModDialog.ShowCustomizeDialog("Lỗi " + l_Action + ": " + ex.Message, "", iMessageButton.OK, iMessageType.Warning);
-                f_FormStatus_Changing(FormStatus.Error, true);
+                Invoke(new MethodInvoker(delegate
+                {
+                    Class.ModDialog.ShowCustomizeDialog("Lỗi " + l_Action + ": " + ex.Message, "", iMessageButton.OK, iMessageType.Warning);
+                    f_FormStatus_Changing(FormStatus.Error, true);
+                }));
 
                 UltilEffect.f_Close_WaitForm();
                 e.Cancel = true;
