@@ -96,6 +96,10 @@ namespace POSClient.Form
                 f_FormStatus_Changing(FormStatus.Error);
                 Utils.Write_Local_Log(Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
+            finally
+            {
+                UltilEffect.f_Close_WaitForm();
+            }
         }
 
         private void btnNew_Click(object sender, EventArgs e)
@@ -104,6 +108,12 @@ namespace POSClient.Form
             try
             {
                 UltilEffect.f_Show_WaitForm();
+
+                if (BackgroundWorker.IsBusy == true)
+                {
+                    f_BackgroundWorkerIsBusyNotes();
+                    return;
+                }
 
                 f_FormStatus_Changing(FormStatus.New);
             }
@@ -480,6 +490,7 @@ namespace POSClient.Form
                         catch (Exception ex)
                         {
                             UltilEffect.f_Notify("" + ex + "", false);
+                            e.Cancel = true;
 
                         }
 
@@ -562,7 +573,7 @@ namespace POSClient.Form
                             {
                                 g_KeyNum = -1;
                                 g_Msg = "Mã sản phẩm import bị trùng bang giá.";
-                                btnSave.Enabled = false;
+                                btnSave.Invoke((MethodInvoker)(() => btnSave.Enabled = false));
                                 e.Cancel = true;
                             }
                         }
@@ -578,7 +589,7 @@ namespace POSClient.Form
                 // cancelled, so RunWorkerCompleted reports the action as failed.
                 Utils.Write_Local_Log(Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
                 ModDialog.ShowCustomizeDialog("Lỗi " + MthName + ": " + ex.Message, "", iMessageButton.OK, iMessageType.Warning);
-                f_FormStatus_Changing(FormStatus.Error);
+                this.Invoke((MethodInvoker)(() => f_FormStatus_Changing(FormStatus.Error)));
                 UltilEffect.f_Close_WaitForm();
                 e.Cancel = true;
             }
