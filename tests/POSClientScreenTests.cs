@@ -3265,6 +3265,48 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ServiceOrderSplitInThreeInvoicesMakesTheThirdOrderOfItsOwnLineAlone()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            Call(ribb, "mnSOService_ItemClick", ribb, null);
+            timer.Stop();
+            POS120 order = ribb.MdiChildren.OfType<POS120>().Single();
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            foreach (string split in new[] { "1", "2", "3" })
+            {
+                int row = lines.RowCount - 1;
+                lines.SetRowCellValue(row, "Desc", "Dich vu " + split);
+                lines.SetRowCellValue(row, "Price", 100000d);
+                lines.SetRowCellValue(row, "Account", "511300100");
+                lines.SetRowCellValue(row, "GiaVon", 100000m);
+                lines.SetRowCellValue(row, "Split", split);
+                Call(order, "f_Reset_Grid");
+            }
+            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
+            // In: POS121 takes a bill number for each invoice, its In opens POS123, whose Hoàn tất makes invoices 2 and 3 new orders.
+            Timer yes = AnswerYes();
+            timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS121)
+                {
+                    foreach (POS121.DTO_PayHeader header in Field<BindingList<POS121.DTO_PayHeader>>(dialog, "g_lisPayHeader"))
+                    {
+                        header.SyBill = "AA/26E";
+                        header.NuBill = "000000" + header.STT;
+                    }
+                    Call(dialog, "btnPrint_Click", dialog, EventArgs.Empty);
+                }
+                if (dialog is POS123) Call(dialog, "btnFinish_Click", dialog, EventArgs.Empty);
+            });
+            Call(order, "btnPrintSO_Click", order, EventArgs.Empty);
+            timer.Stop();
+            yes.Stop();
+
+            Assert.Equal("2", Server.LastCall("pos", "WCF_SplitNew_SOService")["a_LineList"]);
+        }
+
+        [Fact]
         public void ServiceOrderReturnPayoutFinishesWithTheCashItSaved()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
