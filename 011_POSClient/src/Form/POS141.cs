@@ -362,7 +362,7 @@ namespace POSClient.Form
                     // The duplicate check covers only rows that already hold a unit; the blank row
                     // is ignored because its ItemCode is empty.
                     var inputList = from p in this.g_List_DTO_HuongXuLy
-                                    where p.Serial.ToUpper() == ((TextEdit)sender).Text
+                                    where p.Serial.ToUpper() == ((TextEdit)sender).Text.ToUpper()
                                     && p.ItemCode != ""
                                     select p;
                     if (inputList != null && inputList.Count() > 0)
@@ -524,6 +524,7 @@ namespace POSClient.Form
             catch (Exception ex)
             {
                 ModDialog.ShowCustomizeDialog("Ham download" + ex.Message + l_sLocal + p_sOnline, "", iMessageButton.OK, iMessageType.Error);
+                throw;
             }
         } 
         #endregion
@@ -556,7 +557,6 @@ namespace POSClient.Form
             catch (Exception ex)
             {
                 ModDialog.ShowCustomizeDialog("Nhan nut down" + ex.Message + l_sOnline + l_sLocal, "Error", iMessageButton.OK, iMessageType.Error);
-                throw;
             }
         }
 
