@@ -510,6 +510,7 @@ namespace POSClient.Form
             {
                 ModDialog.ShowCustomizeDialog("Ham download" + exception.Message
                     + l_sLocal + p_sOnline, "", iMessageButton.OK, iMessageType.Error);
+                throw;
             }
         }
 
