@@ -378,6 +378,7 @@ namespace POSClient.Form
             {
                 Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
                 ModDialog.ShowCustomizeDialog("Hàm download - " + ex.Message + " - " + m_sLocal + " - " + p_sOnline, "", iMessageButton.OK, iMessageType.Error);
+                throw;
             }
 
 
