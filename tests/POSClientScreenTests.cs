@@ -4470,6 +4470,54 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void UsageIssueSerialPickedForALineTakesItBesideALineOfAnotherWarehouse()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnuXuatsudung_ItemClick", ribb, null);
+            POS149 issue = ribb.MdiChildren.OfType<POS149>().Single();
+            // SP0002 typed with Enter takes SH001-02 from the stock list (POS044), then SP0001 SH001-01.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POSClient.Form.FormCon.POS044)) return;
+                GridView stock = Field<GridView>(dialog, "gridViewDSPH");
+                stock.FocusedRowHandle = stock.RowCount - 1;
+                Call(dialog, "btnChon_Click", dialog, EventArgs.Empty);
+            });
+            GridView lines = Field<GridView>(issue, "gridView_Data");
+            foreach (string item in new[] { "SP0002", "SP0001" })
+            {
+                lines.FocusedRowHandle = lines.DataRowCount - 1;
+                lines.FocusedColumn = lines.Columns["ItemCode"];
+                Application.DoEvents();
+                lines.ShowEditor();
+                lines.ActiveEditor.Text = item;
+                Call(issue, "repositoryItemButtonEdit_MaSP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            }
+            timer.Stop();
+            // SP0001's IMEI lookup (POS047) finds IMEI0002 (SH001-01) and IMEI0003 (SH001-02): IMEI0002 ticked, Chọn.
+            timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POSClient.Form.FormCon.POS047)) return;
+                Call(dialog, "btn_tim_Click", dialog, EventArgs.Empty);
+                Field<BindingList<POSClient.Form.FormCon.POS047.ObjSerial>>(dialog, "ListObjSerial").Single(serial => serial.Serial == "IMEI0002").IsCheck = true;
+                Call(dialog, "btnFinish_Click", dialog, EventArgs.Empty);
+            });
+            lines.FocusedRowHandle = 1;
+            Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(issue, "xtraTabPage2");
+            GridView serials = Field<GridView>(issue, "Grv_Imei");
+            serials.FocusedRowHandle = 0;
+            serials.FocusedColumn = serials.Columns["Imei_Detail"];
+            Application.DoEvents();
+            serials.ShowEditor();
+            Call(issue, "repositoryItemButtonEdit_ImeiDetail_ButtonPressed", serials.ActiveEditor, null);
+            serials.CloseEditor();
+            timer.Stop();
+
+            Assert.Equal(new[] { "SP0002 SH001-02", "SP0001 SH001-01" }, Field<BindingList<POS149.DTO_InOutDetail>>(issue, "g_listDTO_InOutDetail").Where(l => l.ItemCode != "").Select(l => l.ItemCode + " " + l.WhsCode));
+            Assert.Equal(new[] { "IMEI0002" }, Field<BindingList<DTO_ImeiDetail>>(issue, "g_listDTO_ImeiDetail").Select(d => d.Imei_Detail).Where(i => !string.IsNullOrEmpty(i)));
+        }
+
+        [Fact]
         public void VendorReturnMadeWithTaoMoiAfterASavedOneFinishesWithTheSerialOfTheOtherLocation()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
