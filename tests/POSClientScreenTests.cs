@@ -3463,6 +3463,21 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void CustomerPickedSecondFromTheSearchIsUpdatedWithItsOwnIdCardAndEmail()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnCreateCustomer_ItemClick", ribb, null);
+            POS168 customers = ribb.MdiChildren.OfType<POS168>().Single();
+            // The blank search lists 100001 Tran Thi Binh, then 100101 Vo Minh Chau, who is picked and updated as found.
+            Call(customers, "btnSearch_Click", customers, EventArgs.Empty);
+            GridView found = Field<GridView>(customers, "gvCustomer");
+            found.FocusedRowHandle = Enumerable.Range(0, found.RowCount).Single(i => "100101" == Convert.ToString(found.GetRowCellValue(i, "CardCode")));
+            Call(customers, "btnSave_Click", customers, EventArgs.Empty);
+            var sent = Server.LastCall("pos", "WCF_COMMOND_InsertCustomer");
+            Assert.Equal(new object[] { "100101", "079090000001", "chau@example.com" }, new[] { sent["a_CardCode"], sent["a_Identity"], sent["a_Email"] });
+        }
+
+        [Fact]
         public void ServiceCostSavedIsListedByTheBlankSearchBesideTheDatas()
         {
             Ribb ribb = ShownMainWindow("10002", "pos456");
