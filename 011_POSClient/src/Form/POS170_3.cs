@@ -61,6 +61,9 @@ namespace POSClient.Form {
 				this.dtpToDate.Value = DataUserLogin.s_CurrentDate;
 				UltilEffect.f_Notify("Ngày hết hiệu lực CTKM không được chọn ngày quá khứ", false);
 				
+			}else if (this.dtpToDate.Value.Date < this.dtpFromDate.Value.Date) {
+				UltilEffect.f_Notify("Ngày hết hiệu lực CTKM không được nhỏ hơn ngày hiệu lực", false);
+				
 			}else if (FunctionBounus.Trim_SolteMex2(this.txtTenCTKM.Text).Equals("")) {
 				UltilEffect.f_Notify("Chưa nhập tên CTKM", false);
 				this.txtTenCTKM.Focus();
@@ -275,6 +278,7 @@ namespace POSClient.Form {
 			if (t1 != null && t1.Rows.Count > 0) {
 				POS176 fTmp = new POS176();
 				fTmp.f_FormShow_FromPOS170_5(this, this.txtMaCTKM.Text, t1, this.btnCTKMSongSong.Text, out bool isok, out string result1);
+				fTmp.Dispose();
 				if (isok) {
 					this.btnCTKMSongSong.Text = result1;
 				}
@@ -298,6 +302,7 @@ namespace POSClient.Form {
 			if (!form177_2.g_MaCocauCTKM.Equals("") && !form177_2.g_MaCocauCTKM.Equals("0")) {
 				this.f_FillData(this.txtMaCTKM.Text, form177_2.g_MaCocauCTKM);
 			}
+			form177_2.Dispose();
 		}
 
 		private void btnSave_CTKMcha_Click(object sender, EventArgs e) {
