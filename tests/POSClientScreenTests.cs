@@ -2953,6 +2953,20 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PriceEditedAfterASearchOfEveryPriceListIsSavedToItsRowsList()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnXemGiaSanPham_ItemClick", ribb, null);
+            POS184 prices = ribb.MdiChildren.OfType<POS184>().Single();
+            // No price list chosen (0) searches them all; the line found is of Bảng giá lẻ, list 1.
+            Field<Control>(prices, "btnIDProduct").Text = "00101001";
+            Call(prices, "btnSearch_Click", prices, EventArgs.Empty);
+            Field<GridView>(prices, "gvViewPrice").SetRowCellValue(0, "priceNew", "4,590,000");
+            Call(prices, "btnUpdate_Click", prices, EventArgs.Empty);
+            Assert.Equal(1, Server.LastCall("pos", "WCF_POS_XemGiaSanPham_Update")["p_ListID"]);
+        }
+
+        [Fact]
         public void BankReconciliationBatchImportedAndSavedIsListedWithTheSheetsRows()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
