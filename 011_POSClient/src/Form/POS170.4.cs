@@ -320,6 +320,7 @@ namespace POSClient.Form
                 v.NganhHang = l_POS179.MaNganhHang;
             }
             gvSanPhamChinh.SetRowCellValue(gvSanPhamChinh.FocusedRowHandle, "TenNganhHang", l_POS179.TenNganhHang);
+            l_POS179.Dispose();
             gcSanPhamChinh.RefreshDataSource();
         }
         #endregion
@@ -340,6 +341,7 @@ namespace POSClient.Form
                 v.LoaiHang = l_POS179.MaLoaiHang;
             }
             gvSanPhamChinh.SetRowCellValue(gvSanPhamChinh.FocusedRowHandle, "TenLoaiHang", l_POS179.TenLoaiHang);
+            l_POS179.Dispose();
             gcSanPhamChinh.RefreshDataSource();
         }
 
@@ -358,6 +360,7 @@ namespace POSClient.Form
                 v.NhanHang = l_POS179.MaNhan;
             }
             gvSanPhamChinh.SetRowCellValue(gvSanPhamChinh.FocusedRowHandle, "TenNhanHang", l_POS179.TenNhan);
+            l_POS179.Dispose();
             gcSanPhamChinh.RefreshDataSource();
         }
 
@@ -372,6 +375,7 @@ namespace POSClient.Form
             l_POS179.g_LoaiHang = gvSanPhamChinh.GetRowCellValue(gvSanPhamChinh.FocusedRowHandle, "LoaiHang").ToString();
             l_POS179.ShowDialog();
             gvSanPhamChinh.SetRowCellValue(gvSanPhamChinh.FocusedRowHandle, "NhomHang", l_POS179.MaNhomHang);
+            l_POS179.Dispose();
             gcSanPhamChinh.RefreshDataSource();
         }
 
@@ -386,6 +390,7 @@ namespace POSClient.Form
             l_POS179.g_LoaiHang = gvSanPhamChinh.GetRowCellValue(gvSanPhamChinh.FocusedRowHandle, "LoaiHang").ToString();
             l_POS179.ShowDialog();
             gvSanPhamChinh.SetRowCellValue(gvSanPhamChinh.FocusedRowHandle, "DongHang", l_POS179.MaDongHang);
+            l_POS179.Dispose();
             gcSanPhamChinh.RefreshDataSource();
         }
         #endregion
