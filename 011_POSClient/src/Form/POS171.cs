@@ -313,6 +313,7 @@ namespace POSClient.Form
 
 
             gvDanhSachHangKhuyenMai.SetRowCellValue(gvDanhSachHangKhuyenMai.FocusedRowHandle, "AccDim1_Name", l_POS179.TenNganhHang);
+            l_POS179.Dispose();
             gcDanhSachHangKhuyenMai.RefreshDataSource();
         }
 
@@ -330,6 +331,7 @@ namespace POSClient.Form
 
 
             gvDanhSachHangKhuyenMai.SetRowCellValue(gvDanhSachHangKhuyenMai.FocusedRowHandle, "AccDim2_Name", l_POS179.TenNhan);
+            l_POS179.Dispose();
             gcDanhSachHangKhuyenMai.RefreshDataSource();
         }
 
