@@ -117,6 +117,7 @@ namespace POSClient.Form
             
             // Mở trang điều muốn
             l_Form176.f_FormShow_FromPOS173(this,((LookUpEdit)sender).EditValue.ToString(), out a_properties, out a_propertiesName);
+            l_Form176.Dispose();
 
 
             // Uses LineNum as the index into the full list, so it relies on LineNum matching the
@@ -163,6 +164,7 @@ namespace POSClient.Form
 
             // Mở trang điều muốn
             l_Form176.f_FormShow_FromPOS173(this, g_list_CTKM_Condition_Ex[l_line].Object.ToString(), out a_properties, out a_propertiesName);
+            l_Form176.Dispose();
 
             // Value is cleared only when a different property is picked. Picking the same property
             // keeps the existing value.
@@ -204,6 +206,7 @@ namespace POSClient.Form
                 {
                     POS176 l_Form176 = new POS176();
                     l_Form176.f_FormShow_FromPOS173_3(this, l_dt, gvDieuKienThem.GetRowCellValue(gvDieuKienThem.FocusedRowHandle, "Value").ToString(), out a_value);
+                    l_Form176.Dispose();
 
                     gvDieuKienThem.SetRowCellValue(gvDieuKienThem.FocusedRowHandle, "Value", a_value);
                 }
@@ -211,6 +214,7 @@ namespace POSClient.Form
                 {
                     POS176 l_Form176 = new POS176();
                     l_Form176.f_FormShow_FromPOS173_2(this, l_dt, gvDieuKienThem.GetRowCellValue(gvDieuKienThem.FocusedRowHandle, "Value").ToString(), out a_value);
+                    l_Form176.Dispose();
 
                     gvDieuKienThem.SetRowCellValue(gvDieuKienThem.FocusedRowHandle, "Value", a_value);
                 }
@@ -267,6 +271,7 @@ namespace POSClient.Form
                 {
                     POS176 l_Form176 = new POS176();
                     l_Form176.f_FormShow_FromPOS173_3(this, l_dt, gvDieuKienThem.GetRowCellValue(gvDieuKienThem.FocusedRowHandle, "ToValue").ToString(), out a_value);
+                    l_Form176.Dispose();
 
                     gvDieuKienThem.SetRowCellValue(gvDieuKienThem.FocusedRowHandle, "ToValue", a_value);
                 }
@@ -274,6 +279,7 @@ namespace POSClient.Form
                 {
                     POS176 l_Form176 = new POS176();
                     l_Form176.f_FormShow_FromPOS173_2(this, l_dt, gvDieuKienThem.GetRowCellValue(gvDieuKienThem.FocusedRowHandle, "ToValue").ToString(), out a_value);
+                    l_Form176.Dispose();
 
                     gvDieuKienThem.SetRowCellValue(gvDieuKienThem.FocusedRowHandle, "ToValue", a_value);
                 }
