@@ -441,6 +441,7 @@ namespace POSClient.Form
                     ModDialog.ShowCustomizeDialog(ex.Message, ""
                             , iMessageButton.OK
                             , iMessageType.Warning);
+                    UltilEffect.f_Close_WaitForm();
                 }
             }
         }
@@ -1044,7 +1045,7 @@ namespace POSClient.Form
             // order.
             Utils.ExportToExcel<DTO_KSNB_NhapKhac_Approve>(l_approve, true, "STT", "DanhsachDuyet_NhapKhac.xlsx", "Danh sách duyệt"
                 , "ID, Mã shop, Tên shop, Mã sản phẩm, Tên sản phẩm, Imei, Số lượng, Kho nhập, Giải trình"
-                , "DocEntry, ShopCode, ShopName, ItemCode, ItemName, Imei, Quantity, WhsCode, Remark", true
+                , "DocEntry, ShopCode, ShopName, ItemCode, ItemName, Imei, Quantity, WhsCode, Description", true
                 , Color.FromArgb(47, 117, 181), OfficeOpenXml.Style.ExcelBorderStyle.Thin, true, Color.FromArgb(91, 155, 213), Color.White
                 , "Có", "Không");
         }
