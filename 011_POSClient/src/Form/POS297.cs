@@ -1189,11 +1189,13 @@ namespace POSClient.Form
                     _DataAdapter.Fill(_DataTable);
                     if (_DataTable.Rows.Count == 0)
                     {
+                        Class.UltilEffect.f_Close_WaitForm();
                         Class.ModDialog.ShowCustomizeDialog("Danh sách không tồn tại thông tin hoặc STT không tồn tại", "", iMessageButton.OK, iMessageType.Warning);
                         return;
                     }
                     else if (_DataTable.Rows.Count > 1000)
                     {
+                        Class.UltilEffect.f_Close_WaitForm();
                         Class.ModDialog.ShowCustomizeDialog("Danh sách không vượt quá 1000 dòng", "", iMessageButton.OK, iMessageType.Warning);
                         return;
                     }
@@ -1292,8 +1294,7 @@ namespace POSClient.Form
                     if (sfd.ShowDialog() == DialogResult.OK)
                     {
                         client.DownloadFileCompleted += new System.ComponentModel.AsyncCompletedEventHandler(WebClient_DownloadFileCompleted);
-                        client.DownloadFileAsync(new Uri(_url), sfd.FileName);
-                        System.Diagnostics.Process.Start(sfd.FileName);
+                        client.DownloadFileAsync(new Uri(_url), sfd.FileName, sfd.FileName);
                     }
                 }
                 else
@@ -1376,6 +1377,7 @@ namespace POSClient.Form
                     requestMessage2.Headers["Authorization"] = "Bearer " + Class.DataUserLogin.s_LoginGatewayToken;
                     System.ServiceModel.OperationContext.Current.OutgoingMessageProperties[System.ServiceModel.Channels.HttpRequestMessageProperty.Name] = requestMessage2;
 
+                    g_SoChungTu = int.Parse(dtcheck.Rows[0]["U_NumImp"].ToString());
                     dtApprove = new DataTable();
                     dtApprove = Class.Commond.g_Client.WCF_KhoTong_Send_Approve_XDCH(Class.DataUserLogin.s_ConnectionString, Class.DataUserLogin.s_KeyCertify_Service, g_SoChungTu, Class.DataUserLogin.s_Username, 0);
                     if (dtApprove != null && dtApprove.Rows.Count > 0)
@@ -1575,13 +1577,22 @@ namespace POSClient.Form
         #region Event
 
         /// <summary>
-        /// Cancelled is set when CancelAsync ran in btnDownPattern_Click.
+        /// Cancelled is set when CancelAsync ran in btnDownPattern_Click; Error when the download
+        /// failed. The saved file is opened on success.
         /// </summary>
         private void WebClient_DownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
             {
                 Class.UltilEffect.f_Notify("Tải tập tin thành công", true);
+                try
+                {
+                    System.Diagnostics.Process.Start((string)e.UserState);
+                }
+                catch (Exception ex)
+                {
+                    Class.ModDialog.ShowCustomizeDialog(ex.Message, "", iMessageButton.OK, iMessageType.Warning);
+                }
             }
             else
             {
