@@ -227,9 +227,7 @@ namespace POSClient.Form
 
                         // DownloadFileAsync returns at once, and fDownloadFileCompleted reports
                         // the outcome later on its own.
-                        _WebClient.DownloadFileAsync(new Uri(pathgoc), fdlg.FileName);
-
-                        System.Diagnostics.Process.Start(fdlg.FileName);
+                        _WebClient.DownloadFileAsync(new Uri(pathgoc), fdlg.FileName, fdlg.FileName);
                     }
                 }
                 else
@@ -246,13 +244,22 @@ namespace POSClient.Form
         }
 
         /// <summary>
-        /// Only e.Cancelled decides which message appears.
+        /// e.Cancelled and e.Error decide which message appears; the saved file is opened on
+        /// success.
         /// </summary>
         private void fDownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
             {
                 UltilEffect.f_Notify("Tải tập tin thành công.", true);
+                try
+                {
+                    System.Diagnostics.Process.Start((string)e.UserState);
+                }
+                catch (Exception ex)
+                {
+                    UltilEffect.f_Notify(ex.Message, false);
+                }
             }
             else
             {
