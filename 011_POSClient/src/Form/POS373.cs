@@ -150,8 +150,7 @@ namespace POSClient.Form
                         wc.DownloadFileCompleted += fDownloadFileCompleted;
                         // The download runs asynchronously, and its outcome is reported from
                         // fDownloadFileCompleted.
-                        wc.DownloadFileAsync(new Uri(url), dg.FileName);
-                        System.Diagnostics.Process.Start(dg.FileName);
+                        wc.DownloadFileAsync(new Uri(url), dg.FileName, dg.FileName);
                     }
                 }
                 else
@@ -168,10 +167,19 @@ namespace POSClient.Form
         }
         private void fDownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            // Cancelled is set when CancelAsync in the outer catch stops a transfer.
-            if (!e.Cancelled)
+            // Cancelled is set when CancelAsync in the outer catch stops a transfer, Error when the
+            // download failed.
+            if (!e.Cancelled && e.Error == null)
             {
                 UltilEffect.f_Notify("Tải tập tin thành công.", true); ;
+                try
+                {
+                    System.Diagnostics.Process.Start((string)e.UserState);
+                }
+                catch (Exception ex)
+                {
+                    UltilEffect.f_Notify(ex.Message, false);
+                }
             }
             else
             {
