@@ -402,13 +402,7 @@ namespace POSClient.Form
                         client.DownloadFileCompleted += new AsyncCompletedEventHandler(WebClient_DownloadFileCompleted);
                         // The download runs asynchronously; its outcome is reported by
                         // WebClient_DownloadFileCompleted.
-                        client.DownloadFileAsync(new Uri(url), saveFileDialog1.FileName);
-
-                        Process myProcess = new Process();
-                        myProcess.StartInfo.FileName = saveFileDialog1.FileName;
-                        myProcess.StartInfo.UseShellExecute = true;
-                        myProcess.StartInfo.RedirectStandardOutput = false;
-                        myProcess.Start();
+                        client.DownloadFileAsync(new Uri(url), saveFileDialog1.FileName, saveFileDialog1.FileName);
                     }
                 }
                 else
@@ -476,13 +470,26 @@ namespace POSClient.Form
         }
 
         /// <summary>
-        /// Only cancellation counts as failure here; any other completion shows the success notice.
+        /// Cancellation and download errors count as failure here; on success the saved file is
+        /// opened.
         /// </summary>
         private void WebClient_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
             {
                 POSClient.Class.UltilEffect.f_Notify("Tải tập tin thành công", true);
+                try
+                {
+                    Process myProcess = new Process();
+                    myProcess.StartInfo.FileName = (string)e.UserState;
+                    myProcess.StartInfo.UseShellExecute = true;
+                    myProcess.StartInfo.RedirectStandardOutput = false;
+                    myProcess.Start();
+                }
+                catch (Exception ex)
+                {
+                    POSClient.Class.ModDialog.ShowCustomizeDialog(ex.Message, "", iMessageButton.OK, iMessageType.Warning);
+                }
             }
             else
             {
