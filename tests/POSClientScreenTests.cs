@@ -3053,6 +3053,23 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ConfigurationChangeImportCancelledBeforeItIsSentCancelsTheImportedDocument()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnImportXDCH_ItemClick", ribb, null);
+            POS196 import = ribb.MdiChildren.OfType<POS196>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Import_XDCH.xlsx", new object[] { 1, "SH001", 1, "SP0001", "", 1, "SH001010", "SP0002", "", 1, "SH001010", 100000, "", 0 });
+            Call(import, "btnImport_Click", import, EventArgs.Empty);
+            File.Delete(book);
+            Timer timer = AnswerYes();
+            Call(import, "btnDel_Click", import, EventArgs.Empty);
+            timer.Stop();
+
+            // Hủy right after the import cancels the document the import made, 8001.
+            Assert.Equal(8001, Server.LastCall("pos", "WCF_KSNB_Send_Approve_XDCH")["a_SoChungTu"]);
+        }
+
+        [Fact]
         public void ConfigurationChangeImportSentShowsItsSuccessAndItsCallLogNoticeOneBelowTheOther()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
