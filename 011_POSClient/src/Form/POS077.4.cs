@@ -374,9 +374,15 @@ namespace POSClient.Form
             try
             {
                 Tamir.SharpSsh.Sftp g_sftp = new Tamir.SharpSsh.Sftp(g_FTPLink, g_FTP_User, g_FTP_Pass);
-                g_sftp.Connect(g_FTP_port);
-                g_sftp.Get(a_FromPath, a_ToPath);
-                g_sftp.Close();
+                try
+                {
+                    g_sftp.Connect(g_FTP_port);
+                    g_sftp.Get(a_FromPath, a_ToPath);
+                }
+                finally
+                {
+                    g_sftp.Close();
+                }
             }
             catch (Exception ex)
             {
