@@ -269,6 +269,10 @@ namespace POSClient.Form {
 					, Double.Parse(txtPriceAfterTax.Text)
 					, Commond.f_GetKeyNum(txtShopCode.Text)
 					, DataUserLogin.s_Username, "");
+					if (dt_insert_GRHeader == null || dt_insert_GRHeader.Rows.Count == 0) {
+						UltilEffect.f_Notify("Lỗi không thể hoàn tất trả hàng GRPO ", false);
+						return;
+					}
 				}
 
 				if (dt_insert_GRHeader != null && dt_insert_GRHeader.Rows.Count > 0) {
@@ -331,10 +335,13 @@ namespace POSClient.Form {
 												, g_ListPODetail[i].Inventory
 												, "O");
 											}
+										} else {
+											UltilEffect.f_Notify("Lỗi không thể hoàn tất trả hàng GRPO ", false);
+											return;
 										}
-										// The line number advances whether or not the insert
-										// succeeded, so detail line numbers stay in sequence with
-										// the grid's returned lines.
+										// The line number advances after each written row, so
+										// detail line numbers stay in sequence with the grid's
+										// returned lines.
 										linenum++;
 									}
 								}
@@ -377,6 +384,9 @@ namespace POSClient.Form {
 										, g_ListPODetail[i].Inventory
 										, "O");
 									}
+								} else {
+									UltilEffect.f_Notify("Lỗi không thể hoàn tất trả hàng GRPO ", false);
+									return;
 								}
 								linenum++;
 							}
