@@ -168,6 +168,7 @@ namespace POSClient.Form
             if (e.KeyCode == System.Windows.Forms.Keys.Enter || e.KeyCode == System.Windows.Forms.Keys.Tab)
             {
                 txtDiscountHeaderPercent.Text = txtDiscountHeaderPercent.Text.Replace("-", "");
+                if (txtDiscountHeaderPercent.Text == "") txtDiscountHeaderPercent.Text = "0";
                 double aaa = double.Parse(txtPriceBeforeTax.Text) * double.Parse(txtDiscountHeaderPercent.Text) / 100;
                 txtDiscountHeaderPrice.Text = aaa.ToString();
                 f_Calc_TotalPrice();
@@ -183,6 +184,7 @@ namespace POSClient.Form
             // Same calculation as on Enter or Tab, so leaving the box by mouse also applies the
             // percent.
             txtDiscountHeaderPercent.Text = txtDiscountHeaderPercent.Text.Replace("-", "");
+            if (txtDiscountHeaderPercent.Text == "") txtDiscountHeaderPercent.Text = "0";
             txtDiscountHeaderPrice.Text = (double.Parse(txtPriceBeforeTax.Text) * double.Parse(txtDiscountHeaderPercent.Text) / 100).ToString();
             f_Calc_TotalPrice();
             btnPrint.Enabled = false;
@@ -233,7 +235,7 @@ namespace POSClient.Form
                 g_sResult = dtb.Rows[0]["Result"].ToString();
             }
             // Updated only after the new lock is opened, so the next change releases this number.
-            g_GRPO_Old = txtGRPO.Text;
+            g_GRPO_Old = txtGRPO.Text == "" ? "0" : txtGRPO.Text;
         }
 
         private void POS015_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
@@ -348,7 +350,7 @@ namespace POSClient.Form
         private void btnWarrantyInfo_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
 
-            string sIMEI = gvIMEIs.GetFocusedRowCellValue(GridColumn14).ToString();
+            string sIMEI = Convert.ToString(gvIMEIs.GetFocusedRowCellValue(GridColumn14));
             if (String.IsNullOrEmpty(sIMEI)) return;
             
             int RequestNum = 0;
