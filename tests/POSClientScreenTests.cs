@@ -240,6 +240,34 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ReceiptWithoutPoSavesTheShortfallOfItsTypedRealQuantityApart()
+        {
+            Ribb ribb = ShownMainWindow("10003", "pos789");
+            // Receipt 7110 (a type-06 shop's, without PO), its own line the second (7108's is read beside it): 24 on the invoice,
+            // 20 really received, then Lưu.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS231)) return;
+                GridView lines = Field<GridView>(dialog, "gvPODetail");
+                lines.SetRowCellValue(1, "InputQuantity", 24);
+                lines.SetRowCellValue(1, "InputQuantityR", 20);
+                Call(Field<SimpleButton>(dialog, "btnSave"), "OnClick", EventArgs.Empty);
+            });
+            Call(ribb, "mnMuaHang_ItemClick", ribb, null);
+            POS016 search = ribb.MdiChildren.OfType<POS016>().Single();
+            Field<ComboBox>(search, "cboSearchType").SelectedValue = "2";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gvResult");
+            found.FocusedRowHandle = Enumerable.Range(0, found.RowCount).Single(i => "7110".Equals(Convert.ToString(found.GetRowCellValue(i, "GRPONum"))));
+            Call(search, "btnViewDetail_Click", search, EventArgs.Empty);
+            timer.Stop();
+
+            // Beside the shop's row of the 20 received, the shop's 130 warehouse gets a row of the 4 owed.
+            DataTable saved = (DataTable)Server.LastCall("pos", "WCF_InsertGRPODetail_New")["tbl_SODetail"];
+            Assert.Equal("4", saved.Rows.Cast<DataRow>().Single(r => r["Whscode"].ToString() == "SH006130")["InputQuantityR"]);
+        }
+
+        [Fact]
         public void NewSalesOrderTakesTheTypedItemsPickedImeiAndSavesTheLine()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
