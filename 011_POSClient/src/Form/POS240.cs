@@ -280,9 +280,8 @@ namespace POSClient.Form
                     string p_sOnline = DataUserLogin.s_DownloadPath + "/ExcelTemplate/ImportSPTTCTKM.xlsx";
                     string p_sLocal = fileDialog.FileName;
                     v_DownloadFile(p_sOnline, p_sLocal);
+                    Class.UltilEffect.f_Notify("Tải file thành công!", true);
                 }
-
-                Class.UltilEffect.f_Notify("Tải file thành công!", true);
             }
             catch (Exception ex)
             {
@@ -438,7 +437,7 @@ namespace POSClient.Form
             {
                 SaveFileDialog sfd = new SaveFileDialog();
                 string sTenFile = "";
-                sfd.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Desktop);
+                sfd.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
                 sfd.Filter = "(*.XLSX)|*.xlsx";
 
                 // The default file name is today's date, for example 25-03-2024.
@@ -495,7 +494,7 @@ namespace POSClient.Form
                     // the new workbook started with.
                     app.ActiveWorkbook.Sheets[app.ActiveWorkbook.Sheets.Count].Delete();
                     app.Visible = true;
-                    workbook.SaveAs(sfd.FileName + ".xlsx", Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                    workbook.SaveAs(sfd.FileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                     Class.UltilEffect.f_Notify("Xuất dữ liệu thành công.", true);
                 }
             }
