@@ -299,8 +299,8 @@ namespace POSClient.Form
                     string _onl = Class.DataUserLogin.s_DownloadPath + "/ExcelTemplate/Import_HuySO_DatCoc.xlsx";
                     string _essFil = sf.FileName;
                     v_DownloadFile(_onl, _essFil);
+                    UltilEffect.f_Notify("Tải file thành công!", true);
                 }
-                UltilEffect.f_Notify("Tải file thành công!", true);
             }
             catch (Exception ex)
             {
@@ -355,7 +355,7 @@ namespace POSClient.Form
                 gcImport.RefreshDataSource();
 
                 FileInfo newFile = new FileInfo(ofd.FileName);
-                using (OfficeOpenXml.ExcelPackage package = new OfficeOpenXml.ExcelPackage(newFile))
+                using (OfficeOpenXml.ExcelPackage package = string.Equals(newFile.Extension, ".xls", StringComparison.OrdinalIgnoreCase) ? new OfficeOpenXml.ExcelPackage() : new OfficeOpenXml.ExcelPackage(newFile))
                 {
                     OfficeOpenXml.ExcelWorkbook workBook = package.Workbook;
                     if (workBook == null)
