@@ -212,8 +212,8 @@ namespace POSClient.Form
                     l_sOnline = Class.DataUserLogin.s_DownloadPath + "/ExcelTemplate/Import_Cancel_YCDC.xlsx";
                     l_sLocal = saveFileDialog1.FileName;
                     v_DownloadFile(l_sOnline, l_sLocal);
+                    UltilEffect.f_Notify("Tải file thành công!", true);
                 }
-                UltilEffect.f_Notify("Tải file thành công!", true);
             }
             catch (System.Exception exception)
             {
