@@ -404,8 +404,8 @@ namespace POSClient.Form
                     l_sOnline = DataUserLogin.s_DownloadPath + @"/ExcelTemplate/ChanDoiTra_Import.xlsx";
                     l_sLocal = dialog.FileName;
                     v_DownloadFile(l_sOnline, l_sLocal);
+                    UltilEffect.f_Notify("Tải file thành công!", true);
                 }
-                UltilEffect.f_Notify("Tải file thành công!", true);
             }
             catch (Exception ex)
             {
