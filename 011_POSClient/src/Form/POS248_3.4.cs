@@ -90,10 +90,10 @@ namespace POSClient.Form
 
         private void POS248_Load(object sender, EventArgs e)
         {
-            // Both integer editors accept only one or more digits, so a minus sign or decimal
-            // point cannot be typed.
+            // The integer editor accepts an optional minus sign and digits, the positive one
+            // digits only; neither takes a decimal point.
             riTIntEdit.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            riTIntEdit.Mask.EditMask = "\\d+";
+            riTIntEdit.Mask.EditMask = "-?\\d+";
             riTPositiveIntEdit.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             riTPositiveIntEdit.Mask.EditMask = "\\d+";
 
@@ -252,6 +252,7 @@ namespace POSClient.Form
                         if (!tempTab.Name.Equals(tpCheckResultMain.Name))
                         {
                             tcCheckResultSet.TabPages.Remove(tempTab);
+                            tempTab.Dispose();
                         }
                     }
                     break;
@@ -263,6 +264,7 @@ namespace POSClient.Form
                         if (!tempTab.Name.Equals(tpUpdateResultMain.Name))
                         {
                             tcUpdateResultSet.TabPages.Remove(tempTab);
+                            tempTab.Dispose();
                         }
                     }
                     break;
@@ -274,6 +276,7 @@ namespace POSClient.Form
                         if (!tempTab.Name.Equals(tpOpenResultMain.Name))
                         {
                             tcOpenResultSet.TabPages.Remove(tempTab);
+                            tempTab.Dispose();
                         }
                     }
                     break;
@@ -285,6 +288,7 @@ namespace POSClient.Form
                         if (!tempTab.Name.Equals(tpDefineResultMain.Name))
                         {
                             tcDefineResultSet.TabPages.Remove(tempTab);
+                            tempTab.Dispose();
                         }
                     }
                     break;
@@ -296,6 +300,7 @@ namespace POSClient.Form
                         if (!tempTab.Name.Equals(tpVanHanhResultMain.Name))
                         {
                             tcVanHanhResultSet.TabPages.Remove(tempTab);
+                            tempTab.Dispose();
                         }
                     }
                     break;
@@ -354,20 +359,21 @@ namespace POSClient.Form
             if (dsResturn.Tables.Count < 2)
                 return;
 
-            // The row handle is used directly as a row index into Tables[1], so a cell is coloured
-            // from the Tables[1] row at the same position. Handles beyond that table's row count
-            // are skipped.
+            // The row handle is turned into the row's index in Tables[1], so a cell is coloured
+            // from its own record however the grid is sorted or filtered. Rows beyond that
+            // table's row count are skipped.
+            int rowIndex = ((GridView)sender).GetDataSourceRowIndex(e.RowHandle);
             if (e.RowHandle != GridControl.AutoFilterRowHandle && e.RowHandle != GridControl.InvalidRowHandle && e.RowHandle > -1
-                && dsResturn.Tables[1].Rows.Count > e.RowHandle)
+                && rowIndex > -1 && dsResturn.Tables[1].Rows.Count > rowIndex)
             {
                 // A cell is coloured only where Tables[1] has a non-empty value in the same
                 // column; a DBNull value also gives "" here and is skipped. The grid column's
                 // FieldName has to exist in Tables[1].
-                if (!dsResturn.Tables[1].Rows[e.RowHandle][e.Column.FieldName].ToString().Equals(""))
+                if (!dsResturn.Tables[1].Rows[rowIndex][e.Column.FieldName].ToString().Equals(""))
                 {
                     // The Color column is an HTML colour string, e.g. "#FF0000" gives red 255,
                     // green 0, blue 0. An empty string gives Color.Empty.
-                    e.Appearance.BackColor = ColorTranslator.FromHtml(dsResturn.Tables[1].Rows[e.RowHandle]["Color"].ToString());
+                    e.Appearance.BackColor = ColorTranslator.FromHtml(dsResturn.Tables[1].Rows[rowIndex]["Color"].ToString());
                     e.Appearance.Options.UseBackColor = true;
                 }
             }
