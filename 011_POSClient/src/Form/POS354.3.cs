@@ -47,7 +47,7 @@ namespace POSClient.Form
                     for (i = 0; i < gvCheckParas.DataRowCount; i++)
                     {
                         dtoTools = (DTO_GARDANIX_DefineTools)gvCheckParas.GetRow(i);
-                        strXML = strXML + "<" + dtoTools.ParaKey + ">" + dtoTools.ParaValue + "</" + dtoTools.ParaKey + ">";
+                        strXML = strXML + "<" + dtoTools.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(dtoTools.ParaValue)) + "</" + dtoTools.ParaKey + ">";
                     }
                     strXML += "</CHECK>";
                     break;
@@ -59,7 +59,7 @@ namespace POSClient.Form
                         for (i = 0; i < gvUpdateParas.DataRowCount; i++)
                         {
                             dtoTools = (DTO_GARDANIX_DefineTools)gvUpdateParas.GetRow(i);
-                            strXML = strXML + "<" + dtoTools.ParaKey + ">" + dtoTools.ParaValue + "</" + dtoTools.ParaKey + ">";
+                            strXML = strXML + "<" + dtoTools.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(dtoTools.ParaValue)) + "</" + dtoTools.ParaKey + ">";
                         }
                         strXML += "</SEARCH>";
                     }
@@ -70,7 +70,7 @@ namespace POSClient.Form
                         for (i = 0; i < gvUpdateGo.DataRowCount; i++)
                         {
                             dtoTools = (DTO_GARDANIX_DefineTools)gvUpdateGo.GetRow(i);
-                            strXML = strXML + "<" + dtoTools.ParaKey + ">" + dtoTools.ParaValue + "</" + dtoTools.ParaKey + ">";
+                            strXML = strXML + "<" + dtoTools.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(dtoTools.ParaValue)) + "</" + dtoTools.ParaKey + ">";
                         }
                         strXML += "</UPDATE>";
                     }
@@ -83,7 +83,7 @@ namespace POSClient.Form
                         for (i = 0; i < gvOpenParas.DataRowCount; i++)
                         {
                             dtoTools = (DTO_GARDANIX_DefineTools)gvOpenParas.GetRow(i);
-                            strXML = strXML + "<" + dtoTools.ParaKey + ">" + dtoTools.ParaValue + "</" + dtoTools.ParaKey + ">";
+                            strXML = strXML + "<" + dtoTools.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(dtoTools.ParaValue)) + "</" + dtoTools.ParaKey + ">";
                         }
                         strXML += "</SEARCH>";
                     }
@@ -100,12 +100,11 @@ namespace POSClient.Form
                         for (i = 0; i < gvOpenGo.DataRowCount; i++)
                         {
                             dtoTools = (DTO_GARDANIX_DefineTools)gvOpenGo.GetRow(i);
-                            // strType is appended after every parameter element, not once per
-                            // request. With rows (A,1) and (B,2) and type 5 this gives
-                            // "<OPEN><A>1</A><Type>5</Type><B>2</B><Type>5</Type></OPEN>". With no
-                            // type selected, no Type element is written.
-                            strXML = strXML + "<" + dtoTools.ParaKey + ">" + dtoTools.ParaValue + "</" + dtoTools.ParaKey + ">" + strType;
+                            strXML = strXML + "<" + dtoTools.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(dtoTools.ParaValue)) + "</" + dtoTools.ParaKey + ">";
                         }
+                        // strType follows the parameter elements once. With no type selected, no
+                        // Type element is written.
+                        strXML += strType;
                         strXML += "</OPEN>";
                     }
                     break;
@@ -117,7 +116,7 @@ namespace POSClient.Form
                         for (i = 0; i < gvDefineParas.DataRowCount; i++)
                         {
                             dtoTools = (DTO_GARDANIX_DefineTools)gvDefineParas.GetRow(i);
-                            strXML = strXML + "<" + dtoTools.ParaKey + ">" + dtoTools.ParaValue + "</" + dtoTools.ParaKey + ">";
+                            strXML = strXML + "<" + dtoTools.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(dtoTools.ParaValue)) + "</" + dtoTools.ParaKey + ">";
                         }
                         strXML += "</SEARCH>";
                     }
@@ -128,7 +127,7 @@ namespace POSClient.Form
                         for (i = 0; i < gvDefineGo.DataRowCount; i++)
                         {
                             dtoTools = (DTO_GARDANIX_DefineTools)gvDefineGo.GetRow(i);
-                            strXML = strXML + "<" + dtoTools.ParaKey + ">" + dtoTools.ParaValue + "</" + dtoTools.ParaKey + ">";
+                            strXML = strXML + "<" + dtoTools.ParaKey + ">" + System.Security.SecurityElement.Escape(Convert.ToString(dtoTools.ParaValue)) + "</" + dtoTools.ParaKey + ">";
                         }
                         strXML += "</DEFINE>";
                     }
@@ -461,6 +460,7 @@ namespace POSClient.Form
                         if (!t.Name.Equals("tpCheckResultMain"))
                         {
                             tcCheckResultSet.TabPages.Remove(t);
+                            t.Dispose();
                         }
                     }
                     break;
@@ -470,6 +470,7 @@ namespace POSClient.Form
                         if (!t.Name.Equals("tpUpdateResultMain"))
                         {
                             tcUpdateResultSet.TabPages.Remove(t);
+                            t.Dispose();
                         }
                     }
                     break;
@@ -479,6 +480,7 @@ namespace POSClient.Form
                         if (!t.Name.Equals("tpOpenResultMain"))
                         {
                             tcOpenResultSet.TabPages.Remove(t);
+                            t.Dispose();
                         }
                     }
                     break;
@@ -488,6 +490,7 @@ namespace POSClient.Form
                         if (!t.Name.Equals("tpDefineResultMain"))
                         {
                             tcDefineResultSet.TabPages.Remove(t);
+                            t.Dispose();
                         }
                     }
                     break;
