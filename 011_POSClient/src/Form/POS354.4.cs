@@ -72,10 +72,11 @@ namespace POSClient.Form {
 
         #region Event region
         private void POS354_Load(object sender, EventArgs e) {
-            // The \d+ mask accepts digits only, so a sign or a decimal point cannot be typed.
+            // The -?\d+ mask accepts an optional minus sign and digits, so a decimal point cannot
+            // be typed.
             riTIntEdit.Mask.MaskType = MaskType.RegEx;
-            riTIntEdit.Mask.EditMask = @"\d+";
-            // This mask is the same as the integer one, so zero is still allowed here.
+            riTIntEdit.Mask.EditMask = @"-?\d+";
+            // This mask accepts digits only, so zero is still allowed here.
             riTPositiveIntEdit.Mask.MaskType = MaskType.RegEx;
             riTPositiveIntEdit.Mask.EditMask = @"\d+";
 
@@ -118,18 +119,20 @@ namespace POSClient.Form {
             // at least two tables.
             if (dsResturn.Tables.Count >= 2) {
                 // Negative handles are group and filter rows, which have no row in table 1. The
-                // colour is looked up by row handle, so grid row order must match table 1 row
-                // order.
+                // colour is looked up by the row's own index in table 1, so sorting or filtering
+                // the grid keeps each row's colour.
+                int rowIndex = ((GridView)sender).GetDataSourceRowIndex(e.RowHandle);
                 if (e.RowHandle != int.MinValue
                     && e.RowHandle != GridControl.AutoFilterRowHandle
                     && e.RowHandle > -1
-                    && dsResturn.Tables[1].Rows.Count > e.RowHandle) {
+                    && rowIndex > -1
+                    && dsResturn.Tables[1].Rows.Count > rowIndex) {
                     // Only cells whose own value in table 1 is non-empty get coloured; the whole
                     // row shares one "Color" value.
-                    if (!dsResturn.Tables[1].Rows[e.RowHandle][e.Column.FieldName].ToString().Equals("")) {
+                    if (!dsResturn.Tables[1].Rows[rowIndex][e.Column.FieldName].ToString().Equals("")) {
                         // "Color" must be an HTML colour string (for example "#FF0000" or "Red"),
                         // or FromHtml throws.
-                        e.Appearance.BackColor = ColorTranslator.FromHtml(dsResturn.Tables[1].Rows[e.RowHandle]["Color"].ToString());
+                        e.Appearance.BackColor = ColorTranslator.FromHtml(dsResturn.Tables[1].Rows[rowIndex]["Color"].ToString());
                         e.Appearance.Options.UseBackColor = true;
                     }
                 }
