@@ -1234,7 +1234,7 @@ namespace POSClient.Form
 			cOpenResultName.VisibleIndex = 0;
 			// cOpenResultValue
 			cOpenResultValue.Caption = "Value";
-			cOpenResultValue.FieldName = "Value";
+			cOpenResultValue.FieldName = "ResultValue";
 			cOpenResultValue.Name = "cOpenResultValue";
 			cOpenResultValue.Visible = true;
 			cOpenResultValue.VisibleIndex = 1;
