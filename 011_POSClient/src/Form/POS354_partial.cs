@@ -274,6 +274,7 @@ namespace POSClient.Form
                     // Buttons are spaced by a 6 px gap. For example, a first button at x = 6 that
                     // is 100 wide puts the next one at x = 112.
                     _point.X += _btk.Width + 6;
+                    g.Dispose();
                 }
             }
         }
