@@ -121,22 +121,22 @@ namespace POSClient.Form {
         private void gvCheckResult_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
 
-            // Cell shading needs a second result table. Table 1 is read in step with the grid:
-            // grid row N is shaded from row N of table 1.
+            // Cell shading needs a second result table. A grid row is shaded from its own record's
+            // row of table 1, however the grid is sorted or filtered.
             if (dsResturn.Tables.Count >= 2)
             {
-                
+                int rowIndex = ((DevExpress.XtraGrid.Views.Grid.GridView)sender).GetDataSourceRowIndex(e.RowHandle);
                 // The auto-filter row and invalid handles are negative, and the count check stops
-                // row handles that table 1 has no row for. Without it the indexer below throws.
-                if (e.RowHandle != GridControl.AutoFilterRowHandle && e.RowHandle != GridControl.InvalidRowHandle && e.RowHandle > -1 && dsResturn.Tables[1].Rows.Count > e.RowHandle)
+                // rows that table 1 has no row for. Without it the indexer below throws.
+                if (e.RowHandle != GridControl.AutoFilterRowHandle && e.RowHandle != GridControl.InvalidRowHandle && e.RowHandle > -1 && rowIndex > -1 && dsResturn.Tables[1].Rows.Count > rowIndex)
                 {
                     // Only cells whose own column is non-empty in table 1 get shaded. Table 1 must
                     // have a column for every FieldName in the grid, or this lookup throws.
-                    if (!dsResturn.Tables[1].Rows[e.RowHandle][e.Column.FieldName].ToString().Equals(""))
+                    if (!dsResturn.Tables[1].Rows[rowIndex][e.Column.FieldName].ToString().Equals(""))
                     {
                         // The "Color" value goes through ColorTranslator.FromHtml, so it must be
                         // an HTML colour string or a known colour name.
-                        e.Appearance.BackColor = ColorTranslator.FromHtml(dsResturn.Tables[1].Rows[e.RowHandle]["Color"].ToString());
+                        e.Appearance.BackColor = ColorTranslator.FromHtml(dsResturn.Tables[1].Rows[rowIndex]["Color"].ToString());
                         e.Appearance.Options.UseBackColor = true;
                     }
                 }
