@@ -487,7 +487,7 @@ namespace POSClient.Form
             string v_tenbaocao = "";
 
             SaveFileDialog dlg = new SaveFileDialog();
-            dlg.InitialDirectory = Convert.ToString(Environment.SpecialFolder.MyDocuments);
+            dlg.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
             dlg.Filter = "(*.XLSX)|*" + ".xlsx";
             if (type == 1)
             {
@@ -539,8 +539,8 @@ namespace POSClient.Form
                         excel.Columns.AutoFit();
                         ((Microsoft.Office.Interop.Excel.Worksheet)excel.ActiveWorkbook.Sheets[excel.ActiveWorkbook.Sheets.Count]).Delete();
                         excel.Visible = true;
-                        // ".xlsx" is appended to the dialog's file name here.
-                        excelworkBook.SaveAs(dlg.FileName + ".xlsx", Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                        // The workbook is saved under the dialog's file name, which carries ".xlsx".
+                        excelworkBook.SaveAs(dlg.FileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                         UltilEffect.f_Notify("Đã xuất file thành công", true);
                         UltilEffect.f_Close_WaitForm();
                     }
