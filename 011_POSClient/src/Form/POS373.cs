@@ -508,8 +508,8 @@ namespace POSClient.Form
                         // Excel is made visible and stays open for the user after the file is
                         // saved.
                         xlApp.Visible = true;
-                        // SaveAs appends ".xlsx" to the name chosen in the dialog.
-                        workbook.SaveAs(sf.FileName + ".xlsx", Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                        // SaveAs takes the name chosen in the dialog, which carries ".xlsx".
+                        workbook.SaveAs(sf.FileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                         UltilEffect.f_Notify("Đã xuất file thành công", true);
                         UltilEffect.f_Close_WaitForm();
                     }
