@@ -259,8 +259,8 @@ namespace POSClient.Form
 
                     ((Microsoft.Office.Interop.Excel.Worksheet)excelApp.ActiveWorkbook.Sheets[excelApp.ActiveWorkbook.Sheets.Count]).Delete();
                     excelApp.Visible = true;
-                    // The dialog name gets ".xlsx" appended here.
-                    excelBook.SaveAs(saveFileDialog1.FileName + ".xlsx", System.Reflection.Missing.Value, System.Reflection.Missing.Value,
+                    // The dialog name already carries ".xlsx".
+                    excelBook.SaveAs(saveFileDialog1.FileName, System.Reflection.Missing.Value, System.Reflection.Missing.Value,
                         System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value,
                         Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
                     UltilEffect.f_Notify("Đã xuất file thành công", true);
