@@ -239,7 +239,7 @@ namespace POSClient.Form
                         excel.Columns.AutoFit();
                         ((Microsoft.Office.Interop.Excel.Worksheet)excel.ActiveWorkbook.Sheets[excel.ActiveWorkbook.Sheets.Count]).Delete();
                         excel.Visible = true;
-                        WB.SaveAs(save.FileName + ".xlsx",
+                        WB.SaveAs(save.FileName,
                        Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange,
                        Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
 
