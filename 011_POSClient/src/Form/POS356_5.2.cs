@@ -329,7 +329,7 @@ namespace POSClient.Form
 
                         excel.Visible = true;
 
-                        workbook.SaveAs(saveFileDialog.FileName + ".xlsx", Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                        workbook.SaveAs(saveFileDialog.FileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
 
                         UltilEffect.f_Notify("Đã xuất file thành công", true);
                         UltilEffect.f_Close_WaitForm();
