@@ -429,7 +429,7 @@ namespace POSClient.Form
                     {
 
                         SaveFileDialog sfd = new SaveFileDialog();
-                        sfd.InitialDirectory = Convert.ToString(Environment.SpecialFolder.MyDocuments);
+                        sfd.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
                         sfd.Filter = "(*.XLSX)|*.xlsx";
                         DateTime date = DateTime.Now;
                         date = date.Date;
