@@ -650,7 +650,7 @@ namespace POSClient.Form
             if (this.gv_Data.RowCount > 0)
             {
                 System.Windows.Forms.SaveFileDialog dialog = new System.Windows.Forms.SaveFileDialog();
-                dialog.InitialDirectory = Convert.ToString(Environment.SpecialFolder.MyDocuments);
+                dialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
                 dialog.Filter = "(*.XLSX)|*.xlsx";
                 l_sOnlineFile = "template_dinhnghia_maykemphukien";
                 dialog.FileName = l_sOnlineFile;
