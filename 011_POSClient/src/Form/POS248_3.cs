@@ -120,32 +120,38 @@ namespace POSClient.Form
             var lstPara = clsTools.Where(x => x.ParaType == "DEFINE_COLOR");
             if (lstPara.Any())
             {
-                // The literal after ?? is used only when the matched row's ParaValue is null. The
-                // result must be a string that ColorTranslator.FromHtml accepts, such as
+                // The literal after ?? is used when the row is missing or its ParaValue is empty.
+                // The result must be a string that ColorTranslator.FromHtml accepts, such as
                 // "#1e88e5".
-                COLOR_TAB_CHECK = System.Drawing.ColorTranslator.FromHtml(lstPara.Where(x => x.ParaKey == "COLOR_TAB_CHECK").FirstOrDefault().ParaValue ?? "#1e88e5");
-                COLOR_TAB_UPDATE = System.Drawing.ColorTranslator.FromHtml(lstPara.Where(x => x.ParaKey == "COLOR_TAB_UPDATE").FirstOrDefault().ParaValue ?? "#d81b60");
-                COLOR_TAB_OPEN = System.Drawing.ColorTranslator.FromHtml(lstPara.Where(x => x.ParaKey == "COLOR_TAB_OPEN").FirstOrDefault().ParaValue ?? "#8e24aa");
-                COLOR_TAB_DEFINE = System.Drawing.ColorTranslator.FromHtml(lstPara.Where(x => x.ParaKey == "COLOR_TAB_DEFINE").FirstOrDefault().ParaValue ?? "#27ae60");
+                COLOR_TAB_CHECK = System.Drawing.ColorTranslator.FromHtml(fParaValue(lstPara, "COLOR_TAB_CHECK") ?? "#1e88e5");
+                COLOR_TAB_UPDATE = System.Drawing.ColorTranslator.FromHtml(fParaValue(lstPara, "COLOR_TAB_UPDATE") ?? "#d81b60");
+                COLOR_TAB_OPEN = System.Drawing.ColorTranslator.FromHtml(fParaValue(lstPara, "COLOR_TAB_OPEN") ?? "#8e24aa");
+                COLOR_TAB_DEFINE = System.Drawing.ColorTranslator.FromHtml(fParaValue(lstPara, "COLOR_TAB_DEFINE") ?? "#27ae60");
                 // The FRIDAY tab falls back to the same green as the Define tab.
-                COLOR_TAB_FRIDAY = System.Drawing.ColorTranslator.FromHtml(lstPara.Where(x => x.ParaKey == "COLOR_TAB_FRIDAY").FirstOrDefault().ParaValue ?? "#27ae60");
-                COLOR_GRID_EVEN_ROW_CHECK = System.Drawing.ColorTranslator.FromHtml(lstPara.Where(x => x.ParaKey == "COLOR_GRID_EVEN_ROW_CHECK").FirstOrDefault().ParaValue ?? "#b3e5fc");
-                COLOR_GRID_EVEN_ROW_UPDATE = System.Drawing.ColorTranslator.FromHtml(lstPara.Where(x => x.ParaKey == "COLOR_GRID_EVEN_ROW_UPDATE").FirstOrDefault().ParaValue ?? "#f8bbd0");
-                COLOR_GRID_EVEN_ROW_OPEN = System.Drawing.ColorTranslator.FromHtml(lstPara.Where(x => x.ParaKey == "COLOR_GRID_EVEN_ROW_OPEN").FirstOrDefault().ParaValue ?? "#e1bee7");
-                COLOR_GRID_EVEN_ROW_DEFINE = System.Drawing.ColorTranslator.FromHtml(lstPara.Where(x => x.ParaKey == "COLOR_GRID_EVEN_ROW_DEFINE").FirstOrDefault().ParaValue ?? "#c8e6c9");
-                COLOR_GRID_EVEN_ROW_FRIDAY = System.Drawing.ColorTranslator.FromHtml(lstPara.Where(x => x.ParaKey == "COLOR_GRID_EVEN_ROW_FRIDAY").FirstOrDefault().ParaValue ?? "#ffe3af");
+                COLOR_TAB_FRIDAY = System.Drawing.ColorTranslator.FromHtml(fParaValue(lstPara, "COLOR_TAB_FRIDAY") ?? "#27ae60");
+                COLOR_GRID_EVEN_ROW_CHECK = System.Drawing.ColorTranslator.FromHtml(fParaValue(lstPara, "COLOR_GRID_EVEN_ROW_CHECK") ?? "#b3e5fc");
+                COLOR_GRID_EVEN_ROW_UPDATE = System.Drawing.ColorTranslator.FromHtml(fParaValue(lstPara, "COLOR_GRID_EVEN_ROW_UPDATE") ?? "#f8bbd0");
+                COLOR_GRID_EVEN_ROW_OPEN = System.Drawing.ColorTranslator.FromHtml(fParaValue(lstPara, "COLOR_GRID_EVEN_ROW_OPEN") ?? "#e1bee7");
+                COLOR_GRID_EVEN_ROW_DEFINE = System.Drawing.ColorTranslator.FromHtml(fParaValue(lstPara, "COLOR_GRID_EVEN_ROW_DEFINE") ?? "#c8e6c9");
+                COLOR_GRID_EVEN_ROW_FRIDAY = System.Drawing.ColorTranslator.FromHtml(fParaValue(lstPara, "COLOR_GRID_EVEN_ROW_FRIDAY") ?? "#ffe3af");
                 // All odd-row colours fall back to white, so only even rows are tinted unless a
                 // value is set.
-                COLOR_GRID_ODD_ROW_CHECK = System.Drawing.ColorTranslator.FromHtml(lstPara.Where(x => x.ParaKey == "COLOR_GRID_ODD_ROW_CHECK").FirstOrDefault().ParaValue ?? "#ffffff");
-                COLOR_GRID_ODD_ROW_UPDATE = System.Drawing.ColorTranslator.FromHtml(lstPara.Where(x => x.ParaKey == "COLOR_GRID_ODD_ROW_UPDATE").FirstOrDefault().ParaValue ?? "#ffffff");
-                COLOR_GRID_ODD_ROW_OPEN = System.Drawing.ColorTranslator.FromHtml(lstPara.Where(x => x.ParaKey == "COLOR_GRID_ODD_ROW_OPEN").FirstOrDefault().ParaValue ?? "#ffffff");
-                COLOR_GRID_ODD_ROW_DEFINE = System.Drawing.ColorTranslator.FromHtml(lstPara.Where(x => x.ParaKey == "COLOR_GRID_ODD_ROW_DEFINE").FirstOrDefault().ParaValue ?? "#ffffff");
-                COLOR_GRID_ODD_ROW_FRIDAY = System.Drawing.ColorTranslator.FromHtml(lstPara.Where(x => x.ParaKey == "COLOR_GRID_ODD_ROW_FRIDAY").FirstOrDefault().ParaValue ?? "#ffffff");
+                COLOR_GRID_ODD_ROW_CHECK = System.Drawing.ColorTranslator.FromHtml(fParaValue(lstPara, "COLOR_GRID_ODD_ROW_CHECK") ?? "#ffffff");
+                COLOR_GRID_ODD_ROW_UPDATE = System.Drawing.ColorTranslator.FromHtml(fParaValue(lstPara, "COLOR_GRID_ODD_ROW_UPDATE") ?? "#ffffff");
+                COLOR_GRID_ODD_ROW_OPEN = System.Drawing.ColorTranslator.FromHtml(fParaValue(lstPara, "COLOR_GRID_ODD_ROW_OPEN") ?? "#ffffff");
+                COLOR_GRID_ODD_ROW_DEFINE = System.Drawing.ColorTranslator.FromHtml(fParaValue(lstPara, "COLOR_GRID_ODD_ROW_DEFINE") ?? "#ffffff");
+                COLOR_GRID_ODD_ROW_FRIDAY = System.Drawing.ColorTranslator.FromHtml(fParaValue(lstPara, "COLOR_GRID_ODD_ROW_FRIDAY") ?? "#ffffff");
                 // The memo colours mark success and failure messages, with light blue and light
                 // red as fallbacks.
-                COLOR_MEMO_SUCCESS = System.Drawing.ColorTranslator.FromHtml(lstPara.Where(x => x.ParaKey == "COLOR_MEMO_SUCCESS").FirstOrDefault().ParaValue ?? "#81d4fa");
-                COLOR_MEMO_FAIL = System.Drawing.ColorTranslator.FromHtml(lstPara.Where(x => x.ParaKey == "COLOR_MEMO_FAIL").FirstOrDefault().ParaValue ?? "#ef9a9a");
+                COLOR_MEMO_SUCCESS = System.Drawing.ColorTranslator.FromHtml(fParaValue(lstPara, "COLOR_MEMO_SUCCESS") ?? "#81d4fa");
+                COLOR_MEMO_FAIL = System.Drawing.ColorTranslator.FromHtml(fParaValue(lstPara, "COLOR_MEMO_FAIL") ?? "#ef9a9a");
             }
+        }
+
+        private string fParaValue(System.Collections.Generic.IEnumerable<DTO_FRIDAY_DefineTools> rows, string paraKey)
+        {
+            var item = rows.Where(x => x.ParaKey == paraKey).FirstOrDefault();
+            return (item == null || string.IsNullOrEmpty(item.ParaValue)) ? null : item.ParaValue;
         }
     }
 }
