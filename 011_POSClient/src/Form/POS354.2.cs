@@ -180,32 +180,38 @@ namespace POSClient.Form
             if (vPara.Any() == true)
             {
                 //TAB MÀU
-                COLOR_TAB_CHECK = ColorTranslator.FromHtml(vPara.Where(k => k.ParaKey == "COLOR_CHECK").FirstOrDefault().ParaValue ?? "#1e88e5");
-                COLOR_TAB_UPDATE = ColorTranslator.FromHtml(vPara.Where(k => k.ParaKey == "COLOR_UPDATE").FirstOrDefault().ParaValue ?? "#d81b60");
-                COLOR_TAB_OPEN = ColorTranslator.FromHtml(vPara.Where(k => k.ParaKey == "COLOR_OPEN").FirstOrDefault().ParaValue ?? "#8e24aa");
-                COLOR_TAB_DEFINE = ColorTranslator.FromHtml(vPara.Where(k => k.ParaKey == "COLOR_DEFINE").FirstOrDefault().ParaValue ?? "#27ae60");
-                COLOR_TAB_FRIDAY = ColorTranslator.FromHtml(vPara.Where(k => k.ParaKey == "COLOR_TAB_FRIDAY").FirstOrDefault().ParaValue ?? "#27ae60");
+                COLOR_TAB_CHECK = ColorTranslator.FromHtml(fParaValue(vPara, "COLOR_CHECK") ?? "#1e88e5");
+                COLOR_TAB_UPDATE = ColorTranslator.FromHtml(fParaValue(vPara, "COLOR_UPDATE") ?? "#d81b60");
+                COLOR_TAB_OPEN = ColorTranslator.FromHtml(fParaValue(vPara, "COLOR_OPEN") ?? "#8e24aa");
+                COLOR_TAB_DEFINE = ColorTranslator.FromHtml(fParaValue(vPara, "COLOR_DEFINE") ?? "#27ae60");
+                COLOR_TAB_FRIDAY = ColorTranslator.FromHtml(fParaValue(vPara, "COLOR_TAB_FRIDAY") ?? "#27ae60");
 
                 //TAB XUẤT HIỆN TRÊN GRIDVIEW
-                COLOR_GRID_EVEN_ROW_CHECK = ColorTranslator.FromHtml(vPara.Where(k => k.ParaKey == "COLOR_GRID_EVEN_ROW_CHECK").FirstOrDefault().ParaValue ?? "#b3e5fc");
+                COLOR_GRID_EVEN_ROW_CHECK = ColorTranslator.FromHtml(fParaValue(vPara, "COLOR_GRID_EVEN_ROW_CHECK") ?? "#b3e5fc");
                 // The literals after ?? pair a tint for even rows with "#ffffff" for odd rows,
                 // e.g. "#b3e5fc" and "#ffffff" on the check grid, so that rows alternate.
-                COLOR_GRID_EVEN_ROW_UPDATE = ColorTranslator.FromHtml(vPara.Where(k => k.ParaKey == "COLOR_GRID_EVEN_ROW_UPDATE").FirstOrDefault().ParaValue ?? "#f8bbd0");
-                COLOR_GRID_EVEN_ROW_OPEN = ColorTranslator.FromHtml(vPara.Where(k => k.ParaKey == "COLOR_GRID_EVEN_ROW_OPEN").FirstOrDefault().ParaValue ?? "#e1bee7");
-                COLOR_GRID_EVEN_ROW_DEFINE = ColorTranslator.FromHtml(vPara.Where(k => k.ParaKey == "COLOR_GRID_EVEN_ROW_DEFINE").FirstOrDefault().ParaValue ?? "#c8e6c9");
-                COLOR_GRID_EVEN_ROW_FRIDAY = ColorTranslator.FromHtml(vPara.Where(k => k.ParaKey == "COLOR_GRID_EVEN_ROW_FRIDAY").FirstOrDefault().ParaValue ?? "#ffe3af");
+                COLOR_GRID_EVEN_ROW_UPDATE = ColorTranslator.FromHtml(fParaValue(vPara, "COLOR_GRID_EVEN_ROW_UPDATE") ?? "#f8bbd0");
+                COLOR_GRID_EVEN_ROW_OPEN = ColorTranslator.FromHtml(fParaValue(vPara, "COLOR_GRID_EVEN_ROW_OPEN") ?? "#e1bee7");
+                COLOR_GRID_EVEN_ROW_DEFINE = ColorTranslator.FromHtml(fParaValue(vPara, "COLOR_GRID_EVEN_ROW_DEFINE") ?? "#c8e6c9");
+                COLOR_GRID_EVEN_ROW_FRIDAY = ColorTranslator.FromHtml(fParaValue(vPara, "COLOR_GRID_EVEN_ROW_FRIDAY") ?? "#ffe3af");
 
                 //TAB XUẤT HIỆN TRÊN GRIDVIEW
-                COLOR_GRID_ODD_ROW_CHECK = ColorTranslator.FromHtml(vPara.Where(k => k.ParaKey == "COLOR_GRID_ODD_ROW_CHECK").FirstOrDefault().ParaValue ?? "#ffffff");
-                COLOR_GRID_ODD_ROW_UPDATE = ColorTranslator.FromHtml(vPara.Where(k => k.ParaKey == "COLOR_GRID_ODD_ROW_UPDATE").FirstOrDefault().ParaValue ?? "#ffffff");
-                COLOR_GRID_ODD_ROW_OPEN = ColorTranslator.FromHtml(vPara.Where(k => k.ParaKey == "COLOR_GRID_ODD_ROW_OPEN").FirstOrDefault().ParaValue ?? "#ffffff");
-                COLOR_GRID_ODD_ROW_DEFINE = ColorTranslator.FromHtml(vPara.Where(k => k.ParaKey == "COLOR_GRID_ODD_ROW_DEFINE").FirstOrDefault().ParaValue ?? "#ffffff");
-                COLOR_GRID_ODD_ROW_FRIDAY = ColorTranslator.FromHtml(vPara.Where(k => k.ParaKey == "COLOR_GRID_ODD_ROW_FRIDAY").FirstOrDefault().ParaValue ?? "#ffffff");
+                COLOR_GRID_ODD_ROW_CHECK = ColorTranslator.FromHtml(fParaValue(vPara, "COLOR_GRID_ODD_ROW_CHECK") ?? "#ffffff");
+                COLOR_GRID_ODD_ROW_UPDATE = ColorTranslator.FromHtml(fParaValue(vPara, "COLOR_GRID_ODD_ROW_UPDATE") ?? "#ffffff");
+                COLOR_GRID_ODD_ROW_OPEN = ColorTranslator.FromHtml(fParaValue(vPara, "COLOR_GRID_ODD_ROW_OPEN") ?? "#ffffff");
+                COLOR_GRID_ODD_ROW_DEFINE = ColorTranslator.FromHtml(fParaValue(vPara, "COLOR_GRID_ODD_ROW_DEFINE") ?? "#ffffff");
+                COLOR_GRID_ODD_ROW_FRIDAY = ColorTranslator.FromHtml(fParaValue(vPara, "COLOR_GRID_ODD_ROW_FRIDAY") ?? "#ffffff");
 
                 //THÔNG BÁO MÀU
-                COLOR_MEMO_SUCCESS = ColorTranslator.FromHtml(vPara.Where(k => k.ParaKey == "COLOR_MEMO_SUCCESS").FirstOrDefault().ParaValue ?? "#81d4fa");
-                COLOR_MEMO_FAIL = ColorTranslator.FromHtml(vPara.Where(k => k.ParaKey == "COLOR_MEMO_FAIL").FirstOrDefault().ParaValue ?? "#ef9a9a");
+                COLOR_MEMO_SUCCESS = ColorTranslator.FromHtml(fParaValue(vPara, "COLOR_MEMO_SUCCESS") ?? "#81d4fa");
+                COLOR_MEMO_FAIL = ColorTranslator.FromHtml(fParaValue(vPara, "COLOR_MEMO_FAIL") ?? "#ef9a9a");
             }
+        }
+
+        private string fParaValue(System.Collections.Generic.IEnumerable<DTO_GARDANIX_DefineTools> rows, string paraKey)
+        {
+            var item = rows.Where(x => x.ParaKey == paraKey).FirstOrDefault();
+            return (item == null || string.IsNullOrEmpty(item.ParaValue)) ? null : item.ParaValue;
         }
     }
 }
