@@ -3868,6 +3868,25 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PromotionCheckOfAnUnknownOrderAfterAFoundOneListsNoRows()
+        {
+            ShownMainWindow("10001", "pos123");
+            // Tool For Support's Kiểm tra thông tin chung, CTKM đã được check (type 3): order 5001 lists its item, then an unknown order.
+            POS248 screen = new POS248();
+            screen.Show();
+            Field<BaseEdit>(screen, "lueType").EditValue = "3";
+            Field<Control>(screen, "txtPara1").Text = "5001";
+            Call(screen, "btnCheck_Click", screen, EventArgs.Empty);
+            GridView rows = Field<GridView>(screen, "gvResult");
+            Assert.Equal(1, rows.RowCount);
+            Field<Control>(screen, "txtPara1").Text = "9999";
+            Call(screen, "btnCheck_Click", screen, EventArgs.Empty);
+            Assert.Equal("Không tìm thấy đơn hàng", Field<Control>(screen, "mmResult").Text);
+            Assert.Equal(0, rows.RowCount);
+            screen.Close();
+        }
+
+        [Fact]
         public void SavedDocumentsAreListedByNoListOfAnotherKind()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
