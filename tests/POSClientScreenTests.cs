@@ -240,6 +240,34 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ReceiptWithoutPoSavesTheShortfallOfItsTypedRealQuantityApart()
+        {
+            Ribb ribb = ShownMainWindow("10003", "pos789");
+            // Receipt 7110 (a type-06 shop's, without PO), its own line the second (7108's is read beside it): 24 on the invoice,
+            // 20 really received, then Lưu.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS231)) return;
+                GridView lines = Field<GridView>(dialog, "gvPODetail");
+                lines.SetRowCellValue(1, "InputQuantity", 24);
+                lines.SetRowCellValue(1, "InputQuantityR", 20);
+                Call(Field<SimpleButton>(dialog, "btnSave"), "OnClick", EventArgs.Empty);
+            });
+            Call(ribb, "mnMuaHang_ItemClick", ribb, null);
+            POS016 search = ribb.MdiChildren.OfType<POS016>().Single();
+            Field<ComboBox>(search, "cboSearchType").SelectedValue = "2";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gvResult");
+            found.FocusedRowHandle = Enumerable.Range(0, found.RowCount).Single(i => "7110".Equals(Convert.ToString(found.GetRowCellValue(i, "GRPONum"))));
+            Call(search, "btnViewDetail_Click", search, EventArgs.Empty);
+            timer.Stop();
+
+            // Beside the shop's row of the 20 received, the shop's 130 warehouse gets a row of the 4 owed.
+            DataTable saved = (DataTable)Server.LastCall("pos", "WCF_InsertGRPODetail_New")["tbl_SODetail"];
+            Assert.Equal("4", saved.Rows.Cast<DataRow>().Single(r => r["Whscode"].ToString() == "SH006130")["InputQuantityR"]);
+        }
+
+        [Fact]
         public void NewSalesOrderTakesTheTypedItemsPickedImeiAndSavesTheLine()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -2953,6 +2981,20 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PriceEditedAfterASearchOfEveryPriceListIsSavedToItsRowsList()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnXemGiaSanPham_ItemClick", ribb, null);
+            POS184 prices = ribb.MdiChildren.OfType<POS184>().Single();
+            // No price list chosen (0) searches them all; the line found is of Bảng giá lẻ, list 1.
+            Field<Control>(prices, "btnIDProduct").Text = "00101001";
+            Call(prices, "btnSearch_Click", prices, EventArgs.Empty);
+            Field<GridView>(prices, "gvViewPrice").SetRowCellValue(0, "priceNew", "4,590,000");
+            Call(prices, "btnUpdate_Click", prices, EventArgs.Empty);
+            Assert.Equal(1, Server.LastCall("pos", "WCF_POS_XemGiaSanPham_Update")["p_ListID"]);
+        }
+
+        [Fact]
         public void BankReconciliationBatchImportedAndSavedIsListedWithTheSheetsRows()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -3036,6 +3078,23 @@ namespace Program.Tests
             {
                 UltilEffect.f_GetAlertObject_2(ribb, null, null, null);
             }
+        }
+
+        [Fact]
+        public void ConfigurationChangeImportCancelledBeforeItIsSentCancelsTheImportedDocument()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnImportXDCH_ItemClick", ribb, null);
+            POS196 import = ribb.MdiChildren.OfType<POS196>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Import_XDCH.xlsx", new object[] { 1, "SH001", 1, "SP0001", "", 1, "SH001010", "SP0002", "", 1, "SH001010", 100000, "", 0 });
+            Call(import, "btnImport_Click", import, EventArgs.Empty);
+            File.Delete(book);
+            Timer timer = AnswerYes();
+            Call(import, "btnDel_Click", import, EventArgs.Empty);
+            timer.Stop();
+
+            // Hủy right after the import cancels the document the import made, 8001.
+            Assert.Equal(8001, Server.LastCall("pos", "WCF_KSNB_Send_Approve_XDCH")["a_SoChungTu"]);
         }
 
         [Fact]
@@ -3265,6 +3324,48 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ServiceOrderSplitInThreeInvoicesMakesTheThirdOrderOfItsOwnLineAlone()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            Call(ribb, "mnSOService_ItemClick", ribb, null);
+            timer.Stop();
+            POS120 order = ribb.MdiChildren.OfType<POS120>().Single();
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            foreach (string split in new[] { "1", "2", "3" })
+            {
+                int row = lines.RowCount - 1;
+                lines.SetRowCellValue(row, "Desc", "Dich vu " + split);
+                lines.SetRowCellValue(row, "Price", 100000d);
+                lines.SetRowCellValue(row, "Account", "511300100");
+                lines.SetRowCellValue(row, "GiaVon", 100000m);
+                lines.SetRowCellValue(row, "Split", split);
+                Call(order, "f_Reset_Grid");
+            }
+            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
+            // In: POS121 takes a bill number for each invoice, its In opens POS123, whose Hoàn tất makes invoices 2 and 3 new orders.
+            Timer yes = AnswerYes();
+            timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS121)
+                {
+                    foreach (POS121.DTO_PayHeader header in Field<BindingList<POS121.DTO_PayHeader>>(dialog, "g_lisPayHeader"))
+                    {
+                        header.SyBill = "AA/26E";
+                        header.NuBill = "000000" + header.STT;
+                    }
+                    Call(dialog, "btnPrint_Click", dialog, EventArgs.Empty);
+                }
+                if (dialog is POS123) Call(dialog, "btnFinish_Click", dialog, EventArgs.Empty);
+            });
+            Call(order, "btnPrintSO_Click", order, EventArgs.Empty);
+            timer.Stop();
+            yes.Stop();
+
+            Assert.Equal("2", Server.LastCall("pos", "WCF_SplitNew_SOService")["a_LineList"]);
+        }
+
+        [Fact]
         public void ServiceOrderReturnPayoutFinishesWithTheCashItSaved()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -3418,6 +3519,21 @@ namespace Program.Tests
             Field<Control>(customers, "txtPhone").Text = "0901234567";
             Call(customers, "btnSearch_Click", customers, EventArgs.Empty);
             Assert.Equal("100001 Tran Thi Binh", found.GetRowCellValue(0, "CardCode") + " " + found.GetRowCellValue(0, "CardName"));
+        }
+
+        [Fact]
+        public void CustomerPickedSecondFromTheSearchIsUpdatedWithItsOwnIdCardAndEmail()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnCreateCustomer_ItemClick", ribb, null);
+            POS168 customers = ribb.MdiChildren.OfType<POS168>().Single();
+            // The blank search lists 100001 Tran Thi Binh, then 100101 Vo Minh Chau, who is picked and updated as found.
+            Call(customers, "btnSearch_Click", customers, EventArgs.Empty);
+            GridView found = Field<GridView>(customers, "gvCustomer");
+            found.FocusedRowHandle = Enumerable.Range(0, found.RowCount).Single(i => "100101" == Convert.ToString(found.GetRowCellValue(i, "CardCode")));
+            Call(customers, "btnSave_Click", customers, EventArgs.Empty);
+            var sent = Server.LastCall("pos", "WCF_COMMOND_InsertCustomer");
+            Assert.Equal(new object[] { "100101", "079090000001", "chau@example.com" }, new[] { sent["a_CardCode"], sent["a_Identity"], sent["a_Email"] });
         }
 
         [Fact]
@@ -3749,6 +3865,25 @@ namespace Program.Tests
             // Tool For Support's Kiểm tra of a used-device document (type 1) with Số chứng từ máy cũ empty.
             System.Data.DataTable found = Commond.g_Client.WCF_Support_Check_AllInOne(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, 1, "", "", "", "", "", DateTime.Now);
             Assert.Equal("0", Convert.ToString(found.Rows[0]["Result"]));
+        }
+
+        [Fact]
+        public void PromotionCheckOfAnUnknownOrderAfterAFoundOneListsNoRows()
+        {
+            ShownMainWindow("10001", "pos123");
+            // Tool For Support's Kiểm tra thông tin chung, CTKM đã được check (type 3): order 5001 lists its item, then an unknown order.
+            POS248 screen = new POS248();
+            screen.Show();
+            Field<BaseEdit>(screen, "lueType").EditValue = "3";
+            Field<Control>(screen, "txtPara1").Text = "5001";
+            Call(screen, "btnCheck_Click", screen, EventArgs.Empty);
+            GridView rows = Field<GridView>(screen, "gvResult");
+            Assert.Equal(1, rows.RowCount);
+            Field<Control>(screen, "txtPara1").Text = "9999";
+            Call(screen, "btnCheck_Click", screen, EventArgs.Empty);
+            Assert.Equal("Không tìm thấy đơn hàng", Field<Control>(screen, "mmResult").Text);
+            Assert.Equal(0, rows.RowCount);
+            screen.Close();
         }
 
         [Fact]
@@ -4424,6 +4559,54 @@ namespace Program.Tests
             serials.CloseEditor();
             timer.Stop();
 
+            Assert.Equal(new[] { "IMEI0002" }, Field<BindingList<DTO_ImeiDetail>>(issue, "g_listDTO_ImeiDetail").Select(d => d.Imei_Detail).Where(i => !string.IsNullOrEmpty(i)));
+        }
+
+        [Fact]
+        public void UsageIssueSerialPickedForALineTakesItBesideALineOfAnotherWarehouse()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnuXuatsudung_ItemClick", ribb, null);
+            POS149 issue = ribb.MdiChildren.OfType<POS149>().Single();
+            // SP0002 typed with Enter takes SH001-02 from the stock list (POS044), then SP0001 SH001-01.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POSClient.Form.FormCon.POS044)) return;
+                GridView stock = Field<GridView>(dialog, "gridViewDSPH");
+                stock.FocusedRowHandle = stock.RowCount - 1;
+                Call(dialog, "btnChon_Click", dialog, EventArgs.Empty);
+            });
+            GridView lines = Field<GridView>(issue, "gridView_Data");
+            foreach (string item in new[] { "SP0002", "SP0001" })
+            {
+                lines.FocusedRowHandle = lines.DataRowCount - 1;
+                lines.FocusedColumn = lines.Columns["ItemCode"];
+                Application.DoEvents();
+                lines.ShowEditor();
+                lines.ActiveEditor.Text = item;
+                Call(issue, "repositoryItemButtonEdit_MaSP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            }
+            timer.Stop();
+            // SP0001's IMEI lookup (POS047) finds IMEI0002 (SH001-01) and IMEI0003 (SH001-02): IMEI0002 ticked, Chọn.
+            timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POSClient.Form.FormCon.POS047)) return;
+                Call(dialog, "btn_tim_Click", dialog, EventArgs.Empty);
+                Field<BindingList<POSClient.Form.FormCon.POS047.ObjSerial>>(dialog, "ListObjSerial").Single(serial => serial.Serial == "IMEI0002").IsCheck = true;
+                Call(dialog, "btnFinish_Click", dialog, EventArgs.Empty);
+            });
+            lines.FocusedRowHandle = 1;
+            Field<DevExpress.XtraTab.XtraTabControl>(issue, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(issue, "xtraTabPage2");
+            GridView serials = Field<GridView>(issue, "Grv_Imei");
+            serials.FocusedRowHandle = 0;
+            serials.FocusedColumn = serials.Columns["Imei_Detail"];
+            Application.DoEvents();
+            serials.ShowEditor();
+            Call(issue, "repositoryItemButtonEdit_ImeiDetail_ButtonPressed", serials.ActiveEditor, null);
+            serials.CloseEditor();
+            timer.Stop();
+
+            Assert.Equal(new[] { "SP0002 SH001-02", "SP0001 SH001-01" }, Field<BindingList<POS149.DTO_InOutDetail>>(issue, "g_listDTO_InOutDetail").Where(l => l.ItemCode != "").Select(l => l.ItemCode + " " + l.WhsCode));
             Assert.Equal(new[] { "IMEI0002" }, Field<BindingList<DTO_ImeiDetail>>(issue, "g_listDTO_ImeiDetail").Select(d => d.Imei_Detail).Where(i => !string.IsNullOrEmpty(i)));
         }
 

@@ -227,9 +227,7 @@ namespace POSClient.Form
 
                         // DownloadFileAsync returns at once, and fDownloadFileCompleted reports
                         // the outcome later on its own.
-                        _WebClient.DownloadFileAsync(new Uri(pathgoc), fdlg.FileName);
-
-                        System.Diagnostics.Process.Start(fdlg.FileName);
+                        _WebClient.DownloadFileAsync(new Uri(pathgoc), fdlg.FileName, fdlg.FileName);
                     }
                 }
                 else
@@ -246,13 +244,22 @@ namespace POSClient.Form
         }
 
         /// <summary>
-        /// Only e.Cancelled decides which message appears.
+        /// e.Cancelled and e.Error decide which message appears; the saved file is opened on
+        /// success.
         /// </summary>
         private void fDownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            if (!e.Cancelled)
+            if (!e.Cancelled && e.Error == null)
             {
                 UltilEffect.f_Notify("Tải tập tin thành công.", true);
+                try
+                {
+                    System.Diagnostics.Process.Start((string)e.UserState);
+                }
+                catch (Exception ex)
+                {
+                    UltilEffect.f_Notify(ex.Message, false);
+                }
             }
             else
             {
@@ -480,7 +487,7 @@ namespace POSClient.Form
             string v_tenbaocao = "";
 
             SaveFileDialog dlg = new SaveFileDialog();
-            dlg.InitialDirectory = Convert.ToString(Environment.SpecialFolder.MyDocuments);
+            dlg.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
             dlg.Filter = "(*.XLSX)|*" + ".xlsx";
             if (type == 1)
             {
@@ -532,8 +539,8 @@ namespace POSClient.Form
                         excel.Columns.AutoFit();
                         ((Microsoft.Office.Interop.Excel.Worksheet)excel.ActiveWorkbook.Sheets[excel.ActiveWorkbook.Sheets.Count]).Delete();
                         excel.Visible = true;
-                        // ".xlsx" is appended to the dialog's file name here.
-                        excelworkBook.SaveAs(dlg.FileName + ".xlsx", Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                        // The workbook is saved under the dialog's file name, which carries ".xlsx".
+                        excelworkBook.SaveAs(dlg.FileName, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                         UltilEffect.f_Notify("Đã xuất file thành công", true);
                         UltilEffect.f_Close_WaitForm();
                     }
