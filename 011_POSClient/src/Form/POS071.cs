@@ -1255,24 +1255,7 @@ namespace POSClient.Form
         {
             try
             {
-                using (WebClient client = new WebClient())
-                {
-                    string path = string.Format("{0}", p_sLocal);
-                    string address = string.Format("{0}", p_sOnline);
-                    // File.Move fails if the destination already exists, so an earlier .old copy
-                    // is deleted before the current file is renamed to path.old.
-                    if (File.Exists(path))
-                    {
-                        if (File.Exists(path + ".old"))
-                        {
-                            File.Delete(path + ".old");
-                        }
-                        File.Move(path, path + ".old");
-                    }
-                    // The download runs synchronously, so the file is written before this method
-                    // returns.
-                    client.DownloadFile(new Uri(address), path);
-                }
+                Commond.f_DownloadFile(p_sOnline, p_sLocal);
             }
             catch (Exception exception)
             {

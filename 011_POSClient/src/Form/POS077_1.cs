@@ -351,28 +351,7 @@ namespace POSClient.Form
         {
             try
             {
-                using (System.Net.WebClient client = new System.Net.WebClient())
-                {
-
-                    string sDir = string.Format(@"{0}", p_sLocal);
-                    string sPath = string.Format(@"{0}", p_sOnline);
-
-                    // An existing file at the target is renamed, e.g. Import.xlsx becomes
-                    // Import.xlsx.old, and any earlier .old file is deleted first.
-                    if (File.Exists(sDir))
-                    {
-                        if (File.Exists(sDir + ".old"))
-                        {
-                            File.Delete(sDir + ".old");
-                        }
-
-                        File.Move(sDir, sDir + ".old");
-                    }
-
-                    // DownloadFile returns after the file is written. Errors during the
-                    // transfer are raised into this try.
-                    client.DownloadFile(new Uri(sPath), sDir);
-                }
+                Commond.f_DownloadFile(p_sOnline, p_sLocal);
             }
             catch (Exception ex)
             {

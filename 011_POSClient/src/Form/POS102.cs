@@ -750,22 +750,7 @@ namespace POSClient.Form
             try
             {
 
-                using (WebClient _client = new WebClient())
-                {
-                    string _sPath = string.Format("{0}", p_sLocal);
-                    string _sUrl = string.Format("{0}", p_sOnline);
-                    // An existing file is renamed to ".old", and any earlier ".old" copy is
-                    // deleted first because File.Move throws when the destination already exists.
-                    if (File.Exists(_sPath))
-                    {
-                        if (File.Exists(_sPath + ".old"))
-                        {
-                            File.Delete(_sPath + ".old");
-                        }
-                        File.Move(_sPath, _sPath + ".old");
-                    }
-                    _client.DownloadFile(new Uri(_sUrl), _sPath);
-                }
+                Commond.f_DownloadFile(p_sOnline, p_sLocal);
             }
             catch (Exception ex)
             {

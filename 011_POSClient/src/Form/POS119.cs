@@ -837,24 +837,7 @@ namespace POSClient.Form
             try
             {
                 UltilEffect.f_Show_WaitForm();
-                using (WebClient webClient = new WebClient())
-                {
-                    string sFullPath = string.Format("{0}", p_sLocalPath);
-                    string sPath = string.Format("{0}", p_sOnlinePath);
-                    if (File.Exists(sFullPath))
-                    {
-                        // An existing file is kept under ".old", so saving over
-                        // "PriceImport_Pattern.xlsx" leaves "PriceImport_Pattern.xlsx.old". Any
-                        // older ".old" file is deleted first because File.Move throws IOException
-                        // when the target exists.
-                        if (File.Exists(sFullPath + ".old"))
-                        {
-                            File.Delete(sFullPath + ".old");
-                        }
-                        File.Move(sFullPath, sFullPath + ".old");
-                    }
-                    webClient.DownloadFile(new Uri(sPath), sFullPath);
-                }
+                Commond.f_DownloadFile(p_sOnlinePath, p_sLocalPath);
                 return true;
             }
             catch (Exception ex)

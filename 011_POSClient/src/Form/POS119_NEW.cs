@@ -890,20 +890,7 @@ namespace POSClient.Form
             {
                 UltilEffect.f_Show_WaitForm();
 
-                using (System.Net.WebClient webClient = new System.Net.WebClient())
-                {
-                    string newLocalFileDownload = string.Format("{0}", p_sLocalPath);
-                    string newOnlineFileDownload = string.Format("{0}", p_sOnlinePath);
-                    if (File.Exists(newLocalFileDownload))
-                    {
-                        if (File.Exists(newLocalFileDownload + ".old"))
-                        {
-                            File.Delete(newLocalFileDownload + ".old");
-                        }
-                        File.Move(newLocalFileDownload, newLocalFileDownload + ".old");
-                    }
-                    webClient.DownloadFile(new Uri(newOnlineFileDownload), newLocalFileDownload);
-                }
+                Commond.f_DownloadFile(p_sOnlinePath, p_sLocalPath);
                 return true;
             }
             catch (Exception x1)

@@ -1296,29 +1296,7 @@ namespace POSClient.Form
         {
             try
             {
-                var sb = new StringBuilder();
-                var sbURL = new StringBuilder();
-                using (WebClient client = new WebClient())
-                {
-                    p_sLocal = sb.AppendFormat("{0}", p_sLocal).ToString();
-                    p_sOnline = sbURL.AppendFormat("{0}", p_sOnline).ToString();
-                    // File.Move throws if the target already exists, so an earlier .old copy is
-                    // deleted before the existing file is renamed to .old.
-                    if (File.Exists(p_sLocal))
-                    {
-                        if (File.Exists(p_sLocal + ".old"))
-                        {
-                            File.Delete(p_sLocal + ".old");
-                        }
-
-                        File.Move(p_sLocal, p_sLocal + ".old");
-                    }
-
-                    // The download runs synchronously, so the file is written before this method
-                    // returns.
-                    client.DownloadFile(new Uri(p_sOnline), (p_sLocal));
-
-                }
+                Commond.f_DownloadFile(p_sOnline, p_sLocal);
             }
             catch (System.Exception ex)
             {

@@ -496,30 +496,7 @@ namespace POSClient.Form
         {
             try
             {
-                StringBuilder l_sBuilderLocal = new StringBuilder();
-                StringBuilder l_sBuilderOnline = new StringBuilder();
-                using (WebClient client = new WebClient())
-                {
-                    string l_sLoc;
-                    string l_soL;
-
-                    l_sLoc = (l_sBuilderLocal.AppendFormat("{0}", p_sLocal)).ToString();
-                    l_soL = (l_sBuilderOnline.AppendFormat("{0}", p_sOnline)).ToString();
-
-                    //Keep the previous file as .old
-                    if (File.Exists(l_sLoc))
-                    {
-                        // File.Move throws when the target already exists, so any older .old copy
-                        // is deleted first; only one backup is kept.
-                        if (File.Exists(l_sLoc + ".old"))
-                        {
-                            File.Delete(l_sLoc + ".old");
-                        }
-                        File.Move(l_sLoc, l_sLoc + ".old");
-                    }
-
-                    client.DownloadFile(new Uri(l_soL), l_sLoc);
-                }
+                Commond.f_DownloadFile(p_sOnline, p_sLocal);
             }
             catch (Exception ex)
             {

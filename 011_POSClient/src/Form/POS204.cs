@@ -349,25 +349,7 @@ namespace POSClient.Form
         {
             try
             {
-                using (var Client = new WebClient())
-                {
-                    string l_sLocalFull = string.Format(@"{0}", p_sLocal);
-                    string l_sOnlineFull = string.Format(@"{0}", p_sOnline);
-
-                    if (File.Exists(l_sLocalFull))
-                    {
-                        // File.Move throws if the target exists, so an older ".old" copy is
-                        // deleted before the current file is renamed.
-                        if (File.Exists(l_sLocalFull + ".old"))
-                        {
-                            File.Delete(l_sLocalFull + ".old");
-                        }
-                        File.Move(l_sLocalFull, l_sLocalFull + ".old");
-                    }
-                    // The download runs synchronously; a failure is passed on to the caller, which
-                    // then reports no success.
-                    Client.DownloadFile(new Uri(l_sOnlineFull), l_sLocalFull);
-                }
+                Commond.f_DownloadFile(p_sOnline, p_sLocal);
             }
             catch (Exception ex)
             {

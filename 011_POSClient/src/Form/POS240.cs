@@ -237,27 +237,7 @@ namespace POSClient.Form
         {
             try
             {
-                using (WebClient Client = new WebClient())
-                {
-                    #region - move file
-                    // An existing file at the chosen path is kept as name.old, replacing any
-                    // earlier .old, before the download writes a new one.
-                    string p_Path = $"{p_sLocal}";
-                    string url = string.Format("{0}", p_sOnline);
-                    if (System.IO.File.Exists(p_Path))
-                    {
-                        if (System.IO.File.Exists(p_Path + ".old"))
-                        {
-                            System.IO.File.Delete(p_Path + ".old");
-                        }
-
-                        System.IO.File.Move(p_Path, p_Path + ".old");
-                    }
-                    #endregion
-
-                    // The download runs synchronously, so the file is written before this returns.
-                    Client.DownloadFile(new Uri(url), p_Path);
-                }
+                Commond.f_DownloadFile(p_sOnline, p_sLocal);
             }
             catch (Exception ex)
             {

@@ -311,24 +311,7 @@ namespace POSClient.Form
         {
             try
             {
-                using (WebClient _ftpClient = new WebClient())
-                {
-                    string _sFilethumnail;
-                    string _sLinkFile;
-
-                    _sFilethumnail = string.Format("{0}", p_sLocal);
-                    _sLinkFile = string.Format("{0}", p_sOnline);
-
-                    if (File.Exists(_sFilethumnail))
-                    {
-                        if (File.Exists(_sFilethumnail + ".old")) { File.Delete(_sFilethumnail + ".old"); }
-                        File.Move(_sFilethumnail, _sFilethumnail + ".old");
-                    }
-
-                    {
-                        _ftpClient.DownloadFile(new Uri(_sLinkFile), _sFilethumnail);
-                    }
-                }
+                Commond.f_DownloadFile(p_sOnline, p_sLocal);
             }
             catch (Exception ex)
             {

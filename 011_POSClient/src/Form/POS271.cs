@@ -56,25 +56,7 @@ namespace POSClient.Form
             {
                 // The wait form opened here is closed by the caller's finally block.
                 Class.UltilEffect.f_Show_WaitForm();
-
-                using (WebClient client = new WebClient())
-                {
-                    string fileLocal = string.Format(@"{0}", p_sLocalPath);
-                    string fileDownload = string.Format("{0}", p_sOnlinePath);
-                    if (File.Exists(fileLocal))
-                    {
-                        // File.Move throws if the target already exists, so the older ".old" copy
-                        // is deleted first and only one backup of the previous file is kept.
-                        if (File.Exists(fileLocal + ".old"))
-                        {
-                            File.Delete(fileLocal + ".old");
-                        }
-                        File.Move(fileLocal, fileLocal + ".old");
-                    }//Xoa file old di
-                    // The download runs synchronously, so true here means the file was written; a
-                    // failed transfer ends in the catch below.
-                    client.DownloadFile(new Uri(fileDownload), fileLocal);
-                }
+                Commond.f_DownloadFile(p_sOnlinePath, p_sLocalPath);
                 return true;
 
             }

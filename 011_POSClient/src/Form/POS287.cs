@@ -42,26 +42,7 @@ namespace POSClient.Form
         {
             try
             {
-                StringBuilder l_sbLocal = new StringBuilder();
-                StringBuilder l_sbOnline = new StringBuilder();
-                //Thiết lập giá trị local file
-                using (WebClient client = new WebClient())
-                {
-                    string l_sLocalAdd = l_sbLocal.AppendFormat(@"{0}", p_sLocal).ToString();
-                    string l_sOnlineAdd = l_sbOnline.AppendFormat(@"{0}", p_sOnline).ToString();
-                    //Nếu file đã tồn tại
-                    if (File.Exists(l_sLocalAdd))
-                    {
-                        // An existing file is kept as "<name>.old", and any previous backup with
-                        // that name is deleted first.
-                        if (File.Exists(l_sLocalAdd + ".old"))
-                        {
-                            File.Delete(l_sLocalAdd + ".old");
-                        }
-                        File.Move(l_sLocalAdd, l_sLocalAdd + ".old");
-                    }
-                    client.DownloadFile(new Uri(l_sOnlineAdd), @l_sLocalAdd);
-                }
+                Commond.f_DownloadFile(p_sOnline, p_sLocal);
             }
             catch (Exception ex)
             {

@@ -46,22 +46,7 @@ namespace POSClient.Form
         {
             try
             {
-                StringBuilder l_stTemp = new StringBuilder();
-                StringBuilder l_stFileOnline = new StringBuilder();
-                using (WebClient myWebClient = new WebClient())
-                {
-                    string l_sTemp = l_stTemp.AppendFormat("{0}", p_sLocal).ToString();
-                    string l_sPathOnline = l_stFileOnline.AppendFormat("{0}", p_sOnline).ToString();
-                    // An existing file at the target is renamed to ".old", replacing any earlier
-                    // ".old", so one previous copy is kept.
-                    if (File.Exists(l_sTemp))
-                    {
-                        if (File.Exists(l_sTemp + ".old"))
-                            File.Delete(l_sTemp + ".old");
-                        File.Move(l_sTemp, l_sTemp + ".old");
-                    }
-                    myWebClient.DownloadFile(new Uri(l_sPathOnline), l_sTemp);
-                }
+                Commond.f_DownloadFile(p_sOnline, p_sLocal);
             }
             catch (Exception ex)
             {

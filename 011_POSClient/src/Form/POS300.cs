@@ -445,25 +445,7 @@ namespace POSClient.Form
         {
             try
             {
-                StringBuilder strLocal = new StringBuilder();
-                StringBuilder strOnline = new StringBuilder();
-                string l_sLocal = strLocal.AppendFormat("{0}", p_sLocal).ToString();
-
-                string l_sOnline = strOnline.AppendFormat("{0}", p_sOnline).ToString();
-                using (WebClient wc = new WebClient())
-                {
-                    if (File.Exists(l_sLocal))
-                    {
-                        if (File.Exists(l_sLocal + ".old"))
-                        {
-                            File.Delete(l_sLocal + ".old");
-                        }
-                        // Keeps a single backup: an existing .old file is deleted before the
-                        // current file is renamed.
-                        File.Move(l_sLocal, l_sLocal + ".old");
-                    }
-                    wc.DownloadFile(new System.Uri(l_sOnline), l_sLocal);
-            }
+                Commond.f_DownloadFile(p_sOnline, p_sLocal);
             }
             catch (Exception ex)
             {

@@ -46,28 +46,7 @@ namespace POSClient.Form
         {
             try
             {
-                WebClient req_download;
-
-                StringBuilder sb_Local = new StringBuilder();
-                StringBuilder sb_Online = new StringBuilder();
-                using (req_download = new WebClient())
-                {
-                    var my_sLocal = sb_Local.AppendFormat("{0}", p_sLocal).ToString();
-                    var my_sOnline = sb_Online.AppendFormat("{0}", p_sOnline).ToString();
-                    // File.Move throws if the target exists, so any earlier .old copy is deleted
-                    // before the current file is moved aside.
-                    if (File.Exists(my_sLocal))
-                    {
-                        if (File.Exists(my_sLocal + ".old"))
-                        {
-                            File.Delete(my_sLocal + ".old");
-                        }
-                        File.Move(my_sLocal, my_sLocal + ".old");
-                    }
-                    // The download runs synchronously, so its errors reach the catch below, which
-                    // passes them on to the caller.
-                    req_download.DownloadFile(new Uri(my_sOnline), my_sLocal);
-                }
+                Commond.f_DownloadFile(p_sOnline, p_sLocal);
             }
             catch (Exception ex)
             {

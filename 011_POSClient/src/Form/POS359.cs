@@ -354,24 +354,7 @@ namespace POSClient.Form
         {
             try
             {
-                System.Text.StringBuilder l_sMyLocal = new System.Text.StringBuilder();
-                System.Text.StringBuilder l_sMyOnline = new System.Text.StringBuilder();
-                using (System.Net.WebClient client = new System.Net.WebClient())
-                {
-                    string l_sLocalFile = (l_sMyLocal.AppendFormat("{0}", p_sLocal)).ToString();
-                    string l_sOnlineFile = (l_sMyOnline.AppendFormat("{0}", p_sOnline)).ToString();
-                    // The previous download is kept as ".old". Any older ".old" is deleted first
-                    // because File.Move throws when the destination already exists.
-                    if (System.IO.File.Exists(l_sLocalFile))
-                    {
-                        if (System.IO.File.Exists(l_sLocalFile + ".old"))
-                        {
-                            System.IO.File.Delete(l_sLocalFile + ".old");
-                        }
-                        System.IO.File.Move(l_sLocalFile, l_sLocalFile + ".old");
-                    }
-                    client.DownloadFile(new Uri(l_sOnlineFile), l_sLocalFile);
-                }
+                Commond.f_DownloadFile(p_sOnline, p_sLocal);
             }
             catch (Exception ex)
             {

@@ -488,23 +488,7 @@ namespace POSClient.Form
         {
             try
             {
-                using (var Client = new WebClient())
-                {
-                    var DistinationFile = string.Format(@"{0}", p_sLocal);
-                    var SourceFile = string.Format("{0}", p_sOnline);
-
-                    // keep an existing file as .old
-                    if (File.Exists(DistinationFile))
-                    {
-                        if (File.Exists(DistinationFile + ".old"))
-                        {
-                            File.Delete(DistinationFile + ".old");
-                        }
-                        File.Move(DistinationFile, DistinationFile + ".old");
-                    }
-
-                    Client.DownloadFile(new Uri(SourceFile), DistinationFile);
-                }
+                Commond.f_DownloadFile(p_sOnline, p_sLocal);
             }
             catch (System.Exception exception)
             {
