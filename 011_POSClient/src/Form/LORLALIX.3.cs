@@ -518,10 +518,6 @@ namespace POSClient.Form
                 tw = new XmlTextWriter(sw);
                 serializer.Serialize(tw, o);
             }
-            catch (Exception)
-            {
-                throw;
-            }
             finally
             {
                 sw.Close();

@@ -345,7 +345,7 @@ namespace POSClient.Form {
 				UltilEffect.f_Notify("Phải nhập số tiền thẻ và >0");
 				txtPriceCard.Focus();
 				return false;
-			} else if((Double.TryParse(txtPriceCard.Text, out dblRS) ? dblRS : 0) > g_AllowPrice) {
+			} else if(dblRS > g_AllowPrice) {
 				UltilEffect.f_Notify("Số tiền thanh toán đã vượt quá giá trị đơn hàng.");
 				txtPriceCard.Focus();
 				return false;

@@ -331,20 +331,11 @@ namespace POSClient.Form
                         {
                             if (l_dt.Rows[i]["BankTransfer"].ToString().Equals("") && l_dt.Rows[i]["VoucherCode"].ToString().Equals(""))
                             {
-                                // 19022010504001 - Tai khoan chuyen khoan FF
-                                if (l_dt.Rows[i]["AccountNum"].ToString().Equals("19022010504001"))
-                                {
-                                    // U_Price_FFriend is not added per row here; the first row's
-                                    // U_Price_FFriend is added once after the loop for every order.
-                                    l_TM_The_VC += double.Parse(l_dt.Rows[i]["U_MoCash"].ToString()) +
-                                                double.Parse(l_dt.Rows[i]["CardPrice"].ToString()) +
-                                                             double.Parse(l_dt.Rows[i]["TransferPrice"].ToString());
-                                }
-                                else
-                                {
-                                    l_TM_The_VC += double.Parse(l_dt.Rows[i]["U_MoCash"].ToString()) + double.Parse(l_dt.Rows[i]["CardPrice"].ToString()) +
-                                            double.Parse(l_dt.Rows[i]["TransferPrice"].ToString());
-                                }
+                                // U_Price_FFriend is not added per row here; the first row's
+                                // U_Price_FFriend is added once after the loop for every order.
+                                l_TM_The_VC += double.Parse(l_dt.Rows[i]["U_MoCash"].ToString()) +
+                                            double.Parse(l_dt.Rows[i]["CardPrice"].ToString()) +
+                                                         double.Parse(l_dt.Rows[i]["TransferPrice"].ToString());
 
                                 g_CanNegative = false;
                             }

@@ -424,14 +424,7 @@ namespace POSClient.Form
                             {
                                 // U_Price_FFriend is not added per row here; the first row's is
                                 // added once after the loop.
-                                if (dtLineItem.Rows[i]["AccountNum"].ToString().Equals("19022010504001"))
-                                {
-                                    tempTotalGRSO += double.Parse(dtLineItem.Rows[i]["U_MoCash"].ToString()) + double.Parse(dtLineItem.Rows[i]["CardPrice"].ToString()) + double.Parse(dtLineItem.Rows[i]["TransferPrice"].ToString());
-                                }
-                                else
-                                {
-                                    tempTotalGRSO += double.Parse(dtLineItem.Rows[i]["U_MoCash"].ToString()) + double.Parse(dtLineItem.Rows[i]["CardPrice"].ToString()) + double.Parse(dtLineItem.Rows[i]["TransferPrice"].ToString());
-                                }
+                                tempTotalGRSO += double.Parse(dtLineItem.Rows[i]["U_MoCash"].ToString()) + double.Parse(dtLineItem.Rows[i]["CardPrice"].ToString()) + double.Parse(dtLineItem.Rows[i]["TransferPrice"].ToString());
                                 
                                 g_CanNegative = false;
                             }

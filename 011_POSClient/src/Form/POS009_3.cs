@@ -97,31 +97,28 @@ namespace POSClient.Form
                 DataTable DtPOSReturn = JsonConvert.DeserializeObject<DataTable>(DataPOSReturn);
                 if (DtPOSReturn != null && DtPOSReturn.Rows.Count > 0)
                 {
-                    if (DtPOSReturn.Rows.Count > 0)
+                    SoPhieuChi = Convert.ToInt32(DtPOSReturn.Rows[0]["SoPhieuChi"]);
+                    // A positive voucher number means a voucher already exists. Its stored
+                    // dates, status, amounts, account and method replace the values the caller
+                    // passed in. Otherwise the caller's amounts and the session date are
+                    // shown.
+                    if (SoPhieuChi > 0)
                     {
-                        SoPhieuChi = Convert.ToInt32(DtPOSReturn.Rows[0]["SoPhieuChi"]);
-                        // A positive voucher number means a voucher already exists. Its stored
-                        // dates, status, amounts, account and method replace the values the caller
-                        // passed in. Otherwise the caller's amounts and the session date are
-                        // shown.
-                        if (SoPhieuChi > 0)
-                        {
-                            NgayChi = Convert.ToDateTime(DtPOSReturn.Rows[0]["NgayChi"]);
-                            NgayHoachToan = Convert.ToDateTime(DtPOSReturn.Rows[0]["NgayHoachToan"]);
-                            TrangThai = Convert.ToInt16(DtPOSReturn.Rows[0]["TrangThai"]);
-                            tienMatChi = Convert.ToDouble(DtPOSReturn.Rows[0]["TienMatChi"]);
-                            tienChuyenKhoanChi = Convert.ToDouble(DtPOSReturn.Rows[0]["TienChuyenKhoanChi"]);
-                            SoTaiKhoan = Convert.ToString(DtPOSReturn.Rows[0]["SoTaiKhoan"]);
-                            ChuTaiKhoan = Convert.ToString(DtPOSReturn.Rows[0]["ChuTaiKhoan"]);
-                            NganHang = Convert.ToString(DtPOSReturn.Rows[0]["NganHang"]);
-                            loaichi = Convert.ToInt16(DtPOSReturn.Rows[0]["LoaiChi"]);
-                            // Setting these radio buttons fires rbTrans_CheckedChanged, which
-                            // moves the amount text between the cash and transfer boxes. The
-                            // amounts are assigned further down, after this, so that move does not
-                            // leave them in the wrong box.
-                            rbCash.Checked = loaichi.Equals(1);
-                            rbTrans.Checked = loaichi.Equals(2);
-                        }
+                        NgayChi = Convert.ToDateTime(DtPOSReturn.Rows[0]["NgayChi"]);
+                        NgayHoachToan = Convert.ToDateTime(DtPOSReturn.Rows[0]["NgayHoachToan"]);
+                        TrangThai = Convert.ToInt16(DtPOSReturn.Rows[0]["TrangThai"]);
+                        tienMatChi = Convert.ToDouble(DtPOSReturn.Rows[0]["TienMatChi"]);
+                        tienChuyenKhoanChi = Convert.ToDouble(DtPOSReturn.Rows[0]["TienChuyenKhoanChi"]);
+                        SoTaiKhoan = Convert.ToString(DtPOSReturn.Rows[0]["SoTaiKhoan"]);
+                        ChuTaiKhoan = Convert.ToString(DtPOSReturn.Rows[0]["ChuTaiKhoan"]);
+                        NganHang = Convert.ToString(DtPOSReturn.Rows[0]["NganHang"]);
+                        loaichi = Convert.ToInt16(DtPOSReturn.Rows[0]["LoaiChi"]);
+                        // Setting these radio buttons fires rbTrans_CheckedChanged, which
+                        // moves the amount text between the cash and transfer boxes. The
+                        // amounts are assigned further down, after this, so that move does not
+                        // leave them in the wrong box.
+                        rbCash.Checked = loaichi.Equals(1);
+                        rbTrans.Checked = loaichi.Equals(2);
                     }
                     TienMatThu = Convert.ToInt32(DtPOSReturn.Rows[0]["TienMatThu"]);
                     TienCKThu = Convert.ToInt32(DtPOSReturn.Rows[0]["TienCKThu"]);

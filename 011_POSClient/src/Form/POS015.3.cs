@@ -238,7 +238,7 @@ namespace POSClient.Form
                     {
                         return;
                     }
-                    g_ListPODetail[gvPODetail.FocusedRowHandle].InputQuantity = int.Parse(l_Qty);
+                    g_ListPODetail[gvPODetail.FocusedRowHandle].InputQuantity = l_QtyValue;
                     l_Editor.Text = l_Qty;
                     // Only items tracked by serial open the serial entry form, and never when
                     // g_Type is "3".
@@ -256,7 +256,7 @@ namespace POSClient.Form
                         // POS020 is asked only for the serials still missing. For example, a
                         // quantity of 5 on an item that already has 2 serials for this PO asks for
                         // 3 more.
-                        l_FormPOS020.f_FormShow_FromPOS015(this, l_Detail.ItemCode, l_Detail.ItemName, "2", txtVendorCode.Text, l_Detail.PONum, int.Parse(l_Qty) - l_Count, txtGRPO.Text, l_ListImeis, g_ListImeis, l_Detail.LocationCode, g_ListImeis);
+                        l_FormPOS020.f_FormShow_FromPOS015(this, l_Detail.ItemCode, l_Detail.ItemName, "2", txtVendorCode.Text, l_Detail.PONum, l_QtyValue - l_Count, txtGRPO.Text, l_ListImeis, g_ListImeis, l_Detail.LocationCode, g_ListImeis);
                         // After serial entry, focus moves to the same column on the next row to
                         // allow continuous entry. The last row keeps its focus.
                         if (gvPODetail.FocusedRowHandle < gvPODetail.RowCount - 1)
@@ -336,7 +336,7 @@ namespace POSClient.Form
                     {
                         return;
                     }
-                    g_ListPODetail[gvPODetail.FocusedRowHandle].ReturnQuantity = int.Parse(l_Qty);
+                    g_ListPODetail[gvPODetail.FocusedRowHandle].ReturnQuantity = l_ReturnQty;
                     l_Editor.Text = l_Qty;
                     if (g_ListPODetail[gvPODetail.FocusedRowHandle].HasSerial)
                     {
@@ -351,7 +351,7 @@ namespace POSClient.Form
                         POS020 l_FormPOS020 = new POS020();
                         // Return serials are entered in mode "3". The received serial list is
                         // passed as well.
-                        l_FormPOS020.f_FormShow_FromPOS015(this, l_Detail.ItemCode, l_Detail.ItemName, "3", txtVendorCode.Text, l_Detail.PONum, int.Parse(l_Qty) - l_Count, txtGRPO.Text, l_ListReturnImeis, g_ListReturnImeis, l_Detail.LocationCode, g_ListImeis);
+                        l_FormPOS020.f_FormShow_FromPOS015(this, l_Detail.ItemCode, l_Detail.ItemName, "3", txtVendorCode.Text, l_Detail.PONum, l_ReturnQty - l_Count, txtGRPO.Text, l_ListReturnImeis, g_ListReturnImeis, l_Detail.LocationCode, g_ListImeis);
                         if (gvPODetail.FocusedRowHandle < gvPODetail.RowCount - 1)
                         {
                             gvPODetail.FocusedRowHandle = gvPODetail.FocusedRowHandle + 1;

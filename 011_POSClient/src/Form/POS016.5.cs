@@ -103,19 +103,18 @@ namespace POSClient.Form
             {
                 // Only the first checked row is used, even if several are checked. If no row is
                 // checked, the user is told to pick one and nothing else happens.
-                if (g_ListPOHeader.FirstOrDefault(a => a.Check == true) == null)
+                DTO_POHeader l_PO = g_ListPOHeader.FirstOrDefault(a => a.Check == true);
+                if (l_PO == null)
                 {
                     Class.UltilEffect.f_Notify("Vui lòng chọn PO", false);
                     return;
                 }
-                if (g_ListPOHeader.FirstOrDefault(a => a.Check == true).Status == "C")
+                if (l_PO.Status == "C")
                 {
-                    // This repeats the same query as the status check, so it finds the same first
-                    // checked row as long as the list is unchanged in between.
-                    string p_sPoNum = g_ListPOHeader.FirstOrDefault(a => a.Check == true).PONum;
-                    string p_sDate = g_ListPOHeader.FirstOrDefault(a => a.Check == true).PODate.ToString("yyyy-MM-dd");
+                    string p_sPoNum = l_PO.PONum;
+                    string p_sDate = l_PO.PODate.ToString("yyyy-MM-dd");
                     string p_sContent = "Duyệt mở PO hủy";
-                    string p_sShopCode = g_ListPOHeader.FirstOrDefault(a => a.Check == true).ShopCode;
+                    string p_sShopCode = l_PO.ShopCode;
                     System.Data.DataTable dtResult = POSClient.Class.Commond.g_Client.WCF_CreateApprove_POHuy(POSClient.Class.DataUserLogin.s_SQLConnectionString, POSClient.Class.DataUserLogin.s_KeyCertify_Service,
                                                     p_sPoNum, Convert.ToInt32(0), POSClient.Class.DataUserLogin.s_Username, "N", "PO", p_sContent, 1,
                                                     p_sShopCode, POSClient.Class.DataUserLogin.s_ShopName, POSClient.Class.DataUserLogin.s_Jobtitle, p_sDate);

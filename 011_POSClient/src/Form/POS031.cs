@@ -728,41 +728,30 @@ namespace POSClient.Form
                 }
                 else
                 {
-                    // IsError is set only on rows added by a failed insert above, and is cleared
-                    // before each call.
-                    if (g_listDTO_PhuKien.Count(p => p.IsError == 1) > 0)
+                    // On success the returned rows carry Linenum, UDocEntry and Imei for each
+                    // serial, and are added to the result list.
+                    foreach (DataRow item in l_dtbInsert.Rows)
                     {
-                        cErrMess.Visible = true;
-                        UltilEffect.f_Notify("Lưu không thành công!", false);
-                        f_FormStatus_Changing(FormStatus.Save, false);
+                        g_listDTO_TaoSerial.Add(new DTO_CreateSerial(Convert.ToInt32(item["Linenum"].ToString())
+                                                                , Convert.ToInt32(item["UDocEntry"].ToString())
+                                                                , item["ItemCode"].ToString()
+                                                                , item["ItemName"].ToString()
+                                                                , item["Imei"].ToString()
+                                                                , item["DocStatus"].ToString()
+                                                                , Convert.ToInt32(item["Quantity"].ToString())
+                                                                , item["Remark"].ToString()
+                                                                , item["CreateBy"].ToString()
+                                                                , Convert.ToDateTime(item["CreateDateTime"])
+                                                                , item["UpdateBy"].ToString()
+                                                                , Convert.ToDateTime(item["UpdateDateTime"])));
                     }
-                    else
-                    {
-                        // On success the returned rows carry Linenum, UDocEntry and Imei for each
-                        // serial, and are added to the result list.
-                        foreach (DataRow item in l_dtbInsert.Rows)
-                        {
-                            g_listDTO_TaoSerial.Add(new DTO_CreateSerial(Convert.ToInt32(item["Linenum"].ToString())
-                                                                    , Convert.ToInt32(item["UDocEntry"].ToString())
-                                                                    , item["ItemCode"].ToString()
-                                                                    , item["ItemName"].ToString()
-                                                                    , item["Imei"].ToString()
-                                                                    , item["DocStatus"].ToString()
-                                                                    , Convert.ToInt32(item["Quantity"].ToString())
-                                                                    , item["Remark"].ToString()
-                                                                    , item["CreateBy"].ToString()
-                                                                    , Convert.ToDateTime(item["CreateDateTime"])
-                                                                    , item["UpdateBy"].ToString()
-                                                                    , Convert.ToDateTime(item["UpdateDateTime"])));
-                        }
-                        cErrMess.Visible = false;
-                        gcCreateSerial.DataSource = g_listDTO_TaoSerial;
-                        gcCreateSerial.RefreshDataSource();
-                        UltilEffect.f_Notify("Tạo Serial thành công!", true);
-                        // Save with success turns the create button off. Another create needs New,
-                        // which starts a fresh result list.
-                        f_FormStatus_Changing(FormStatus.Save);
-                    }
+                    cErrMess.Visible = false;
+                    gcCreateSerial.DataSource = g_listDTO_TaoSerial;
+                    gcCreateSerial.RefreshDataSource();
+                    UltilEffect.f_Notify("Tạo Serial thành công!", true);
+                    // Save with success turns the create button off. Another create needs New,
+                    // which starts a fresh result list.
+                    f_FormStatus_Changing(FormStatus.Save);
                     
                 }
             }

@@ -191,8 +191,8 @@ namespace POSClient.Form
             // Count is read before the Add, so the new entry gets its zero-based position: 0 on
             // the first call, 1 on the second. double.Parse throws on a non-numeric Tienphaithu.
             g_ListSalePaymentInfo_HasInput_ThuTienGalralia.Add(new DTO_SalePaymentInfomation("",
-                                            g_lst_SOgalralia_037[g_lst_SOgalralia_037.Count - 1].Docentry
-                                                , double.Parse(g_lst_SOgalralia_037[g_lst_SOgalralia_037.Count - 1].Tienphaithu),
+                                            a_Docentry
+                                                , double.Parse(a_Tienphaithu),
            "", "", "", "", "", "", 0.00, DateTime.Now.ToShortDateString(), "", "", "", 0.00, DateTime.Now.ToShortDateString(), "", "", 0.00, 0.00, "", DateTime.Now.ToShortDateString(), g_ListSalePaymentInfo_HasInput_ThuTienGalralia.Count
            , true, false, false, false, 0, "N", false, 0, false, false, false, "Không", 0, false));
         }

@@ -63,11 +63,6 @@ namespace POSClient.Form
 
         public String StatusCode = "";
         /// <summary>
-        /// 1 means the password is masked. A click flips the box's current masking.
-        /// </summary>
-        private int f_Index = 0;
-
-        /// <summary>
         /// Property names match the JSON keys of the gateway response, so renaming one leaves it
         /// unfilled.
         /// </summary>
@@ -972,7 +967,7 @@ namespace POSClient.Form
 
         private void txtPassword_Enter(object sender, EventArgs e)
         {
-            // Masking is forced on whenever the box gains focus, whatever f_Index holds.
+            // Masking is forced on whenever the box gains focus.
             txtPassword.Properties.UseSystemPasswordChar = true;
             f_Check_CapsLock();
         }
@@ -1059,20 +1054,18 @@ namespace POSClient.Form
         }
 
         /// <summary>
-        /// Toggles the mask by hand. The Enter and Leave handlers also change masking without
-        /// updating f_Index.
+        /// Toggles the mask by hand, flipping the box's current masking. The Enter and Leave
+        /// handlers also change masking.
         /// </summary>
         private void btn_ShowPass_Click(object sender, EventArgs e)
         {
             if (txtPassword.Properties.UseSystemPasswordChar)
             {
                 txtPassword.Properties.UseSystemPasswordChar = false;
-                f_Index = 0;
             }
             else
             {
                 txtPassword.Properties.UseSystemPasswordChar = true;
-                f_Index = 1;
             }
         }
     }

@@ -461,9 +461,6 @@ namespace POSClient.Form
                                 return;
                         }
 
-                        gridColumn30.Visible = false;
-                        gridColumn1.Visible = true;
-
                         System.Diagnostics.Process.Start(sfd.FileName);
                     }
                     catch (Exception ex)

@@ -1319,18 +1319,15 @@ namespace POSClient.Form
             try
             {
                 int i = gridView_StatisticVoucher.FocusedRowHandle;
+                string lydo = (gridView_StatisticVoucher.GetRowCellValue(i, "LyDo")).ToString().Trim();
+
+                if (lydo != null && lydo != "")
                 {
-
-                    string lydo = (gridView_StatisticVoucher.GetRowCellValue(i, "LyDo")).ToString().Trim();
-
-                    if (lydo != null && lydo != "")
-                    {
-                        e.Cancel = false;
-                        btn_OK.Enabled = false;
-                    }
-                    else
-                        e.Cancel = true;
+                    e.Cancel = false;
+                    btn_OK.Enabled = false;
                 }
+                else
+                    e.Cancel = true;
             }
             catch
             {

@@ -352,8 +352,6 @@ namespace POSClient.Form
                                 {
                                     for (int i = 0; i < l_lstString1.Length; i++)
                                     {
-                                        String l_TDLCode = p.TDL;
-                                        l_lstString1 = l_TDLCode.Split(',');
                                         dtb_DX_detail.Rows.Add(((object)l_lstString1[i]).ToString(), p.Serial, "");
                                     }
                                 }

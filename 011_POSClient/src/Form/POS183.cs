@@ -387,10 +387,8 @@ namespace POSClient.Form
                 int k = 0;
                 foreach (DTO_VanChuyen_Detail i in g_BindingList_DTO_VanChuyen_Detail)
                 {
-                    k++;
-                    // Invoice numbers are joined with commas. k counts every row, including rows
-                    // without an invoice, and no comma follows the last row. Rows 101, empty, 103
-                    // give "101,103".
+                    // Invoice numbers are joined with commas; rows without one are skipped. Rows 101,
+                    // empty, 103 give "101,103".
                     SoHoaDon += !string.IsNullOrEmpty(i.SoHoaDon) ? (SoHoaDon == "" ? "" : ",") + i.SoHoaDon : "";
                 }
                 k = 0;
@@ -455,7 +453,6 @@ namespace POSClient.Form
                 int k = 0;
                 foreach (DTO_VanChuyen_Detail i in g_BindingList_DTO_VanChuyen_Detail)
                 {
-                    k++;
                     SoHoaDon += !string.IsNullOrEmpty(i.SoHoaDon) ? (SoHoaDon == "" ? "" : ",") + i.SoHoaDon : "";
                 }
                 k = 0;

@@ -19,14 +19,7 @@ namespace POSClient.Form
                 // discarded and the trimmed text is sent instead.
                 int returnDocNum = Convert.ToInt32(FunctionBounus.Trim_SolteMex2(txt_CTReturn.Text));
             }
-            catch (FormatException) //tránh các trường hợp nhập chữ làm server trả lỗi
-            {
-                txt_NumCode.Text = "";
-                UltilEffect.f_Notify("Chừng từ trả hàng không hợp lệ", false);
-
-                return;
-            }
-            catch (OverflowException)
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException) //tránh các trường hợp nhập chữ làm server trả lỗi
             {
                 txt_NumCode.Text = "";
                 UltilEffect.f_Notify("Chừng từ trả hàng không hợp lệ", false);
