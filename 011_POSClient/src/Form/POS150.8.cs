@@ -33,6 +33,14 @@ namespace POSClient.Form
     {
         #region Methods
         /// <summary>
+        /// The invoice numbers of the slip's lines joined with ", "; rows without one add nothing.
+        /// Example: invoices "A", "C", "" give "A, C".
+        /// </summary>
+        private string f_JoinSoHoaDon()
+        {
+            return string.Join(", ", g_BindingList_DTO_VanChuyen_Detail_ForSave.Where(x => !string.IsNullOrEmpty(x.SoHoaDon)).Select(x => x.SoHoaDon));
+        }
+        /// <summary>
         /// Sends the finished transfer to the carrier named on the first detail row, then records
         /// the delivery order. Every failure path sets SELLENO_ERROR or jumps to Finish, and Finish
         /// then rolls back the transfer document g_SoCTVanChuyen. A carrier code that matches no
@@ -81,16 +89,7 @@ namespace POSClient.Form
                         DataTable dtApi = JsonConvert.DeserializeObject<DataTable>(api_DataJson);
                         string api = dtApi.Rows[0]["Value"].ToString();
 
-                        string OtherBill = "";
-                        int iOtherBill = 0;
-                        foreach (var i in g_BindingList_DTO_VanChuyen_Detail_ForSave)
-                        {
-                            iOtherBill++;
-                            // Rows without an invoice number add nothing. A separator goes
-                            // before every invoice but the first. Example: invoices "A", "C", ""
-                            // give "A, C".
-                            OtherBill += !string.IsNullOrEmpty(i.SoHoaDon) ? (string.IsNullOrEmpty(OtherBill) ? "" : ", ") + i.SoHoaDon : "";
-                        }
+                        string OtherBill = f_JoinSoHoaDon();
                         Norreria_Sender sender = new Norreria_Sender
                         {
                             addressCode = dtSender.Rows[0]["MaShop"].ToString(),
@@ -202,13 +201,7 @@ namespace POSClient.Form
                         goto Finish;
                     }
 
-                    string OtherBill = "";
-                    int iOtherBill = 0;
-                    foreach (var i in g_BindingList_DTO_VanChuyen_Detail_ForSave)
-                    {
-                        iOtherBill++;
-                        OtherBill += !string.IsNullOrEmpty(i.SoHoaDon) ? (string.IsNullOrEmpty(OtherBill) ? "" : ", ") + i.SoHoaDon : "";
-                    }
+                    string OtherBill = f_JoinSoHoaDon();
 
                     // The contact name is sent as "MaShop - TenShop", for example "S01 - Shop A".
                     sender = new DTO_Kerry_Address(dtSender.Rows[0]["DiaChi"].ToString(),
@@ -324,13 +317,12 @@ namespace POSClient.Form
                             goto Finish;
                         }
 
-                        string OtherBill = "";
+                        string OtherBill = f_JoinSoHoaDon();
                         string OtherBillYCDC = "";
                         int iOtherBill = 0;
                         foreach (var i in g_BindingList_DTO_VanChuyen_Detail_ForSave)
                         {
                             iOtherBill++;
-                            OtherBill += !string.IsNullOrEmpty(i.SoHoaDon) ? (string.IsNullOrEmpty(OtherBill) ? "" : ", ") + i.SoHoaDon : "";
                             // Only positive SoYCDC values are listed, with a separator after
                             // every row except the last one. Example: 12, 0, 15 give "12, 15".
                             OtherBillYCDC += i.SoYCDC <= 0 ? "" : i.SoYCDC + (iOtherBill == g_BindingList_DTO_VanChuyen_Detail_ForSave.Count() ? "" : ", ");
@@ -420,13 +412,12 @@ namespace POSClient.Form
                             goto Finish;
                         }
 
-                        string OtherBill = "";
+                        string OtherBill = f_JoinSoHoaDon();
                         string OtherBillYCDC = "";
                         int iOtherBill = 0;
                         foreach (var i in g_BindingList_DTO_VanChuyen_Detail_ForSave)
                         {
                             iOtherBill++;
-                            OtherBill += !string.IsNullOrEmpty(i.SoHoaDon) ? (string.IsNullOrEmpty(OtherBill) ? "" : ", ") + i.SoHoaDon : "";
                             OtherBillYCDC += i.SoYCDC <= 0 ? "" : i.SoYCDC + (iOtherBill == g_BindingList_DTO_VanChuyen_Detail_ForSave.Count() ? "" : ", ");
                         }
 
@@ -593,13 +584,7 @@ namespace POSClient.Form
                             // shows POSMsg and flags the error.
                             if (dtToken.Rows[0]["POSResult"].ToString().Equals("1"))
                             {
-                                string OtherBill = "";
-                                int iOtherBill = 0;
-                                foreach (var i in g_BindingList_DTO_VanChuyen_Detail_ForSave)
-                                {
-                                    iOtherBill++;
-                                    OtherBill += !string.IsNullOrEmpty(i.SoHoaDon) ? (string.IsNullOrEmpty(OtherBill) ? "" : ", ") + i.SoHoaDon : "";
-                                }
+                                string OtherBill = f_JoinSoHoaDon();
 
                                 int SvCode = 12490;
                                 // TryParse sets SvCode to 0 when it fails, so the ternary supplies
@@ -764,13 +749,7 @@ namespace POSClient.Form
                                 }
                             }
 
-                            string OtherBill = "";
-                            int iOtherBill = 0;
-                            foreach (var i in g_BindingList_DTO_VanChuyen_Detail_ForSave)
-                            {
-                                iOtherBill++;
-                                OtherBill += !string.IsNullOrEmpty(i.SoHoaDon) ? (string.IsNullOrEmpty(OtherBill) ? "" : ", ") + i.SoHoaDon : "";
-                            }
+                            string OtherBill = f_JoinSoHoaDon();
                             //Insert DO
                             WebClient wcPOST = new WebClient();
 
@@ -1020,13 +999,7 @@ namespace POSClient.Form
                                 // below flags the error.
                                 string check = dtCheckDO.Rows[0]["PartnerOrderNumber"].ToString();
 
-                                string OtherBill = "";
-                                int iOtherBill = 0;
-                                foreach (var i in g_BindingList_DTO_VanChuyen_Detail_ForSave)
-                                {
-                                    iOtherBill++;
-                                    OtherBill += !string.IsNullOrEmpty(i.SoHoaDon) ? (string.IsNullOrEmpty(OtherBill) ? "" : ", ") + i.SoHoaDon : "";
-                                }
+                                string OtherBill = f_JoinSoHoaDon();
 
                                 // The update request carries the carrier's existing order code in
                                 // OrderCode. The create request below has no OrderCode but does

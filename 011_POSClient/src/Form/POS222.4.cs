@@ -47,14 +47,14 @@ namespace POSClient.Form
 
                 #region Check số lượng được nhập
 
+                var vitri = g_ListPODetail.Where(p => p.ReturnQuantity > p.InputQuantity);
+                if (vitri.Any())
+                {
+                    MessageBox.Show("Số lượng trả không hợp lệ", "Thông báo");
+                    return;
+                }
                 for (int i = 0; i < g_ListPODetail.Count(); i++)
                 {
-                    var vitri = g_ListPODetail.Where(p => p.ReturnQuantity > p.InputQuantity);
-                    if (vitri.Any())
-                    {
-                        MessageBox.Show("Số lượng trả không hợp lệ", "Thông báo");
-                        return;
-                    }
                     for (int j = 0; j < g_ListReturnImeis.Count; j++)
                     {
                         if (g_ListPODetail[i].ItemCode.Equals(g_ListReturnImeis[j].ItemCode)

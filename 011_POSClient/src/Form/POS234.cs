@@ -235,18 +235,20 @@ namespace POSClient.Form
                 // Any older copy is deleted first. A failed download then leaves no file, so the
                 // read below throws and the catch shows the "no demo image" message instead of a
                 // stale picture.
-                if(File.Exists("ImgVouchers/"+ list_VC[gvVoucher.GetDataSourceRowIndex(gvVoucher.FocusedRowHandle)].U_ItmCod + ".jpg"))
+                string l_ItmCod = list_VC[gvVoucher.GetDataSourceRowIndex(gvVoucher.FocusedRowHandle)].U_ItmCod;
+                string l_LocalJpg = "ImgVouchers/" + l_ItmCod + ".jpg";
+                if(File.Exists(l_LocalJpg))
                 {
-                    File.Delete("ImgVouchers/" + list_VC[gvVoucher.GetDataSourceRowIndex(gvVoucher.FocusedRowHandle)].U_ItmCod + ".jpg");
+                    File.Delete(l_LocalJpg);
                 }    
                 // The remote path repeats the item code as folder and file name. For code "ABC" it
                 // fetches "POS_Vouchers/ABC/ABC.jpg" into "ImgVouchers/ABC.jpg", relative to the
                 // working directory.
-                f_FTP_Download(g_FTP_Folder + list_VC[gvVoucher.GetDataSourceRowIndex(gvVoucher.FocusedRowHandle)].U_ItmCod + "/" + list_VC[gvVoucher.GetDataSourceRowIndex(gvVoucher.FocusedRowHandle)].U_ItmCod + ".jpg", "ImgVouchers/" + list_VC[gvVoucher.GetDataSourceRowIndex(gvVoucher.FocusedRowHandle)].U_ItmCod + ".jpg");
+                f_FTP_Download(g_FTP_Folder + l_ItmCod + "/" + l_ItmCod + ".jpg", l_LocalJpg);
                 // The bytes are read into memory rather than opening the image from the file, so
                 // the JPEG is not kept locked and the delete above can succeed on the next
                 // preview.
-                var img = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes("ImgVouchers/" + list_VC[gvVoucher.GetDataSourceRowIndex(gvVoucher.FocusedRowHandle)].U_ItmCod + ".jpg")));
+                var img = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(l_LocalJpg)));
                 picPreview.Image = img;
                 picPreview.Visible = true;
                 picPreview.Dock = DockStyle.Fill;
