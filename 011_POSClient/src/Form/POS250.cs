@@ -179,6 +179,11 @@ namespace POSClient.Form
             }
         }
 
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
         #region Designer
 
         private System.ComponentModel.IContainer components = null;
@@ -375,6 +380,7 @@ namespace POSClient.Form
             this.btnClose.Size = new System.Drawing.Size(134, 37);
             this.btnClose.TabIndex = 5;
             this.btnClose.Text = "Đó&ng";
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // POS250
             // 
