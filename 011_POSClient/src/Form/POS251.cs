@@ -303,7 +303,7 @@ namespace POSClient.Form
                     // term and rate offers per bank.
                     DataTable dt = dstragopthe.Tables[0];
                     DataTable dt_bank_bin = dstragopthe.Tables[1];
-                    DataTable dt_kyhan_laisuat = dstragopthe.Tables[2];
+                    DataTable dt_kyhan_laisuat = dstragopthe.Tables.Count > 2 ? dstragopthe.Tables[2] : null;
                     // Saved rows are loaded only into an empty list, so rows the caller already
                     // holds are never doubled or overwritten.
                     if ((dt != null) && (g_lst_Tragopthe.Count == 0))
