@@ -15,7 +15,7 @@ namespace POSClient.Form
     public class POS255 : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>
-        /// Hold the codes from the last click; they are updated only once both boxes are non-empty.
+        /// Hold the codes from the last click; they are updated only once both boxes hold whole numbers.
         /// </summary>
         public int Structure;
         public int Structure_ex;
@@ -39,12 +39,18 @@ namespace POSClient.Form
         }
         private void sbt_Luu_Click(object sender, EventArgs e)
         {
-            // Only empty text is rejected here; blank or non-numeric input reaches
-            // Convert.ToInt32, which throws, and this method does not catch it.
+            // Empty text is rejected here; blank or non-numeric input is reported
+            // before the service is called.
             if (txt_CoCaugoc.Text != "" && txt_CoCauthaythe.Text != "")
             {
-                Structure = Convert.ToInt32(txt_CoCaugoc.Text.Trim());
-                Structure_ex = Convert.ToInt32(txt_CoCauthaythe.Text.Trim());
+                int structure, structureEx;
+                if (!int.TryParse(txt_CoCaugoc.Text.Trim(), out structure) || !int.TryParse(txt_CoCauthaythe.Text.Trim(), out structureEx))
+                {
+                    UltilEffect.f_Notify("Cơ Cấu Phải Là Số.", false);
+                    return;
+                }
+                Structure = structure;
+                Structure_ex = structureEx;
                 // The fifth argument 1 asks for the link; End Date sends 0 with otherwise
                 // identical arguments. Only the first returned row is read.
                 DataTable dtB = Commond.g_Client.WCF_ADD_CoCauThayThe(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, Structure, Structure_ex, 1, DataUserLogin.s_Username);
@@ -56,11 +62,7 @@ namespace POSClient.Form
 
                 if (!(dtB.Rows[0]["Result"].ToString() == "-1"))
                 {
-                    if (dtB.Rows[0]["Result"].ToString() == null || dtB.Rows.Count == 0)
-                    {
-                        UltilEffect.f_Notify(dtB.Rows[0]["Mess"].ToString(), false);
-                    }
-
+                    UltilEffect.f_Notify(dtB.Rows[0]["Mess"].ToString(), false);
                     return;
                 }
 
@@ -85,8 +87,14 @@ namespace POSClient.Form
         {
             if (txt_CoCaugoc.Text != "" && txt_CoCauthaythe.Text != "")
             {
-                Structure = Convert.ToInt32(txt_CoCaugoc.Text.Trim());
-                Structure_ex = Convert.ToInt32(txt_CoCauthaythe.Text.Trim());
+                int structure, structureEx;
+                if (!int.TryParse(txt_CoCaugoc.Text.Trim(), out structure) || !int.TryParse(txt_CoCauthaythe.Text.Trim(), out structureEx))
+                {
+                    UltilEffect.f_Notify("Cơ Cấu Phải Là Số.", false);
+                    return;
+                }
+                Structure = structure;
+                Structure_ex = structureEx;
                 // 0 selects end-dating; everything else mirrors the Save handler.
                 DataTable dtB = Commond.g_Client.WCF_ADD_CoCauThayThe(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, Structure, Structure_ex, 0, DataUserLogin.s_Username);
                 if (dtB.Rows[0]["Result"].ToString() == "1")
@@ -97,11 +105,7 @@ namespace POSClient.Form
 
                 if (!(dtB.Rows[0]["Result"].ToString() == "-1"))
                 {
-                    if (dtB.Rows[0]["Result"].ToString() == null || dtB.Rows.Count == 0)
-                    {
-                        UltilEffect.f_Notify(dtB.Rows[0]["Mess"].ToString(), false);
-                    }
-
+                    UltilEffect.f_Notify(dtB.Rows[0]["Mess"].ToString(), false);
                     return;
                 }
 
