@@ -40,7 +40,7 @@ namespace POSClient.Form
             // Hours come from the time editors and the day from the start-date editor's text, e.g.
             // "Từ 08:00 - 17:00 Ngày 18/05/2018". An empty time editor converts to
             // DateTime.MinValue and prints 00:00.
-            string tungay = "Từ " + Convert.ToDateTime(tme_TuGio.EditValue).ToString("HH:mm") + " - " + Convert.ToDateTime(tme_DenGio.EditValue).ToString("HH:mm") + " Ngày " + dtp_TuNgay.Text.Trim();
+            string tungay = "Từ " + ToTime(tme_TuGio.EditValue).ToString("HH:mm") + " - " + ToTime(tme_DenGio.EditValue).ToString("HH:mm") + " Ngày " + dtp_TuNgay.Text.Trim();
                 ThoiGian = tungay;
             Nganh = lokNganhHang.Text.Trim();
             Loai = lokLoaiHang.Text.Trim();
@@ -74,6 +74,11 @@ namespace POSClient.Form
             tme_DenGio.EditValue = DenGio;
             LoadNhan();
             LoadModel();
+        }
+
+        private static DateTime ToTime(object v)
+        {
+            return v == null || v.ToString().Trim() == "" ? DateTime.MinValue : Convert.ToDateTime(v);
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -215,7 +220,7 @@ namespace POSClient.Form
                         }
                         else
                         {
-                            values += value;
+                            values += value.IndexOf("_", StringComparison.CurrentCultureIgnoreCase) != -1 ? value.Split('_')[1] : value;
                         }
                     }
                 }
