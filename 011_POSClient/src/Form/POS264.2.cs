@@ -108,10 +108,9 @@ namespace POSClient.Form
                     Convert.ToDouble(dr["Tien_Thieu"].ToString()), Convert.ToDouble(dr["Tien_HomNay"].ToString()),
                     Convert.ToDouble(dr["Tien_DaBanGiao"].ToString()), Convert.ToDouble(dr["Tien_CanBanGiao"].ToString())));
                 }
-
-                gcBanGiaoTien.DataSource = g_list_BanGiaoTien;
-                gcBanGiaoTien.RefreshDataSource();
             }
+            gcBanGiaoTien.DataSource = g_list_BanGiaoTien;
+            gcBanGiaoTien.RefreshDataSource();
             // Tables 1 and 2 replace the fresh empty tables only when they have rows. An empty
             // DataTable has no columns, but the lookup loops never touch a column when there are
             // zero rows.
@@ -138,7 +137,7 @@ namespace POSClient.Form
                     string tnv = g_list_BanGiaoTien[i].EmployeeName;
                     // The edit name of the clicked column picks the action. A click anywhere else
                     // on the card opens the handover confirmation.
-                    if (hitInfo.Column.ColumnEditName == "hyp_DaBanGiao")
+                    if (hitInfo.Column != null && hitInfo.Column.ColumnEditName == "hyp_DaBanGiao")
                     {
                         g_list_TienDaBanGiao.Clear();
                         foreach (DataRow dr in dt_TienDaBanGiao.Rows)
@@ -160,7 +159,7 @@ namespace POSClient.Form
                             UltilEffect.f_Notify("Nhân viên " + tnv + " chưa thực hiện bàn giao tiền", false);
                         }
                     }
-                    else if (hitInfo.Column.ColumnEditName == "hyp_TienHomNay")
+                    else if (hitInfo.Column != null && hitInfo.Column.ColumnEditName == "hyp_TienHomNay")
                     {
                         g_list_TienHomNay.Clear();
                         foreach (DataRow dr in dt_TienHomNay.Rows)
@@ -250,10 +249,7 @@ namespace POSClient.Form
                     // The grid is rebound only when group rows exist.
                     gc_Data.DataSource = g_list_BaoCaoQuyTongHop_Group;
                 }
-                if (ds.Tables[2].Rows.Count > 0)
-                {
-                    dt_ChiTietBaoCaoQuyTongHop = ds.Tables[2];
-                }
+                dt_ChiTietBaoCaoQuyTongHop = ds.Tables[2];
                 // "n0" drops decimals and uses the current culture's group separator, so 1234567.4
                 // shows as "1,234,567 đồng" under an English culture. A missing total row shows "0
                 // đồng".
@@ -410,6 +406,8 @@ namespace POSClient.Form
             catch (Exception ex)
             {
                 UltilEffect.f_Close_WaitForm();
+                gc_Data_LichSubangiaotien.RefreshDataSource();
+                UltilEffect.f_Notify("Xảy ra lỗi trong quá trình thực hiện tìm kiếm.", false);
                 Utils.Write_Local_Log(Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
         }
