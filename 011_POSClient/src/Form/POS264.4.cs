@@ -27,6 +27,7 @@ namespace POSClient.Form
             try
             {
                 UltilEffect.f_Show_WaitForm();
+                int intRow = gvOtherSOResult.GetDataSourceRowIndex(gvOtherSOResult.FocusedRowHandle);
 
                 if (cboSystem.SelectedValue.ToString().Equals(SOSystem.mPOS.Code.ToString()))
                 {
@@ -35,9 +36,9 @@ namespace POSClient.Form
 
                     if (gvOtherSOResult.FocusedRowHandle >= 0)
                     {
-                        // Takes the first header in the whole result list that already has a POS
-                        // order, not just the focused row.
-                        var gDTO_SOHeaders = from c in g_listDTO_SOHeader where c.SO_POS > 0 select c;
+                        // Takes only the focused row's header, whether or not it already has a POS
+                        // order.
+                        var gDTO_SOHeaders = new[] { g_listDTO_SOHeader[intRow] };
 
                         if (gDTO_SOHeaders.Any())
                         {
@@ -45,8 +46,7 @@ namespace POSClient.Form
                             {
                                 intPOSDocEntry = item.SO_POS;
                                 intmPOSDocEntry = item.DocEntry;
-                                // The filter already keeps only positive SO_POS, so the loop stops
-                                // at the first match.
+                                // The list holds only the focused header, so the loop runs once.
                                 if (intPOSDocEntry > 0)
                                     break;
                             }
@@ -120,14 +120,13 @@ namespace POSClient.Form
                         fPOS001.f_FormShow_FromMain2(DataUserLogin.s_ShopCode, DataUserLogin.s_ShopName);
                         UltilEffect.g_Rib.f_Choose_Menu(fPOS001);
 
-                        // The focused row handle is used as an index into g_listDTO_SOHeader,
-                        // which matches only while the grid keeps list order, with no sorting,
-                        // grouping or filtering.
-                        fPOS001.f_SetForm_FromPOS002(g_listDTO_SOHeader[gvOtherSOResult.FocusedRowHandle].CardCode, g_listDTO_SOHeader[gvOtherSOResult.FocusedRowHandle].CardName,
+                        // The focused row is taken by its index in g_listDTO_SOHeader, so a sorted
+                        // or filtered grid still opens the order shown.
+                        fPOS001.f_SetForm_FromPOS002(g_listDTO_SOHeader[intRow].CardCode, g_listDTO_SOHeader[intRow].CardName,
                                                      "", "", "", 0, 0, "", "");
 
-                        fPOS001.f_SetForm_FromPOS007(g_listDTO_SOHeader[gvOtherSOResult.FocusedRowHandle].SO_POS.ToString(), g_listDTO_SOHeader[gvOtherSOResult.FocusedRowHandle].CardCode,
-                                                     g_listDTO_SOHeader[gvOtherSOResult.FocusedRowHandle].CardName, 0, false);
+                        fPOS001.f_SetForm_FromPOS007(g_listDTO_SOHeader[intRow].SO_POS.ToString(), g_listDTO_SOHeader[intRow].CardCode,
+                                                     g_listDTO_SOHeader[intRow].CardName, 0, false);
                     }
 
                 }
@@ -141,7 +140,7 @@ namespace POSClient.Form
                         DataTable dtSO = new DataTable();
                         // Systems 1 and 5 go through the ECOM pull and require the phone or tax
                         // code field. Every other system goes through the other pull service.
-                        if (g_listDTO_SOHeader[gvOtherSOResult.FocusedRowHandle].SOSystem == 1 || g_listDTO_SOHeader[gvOtherSOResult.FocusedRowHandle].SOSystem == 5)
+                        if (g_listDTO_SOHeader[intRow].SOSystem == 1 || g_listDTO_SOHeader[intRow].SOSystem == 5)
                         {
                             // Only presence is checked. The value sent to the service is the
                             // header's LidTrad, not this text box.
@@ -151,13 +150,13 @@ namespace POSClient.Form
                                 return;
                             }
 
-                            dtSO = Commond.g_Client.WCF_COMMON_GET_ECOM_TO_POS(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_listDTO_SOHeader[gvOtherSOResult.FocusedRowHandle].DocEntry,
-                                                                                g_listDTO_SOHeader[gvOtherSOResult.FocusedRowHandle].LidTrad, DataUserLogin.s_ShopCode, DataUserLogin.s_Username, g_listDTO_SOHeader[gvOtherSOResult.FocusedRowHandle].SO_POS);
+                            dtSO = Commond.g_Client.WCF_COMMON_GET_ECOM_TO_POS(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_listDTO_SOHeader[intRow].DocEntry,
+                                                                                g_listDTO_SOHeader[intRow].LidTrad, DataUserLogin.s_ShopCode, DataUserLogin.s_Username, g_listDTO_SOHeader[intRow].SO_POS);
                         }
                         else
                         {
-                            dtSO = Commond.g_Client.WCF_Callog_TraGopTanTay_ToPOS(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_listDTO_SOHeader[gvOtherSOResult.FocusedRowHandle].DocEntry,
-                                                                                g_listDTO_SOHeader[gvOtherSOResult.FocusedRowHandle].LidTrad, DataUserLogin.s_ShopCode, DataUserLogin.s_Username, g_listDTO_SOHeader[gvOtherSOResult.FocusedRowHandle].SOSystem.ToString());
+                            dtSO = Commond.g_Client.WCF_Callog_TraGopTanTay_ToPOS(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_listDTO_SOHeader[intRow].DocEntry,
+                                                                                g_listDTO_SOHeader[intRow].LidTrad, DataUserLogin.s_ShopCode, DataUserLogin.s_Username, g_listDTO_SOHeader[intRow].SOSystem.ToString());
                         }
 
                         if (dtSO != null && dtSO.Rows.Count > 0)
