@@ -40,8 +40,8 @@ namespace POSClient.Form {
         /// <summary>
         /// Rebuilds all five card lists from one service call, sorted by U_type: 1 sales orders, 2
         /// and 4 top-up cards (cash / other payment), 3 and 5 collections (cash / other payment).
-        /// Any exception ends the method silently, so the hand-over, statement and combo loads
-        /// after it are skipped too.
+        /// Any exception ends the method with an error notice, so the hand-over, statement and
+        /// combo loads after it are skipped too.
         /// </summary>
         private void f_LoadHocTien() {
             try {
@@ -144,7 +144,7 @@ namespace POSClient.Form {
 
 
             } catch (Exception ex) {
-
+                UltilEffect.f_Notify("Lỗi: " + ex.Message, false);
             }
 
         }
@@ -170,7 +170,7 @@ namespace POSClient.Form {
 
                 
                 DataTable dt = Commond.g_Client.WCF_Load_ListSO_Payment_innovation(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_ShopCode, DataUserLogin.s_Username, s_LoaiDonHang, s_soCT);
-                if (dt.Rows.Count > 0 && dt != null) {
+                if (dt != null) {
 
                     switch (tabpageName) {
                         case "xtraTabPage1":
@@ -254,7 +254,7 @@ namespace POSClient.Form {
 
 
             } catch (Exception ex) {
-
+                UltilEffect.f_Notify("Lỗi: " + ex.Message, false);
             }
 
         }
