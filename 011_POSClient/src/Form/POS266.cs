@@ -379,8 +379,9 @@ namespace POSClient.Form
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    UltilEffect.f_Notify(ex.Message, false);
                 }
             }
         }
