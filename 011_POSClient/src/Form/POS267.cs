@@ -79,7 +79,8 @@ namespace POSClient.Form
                     foreach (var x in System.Drawing.Printing.PrinterSettings.InstalledPrinters)
                     {
                         cbbMayInBill.Properties.Items.Add(x);
-                        cbbMayinA4.Properties.Items.Add(x);
+                        if (!cbbMayinA4.Properties.Items.Contains(x))
+                            cbbMayinA4.Properties.Items.Add(x);
                         // These are set inside the loop, so with no printers installed the bill
                         // box and its label stay visible.
                         cbbMayInBill.Visible = false;
@@ -120,11 +121,11 @@ namespace POSClient.Form
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
+                UltilEffect.f_Notify("Không lưu được cài đặt máy in: " + ex.Message, false);
             }
-            // The dialog closes even after a swallowed failure.
+            // The dialog closes even after a failure.
             this.Close();
         }
         private void f_UpdatePrinter()
