@@ -47,7 +47,7 @@ namespace POSClient.Form
         public string loai;
         private void cbb_LoaiYC_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.Text = cbb_LoaiYC.SelectedText.ToString();
+            this.Text = cbb_LoaiYC.GetItemText(cbb_LoaiYC.SelectedItem);
             if (cbb_LoaiYC.SelectedValue.ToString() == "1")
             {
                 txt_HD.Visible = true;
@@ -76,9 +76,16 @@ namespace POSClient.Form
         {
             if (cbb_LoaiYC.SelectedValue.ToString() == "1")
             {
-                // Convert.ToInt32 throws on an empty, non-numeric or out-of-range SO number, so no
+                // An empty, non-numeric or out-of-range SO number is reported to the user, so no
                 // update is sent.
-                docentry = Convert.ToInt32(txt_HD.Text);
+                if (!int.TryParse(txt_HD.Text, out docentry))
+                {
+                    UltilEffect.f_Notify("Số SO không hợp lệ!", false);
+                    txt_ghichu.Text = "";
+                    txt_HD.Text = "";
+                    txt_TenChuThe.Text = "";
+                    return;
+                }
                 // Request type 1 sends the cardholder name with an empty payment code. Type 2
                 // sends the code with an empty name. The int argument repeats the request type.
                 DataTable dt1 = Commond.g_Client.WCF_Update_ThongTin(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, docentry, txt_TenChuThe.Text, "", 1, DataUserLogin.s_Username , txt_ghichu.Text);
@@ -111,7 +118,14 @@ namespace POSClient.Form
                 {
                     loai = "01";
                 }
-                docentry = Convert.ToInt32(txt_HD.Text);
+                if (!int.TryParse(txt_HD.Text, out docentry))
+                {
+                    UltilEffect.f_Notify("Số SO không hợp lệ!", false);
+                    txt_ghichu.Text = "";
+                    txt_HD.Text = "";
+                    txt_TenChuThe.Text = "";
+                    return;
+                }
                 DataTable dt1 = Commond.g_Client.WCF_Update_ThongTin(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, docentry, "", loai , 2, DataUserLogin.s_Username, txt_ghichu.Text);
                 if (dt1.Rows.Count > 0)
                 {
