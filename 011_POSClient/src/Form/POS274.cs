@@ -262,8 +262,9 @@ namespace POSClient.Form
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                UltilEffect.f_Notify(ex.Message, false);
 
             }
         }
@@ -331,8 +332,9 @@ namespace POSClient.Form
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                UltilEffect.f_Notify(ex.Message, false);
 
             }
         }
@@ -376,7 +378,7 @@ namespace POSClient.Form
                     if (g_lst_ChiTietThuHo.Any(x => (x.HTTTCode.Equals("4") || x.HTTTCode.Equals("5")) && x.XacNhan))
                     {
                         ((CheckEdit)sender).Checked = false;
-                        g_lst_ChiTietThuHo[gvChiTietThuHo.FocusedRowHandle].XacNhan = true;
+                        g_lst_ChiTietThuHo[gvChiTietThuHo.FocusedRowHandle].XacNhan = false;
                         gcChiTietThuHo.RefreshDataSource();
                         UltilEffect.f_Notify("Chỉ được chọn 1 chứng từ có nhiều HTTT", false);
                         return;
@@ -389,7 +391,7 @@ namespace POSClient.Form
                         if (g_lst_ChiTietThuHo.Any(x => (x.HTTTCode.Equals("2") || x.HTTTCode.Equals("3")) && x.XacNhan))
                         {
                             ((CheckEdit)sender).Checked = false;
-                            g_lst_ChiTietThuHo[gvChiTietThuHo.FocusedRowHandle].XacNhan = true;
+                            g_lst_ChiTietThuHo[gvChiTietThuHo.FocusedRowHandle].XacNhan = false;
                             gcChiTietThuHo.RefreshDataSource();
                             UltilEffect.f_Notify("Đã chọn các chứng từ thu bằng tiền mặt", false);
                             return;
