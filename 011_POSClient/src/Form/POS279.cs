@@ -114,9 +114,19 @@ namespace POSClient.Form
         {
             if (e.KeyCode == Keys.Tab)
             {
-                DataTable dt = new DataTable();
-                dt = Commond.g_Client.WCF_SearchBank_TraGopThe(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, txt_SixNumber.Text);
-                txt_Bank.Text = dt.Rows[0]["Msg"].ToString();
+                try
+                {
+                    DataTable dt = new DataTable();
+                    dt = Commond.g_Client.WCF_SearchBank_TraGopThe(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, txt_SixNumber.Text);
+                    if (dt != null && dt.Rows.Count > 0)
+                    {
+                        txt_Bank.Text = dt.Rows[0]["Msg"].ToString();
+                    }
+                }
+                catch (Exception)
+                {
+                    UltilEffect.f_Notify("Xảy ra lỗi trong quá trình tìm ngân hàng!", false);
+                }
             }
         }
 
