@@ -75,7 +75,7 @@ namespace POSClient.Form
                 }
                 if(g_lst_Voucher.Count > 0)
                 {
-                    g_lst_Voucher.Add(new DTO_Voucher_Ordr("1", "", "0", ""));
+                    g_lst_Voucher.Add(new DTO_Voucher_Ordr((g_lst_Voucher.Count + 1).ToString(), "", "0", ""));
                 }
                 gcVoucher.DataSource = g_lst_Voucher;
                 gcVoucher.RefreshDataSource();
