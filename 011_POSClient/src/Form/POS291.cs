@@ -204,7 +204,7 @@ namespace POSClient.Form
                                     // query value. pageSize is the requested quantity.
                                     webGetString = (HttpWebRequest)WebRequest.Create(sURL_SGGGet + txt_kytu.Text + "&pageNum=" + l_pagenum + "&pageSize=" + sp_SL.Value);
                                     webGetString.Method = "GET";
-                                    webRequest.ContentType = "application/json";
+                                    webGetString.ContentType = "application/json";
 
                                     // them access_token vao Http Header
 
@@ -347,10 +347,17 @@ namespace POSClient.Form
 
         private void sp_SL_Leave(object sender, EventArgs e)
         {
-            DataTable l_dtb_ConfigSGG = Commond.g_Client.WCF_RemoteConfig_Get(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, "SSGG-API", "POS291", "SamsungGalaxyGifts", "btn_KeoVC_Click_Bam", 0);
-            // The cap is re-read from config each time the field loses focus.
-            Soluong = Convert.ToInt32(l_dtb_ConfigSGG.Select("Num = 2")[0]["Value"].ToString());
-            sp_SL.Properties.MaxValue = Soluong;
+            try
+            {
+                DataTable l_dtb_ConfigSGG = Commond.g_Client.WCF_RemoteConfig_Get(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, "SSGG-API", "POS291", "SamsungGalaxyGifts", "btn_KeoVC_Click_Bam", 0);
+                // The cap is re-read from config each time the field loses focus.
+                Soluong = Convert.ToInt32(l_dtb_ConfigSGG.Select("Num = 2")[0]["Value"].ToString());
+                sp_SL.Properties.MaxValue = Soluong;
+            }
+            catch (Exception ex)
+            {
+                Utils.Write_Local_Log(Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message + " (Line : " + ex.ErrorLine() + ")");
+            }
         }
     }
 }
