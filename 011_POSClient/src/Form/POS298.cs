@@ -65,7 +65,7 @@ namespace POSClient.Form
                 // renaming any of them changes what the service receives.
                 dt.WriteXml(oSW);
 
-                // If the order number box is empty, int.Parse throws and the empty catch swallows
+                // If the order number box is empty, int.Parse throws and the catch below reports
                 // it.
                 DataSet dtSet = Commond.g_Client.WCF_UpdatePaymentTool(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service,
                      int.Parse(txtDocEntry.Text), oSW + "", DataUserLogin.s_Username);
@@ -86,7 +86,7 @@ namespace POSClient.Form
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { UltilEffect.f_Notify(ex.Message, false); }
             //sau khi cap nhat thi load lai danh sach thong tin thu tien
             f_search(txtDocEntry.Text);
           
@@ -95,10 +95,10 @@ namespace POSClient.Form
         //khong cho chinh sua dong da bi khoa
         private void gv_UpdateCardMoney_ShowingEditor(object sender, CancelEventArgs e)
         {
-            // The row handle is used as the list index, which holds only while the view is neither
-            // sorted nor filtered. Locked lines stay read-only even when the grid itself is
-            // editable.
-            e.Cancel = lstPaymentInfos[gvPaymentInfos.FocusedRowHandle].IsLocked;
+            // The row handle is mapped to its list index, so sorting or filtering the view does
+            // not change which line is read. Locked lines stay read-only even when the grid itself
+            // is editable.
+            e.Cancel = lstPaymentInfos[gvPaymentInfos.GetDataSourceRowIndex(gvPaymentInfos.FocusedRowHandle)].IsLocked;
         }
 
         //=======================================================
@@ -209,9 +209,9 @@ namespace POSClient.Form
         //su kien thay doi gia tri cho phep luu lai thuoc tinh edited
         private void gvPaymentInfos_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
-            // The same handle-as-index rule applies here. IsChanged is the flag the update sends
-            // as 1 or 0, so the service can tell edited lines from untouched ones.
-            lstPaymentInfos[e.RowHandle].IsChanged = true;
+            // The row handle is mapped to its list index here too. IsChanged is the flag the update
+            // sends as 1 or 0, so the service can tell edited lines from untouched ones.
+            lstPaymentInfos[gvPaymentInfos.GetDataSourceRowIndex(e.RowHandle)].IsChanged = true;
         }
 
         private void repositoryIBE_DelRow_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -221,10 +221,9 @@ namespace POSClient.Form
             // "Yes" does nothing.
             if (lstPaymentInfos.Count > 1 && dr == DialogResult.Yes)
             {
-                // This matches on the focused row's DocEntry, and every unsaved line has DocEntry
-                // 0, so deleting one unsaved line removes all of them. All matched rows share that
-                // one value, so either all of them go or none does.
-                foreach (DTO_ListPaymentTool rf in lstPaymentInfos.Where(x => x.DocEntry.Equals(lstPaymentInfos[gvPaymentInfos.FocusedRowHandle].DocEntry)).ToList())
+                // This matches only the focused line itself, so deleting one unsaved line leaves
+                // the other unsaved lines in place.
+                foreach (DTO_ListPaymentTool rf in lstPaymentInfos.Where(x => ReferenceEquals(x, lstPaymentInfos[gvPaymentInfos.GetDataSourceRowIndex(gvPaymentInfos.FocusedRowHandle)])).ToList())
                 {
                     int DocEntry = rf.DocEntry;
                     if (DocEntry > 0)
