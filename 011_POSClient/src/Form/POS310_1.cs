@@ -175,6 +175,9 @@ namespace POSClient.Form
                     DataTable excelData = new DataTable("MyData");
                     excelDataAdapter.FillSchema(excelData, SchemaType.Source);
                     excelDataAdapter.Fill(excelData);
+                    excelDataAdapter.Dispose();
+                    excelDbCommand.Dispose();
+                    excelDbConnection.Dispose();
                     // Columns are matched by position and exact, case-sensitive name: "Masanpham"
                     // first and "Ghichu" second. Any other count is rejected before the rows are
                     // looked at.
