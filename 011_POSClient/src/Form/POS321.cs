@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using POSClient.Class;
@@ -76,6 +77,7 @@ namespace POSClient.Form
 
                 if (saveFile.ShowDialog() == DialogResult.OK)
                 {
+                    Microsoft.Office.Interop.Excel.Application xlApp = null;
                     try
                     {
                         UltilEffect.f_Show_WaitForm();
@@ -108,7 +110,7 @@ namespace POSClient.Form
                         }
                         // Missing.Value fills the optional COM parameters.
                         object misValue = System.Reflection.Missing.Value;
-                        Microsoft.Office.Interop.Excel.Application xlApp = new Microsoft.Office.Interop.Excel.Application();
+                        xlApp = new Microsoft.Office.Interop.Excel.Application();
                         Workbook xlWorkBook = xlApp.Workbooks.Add(misValue);
                         Sheets sheets = null; Worksheet oSheet = null;
                         // Sheets.Add inserts the new sheet before sheet 1 and makes it active, so
@@ -152,6 +154,17 @@ namespace POSClient.Form
                     {
                         // The wait form closes whether the export succeeds or fails.
                         UltilEffect.f_Close_WaitForm();
+                        if (xlApp != null)
+                        {
+                            try
+                            {
+                                if (!xlApp.Visible) { xlApp.DisplayAlerts = false; xlApp.Quit(); }
+                                Marshal.FinalReleaseComObject(xlApp);
+                            }
+                            catch (Exception) { }
+                            GC.Collect();
+                            GC.WaitForPendingFinalizers();
+                        }
                     }
                     
                 }
