@@ -120,7 +120,7 @@ namespace POSClient.Form
                     break;
                 case "6":
                     gc_Data_TamUng.Visible = false;
-                    gc_Data_ChiHoanBaoHanh.Visible = true;
+                    gc_Data_ChiHoanBaoHanh.Visible = false;
                     gc_ChiTraKH.Visible = false;
                     g_list_TamUng.Clear();
                     g_list_chihoanbaohanh.Clear();
