@@ -157,9 +157,9 @@ namespace POSClient.Form
                             break;
                     }
 
-                    // Equals(1) is true only when the cell holds a boxed Int32 equal to 1. The
-                    // notify call below compares the string form instead.
-                    if (ds_Result.Tables[0].Rows[0]["Result"].Equals(1))
+                    // The string form is compared so the check holds whatever integer type the
+                    // cell holds, as the notify call below also does.
+                    if (Convert.ToString(ds_Result.Tables[0].Rows[0]["Result"]).Equals("1"))
                     {
                         TrangThaiNut((int)EnumTrangThaiNutDeNghi.ThanhCong);
                     }
@@ -426,9 +426,12 @@ namespace POSClient.Form
                 e.SuppressKeyPress = true;
 
                 // Tab and Enter are suppressed so the grid does not move focus before the amount
-                // is stored. Empty text counts as 0, and non-numeric text throws because this
-                // handler has no try block.
-                double Number = string.IsNullOrEmpty((sender as TextEdit).Text) ? 0 : Convert.ToDouble((sender as TextEdit).Text);
+                // is stored. Empty text counts as 0, and non-numeric text stores nothing.
+                double Number = 0;
+                if (!string.IsNullOrEmpty((sender as TextEdit).Text) && !double.TryParse((sender as TextEdit).Text, out Number))
+                {
+                    return;
+                }
                 g_list_chihoanbaohanh[gv_Data_ChiHoanBaoHanh.FocusedRowHandle].SoTienHoanTra = Number;
                 // If the focused row still has no category, this call removes it together with the
                 // amount just entered, then appends a fresh blank line.
