@@ -367,7 +367,7 @@ namespace POSClient.Form
                 txt_SoPhieuTamUng.Text = sophieu;
                 txt_TinhTrang.Text = tentrangthai;
                 txt_TongTienTamUng.Text = tongtientamung;
-                txt_SoYeucauDuyet.Text = sophieu;
+                txt_SoYeucauDuyet.Text = soyeucauduyet;
                 txt_NguoiDuyet.Text = nguoiduyet;
                 MaNhanVien = manhanvien;
                 TenNhanVienDeNghi = tennhanvien;
