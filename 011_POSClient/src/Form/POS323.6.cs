@@ -24,21 +24,20 @@ namespace POSClient.Form
                 try
                 {
                     // Empty text becomes "0" so the conversion below gets a number; non-numeric
-                    // text throws and is only logged.
+                    // text throws, is logged and is shown to the cashier.
                     string ls = string.IsNullOrEmpty(((TextEdit)sender).Text) ? "0" : ((TextEdit)sender).Text;
                     // The focused row handle is used directly as a list index, so grid rows must
                     // match list order.
                     int index = gv_ChiTienPhiDatCoc.FocusedRowHandle;
-                    // The order number is stored before the lookup, so it stays on the row even
-                    // when the lookup throws or finds no rows.
+                    // The order number is stored before the lookup; it is cleared again when the
+                    // lookup throws.
                     g_list_ChiTien_PhiDatCoc[index].SoDonHang = ls;
 
                     DataTable dt = POSClient.Class.Commond.g_Client.WCF_LayTienTuSoChungTu_TamUng(DataUserLogin.s_SQLConnectionString,
                                                                                                     DataUserLogin.s_KeyCertify_Service,
                                                                                                     Convert.ToInt32(ls),
                                                                                                     10);
-                    // With no rows the amounts are left as they were, but the grid still refreshes
-                    // and a new line is added.
+                    // With no rows the amounts and customer data are cleared and no new line is added.
                     if (dt.Rows.Count > 0)
                     {
                         g_list_ChiTien_PhiDatCoc[index].SoTienDonHang = Convert.ToDouble(dt.Rows[0]["U_MoCash"]);
@@ -53,16 +52,39 @@ namespace POSClient.Form
                         }
 
                     }
+                    else
+                    {
+                        f_XoaTien_ChiTienPhiDatCoc(index);
+                        gc_ChiTienPhiDatCoc.RefreshDataSource();
+                        return;
+                    }
 
                     gc_ChiTienPhiDatCoc.RefreshDataSource();
                     f_AddLine_ChiTienPhiDatCoc();
                 }
                 catch (Exception Err)
                 {
-                    // Errors are written to the local log only; the cashier sees no message.
+                    // Errors are written to the local log and shown to the cashier.
                     POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + MethodInfo.GetCurrentMethod().Name + "()", Err.Message);
+                    int idx = gv_ChiTienPhiDatCoc.FocusedRowHandle;
+                    if (idx >= 0 && idx < g_list_ChiTien_PhiDatCoc.Count)
+                    {
+                        g_list_ChiTien_PhiDatCoc[idx].SoDonHang = "";
+                        f_XoaTien_ChiTienPhiDatCoc(idx);
+                        gc_ChiTienPhiDatCoc.RefreshDataSource();
+                    }
+                    UltilEffect.f_Notify(Err.Message, false);
                 }
             }
+        }
+
+        private void f_XoaTien_ChiTienPhiDatCoc(int index)
+        {
+            g_list_ChiTien_PhiDatCoc[index].SoTienDonHang = 0;
+            g_list_ChiTien_PhiDatCoc[index].SoTienCanChi = 0;
+            g_list_ChiTien_PhiDatCoc[index].HoTenKH = "";
+            g_list_ChiTien_PhiDatCoc[index].SoDienThoai = "";
+            g_list_ChiTien_PhiDatCoc[index].SoHoaDon = "";
         }
 
         /// <summary>
