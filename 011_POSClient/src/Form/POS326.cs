@@ -339,7 +339,7 @@ namespace POSClient.Form
                             txtDocEntry.Text = "";
                             txtTrangThai.Text = "";
                             txtTenTrangThai.Text = "";
-                            btnApDung.Text = "Cập nhật";
+                            btnApDung.Text = "Áp dụng";
                             gcResult.Visible = true;
                             gcImport.Visible = false;
                         }
@@ -477,6 +477,7 @@ namespace POSClient.Form
         private void btnTaiMau_Click(object sender, EventArgs e)
         {
             WebClient client = new WebClient();
+            var bolStarted = false;
             try
             {
                 var strPath = DataUserLogin.s_DownloadPath + "/ExcelTemplate/ImportNangDoiTraGop.xlsx";
@@ -512,6 +513,7 @@ namespace POSClient.Form
                         // The download runs asynchronously. The chosen path is passed as UserState
                         // so the completion handler can open it.
                         client.DownloadFileAsync(new Uri(strPath), dlg.FileName, dlg.FileName);
+                        bolStarted = true;
                     }
                 }
                 else
@@ -529,10 +531,15 @@ namespace POSClient.Form
                 UltilEffect.f_Notify("Lỗi trong quá trình tải tập tin mẫu từ máy chủ về.", false);
                 Utils.Write_Local_Log(this.Name + " - " + MethodInfo.GetCurrentMethod().Name + "()", ex.Message);
             }
+            finally
+            {
+                if (!bolStarted) client.Dispose();
+            }
         }
 
         private void fDownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
+            (sender as WebClient)?.Dispose();
             if (!e.Cancelled && e.Error == null)
             {
                 UltilEffect.f_Notify("Tải tập tin thành công.", true);
