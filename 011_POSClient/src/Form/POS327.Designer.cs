@@ -153,7 +153,7 @@ namespace POSClient.Form
             // 
             this.btn_TaoMoi.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.btn_TaoMoi.Appearance.Options.UseFont = true;
-            this.btn_TaoMoi.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btn_TaoMoi.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btn_TaoMoi.Location = new System.Drawing.Point(351, 145);
             this.btn_TaoMoi.Name = "btn_TaoMoi";
             this.btn_TaoMoi.Size = new System.Drawing.Size(75, 35);
@@ -680,7 +680,7 @@ namespace POSClient.Form
             this.AcceptButton = this.btn_TimKiem;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.CancelButton = this.btn_TaoMoi;
+            this.CancelButton = null;
             this.ClientSize = new System.Drawing.Size(1033, 493);
             this.Controls.Add(this.grp_ChiTietTamUng);
             this.Controls.Add(this.groupControl1);

@@ -282,7 +282,6 @@ namespace POSClient.Form
 
         private void btn_TaoMoi_Click(object sender, EventArgs e)
         {
-            // This button is also the form's CancelButton, so pressing Escape runs this too.
             txt_SoPhieuTamUng.Text = txt_SoVanChuyen.Text = "0";
         }
 
