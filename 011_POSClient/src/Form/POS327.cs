@@ -153,7 +153,7 @@ namespace POSClient.Form
             {
                 POSClient.Class.UltilEffect.f_Show_WaitForm();
                 // An empty field is sent as 0. Digits beyond the int range make Convert.ToInt32
-                // throw, and the catch only logs, so the user sees no message.
+                // throw, and the catch clears the results and tells the user.
                 int SoPhieuTamUng = string.IsNullOrEmpty(txt_SoPhieuTamUng.Text.Trim()) == true ? 0 : Convert.ToInt32(txt_SoPhieuTamUng.Text.Trim());
                 // An empty category list leaves SelectedValue null, which is sent as 0.
                 int HangMuc = cbb_HangMuc.SelectedValue == null ? 0 : Convert.ToInt32(cbb_HangMuc.SelectedValue.ToString());
@@ -203,6 +203,9 @@ namespace POSClient.Form
             catch (Exception ex)
             {
                 POSClient.Class.UltilEffect.f_Close_WaitForm();
+                gc_Data_TamUng.DataSource = null;
+                gc_DataThanhToan.DataSource = null;
+                POSClient.Class.UltilEffect.f_Notify("Tìm kiếm không thành công", false);
                 POSClient.Class.Utils.Write_Local_Log(base.Name + " - " + MethodInfo.GetCurrentMethod().Name + "()Line: " + POSClient.Class.FunctionBounus.ErrorLine(ex), ex.Message);
             }
         }
