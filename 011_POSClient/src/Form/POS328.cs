@@ -83,9 +83,9 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
-                // A failing service call is only logged, so the dialog never opens and the caller
-                // is not told.
+                // A failing service call is logged and shown to the user; the dialog does not open.
                 Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
+                UltilEffect.f_Notify(ex.Message, false);
             }
         }
     }
