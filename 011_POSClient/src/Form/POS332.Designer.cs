@@ -177,7 +177,7 @@ namespace POSClient.Form
             this.rep_SoTienDeNghi.Mask.EditMask = "n0";
             this.rep_SoTienDeNghi.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.rep_SoTienDeNghi.Name = "rep_SoTienDeNghi";
-            this.rep_SoTienDeNghi.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(this.rep_SoTienDeNghi_EditValueChanged);
+            this.rep_SoTienDeNghi.EditValueChanged += new System.EventHandler(this.rep_SoTienDeNghi_EditValueChanged);
             // 
             // cSoTienDuocDuyet
             // 

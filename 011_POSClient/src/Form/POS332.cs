@@ -53,12 +53,12 @@ namespace POSClient.Form
             {
                 r_val += "<LineItem>";
                 // Free-text fields are XML-escaped because they are inlined between tags. Amounts
-                // are written with double.ToString under the current culture.
+                // are written with double.ToString under the invariant culture.
                 r_val += "<KhoanMuc>" + System.Security.SecurityElement.Escape(dr.KhoanMucChiPhi) + "</KhoanMuc>";
                 r_val += "<NoiDungChiPhi>" + System.Security.SecurityElement.Escape(dr.NoiDungChiPhi) + "</NoiDungChiPhi>";
-                r_val += "<SoTienDeNghi>" + dr.SoTienDeXuat + "</SoTienDeNghi>";
-                r_val += "<SoTienDuocDuyet>" + dr.SoTienDuocDuyet + "</SoTienDuocDuyet>";
-                r_val += "<SoTienKhongDuocDuyet>" + dr.SoTienKhongDuocDuyet + "</SoTienKhongDuocDuyet>";
+                r_val += "<SoTienDeNghi>" + dr.SoTienDeXuat.ToString(System.Globalization.CultureInfo.InvariantCulture) + "</SoTienDeNghi>";
+                r_val += "<SoTienDuocDuyet>" + dr.SoTienDuocDuyet.ToString(System.Globalization.CultureInfo.InvariantCulture) + "</SoTienDuocDuyet>";
+                r_val += "<SoTienKhongDuocDuyet>" + dr.SoTienKhongDuocDuyet.ToString(System.Globalization.CultureInfo.InvariantCulture) + "</SoTienKhongDuocDuyet>";
                 r_val += "<GhiChu>" + System.Security.SecurityElement.Escape(dr.GhiChu) + "</GhiChu>";
                 r_val += "</LineItem>";
             }
@@ -133,6 +133,7 @@ namespace POSClient.Form
             catch (Exception ex)
             {
                 btn_HachToan.Enabled = false;
+                UltilEffect.f_Notify("Lỗi trong quá trình thao tác, vui lòng liên hệ Support để kiểm tra.", false);
                 Utils.Write_Local_Log(Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
         }
@@ -195,12 +196,13 @@ namespace POSClient.Form
                     btn_HachToan.Visible = true;
                     gv_Data.OptionsBehavior.ReadOnly = false;
                 }
-                // Blocks until the dialog closes. Any load failure is only logged, and the dialog
-                // is then not shown.
+                // Blocks until the dialog closes. Any load failure is logged and notified, and the
+                // dialog is then not shown.
                 ShowDialog();
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Notify("Lỗi trong quá trình thao tác, vui lòng liên hệ Support để kiểm tra.", false);
                 Utils.Write_Local_Log(Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
         }
@@ -223,6 +225,7 @@ namespace POSClient.Form
                 {
                     UltilEffect.f_Notify("Số tiền được duyệt không được lớn hơn số tiền đề nghị.", false);
                     g_list_duyet[b_index].SoTienDuocDuyet = 0;
+                    b_sotienduocduyet = 0;
                     gc_Data.RefreshDataSource();
                 }
                 // Derived amount, for example 500,000 requested and 300,000 approved leaves
@@ -283,6 +286,7 @@ namespace POSClient.Form
 
         private void rep_SoTienDeNghi_EditValueChanged(object sender, EventArgs e)
         {
+            gv_Data.PostEditor();
             f_sumTongTienDeNghi();
         }
 
