@@ -32,7 +32,7 @@ namespace POSClient.Form
                 {
                     POSClient.Class.UltilEffect.f_Notify("Số tiền không hợp lệ, vui lòng nhập số tiền lớn hơn 0", false); return;
                 }
-                System.Data.DataTable l_dt = POSClient.Class.Commond.g_Client.WCF_DeNghiThanhToan_GuiYCChi(POSClient.Class.DataUserLogin.s_SQLConnectionString, POSClient.Class.DataUserLogin.s_KeyCertify_Service, _Sophieudenghi, l_Sotien, POSClient.Class.DataUserLogin.s_ShopCode, POSClient.Class.DataUserLogin.s_Username, "");
+                System.Data.DataTable l_dt = POSClient.Class.Commond.g_Client.WCF_DeNghiThanhToan_GuiYCChi(POSClient.Class.DataUserLogin.s_SQLConnectionString, POSClient.Class.DataUserLogin.s_KeyCertify_Service, _Sophieudenghi, l_Sotien, POSClient.Class.DataUserLogin.s_ShopCode, POSClient.Class.DataUserLogin.s_Username, l_NoiDung);
 
                 if (l_dt.Rows.Count > 0)
                 {
