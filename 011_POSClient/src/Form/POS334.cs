@@ -138,7 +138,7 @@ namespace POSClient.Form
                 // from breaking the XML.
                 DetailXmlStr = DetailXmlStr + "<KhoanMuc>" + SecurityElement.Escape(item.KhoanMucChiPhi) + "</KhoanMuc>";
                 DetailXmlStr = DetailXmlStr + "<NoiDungChiPhi>" + SecurityElement.Escape(item.NoiDungChiPhi) + "</NoiDungChiPhi>";
-                DetailXmlStr = DetailXmlStr + "<SoTienDeNghi>" + item.SoTienDeXuat + "</SoTienDeNghi>";
+                DetailXmlStr = DetailXmlStr + "<SoTienDeNghi>" + item.SoTienDeXuat.ToString(System.Globalization.CultureInfo.InvariantCulture) + "</SoTienDeNghi>";
                 DetailXmlStr = DetailXmlStr + "<SoTienDuocDuyet>" + 0 + "</SoTienDuocDuyet>";
                 DetailXmlStr = DetailXmlStr + "<SoTienKhongDuocDuyet>" + 0 + "</SoTienKhongDuocDuyet>";
                 DetailXmlStr = DetailXmlStr + "<GhiChu>Tạo đề nghị thanh toán</GhiChu>";
@@ -442,7 +442,7 @@ namespace POSClient.Form
         {
             // The focused row handle is used as an index into g_list. This holds only because
             // sorting and filtering are turned off in the grid, so grid order matches list order.
-            g_list[gv_Data.FocusedRowHandle].KhoanMucChiPhi = ((LookUpEdit)sender).Text;
+            g_list[gv_Data.FocusedRowHandle].KhoanMucChiPhi = Convert.ToString(((LookUpEdit)sender).EditValue);
             // Choosing a category turns the blank row into a line item. Appending a fresh blank
             // row keeps one entry row available.
             f_AddLine();
