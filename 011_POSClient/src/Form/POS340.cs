@@ -606,6 +606,8 @@ namespace POSClient.Form
                         // Status 2 means the partner has not confirmed. The notice and agreement
                         // caption come from the row passed in.
                         this.chkAgree.Text = strAgreeCaption;
+                        this.grpPayment.Visible = true;
+                        this.btnFinallyStep1.Visible = true;
                     }
                     else if (intContractStatus == 3)
                     {
@@ -834,7 +836,7 @@ namespace POSClient.Form
 
                 this.chkAgree.Visible = true;
                 this.btnFinallyStep1.Visible = false;
-                this.btnFinallyStep2.Visible = false;
+                this.btnFinallyStep2.Visible = true;
 
                 // The form and panel grow to make room for chkAgree, placed at 416 with a height
                 // of 77 inside the panel.
