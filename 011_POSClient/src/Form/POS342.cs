@@ -92,9 +92,9 @@ namespace POSClient.Form
                                 if(dtResults != null && dtResults.Rows.Count > 0)
                                 {
                                     Class.UltilEffect.f_Notify(dtResults.Rows[0]["Msg"].ToString(), dtResults.Rows[0]["Result"].ToString().Equals("1"));
-                                    // The status becomes "W" whenever any row comes back, even if
-                                    // Result is not "1".
-                                    ReturnDocStatus = "W";
+                                    // The status becomes "W" only when Result is "1".
+                                    if (dtResults.Rows[0]["Result"].ToString().Equals("1"))
+                                        ReturnDocStatus = "W";
                                 }
                                 else
                                 {
