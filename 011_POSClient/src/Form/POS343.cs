@@ -226,7 +226,7 @@ namespace POSClient.Form
             // both the grid cell and the list item.
             if (this.g_list[line].KhongDuyet) // Nếu dòng đó đưuọc check ngược lại thì bỏ check nó
             {
-                gvVanChuyenDuyet.SetRowCellValue(line, cKhongDuyet, !Check);
+                gvVanChuyenDuyet.SetRowCellValue(gvVanChuyenDuyet.FocusedRowHandle, cKhongDuyet, !Check);
                 this.g_list[line].KhongDuyet = !Check;
             }
           
@@ -243,7 +243,7 @@ namespace POSClient.Form
 
             if (this.g_list[line].Duyet) // Nếu dòng đó đưuọc check ngược lại thì bỏ check nó
             {
-                gvVanChuyenDuyet.SetRowCellValue(line, cDuyet, !Check);
+                gvVanChuyenDuyet.SetRowCellValue(gvVanChuyenDuyet.FocusedRowHandle, cDuyet, !Check);
                 this.g_list[line].Duyet = !Check;
             }
 
