@@ -168,6 +168,8 @@ namespace POSClient.Form
                                 var jsonSWM_VendorMasterDataRequest2 = JsonConvert.SerializeObject(json_SELLENO_SWM_VendorMasterDataRequest2);
                                 string _JsonResult2 = Commond.g_Client.WCF_CallAPI(apiSWMUrl_Supplier, dic_HeaderValues, jsonSWM_VendorMasterDataRequest2);
                                 Commond.SELLENO_SWM_Response_ID json_SELLENO_SWM_Response_ID2 = JsonConvert.DeserializeObject<Commond.SELLENO_SWM_Response_ID>(_JsonResult2);
+                                if (json_SELLENO_SWM_Response_ID2.resultCode != 200)
+                                    UltilEffect.f_Notify("Tích hợp SWM: " + json_SELLENO_SWM_Response_ID2.message, false);
                             }
                         }
                         else
@@ -184,6 +186,7 @@ namespace POSClient.Form
                     UltilEffect.f_Notify(dt.Rows[0]["Msg"].ToString(), false);
                 }
             } catch (Exception ex) {
+                UltilEffect.f_Notify(ex.Message, false);
             }
         }
 
@@ -224,6 +227,9 @@ namespace POSClient.Form
                 }
 
             } catch (Exception ex) {
+                MasterData.DataSource = null;
+                MasterData.RefreshDataSource();
+                UltilEffect.f_Notify(ex.Message, false);
             
             }
         }
