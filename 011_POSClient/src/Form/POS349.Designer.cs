@@ -744,7 +744,7 @@ namespace POSClient.Form
                         {
                             DataTable delete = Commond.g_Client.WCF_Delete_TaiKhoanKeToan(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, this.g_ListKTResult[this.gvKTResult.FocusedRowHandle].AcctCode);
                             this.gvKTResult.DeleteRow(this.gvKTResult.FocusedRowHandle);
-                            this.g_ListKTResult.Add(new DTO_KTResult("", "", "", "", "", "", "", ""));
+                            UltilEffect.f_Notify("Xóa Thành Công", true);
                             this.gcKTResult.DataSource = this.g_ListKTResult;
                             this.gvKTResult.FocusedRowHandle = this.g_ListKTResult.Count - 1;
                             this.gvKTResult.FocusedColumn = this.gvKTResult.VisibleColumns[0];
@@ -757,7 +757,15 @@ namespace POSClient.Form
                         DataTable delete = Commond.g_Client.WCF_Delete_TaiKhoanKeToan(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, this.g_ListKTResult[this.gvKTResult.FocusedRowHandle].AcctCode);
                         this.gvKTResult.DeleteRow(this.gvKTResult.FocusedRowHandle);
                         UltilEffect.f_Notify("Xóa Thành Công", true);
-                        f_SearchKT();
+                        if ("2".Equals(type))
+                        {
+                            f_GroupSearch();
+                        }
+                        else
+                        {
+                            u_search = txt_Search.Text;
+                            f_SearchKT();
+                        }
                     }
                 }
                 catch (Exception ex)
