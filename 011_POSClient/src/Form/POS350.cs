@@ -167,7 +167,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
-
+                POSClient.Class.UltilEffect.f_Notify("Tải TKKT thất bại !" + ex.Message, false);
             }
         }
 
