@@ -73,7 +73,7 @@ namespace POSClient.Form
                         // gcPara unbound.
                         sueCheckTypeTwo.EditValue = "-1";
                         intTypeTwo = Int32.TryParse(sueCheckTypeTwo.EditValue.ToString(), out intTempTypeOne) ? intTempTypeOne : 0;
-                        mmCheckNote.Text = ((sueCheckTypeTwo.Properties.DataSource as List<DTO_GARDANIX_DefineTools>).Where(eck => eck.TypeTwo == intTypeTwo).FirstOrDefault()).TypeOneDescription;
+                        mmCheckNote.Text = ((sueCheckTypeTwo.Properties.DataSource as List<DTO_GARDANIX_DefineTools>).Where(eck => eck.TypeOne == intTypeOne).FirstOrDefault()).TypeOneDescription;
                         // Zero means only field 1 gets an enabled search grid on this path.
                         intTempVisible = 0;
                         break;
@@ -83,7 +83,7 @@ namespace POSClient.Form
                         sueUpdateTypeTwo.Properties.DisplayMember = "TypeTwoName";
                         sueUpdateTypeTwo.EditValue = "-1";
                         intTypeTwo = Int32.TryParse(sueUpdateTypeTwo.EditValue.ToString(), out intTempTypeOne) ? intTempTypeOne : 0;
-                        mmUpdateNote.Text = ((sueUpdateTypeTwo.Properties.DataSource as List<DTO_GARDANIX_DefineTools>).Where(eck => eck.TypeTwo == intTypeTwo).FirstOrDefault()).TypeOneDescription;
+                        mmUpdateNote.Text = ((sueUpdateTypeTwo.Properties.DataSource as List<DTO_GARDANIX_DefineTools>).Where(eck => eck.TypeOne == intTypeOne).FirstOrDefault()).TypeOneDescription;
                         intTempVisible = 0;
                         break;
                     case 3:
@@ -92,7 +92,7 @@ namespace POSClient.Form
                         sueOpenTypeTwo.Properties.DisplayMember = "TypeTwoName";
                         sueOpenTypeTwo.EditValue = "-1";
                         intTypeTwo = Int32.TryParse(sueOpenTypeTwo.EditValue.ToString(), out intTempTypeOne) ? intTempTypeOne : 0;
-                        mmOpenNote.Text = ((sueOpenTypeTwo.Properties.DataSource as List<DTO_GARDANIX_DefineTools>).Where(eck => eck.TypeTwo == intTypeTwo).FirstOrDefault()).TypeOneDescription;
+                        mmOpenNote.Text = ((sueOpenTypeTwo.Properties.DataSource as List<DTO_GARDANIX_DefineTools>).Where(eck => eck.TypeOne == intTypeOne).FirstOrDefault()).TypeOneDescription;
                         intTempVisible = 0;
                         break;
                     case 4:
@@ -101,7 +101,7 @@ namespace POSClient.Form
                         sueDefineTypeTwo.Properties.DisplayMember = "TypeTwoName";
                         sueDefineTypeTwo.EditValue = "-1";
                         intTypeTwo = Int32.TryParse(sueDefineTypeTwo.EditValue.ToString(), out intTempTypeOne) ? intTempTypeOne : 0;
-                        mmDefineNote.Text = ((sueDefineTypeTwo.Properties.DataSource as List<DTO_GARDANIX_DefineTools>).Where(eck => eck.TypeTwo == intTypeTwo).FirstOrDefault()).TypeOneDescription;
+                        mmDefineNote.Text = ((sueDefineTypeTwo.Properties.DataSource as List<DTO_GARDANIX_DefineTools>).Where(eck => eck.TypeOne == intTypeOne).FirstOrDefault()).TypeOneDescription;
                         intTempVisible = 0;
                         break;
                 }
@@ -213,6 +213,8 @@ namespace POSClient.Form
         {
             // Old buttons are removed first, so switching TypeOne never leaves stale actions
             // behind.
+            foreach (Control ctlOld in grp.Controls.OfType<Control>().ToList())
+                ctlOld.Dispose();
             grp.Controls.Clear();
 
             Point _point = new Point(6, 6);
@@ -288,8 +290,9 @@ namespace POSClient.Form
                 POSClient.Class.UltilEffect.f_Show_WaitForm();
                 fFRIDAYButtonClick(sender);
             }
-            catch
+            catch (Exception ex)
             {
+                POSClient.Class.UltilEffect.f_Notify(ex.Message, false);
             }
             finally
             {
