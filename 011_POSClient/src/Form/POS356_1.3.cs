@@ -406,6 +406,8 @@ namespace POSClient.Form
 					string djrebe = JsonConvert.SerializeObject(l_DTO_Rebate_ItemExclusion);
 
 					UltilEffect.f_Show_WaitForm();
+					try
+					{
 					DataTable data = new ServiceAll().DataParameter();
 					data.Rows.Add("@Machuongtrinh", "");
 					data.Rows.Add("@PM", "");
@@ -432,6 +434,13 @@ namespace POSClient.Form
 					else
 					{
 						UltilEffect.f_Notify(dset.Tables[0].Rows[0]["Msg"].ToString(), false);
+					}
+					}
+					catch (Exception ex)
+					{
+						UltilEffect.f_Close_WaitForm();
+						UltilEffect.f_Notify(ex.Message, false);
+						Utils.Write_Local_Log(this.Name + " - " + MethodInfo.GetCurrentMethod().Name + "()", ex.Message);
 					}
 				}
 			}
