@@ -168,7 +168,7 @@ namespace POSClient.Form
                 POSClient.Class.UltilEffect.f_Notify("Chưa chọn công thức Rebate hãng", false);
                 cbo_CT_RebateHang.Focus(); return;
             }
-            else if (Convert.ToString(cbo_CT_RebateHang.EditValue).Equals("20") && (Convert.ToDouble(txt_MTDRebateVat_DinhNghia.Text.Replace(",", "")).Equals(0)))
+            else if (Convert.ToString(cbo_CT_RebateHang.EditValue).Equals("20") && (txt_MTDRebateVat_DinhNghia.Text.Replace(",", "").Equals("") || Convert.ToDouble(txt_MTDRebateVat_DinhNghia.Text.Replace(",", "")).Equals(0)))
             {
                 POSClient.Class.UltilEffect.f_Notify("Đổi với công thức: (Số lượng Sell IN x Đơn giá Sell In) x Đơn giá X%, Phải nhập: Tổng tiền Rebate dự kiến thu + VAT", false);
                 txt_MTDRebateVat_DinhNghia.Focus(); return;
@@ -339,6 +339,10 @@ namespace POSClient.Form
                                 jsonin = JsonConvert.SerializeObject(rootdinhnghia);
 
                                 json = Class.Commond.g_Client.WCF_CallAPI(apiInfo, header, jsonin);
+                                if (json.Contains("error") || json.Contains("Bad Request"))
+                                {
+                                    break;
+                                }
                                 Root_Dinhnghia search = JsonConvert.DeserializeObject<Root_Dinhnghia>(json);
                                 // Each period's returned id is kept on its time row. The
                                 // multi-period update later uses it to address that period's
@@ -354,8 +358,9 @@ namespace POSClient.Form
                             json = Class.Commond.g_Client.WCF_CallAPI(apiInfo, header, jsonin);
                         }
                         // Success is judged by searching the raw response text for "error" or "Bad
-                        // Request". With several periods, json holds only the last period's
-                        // response, so only that one is checked and reloaded into the form.
+                        // Request". With several periods, the loop stops at the first failing
+                        // response, so json holds that one or else the last period's response,
+                        // which is checked and reloaded into the form.
                         var check = json.Contains("error");
                         var checkBadRequest = json.Contains("Bad Request");
                         if (!check && !checkBadRequest)
