@@ -123,7 +123,15 @@ namespace POSClient.Form
                         // first in the grid.
                         url = domain_rebate + "/Rebate/" + res.rebateDC;
                         respone = Class.Commond.g_Client.WCF_CallAPI(url, arg, "");
+                        if (respone.Contains("error") || respone.Contains("Bad Request"))
+                        {
+                            throw new Exception("Lỗi gọi api!");
+                        }
                         var res_dc = Newtonsoft.Json.JsonConvert.DeserializeObject<Root_Dinhnghia>(respone);
+                        if (res_dc == null)
+                        {
+                            throw new Exception("Lỗi gọi api!");
+                        }
 
                         BindingList<Adjustment_Dinhnghia> item2_dc = new BindingList<Adjustment_Dinhnghia>();
                         item2_dc = res_dc.adjustments;
@@ -202,6 +210,7 @@ namespace POSClient.Form
                             // mtdERebate and ChenhlechBB is forced to 0. These rows carry no
                             // leading space on their dates, unlike the rows added for the program
                             // itself.
+                            Item_Dinhnghia first_item = item_adjust.items.FirstOrDefault() ?? new Item_Dinhnghia();
                             dt2.Rows.Add(
         item_adjust.rebateHeaderId,
                                     res_dc.name,
@@ -220,13 +229,13 @@ namespace POSClient.Form
                                     res_dc.feeType,
                                    res_dc.rebateType,
 
-                                    (item_adjust.items.First().ngCode != null) ? item_adjust.items.First().ngCode : "",
-                                    (item_adjust.items.First().groupCode != null) ? item_adjust.items.First().groupCode : "",
-                                    (item_adjust.items.First().firmCode != null) ? item_adjust.items.First().firmCode : "",
+                                    (first_item.ngCode != null) ? first_item.ngCode : "",
+                                    (first_item.groupCode != null) ? first_item.groupCode : "",
+                                    (first_item.firmCode != null) ? first_item.firmCode : "",
                                     groupname_NCC,
 
-                                    (item_adjust.items.First().modelCode != null) ? item_adjust.items.First().modelCode : 0,
-                                    (item_adjust.items.First().price != null) ? item_adjust.items.First().price : 0,
+                                    (first_item.modelCode != null) ? first_item.modelCode : 0,
+                                    (first_item.price != null) ? first_item.price : 0,
 
                                     (item_adjust.targetValue != null) ? item_adjust.targetValue : 0,
                                     res.creationTime.ToString("dd/MM/yyyy"),
@@ -324,8 +333,9 @@ namespace POSClient.Form
                         // The values follow the column order of dt2. Dates here get a leading
                         // space through char-plus-string concatenation, e.g. " 05/03/2024". Text
                         // comparisons on these columns must allow for rows from the adjustment
-                        // program that lack it. item_adjust.items.First() throws when an
-                        // adjustment has no items, and the outer catch then ends the whole search.
+                        // program that lack it. An adjustment with no items shows empty item
+                        // columns.
+                        Item_Dinhnghia first_item = item_adjust.items.FirstOrDefault() ?? new Item_Dinhnghia();
                         dt2.Rows.Add(
     item_adjust.rebateHeaderId,
                                 res.name,
@@ -344,13 +354,13 @@ namespace POSClient.Form
                                 res.feeType,
                                res.rebateType,
 
-                                (item_adjust.items.First().ngCode != null) ? item_adjust.items.First().ngCode : "",
-                                (item_adjust.items.First().groupCode != null) ? item_adjust.items.First().groupCode : "",
-                                (item_adjust.items.First().firmCode != null) ? item_adjust.items.First().firmCode : "",
+                                (first_item.ngCode != null) ? first_item.ngCode : "",
+                                (first_item.groupCode != null) ? first_item.groupCode : "",
+                                (first_item.firmCode != null) ? first_item.firmCode : "",
                                 groupname_NCC,
 
-                                (item_adjust.items.First().modelCode != null) ? item_adjust.items.First().modelCode : 0,
-                               (item_adjust.items.First().price != null) ? item_adjust.items.First().price : 0,
+                                (first_item.modelCode != null) ? first_item.modelCode : 0,
+                               (first_item.price != null) ? first_item.price : 0,
 (item_adjust.targetValue != null) ? item_adjust.targetValue : 0,
                                 ' ' + res.creationTime.ToString("dd/MM/yyyy"),
                                  (item_adjust.kqThucHien != null) ? item_adjust.kqThucHien : 0,
@@ -384,6 +394,7 @@ namespace POSClient.Form
                 {
                     // A failed call ends the handler here without building or binding any rows.
                     Class.UltilEffect.f_Notify("Lỗi gọi api!", false);
+                    Class.UltilEffect.f_Close_WaitForm();
                     return;
                 }
             }
@@ -625,6 +636,7 @@ namespace POSClient.Form
                                 // 100: 11,000,000 with includeVAT_Final 10 gives 10,000,000. A
                                 // null includeVAT_Final converts to 0, so the amount passes
                                 // through unchanged.
+                                Item_Dinhnghia first_item = item_adjust.items.FirstOrDefault() ?? new Item_Dinhnghia();
                                 dt2.Rows.Add(
             item_adjust.rebateHeaderId,
                                         ItemRebate.name,
@@ -643,13 +655,13 @@ namespace POSClient.Form
                                         ItemRebate.feeType,
                                        ItemRebate.rebateType,
 
-                                        (item_adjust.items.First().ngCode != null) ? item_adjust.items.First().ngCode : "",
-                                        (item_adjust.items.First().groupCode != null) ? item_adjust.items.First().groupCode : "",
-                                        (item_adjust.items.First().firmCode != null) ? item_adjust.items.First().firmCode : "",
+                                        (first_item.ngCode != null) ? first_item.ngCode : "",
+                                        (first_item.groupCode != null) ? first_item.groupCode : "",
+                                        (first_item.firmCode != null) ? first_item.firmCode : "",
                                         groupname_NCC,
 
-                                        (item_adjust.items.First().modelCode != null) ? item_adjust.items.First().modelCode : 0,
-                                        (item_adjust.items.First().price != null) ? item_adjust.items.First().price : 0,
+                                        (first_item.modelCode != null) ? first_item.modelCode : 0,
+                                        (first_item.price != null) ? first_item.price : 0,
                                         (item_adjust.targetValue != null) ? item_adjust.targetValue : 0,
                                          ' ' + ItemRebate.creationTime.ToString("dd/MM/yyyy"),
                                          (item_adjust.kqThucHien != null) ? item_adjust.kqThucHien : 0,
@@ -735,6 +747,12 @@ namespace POSClient.Form
                             }
                             dt2.AcceptChanges();
                         }
+                    }
+                    else
+                    {
+                        Class.UltilEffect.f_Notify("Lỗi gọi api!", false);
+                        Class.UltilEffect.f_Close_WaitForm();
+                        return;
                     }
                 }
                 //Tìm kiếm theo trang thái tiền về
