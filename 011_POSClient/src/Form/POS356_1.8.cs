@@ -151,13 +151,6 @@ namespace POSClient.Form
                         }
                     }
 
-                    // Every row gets the model editor's text, which reflects the last item's
-                    // model.
-                    foreach (Item_Dinhnghia line in l_DTO_Rebate_Item)
-                    {
-                        line.modelName = slk_model_dinhnghia.Text;
-                    }
-
                     //Thêm cột trạng thái loại trừ
                     if (l_DTO_Rebate_ItemExclusion.Count() > 0)
                     {
@@ -206,8 +199,11 @@ namespace POSClient.Form
                     String rs = Commond.g_Client.WCF_AIO_ToDataTable("sp_Rebate_Theodoi", JsonConvert.SerializeObject(dt_Para));
                     DataTable dt_ChiTiet = JsonConvert.DeserializeObject<DataTable>(rs);
 
-                    // Only the first row is read; with no rows the previous figures stay on
-                    // screen.
+                    // Only the first row is read; with no rows the figures stay empty.
+                    txt_SoLuongThucHien_DinhNghia.Text = "";
+                    txt_SoLuongUocTinh_DinhNghia.Text = "";
+                    cbo_CT_RebateHang.Text = "";
+                    txt_MTDRebateVat_DinhNghia.Text = "";
                     if (dt_ChiTiet != null && dt_ChiTiet.Rows.Count > 0)
                     {
                         txt_SoLuongThucHien_DinhNghia.Text = dt_ChiTiet.Rows[0]["SL_ThucHien"].ToString();
@@ -218,7 +214,7 @@ namespace POSClient.Form
 
                     Class.UltilEffect.f_Close_WaitForm();
 
-                    // Serialized after modelName and Loaitru are set, so those values are sent in
+                    // Serialized after Loaitru is set, so it goes with each item's own modelName in
                     // @Tiendo; the exclusion list travels in @xml.
                     String bien_tiendo_tamtinh = JsonConvert.SerializeObject(l_DTO_Rebate_Item);
                     String bien_loaitru_tamtinh = JsonConvert.SerializeObject(l_DTO_Rebate_ItemExclusion);
