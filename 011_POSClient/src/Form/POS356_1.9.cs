@@ -513,6 +513,7 @@ namespace POSClient.Form
             {
                 UltilEffect.f_Notify(ex.Message, false);
                 Utils.Write_Local_Log(this.Name + " - " + MethodInfo.GetCurrentMethod().Name + "()", ex.Message);
+                UltilEffect.f_Close_WaitForm();
             }
         }
 
