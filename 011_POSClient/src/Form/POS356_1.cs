@@ -108,6 +108,7 @@ namespace POSClient.Form {
             // overwritten together.
             btn_msp_dinhnghia.Text = frm_POS188.pItemCode_Name;
             msp_dinhnghia = frm_POS188.pItemCode;
+            frm_POS188.Dispose();
         }
 
         private void btn_msp_loaitru_dinhnghia_ButtonPressed(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) {
@@ -119,6 +120,7 @@ namespace POSClient.Form {
 
             btn_msp_loaitru_dinhnghia.Text = frm_POS188.pItemCode_Name;
             msp_loaitru_dinhnghia = frm_POS188.pItemCode;
+            frm_POS188.Dispose();
         }
         #endregion
     }
