@@ -211,8 +211,10 @@ namespace POSClient.Form
 				this.gc_Theodoi.DataSource = dataSet.Tables[2];
 				this.gc_Theodoi.RefreshDataSource();
 			}
-			catch (System.Exception)
+			catch (System.Exception ex)
 			{
+				UltilEffect.f_Notify(ex.Message, false);
+				Utils.Write_Local_Log(base.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
 			}
 		}
 	}
