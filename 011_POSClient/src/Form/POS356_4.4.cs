@@ -241,7 +241,7 @@ namespace POSClient.Form
 
                     // Every SKU of the last adjustment gets the same Loaitru flag: Y when that
                     // adjustment has any exclusion at all. A null items or itemExclusions list
-                    // throws here, and the catch below only logs it.
+                    // throws here, and the catch below logs it and informs the user.
                     if (l_DTO_Rebate_ItemExclusion.Count() > 0)
                     {
                         foreach (var item in l_DTO_Rebate_SKU)
@@ -382,9 +382,11 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
-                // Any exception is only logged, and execution falls through to Show. The form can
-                // then open with only part of its fields filled.
+                // Any exception is logged and reported, and the method returns before Show, so a
+                // partly filled form is never displayed.
                 Utils.Write_Local_Log(this.Name + " - " + MethodInfo.GetCurrentMethod().Name + "()", ex.Message);
+                Class.UltilEffect.f_Notify("Lỗi tải dữ liệu!");
+                return;
             }
 
 
