@@ -100,21 +100,21 @@ namespace POSClient.Form
                 xml_detail += "<MTDVAT2>" + sp_mtdvat2.Text.Replace(",", "") + "</MTDVAT2>";
                 xml_detail += "<BackCP>" + sp_backcp.Text.Replace(",", "") + "</BackCP>";
                 xml_detail += "<RebateCP>" + txt_rebatesaucp.Text.Replace(",", "") + "</RebateCP>";
-                xml_detail += "<HTTT>" + txt_HTTT_GARDANIX.Text + "</HTTT>";
-                xml_detail += "<BenxuatHD>" + slk_ben_xuatHD_chitiet.EditValue.ToString() + "</BenxuatHD>";
-                xml_detail += "<SoCT>" + txt_sochungtu_chitiet.Text + "</SoCT>";
+                xml_detail += "<HTTT>" + System.Security.SecurityElement.Escape(txt_HTTT_GARDANIX.Text) + "</HTTT>";
+                xml_detail += "<BenxuatHD>" + System.Security.SecurityElement.Escape(slk_ben_xuatHD_chitiet.EditValue.ToString()) + "</BenxuatHD>";
+                xml_detail += "<SoCT>" + System.Security.SecurityElement.Escape(txt_sochungtu_chitiet.Text) + "</SoCT>";
                 xml_detail += "<NgayCT>" + dt_ngaychungtu_chitiet.Value.ToString("yyyy/MM/dd") + "</NgayCT>";
                 xml_detail += "<Nguoithuchien>" + slk_nguoithuchien_chitiet.EditValue.ToString() + "</Nguoithuchien>";
                 xml_detail += "<Tienve>" + sp_tienve_chitiet.Text.Replace(",", "") + "</Tienve>";
                 xml_detail += "<Ngaytienve>" + dt_ngaytienve_chitiet.Value.ToString("yyyy/MM/dd") + "</Ngaytienve>";
                 xml_detail += "<TTtienve>" + slk_TTtienve_chitiet.EditValue.ToString() + "</TTtienve>";
-                xml_detail += "<Codetongtien>" + txt_codetongtien_chitiet.Text + "</Codetongtien>";
+                xml_detail += "<Codetongtien>" + System.Security.SecurityElement.Escape(txt_codetongtien_chitiet.Text) + "</Codetongtien>";
                 xml_detail += "<TienraBB>" + sp_tienraBB_chitiet.Text.Replace(",", "") + "</TienraBB>";
                 xml_detail += "<TienraBBVAT>" + sp_tienraBBvat_chitiet.Text.Replace(",", "") + "</TienraBBVAT>";
                 xml_detail += "<ChenhlechBB>" + txt_chenhlechBB_chitiet.Text.Replace(",", "") + "</ChenhlechBB>";
                 xml_detail += "<Congnoconlai>" + sp_congnoconlai_chitiet.Text.Replace(",", "") + "</Congnoconlai>";
                 // The link filled in by the upload button is saved only through this branch.
-                xml_detail += "<Dinhkem>" + txt_linkhinhanh_chitiet.Text + "</Dinhkem>";
+                xml_detail += "<Dinhkem>" + System.Security.SecurityElement.Escape(txt_linkhinhanh_chitiet.Text) + "</Dinhkem>";
                 xml_detail += "<KTxacnhan></KTxacnhan>";
                 xml_detail += "<Tinhtrangdoisoat></Tinhtrangdoisoat>";
                 xml_detail += "<WithVAT_Final>" + txt_ThueChiTiet.EditValue + "</WithVAT_Final>";
@@ -237,7 +237,7 @@ namespace POSClient.Form
                 dtpr.Rows.Add("@xml", "");
                 string jsonpr = POSClient.Class.Commond.g_Client.WCF_AIO_ToDataTable("sp_Rebate_Theodoi", JsonConvert.SerializeObject(dtpr));
                 DataTable dt_rpr = JsonConvert.DeserializeObject<DataTable>(jsonpr);
-                // An empty result leaves whatever the grid already shows in place.
+                // An empty result clears the grid.
                 if (dt_rpr.Rows.Count > 0)
                 {
                     List<tab_KQDK> tab_KQDKs = new List<tab_KQDK>();
@@ -248,6 +248,11 @@ namespace POSClient.Form
 
                     gc_kqdukien.DataSource = tab_KQDKs;
 
+                    gc_kqdukien.RefreshDataSource();
+                }
+                else
+                {
+                    gc_kqdukien.DataSource = new List<tab_KQDK>();
                     gc_kqdukien.RefreshDataSource();
                 }
             }
