@@ -90,10 +90,9 @@ namespace POSClient.Form
                         dt_ngaytienve_chitiet.Value = items.moneyComeTime == null ? DateTime.Now : DateTime.Parse(items.moneyComeTime.ToString());
                         txt_codetongtien_chitiet.Text = items.moneyTotal;
                         sp_tienraBB_chitiet.Text = items.moneyOutAmount.ToString();
-                        // On load, the pre-tax figure subtracts the includeVAT_Final percentage:
-                        // 1,100 at 10 gives 1,100 - 110 = 990. When the fields are edited, the
-                        // handlers below compute it differently.
-                        sp_tienraBBvat_chitiet.Text = (items.moneyOutAmount - (items.moneyOutAmount * (Convert.ToDouble(items.includeVAT_Final) / 100))).ToString();
+                        // On load, the pre-tax figure divides by (1 + includeVAT_Final/100):
+                        // 1,100 at 10 gives 1,000, the same way the handlers below compute it.
+                        sp_tienraBBvat_chitiet.Text = (items.moneyOutAmount / (1 + (Convert.ToDouble(items.includeVAT_Final) / 100))).ToString();
                         txt_chenhlechBB_chitiet.Text = items.moneyDifference.ToString();
                         sp_congnoconlai_chitiet.Text = items.moneyGlobal.ToString();
 
