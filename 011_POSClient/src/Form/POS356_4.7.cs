@@ -126,7 +126,6 @@ namespace POSClient.Form
                 dt.Rows.Add("@xml", "");
                 string strjson = Commond.g_Client.WCF_AIO_ToDataTable("sp_Rebate_Theodoi", JsonConvert.SerializeObject(dt));
                 DataTable dtkqct = JsonConvert.DeserializeObject<DataTable>(strjson);
-                UltilEffect.f_Close_WaitForm();
                 // On an empty result the grid keeps its previous data source.
                 if (dtkqct.Rows.Count > 0)
                 {
@@ -140,6 +139,10 @@ namespace POSClient.Form
             catch (Exception ex)
             {
                 UltilEffect.f_Notify("Lỗi Load kết quả chi tiết: " + ex.Message, false);
+            }
+            finally
+            {
+                UltilEffect.f_Close_WaitForm();
             }
         }
         private void gv_KetQua_ChiTiet_CustomDrawRowIndicator(object sender, DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventArgs e)
