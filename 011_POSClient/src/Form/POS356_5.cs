@@ -94,6 +94,7 @@ namespace POSClient.Form
                     // stops the save and names its rebate.
                     for (int i = 0; i < gv_Result_PhanBo.RowCount; i++)
                     {
+                        Tongtien += Convert.ToDecimal(gv_Result_PhanBo.GetRowCellValue(i, "TMoney"));
                         if (gv_Result_PhanBo.GetRowCellValue(i, "DetailTranfer").ToString() == "")
                         {
                             UltilEffect.f_Notify("Rebate: " + gv_Result_PhanBo.GetRowCellValue(i, "Rebate_name").ToString() + ", Chưa chọn chi tiết giao dịch ", false);
@@ -128,7 +129,7 @@ namespace POSClient.Form
                         {
                             p_tienchiutiet += item3.TMoney;
                         }
-                        item.TienConLai = p_tienvechiutiet + p_tienvechiutiet;
+                        item.TienConLai = p_tienvechiutiet - p_tienchiutiet;
                     }
                     gc_Result_PhanBo.RefreshDataSource();
                 }
@@ -359,6 +360,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Close_WaitForm();
                 UltilEffect.f_Notify(ex.Message, false);
                 Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
@@ -377,6 +379,7 @@ namespace POSClient.Form
                 // exception here is discarded without a message.
                 POS356_5 frm = new POS356_5();
                 frm.f_XemchiTiet_FromTimKiem(Convert.ToInt32(gv_Result_TimKiem.GetRowCellValue(gv_Result_TimKiem.FocusedRowHandle, "Docentry").ToString()));
+                frm.Dispose();
                 btn_Timkiem_Click(btn_Timkiem, new EventArgs());
             }
             catch (Exception)
@@ -473,6 +476,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Close_WaitForm();
                 UltilEffect.f_Notify(ex.Message, false);
                 Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
@@ -487,6 +491,7 @@ namespace POSClient.Form
                 // Same as the detail button, but the key is read from the "ID" column instead of
                 // "Docentry".
                 frm.f_XemchiTiet_FromTimKiem(Convert.ToInt32(gv_Result_TimKiem.GetRowCellValue(gv_Result_TimKiem.FocusedRowHandle, "ID").ToString()));
+                frm.Dispose();
                 btn_Timkiem_Click(btn_Timkiem, new EventArgs());
             }
             catch (Exception)
