@@ -70,6 +70,7 @@ namespace POSClient.Form
                                                           gv_Result.GetRowCellValue(i, "Remark").ToString()));
 
                 }
+                IsLoad = true;
             }
           
             int l_ln = -1;
@@ -103,13 +104,14 @@ namespace POSClient.Form
             }
             // ToList takes a copy first, so removing an item does not change the collection being
             // enumerated. The break removes only the first match.
-            foreach (var item in g_list_Transfer.Where(x => x.line.Equals(l_line)).ToList())
+            BindingList<Tranfer_DTO> l_list = gc_Result.DataSource as BindingList<Tranfer_DTO> ?? g_list_Transfer;
+            foreach (var item in l_list.Where(x => x.line.Equals(l_line)).ToList())
             {
-                g_list_Transfer.Remove(item);
+                l_list.Remove(item);
                 break;
             }
 
-            gc_Result.DataSource = g_list_Transfer;
+            gc_Result.DataSource = l_list;
             gc_Result.RefreshDataSource();
 
 
@@ -147,9 +149,10 @@ namespace POSClient.Form
                     cbo_HTTT.Properties.DisplayMember = "Name";
                     cbo_HTTT.Properties.ValueMember = "Value";
                     cbo_HTTT.Properties.DataSource = ds_Result.Tables[0];
-                    // Payment method "1" is preselected. This fires cbo_HTTT_EditValueChanged,
-                    // which sets up the bank fields.
-                    cbo_HTTT.EditValue = "1";
+                    // In new-entry mode payment method "1" is preselected. This fires
+                    // cbo_HTTT_EditValueChanged, which sets up the bank fields.
+                    if (IsLoad)
+                        cbo_HTTT.EditValue = "1";
 
                     cbo_NCC.Properties.DisplayMember = "Name";
                     cbo_NCC.Properties.ValueMember = "Value";
@@ -206,6 +209,7 @@ namespace POSClient.Form
         /// </summary>
         private void f_Save(string u_Status)
         {
+            bool l_waitShown = false;
             try
             {
                 if (cbo_HTTT.EditValue == null)
@@ -279,7 +283,7 @@ namespace POSClient.Form
 
                             return;
                         }
-                        if (gv_Result.GetRowCellValue(i, "TMoney") .ToString().Replace(",","") == "")
+                        if (Convert.ToString(gv_Result.GetRowCellValue(i, "TMoney")).Replace(",","") == "")
                         {
                             POSClient.Class.UltilEffect.f_Notify("Phát hiện có dòng chưa nhập tiền hóa đơn !", false);
 
@@ -311,6 +315,7 @@ namespace POSClient.Form
                         });
 
                     }
+                    IsLoad = true;
                 }
                 else
                 {
@@ -391,6 +396,7 @@ namespace POSClient.Form
                 l_xml += "</Rebate>";
 
                 POSClient.Class.UltilEffect.f_Show_WaitForm();
+                l_waitShown = true;
 
 
                 DataTable para = new POSClient.Class.ServiceAll().DataParameter();
@@ -416,6 +422,7 @@ namespace POSClient.Form
                 DataTable p_Result = JsonConvert.DeserializeObject<DataTable>(json_result);
 
                 POSClient.Class.UltilEffect.f_Close_WaitForm();
+                l_waitShown = false;
 
                 // An empty reply leaves the form unchanged and shows no message.
                 if (p_Result.Rows.Count>0)
@@ -550,6 +557,8 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                if (l_waitShown)
+                    POSClient.Class.UltilEffect.f_Close_WaitForm();
                 UltilEffect.f_Notify("Lỗi: "+ ex.Message, false);
                 throw;
             }
@@ -560,8 +569,15 @@ namespace POSClient.Form
         private void btn_Save_Click(object sender, EventArgs e)
         {
 
-            f_Save("O");
-            isSave = true;
+            try
+            {
+                f_Save("O");
+                isSave = true;
+            }
+            catch (Exception ex)
+            {
+                Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
+            }
         }
 
 
@@ -596,7 +612,14 @@ namespace POSClient.Form
                 return;
             }
 
-            f_Save("F");
+            try
+            {
+                f_Save("F");
+            }
+            catch (Exception ex)
+            {
+                Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
+            }
 
         }
 
@@ -701,7 +724,7 @@ namespace POSClient.Form
             IsLoad = true;
             cbo_HTTT.Properties.ReadOnly = false;
             cbo_Bank.Properties.ReadOnly = false;
-            cbo_NgayGiaoDich.Enabled = false;
+            cbo_NgayGiaoDich.Enabled = true;
             txt_NoiDung.Properties.ReadOnly = false;
             txt_SoTkNganHang.Properties.ReadOnly = false;
             cbo_NCC.Properties.ReadOnly = false;
@@ -749,7 +772,7 @@ namespace POSClient.Form
         {
             isSave = false;
             double p_total = 0;
-            foreach (var item in g_list_Transfer)
+            foreach (var item in gc_Result.DataSource as BindingList<Tranfer_DTO> ?? g_list_Transfer)
             {
                 p_total = p_total + (Convert.ToDouble(item.TMoney) * Convert.ToDouble(item.PricePercent));
             }
@@ -763,7 +786,14 @@ namespace POSClient.Form
 
         private void btn_Cancel_Click(object sender, EventArgs e)
         {
-            f_Save("C");
+            try
+            {
+                f_Save("C");
+            }
+            catch (Exception ex)
+            {
+                Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
+            }
         }
 
 
