@@ -52,7 +52,6 @@ namespace POSClient.Form
         /// </summary>
         public void f_FromShow_POS356_Loaitru(POS356_1 a_Form356, BindingList<ItemExclusion_Dinhnghia> a_DTO_loaitru)
         {
-            g_list_Rebate_ItemExclusion_Dinhnghia.Clear();
             // Assigning the reference means deletions edit the caller's list in place.
             g_list_Rebate_ItemExclusion_Dinhnghia = a_DTO_loaitru;
             gc_loaitru_dinhnghia.DataSource = g_list_Rebate_ItemExclusion_Dinhnghia;
@@ -65,7 +64,6 @@ namespace POSClient.Form
         /// </summary>
         public void f_FromShow_POS357_Loaitru(POS356_4 a_Form356_4, BindingList<ItemExclusion_Dinhnghia> a_DTO_loaitru1)
         {
-            g_list_Rebate_ItemExclusion_Dinhnghia.Clear();
             g_list_Rebate_ItemExclusion_Dinhnghia = a_DTO_loaitru1;
             gc_loaitru_dinhnghia.DataSource = g_list_Rebate_ItemExclusion_Dinhnghia;
             gc_loaitru_dinhnghia.RefreshDataSource();
