@@ -39,7 +39,7 @@ namespace POSClient.Form
         {
             // "0" is the placeholder that f_load_loai selects, so it means no type has been
             // chosen. Type "2" is the only type that requires an amount.
-            if (this.lk_loai.EditValue.ToString() == "0")
+            if (this.lk_loai.EditValue == null || this.lk_loai.EditValue.ToString() == "0")
             {
                 UltilEffect.f_Notify("Chưa chọn loại.", false);
             }
