@@ -36,7 +36,9 @@ namespace POSClient.Form {
 			// Added after fReloadCostAllocation because that call may replace clsA, which would
 			// discard this blank entry row. The grid is bound only afterwards, so it shows
 			// whichever list clsA holds by then.
-			clsA.Add(new DTO_CostAllocation_CTKM(0, "", "", "", 0));
+			if (!clsA.Any()) {
+				clsA.Add(new DTO_CostAllocation_CTKM(0, "", "", "", 0));
+			}
 			gcCostAllocation.DataSource = clsA;
 		}
 		#endregion
@@ -148,9 +150,9 @@ namespace POSClient.Form {
 		}
 
 		private void txtDel_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) {
-			// The focused row handle is used as the list index, which matches only while the grid
-			// is neither sorted nor filtered.
-			clsA.RemoveAt(gvCostAllocation.FocusedRowHandle);
+			// The focused row handle is mapped to its list index, so sorting or filtering the grid
+			// does not change which row is removed.
+			clsA.RemoveAt(gvCostAllocation.GetDataSourceRowIndex(gvCostAllocation.FocusedRowHandle));
 			// Deleting the last row puts back a blank one, so the grid never has zero rows.
 			if (!clsA.Any()) {
 				clsA.Add(new DTO_CostAllocation_CTKM(0, "", "","",0));
@@ -159,8 +161,9 @@ namespace POSClient.Form {
 
 		private void btn_add_phanbo_Click(object sender, EventArgs e) {
 
-			if (slk_phongban1.EditValue.ToString() != "" && bn_Nganhhang.Text.ToString() != ""  && bn_Nhanhang.Text.ToString() != ""  && txt_tyle1.Text.ToString() != "") {
-				clsA.Add(new DTO_CostAllocation_CTKM(strU_ItmCod, slk_phongban1.EditValue.ToString(), bn_Nganhhang.Text, bn_Nhanhang.Text,Decimal.Parse(txt_tyle1.Text)));
+			decimal dTyle;
+			if (slk_phongban1.EditValue.ToString() != "" && bn_Nganhhang.Text.ToString() != ""  && bn_Nhanhang.Text.ToString() != ""  && txt_tyle1.Text.ToString() != "" && Decimal.TryParse(txt_tyle1.Text, out dTyle)) {
+				clsA.Add(new DTO_CostAllocation_CTKM(strU_ItmCod, slk_phongban1.EditValue.ToString(), bn_Nganhhang.Text, bn_Nhanhang.Text,dTyle));
 
 				// ToList() takes a snapshot first, because removing from clsA while a live Where
 				// query enumerates it would throw. This clears the blank placeholder and any other
