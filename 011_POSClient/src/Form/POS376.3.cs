@@ -66,8 +66,8 @@ namespace POSClient.Form
 
                             break;
 
-                        // gridColumn8 is not assigned in this case. Coming straight from "O" under
-                        // this role, it stays editable while gridColumn7 is locked.
+                        // gridColumn8 is locked in this case along with gridColumn7, whatever
+                        // state "O" left under this role.
                         case "W":
                             btnHoanTat.Enabled = false;
                             btnGuiYeuCau.Enabled = false;
@@ -78,6 +78,7 @@ namespace POSClient.Form
                             SetReadonlyControls(groupBox3.Controls);
                             SetReadonlyControls(groupBox2.Controls);
                             gridColumn7.ColumnEdit.ReadOnly = true;
+                            gridColumn8.ColumnEdit.ReadOnly = true;
                             gridColumn15.ColumnEdit.ReadOnly = true;
                             clm_delete.Visible = false;
                             clm_add.Visible = false;
@@ -593,9 +594,8 @@ namespace POSClient.Form
                             clm_delete.Visible = false;
                             clm_add.Visible = false;
                             break;
-                        // This is the only case that does not call SetReadonlyControls on the
-                        // groups. Coming from "O" or "W", header fields that were unlocked stay
-                        // unlocked on "P".
+                        // Coming from "O" or "W", header fields that were unlocked are locked
+                        // again on "P".
                         case "P":
                             btnHoanTat.Enabled = false;
                             btnGuiYeuCau.Enabled = false;
@@ -603,6 +603,8 @@ namespace POSClient.Form
                             btnSave.Enabled = false;
                             btnTaoMoi.Enabled = true;
                             btn_CheckTonKho.Enabled = false;
+                            SetReadonlyControls(groupBox3.Controls);
+                            SetReadonlyControls(groupBox2.Controls);
                             gridColumn7.ColumnEdit.ReadOnly = true;
                             gridColumn8.ColumnEdit.ReadOnly = true;
                             gridColumn15.ColumnEdit.ReadOnly = true;
