@@ -168,6 +168,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Close_WaitForm();
                 // The list may have been changed before the failure, so the same removal and
                 // trailing empty entry are applied here too.
                 foreach (DTO_DinhnNghia_Imei prd in g_ListImeiDetail.Where(p => p.ItemCode == "IPH256XAMS").ToList())
@@ -377,14 +378,16 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Close_WaitForm();
                 UltilEffect.f_Notify("Lỗi duyệt: " + ex.Message, false);
                 Utils.Write_Local_Log(Name + " - " + MethodInfo.GetCurrentMethod().Name + "()", ex.Message);
             }
         }
 
         /// <summary>
-        /// Rule 4, and status values other than W or P, match neither inner branch. The check
-        /// column and buttons then keep whatever state they had before.
+        /// Rule 3 in status P, rule 4 in status W, and status values other than W or P match
+        /// neither inner branch. The check column and buttons then keep whatever state they had
+        /// before.
         /// </summary>
         private void f_checkStatus_duyet()
         {
@@ -400,7 +403,7 @@ namespace POSClient.Form
                     btn_Confirm_Duyet.Enabled = true;
                     btn_Confirm_TuchoiDuyet.Enabled = true;
                 }
-                else if ((g_Rule.Equals("3") || g_Rule.Equals("5")) && p_Status.Equals("P"))
+                else if ((g_Rule.Equals("4") || g_Rule.Equals("5")) && p_Status.Equals("P"))
                 {
                     gcl_check_Duyet.Visible = true;
                     gcl_check_Duyet.VisibleIndex = 0;
@@ -506,11 +509,9 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Close_WaitForm();
                 UltilEffect.f_Notify("Lỗi tìm kiếm: " + ex.Message, false);
                 Utils.Write_Local_Log(Name + " - " + MethodInfo.GetCurrentMethod().Name + "()", ex.Message);
-                // Rethrown after notifying, so callers such as f_Duyet_HopDong also reach their
-                // own catch.
-                throw;
             }
         }
 
