@@ -184,11 +184,17 @@ namespace POSClient.Form
             string param = JsonConvert.SerializeObject(_param);
 
             {
+                int docentry = 0;
+                if (txtSoChungTu_Search.Text != "" && !int.TryParse(txtSoChungTu_Search.Text, out docentry))
+                {
+                    UltilEffect.f_Notify("Số chứng từ không hợp lệ", false);
+                    return;
+                }
                 UltilEffect.f_Show_WaitForm();
 
                 DataTable data = new POSClient.Class.ServiceAll().DataParameter();
                 data.Rows.Add("@type", 2);
-                data.Rows.Add("@Docentry", txtSoChungTu_Search.Text == "" ? 0: Convert.ToInt32(txtSoChungTu_Search.Text));
+                data.Rows.Add("@Docentry", docentry);
                 data.Rows.Add("@status", "");
                 data.Rows.Add("@json1", param);
                 data.Rows.Add("@json2", "");
@@ -206,9 +212,9 @@ namespace POSClient.Form
                 UltilEffect.f_Close_WaitForm();
 
 
-                // The grid is replaced only when rows come back, so an empty result leaves the
-                // previous results on screen.
-                if (dataTable.Rows.Count > 0)
+                // The grid is replaced with whatever comes back, so an empty result clears the
+                // previous results.
+                if (dataTable != null)
                 {
                     gc_TimKiem.DataSource = dataTable;
                     gc_TimKiem.RefreshDataSource();
@@ -297,7 +303,7 @@ namespace POSClient.Form
                 UltilEffect.f_Close_WaitForm();
 
                 // The rows are counted before the null test, so a null table throws here and is
-                // swallowed by the catch below.
+                // reported by the catch below.
                 if (dataTable.Rows.Count > 0 && dataTable != null)
                 {
                     gc_DinhNghiaKH.DataSource = dataTable;
@@ -306,7 +312,9 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
-
+                UltilEffect.f_Close_WaitForm();
+                UltilEffect.f_Notify("Đã xảy ra lỗi trong quá trình tải danh sách KH", false);
+                Utils.Write_Local_Log(Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
         }
 
@@ -350,6 +358,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Close_WaitForm();
                 UltilEffect.f_Notify("Đã xảy ra lỗi trong quá trình thêm KH", false);
                 Utils.Write_Local_Log(Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
@@ -404,7 +413,9 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
-
+                UltilEffect.f_Close_WaitForm();
+                UltilEffect.f_Notify("Đã xảy ra lỗi trong quá trình xóa KH", false);
+                Utils.Write_Local_Log(Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
         }
 
@@ -470,12 +481,13 @@ namespace POSClient.Form
                     {
                         // When the stock check does not pass, the server's message is shown and no
                         // transfer request is created.
-                        UltilEffect.f_Notify(dataTable.Rows[0]["Msg"].ToString(), true);
+                        UltilEffect.f_Notify(dataTable.Rows[0]["Msg"].ToString(), false);
                     }
                 }
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Close_WaitForm();
                 UltilEffect.f_Notify("Đã xãy ra lỗi trong quá trình check tồn kho", false);
                 Utils.Write_Local_Log(Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
