@@ -1396,6 +1396,21 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void MposOrderOpenedInXacNhanTienIsTheFocusedOne()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnHocTien_ItemClick", ribb, null);
+            POS264 money = ribb.MdiChildren.OfType<POS264>().Single();
+            Call(money, "btnSearch_Click", money, EventArgs.Empty);
+            Assert.Equal(8101, Field<GridView>(money, "gvOtherSOResult").GetRowCellValue(0, "DocEntry"));
+            UltilEffect.g_Rib = ribb;
+            Call(money, "btnGetSO_Click", money, EventArgs.Empty);
+
+            // 8101, focused, has no store order yet: it is pulled as a new one, not opened as 8102's order 5002.
+            Assert.Equal("5005", Field<Control>(ribb.MdiChildren.OfType<POSClient.POS001>().Single(), "txtSONum").Text);
+        }
+
+        [Fact]
         public void MposOrdersRefreshedAfterAnotherChannelFoundNoneCanBeOpened()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
