@@ -107,14 +107,14 @@ namespace POSClient.Form
                             _xmllineitem += "<SOMoney>" + _items.SoTienChuyenKhoan + "</SOMoney>";
                             _xmllineitem += "<Money>" + _items.SoTienThucTeChiTra + "</Money>";
                             _xmllineitem += "<Description>" + System.Security.SecurityElement.Escape(_items.DienGiai) + "</Description>";
-                            _xmllineitem += "<HoTenKH>" + _items.HoTenKH + "</HoTenKH>";
-                            _xmllineitem += "<CMTND>" + _items.CMTND + "</CMTND>";
+                            _xmllineitem += "<HoTenKH>" + System.Security.SecurityElement.Escape(_items.HoTenKH) + "</HoTenKH>";
+                            _xmllineitem += "<CMTND>" + System.Security.SecurityElement.Escape(_items.CMTND) + "</CMTND>";
                             _xmllineitem += "<NgayCap>" + _items.NgayCap + "</NgayCap>";
-                            _xmllineitem += "<ChuTaiKhoan>" + _items.ChuTaiKhoan + "</ChuTaiKhoan>";
-                            _xmllineitem += "<NganHang>" + _items.NganHang + "</NganHang>";
-                            _xmllineitem += "<SoHoanDon>" + _items.SoHoaDon + "</SoHoanDon>";
-                            _xmllineitem += "<SoTaiKhoan>" + _items.SoTaiKhoan + "</SoTaiKhoan>";
-                            _xmllineitem += "<SoDienThoai>" + _items.SoDienThoai + "</SoDienThoai>";
+                            _xmllineitem += "<ChuTaiKhoan>" + System.Security.SecurityElement.Escape(_items.ChuTaiKhoan) + "</ChuTaiKhoan>";
+                            _xmllineitem += "<NganHang>" + System.Security.SecurityElement.Escape(_items.NganHang) + "</NganHang>";
+                            _xmllineitem += "<SoHoanDon>" + System.Security.SecurityElement.Escape(_items.SoHoaDon) + "</SoHoanDon>";
+                            _xmllineitem += "<SoTaiKhoan>" + System.Security.SecurityElement.Escape(_items.SoTaiKhoan) + "</SoTaiKhoan>";
+                            _xmllineitem += "<SoDienThoai>" + System.Security.SecurityElement.Escape(_items.SoDienThoai) + "</SoDienThoai>";
                             _xmllineitem += "</LineItem>";
                         }
                     }
@@ -162,14 +162,14 @@ namespace POSClient.Form
                                     _xmllineitem += "<TienThucThu>" + _items.TienThucThu + "</TienThucThu>";
                                     _xmllineitem += "<Money>" + _items.SoTienCanChi + "</Money>";
                                     _xmllineitem += "<Description>" + System.Security.SecurityElement.Escape(_items.DienGiai) + "</Description>";
-                                    _xmllineitem += "<HoTenKH>" + _items.HoTenKH + "</HoTenKH>";
-                                    _xmllineitem += "<CMTND>" + _items.CMTND + "</CMTND>";
+                                    _xmllineitem += "<HoTenKH>" + System.Security.SecurityElement.Escape(_items.HoTenKH) + "</HoTenKH>";
+                                    _xmllineitem += "<CMTND>" + System.Security.SecurityElement.Escape(_items.CMTND) + "</CMTND>";
                                     _xmllineitem += "<NgayCap>" + _items.NgayCap + "</NgayCap>";
-                                    _xmllineitem += "<ChuTaiKhoan>" + _items.ChuTaiKhoan + "</ChuTaiKhoan>";
-                                    _xmllineitem += "<NganHang>" + _items.NganHang + "</NganHang>";
-                                    _xmllineitem += "<SoHoanDon>" + _items.SoHoaDon + "</SoHoanDon>";
-                                    _xmllineitem += "<SoTaiKhoan>" + _items.SoTaiKhoan + "</SoTaiKhoan>";
-                                    _xmllineitem += "<SoDienThoai>" + _items.SoDienThoai + "</SoDienThoai>";
+                                    _xmllineitem += "<ChuTaiKhoan>" + System.Security.SecurityElement.Escape(_items.ChuTaiKhoan) + "</ChuTaiKhoan>";
+                                    _xmllineitem += "<NganHang>" + System.Security.SecurityElement.Escape(_items.NganHang) + "</NganHang>";
+                                    _xmllineitem += "<SoHoanDon>" + System.Security.SecurityElement.Escape(_items.SoHoaDon) + "</SoHoanDon>";
+                                    _xmllineitem += "<SoTaiKhoan>" + System.Security.SecurityElement.Escape(_items.SoTaiKhoan) + "</SoTaiKhoan>";
+                                    _xmllineitem += "<SoDienThoai>" + System.Security.SecurityElement.Escape(_items.SoDienThoai) + "</SoDienThoai>";
                                     _xmllineitem += "</LineItem>";
                                 }
                             }
@@ -185,14 +185,14 @@ namespace POSClient.Form
                                     _xmllineitem += "<SOMoney>" + _items.SoTienDonHang + "</SOMoney>";
                                     _xmllineitem += "<Money>" + _items.SoTienCanChi + "</Money>";
                                     _xmllineitem += "<Description>" + System.Security.SecurityElement.Escape(_items.DienGiai) + "</Description>";
-                                    _xmllineitem += "<HoTenKH>" + _items.HoTenKH + "</HoTenKH>";
-                                    _xmllineitem += "<CMTND>" + _items.CMTND + "</CMTND>";
+                                    _xmllineitem += "<HoTenKH>" + System.Security.SecurityElement.Escape(_items.HoTenKH) + "</HoTenKH>";
+                                    _xmllineitem += "<CMTND>" + System.Security.SecurityElement.Escape(_items.CMTND) + "</CMTND>";
                                     _xmllineitem += "<NgayCap>" + _items.NgayCap + "</NgayCap>";
-                                    _xmllineitem += "<ChuTaiKhoan>" + _items.ChuTaiKhoan + "</ChuTaiKhoan>";
-                                    _xmllineitem += "<NganHang>" + _items.NganHang + "</NganHang>";
-                                    _xmllineitem += "<SoHoanDon>" + _items.SoHoaDon + "</SoHoanDon>";
-                                    _xmllineitem += "<SoTaiKhoan>" + _items.SoTaiKhoan + "</SoTaiKhoan>";
-                                    _xmllineitem += "<SoDienThoai>" + _items.SoDienThoai + "</SoDienThoai>";
+                                    _xmllineitem += "<ChuTaiKhoan>" + System.Security.SecurityElement.Escape(_items.ChuTaiKhoan) + "</ChuTaiKhoan>";
+                                    _xmllineitem += "<NganHang>" + System.Security.SecurityElement.Escape(_items.NganHang) + "</NganHang>";
+                                    _xmllineitem += "<SoHoanDon>" + System.Security.SecurityElement.Escape(_items.SoHoaDon) + "</SoHoanDon>";
+                                    _xmllineitem += "<SoTaiKhoan>" + System.Security.SecurityElement.Escape(_items.SoTaiKhoan) + "</SoTaiKhoan>";
+                                    _xmllineitem += "<SoDienThoai>" + System.Security.SecurityElement.Escape(_items.SoDienThoai) + "</SoDienThoai>";
                                     _xmllineitem += "</LineItem>";
                                 }
                             }
