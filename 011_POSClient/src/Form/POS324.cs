@@ -206,7 +206,7 @@ namespace POSClient.Form
         private string f_detailXml()
         {
             string detailxml = "";
-            switch (cbb_HangMuc.SelectedValue.ToString())
+            switch (Convert.ToString(cbb_HangMuc.SelectedValue))
             {
                 case "1":
                     foreach (DTO_TamUng duyet in g_list_TamUng_duyet)
@@ -377,6 +377,7 @@ namespace POSClient.Form
                         gv_ChiTraKH.OptionsBehavior.ReadOnly = true;
                         gv_Data_ChiHoanBaoHanh.OptionsBehavior.ReadOnly = true;
                         Gv_Data_TamUng.OptionsBehavior.ReadOnly = true;
+                        gv_ChiTienPhiDatCoc.OptionsBehavior.ReadOnly = true;
                         // "F" is passed because the request has just been completed here. The
                         // print button then depends on the refreshed status text and lines.
                         HienThiInLaiDeNghiCK("F");
@@ -517,14 +518,14 @@ namespace POSClient.Form
                         gv_ChiTraKH.OptionsBehavior.ReadOnly = true;
                         gv_Data_ChiHoanBaoHanh.OptionsBehavior.ReadOnly = true;
                         Gv_Data_TamUng.OptionsBehavior.ReadOnly = true;
-                        gv_Data_ChiHoanBaoHanh.OptionsBehavior.ReadOnly = true;
+                        gv_ChiTienPhiDatCoc.OptionsBehavior.ReadOnly = true;
                     }
                     // A "K" request status from the caller also disables printing, which the "F"
                     // lock above leaves alone.
                     if (trangthaiyc.Equals("K"))
                     {
                         btn_HoanTat.Enabled = btn_InDeNghiCK.Enabled = false;
-                        gv_ChiTraKH.OptionsBehavior.ReadOnly = gv_Data_ChiHoanBaoHanh.OptionsBehavior.ReadOnly = Gv_Data_TamUng.OptionsBehavior.ReadOnly = gv_Data_ChiHoanBaoHanh.OptionsBehavior.ReadOnly = true;
+                        gv_ChiTraKH.OptionsBehavior.ReadOnly = gv_Data_ChiHoanBaoHanh.OptionsBehavior.ReadOnly = Gv_Data_TamUng.OptionsBehavior.ReadOnly = gv_ChiTienPhiDatCoc.OptionsBehavior.ReadOnly = true;
                     }
 
                 }
@@ -585,7 +586,8 @@ namespace POSClient.Form
                 }
                 // When no header row came back, trangthai stays empty and the print button is
                 // disabled.
-                HienThiInLaiDeNghiCK(trangthai);
+                if (!trangthaiyc.Equals("K"))
+                    HienThiInLaiDeNghiCK(trangthai);
                 ShowDialog();
             }
             catch (System.Exception ex)
@@ -631,9 +633,9 @@ namespace POSClient.Form
                 string NganHang ="";
                 string SoDonHang="";
                 string SoTienThucTeChiTra="";
-                // This prints one slip per line whose refund method is 2, using a new report
+                // This prints one slip per approved line whose refund method is 2, using a new report
                 // instance for each line. An exception on one slip stops the remaining slips.
-                foreach (DTO_ChiTraKHCongTy chitien in g_list_ChiTraKHCongty_duyet.Where(p => p.HinhThucHoanTien == 2))
+                foreach (DTO_ChiTraKHCongTy chitien in g_list_ChiTraKHCongty_duyet.Where(p => p.Duyet == true && p.HinhThucHoanTien == 2))
                 {
                     POSClient.Report.rpt_ChiTraKHCongTy rpt = new Report.rpt_ChiTraKHCongTy();
                     HoTenKH = chitien.HoTenKH;
