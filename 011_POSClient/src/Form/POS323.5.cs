@@ -238,18 +238,18 @@ namespace POSClient.Form
             {
                 if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab)
                 {
-                    // Empty text becomes "0". SoDonHang is stored before the lookup, so
-                    // non-numeric text stays in the row even though Convert.ToInt32 then throws
-                    // and nothing else is filled.
+                    // Empty text becomes "0". SoDonHang is stored before the lookup and the
+                    // previous order's amounts and customer data are cleared, so an order the
+                    // lookup does not find, or non-numeric text, leaves nothing of the old order.
                     string so = string.IsNullOrEmpty(((DevExpress.XtraEditors.TextEdit)sender).Text) == true ? "0" : ((DevExpress.XtraEditors.TextEdit)sender).Text;
                     g_list_ChiTraKHCongty[gv_ChiTraKH.FocusedRowHandle].SoDonHang = so;
+                    g_list_ChiTraKHCongty[gv_ChiTraKH.FocusedRowHandle].SoTienChuyenKhoan = g_list_ChiTraKHCongty[gv_ChiTraKH.FocusedRowHandle].SoTienThucTeChiTra = 0;
+                    g_list_ChiTraKHCongty[gv_ChiTraKH.FocusedRowHandle].HoTenKH = g_list_ChiTraKHCongty[gv_ChiTraKH.FocusedRowHandle].SoDienThoai = g_list_ChiTraKHCongty[gv_ChiTraKH.FocusedRowHandle].SoHoaDon = "";
 
                     // The last argument selects the lookup kind. The handlers pass 1, 0/4/5, 6 and
                     // 9.
                     DataTable dt = Commond.g_Client.WCF_LayTienTuSoChungTu_TamUng(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, Convert.ToInt32(so), 1);
 
-                    // When the lookup returns no rows, the amount and customer fields keep their
-                    // previous values.
                     if (dt.Rows.Count > 0)
                     {
                         // The actual payout starts equal to the fetched amount.
@@ -275,6 +275,7 @@ namespace POSClient.Form
             catch (Exception ex)
             {
                 Utils.Write_Local_Log(Name + " - " + MethodInfo.GetCurrentMethod().Name + "()", ex.Message);
+                UltilEffect.f_Notify(ex.Message, false);
             }
         }
 
@@ -287,11 +288,12 @@ namespace POSClient.Form
                 {
                     string so = string.IsNullOrEmpty(((DevExpress.XtraEditors.TextEdit)sender).Text) == true ? "0" : ((DevExpress.XtraEditors.TextEdit)sender).Text;
                     g_list_chihoanbaohanh[gv_Data_ChiHoanBaoHanh.FocusedRowHandle].SoCTBaoHanh = so;
+                    g_list_chihoanbaohanh[gv_Data_ChiHoanBaoHanh.FocusedRowHandle].SoTienHoanTra = 0;
 
                     int loaitien = 0;
                     // This maps the category to the lookup kind: "4" to 4, "5" to 5, and "1" or
-                    // any other value, "2" included, to 0. A null SelectedValue throws and is only
-                    // logged.
+                    // any other value, "2" included, to 0. A null SelectedValue throws, is logged
+                    // and shown.
                     switch (cbb_HangMuc.SelectedValue.ToString())
                     {
                         case "1":
@@ -322,6 +324,7 @@ namespace POSClient.Form
             catch (Exception ex)
             {
                 Utils.Write_Local_Log(Name + " - " + MethodInfo.GetCurrentMethod().Name + "()", ex.Message);
+                UltilEffect.f_Notify(ex.Message, false);
             }
         }
 
@@ -436,6 +439,7 @@ namespace POSClient.Form
                 {
                     string so = string.IsNullOrEmpty(((DevExpress.XtraEditors.TextEdit)sender).Text) == true ? "0" : ((DevExpress.XtraEditors.TextEdit)sender).Text;
                     g_list_chitienkyguiskt[gv_ChiTienKyGuiSKT.FocusedRowHandle].SoMpos = so;
+                    g_list_chitienkyguiskt[gv_ChiTienKyGuiSKT.FocusedRowHandle].SoTienHoanTra = 0;
 
                     DataTable dt = Commond.g_Client.WCF_LayTienTuSoChungTu_TamUng(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, Convert.ToInt32(so), 6);
 
@@ -456,6 +460,7 @@ namespace POSClient.Form
             catch (Exception ex)
             {
                 Utils.Write_Local_Log(Name + " - " + MethodInfo.GetCurrentMethod().Name + "()", ex.Message);
+                UltilEffect.f_Notify(ex.Message, false);
             }
         }
 
@@ -544,6 +549,8 @@ namespace POSClient.Form
                     // row.
                     int li_Index = gv_ChiTienThanhToanDu.FocusedRowHandle;
                     g_list_ChiTienTTDu[li_Index].SoDonHang = so;
+                    g_list_ChiTienTTDu[li_Index].SoTienDonHang = g_list_ChiTienTTDu[li_Index].SoTienCanChi = g_list_ChiTienTTDu[li_Index].TienThucThu = 0;
+                    g_list_ChiTienTTDu[li_Index].HoTenKH = g_list_ChiTienTTDu[li_Index].SoDienThoai = g_list_ChiTienTTDu[li_Index].SoHoaDon = "";
                     // This stays empty when the lookup returns no rows. The description below is
                     // still written, e.g. for SO 123 it reads "... qua cổng [] SO [123]".
                     string s_HinhThucThanhToan = "";
@@ -575,6 +582,7 @@ namespace POSClient.Form
                 catch (Exception ex)
                 {
                     Utils.Write_Local_Log(Name + " - " + MethodInfo.GetCurrentMethod().Name + "()", ex.Message);
+                    UltilEffect.f_Notify(ex.Message, false);
                 }
             }
         }
