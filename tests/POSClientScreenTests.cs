@@ -4041,6 +4041,27 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void WarrantyRefundFinishedFromItsDetailIsNoLongerSaved()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "btn_TimKiemKeToanChiTien_ItemClick", ribb, null);
+            POS327 search = ribb.MdiChildren.OfType<POS327>().Single();
+            Field<Control>(search, "txt_SoPhieuTamUng").Text = "7003";
+            Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
+            // Kế toán chi tiền's search: Chi tiết opens refund 7003 (POS323); Hoàn tất finishes it, and the finished refund's Lưu is off.
+            bool saving = true;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS323)) return;
+                Call(dialog, "btn_HoanTat_Click", dialog, EventArgs.Empty);
+                saving = Field<Control>(dialog, "btn_Luu").Enabled;
+            });
+            Call(search, "btn_ChiTiet_Click", search, EventArgs.Empty);
+            timer.Stop();
+            Assert.False(saving);
+        }
+
+        [Fact]
         public void WarrantyRefundSavedAgainIsListedWithTheTotalAndLinesSentLast()
         {
             ShownMainWindow("10001", "pos123");
