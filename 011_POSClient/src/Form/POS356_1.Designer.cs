@@ -188,6 +188,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Close_WaitForm();
                 UltilEffect.f_Notify("Lỗi định dạng Template: " + ex.Message, false);
                 Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
@@ -256,6 +257,10 @@ namespace POSClient.Form
                 }
                 finally { UltilEffect.f_Close_WaitForm(); }
             }
+            else
+            {
+                UltilEffect.f_Close_WaitForm();
+            }
         }
 
         private void btn_Clean_Imei_LoaiTru_Click(object sender, EventArgs e)
@@ -281,10 +286,9 @@ namespace POSClient.Form
         private void btn_Chinhsua_Rebate_TheoDoi_Click(object sender, EventArgs e)
         {
             UltilEffect.f_Show_WaitForm();
-            string mch = ((DevExpress.XtraGrid.Views.Grid.GridView)gv_theodoi).GetRowCellValue(((DevExpress.XtraGrid.Views.Grid.GridView)gv_theodoi).FocusedRowHandle, "Machuongtrinh").ToString();
-
             try
             {
+                string mch = ((DevExpress.XtraGrid.Views.Grid.GridView)gv_theodoi).GetRowCellValue(((DevExpress.XtraGrid.Views.Grid.GridView)gv_theodoi).FocusedRowHandle, "Machuongtrinh").ToString();
                 xtraTabControl1.SelectedTabPage = xtraTabPage1;
                 lb_lydo.Visible = true;
                 txt_lydodieuchinh_dinhnghia.Visible = true;
