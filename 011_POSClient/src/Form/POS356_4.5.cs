@@ -31,10 +31,10 @@ namespace POSClient.Form
             {
                 try
                 {
-                    // Net amount after tax is the gross minus gross × rate / 100; for example,
-                    // 1,000,000 at rate 10 gives 900,000. If either value fails to parse, the
+                    // The pre-tax amount is the gross divided by (1 + rate / 100); for example,
+                    // 1,100,000 at rate 10 gives 1,000,000. If either value fails to parse, the
                     // field keeps its previous text.
-                    sp_tienraBBvat_chitiet.Text = (Convert.ToDouble(sp_tienraBB_chitiet.Text.Replace(",", "")) - Convert.ToDouble(sp_tienraBB_chitiet.Text.Replace(",", "")) * (Convert.ToDouble(txt_ThueChiTiet.EditValue) / 100)).ToString();
+                    sp_tienraBBvat_chitiet.Text = (Convert.ToDouble(sp_tienraBB_chitiet.Text.Replace(",", "")) / (1 + ((Convert.ToDouble(txt_ThueChiTiet.EditValue)) / 100))).ToString();
                 }
                 catch (Exception)
                 {
