@@ -16,6 +16,7 @@ using DevExpress.XtraGrid;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using Newtonsoft.Json;
 
 namespace POSClient.Form
@@ -174,7 +175,7 @@ namespace POSClient.Form
                             gv_Result_PhanBo.SetRowCellValue(i, "TMoneyTranfer", 0);
                             gv_Result_PhanBo.SetRowCellValue(i, "Remark", "");
                             gv_Result_PhanBo.SetRowCellValue(i, "UnitMoney", "");
-                            gv_Result_PhanBo.SetRowCellValue(i, "PricePercent", 0);
+                            gv_Result_PhanBo.SetRowCellValue(i, "Percent", 0);
                             gv_Result_PhanBo.SetRowCellValue(i, "TMoneyRefer", 0);
                             gv_Result_PhanBo.SetRowCellValue(i, "TMoney", 0);
                         }
@@ -232,6 +233,7 @@ namespace POSClient.Form
             }
             catch (Exception)
             {
+                UltilEffect.f_Close_WaitForm();
                 throw;
             }
         }
@@ -254,10 +256,15 @@ namespace POSClient.Form
                 dMoney = dMoney + Convert.ToDouble(gv_Result_PhanBo.GetRowCellValue(i, "TMoney").ToString());
             }
             // Commas are stripped because the remainder box holds a formatted number. Worked
-            // example: "1,500,000" with line amounts 400000 and 600000 leaves 500000. The box must
-            // hold a number here; when a different transaction is chosen it is blanked until the
-            // server reply fills it again.
-            p_TienConLaiGiaoDich = Convert.ToDouble(txt_TienConlai.Text.Replace(",","")) - dMoney;
+            // example: "1,500,000" with line amounts 400000 and 600000 leaves 500000. The box may
+            // be blank here; when a different transaction is chosen it is blanked until the
+            // server reply fills it again, and a blank box leaves the remainder at 0.
+            double dTienConLai;
+            if (!double.TryParse(txt_TienConlai.Text.Replace(",",""), out dTienConLai))
+            {
+                return;
+            }
+            p_TienConLaiGiaoDich = dTienConLai - dMoney;
         }
 
         private void btn_XuatExcel_Click(object sender, EventArgs e)
@@ -296,9 +303,12 @@ namespace POSClient.Form
                     {
 
                         Microsoft.Office.Interop.Excel.Application excel = new Microsoft.Office.Interop.Excel.Application();
-                        Microsoft.Office.Interop.Excel.Workbook workbook = excel.Workbooks.Add(System.Reflection.Missing.Value);
+                        Microsoft.Office.Interop.Excel.Workbook workbook = null;
                         Microsoft.Office.Interop.Excel.Sheets sheets = null;
                         Microsoft.Office.Interop.Excel.Worksheet worksheet = null;
+                        try
+                        {
+                        workbook = excel.Workbooks.Add(System.Reflection.Missing.Value);
 
                         sheets = excel.Sheets;
 
@@ -333,6 +343,20 @@ namespace POSClient.Form
 
                         UltilEffect.f_Notify("Đã xuất file thành công", true);
                         UltilEffect.f_Close_WaitForm();
+                        }
+                        catch
+                        {
+                            if (!excel.Visible)
+                            {
+                                excel.DisplayAlerts = false;
+                                excel.Quit();
+                            }
+                            if (worksheet != null) Marshal.ReleaseComObject(worksheet);
+                            if (sheets != null) Marshal.ReleaseComObject(sheets);
+                            if (workbook != null) Marshal.ReleaseComObject(workbook);
+                            Marshal.ReleaseComObject(excel);
+                            throw;
+                        }
                     }
                     else
                     {
@@ -364,7 +388,12 @@ namespace POSClient.Form
         {//xóa line 
             // A row must be focused; its "line" value is the key used to find the item in
             // g_ListRebatePhanBO.
-            int line = int.Parse(gv_Result_PhanBo.GetRowCellValue(gv_Result_PhanBo.FocusedRowHandle, "line").ToString());
+            object oLine = gv_Result_PhanBo.GetRowCellValue(gv_Result_PhanBo.FocusedRowHandle, "line");
+            if (oLine == null)
+            {
+                return;
+            }
+            int line = int.Parse(oLine.ToString());
             // Only the first row with this line number is removed, even when several share it. The
             // list is copied with ToList before removal.
             foreach (var item3 in g_ListRebatePhanBO.Where(x => x.line.Equals(line)).ToList())
