@@ -220,9 +220,12 @@ namespace POSClient.Form
                         return;
                     }
                     Microsoft.Office.Interop.Excel.Application excel = new Microsoft.Office.Interop.Excel.Application();
-                    Microsoft.Office.Interop.Excel.Workbook WB = excel.Workbooks.Add(System.Reflection.Missing.Value);
+                    Microsoft.Office.Interop.Excel.Workbook WB = null;
                     Microsoft.Office.Interop.Excel.Sheets sheets = null;
                     Microsoft.Office.Interop.Excel.Worksheet ws = null;
+                    try
+                    {
+                    WB = excel.Workbooks.Add(System.Reflection.Missing.Value);
                     sheets = excel.Sheets;
                     {
                         ws = (Microsoft.Office.Interop.Excel.Worksheet)sheets.Add(sheets[1], Type.Missing, Type.Missing, Type.Missing);
@@ -246,6 +249,20 @@ namespace POSClient.Form
 
                         UltilEffect.f_Notify("Đã xuất file thành công", true);
                         UltilEffect.f_Close_WaitForm();
+                    }
+                    }
+                    catch
+                    {
+                        if (!excel.Visible)
+                        {
+                            excel.DisplayAlerts = false;
+                            excel.Quit();
+                        }
+                        if (ws != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(ws);
+                        if (sheets != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(sheets);
+                        if (WB != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(WB);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
+                        throw;
                     }
                 }
                 catch (Exception ex)
