@@ -2596,6 +2596,28 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void RebateAllocationOverWhatItsTransactionHasLeftIsRefused()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            POS356_5 allocation = AllocationOfProgramme1(ribb, "6601");
+            PickedTransactionLine(allocation);
+            Field<GridView>(allocation, "gv_Result_PhanBo").SetRowCellValue(0, "TMoney", 10000000d);
+            Call(allocation, "f_saveRebate", "O");
+            Timer timer = AnswerYes();
+            Call(allocation, "f_saveRebate", "F");
+            timer.Stop();
+            allocation.Close();
+
+            // 6601 has 10,000,000 left: an allocation of 12,000,000 is refused and not saved, where it was saved as 6714.
+            POS356_5 next = AllocationOfProgramme1(ribb, "6601");
+            PickedTransactionLine(next);
+            Field<GridView>(next, "gv_Result_PhanBo").SetRowCellValue(0, "TMoney", 12000000d);
+            Call(next, "f_saveRebate", "O");
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.Contains("Số tiền phân bổ không được lớn hơn tổng tiền về"));
+            Assert.Equal("", Field<Control>(next, "txt_SoPhieuPhanBo").Text);
+        }
+
+        [Fact]
         public void SupplierPulledByKeoNccIsListedInTheVendorPickerAfterward()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
