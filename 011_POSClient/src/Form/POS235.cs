@@ -219,9 +219,9 @@ namespace POSClient.Form
 
         private void txtDel_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            // FocusedRowHandle is used as the index into clsA, with the same ordering rule as the
-            // cell edits.
-            clsA.RemoveAt(gvCostAllocation.FocusedRowHandle);
+            // The focused row handle is mapped to its list index, so sorting or filtering the grid
+            // does not change which row is removed.
+            clsA.RemoveAt(gvCostAllocation.GetDataSourceRowIndex(gvCostAllocation.FocusedRowHandle));
             // The grid always keeps at least one row to type into.
             if (!clsA.Any())
             {
@@ -234,13 +234,13 @@ namespace POSClient.Form
         #region<< Add phan bo - POS235.cs >>
         private void btn_add_phanbo_Click(object sender, EventArgs e)
         {
-
-            if (Convert.ToString(slk_phongban1.EditValue) != "" && bn_Nganhhang.Text.ToString() != "" && bn_Nhanhang.Text.ToString() != "" && txt_tyle1.Text.ToString() != "")
+            decimal dTyle;
+            if (Convert.ToString(slk_phongban1.EditValue) != "" && bn_Nganhhang.Text.ToString() != "" && bn_Nhanhang.Text.ToString() != "" && txt_tyle1.Text.ToString() != "" && decimal.TryParse(txt_tyle1.Text, out dTyle))
             {
-                // The cost comes from the percentage by the same formula as the grid.
-                // decimal.Parse throws on text that is not a number.
+                // The cost comes from the percentage by the same formula as the grid. Text that is
+                // not a number adds no row.
                 clsA.Add(new DTO_CostAllocation(strU_ItmCod, strU_ItmName, intU_Facval,
-                  slk_phongban1.EditValue.ToString(), bn_Nganhhang.Text.ToString(), bn_Nhanhang.Text.ToString(), decimal.Parse(txt_tyle1.Text), (decimal.Parse(txt_tyle1.Text) / 100) * intU_Facval , txtDescription.Text));
+                  slk_phongban1.EditValue.ToString(), bn_Nganhhang.Text.ToString(), bn_Nhanhang.Text.ToString(), dTyle, (dTyle / 100) * intU_Facval , txtDescription.Text));
             }
             //xóa data load lên
             slk_phongban1.EditValue = "";
