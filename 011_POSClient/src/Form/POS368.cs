@@ -436,6 +436,7 @@ namespace POSClient.Form
                         txt_sophieu.Text = _Rec.Rows[0]["Sophieu"].ToString();
                         txt_trangthai.Text = _Rec.Rows[0]["Trangthaiphieu"].ToString();
                         txt_nguoi_import.Text = _Rec.Rows[0]["Nguoitao"].ToString();
+                        btn_save.Enabled = false;
                         UltilEffect.f_Notify(_Rec.Rows[0]["Msg"].ToString(), true);
                     }
                     else
@@ -679,7 +680,7 @@ namespace POSClient.Form
 
         private void f_cancel()
         {
-            DataTable _dt = (DataTable)gc_search.DataSource;
+            DataTable _dt = (DataTable)gc_search.DataSource ?? new DataTable();
             string _sophieu = "";
             foreach (DataRow dr in _dt.Rows)
             {
@@ -768,7 +769,7 @@ namespace POSClient.Form
 
         private void f_decline()
         {
-            DataTable _dt = (DataTable)gc_search.DataSource;
+            DataTable _dt = (DataTable)gc_search.DataSource ?? new DataTable();
             string _sophieu = "";
             foreach (DataRow dr in _dt.Rows)
             {
@@ -826,7 +827,7 @@ namespace POSClient.Form
             // The approval flow has four steps. @type 6 checks the selection. The user confirms.
             // Then, for each voucher, @type 8 loads its header and details, the service is called,
             // and @type 7 records success.
-            DataTable _dt = (DataTable)gc_search.DataSource;
+            DataTable _dt = (DataTable)gc_search.DataSource ?? new DataTable();
             string _sophieu = "";
             foreach (DataRow dr in _dt.Rows)
             {
@@ -1010,7 +1011,7 @@ namespace POSClient.Form
 
         private void f_detail()
         {
-            DataTable _dt = (DataTable)gc_search.DataSource;
+            DataTable _dt = (DataTable)gc_search.DataSource ?? new DataTable();
             string _sophieu = "";
             foreach (DataRow dr in _dt.Rows)
             {
@@ -1025,26 +1026,33 @@ namespace POSClient.Form
                 return;
             }
 
-            DataTable _pSend = new ServiceAll().DataParameter();
-            _pSend.Rows.Add("@sophieu", _sophieu);
-            _pSend.Rows.Add("@madoanhnghiep", "");
-            _pSend.Rows.Add("@tungay", DateTime.Parse(fromdate.EditValue.ToString()));
-            _pSend.Rows.Add("@denngay", DateTime.Parse(todate.EditValue.ToString()));
-            _pSend.Rows.Add("@createby", DataUserLogin.s_Username);
-            _pSend.Rows.Add("@xml_excel", "");
-            _pSend.Rows.Add("@type", 10);
-            _pSend.Rows.Add("@Shopcode", DataUserLogin.s_ShopCode);
-            _pSend.Rows.Add("@Tinhtrang", lk_trangthai.EditValue.ToString());
-
-            string _json = Commond.g_Client.WCF_AIO_ToDataTable("sp_import_DS_banTopUp", JsonConvert.SerializeObject(_pSend));
-            DataTable _Rec = JsonConvert.DeserializeObject<DataTable>(_json);
-
-            if (_Rec!=null)
+            try
             {
-                POS370_1 frm = new POS370_1();
-                frm.f_FromShow_FromPOS368_detail(this,_Rec);
-            }
+                DataTable _pSend = new ServiceAll().DataParameter();
+                _pSend.Rows.Add("@sophieu", _sophieu);
+                _pSend.Rows.Add("@madoanhnghiep", "");
+                _pSend.Rows.Add("@tungay", DateTime.Parse(fromdate.EditValue.ToString()));
+                _pSend.Rows.Add("@denngay", DateTime.Parse(todate.EditValue.ToString()));
+                _pSend.Rows.Add("@createby", DataUserLogin.s_Username);
+                _pSend.Rows.Add("@xml_excel", "");
+                _pSend.Rows.Add("@type", 10);
+                _pSend.Rows.Add("@Shopcode", DataUserLogin.s_ShopCode);
+                _pSend.Rows.Add("@Tinhtrang", lk_trangthai.EditValue.ToString());
 
+                string _json = Commond.g_Client.WCF_AIO_ToDataTable("sp_import_DS_banTopUp", JsonConvert.SerializeObject(_pSend));
+                DataTable _Rec = JsonConvert.DeserializeObject<DataTable>(_json);
+
+                if (_Rec!=null)
+                {
+                    POS370_1 frm = new POS370_1();
+                    frm.f_FromShow_FromPOS368_detail(this,_Rec);
+                }
+            }
+            catch (Exception ex)
+            {
+                UltilEffect.f_Notify(ex.Message, false);
+                Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodInfo.GetCurrentMethod().Name + "()", ex.Message);
+            }
         }
         #endregion
         #region Class
