@@ -102,11 +102,11 @@ namespace POSClient.Form
             {
                 return;
             }
-            // This scan checks quantities already stored in the list, not the text just typed. A
-            // stored quantity below 1 stops the update; a null quantity is skipped.
+            // This scan checks quantities already stored on the other lines, not the text just
+            // typed. A stored quantity below 1 stops the update; a null quantity is skipped.
             for (int i = 0; i < g_ListItemDetail.Count; i++)
             {
-                if (g_ListItemDetail[i].Quantity < 1 && g_ListItemDetail[i].Quantity != null)
+                if (i != gv_SanPham.FocusedRowHandle && g_ListItemDetail[i].Quantity < 1 && g_ListItemDetail[i].Quantity != null)
                 {
                     UltilEffect.f_Notify("Số lượng sản phẩm phải >= 1 ", false);
                     return;
@@ -120,10 +120,10 @@ namespace POSClient.Form
         }
         private void rn_RebateSp_EditValueChanged(object sender, EventArgs e)
         {
-            // A stored negative rebate on any line stops the update; null rebates are skipped.
+            // A stored negative rebate on any other line stops the update; null rebates are skipped.
             for(int i = 0; i < g_ListItemDetail.Count; i++)
             {
-                if (g_ListItemDetail[i].RebateSP < 0 && g_ListItemDetail[i].RebateSP != null)
+                if (i != gv_SanPham.FocusedRowHandle && g_ListItemDetail[i].RebateSP < 0 && g_ListItemDetail[i].RebateSP != null)
                 {
                     UltilEffect.f_Notify("Không được nhập Rebate < 0", false);
                     return;
@@ -155,7 +155,8 @@ namespace POSClient.Form
             g_ListItemDetail[gv_SanPham.FocusedRowHandle].Discount = double.TryParse(quantity, out n) ? n : 0;
             // The percent is derived from the line gross. Example: Discount 50,000 on Price
             // 100,000 with Quantity 2 gives 50,000 * 100 / 200,000 = 25.
-            g_ListItemDetail[gv_SanPham.FocusedRowHandle].DiscountPercent = (g_ListItemDetail[gv_SanPham.FocusedRowHandle].Discount * 100) / (g_ListItemDetail[gv_SanPham.FocusedRowHandle].Price * g_ListItemDetail[gv_SanPham.FocusedRowHandle].Quantity);
+            var gross = g_ListItemDetail[gv_SanPham.FocusedRowHandle].Price * g_ListItemDetail[gv_SanPham.FocusedRowHandle].Quantity;
+            g_ListItemDetail[gv_SanPham.FocusedRowHandle].DiscountPercent = gross == 0 ? 0 : (g_ListItemDetail[gv_SanPham.FocusedRowHandle].Discount * 100) / gross;
             f_Calc_TotalPrice_InLine();
         }
         private void gv_SanPham_CustomDrawRowIndicator(object sender, DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventArgs e)
