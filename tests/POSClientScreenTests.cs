@@ -1240,6 +1240,18 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TopupVoucherDetailAskedBeforeAnySearchSendsNothing()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Import_DS_banTopUp_ItemClick", ribb, null);
+            POS368 screen = ribb.MdiChildren.OfType<POS368>().Single();
+
+            // Chi tiết before any search finds no voucher ticked and asks the server nothing, where it threw on the search grid's missing table.
+            Call(screen, "btn_detail_Click", screen, EventArgs.Empty);
+            Assert.Null(Server.LastCall("pos", "sp_import_DS_banTopUp"));
+        }
+
+        [Fact]
         public void TopupVoucherCancelledIsListedCancelledOnTheNextSearch()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
