@@ -310,6 +310,7 @@ namespace POSClient.Form
                 Class.UltilEffect.f_Notify("Bạn phải nhập Mã voucher hoặc groupcode", false);
                 return;
             }
+            btn_capnhat.Enabled = false;
             dtb = Class.Commond.g_Client.WCF_sreach_voucher_khonggia(Class.DataUserLogin.s_SQLConnectionString, Class.DataUserLogin.s_KeyCertify_Service, txtMaCode.Text, txtGroupCode.Text);
             // The search result carries Result and Msg in its first row alongside the voucher
             // columns. "0" means failure, and the grid keeps what it showed before.
