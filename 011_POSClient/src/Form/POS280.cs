@@ -296,6 +296,7 @@ namespace POSClient.Form
             }
             catch (Exception x)
             {
+                POSClient.Class.UltilEffect.f_Close_WaitForm();
                 POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + MethodInfo.GetCurrentMethod().Name + "()", x.Message);
                 POSClient.Class.ModDialog.ShowCustomizeDialog(x.Message, "", iMessageButton.OK, iMessageType.Warning);
             }
@@ -352,7 +353,7 @@ namespace POSClient.Form
                         default:
                             break;
                     }
-                    // Hidden again after a successful export.
+                    // Hidden again after the export, and in the catch below when it fails.
                     gridColumn24.Visible = false;
                     Process myProcess = new Process();
                     myProcess.StartInfo.FileName = saveFileDialog1.FileName;
@@ -362,6 +363,7 @@ namespace POSClient.Form
                 }
                 catch (Exception x)
                 {
+                    gridColumn24.Visible = false;
                     POSClient.Class.ModDialog.ShowCustomizeDialog(x.Message, "", iMessageButton.OK, iMessageType.Warning);
                 }
             }
