@@ -61,9 +61,10 @@ namespace POSClient.Form
                 dialog.DefaultExt = "*.xlsx";
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    // The template is always fetched as .xlsx, whichever filter the user picked.
+                    // The template is always fetched and saved as .xlsx, whichever filter the user
+                    // picked.
                     l_sOnline = DataUserLogin.s_DownloadPath + "/ExcelTemplate/" + "Template_Import_TT_MayCu" + ".xlsx";
-                    l_sLocal = dialog.FileName;
+                    l_sLocal = Path.ChangeExtension(dialog.FileName, ".xlsx");
                     //Thực hiện hàm download
                     v_DownloadFile(l_sOnline, l_sLocal);
                     btn_Import.Enabled = true;
@@ -81,6 +82,7 @@ namespace POSClient.Form
         }
         private void btn_Import_Click(object sender, EventArgs e)
         {
+            OperationContextScope l_Scope = null;
             try
             {
                 string connectionString = string.Empty;
@@ -148,7 +150,7 @@ namespace POSClient.Form
                         string p_sFileID = "mc-" + DateTime.Now.ToString("ddMMyyyyHHmmss");
 
                         //Khởi tạo connect service WCF
-                        Commond.g_Scope = new OperationContextScope(Commond.g_Client.InnerChannel);
+                        Commond.g_Scope = l_Scope = new OperationContextScope(Commond.g_Client.InnerChannel);
                         // Thêm token vào thẻ OutgoingMessageProperties -> gửi sang cho Server.
                         var httpRequestProperty = new System.ServiceModel.Channels.HttpRequestMessageProperty();
                         // The bearer token rides on the HTTP request of the next service call made
@@ -156,6 +158,7 @@ namespace POSClient.Form
                         // WCF_Import_MayCu.
                         httpRequestProperty.Headers["Authorization"] = "Bearer " + DataUserLogin.s_LoginGatewayToken;
                         OperationContext.Current.OutgoingMessageProperties[System.ServiceModel.Channels.HttpRequestMessageProperty.Name] = httpRequestProperty;
+                        g_list.Clear();
                         gcData.DataSource = ConvertDataTableToList(table, true);
                         DataTable l_dtReturn = new DataTable("ImportResult");
                         l_dtReturn = Commond.g_Client.WCF_Import_MayCu(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, p_sFileID, table);
@@ -168,7 +171,7 @@ namespace POSClient.Form
                         if (l_dtReturn.Rows.Count > 0 && l_dtReturn != null)
                         {
                             // The list is emptied before the results are added, so it holds only
-                            // the returned rows and row handles line up with them.
+                            // the returned rows.
                             Clear_Import();
                             gcData.DataSource = ConvertDataTableToList(l_dtReturn, false);
                             // Only the first row's Result decides the overall outcome. "1" means
@@ -212,6 +215,13 @@ namespace POSClient.Form
                 }
                 // Every failure is written to the local log, whichever message was shown.
                 Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", excel.Message);
+            }
+            finally
+            {
+                if (l_Scope != null)
+                {
+                    l_Scope.Dispose();
+                }
             }
         }
 
@@ -268,9 +278,10 @@ namespace POSClient.Form
             // Negative handles belong to non-data rows, and an empty list has nothing to style.
             if (e.RowHandle >= 0 && g_list.Count > 0)
             {
-                // The row handle is used directly as an index into g_list, so g_list order must
-                // match the grid's row order.
-                if (g_list[e.RowHandle].Is_Error == "1")
+                // The row handle is resolved through the view, so sorting and filtering do not
+                // shift it.
+                DTO_ImportMayCu l_oRow = gvData.GetRow(e.RowHandle) as DTO_ImportMayCu;
+                if (l_oRow != null && l_oRow.Is_Error == "1")
                 {
                     e.Appearance.BackColor = Color.AliceBlue;
                     e.Appearance.ForeColor = Color.Red;
