@@ -419,10 +419,10 @@ namespace POSClient.Form
                 this.gc_Data.DataSource = null;
                 this.gc_Data.RefreshDataSource();
                 string sFileExtension = Path.GetExtension(theDialog.FileName);
-                // Only lowercase ".xls" and ".xlsx" get a provider. Any other extension leaves the
-                // connection string empty, Open throws, and the catch below reports a
+                // Only ".xls" and ".xlsx", in any letter case, get a provider. Any other extension
+                // leaves the connection string empty, Open throws, and the catch below reports a
                 // column-format error.
-                switch (sFileExtension)
+                switch (sFileExtension.ToLowerInvariant())
                 {
                     case ".xls": //Excel 97-03
                         l_szConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + theDialog.FileName + ";Extended Properties='Excel 8.0;HDR=YES'";
@@ -621,6 +621,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Notify("Hoàn tất không thành công, vui lòng thử lại", false);
                 Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
         }
