@@ -380,7 +380,7 @@ namespace POSClient.Form
                     // The template is fetched from the configured download root, not from a local
                     // copy.
                     l_sOnline = Class.DataUserLogin.s_DownloadPath + "/ExcelTemplate/template_dinhnghia_maykemphukien.xlsx";
-                    l_sLocal = dlg.FileName;
+                    l_sLocal = Path.ChangeExtension(dlg.FileName, ".xlsx");
                     v_DownloadFile(l_sOnline, l_sLocal);
                     this.btn_Import.Enabled = true;
                     UltilEffect.f_Notify("Tải file thành công!", true);
