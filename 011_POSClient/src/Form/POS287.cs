@@ -95,7 +95,7 @@ namespace POSClient.Form
                 gcData.RefreshDataSource();
                 //Lay duong dan
                 string extension = System.IO.Path.GetExtension(openExcel.FileName);
-                switch (extension)
+                switch (extension.ToLowerInvariant())
                 {
                     case ".xls":
                         // With HDR=YES the first sheet row becomes the column names that
