@@ -66,6 +66,7 @@ namespace POSClient.Form
             // anyway.
             if (g_FormStatus == POSClient.Class.FormStatus.Import)
             {
+                OperationContextScope l_Scope = null;
                 try
                 {
                     POSClient.Class.UltilEffect.f_Show_WaitForm();
@@ -79,7 +80,7 @@ namespace POSClient.Form
 
                     // Same header setup as the import. Without it, the service calls below go out
                     // without the Authorization header.
-                    POSClient.Class.Commond.g_Scope = new OperationContextScope(POSClient.Class.Commond.g_Client.InnerChannel);
+                    POSClient.Class.Commond.g_Scope = l_Scope = new OperationContextScope(POSClient.Class.Commond.g_Client.InnerChannel);
                     HttpRequestMessageProperty httpRequestProperty = new HttpRequestMessageProperty();
                     httpRequestProperty.Headers["Authorization"] = "Bearer " + POSClient.Class.DataUserLogin.s_LoginGatewayToken;
                     OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
@@ -113,12 +114,17 @@ namespace POSClient.Form
                 finally
                 {
                     POSClient.Class.UltilEffect.f_Close_WaitForm();
+                    if (l_Scope != null)
+                    {
+                        l_Scope.Dispose();
+                    }
                 }
             }
         }
 
         private void btnImport_Click(object sender, EventArgs e)
         {
+            OperationContextScope l_Scope = null;
             try
             {
                 OpenFileDialog openFileDialog1 = new OpenFileDialog
@@ -175,7 +181,7 @@ namespace POSClient.Form
                     // g_Scope. The bearer header only reaches calls made while that context is
                     // current. It must therefore be attached after the scope is created and before
                     // the first service call. The token is read fresh at every click.
-                    POSClient.Class.Commond.g_Scope = new OperationContextScope(POSClient.Class.Commond.g_Client.InnerChannel);
+                    POSClient.Class.Commond.g_Scope = l_Scope = new OperationContextScope(POSClient.Class.Commond.g_Client.InnerChannel);
                     HttpRequestMessageProperty httpRequestProperty = new HttpRequestMessageProperty();
                     httpRequestProperty.Headers["Authorization"] = "Bearer " + POSClient.Class.DataUserLogin.s_LoginGatewayToken;
                     OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
@@ -227,6 +233,13 @@ namespace POSClient.Form
 
                 POSClient.Class.UltilEffect.f_Notify("Nhập thông tin thất bại!");
                 f_FormStatus_Changing(POSClient.Class.FormStatus.Error);
+            }
+            finally
+            {
+                if (l_Scope != null)
+                {
+                    l_Scope.Dispose();
+                }
             }
         }
 
