@@ -402,7 +402,7 @@ namespace POSClient.Form
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
                     l_sOnline = DataUserLogin.s_DownloadPath + @"/ExcelTemplate/ChanDoiTra_Import.xlsx";
-                    l_sLocal = dialog.FileName;
+                    l_sLocal = Path.ChangeExtension(dialog.FileName, ".xlsx");
                     v_DownloadFile(l_sOnline, l_sLocal);
                     UltilEffect.f_Notify("Tải file thành công!", true);
                 }
