@@ -520,7 +520,7 @@ namespace POSClient.Form
                     // The source is always the .xlsx template, whichever filter was picked. For
                     // example, a download path D gives D/ExcelTemplate/DoiTraDOA_Pattern.xlsx.
                     l_sOnline = DataUserLogin.s_DownloadPath + "/ExcelTemplate/" + "DoiTraDOA_Pattern" + ".xlsx";
-                    l_sLocal = l_Sfd.FileName;
+                    l_sLocal = Path.ChangeExtension(l_Sfd.FileName, ".xlsx");
                     v_DownloadFile(l_sOnline, l_sLocal);
                     btnImport.Enabled = true;
                     UltilEffect.f_Notify("Tải file thành công!",true);
