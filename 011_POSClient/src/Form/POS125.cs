@@ -210,7 +210,7 @@ namespace POSClient.Form
                 gcDetails.DataSource = null;
                 gcDetails.RefreshDataSource();
                 string extension = System.IO.Path.GetExtension(browse.FileName);
-                switch (extension)
+                switch (extension.ToLowerInvariant())
                 {
                     // .xls files use the Jet provider and .xlsx files use the ACE provider. The
                     // matching provider must be installed on the client machine for the connection
