@@ -555,10 +555,10 @@ namespace POSClient.Form
                     gcDetails.RefreshDataSource();
                     string extension = System.IO.Path.GetExtension(openFileDialog1.FileName);
                     
-                    // Extension matching is case-sensitive. Any other extension leaves
+                    // Extension matching ignores letter case. Any other extension leaves
                     // l_connectstring as it was (empty on the first import), and Open then throws
                     // into the catch below.
-                    switch (extension)
+                    switch (extension.ToLowerInvariant())
                     {
 
                         case ".xls":  //excel ver 97-2003
