@@ -1023,6 +1023,30 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AccessoryImportReadsAWorkbookWhoseExtensionIsInCapitals()
+        {
+            // Import Phụ kiện kèm máy given its template saved as .XLSX: the row is checked and listed, as for .xlsx.
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "bar_ImportPKKemMay_ItemClick", ribb, null);
+            POS359 screen = ribb.MdiChildren.OfType<POS359>().Single();
+            string book = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".XLSX");
+            File.Copy(Path.Combine(Server.DataDir, "www/pos/Download/ExcelTemplate/template_dinhnghia_maykemphukien.xlsx"), book);
+            using (OfficeOpenXml.ExcelPackage package = new OfficeOpenXml.ExcelPackage(new FileInfo(book)))
+            {
+                object[] row = { 1, "SP0001", "A", "SP0002", "01/01/2027", "31/12/2027", "" };
+                for (int c = 0; c < row.Length; c++) package.Workbook.Worksheets[1].Cells[2, c + 1].Value = row[c];
+                package.Save();
+            }
+            CRMClientScreenTests.Pick(book);
+            Call(screen, "btn_Import_Click", screen, EventArgs.Empty);
+            File.Delete(book);
+
+            GridView rows = Field<GridView>(screen, "gv_Data");
+            Assert.Equal(1, rows.RowCount);
+            Assert.Equal("Kiểm tra thông tin thành công!", rows.GetRowCellValue(0, "Msg"));
+        }
+
+        [Fact]
         public void BlockedItemImportSentAsXmlListsTheWorkbooksRowsAndMarksItsUnknownItemAndItsSaveIsFoundByItem()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
