@@ -76,9 +76,9 @@ namespace POSClient.Form {
             // be typed.
             riTIntEdit.Mask.MaskType = MaskType.RegEx;
             riTIntEdit.Mask.EditMask = @"-?\d+";
-            // This mask accepts digits only, so zero is still allowed here.
+            // This mask requires a first digit from 1 to 9, so zero cannot be entered here.
             riTPositiveIntEdit.Mask.MaskType = MaskType.RegEx;
-            riTPositiveIntEdit.Mask.EditMask = @"\d+";
+            riTPositiveIntEdit.Mask.EditMask = @"[1-9]\d*";
 
             // Subscribed in Load, so the handler is attached once per form instance.
             riSearchLookUpEdit.EditValueChanged += new EventHandler(riSearchLookUpEdit_EditValueChanged);
