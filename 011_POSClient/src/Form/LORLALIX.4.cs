@@ -75,9 +75,9 @@ namespace POSClient.Form {
             riTIntEdit.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             riTIntEdit.Mask.EditMask = @"-?\d+";
 
-            // This mask allows digits only, so zero is accepted here too.
+            // This mask requires a first digit from 1 to 9, so zero cannot be entered here.
             riTPositiveIntEdit.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            riTPositiveIntEdit.Mask.EditMask = @"\d+";
+            riTPositiveIntEdit.Mask.EditMask = @"[1-9]\d*";
             riSearchLookUpEdit.EditValueChanged += new EventHandler(riSearchLookUpEdit_EditValueChanged);
 
             // Check values are stored as the strings "1" and "0", not booleans, so they travel
