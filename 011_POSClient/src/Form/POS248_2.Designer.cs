@@ -32,7 +32,7 @@ namespace POSClient.Form
             riTIntEdit.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             riTIntEdit.Mask.EditMask = @"-?\d+";
             riTPositiveIntEdit.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            riTPositiveIntEdit.Mask.EditMask = @"\d+";
+            riTPositiveIntEdit.Mask.EditMask = @"[1-9]\d*";
             riSearchLookUpEdit.EditValueChanged += new System.EventHandler(riSearchLookUpEdit_EditValueChanged);
             riCheckEdit.ValueChecked = "1";
             riCheckEdit.ValueUnchecked = "0";
