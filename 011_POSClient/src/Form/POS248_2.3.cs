@@ -320,6 +320,7 @@ namespace POSClient.Form
             Point btnLocation = new Point(6, 6); //固定寫死
 
             // Drops the previous buttons before the new ones for this field and Type1 are built.
+            foreach (Control ctlOld in grp.Controls.OfType<Control>().ToList()) ctlOld.Dispose();
             grp.Controls.Clear();
             btnLocation = new Point(6, 6);
 
@@ -379,6 +380,7 @@ namespace POSClient.Form
                     {
                         btn.Width = enuBtn.ButtonWidth;
                     }
+                    graphs.Dispose();
                     btn.Click += new System.EventHandler(FRIDAYButton_Click);//Event
                     grp.Controls.Add(btn);
                     grp.Refresh();
@@ -408,8 +410,9 @@ namespace POSClient.Form
                 //主體事件
                 fFRIDAYButtonClick(sender);
             }
-            catch
+            catch (Exception ex)
             {
+                UltilEffect.f_Notify(ex.Message, false);
             }
             finally {
                 //關閉效果
