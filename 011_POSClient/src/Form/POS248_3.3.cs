@@ -36,6 +36,7 @@ namespace POSClient.Form
             Graphics g;
             // Clearing first lets this method run again for the same group without duplicating
             // buttons.
+            foreach (Control ctlOld in grp.Controls.OfType<Control>().ToList()) ctlOld.Dispose();
             grp.Controls.Clear();
             Point Location = new Point(6, 6);
 
