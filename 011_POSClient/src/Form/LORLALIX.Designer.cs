@@ -229,7 +229,7 @@ namespace POSClient.Form
                 POSClient.Class.UltilEffect.f_Show_WaitForm();
                 fFRIDAYButtonClick(sender);
             }
-            catch { }
+            catch (Exception ex) { POSClient.Class.UltilEffect.f_Notify(ex.Message, false); }
             finally
             {
                 POSClient.Class.UltilEffect.f_Close_WaitForm();
