@@ -1239,6 +1239,22 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AccountDeletedFromTheLastRowLeavesNoBlankAccount()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnDanhMucTKKT_ItemClick", ribb, null);
+            POS349 accounts = ribb.MdiChildren.OfType<POS349>().Single();
+            Call(accounts, "btn_Search_Click", accounts, EventArgs.Empty);
+            GridView rows = Field<GridView>(accounts, "gvKTResult");
+            rows.FocusedRowHandle = rows.RowCount - 1;
+            Timer timer = AnswerYes();
+            Call(accounts, "repositoryItemButtonDeleteTkkt_Click", accounts, EventArgs.Empty);
+            timer.Stop();
+            // The last of the three accounts goes; no blank account takes its place, whose Xoá would send an empty code.
+            Assert.Equal(new[] { "1111", "1121" }, Enumerable.Range(0, rows.RowCount).Select(row => Convert.ToString(rows.GetRowCellValue(row, "AcctCode"))));
+        }
+
+        [Fact]
         public void TopupListOfOneLineSavedIsListedAndDetailedWithItsOwnCompanyLineAndTotal()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
