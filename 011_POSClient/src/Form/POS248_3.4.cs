@@ -91,11 +91,11 @@ namespace POSClient.Form
         private void POS248_Load(object sender, EventArgs e)
         {
             // The integer editor accepts an optional minus sign and digits, the positive one
-            // digits only; neither takes a decimal point.
+            // digits with a first digit from 1 to 9; neither takes a decimal point.
             riTIntEdit.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             riTIntEdit.Mask.EditMask = "-?\\d+";
             riTPositiveIntEdit.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            riTPositiveIntEdit.Mask.EditMask = "\\d+";
+            riTPositiveIntEdit.Mask.EditMask = "[1-9]\\d*";
 
             riSearchLookUpEdit.EditValueChanged += new EventHandler(riSearchLookUpEdit_EditValueChanged);
 
