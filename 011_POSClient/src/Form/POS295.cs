@@ -354,9 +354,10 @@ namespace POSClient.Form
                     UltilEffect.f_Notify("Chưa có thông tin import.", false);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                UltilEffect.f_Notify("Lỗi lưu dữ liệu!", false);
+                Utils.Write_Local_Log(Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
         }
         private void btn_Luu_Click(object sender, EventArgs e)
