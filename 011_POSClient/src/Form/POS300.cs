@@ -312,7 +312,6 @@ namespace POSClient.Form
                     cThongBao.Visible = false;
                     XlsxExportOptions object_export_option = new XlsxExportOptions();
                     gcData.ExportToXlsx(saveFileDialog1.FileName, object_export_option);
-                    cThongBao.Visible = true;
                     Class.UltilEffect.f_Notify("Đã xuất file thành công",true);
                     Process.Start(saveFileDialog1.FileName);
                 }
@@ -325,6 +324,7 @@ namespace POSClient.Form
                 finally
                 {
                     // Runs on success and on failure alike. A cancelled dialog never reaches here.
+                    cThongBao.Visible = true;
                     Class.UltilEffect.f_Close_WaitForm();
                 }
             }
@@ -357,6 +357,7 @@ namespace POSClient.Form
                             {
                                 System.IO.Directory.CreateDirectory(subPath);
                             }
+                            clearFolder(subPath);
                             foreach (DataRow item in dt1.Rows)
                             {
                                 var report = new Rpt_TemplateBarcode();
@@ -368,8 +369,8 @@ namespace POSClient.Form
                             }
 
                             // Zip first, then empty the folder. Reversed, the archive would be
-                            // empty. Every file already in the folder is zipped, including files
-                            // left by a run that stopped before clearFolder.
+                            // empty. The folder is emptied before export, so only this run's
+                            // files are zipped.
                             ZipFolder(subPath, vSaveAsName);
                             clearFolder(subPath);
                         }
@@ -380,7 +381,7 @@ namespace POSClient.Form
                 catch (Exception ex)
                 {
                     Utils.Write_Local_Log(Name + " - " + MethodInfo.GetCurrentMethod().Name + "()", ex.Message);
-
+                    Class.UltilEffect.f_Notify("Không xuất được file", false);
                 }
             }else
             {
