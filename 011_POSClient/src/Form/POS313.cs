@@ -158,14 +158,16 @@ namespace POSClient.Form
                         // The bearer header is read from OperationContext.Current, so the scope
                         // must be created on the client channel before the property is set and the
                         // call is made.
-                        Commond.g_Scope = new OperationContextScope(Commond.g_Client.InnerChannel);
-                        var httpRequestProperty = new HttpRequestMessageProperty();
-                        httpRequestProperty.Headers["Authorization"] = "Bearer " + DataUserLogin.s_LoginGatewayToken;
-                        OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
-                        // Mode 0 with an empty receipt id only checks the rows. The confirmation
-                        // sends mode 1 with a new id. The first returned row's flag and Msg stand
-                        // for the whole batch.
-                        dtImportResult = Commond.g_Client.WCF_Import_ThanhLyVPKM(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, "", 0, inforimport);
+                        using (Commond.g_Scope = new OperationContextScope(Commond.g_Client.InnerChannel))
+                        {
+                            var httpRequestProperty = new HttpRequestMessageProperty();
+                            httpRequestProperty.Headers["Authorization"] = "Bearer " + DataUserLogin.s_LoginGatewayToken;
+                            OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
+                            // Mode 0 with an empty receipt id only checks the rows. The confirmation
+                            // sends mode 1 with a new id. The first returned row's flag and Msg stand
+                            // for the whole batch.
+                            dtImportResult = Commond.g_Client.WCF_Import_ThanhLyVPKM(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, "", 0, inforimport);
+                        }
                         gc_Data.DataSource = dtImportResult;
                         // An empty result leaves the buttons as they are.
                         if (dtImportResult.Rows.Count > 0)
@@ -249,14 +251,17 @@ namespace POSClient.Form
                     dtImportResult.Columns.Remove("Result");
                     dtImportResult.Columns.Remove("Msg");
                     dtImportResult.Columns.Remove("flag");
-                    Commond.g_Scope = new OperationContextScope(Commond.g_Client.InnerChannel);
-                    var httpRequestProperty = new HttpRequestMessageProperty();
-                    httpRequestProperty.Headers["Authorization"] = "Bearer " + DataUserLogin.s_LoginGatewayToken;
-                    OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
-                    // Prefix plus a 14-digit day-month-year-hour-minute-second stamp, 20
-                    // characters in all. Two confirmations within the same second get the same id.
-                    string ReceiptId = "vpkm -" + DateTime.Now.ToString("ddMMyyyyHHmmss");
-                    DataTable dtImportResultTest = Commond.g_Client.WCF_Import_ThanhLyVPKM(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, ReceiptId, 1, dtImportResult);
+                    DataTable dtImportResultTest;
+                    using (Commond.g_Scope = new OperationContextScope(Commond.g_Client.InnerChannel))
+                    {
+                        var httpRequestProperty = new HttpRequestMessageProperty();
+                        httpRequestProperty.Headers["Authorization"] = "Bearer " + DataUserLogin.s_LoginGatewayToken;
+                        OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
+                        // Prefix plus a 14-digit day-month-year-hour-minute-second stamp, 20
+                        // characters in all. Two confirmations within the same second get the same id.
+                        string ReceiptId = "vpkm -" + DateTime.Now.ToString("ddMMyyyyHHmmss");
+                        dtImportResultTest = Commond.g_Client.WCF_Import_ThanhLyVPKM(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, ReceiptId, 1, dtImportResult);
+                    }
                     gc_Data.DataSource = dtImportResultTest;
                     if (dtImportResultTest.Rows.Count > 0)
                     {
@@ -281,8 +286,10 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
-                // Failures are only logged, and the user gets no notice.
+                // Failures are logged and shown, and a new import is needed before confirming again.
                 Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
+                TrangThaiNut(3);
+                UltilEffect.f_Notify("Cập nhật không thành công: " + ex.Message, false);
             }
         }
 
