@@ -120,7 +120,7 @@ namespace POSClient.Form
 
         /// <summary>
         /// Document number used by send, cancel and approve. It is set from the check result on
-        /// send, or by f_FormShow_From30, and is 0 until then.
+        /// send or cancel, or by f_FormShow_From30, and is 0 until then.
         /// </summary>
         private int g_SoChungTu = 0;
         /// <summary>
@@ -1323,40 +1323,47 @@ namespace POSClient.Form
         {
             if (Class.ModDialog.ShowCustomizeDialog("Bạn có muốn gửi yêu cầu duyệt không ?", "", iMessageButton.YesNo, iMessageType.Question) == DialogResult.Yes)
             {
-                Class.Commond.g_Scope = new System.ServiceModel.OperationContextScope(Class.Commond.g_Client.InnerChannel);
-                System.ServiceModel.Channels.HttpRequestMessageProperty requestMessage2 = new System.ServiceModel.Channels.HttpRequestMessageProperty();
-                requestMessage2.Headers["Authorization"] = "Bearer " + Class.DataUserLogin.s_LoginGatewayToken;
-                System.ServiceModel.OperationContext.Current.OutgoingMessageProperties[System.ServiceModel.Channels.HttpRequestMessageProperty.Name] = requestMessage2;
-
-                DataTable dt = new DataTable();
-                // The document number comes from U_NumImp in the first row of the last check
-                // result. A successful import must come first, and the value must parse as an int.
-                g_SoChungTu = int.Parse(dtcheck.Rows[0]["U_NumImp"].ToString());
-                // The last argument 1 asks for sending. btnDel calls the same operation with 0.
-                dt = Class.Commond.g_Client.WCF_KhoTong_Send_Approve_XDCH(Class.DataUserLogin.s_ConnectionString, Class.DataUserLogin.s_KeyCertify_Service, g_SoChungTu, Class.DataUserLogin.s_Username, 1);
-                gcIMP.Refresh();
-                gcIMP.DataSource = dt;
-                if (dt != null && dt.Rows.Count > 0)
+                try
                 {
-                    if (dt.Rows[0]["Result"].ToString().Equals("1")== true)
+                    Class.Commond.g_Scope = new System.ServiceModel.OperationContextScope(Class.Commond.g_Client.InnerChannel);
+                    System.ServiceModel.Channels.HttpRequestMessageProperty requestMessage2 = new System.ServiceModel.Channels.HttpRequestMessageProperty();
+                    requestMessage2.Headers["Authorization"] = "Bearer " + Class.DataUserLogin.s_LoginGatewayToken;
+                    System.ServiceModel.OperationContext.Current.OutgoingMessageProperties[System.ServiceModel.Channels.HttpRequestMessageProperty.Name] = requestMessage2;
+
+                    DataTable dt = new DataTable();
+                    // The document number comes from U_NumImp in the first row of the last check
+                    // result. A successful import must come first, and the value must parse as an int.
+                    g_SoChungTu = int.Parse(dtcheck.Rows[0]["U_NumImp"].ToString());
+                    // The last argument 1 asks for sending. btnDel calls the same operation with 0.
+                    dt = Class.Commond.g_Client.WCF_KhoTong_Send_Approve_XDCH(Class.DataUserLogin.s_ConnectionString, Class.DataUserLogin.s_KeyCertify_Service, g_SoChungTu, Class.DataUserLogin.s_Username, 1);
+                    gcIMP.Refresh();
+                    gcIMP.DataSource = dt;
+                    if (dt != null && dt.Rows.Count > 0)
                     {
-                        string _msg = dt.Rows[0]["Msg"].ToString();
-                        if (_msg != "")
+                        if (dt.Rows[0]["Result"].ToString().Equals("1")== true)
                         {
-                            Class.UltilEffect.f_Notify(dt.Rows[0]["Msg"].ToString(), true);
-                            // The SoChungTu column starts hidden. It is shown only after a
-                            // successful send that returns a non-empty message, once the grid is
-                            // bound to the send reply.
-                            gv_Data.Columns["SoChungTu"].Visible = true;
+                            string _msg = dt.Rows[0]["Msg"].ToString();
+                            if (_msg != "")
+                            {
+                                Class.UltilEffect.f_Notify(dt.Rows[0]["Msg"].ToString(), true);
+                                // The SoChungTu column starts hidden. It is shown only after a
+                                // successful send that returns a non-empty message, once the grid is
+                                // bound to the send reply.
+                                gv_Data.Columns["SoChungTu"].Visible = true;
+                            }
                         }
+                        else
+                        {
+                            Class.UltilEffect.f_Notify(dt.Rows[0]["Msg"].ToString(), false);
+                        }
+                        // Any non-empty reply moves the form to _sendRequest, which enables export and
+                        // cancel. A null or empty reply leaves the state as it was.
+                        frmStatusTransfer(frmStatus._sendRequest);
                     }
-                    else
-                    {
-                        Class.UltilEffect.f_Notify(dt.Rows[0]["Msg"].ToString(), false);
-                    }
-                    // Any non-empty reply moves the form to _sendRequest, which enables export and
-                    // cancel. A null or empty reply leaves the state as it was.
-                    frmStatusTransfer(frmStatus._sendRequest);
+                }
+                catch (Exception ex)
+                {
+                    Class.UltilEffect.f_Notify(ex.Message, false);
                 }
             }
                 
@@ -1385,11 +1392,15 @@ namespace POSClient.Form
                         if (dtApprove.Rows[0]["Result"].ToString().Equals("1") == true)
                         {
                             Class.UltilEffect.f_Notify(dtApprove.Rows[0]["Msg"].ToString(), true);
+                            // The form moves to _cancel only when Result is "1". From there only
+                            // Tạo mới, which frmStatusTransfer never disables, can start over.
+                            frmStatusTransfer(frmStatus._cancel);
+                        }
+                        else
+                        {
+                            Class.UltilEffect.f_Notify(dtApprove.Rows[0]["Msg"].ToString(), false);
                         }
                     }
-                    // The form moves to _cancel whatever Result says. From there only Tạo mới,
-                    // which frmStatusTransfer never disables, can start over.
-                    frmStatusTransfer(frmStatus._cancel);
                 }
                 catch (Exception ex)
                 {
@@ -1402,7 +1413,7 @@ namespace POSClient.Form
         private void btnExport_Click(object sender, EventArgs e)
         {
             if (Class.ModDialog.ShowCustomizeDialog("Bạn có muốn lưu không ?", "", iMessageButton.YesNo, iMessageType.Question) == DialogResult.Yes)
-                frmStatusTransfer(frmStatus._save);
+                frmStatusTransfer(frmStatus._sendRequest);
             SaveFileDialog saveFileDialog1 = new SaveFileDialog();
             saveFileDialog1.Filter = "Excel Workbook|*.xlsx|Excel 97-2003 Workbook|*.xls|RichText File|*.rtf|Pdf File|*.pdf|Html File|*.html";
             saveFileDialog1.FilterIndex = 0;
@@ -1820,8 +1831,8 @@ namespace POSClient.Form
 
                                 if (dtSet.Tables.Count > 2)
                                 {
-                                    // One POST is sent for each row of table 2, so the service
-                                    // gets as many calls as there are rows.
+                                    // One POST is sent for each document of table 2, after its
+                                    // last consecutive row has been read.
                                     DataTable dtb_Xuat = dtSet.Tables[2];
                                     if (dtb_Xuat != null)
                                     {
@@ -1829,6 +1840,7 @@ namespace POSClient.Form
                                         {
                                             int docEntryOld = 0, docEntry = 0;
                                             Dictionary<string, POSClient.Class.Commond.CreateOutOtherDetailDto> _dicDetail = new Dictionary<string, POSClient.Class.Commond.CreateOutOtherDetailDto>();
+                                            bool _failed = false;
                                             List<POSClient.Class.Commond.CreateOutOtherDetailDto> detail = new List<POSClient.Class.Commond.CreateOutOtherDetailDto>();
                                             string _DicKey = "";
                                             string itemCodeKey = "";
@@ -1838,6 +1850,11 @@ namespace POSClient.Form
                                             {
                                                 POSClient.Class.Commond.CreateOutOtherDto out_ = new POSClient.Class.Commond.CreateOutOtherDto();
                                                 docEntry = Convert.ToInt32(nm["docEntry"]);
+                                                if (docEntry != docEntryOld)
+                                                {
+                                                    _dicDetail = new Dictionary<string, POSClient.Class.Commond.CreateOutOtherDetailDto>();
+                                                    docEntryOld = docEntry;
+                                                }
                                                 out_.DocEntry = docEntry.ToString();
                                                 out_.DocType = Convert.ToString(nm["docType"]);
                                                 out_.CardName = Convert.ToString(nm["cardName"]);
@@ -1858,7 +1875,6 @@ namespace POSClient.Form
                                                 _lstIME.Clear();
                                                 if (!_dicDetail.TryGetValue(_DicKey, out POSClient.Class.Commond.CreateOutOtherDetailDto _detailDto))
                                                 {
-                                                    _dicDetail = new Dictionary<string, POSClient.Class.Commond.CreateOutOtherDetailDto>();
                                                     // The DataTable expression compares docentry as a
                                                     // number and quotes the two codes, with any single
                                                     // quote doubled as the expression syntax requires.
@@ -1883,6 +1899,11 @@ namespace POSClient.Form
                                                     _dicDetail.Add(_DicKey, new POSClient.Class.Commond.CreateOutOtherDetailDto(_indexDetail, itemCodeKey, quantity, WhsCode, _lstIME.ToArray(), "", ""));
                                                 }
                                                 _indexDetail++;
+                                                int _rowIndex = dtb_Xuat.Rows.IndexOf(nm);
+                                                if (_rowIndex < dtb_Xuat.Rows.Count - 1 && Convert.ToInt32(dtb_Xuat.Rows[_rowIndex + 1]["docEntry"]) == docEntry)
+                                                {
+                                                    continue;
+                                                }
                                                 detail = _dicDetail.Values.Select(x => x).ToList();
                                                 out_.details = detail;
                                                 if (string.IsNullOrEmpty(API_XK))
@@ -1896,8 +1917,12 @@ namespace POSClient.Form
                                                 string bodyRequest = JsonConvert.SerializeObject(out_);
                                                 string ApiRespon = Class.Commond.g_Client.WCF_CallAPI(API_XK, headers, bodyRequest);
                                                 POSClient.Class.Commond.SELLENO_SWM_Response_ID obj = JsonConvert.DeserializeObject<POSClient.Class.Commond.SELLENO_SWM_Response_ID>(ApiRespon);
-                                                WMSStatus = obj.resultCode;
-                                                msg = obj.message;
+                                                if (!_failed)
+                                                {
+                                                    WMSStatus = obj.resultCode;
+                                                    msg = obj.message;
+                                                    _failed = obj.resultCode != 200;
+                                                }
                                             }
                                             Class.UltilEffect.f_Notify("Tích hợp xuất khác SWM: " + msg, Convert.ToString(WMSStatus) == "200");
                                         }
@@ -1917,16 +1942,18 @@ namespace POSClient.Form
                                             List<string> _lstIME = new List<string>();
                                             Dictionary<string, POSClient.Class.Commond.CreateInOtherDetailDto> _dicDetail = new Dictionary<string, POSClient.Class.Commond.CreateInOtherDetailDto>();
                                             List<POSClient.Class.Commond.CreateInOtherDetailDto> Details = new List<POSClient.Class.Commond.CreateInOtherDetailDto>();
+                                            bool _failed = false;
                                             string _DicKey = "";
                                             string itemCodeKey = "";
                                             int _indexDetail = 0; int WMSStatus = 0; string msg = "";
                                             foreach (DataRow nm in dtb_Nhap.Rows)
                                             {
                                                 Details.Clear();
-                                                in_ = new POSClient.Class.Commond.CreateInOtherDto();
                                                 docEntry = Convert.ToInt32(nm["docEntry"]);
                                                 if (docEntry != docEntryOld)
                                                 {
+                                                    in_ = new POSClient.Class.Commond.CreateInOtherDto();
+                                                    _dicDetail = new Dictionary<string, POSClient.Class.Commond.CreateInOtherDetailDto>();
                                                     in_.DocEntry = docEntry;
                                                     in_.DocEntrySO = Convert.ToInt32(nm["docEntrySO"]);
                                                     in_.DocType = Convert.ToString(nm["docType"]);
@@ -1949,7 +1976,6 @@ namespace POSClient.Form
                                                 _lstIME.Clear();
                                                 if (!_dicDetail.TryGetValue(_DicKey, out POSClient.Class.Commond.CreateInOtherDetailDto _detailDto))
                                                 {
-                                                    _dicDetail = new Dictionary<string, POSClient.Class.Commond.CreateInOtherDetailDto>();
                                                     DataRow[] rows_ = dtb_Nhap.Select("docentry = " + docEntry + " AND itemCode = '" + itemCodeKey.Replace("'", "''") + "' AND  u_WhsTo = '" + WhsToCode.Replace("'", "''") + "' AND imei <> ''");
                                                     if (rows_.Length > 0)
                                                     {
@@ -1964,6 +1990,11 @@ namespace POSClient.Form
                                                 _indexDetail++;
                                                 Details = _dicDetail.Values.Select(x => x).ToList();
                                                 in_.Details = Details;
+                                                int _rowIndex = dtb_Nhap.Rows.IndexOf(nm);
+                                                if (_rowIndex < dtb_Nhap.Rows.Count - 1 && Convert.ToInt32(dtb_Nhap.Rows[_rowIndex + 1]["docEntry"]) == docEntry)
+                                                {
+                                                    continue;
+                                                }
                                                 if (string.IsNullOrEmpty(API_NK))
                                                 {
                                                     f_GetLinkNK();
@@ -1975,8 +2006,12 @@ namespace POSClient.Form
                                                 string bodyRequest = JsonConvert.SerializeObject(in_);
                                                 string ApiRespon = Class.Commond.g_Client.WCF_CallAPI(API_NK, headers, bodyRequest);
                                                 POSClient.Class.Commond.SELLENO_SWM_Response_ID obj = JsonConvert.DeserializeObject<POSClient.Class.Commond.SELLENO_SWM_Response_ID>(ApiRespon);
-                                                WMSStatus = obj.resultCode;
-                                                msg = obj.message;
+                                                if (!_failed)
+                                                {
+                                                    WMSStatus = obj.resultCode;
+                                                    msg = obj.message;
+                                                    _failed = obj.resultCode != 200;
+                                                }
                                             }
                                             Class.UltilEffect.f_Notify("Tích hợp nhập khác SWM: " + msg, Convert.ToString(WMSStatus) == "200");
                                         }
