@@ -410,47 +410,54 @@ namespace POSClient.Form
         {
             if (ModDialog.ShowCustomizeDialog("Bạn có muốn gửi yêu cầu duyệt không ?", "", iMessageButton.YesNo, iMessageType.Question) == DialogResult.Yes)
             {
-                Commond.g_Scope = new System.ServiceModel.OperationContextScope(Commond.g_Client.InnerChannel);
-                var httpRequestProperty = new HttpRequestMessageProperty();
-                httpRequestProperty.Headers["Authorization"] = "Bearer " + DataUserLogin.s_LoginGatewayToken;
-                System.ServiceModel.OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
-
-                DataTable dtKQResult = new DataTable();
-
-                // Stores the document number so that later cancel and approve calls target the
-                // same request.
-                g_SoChungTu = int.Parse(dtcheck.Rows[0]["U_NumImp"].ToString());
-                dtKQResult = Commond.g_Client.WCF_KSNB_Send_Approve_XDCH(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_SoChungTu, DataUserLogin.s_Username,1);
-
-                gcIMP.Refresh();
-                // The import rows are replaced by the send result, so a later export writes that
-                // table's columns.
-                gcIMP.DataSource = dtKQResult;
-                if (dtKQResult != null && dtKQResult.Rows.Count > 0)
+                try
                 {
-                    if (dtKQResult.Rows[0]["Result"].ToString().Equals("1"))
+                    Commond.g_Scope = new System.ServiceModel.OperationContextScope(Commond.g_Client.InnerChannel);
+                    var httpRequestProperty = new HttpRequestMessageProperty();
+                    httpRequestProperty.Headers["Authorization"] = "Bearer " + DataUserLogin.s_LoginGatewayToken;
+                    System.ServiceModel.OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
+
+                    DataTable dtKQResult = new DataTable();
+
+                    // Stores the document number so that later cancel and approve calls target the
+                    // same request.
+                    g_SoChungTu = int.Parse(dtcheck.Rows[0]["U_NumImp"].ToString());
+                    dtKQResult = Commond.g_Client.WCF_KSNB_Send_Approve_XDCH(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_SoChungTu, DataUserLogin.s_Username,1);
+
+                    gcIMP.Refresh();
+                    // The import rows are replaced by the send result, so a later export writes that
+                    // table's columns.
+                    gcIMP.DataSource = dtKQResult;
+                    if (dtKQResult != null && dtKQResult.Rows.Count > 0)
                     {
-                        string Noti = dtKQResult.Rows[0]["Msg"].ToString();
-                        if (Noti != "")
+                        if (dtKQResult.Rows[0]["Result"].ToString().Equals("1"))
                         {
-                            UltilEffect.f_Notify(dtKQResult.Rows[0]["Msg"].ToString(), true);
+                            string Noti = dtKQResult.Rows[0]["Msg"].ToString();
+                            if (Noti != "")
+                            {
+                                UltilEffect.f_Notify(dtKQResult.Rows[0]["Msg"].ToString(), true);
+                            }
+                            UltilEffect.f_Notify(dtKQResult.Rows[0]["Calllog"].ToString(), false);
                         }
-                        UltilEffect.f_Notify(dtKQResult.Rows[0]["Calllog"].ToString(), false);
+                        else
+                        {
+                            UltilEffect.f_Notify(dtKQResult.Rows[0]["Msg"].ToString(), false);
+                        }
+                        // The state moves to _sendRequest whenever the service returns at least one
+                        // row, whether Result was "1" or not.
+                        frmStatusTransfer(frmStatus._sendRequest);
                     }
-                    else
-                    {
-                        UltilEffect.f_Notify(dtKQResult.Rows[0]["Msg"].ToString(), false);
-                    }
-                    // The state moves to _sendRequest whenever the service returns at least one
-                    // row, whether Result was "1" or not.
-                    frmStatusTransfer(frmStatus._sendRequest);
+                }
+                catch (Exception ex)
+                {
+                    UltilEffect.f_Notify(ex.Message, false);
                 }
             }            
         }
 
         /// <summary>
-        /// Cancels document g_SoChungTu with flag 0. The _cancel state is applied regardless of
-        /// Result; only an exception skips it, and exceptions are written to the local log only.
+        /// Cancels document g_SoChungTu with flag 0. The _cancel state is applied only when Result
+        /// is "1", and exceptions are written to the local log only.
         /// </summary>
         private void btnDel_Click(object sender, EventArgs e)
         {
@@ -476,9 +483,13 @@ namespace POSClient.Form
                         if (dtApprove.Rows[0]["Result"].ToString().Equals("1"))
                         {
                             UltilEffect.f_Notify(dtApprove.Rows[0]["Msg"].ToString(), true);
+                            frmStatusTransfer(frmStatus._cancel);
+                        }
+                        else
+                        {
+                            UltilEffect.f_Notify(dtApprove.Rows[0]["Msg"].ToString(), false);
                         }
                     }
-                    frmStatusTransfer(frmStatus._cancel);
                 }
                 catch (Exception ex)
                 {
@@ -495,14 +506,14 @@ namespace POSClient.Form
         {
             if (ModDialog.ShowCustomizeDialog("Bạn có muốn lưu không ?", "", iMessageButton.YesNo, iMessageType.Question) == DialogResult.Yes)
             {
-                frmStatusTransfer(frmStatus._save);
+                frmStatusTransfer(frmStatus._sendRequest);
             }
             SaveFileDialog ofd = new SaveFileDialog();
             ofd.Filter = "Excel Workbook|*.xlsx|Excel 97-2003 Workbook|*.xls|RichText File|*.rtf|Pdf File|*.pdf|Html File|*.html";
             ofd.FilterIndex = 0;
             ofd.FileName = "XDCH_KSNB";
             ofd.DefaultExt = "*.xlsx";
-            // Runs after the optional _save transition, so the send button ends up disabled
+            // Runs after the optional _sendRequest transition, so the send button ends up disabled
             // whatever the answer to the save prompt was.
             btnSendRequest.Enabled = false;
             if (ofd.ShowDialog() == DialogResult.OK)
