@@ -3187,6 +3187,26 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void CentralStoreConfigurationChangeImportSentAndExportedKeepsItsExport()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "bar_ImportXDCHKhoTong_ItemClick", ribb, null);
+            POS297 import = ribb.MdiChildren.OfType<POS297>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Import_XDCH_KhoTong.xlsx", new object[] { 1, "SH001", 1, "SP0001", "", 1, "SH001010", "SP0002", "", 1, "SH001010", 100000, "" });
+            Call(import, "btnImport_Click", import, EventArgs.Empty);
+            File.Delete(book);
+            Timer timer = AnswerDialogs(dialog => { if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick(); });
+            Call(import, "btnSaveXDCH_Click", import, EventArgs.Empty);
+            Call(import, "btnSendRequest_Click", import, EventArgs.Empty);
+            Call(import, "btnExport_Click", import, EventArgs.Empty);
+            timer.Stop();
+
+            // Xuất ra file's Yes after Gửi YC leaves the request sent: Xuất ra file stays on, Gửi YC off.
+            Assert.True(Field<SimpleButton>(import, "btnExport").Enabled);
+            Assert.False(Field<SimpleButton>(import, "btnSendRequest").Enabled);
+        }
+
+        [Fact]
         public void ConfigurationChangeImportSentShowsItsSuccessAndItsCallLogNoticeOneBelowTheOther()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
