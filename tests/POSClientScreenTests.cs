@@ -1023,6 +1023,30 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AccessoryImportReadsAWorkbookWhoseExtensionIsInCapitals()
+        {
+            // Import Phụ kiện kèm máy given its template saved as .XLSX: the row is checked and listed, as for .xlsx.
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "bar_ImportPKKemMay_ItemClick", ribb, null);
+            POS359 screen = ribb.MdiChildren.OfType<POS359>().Single();
+            string book = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".XLSX");
+            File.Copy(Path.Combine(Server.DataDir, "www/pos/Download/ExcelTemplate/template_dinhnghia_maykemphukien.xlsx"), book);
+            using (OfficeOpenXml.ExcelPackage package = new OfficeOpenXml.ExcelPackage(new FileInfo(book)))
+            {
+                object[] row = { 1, "SP0001", "A", "SP0002", "01/01/2027", "31/12/2027", "" };
+                for (int c = 0; c < row.Length; c++) package.Workbook.Worksheets[1].Cells[2, c + 1].Value = row[c];
+                package.Save();
+            }
+            CRMClientScreenTests.Pick(book);
+            Call(screen, "btn_Import_Click", screen, EventArgs.Empty);
+            File.Delete(book);
+
+            GridView rows = Field<GridView>(screen, "gv_Data");
+            Assert.Equal(1, rows.RowCount);
+            Assert.Equal("Kiểm tra thông tin thành công!", rows.GetRowCellValue(0, "Msg"));
+        }
+
+        [Fact]
         public void BlockedItemImportSentAsXmlListsTheWorkbooksRowsAndMarksItsUnknownItemAndItsSaveIsFoundByItem()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -1215,6 +1239,22 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AccountDeletedFromTheLastRowLeavesNoBlankAccount()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnDanhMucTKKT_ItemClick", ribb, null);
+            POS349 accounts = ribb.MdiChildren.OfType<POS349>().Single();
+            Call(accounts, "btn_Search_Click", accounts, EventArgs.Empty);
+            GridView rows = Field<GridView>(accounts, "gvKTResult");
+            rows.FocusedRowHandle = rows.RowCount - 1;
+            Timer timer = AnswerYes();
+            Call(accounts, "repositoryItemButtonDeleteTkkt_Click", accounts, EventArgs.Empty);
+            timer.Stop();
+            // The last of the three accounts goes; no blank account takes its place, whose Xoá would send an empty code.
+            Assert.Equal(new[] { "1111", "1121" }, Enumerable.Range(0, rows.RowCount).Select(row => Convert.ToString(rows.GetRowCellValue(row, "AcctCode"))));
+        }
+
+        [Fact]
         public void TopupListOfOneLineSavedIsListedAndDetailedWithItsOwnCompanyLineAndTotal()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -1237,6 +1277,18 @@ namespace Program.Tests
             Call(screen, "btn_detail_Click", screen, EventArgs.Empty);
             timer.Stop();
             Assert.Equal(new[] { number + " 0312345678 0901000003 50000" }, lines.Rows.Cast<DataRow>().Select(r => r["Sophieu"] + " " + r["MST"] + " " + r["SDT"] + " " + r["TongTien"]));
+        }
+
+        [Fact]
+        public void TopupVoucherDetailAskedBeforeAnySearchSendsNothing()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Import_DS_banTopUp_ItemClick", ribb, null);
+            POS368 screen = ribb.MdiChildren.OfType<POS368>().Single();
+
+            // Chi tiết before any search finds no voucher ticked and asks the server nothing, where it threw on the search grid's missing table.
+            Call(screen, "btn_detail_Click", screen, EventArgs.Empty);
+            Assert.Null(Server.LastCall("pos", "sp_import_DS_banTopUp"));
         }
 
         [Fact]
@@ -1393,6 +1445,21 @@ namespace Program.Tests
             Call(slip, "btnSearch_Click", slip, EventArgs.Empty);
             GridView requests = (GridView)((GridView)Field<DevExpress.XtraGrid.GridControl>(slip, "gcDetail").MainView).GetDetailView(0, 0);
             Assert.Equal(new object[] { 4001, 4002 }, Enumerable.Range(0, requests.RowCount).Select(i => requests.GetRowCellValue(i, "SoYCDC")));
+        }
+
+        [Fact]
+        public void MposOrderOpenedInXacNhanTienIsTheFocusedOne()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnHocTien_ItemClick", ribb, null);
+            POS264 money = ribb.MdiChildren.OfType<POS264>().Single();
+            Call(money, "btnSearch_Click", money, EventArgs.Empty);
+            Assert.Equal(8101, Field<GridView>(money, "gvOtherSOResult").GetRowCellValue(0, "DocEntry"));
+            UltilEffect.g_Rib = ribb;
+            Call(money, "btnGetSO_Click", money, EventArgs.Empty);
+
+            // 8101, focused, has no store order yet: it is pulled as a new one, not opened as 8102's order 5002.
+            Assert.Equal("5005", Field<Control>(ribb.MdiChildren.OfType<POSClient.POS001>().Single(), "txtSONum").Text);
         }
 
         [Fact]
@@ -2581,6 +2648,28 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void RebateAllocationOverWhatItsTransactionHasLeftIsRefused()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            POS356_5 allocation = AllocationOfProgramme1(ribb, "6601");
+            PickedTransactionLine(allocation);
+            Field<GridView>(allocation, "gv_Result_PhanBo").SetRowCellValue(0, "TMoney", 10000000d);
+            Call(allocation, "f_saveRebate", "O");
+            Timer timer = AnswerYes();
+            Call(allocation, "f_saveRebate", "F");
+            timer.Stop();
+            allocation.Close();
+
+            // 6601 has 10,000,000 left: an allocation of 12,000,000 is refused and not saved, where it was saved as 6714.
+            POS356_5 next = AllocationOfProgramme1(ribb, "6601");
+            PickedTransactionLine(next);
+            Field<GridView>(next, "gv_Result_PhanBo").SetRowCellValue(0, "TMoney", 12000000d);
+            Call(next, "f_saveRebate", "O");
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.Contains("Số tiền phân bổ không được lớn hơn tổng tiền về"));
+            Assert.Equal("", Field<Control>(next, "txt_SoPhieuPhanBo").Text);
+        }
+
+        [Fact]
         public void SupplierPulledByKeoNccIsListedInTheVendorPickerAfterward()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -3095,6 +3184,26 @@ namespace Program.Tests
 
             // Hủy right after the import cancels the document the import made, 8001.
             Assert.Equal(8001, Server.LastCall("pos", "WCF_KSNB_Send_Approve_XDCH")["a_SoChungTu"]);
+        }
+
+        [Fact]
+        public void CentralStoreConfigurationChangeImportSentAndExportedKeepsItsExport()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "bar_ImportXDCHKhoTong_ItemClick", ribb, null);
+            POS297 import = ribb.MdiChildren.OfType<POS297>().Single();
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Import_XDCH_KhoTong.xlsx", new object[] { 1, "SH001", 1, "SP0001", "", 1, "SH001010", "SP0002", "", 1, "SH001010", 100000, "" });
+            Call(import, "btnImport_Click", import, EventArgs.Empty);
+            File.Delete(book);
+            Timer timer = AnswerDialogs(dialog => { if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick(); });
+            Call(import, "btnSaveXDCH_Click", import, EventArgs.Empty);
+            Call(import, "btnSendRequest_Click", import, EventArgs.Empty);
+            Call(import, "btnExport_Click", import, EventArgs.Empty);
+            timer.Stop();
+
+            // Xuất ra file's Yes after Gửi YC leaves the request sent: Xuất ra file stays on, Gửi YC off.
+            Assert.True(Field<SimpleButton>(import, "btnExport").Enabled);
+            Assert.False(Field<SimpleButton>(import, "btnSendRequest").Enabled);
         }
 
         [Fact]
@@ -4023,6 +4132,27 @@ namespace Program.Tests
             // POS327's Chi tiết reads the new advance's two lines, not those of advance 7001 it is listed as.
             DataTable detail = client.WCF_AdvancePayment_SearchDetail(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, number);
             Assert.Equal(new[] { "101 800000 tam ung a", "102 300000 " }, detail.Rows.Cast<DataRow>().Select(r => r["KhoanMuc"] + " " + Convert.ToDecimal(r["SoTienYeuCau"]) + " " + r["DienGiai"]));
+        }
+
+        [Fact]
+        public void WarrantyRefundFinishedFromItsDetailIsNoLongerSaved()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "btn_TimKiemKeToanChiTien_ItemClick", ribb, null);
+            POS327 search = ribb.MdiChildren.OfType<POS327>().Single();
+            Field<Control>(search, "txt_SoPhieuTamUng").Text = "7003";
+            Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
+            // Kế toán chi tiền's search: Chi tiết opens refund 7003 (POS323); Hoàn tất finishes it, and the finished refund's Lưu is off.
+            bool saving = true;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS323)) return;
+                Call(dialog, "btn_HoanTat_Click", dialog, EventArgs.Empty);
+                saving = Field<Control>(dialog, "btn_Luu").Enabled;
+            });
+            Call(search, "btn_ChiTiet_Click", search, EventArgs.Empty);
+            timer.Stop();
+            Assert.False(saving);
         }
 
         [Fact]

@@ -210,7 +210,7 @@ namespace POSClient.Form
                 gcDetails.DataSource = null;
                 gcDetails.RefreshDataSource();
                 string extension = System.IO.Path.GetExtension(browse.FileName);
-                switch (extension)
+                switch (extension.ToLowerInvariant())
                 {
                     // .xls files use the Jet provider and .xlsx files use the ACE provider. The
                     // matching provider must be installed on the client machine for the connection
@@ -402,7 +402,7 @@ namespace POSClient.Form
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
                     l_sOnline = DataUserLogin.s_DownloadPath + @"/ExcelTemplate/ChanDoiTra_Import.xlsx";
-                    l_sLocal = dialog.FileName;
+                    l_sLocal = Path.ChangeExtension(dialog.FileName, ".xlsx");
                     v_DownloadFile(l_sOnline, l_sLocal);
                     UltilEffect.f_Notify("Tải file thành công!", true);
                 }

@@ -520,7 +520,7 @@ namespace POSClient.Form
                     // The source is always the .xlsx template, whichever filter was picked. For
                     // example, a download path D gives D/ExcelTemplate/DoiTraDOA_Pattern.xlsx.
                     l_sOnline = DataUserLogin.s_DownloadPath + "/ExcelTemplate/" + "DoiTraDOA_Pattern" + ".xlsx";
-                    l_sLocal = l_Sfd.FileName;
+                    l_sLocal = Path.ChangeExtension(l_Sfd.FileName, ".xlsx");
                     v_DownloadFile(l_sOnline, l_sLocal);
                     btnImport.Enabled = true;
                     UltilEffect.f_Notify("Tải file thành công!",true);
@@ -555,10 +555,10 @@ namespace POSClient.Form
                     gcDetails.RefreshDataSource();
                     string extension = System.IO.Path.GetExtension(openFileDialog1.FileName);
                     
-                    // Extension matching is case-sensitive. Any other extension leaves
+                    // Extension matching ignores letter case. Any other extension leaves
                     // l_connectstring as it was (empty on the first import), and Open then throws
                     // into the catch below.
-                    switch (extension)
+                    switch (extension.ToLowerInvariant())
                     {
 
                         case ".xls":  //excel ver 97-2003

@@ -66,6 +66,7 @@ namespace POSClient.Form
             // anyway.
             if (g_FormStatus == POSClient.Class.FormStatus.Import)
             {
+                OperationContextScope l_Scope = null;
                 try
                 {
                     POSClient.Class.UltilEffect.f_Show_WaitForm();
@@ -79,7 +80,7 @@ namespace POSClient.Form
 
                     // Same header setup as the import. Without it, the service calls below go out
                     // without the Authorization header.
-                    POSClient.Class.Commond.g_Scope = new OperationContextScope(POSClient.Class.Commond.g_Client.InnerChannel);
+                    POSClient.Class.Commond.g_Scope = l_Scope = new OperationContextScope(POSClient.Class.Commond.g_Client.InnerChannel);
                     HttpRequestMessageProperty httpRequestProperty = new HttpRequestMessageProperty();
                     httpRequestProperty.Headers["Authorization"] = "Bearer " + POSClient.Class.DataUserLogin.s_LoginGatewayToken;
                     OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
@@ -113,12 +114,17 @@ namespace POSClient.Form
                 finally
                 {
                     POSClient.Class.UltilEffect.f_Close_WaitForm();
+                    if (l_Scope != null)
+                    {
+                        l_Scope.Dispose();
+                    }
                 }
             }
         }
 
         private void btnImport_Click(object sender, EventArgs e)
         {
+            OperationContextScope l_Scope = null;
             try
             {
                 OpenFileDialog openFileDialog1 = new OpenFileDialog
@@ -175,7 +181,7 @@ namespace POSClient.Form
                     // g_Scope. The bearer header only reaches calls made while that context is
                     // current. It must therefore be attached after the scope is created and before
                     // the first service call. The token is read fresh at every click.
-                    POSClient.Class.Commond.g_Scope = new OperationContextScope(POSClient.Class.Commond.g_Client.InnerChannel);
+                    POSClient.Class.Commond.g_Scope = l_Scope = new OperationContextScope(POSClient.Class.Commond.g_Client.InnerChannel);
                     HttpRequestMessageProperty httpRequestProperty = new HttpRequestMessageProperty();
                     httpRequestProperty.Headers["Authorization"] = "Bearer " + POSClient.Class.DataUserLogin.s_LoginGatewayToken;
                     OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
@@ -227,6 +233,13 @@ namespace POSClient.Form
 
                 POSClient.Class.UltilEffect.f_Notify("Nhập thông tin thất bại!");
                 f_FormStatus_Changing(POSClient.Class.FormStatus.Error);
+            }
+            finally
+            {
+                if (l_Scope != null)
+                {
+                    l_Scope.Dispose();
+                }
             }
         }
 
@@ -296,6 +309,7 @@ namespace POSClient.Form
             }
             catch (Exception x)
             {
+                POSClient.Class.UltilEffect.f_Close_WaitForm();
                 POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + MethodInfo.GetCurrentMethod().Name + "()", x.Message);
                 POSClient.Class.ModDialog.ShowCustomizeDialog(x.Message, "", iMessageButton.OK, iMessageType.Warning);
             }
@@ -352,7 +366,7 @@ namespace POSClient.Form
                         default:
                             break;
                     }
-                    // Hidden again after a successful export.
+                    // Hidden again after the export, and in the catch below when it fails.
                     gridColumn24.Visible = false;
                     Process myProcess = new Process();
                     myProcess.StartInfo.FileName = saveFileDialog1.FileName;
@@ -362,6 +376,7 @@ namespace POSClient.Form
                 }
                 catch (Exception x)
                 {
+                    gridColumn24.Visible = false;
                     POSClient.Class.ModDialog.ShowCustomizeDialog(x.Message, "", iMessageButton.OK, iMessageType.Warning);
                 }
             }

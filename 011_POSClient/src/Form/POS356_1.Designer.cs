@@ -188,6 +188,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Close_WaitForm();
                 UltilEffect.f_Notify("Lỗi định dạng Template: " + ex.Message, false);
                 Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
@@ -219,9 +220,12 @@ namespace POSClient.Form
                         return;
                     }
                     Microsoft.Office.Interop.Excel.Application excel = new Microsoft.Office.Interop.Excel.Application();
-                    Microsoft.Office.Interop.Excel.Workbook WB = excel.Workbooks.Add(System.Reflection.Missing.Value);
+                    Microsoft.Office.Interop.Excel.Workbook WB = null;
                     Microsoft.Office.Interop.Excel.Sheets sheets = null;
                     Microsoft.Office.Interop.Excel.Worksheet ws = null;
+                    try
+                    {
+                    WB = excel.Workbooks.Add(System.Reflection.Missing.Value);
                     sheets = excel.Sheets;
                     {
                         ws = (Microsoft.Office.Interop.Excel.Worksheet)sheets.Add(sheets[1], Type.Missing, Type.Missing, Type.Missing);
@@ -246,6 +250,20 @@ namespace POSClient.Form
                         UltilEffect.f_Notify("Đã xuất file thành công", true);
                         UltilEffect.f_Close_WaitForm();
                     }
+                    }
+                    catch
+                    {
+                        if (!excel.Visible)
+                        {
+                            excel.DisplayAlerts = false;
+                            excel.Quit();
+                        }
+                        if (ws != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(ws);
+                        if (sheets != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(sheets);
+                        if (WB != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(WB);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
+                        throw;
+                    }
                 }
                 catch (Exception ex)
                 {
@@ -255,6 +273,10 @@ namespace POSClient.Form
                     UltilEffect.f_Notify("Không xuất được file", false);
                 }
                 finally { UltilEffect.f_Close_WaitForm(); }
+            }
+            else
+            {
+                UltilEffect.f_Close_WaitForm();
             }
         }
 
@@ -281,10 +303,9 @@ namespace POSClient.Form
         private void btn_Chinhsua_Rebate_TheoDoi_Click(object sender, EventArgs e)
         {
             UltilEffect.f_Show_WaitForm();
-            string mch = ((DevExpress.XtraGrid.Views.Grid.GridView)gv_theodoi).GetRowCellValue(((DevExpress.XtraGrid.Views.Grid.GridView)gv_theodoi).FocusedRowHandle, "Machuongtrinh").ToString();
-
             try
             {
+                string mch = ((DevExpress.XtraGrid.Views.Grid.GridView)gv_theodoi).GetRowCellValue(((DevExpress.XtraGrid.Views.Grid.GridView)gv_theodoi).FocusedRowHandle, "Machuongtrinh").ToString();
                 xtraTabControl1.SelectedTabPage = xtraTabPage1;
                 lb_lydo.Visible = true;
                 txt_lydodieuchinh_dinhnghia.Visible = true;
