@@ -209,7 +209,6 @@ namespace POSClient.Form
         /// </summary>
         private void f_Save(string u_Status)
         {
-            bool l_waitShown = false;
             try
             {
                 if (cbo_HTTT.EditValue == null)
@@ -396,7 +395,6 @@ namespace POSClient.Form
                 l_xml += "</Rebate>";
 
                 POSClient.Class.UltilEffect.f_Show_WaitForm();
-                l_waitShown = true;
 
 
                 DataTable para = new POSClient.Class.ServiceAll().DataParameter();
@@ -422,7 +420,6 @@ namespace POSClient.Form
                 DataTable p_Result = JsonConvert.DeserializeObject<DataTable>(json_result);
 
                 POSClient.Class.UltilEffect.f_Close_WaitForm();
-                l_waitShown = false;
 
                 // An empty reply leaves the form unchanged and shows no message.
                 if (p_Result.Rows.Count>0)
@@ -557,8 +554,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
-                if (l_waitShown)
-                    POSClient.Class.UltilEffect.f_Close_WaitForm();
+                POSClient.Class.UltilEffect.f_Close_WaitForm();
                 UltilEffect.f_Notify("Lỗi: "+ ex.Message, false);
                 throw;
             }
