@@ -221,20 +221,18 @@ namespace POSClient.Form
             // "Yes" does nothing.
             if (lstPaymentInfos.Count > 1 && dr == DialogResult.Yes)
             {
-                // This matches only the focused line itself, so deleting one unsaved line leaves
+                // Only the focused line itself is removed, so deleting one unsaved line leaves
                 // the other unsaved lines in place.
-                foreach (DTO_ListPaymentTool rf in lstPaymentInfos.Where(x => ReferenceEquals(x, lstPaymentInfos[gvPaymentInfos.GetDataSourceRowIndex(gvPaymentInfos.FocusedRowHandle)])).ToList())
+                DTO_ListPaymentTool rf = lstPaymentInfos[gvPaymentInfos.GetDataSourceRowIndex(gvPaymentInfos.FocusedRowHandle)];
+                int DocEntry = rf.DocEntry;
+                if (DocEntry > 0)
                 {
-                    int DocEntry = rf.DocEntry;
-                    if (DocEntry > 0)
-                    {
-                        UltilEffect.f_Notify("Không xóa chứng từ thu tiền cũ nhé", false);
-                        return;
-                    }
-                    else
-                    {
-                        lstPaymentInfos.Remove(rf);
-                    }
+                    UltilEffect.f_Notify("Không xóa chứng từ thu tiền cũ nhé", false);
+                    return;
+                }
+                else
+                {
+                    lstPaymentInfos.Remove(rf);
                 }
             }
         }
