@@ -114,16 +114,23 @@ namespace POSClient.Form
                 if (txtFileDinhKem.Text.Equals("") && !(cboLoaiDonHang.EditValue).Equals("01"))
                 {
                     UltilEffect.f_Show_WaitForm();
-                    DataTable dtParam_Check = new ServiceAll().DataParameter();
-                    dtParam_Check.Rows.Add(new object[] { "@type", "15" });
-                    dtParam_Check.Rows.Add(new object[] { "@Docentry", txtMaKH.Text });
-                    dtParam_Check.Rows.Add(new object[] { "@status", "" });
-                    dtParam_Check.Rows.Add(new object[] { "@json1", "" });
-                    dtParam_Check.Rows.Add(new object[] { "@json2", "" });
-                    dtParam_Check.Rows.Add(new object[] { "@user", DataUserLogin.s_Username });
-                    var jchk = Commond.g_Client.WCF_AIO_ToDataTable("sp_Xuly_HopDong_KinhDoanh_DuAn", Newtonsoft.Json.JsonConvert.SerializeObject(dtParam_Check));
-                    DataTable dtCheck = JsonConvert.DeserializeObject<DataTable>(jchk);
-                    UltilEffect.f_Close_WaitForm();
+                    DataTable dtCheck;
+                    try
+                    {
+                        DataTable dtParam_Check = new ServiceAll().DataParameter();
+                        dtParam_Check.Rows.Add(new object[] { "@type", "15" });
+                        dtParam_Check.Rows.Add(new object[] { "@Docentry", txtMaKH.Text });
+                        dtParam_Check.Rows.Add(new object[] { "@status", "" });
+                        dtParam_Check.Rows.Add(new object[] { "@json1", "" });
+                        dtParam_Check.Rows.Add(new object[] { "@json2", "" });
+                        dtParam_Check.Rows.Add(new object[] { "@user", DataUserLogin.s_Username });
+                        var jchk = Commond.g_Client.WCF_AIO_ToDataTable("sp_Xuly_HopDong_KinhDoanh_DuAn", Newtonsoft.Json.JsonConvert.SerializeObject(dtParam_Check));
+                        dtCheck = JsonConvert.DeserializeObject<DataTable>(jchk);
+                    }
+                    finally
+                    {
+                        UltilEffect.f_Close_WaitForm();
+                    }
                     if (dtCheck.Rows[0]["Result"].ToString() == "1")
                     {
                         is_Kh_CoHopDong = true;
@@ -309,17 +316,24 @@ namespace POSClient.Form
 
                 #region ##### Raise Proceduce Call ###
                 UltilEffect.f_Show_WaitForm();
-                DataTable dtParam_Save = new ServiceAll().DataParameter();
-                // Type 1 is the save call. @status carries the possibly rerouted p_Status.
-                dtParam_Save.Rows.Add(new object[] { "@type", 1 });
-                dtParam_Save.Rows.Add(new object[] { "@Docentry", txtSoChungTu.Text == "" ? 0 : Convert.ToInt32(txtSoChungTu.Text) });
-                dtParam_Save.Rows.Add(new object[] { "@status", p_Status });
-                dtParam_Save.Rows.Add(new object[] { "@json1", header });
-                dtParam_Save.Rows.Add(new object[] { "@json2", table });
-                dtParam_Save.Rows.Add(new object[] { "@user", DataUserLogin.s_Username });
-                var j = Commond.g_Client.WCF_AIO_ToDataSet("sp_Xuly_HopDong_KinhDoanh_DuAn", Newtonsoft.Json.JsonConvert.SerializeObject(dtParam_Save));
-                DataSet Resultdata = JsonConvert.DeserializeObject<DataSet>(j);
-                UltilEffect.f_Close_WaitForm();
+                DataSet Resultdata;
+                try
+                {
+                    DataTable dtParam_Save = new ServiceAll().DataParameter();
+                    // Type 1 is the save call. @status carries the possibly rerouted p_Status.
+                    dtParam_Save.Rows.Add(new object[] { "@type", 1 });
+                    dtParam_Save.Rows.Add(new object[] { "@Docentry", txtSoChungTu.Text == "" ? 0 : Convert.ToInt32(txtSoChungTu.Text) });
+                    dtParam_Save.Rows.Add(new object[] { "@status", p_Status });
+                    dtParam_Save.Rows.Add(new object[] { "@json1", header });
+                    dtParam_Save.Rows.Add(new object[] { "@json2", table });
+                    dtParam_Save.Rows.Add(new object[] { "@user", DataUserLogin.s_Username });
+                    var j = Commond.g_Client.WCF_AIO_ToDataSet("sp_Xuly_HopDong_KinhDoanh_DuAn", Newtonsoft.Json.JsonConvert.SerializeObject(dtParam_Save));
+                    Resultdata = JsonConvert.DeserializeObject<DataSet>(j);
+                }
+                finally
+                {
+                    UltilEffect.f_Close_WaitForm();
+                }
                 // An empty DataSet shows no message at all. Otherwise Rows[0] of the first table
                 // is expected to exist.
                 if (Resultdata.Tables.Count > 0)
@@ -500,6 +514,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Close_WaitForm();
                 UltilEffect.f_Notify("Lỗi load chi tiết: " + ex.Message, false);
                 Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
                 return;
@@ -522,7 +537,7 @@ namespace POSClient.Form
             // Adding products is allowed only under rule 1 or 5, and a shop must be chosen first.
             if (!g_Rule.Equals("1") && !g_Rule.Equals("5")) return;
 
-            if ((cboShopCode.EditValue).ToString().Equals(""))
+            if (Convert.ToString(cboShopCode.EditValue).Equals(""))
             {
                 UltilEffect.f_Notify("Chưa chọn shop", false);
                 cboShopCode.Focus();
