@@ -48,20 +48,19 @@ namespace POSClient.Form
                                 + open.FileName
                                 + ";Extended Properties = 'Excel 8.0;HDR=Yes' ";
 
-                    OleDbConnection con = new OleDbConnection(constr);
-
-                    // Only a sheet named Sheet1 is read. Any other name throws into the outer
-                    // catch.
-                    OleDbCommand oconn = new OleDbCommand("select * from [Sheet1$]", con);
-
-                    OleDbDataAdapter adapter = new OleDbDataAdapter(oconn);
-
                     DataTable header = new DataTable("MyData");
 
-                    // FillSchema runs first so the column types come from the source before rows
-                    // are loaded.
-                    adapter.FillSchema(header, SchemaType.Source);
-                    adapter.Fill(header);
+                    using (OleDbConnection con = new OleDbConnection(constr))
+                    // Only a sheet named Sheet1 is read. Any other name throws into the outer
+                    // catch.
+                    using (OleDbCommand oconn = new OleDbCommand("select * from [Sheet1$]", con))
+                    using (OleDbDataAdapter adapter = new OleDbDataAdapter(oconn))
+                    {
+                        // FillSchema runs first so the column types come from the source before rows
+                        // are loaded.
+                        adapter.FillSchema(header, SchemaType.Source);
+                        adapter.Fill(header);
+                    }
 
                     //header = table header
                     //check rỗng
@@ -234,11 +233,10 @@ namespace POSClient.Form
 
                     foreach (DataRow datarow in table.Select())
                     {
-                        // Rows are paired with the grid by position, so the grid's visible order
-                        // must match g_list_Tyle_Timkiem. If the grid is sorted or filtered, codes
-                        // get replaced with another row's display text.
-                        datarow["GroupType"] = gv_timkiem.GetRowCellDisplayText(row, "GroupType");
-                        datarow["Trangthai"] = gv_timkiem.GetRowCellDisplayText(row, "Trangthai");
+                        // Rows are paired with the grid through their index in g_list_Tyle_Timkiem,
+                        // which is mapped to the grid row handle.
+                        datarow["GroupType"] = gv_timkiem.GetRowCellDisplayText(gv_timkiem.GetRowHandle(row), "GroupType");
+                        datarow["Trangthai"] = gv_timkiem.GetRowCellDisplayText(gv_timkiem.GetRowHandle(row), "Trangthai");
 
                         row++;
                     }

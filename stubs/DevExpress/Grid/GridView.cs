@@ -115,6 +115,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             return index >= 0 ? index : GridControl.InvalidRowHandle;
         }
 
+        /// <summary>The row handle of an index in the data source list, InvalidRowHandle for none.</summary>
+        public int GetRowHandle(int dataSourceIndex) { return RowHandleOf(dataSourceIndex); }
+
         public int GetFocusedDataSourceRowIndex() { return GetDataSourceRowIndex(FocusedRowHandle); }
         public object GetFocusedValue() { return FocusedColumn != null ? GetRowCellValue(FocusedRowHandle, FocusedColumn) : null; }
         public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(FocusedRowHandle, fieldName, value); }
