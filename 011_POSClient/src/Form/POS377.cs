@@ -405,7 +405,7 @@ namespace POSClient.Form
                                         // message is unaffected.
                                         if (ds_sendmail_akha.Rows[0]["Result"].ToString().Equals("0"))
                                         {
-                                            UltilEffect.f_Notify(dtResult.Rows[0]["Msg"].ToString(), false);
+                                            UltilEffect.f_Notify(ds_sendmail_akha.Rows[0]["Msg"].ToString(), false);
                                         }
                                     }
                                     else
@@ -454,7 +454,7 @@ namespace POSClient.Form
 
                                         if (ds_sendmail_vong.Rows[0]["Result"].ToString().Equals("0"))
                                         {
-                                            UltilEffect.f_Notify(dtResult.Rows[0]["Msg"].ToString(), false);
+                                            UltilEffect.f_Notify(ds_sendmail_vong.Rows[0]["Msg"].ToString(), false);
                                         }
                                     }
                                     else
