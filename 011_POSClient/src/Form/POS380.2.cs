@@ -219,11 +219,11 @@ namespace POSClient.Form
                 {
                     UltilEffect.f_Notify(objRepon_From_Store.Msg, false);
                 }
-                f_Enable_Control(false);
                 UltilEffect.f_Close_WaitForm();
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Close_WaitForm();
                 UltilEffect.f_Notify(ex.Message.ToString(), false);
             }
         }
@@ -487,7 +487,7 @@ namespace POSClient.Form
                 UltilEffect.f_Show_WaitForm();
                 int p_intType       = 10;
                 DataTable dt        = f_Rebate_PhanBo_Logic_DataTable(p_intType, txtSoPhieuPhanBo.Text, "", "", "");
-                if (dt.Rows[0]["Result"].Equals(1))
+                if (Convert.ToString(dt.Rows[0]["Result"]) == "1")
                 {
                     UltilEffect.f_Notify(dt.Rows[0]["Msg"].ToString(), true);
                     // After a successful allocation the button is disabled, so the same voucher
@@ -496,7 +496,7 @@ namespace POSClient.Form
                 }
                 else
                 {
-                    UltilEffect.f_Notify(dt.Rows[0]["Msg"].ToString(), true);
+                    UltilEffect.f_Notify(dt.Rows[0]["Msg"].ToString(), false);
                 }
                 UltilEffect.f_Close_WaitForm();
             }
@@ -530,6 +530,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Close_WaitForm();
                 UltilEffect.f_Notify(ex.Message, false);
             }
         }
@@ -540,7 +541,7 @@ namespace POSClient.Form
             {
                 if (m_IsLoad_Lan_Dau)                                                   
                     return;
-                string strSource                                                        = slk_NguonTinhRebate.EditValue.ToString();
+                string strSource                                                        = Convert.ToString(slk_NguonTinhRebate.EditValue);
                 if (strSource != "")
                 {
                     // Combobox type 2 lists the supplier rebate formulas for the chosen
@@ -632,7 +633,7 @@ namespace POSClient.Form
         {
             // Changing a filter on the focused row marks the products as out of date. Saving stays
             // blocked until a sync succeeds.
-            m_arrRebate_PhanBo_ItemRegion[gv_Rebate.FocusedRowHandle].U_Nganh_Name_Incluce = slueNganhHang.DisplayMember;
+            m_arrRebate_PhanBo_ItemRegion[gv_Rebate.FocusedRowHandle].U_Nganh_Name_Incluce = ((DevExpress.XtraEditors.BaseEdit)sender).Text;
             f_Check_Show_Button_Change(true);
         }
     }
