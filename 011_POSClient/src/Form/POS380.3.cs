@@ -20,18 +20,18 @@ namespace POSClient.Form
             // This only holds while gv_Rebate row handles match list positions, which rules out
             // sorting, grouping or filtering. With no focused row the handle is negative and the
             // indexer throws.
-            m_arrRebate_PhanBo_ItemRegion[gv_Rebate.FocusedRowHandle].U_Loai_Name_Incluce = slueNganhHang.DisplayMember;
+            m_arrRebate_PhanBo_ItemRegion[gv_Rebate.FocusedRowHandle].U_Loai_Name_Incluce = ((Control)sender).Text;
             f_Check_Show_Button_Change(true);
         }
 
         private void slueNhanHang_EditValueChanged(object sender, EventArgs e)
         {
-            m_arrRebate_PhanBo_ItemRegion[gv_Rebate.FocusedRowHandle].U_Firm_Name_Incluce = slueNganhHang.DisplayMember;
+            m_arrRebate_PhanBo_ItemRegion[gv_Rebate.FocusedRowHandle].U_Firm_Name_Incluce = ((Control)sender).Text;
             f_Check_Show_Button_Change(true);
         }
         private void slueModel_EditValueChanged(object sender, EventArgs e)
         {
-            m_arrRebate_PhanBo_ItemRegion[gv_Rebate.FocusedRowHandle].U_Model_Name_Incluce = slueNganhHang.DisplayMember;
+            m_arrRebate_PhanBo_ItemRegion[gv_Rebate.FocusedRowHandle].U_Model_Name_Incluce = ((Control)sender).Text;
             f_Check_Show_Button_Change(true);
         }
 
@@ -42,23 +42,23 @@ namespace POSClient.Form
         {
             // The exclude handlers write to the focused row's list entry under the same
             // row-handle-as-index rule as the include ones.
-            m_arrRebate_PhanBo_ItemRegion[gv_Rebate.FocusedRowHandle].U_Nganh_Name_Excluce = slueNganhHang.DisplayMember;
+            m_arrRebate_PhanBo_ItemRegion[gv_Rebate.FocusedRowHandle].U_Nganh_Name_Excluce = ((Control)sender).Text;
             f_Check_Show_Button_Change(true);
         }
 
         private void slueLoaiHangEx_EditValueChanged(object sender, EventArgs e)
         {
-            m_arrRebate_PhanBo_ItemRegion[gv_Rebate.FocusedRowHandle].U_Loai_Name_Excluce = slueNganhHang.DisplayMember;
+            m_arrRebate_PhanBo_ItemRegion[gv_Rebate.FocusedRowHandle].U_Loai_Name_Excluce = ((Control)sender).Text;
             f_Check_Show_Button_Change(true);
         }
         private void slueNhanHangEx_EditValueChanged(object sender, EventArgs e)
         {
-            m_arrRebate_PhanBo_ItemRegion[gv_Rebate.FocusedRowHandle].U_Firm_Name_Excluce = slueNganhHang.DisplayMember;
+            m_arrRebate_PhanBo_ItemRegion[gv_Rebate.FocusedRowHandle].U_Firm_Name_Excluce = ((Control)sender).Text;
             f_Check_Show_Button_Change(true);
         }
         private void slueModelEx_EditValueChanged(object sender, EventArgs e)
         {
-            m_arrRebate_PhanBo_ItemRegion[gv_Rebate.FocusedRowHandle].U_Model_Name_Excluce = slueNganhHang.DisplayMember;
+            m_arrRebate_PhanBo_ItemRegion[gv_Rebate.FocusedRowHandle].U_Model_Name_Excluce = ((Control)sender).Text;
             f_Check_Show_Button_Change(true);
         }
 
@@ -145,7 +145,7 @@ namespace POSClient.Form
             // Not editing and having no voucher number means the voucher is new and not yet saved.
             // For such a voucher only type 1 is allowed: any other choice shows the notice ("only
             // normal allocation may be chosen when saving the definition") and is reset to 1.
-            if (m_IsChinh_Sua == false && txtSoPhieuPhanBo.Text == "")
+            if (m_IsChinh_Sua == false && txtSoPhieuPhanBo.Text == "" && Convert.ToString(slk_LoaiPhieu.EditValue) != "1")
             {
 
                 UltilEffect.f_Notify("Chỉ được chọn phân bổ thường khi lưu định nghĩa !!!!", false);
@@ -168,7 +168,6 @@ namespace POSClient.Form
                 if (tbl.Columns.Contains("DoctypeName")) p_objDes.DoctypeName = p_row["DoctypeName"].ToString();
                 if (tbl.Columns.Contains("ThangGhiNhan")) p_objDes.ThangGhiNhan = p_row["ThangGhiNhan"].ToString();
                 if (tbl.Columns.Contains("NamGhiNhan")) p_objDes.NamGhiNhan = p_row["NamGhiNhan"].ToString();
-                if (tbl.Columns.Contains("Docentry_DieuChinh")) p_objDes.Docentry_DieuChinh = p_row["User_PM"].ToString();
                 if (tbl.Columns.Contains("User_PM")) p_objDes.User_PM = p_row["User_PM"].ToString();
                 if (tbl.Columns.Contains("Docentry_DieuChinh")) p_objDes.Docentry_DieuChinh = p_row["Docentry_DieuChinh"].ToString();
                 if (tbl.Columns.Contains("Docentry_Goc")) p_objDes.Docentry_Goc = p_row["Docentry_Goc"].ToString();
@@ -176,7 +175,7 @@ namespace POSClient.Form
                 if (tbl.Columns.Contains("Description")) p_objDes.Description = p_row["Description"].ToString();
                 if (tbl.Columns.Contains("DocEntry")) p_objDes.DocEntry = p_row["DocEntry"].ToString();
                 if (tbl.Columns.Contains("RebateID")) p_objDes.RebateID = p_row["RebateID"].ToString();
-                if (tbl.Columns.Contains("RebateName")) p_objDes.RebateID = p_row["RebateName"].ToString();
+                if (tbl.Columns.Contains("RebateName")) p_objDes.RebateName = p_row["RebateName"].ToString();
             }
 
             private void Map_Data_Rebate_PhanBo_Detail(DataRow p_row, CRebate_PhanBo_Detail p_objDes)
