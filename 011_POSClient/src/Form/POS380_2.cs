@@ -343,6 +343,7 @@ namespace POSClient.Form
                     {
                         gc_KetQua_PhanBo_ChiTiet.DataSource = xdoc.Tables[0];
                         gc_KetQua_PhanBo_ChiTiet.RefreshDataSource();
+                        gv_KetQua_PhanBo_ChiTiet.ClearGrouping();
                         // "00" leaves the detail grid ungrouped. "01" and "02" group it by shop or
                         // product and expand every group.
                         if (Convert.ToString(cboResult_type.SelectedValue).Equals("01"))
@@ -362,6 +363,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Close_WaitForm();
                 UltilEffect.f_Notify("Lỗi Load kết quả chi tiết: " + ex.Message, false);
             }
         }
@@ -375,23 +377,30 @@ namespace POSClient.Form
             // the result is handled.
             UltilEffect.f_Show_WaitForm();
 
-            // Type 11 runs the allocation, which the confirmation above warns can take several
-            // minutes.
-            var xdoc = f_Rebate_PhanBo_Logic_DataTable(11, txt_SoPhieu_PhanBo.Text, "", "", "");
-            
-            if (xdoc.Rows.Count > 0)
+            try
             {
-                if (xdoc.Rows[0]["Result"].ToString().Equals("1"))
+                // Type 11 runs the allocation, which the confirmation above warns can take several
+                // minutes.
+                var xdoc = f_Rebate_PhanBo_Logic_DataTable(11, txt_SoPhieu_PhanBo.Text, "", "", "");
+            
+                if (xdoc.Rows.Count > 0)
                 {
-                    UltilEffect.f_Notify(xdoc.Rows[0]["Msg"].ToString(), true);
-                    // Reloads header, grids and button states so they reflect the newly run
-                    // allocation.
-                    f_Load_View_PhanBo_ChiTiet(txt_SoPhieu_PhanBo.Text);
+                    if (xdoc.Rows[0]["Result"].ToString().Equals("1"))
+                    {
+                        UltilEffect.f_Notify(xdoc.Rows[0]["Msg"].ToString(), true);
+                        // Reloads header, grids and button states so they reflect the newly run
+                        // allocation.
+                        f_Load_View_PhanBo_ChiTiet(txt_SoPhieu_PhanBo.Text);
+                    }
+                    else
+                    {
+                        UltilEffect.f_Notify(xdoc.Rows[0]["Msg"].ToString(), false);
+                    }
                 }
-                else
-                {
-                    UltilEffect.f_Notify(xdoc.Rows[0]["Msg"].ToString(), false);
-                }
+            }
+            catch (Exception ex)
+            {
+                UltilEffect.f_Notify("Lỗi chạy kết quả: " + ex.Message, false);
             }
 
             UltilEffect.f_Close_WaitForm();

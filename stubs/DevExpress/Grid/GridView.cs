@@ -98,6 +98,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
         public int GroupCount { get; set; }
 
+        /// <summary>Ungroups every column.</summary>
+        public void ClearGrouping()
+        {
+            foreach (GridColumn column in Columns) column.GroupIndex = -1;
+            GroupCount = 0;
+        }
+
         /// <summary>The row object of the data source (a DataRowView for tables).</summary>
         public object GetRow(int rowHandle) { return RowObject(rowHandle); }
 
