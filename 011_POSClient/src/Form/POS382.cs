@@ -168,8 +168,8 @@ namespace POSClient.Form
                 // though the form is already hidden.
                 if (gV_SanPham.FocusedRowHandle > -1)
                 {
-                    // Both caller fields are only ever set, never cleared. Once each screen has
-                    // searched, both receive the chosen item.
+                    // Each search keeps only its own caller, so only the screen that searched
+                    // last receives the chosen item.
                     if (l_formPOS383 != null)
                         l_formPOS383.f_SetForm_FromAutoSearch(gV_SanPham.GetRowCellValue(gV_SanPham.FocusedRowHandle, "ItemCode").ToString(), gV_SanPham.GetRowCellValue(gV_SanPham.FocusedRowHandle, "ItemName").ToString());
                     if (l_formPOS388 != null)
@@ -187,10 +187,11 @@ namespace POSClient.Form
             try
             {
                 l_formPOS388 = form;
+                l_formPOS383 = null;
 
                 #region Using ES
 
-                string url_ex = "?query=" + search;
+                string url_ex = "?query=" + Uri.EscapeDataString(search);
                 System.Collections.Generic.Dictionary<string, string> parameter = new System.Collections.Generic.Dictionary<string, string>();
                 if (String.IsNullOrEmpty(api_SearchES))
                 { f_GetLinkSearchES(); }
@@ -202,8 +203,8 @@ namespace POSClient.Form
 
                 if (rootObject.hits.hits.Count > 0)
                 {
-                    // The list is cleared only once new hits exist, so a search with no results
-                    // leaves the previous rows on screen.
+                    // The list is refilled with the new hits; a search with no results clears it
+                    // in the branch below.
                     List_Search_Item.Clear();
 
                     foreach (Hit hit in rootObject.hits.hits)
@@ -225,12 +226,16 @@ namespace POSClient.Form
                 }
                 else
                 {
+                    List_Search_Item.Clear();
+                    gC_SanPham.DataSource = List_Search_Item;
+                    gC_SanPham.RefreshDataSource();
+
                     // The database lookup runs only for search text of 8 or more characters, e.g.
-                    // "12345678". Shorter misses keep the old rows.
+                    // "12345678". Shorter misses leave the grid empty.
                     if (search.Length >= 8)
                     {
                            DataTable dt = get_info_itemServices(search);
-                        // A null or empty table also leaves the previous rows in place.
+                        // A null or empty table also leaves the grid empty.
                         if (dt != null && dt.Rows.Count > 0)
                         {
                             List_Search_Item.Clear();
@@ -269,10 +274,11 @@ namespace POSClient.Form
             try
             {
                 l_formPOS383 = form;
+                l_formPOS388 = null;
 
                 #region Using ES
 
-                string url_ex = "?query=" + search;
+                string url_ex = "?query=" + Uri.EscapeDataString(search);
                 System.Collections.Generic.Dictionary<string, string> parameter = new System.Collections.Generic.Dictionary<string, string>();
                 if (String.IsNullOrEmpty(api_SearchES))
                 { f_GetLinkSearchES(); }
@@ -299,6 +305,10 @@ namespace POSClient.Form
                 }
                 else
                 {
+                    List_Search_Item.Clear();
+                    gC_SanPham.DataSource = List_Search_Item;
+                    gC_SanPham.RefreshDataSource();
+
                     if (search.Length >= 8)
                     {
                            DataTable dt = get_info_itemServices(search);
@@ -379,7 +389,7 @@ namespace POSClient.Form
 
         public void f_Down()
         {
-            if (gV_SanPham.FocusedRowHandle < gV_SanPham.RowCount)
+            if (gV_SanPham.FocusedRowHandle < gV_SanPham.RowCount - 1)
             {
                 gV_SanPham.FocusedRowHandle++;
             }
