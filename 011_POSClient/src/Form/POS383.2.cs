@@ -132,6 +132,7 @@ namespace POSClient.Form {
             } catch(System.Exception ex) {
                 // Every failure, including parse errors and service errors, is shown to the user
                 // and logged as "FormName - f_savePhieuYeuCau()".
+                POSClient.Class.UltilEffect.f_Close_WaitForm();
                 POSClient.Class.UltilEffect.f_Notify(ex.Message,false);
                 POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()",ex.Message);
             }
@@ -148,12 +149,13 @@ namespace POSClient.Form {
                     return;
                 }
                 int docEntry = int.Parse(gV_PhieuLapRap.GetRowCellValue(gV_PhieuLapRap.FocusedRowHandle,"DocEntry").ToString());
-                POS383_1 phieuLapRap = new POS383_1();
-                phieuLapRap.SuspendLayout();
-                // The ticket data is loaded before the modal dialog is shown.
-                phieuLapRap.f_FormShow_FromPOS383(docEntry);
-                phieuLapRap.ShowDialog();
-                phieuLapRap.ResumeLayout();
+                using(POS383_1 phieuLapRap = new POS383_1()) {
+                    phieuLapRap.SuspendLayout();
+                    // The ticket data is loaded before the modal dialog is shown.
+                    phieuLapRap.f_FormShow_FromPOS383(docEntry);
+                    phieuLapRap.ShowDialog();
+                    phieuLapRap.ResumeLayout();
+                }
             } catch(System.Exception ex) {
                 POSClient.Class.UltilEffect.f_Notify(ex.Message,false);
                 POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()",ex.Message);
@@ -432,7 +434,7 @@ namespace POSClient.Form {
                         // Table 1's first row decides whether the approval buttons and column may
                         // appear. Any other Result hides them.
                         if(ds.Tables[1].Rows[0]["Result"].ToString() == "1") {
-                            if(cboTrangThai_Search.EditValue == "3") {
+                            if(cboTrangThai_Search.EditValue.ToString() == "3") {
                                 btnDuyet.Visible = true;
                                 btnTuChoiDuyet.Visible = true;
                                 colDuyet.Visible = true;
@@ -457,6 +459,7 @@ namespace POSClient.Form {
                     gC_TimKiem.RefreshDataSource();
                 }
             } catch(Exception ex) {
+                POSClient.Class.UltilEffect.f_Close_WaitForm();
                 POSClient.Class.UltilEffect.f_Notify(ex.Message,false);
                 POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()",ex.Message);
             }
