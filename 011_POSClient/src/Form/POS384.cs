@@ -201,8 +201,10 @@ namespace POSClient.Form
                 cbo_NganhHang_Search.EditValue = 0;
                 cbo_LoaiHang_Search.EditValue = 0;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                UltilEffect.f_Notify(ex.Message, false);
+                POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
         }
 
@@ -228,8 +230,10 @@ namespace POSClient.Form
                     cbo_Loaihang.Properties.NullText = "---Chọn---";
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                UltilEffect.f_Notify(ex.Message, false);
+                POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
         }
 
@@ -288,6 +292,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Close_WaitForm();
                 UltilEffect.f_Notify(ex.Message, false);
                 // Failures are shown to the user and logged with the form and method name.
                 POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
@@ -348,6 +353,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Close_WaitForm();
                 UltilEffect.f_Notify(ex.Message, false);
                 POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
@@ -373,11 +379,12 @@ namespace POSClient.Form
                     // Detail mode opens a second modal instance of this form rather than reusing
                     // this one. That keeps the search tab and its results intact behind it.
                     frm.f_Open_LoadForm_ChiTiet(IdM);
+                    frm.ResumeLayout();
                     frm.ShowDialog();
+                    frm.Dispose();
                     // Runs the search again after the detail window closes, so edits made there
                     // show up in the results grid.
                     btnSearch.PerformClick();
-                    frm.ResumeLayout();
                 }
             }
             catch (Exception ex)
@@ -424,8 +431,10 @@ namespace POSClient.Form
                     cbo_LoaiHang_Search.Properties.NullText = "---Chọn---";
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                UltilEffect.f_Notify(ex.Message, false);
+                POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
         }
         /// <summary>
@@ -472,6 +481,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Close_WaitForm();
                 UltilEffect.f_Notify(ex.Message, false);
                 POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
@@ -509,6 +519,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                UltilEffect.f_Close_WaitForm();
                 UltilEffect.f_Notify(ex.Message, false);
                 POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
