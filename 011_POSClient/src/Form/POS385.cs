@@ -267,6 +267,8 @@ namespace POSClient.Form
         private void btn_Common_Click(object sender, EventArgs e)
         {
             var idx = 0;
+            if (g_listDTO_VungXa_Header == null)
+                return;
             foreach (DTO_VungXa_Header item in g_listDTO_VungXa_Header)
             {
                 // The loop index is used as a row handle, so handles 0 to Count-1 are visited, one
