@@ -147,7 +147,7 @@ namespace POSClient.Form
                             }
                             else
                             {
-                                UltilEffect.f_Notify(string.Format("Mã item đã tồn tại!", x.ItemCode), false); continue;
+                                UltilEffect.f_Notify(string.Format("Mã item {0} đã tồn tại!", x.ItemCode), false); continue;
                             }
                         }
                         else
