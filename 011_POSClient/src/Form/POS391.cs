@@ -161,6 +161,9 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                // Close form Loadding
+                UltilEffect.f_Close_WaitForm();
+
                 UltilEffect.f_Notify(ex.Message, false);
 
                 // The log key joins the form and method name, for example "POS391 -
@@ -214,6 +217,9 @@ namespace POSClient.Form
                 }
                 catch (Exception ex)
                 {
+                    // Close form Loadding
+                    UltilEffect.f_Close_WaitForm();
+
                     UltilEffect.f_Notify(ex.Message, false);
 
                     Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
