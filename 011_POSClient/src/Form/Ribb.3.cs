@@ -186,7 +186,7 @@ namespace POSClient.Form
                     foreach (object barItem in ribbon.Items)
                     {
                         var a_menu = barItem as DevExpress.XtraBars.BarButtonItem;
-                        if (a_menu != null)
+                        if (a_menu != null && a_menu.Name.Equals(g_List_ScreenEnale[j].ScreenId))
                         {
                             f_SetApperance_Color(a_menu);
                         }
@@ -420,6 +420,10 @@ namespace POSClient.Form
             form_POS001.f_FormShow_FromMain(DataUserLogin.s_ShopCode, DataUserLogin.s_ShopName);
             f_Choose_Menu(form_POS001);
             UltilEffect.f_Close_WaitForm();
+            if (form_POS001.MdiParent == null)
+            {
+                return;
+            }
 
             POS002 form_POS002 = new POS002();
             form_POS002.f_FormShow_FromPOS001(form_POS001, "", out a_SOCode, out a_SOKind, out a_CustCode, out a_CustName, out a_CustPhone, out a_CardNo, out a_CardType, out a_EmpSOKind,
