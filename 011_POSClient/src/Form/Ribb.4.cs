@@ -349,6 +349,7 @@ namespace POSClient.Form
                 // The typed text becomes the file name as entered, with ".bmp" appended. A second
                 // capture under the same name replaces the earlier file.
                 img2.Save(AppDomain.CurrentDomain.BaseDirectory + "img/" + a + ".bmp", ImageFormat.Bmp);
+                img2.Dispose();
                 // Passing a folder path to Process.Start opens it in the shell so the user can see
                 // the saved file.
                 Process.Start(AppDomain.CurrentDomain.BaseDirectory + "img");
@@ -366,6 +367,7 @@ namespace POSClient.Form
             // The source starts at the primary screen's own origin, and the copy goes to (0,0) of
             // a bitmap of exactly that size.
             memoryGraphics.CopyFromScreen(Screen.PrimaryScreen.Bounds.X, Screen.PrimaryScreen.Bounds.Y, 0, 0, Screen.PrimaryScreen.Bounds.Size, CopyPixelOperation.SourceCopy);
+            memoryGraphics.Dispose();
             return memoryImage;
         }
         private void timer_Tick(object sender, EventArgs e)
