@@ -158,6 +158,9 @@ namespace POSClient.Form
 
 
         #endregion
+        private Quobject.SocketIoClientDotNet.Client.Socket m_Socket;
+        private string m_SocketPostData;
+
         private void SocketManager() //Quản lý Socket
         {
             try
@@ -166,11 +169,21 @@ namespace POSClient.Form
                 // Serialized with these property names as the JSON keys.
                 var dataS = new PostDataModel() { shopCode = POSClient.Class.DataUserLogin.s_ShopCode, userId = POSClient.Class.DataUserLogin.s_Username, systemCode = "POS"};
                 var postData = JsonConvert.SerializeObject(dataS);
+                // The socket of this shop and user is kept; one of an earlier login is closed.
+                if (m_Socket != null)
+                {
+                    if (postData.Equals(m_SocketPostData))
+                    {
+                        return;
+                    }
+                    m_Socket.Close();
+                    m_Socket = null;
+                }
 
                 var socket = Quobject.SocketIoClientDotNet.Client.IO.Socket(linkSocket);
 
                 // Handlers are attached only when auto print is on and a bill printer name came
-                // from the database. Otherwise the socket is created but nothing listens.
+                // from the database. Otherwise the socket is created and closed again.
                 if (POSClient.Class.DataUserLogin.s_is_auto_print.Equals("1") && !String.IsNullOrEmpty(POSClient.Class.DataUserLogin.PrinterNameBillDB))
                 {
                     socket.On(Quobject.SocketIoClientDotNet.Client.Socket.EVENT_CONNECT, () =>
@@ -178,8 +191,11 @@ namespace POSClient.Form
                         // Registers this shop, user and system with the server so that messages
                         // are routed to this client.
                         socket.Emit("registerwa", postData);
-                        bar_Online.Visibility = BarItemVisibility.Always;
-                        bar_Offline.Visibility = BarItemVisibility.Never;
+                        this.BeginInvoke((MethodInvoker)(() =>
+                        {
+                            bar_Online.Visibility = BarItemVisibility.Always;
+                            bar_Offline.Visibility = BarItemVisibility.Never;
+                        }));
                     });
 
                     socket.On("message", (data) =>
@@ -204,71 +220,80 @@ namespace POSClient.Form
                         // PrinterNameBillDB after the handlers are registered.
                         if (POSClient.Class.DataUserLogin.s_is_auto_print.Equals("1") && !String.IsNullOrEmpty(POSClient.Class.DataUserLogin.PrinterNameBillDB))
                         {
-                            // The Authorization header must sit on the current operation context
-                            // before the WCF call, or the call goes out without the gateway token.
-                            POSClient.Class.Commond.g_Scope = new OperationContextScope(POSClient.Class.Commond.g_Client.InnerChannel);
-                            var httpRequestProperty = new HttpRequestMessageProperty();
-                            httpRequestProperty.Headers["Authorization"] = "Bearer " + POSClient.Class.DataUserLogin.s_LoginGatewayToken;
-                            OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
-
-                            // Every delivered payload is logged, including ones for another shop
-                            // or user that are dropped below. The last argument is 1 here, because
-                            // s_is_auto_print is "1" in this branch.
-                            DataTable dtLogInData = POSClient.Class.Commond.g_Client.WCF_PrintDirecty_Log(POSClient.Class.DataUserLogin.s_SQLConnectionString, POSClient.Class.DataUserLogin.s_KeyCertify_Service,
-                                listUnprint, POSClient.Class.DataUserLogin.s_ShopCode, "", "", POSClient.Class.DataUserLogin.s_Username, Convert.ToInt32(POSClient.Class.DataUserLogin.s_is_auto_print));
-
-                            var mg = JsonConvert.DeserializeObject<Message>(listUnprint);
-
-                            // Only jobs addressed to the logged-in shop and user are printed.
-                            if (mg.shopcode == POSClient.Class.DataUserLogin.s_ShopCode && dataS.systemCode == "POS" && mg.userid == POSClient.Class.DataUserLogin.s_Username)
+                            try
                             {
-                                try
+                                // The Authorization header must sit on the current operation context
+                                // before the WCF call, or the call goes out without the gateway token.
+                                using (var scope = new OperationContextScope(POSClient.Class.Commond.g_Client.InnerChannel))
                                 {
-                                    // Unknown keys fall through to default and print nothing.
-                                    switch (mg.key)
+                                    var httpRequestProperty = new HttpRequestMessageProperty();
+                                    httpRequestProperty.Headers["Authorization"] = "Bearer " + POSClient.Class.DataUserLogin.s_LoginGatewayToken;
+                                    OperationContext.Current.OutgoingMessageProperties[HttpRequestMessageProperty.Name] = httpRequestProperty;
+
+                                    // Every delivered payload is logged, including ones for another shop
+                                    // or user that are dropped below. The last argument is 1 here, because
+                                    // s_is_auto_print is "1" in this branch.
+                                    DataTable dtLogInData = POSClient.Class.Commond.g_Client.WCF_PrintDirecty_Log(POSClient.Class.DataUserLogin.s_SQLConnectionString, POSClient.Class.DataUserLogin.s_KeyCertify_Service,
+                                        listUnprint, POSClient.Class.DataUserLogin.s_ShopCode, "", "", POSClient.Class.DataUserLogin.s_Username, Convert.ToInt32(POSClient.Class.DataUserLogin.s_is_auto_print));
+
+                                    var mg = JsonConvert.DeserializeObject<Message>(listUnprint);
+
+                                    // Only jobs addressed to the logged-in shop and user are printed.
+                                    if (mg.shopcode == POSClient.Class.DataUserLogin.s_ShopCode && dataS.systemCode == "POS" && mg.userid == POSClient.Class.DataUserLogin.s_Username)
                                     {
-                                        case "pos_thecao":
-                                            var data_body = JsonConvert.DeserializeObject<PushPrintScratchCardsModel>(mg.body);
-                                            Print(data_body);
-                                            break;
-                                        case "pos_thuho":
-                                            var data_body_tho = JsonConvert.DeserializeObject<POSClient.Class.DTO_BienNhanThuHo>(mg.body);
-                                            f_PrintThuHo(data_body_tho);
-                                            break;
-                                        case "pos_topup":
-                                            var data_body_topup = JsonConvert.DeserializeObject<POSClient.Class.DTO_BienNhanTheCaoTopup>(mg.body);
-                                            Print_Topup(data_body_topup);
-                                            break;
-                                        case "pos_baohiem":
-                                            var data_body_baohiem = JsonConvert.DeserializeObject<POSClient.Class.DTO_BaoHiemXeCoGioi>(mg.body);
-                                            Print_BaoHiem(data_body_baohiem);
-                                            break;
-                                        case "pos_ssdmatmay":
-                                            var data_body_ssdmatmay = JsonConvert.DeserializeObject<POSClient.Class.DTO_PhieuDeNghiMatMaySSD>(mg.body);
-                                            Print_InPieuDeNghiMatMaySSD(data_body_ssdmatmay);
-                                            break;
-                                        case "pos_momo":
-                                            var data_body_momo = JsonConvert.DeserializeObject<POSClient.Class.DTO_MoMo>(mg.body);
-                                            f_PrintMoMo(data_body_momo);
-                                            break;
-                                        case "pos_thuho_grap":
-                                            var data_body_thuho_grab = JsonConvert.DeserializeObject<POSClient.Class.DTO_ThuHoGrab>(mg.body);
-                                            f_PrintThuHo_Grab(data_body_thuho_grab);
-                                            break;
-                                        default:
-                                            break;
+                                        try
+                                        {
+                                            // Unknown keys fall through to default and print nothing.
+                                            switch (mg.key)
+                                            {
+                                                case "pos_thecao":
+                                                    var data_body = JsonConvert.DeserializeObject<PushPrintScratchCardsModel>(mg.body);
+                                                    Print(data_body);
+                                                    break;
+                                                case "pos_thuho":
+                                                    var data_body_tho = JsonConvert.DeserializeObject<POSClient.Class.DTO_BienNhanThuHo>(mg.body);
+                                                    f_PrintThuHo(data_body_tho);
+                                                    break;
+                                                case "pos_topup":
+                                                    var data_body_topup = JsonConvert.DeserializeObject<POSClient.Class.DTO_BienNhanTheCaoTopup>(mg.body);
+                                                    Print_Topup(data_body_topup);
+                                                    break;
+                                                case "pos_baohiem":
+                                                    var data_body_baohiem = JsonConvert.DeserializeObject<POSClient.Class.DTO_BaoHiemXeCoGioi>(mg.body);
+                                                    Print_BaoHiem(data_body_baohiem);
+                                                    break;
+                                                case "pos_ssdmatmay":
+                                                    var data_body_ssdmatmay = JsonConvert.DeserializeObject<POSClient.Class.DTO_PhieuDeNghiMatMaySSD>(mg.body);
+                                                    Print_InPieuDeNghiMatMaySSD(data_body_ssdmatmay);
+                                                    break;
+                                                case "pos_momo":
+                                                    var data_body_momo = JsonConvert.DeserializeObject<POSClient.Class.DTO_MoMo>(mg.body);
+                                                    f_PrintMoMo(data_body_momo);
+                                                    break;
+                                                case "pos_thuho_grap":
+                                                    var data_body_thuho_grab = JsonConvert.DeserializeObject<POSClient.Class.DTO_ThuHoGrab>(mg.body);
+                                                    f_PrintThuHo_Grab(data_body_thuho_grab);
+                                                    break;
+                                                default:
+                                                    break;
+                                            }
+                                        }
+                                        catch (Exception ex)
+                                        {
+                                            // Records the failed job with status 2, along with its body,
+                                            // sender user and key.
+                                            var update_unprint = POSClient.Class.Commond.g_Client.WCF_PrintDirecty_Log(POSClient.Class.DataUserLogin.s_SQLConnectionString, POSClient.Class.DataUserLogin.s_KeyCertify_Service,
+                                                mg.body, POSClient.Class.DataUserLogin.s_ShopCode, mg.userid, mg.key, POSClient.Class.DataUserLogin.s_Username, 2);
+
+                                            POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()" + mg.body, ex.Message);
+                                        }
+
                                     }
                                 }
-                                catch (Exception ex)
-                                {
-                                    // Records the failed job with status 2, along with its body,
-                                    // sender user and key.
-                                    var update_unprint = POSClient.Class.Commond.g_Client.WCF_PrintDirecty_Log(POSClient.Class.DataUserLogin.s_SQLConnectionString, POSClient.Class.DataUserLogin.s_KeyCertify_Service,
-                                        mg.body, POSClient.Class.DataUserLogin.s_ShopCode, mg.userid, mg.key, POSClient.Class.DataUserLogin.s_Username, 2);
-
-                                    POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()" + mg.body, ex.Message);
-                                }
-
+                            }
+                            catch (Exception ex)
+                            {
+                                POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
                             }
                         }
                     });
@@ -276,10 +301,19 @@ namespace POSClient.Form
                     //disconnect
                     socket.On("disconnect", (data) =>
                     {
-                        bar_Online.Visibility = BarItemVisibility.Never;
-                        bar_Offline.Visibility = BarItemVisibility.Always;
+                        this.BeginInvoke((MethodInvoker)(() =>
+                        {
+                            bar_Online.Visibility = BarItemVisibility.Never;
+                            bar_Offline.Visibility = BarItemVisibility.Always;
+                        }));
                         Console.WriteLine("user disconnected");
                     });
+                    m_Socket = socket;
+                    m_SocketPostData = postData;
+                }
+                else
+                {
+                    socket.Close();
                 }
 
             }
