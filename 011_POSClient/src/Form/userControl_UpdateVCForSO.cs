@@ -46,6 +46,12 @@ namespace POSClient.Form
                 tbl = Commond.g_Client.WCF_POS_VOUCHER_Check_For_Update_SaleOrder_For_APR(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, txt_voucherCode.Text.Trim(), docEntry, DataUserLogin.s_ShopCode, DataUserLogin.s_Username);
                 // Only the first row is read. Result "1" means the voucher may be applied; any
                 // other value is reported from ERR_DESC.
+                if (tbl.Rows.Count == 0)
+                {
+                    POSClient.Class.UltilEffect.f_Close_WaitForm();
+                    POSClient.Class.UltilEffect.f_Notify("Không tìm thấy đơn hàng", false);
+                    return;
+                }
                 if (tbl.Rows.Count > 0)
                 {
                     //Kiểm tra thêm nếu voucher không hợp lệ thì in ra thông báo lỗi
@@ -78,6 +84,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                POSClient.Class.UltilEffect.f_Close_WaitForm();
                 POSClient.Class.UltilEffect.f_Notify("Lỗi khi tìm đơn hàng", false);
                 Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message + " (Line : " + FunctionBounus.ErrorLine(ex) + ")");
             }
