@@ -394,6 +394,8 @@ namespace POSClient
                 txtEmployeeCode.Enabled = true;
                 cboEmployeeName.Enabled = true;
                 txtTemplateInvoiceNum.Enabled = true;
+                txtTemplateInvoiceNum.Properties.ReadOnly = false;
+                txtRemark.Properties.ReadOnly = false;
                 // cboPriceType is disabled in both branches, so no status enables it here.
                 cboPriceType.Enabled = false;
                 cboPaymentType.Enabled = true;
