@@ -155,7 +155,7 @@ namespace POSClient
                     // the same index. A true FIFO is sent as 0 and false as 1.
                     dt.Rows.Add(item.LineID, item.ItemCode, item.ItemName, item.Serial, item.LocationCode, item.Quantity, item.Price.ToString().Replace(",", "."), item.TotalPrice.ToString().Replace(",", ".")
                         , item.TaxPrice.ToString().Replace(",", "."), item.TGBH, item.DiscountInShop.ToString().Replace(",", "."), item.Discount.ToString().Replace(",", "."), item.IsPromotion, item.Unit, item.TaxPercent
-                        , item.InvntItem, item.TaxRate, item.HasSerial, item.FIFO ? 0 : 1, item.ToWarehouseCode, item.ConfirmBook, item.Inventory, "", "", "", "", item.ConfirmBook, item.Remark, item.U_AccDim2, item.U_AccDim3,
+                        , item.InvntItem, item.TaxRate, item.HasSerial, item.FIFO ? 0 : 1, item.ToWarehouseCode, item.ConfirmBook, item.Inventory, xPromotionCode, "", "", "", item.ConfirmBook, item.Remark, item.U_AccDim2, item.U_AccDim3,
                         item.ItemType, item.SoPhieu_BH, "", item.IsNoPriceVoucher ? "Y" : "N", item.IsVoucher ? "Y" : "N", item.SplitGroup, item.IDFormDK, item.DiscountReason, "0", "0", "0", "0", "");
                     xCount++;
                 }
