@@ -43,6 +43,7 @@ namespace POSClient
                 if (g_ListDMH.All(a => string.IsNullOrEmpty(a.Imei)))
                 {
                     UltilEffect.f_Notify("Bảo hành MDMH phải nhập ít nhất một Imei", false);
+                    return false;
                 }
             }
 
