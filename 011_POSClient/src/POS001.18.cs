@@ -469,7 +469,7 @@ namespace POSClient
                     else
                     {
 
-                        if (!_Result.Tables[3].Rows[0]["Result"].ToString().Equals("1"))
+                        if (_Result.Tables[3].Rows.Count > 0 && !_Result.Tables[3].Rows[0]["Result"].ToString().Equals("1"))
                         {
                             UltilEffect.f_Notify("Không gửi được yc duyệt giảm giá", false);
                             UltilEffect.f_Notify(_Result.Tables[3].Rows[0]["ERR"].ToString(), false);
