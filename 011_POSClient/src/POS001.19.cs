@@ -241,15 +241,15 @@ namespace POSClient
 					if (this.g_ListImeis.Count == 0)
 					{
 						int num = 0;
-						// The IMEI slots are built only when the list is empty. Because num
-						// accumulates across lines, quantities 2 then 3 add 2 and then 5 slots.
+						// The IMEI slots are built only when the list is empty. Each
+						// serial-tracked line adds as many slots as its own quantity.
 						for (int i = 0; i < g_ListSODetail.Count; i++)
 						{
 							if (!string.IsNullOrEmpty(this.g_ListSODetail[i].HasSerial))
 							{
 								if (this.g_ListSODetail[i].HasSerial.Equals("Y"))
 								{
-									num += g_ListSODetail[i].Quantity;
+									num = g_ListSODetail[i].Quantity;
 									for (int j = 0; j < num; j++)
 									{
 										this.g_ListImeis.Add(new DTO_IMEIs("", string.IsNullOrEmpty(this.g_ListSODetail[i].ItemCode) ? "" : this.g_ListSODetail[i].ItemCode, string.IsNullOrEmpty(this.g_ListSODetail[i].ItemName) ? "" : this.g_ListSODetail[i].ItemName, "", (((a_FocusRow > this.g_ListSODetail[gvSODetail.FocusedRowHandle].Quantity) ? 0 : 1) != 0), "", 0, 0.0, "", "", "", 0.0));
