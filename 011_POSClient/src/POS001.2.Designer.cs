@@ -1233,7 +1233,7 @@ namespace POSClient
             this.dtpDeliveryTime.ShowUpDown = true;
             this.dtpDeliveryTime.Size = new System.Drawing.Size(81, 21);
             this.dtpDeliveryTime.TabIndex = 38;
-            this.dtpDeliveryDate.CustomFormat = "MM/dd/yyyy hh:mm:ss tt";
+            this.dtpDeliveryDate.CustomFormat = "dd/MM/yyyy";
             this.dtpDeliveryDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpDeliveryDate.Location = new System.Drawing.Point(156, 158);
             this.dtpDeliveryDate.Name = "dtpDeliveryDate";
