@@ -392,7 +392,7 @@ namespace POSClient
                 }
                 for (int k = 0; k < this.g_ListSODetail.Count; k++)
                 {
-                    if (string.IsNullOrEmpty(this.g_ListSODetail[k].ItemCode) || string.IsNullOrEmpty(this.g_ListSODetail[j].ItemName))
+                    if (string.IsNullOrEmpty(this.g_ListSODetail[k].ItemCode) || string.IsNullOrEmpty(this.g_ListSODetail[k].ItemName))
                     {
                         continue;
                     }
