@@ -885,12 +885,6 @@ namespace POSClient
                                                     ""
                                                 );
                                         }
-                                        g_FormPOS039.g_dtBill_EinvDone.Rows.Add
-                                        (
-                                            _add.Rows[i]["U_NuBill"].ToString(),
-                                            _add.Rows[i]["U_SyBill"].ToString(),
-                                            _add.Rows[i]["U_MauHD"].ToString()
-                                        );
                                         // g_ListInputInv_Done is synced only when its count equals
                                         // the returned row count, which keeps index i in range.
                                         // With a promotion row there is one returned row more, so
