@@ -121,7 +121,7 @@ namespace POSClient
                     foreach (DataRow r in myDailyDataTable.Rows)
                     {
                         itcode = Convert.ToString(r["ItemCode"]);
-                        var lstbarcode = g_ListSODetail.Where(x => x.ItemCode == itcode).Select(x => x.ItemCode).ToList();
+                        var lstbarcode = g_ListSODetail.Where(x => x.ItemCode == itcode).Select(x => x.Barcode).ToList();
                         // LineNum and U_TaxRate go through Int16, so values outside -32768..32767
                         // throw OverflowException. A DBNull in any numeric column throws
                         // InvalidCastException.
