@@ -137,6 +137,7 @@ namespace POSClient
                     g_ListSODetail.Remove(dTOSaleOrderDetail);
                 }
                 int a_Index = 1;
+                string a_PaymentType = "";
                 // The dialog receives 2 when rbHDDT is checked and 1 otherwise.
                 if (rbHDDT.Checked) a_Index = 2;
                 if (!g_DocStatus.Equals("F"))
@@ -221,11 +222,12 @@ namespace POSClient
                             }
                             else
                             {
-                                // When the group total is smaller, the invoice gets remainder
-                                // minus total and the remainder is left unchanged. Example:
-                                // remainder 500 with groups of 300 then 800 gives 200 to the first
-                                // invoice and 500 to the second, leaving 0.
-                                a_AdditionalDis = a_TotalPriceDiscount - Math.Round(a_TotalPrice);
+                                // When the group total is smaller, the invoice gets its whole
+                                // total and the remainder is reduced by it. Example:
+                                // remainder 500 with groups of 300 then 800 gives 300 to the first
+                                // invoice and 200 to the second, leaving 0.
+                                a_AdditionalDis = Math.Round(a_TotalPrice);
+                                a_TotalPriceDiscount -= a_AdditionalDis;
                             }
                         }
                         // Invoice rows are numbered "1", "2", … in group order. Each row's deposit
@@ -310,7 +312,7 @@ namespace POSClient
                     // Builds a label from the payment methods present, always in the order cash,
                     // card, transfer, voucher, joined with "/". Example: cash plus vouchers worth
                     // 200000 gives "TM/VC200000đ".
-                    string a_PaymentType = "";
+                    a_PaymentType = "";
                     if (!g_DocType.Equals("04"))
                     {
                         if (g_ListSalePaymentInfo.Where(p => p.MetCode.Equals("1")).Any())
@@ -375,13 +377,13 @@ namespace POSClient
                     g_ListSplitSOTooLong.Add(new BindingList<DTO_SaleOrderDetail>(g_ListSODetail));
                     g_ListInputInv_Done = new BindingList<DTO_InputInvoice>();
                     g_ListInputInv_Done.Add(new DTO_InputInvoice("", txtNuBill.Text, txtSymbolBill.Text, 0, 0, ""));
-                    string a_PaymentType = txtPaymentType.Text;
+                    a_PaymentType = txtPaymentType.Text;
                 }
 
 
                 POS039 frm39 = new POS039();
                 // a_Succ becomes true only when the confirmation dialog reports success.
-                if (f_FormShow_FromPOS039(frm39, txtPaymentType.Text, g_InCoSerial))
+                if (f_FormShow_FromPOS039(frm39, a_PaymentType, g_InCoSerial))
                 {
                     a_Succ = true;
                 }
