@@ -88,7 +88,7 @@ namespace POSClient
                     {
                         return;
                     }
-                    if (g_Type_ReturnSO.Equals("9") && cboSaleChannel.SelectedValue.Equals("B02"))
+                    if (g_Type_ReturnSO.Equals("9") && cboSaleChannel.SelectedValue != null && cboSaleChannel.SelectedValue.Equals("B02"))
                     {
                         return;
                     }
@@ -477,13 +477,23 @@ namespace POSClient
         {
             if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab)
             {
-                g_ListSOHeader[0].Cash = double.Parse(txtCash.Text);
+                double dCash;
+                if (!double.TryParse(txtCash.Text, out dCash))
+                {
+                    return;
+                }
+                g_ListSOHeader[0].Cash = dCash;
                 f_Calc_AccountingInputPrice();
             }
         }
         private void txtCash_Leave(object sender, EventArgs e)
         {
-            g_ListSOHeader[0].Cash = double.Parse(txtCash.Text);
+            double dCash;
+            if (!double.TryParse(txtCash.Text, out dCash))
+            {
+                return;
+            }
+            g_ListSOHeader[0].Cash = dCash;
             f_Calc_AccountingInputPrice();
         }
         private void txtCardPrice_EditValueChanged(object sender, EventArgs e)
