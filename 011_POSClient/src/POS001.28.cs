@@ -35,6 +35,7 @@ namespace POSClient
                 return;
             }
 
+            string phone_sim = "";
             #region Cảnh báo
             // Type "19" is a SIM order. The warning text depends on whether the lookup returned an
             // activated phone number. Type "53" can never be cancelled here.
@@ -47,6 +48,7 @@ namespace POSClient
                 // not catch.
                 DataTable dt = Commond.g_Client.WCF_lay_SDT_SSD(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, sonum);
                 string phone = dt.Rows[0]["SDT"].ToString();
+                phone_sim = phone;
                 if (phone == string.Empty)
                 {
                     if (ModDialog.ShowCustomizeDialog("Xác nhận hủy đơn hàng", "Hệ thống", iMessageButton.YesNo, iMessageType.Warning) == DialogResult.No)
@@ -122,8 +124,8 @@ namespace POSClient
                             DataTable dtduyet = Commond.g_Client.WCF_CheckDuyetCallLogHoanTien(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, g_DocEntry);
                             if (dtduyet != null && dtduyet.Rows.Count > 0)
                             {
-                                // Results -1 and -2 show Msg and lock the buttons, but there is no
-                                // return, so execution still reaches the cancel call below.
+                                // Results -1 and -2 show Msg, lock the buttons and return before
+                                // the cancel call below.
                                 if (dtduyet.Rows[0]["Result"].ToString().Equals("-1") || dtduyet.Rows[0]["Result"].ToString().Equals("-2"))
                                 {
                                     UltilEffect.f_Notify(dtduyet.Rows[0]["Msg"].ToString(), false);
@@ -132,6 +134,7 @@ namespace POSClient
                                     btnProductReturn.Enabled = false;
                                     btnCancelSO.Enabled = false;
                                     btnExtra.Enabled = false; btnClaim.Enabled = false;
+                                    return;
                                 }
                             }
                         }
@@ -452,29 +455,36 @@ namespace POSClient
                             string api_url = dtConfig.Rows[0]["Value"].ToString();
                             POSClient.Form.POS037.requestMBFCancelRenew request = new POS037.requestMBFCancelRenew();
                             POSClient.Form.POS037.responseMBFCancelRenew response = new POS037.responseMBFCancelRenew();
-                            // The first character of result_Telco is dropped. An empty value makes
-                            // Substring throw, which ends in the outer catch.
-                            request.Phone = result_Telco.Substring(1, result_Telco.Length - 1);
-
-                            string input = new System.Web.Script.Serialization.JavaScriptSerializer().Serialize(request);
-                            using (var client = new WebClient())
+                            try
                             {
-                                client.Encoding = Encoding.UTF8;
-                                client.Headers["Content-Type"] = "application/json";
-                                // This is a synchronous POST made after the order is already
-                                // cancelled. If it throws, or if response.Code is null, control
-                                // goes to the outer catch, which reports "Hủy đơn hàng thất bại"
-                                // even though the cancel went through.
-                                string data = client.UploadString(api_url, "POST", input);
-                                response = objSerializer.Deserialize<POS037.responseMBFCancelRenew>(data);
-                                if (response.Code.Equals("1"))
+                                // The first character of the SIM's number is dropped. An empty number makes
+                                // Substring throw, which ends in the catch below.
+                                request.Phone = phone_sim.Substring(1, phone_sim.Length - 1);
+
+                                string input = new System.Web.Script.Serialization.JavaScriptSerializer().Serialize(request);
+                                using (var client = new WebClient())
                                 {
-                                    UltilEffect.f_Notify("Hủy SIM Subsidy Mobifone thành công.", true);
+                                    client.Encoding = Encoding.UTF8;
+                                    client.Headers["Content-Type"] = "application/json";
+                                    // This is a synchronous POST made after the order is already
+                                    // cancelled. If it throws, or if response.Code is null, control
+                                    // goes to the catch below, which reports only the subsidy step.
+                                    string data = client.UploadString(api_url, "POST", input);
+                                    response = objSerializer.Deserialize<POS037.responseMBFCancelRenew>(data);
+                                    if (response.Code.Equals("1"))
+                                    {
+                                        UltilEffect.f_Notify("Hủy SIM Subsidy Mobifone thành công.", true);
+                                    }
+                                    else
+                                    {
+                                        UltilEffect.f_Notify(response.Message);
+                                    }
                                 }
-                                else
-                                {
-                                    UltilEffect.f_Notify(response.Message);
-                                }
+                            }
+                            catch (Exception ex)
+                            {
+                                UltilEffect.f_Notify("Hủy SIM Subsidy Mobifone thất bại.");
+                                Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", ex.Message + " (Line : " + FunctionBounus.ErrorLine(ex) + ")");
                             }
                         }
                     }
