@@ -562,7 +562,7 @@ namespace POSClient
                 bool _isTraGop;
                 // The installment flag can be true only for doc type 02, when the return type is
                 // neither 09 nor 10. Otherwise it is false whatever the radio button shows.
-                if (!(g_Type_ReturnSO.Equals("09") ||
+                if (!(g_Type_ReturnSO.Equals("9") ||
                     g_Type_ReturnSO.Equals("10"))
                     && g_DocType.Equals("02"))
                 {
