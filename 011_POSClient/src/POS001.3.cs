@@ -53,17 +53,17 @@ namespace POSClient
             //Split từng Sp
             for (int j = 0; j < l_SPSL.Count; j++)
             {
-                // An item with Quantity 3 becomes three lines with Quantity 1, and each keeps the
-                // full TotalPrice of the source line. A Quantity of zero or less adds no line, so
-                // that item drops out of the order.
+                // An item with Quantity 3 becomes three lines with Quantity 1, and each takes an
+                // equal share of the source line's discounts, TaxPrice and TotalPrice. A Quantity of
+                // zero or less adds no line, so that item drops out of the order.
                 for (int i = 0; i < l_SPSL[j].Quantity; i++)
                 {
                     // Every unit line keeps the source LineID, so after the split several lines
                     // share one LineID.
                     g_ListSODetail.Add(new DTO_SaleOrderDetail(l_SPSL[j].ItemCode, l_SPSL[j].ItemName, l_SPSL[j].Serial, l_SPSL[j].HasSerial,
-                   l_SPSL[j].Price, l_SPSL[j].Discount, l_SPSL[j].DiscountInShop, l_SPSL[j].Inventory, l_SPSL[j].LocationCode,
-                   1, l_SPSL[j].TotalPrice, l_SPSL[j].Unit, l_SPSL[j].Warranty,
-                   l_SPSL[j].TGBH, l_SPSL[j].TaxPercent, l_SPSL[j].TaxPrice, l_SPSL[j].InvntItem,
+                   l_SPSL[j].Price, l_SPSL[j].Discount / l_SPSL[j].Quantity, l_SPSL[j].DiscountInShop / l_SPSL[j].Quantity, l_SPSL[j].Inventory, l_SPSL[j].LocationCode,
+                   1, l_SPSL[j].TotalPrice / l_SPSL[j].Quantity, l_SPSL[j].Unit, l_SPSL[j].Warranty,
+                   l_SPSL[j].TGBH, l_SPSL[j].TaxPercent, l_SPSL[j].TaxPrice / l_SPSL[j].Quantity, l_SPSL[j].InvntItem,
                    l_SPSL[j].IsPromotion, l_SPSL[j].TaxRate, l_SPSL[j].ToWarehouseCode, l_SPSL[j].FIFO, l_SPSL[j].LineID, l_SPSL[j].Line_In_Invoice_Of_Item,
                    l_SPSL[j].InvoiceNum, l_SPSL[j].InvoiceSymbol, l_SPSL[j].ConfirmBook, l_SPSL[j].IsVoucher, l_SPSL[j].IsNoPriceVoucher, l_SPSL[j].SplitGroup,
                    l_SPSL[j].Remark, l_SPSL[j].U_AccDim2, l_SPSL[j].U_AccDim3, l_SPSL[j].ItemType, l_SPSL[j].SoPhieu_BH,
