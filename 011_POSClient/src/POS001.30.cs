@@ -59,7 +59,7 @@ namespace POSClient
             {
                 return;
             }
-            else if (g_Type_ReturnSO.Equals("9") && cboSaleChannel.SelectedValue.Equals("B02"))
+            else if (g_Type_ReturnSO.Equals("9") && cboSaleChannel.SelectedValue != null && cboSaleChannel.SelectedValue.Equals("B02"))
             {
                 return;
             }
@@ -279,7 +279,7 @@ namespace POSClient
             {
                 return;
             }
-            else if (g_Type_ReturnSO.Equals("9") && cboSaleChannel.SelectedValue.Equals("B02"))
+            else if (g_Type_ReturnSO.Equals("9") && cboSaleChannel.SelectedValue != null && cboSaleChannel.SelectedValue.Equals("B02"))
             {
                 return;
             }
