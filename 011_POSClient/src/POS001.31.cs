@@ -155,24 +155,9 @@ namespace POSClient
         /// </summary>
         private void cboSOType_SelectedValueChanged(object sender, EventArgs e)
         {
-            // These resets run before the checks below, so they also apply when the type change is
-            // refused and reverted.
-            txtContractNumber.Text = "";
-            txtCMND.Text = "";
-            txtLaiSuat.Text = "0";
-            txtTraTruoc.Text = "0";
-            cboDepositCompany.EditValue = "";
-            txtKyHan.Text = "0";
-
-            tabTraGop.PageEnabled = false;
-
-            g_list_Item_CTTragop.Clear();
-            g_list_DTO_CTTragop.Clear();
-            g_lst_Tragopthe.Clear();
-
-            if (cboSOType.SelectedValue != null && cboSOType.SelectedValue.ToString().Equals("02"))
+            if (g_RevertingSOType)
             {
-                tabTraGop.PageEnabled = true;
+                return;
             }
 
             if (g_ThayDoiChiTiet_DatCoc.Equals("1"))
@@ -181,14 +166,20 @@ namespace POSClient
                 {
                     UltilEffect.f_Notify("Không được chọn đơn hàng đặt cọc", false);
                     // Clearing g_FormOpenned before setting SelectedValue back matters because
-                    // that assignment raises this handler again. The nested call then skips the
-                    // block that clears order lines. Moving focus to the grid lets cboSOType_Enter
+                    // that assignment raises this handler again. The nested call then returns
+                    // without changing anything. Moving focus to the grid lets cboSOType_Enter
                     // set the flag again the next time the combo is entered.
                     g_FormOpenned = false;
                     gcSODetail.Focus();
+                    g_RevertingSOType = true;
                     cboSOType.SelectedValue = g_DocType;
+                    g_RevertingSOType = false;
                     return;
                 }               
+            }
+            if (g_Type_ReturnSO.Equals("53") || !g_FormOpenned)
+            {
+                f_Reset_SOType_TraGop();
             }
             if (g_Type_ReturnSO.Equals("53"))
             {
@@ -209,7 +200,9 @@ namespace POSClient
                         {
                             g_FormOpenned = false;
                             gcSODetail.Focus();
+                            g_RevertingSOType = true;
                             cboSOType.SelectedValue = g_DocType;
+                            g_RevertingSOType = false;
                             return;
                         }
                         else
@@ -219,6 +212,8 @@ namespace POSClient
                         }
                     }
                 }
+
+                f_Reset_SOType_TraGop();
 
                 // g_DocType is updated only after the confirmation, so the revert paths above
                 // restore the previous type.
@@ -347,6 +342,29 @@ namespace POSClient
             // This is what lets later type changes clear lines.
             g_FormOpenned = true;
             g_DocType = cboSOType.SelectedValue.ToString();
+        }
+
+        private bool g_RevertingSOType = false;
+
+        private void f_Reset_SOType_TraGop()
+        {
+            txtContractNumber.Text = "";
+            txtCMND.Text = "";
+            txtLaiSuat.Text = "0";
+            txtTraTruoc.Text = "0";
+            cboDepositCompany.EditValue = "";
+            txtKyHan.Text = "0";
+
+            tabTraGop.PageEnabled = false;
+
+            g_list_Item_CTTragop.Clear();
+            g_list_DTO_CTTragop.Clear();
+            g_lst_Tragopthe.Clear();
+
+            if (cboSOType.SelectedValue != null && cboSOType.SelectedValue.ToString().Equals("02"))
+            {
+                tabTraGop.PageEnabled = true;
+            }
         }
         
         /// <summary>
