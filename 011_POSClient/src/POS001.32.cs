@@ -57,6 +57,9 @@ namespace POSClient
                         l_Row.TaxPrice = 0;
                         l_Row.TotalPrice = 0;
                     }
+                    f_Calc_TotalPrice_InLine();
+                    f_Calc_TotalPrice();
+                    f_Calc_AccountingInputPrice();
                     g_Tabed = false;
                     return;
                 }
@@ -139,6 +142,16 @@ namespace POSClient
                         g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].Imei = "";
 
                         "Sản phẩm này không được bảo hành vì nằm trong kho máy cũ".f_Notify(false);
+                        g_Tabed = false;
+                        return;
+                    }
+                    else if (l_dtResult.Rows[0]["Result"].ToString().Equals("6"))
+                    {
+                        e.SuppressKeyPress = true;
+                        ((TextEdit)sender).Text = "";
+                        g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].Imei = "";
+
+                        l_dtResult.Rows[0]["ErrDesc"].ToString().f_Notify(false);
                         g_Tabed = false;
                         return;
                     }
@@ -291,7 +304,7 @@ namespace POSClient
                             }
                             else if (l_dtResult.Rows[0]["Result"].ToString().Equals("6"))
                             {
-                                // Only this path shows the server's own error text from ErrDesc.
+                                // Result "6" shows the server's own error text from ErrDesc.
                                 l_dtResult.Rows[0]["ErrDesc"].ToString().f_Notify(false);
                                 return;
                             }
