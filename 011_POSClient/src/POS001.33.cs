@@ -384,6 +384,8 @@ namespace POSClient
                 txtSymbolBill.Text = _U_SymbolBill;
                 txtNuBill.Text = _U_nuBill;
                 txtContractNumber.Text = _U_Contract;
+                txtCodeEx.Text = _U_CodeEx;
+                txtNameEx.Text = _U_NameEx;
                 cboEmployeeName.SelectedValue = _U_EmpID;
                 cboEmp_DanManHinh.SelectedValue = _U_EmpID_DMH;
                 cboEmp_HoTro.SelectedValue = _U_EmpID_HT;
@@ -530,6 +532,7 @@ namespace POSClient
                 g_FormPOS039 = new POSClient.Form.POS039();
                 f_Print_SODeptPromotion(int.Parse(g_DocEntry));
                 g_FormPOS039.ShowDialog(this);
+                g_FormPOS039.Dispose();
             }
         }
 
