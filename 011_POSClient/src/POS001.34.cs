@@ -29,6 +29,7 @@ namespace POSClient
             if (RegKey == null)
                 RegKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Clients\StartMenuInternet");
             var fc = RegKey.GetSubKeyNames();
+            RegKey.Close();
             // Matching is exact and case-sensitive on the StartMenuInternet subkey names. The
             // order of preference is "Google Chrome", then "Firefox.exe", then IExplore.exe.
             if (fc.Any(x => x.Equals("Google Chrome")))
