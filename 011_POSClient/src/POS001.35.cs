@@ -389,8 +389,8 @@ namespace POSClient
                         cb_ShopGiaoHo.Properties.DataSource = ds.Tables[9];
                         cb_ShopGiaoHo.Properties.ValueMember = "Code";
                         cb_ShopGiaoHo.Properties.DisplayMember = "Name";
-                        g_IsCR_GiaoHang_KhacShop = true;
                     }
+                    g_IsCR_GiaoHang_KhacShop = true;
                 }
                 else
                 {
@@ -444,7 +444,7 @@ namespace POSClient
             lstResult = Newtonsoft.Json.JsonConvert.DeserializeObject<List<Class.API_Ecom.CResponse_ECom_Nhan_Vien_Phan_Cong>>(ResultPost);
             
             #endregion
-            if (lstResult.Count > 0)
+            if (lstResult != null && lstResult.Count > 0)
                 return lstResult[0];
             else
                 return null;
