@@ -173,15 +173,17 @@ namespace POSClient
             // ShinHan is checked first, so an order matching both rules gets the ShinHan message.
             if (f_Check_Is_ShinHan_SO())
             {
-                ((TextEdit)(sender)).Text = g_ListSODetail[gvSODetail.FocusedRowHandle].Quantity.ToString();
-                gvSODetail.SetRowCellValue(gvSODetail.FocusedRowHandle, "DiscountInShop", g_ListSODetail[gvSODetail.FocusedRowHandle].Quantity.ToString());
+                object l_objDiscount = gvSODetail.GetRowCellValue(gvSODetail.FocusedRowHandle, "DiscountInShop");
+                ((TextEdit)(sender)).Text = Convert.ToString(l_objDiscount);
+                gvSODetail.SetRowCellValue(gvSODetail.FocusedRowHandle, "DiscountInShop", l_objDiscount);
                 UltilEffect.f_Notify("Đơn hàng trả góp ShinHan không được thay đổi chi tiết đơn hàng.", false);
                 return;
             }
             else if (f_Check_Mirae_Off_SO())
             {
-                ((TextEdit)(sender)).Text = g_ListSODetail[gvSODetail.FocusedRowHandle].Quantity.ToString();
-                gvSODetail.SetRowCellValue(gvSODetail.FocusedRowHandle, "DiscountInShop", g_ListSODetail[gvSODetail.FocusedRowHandle].Quantity.ToString());
+                object l_objDiscount = gvSODetail.GetRowCellValue(gvSODetail.FocusedRowHandle, "DiscountInShop");
+                ((TextEdit)(sender)).Text = Convert.ToString(l_objDiscount);
+                gvSODetail.SetRowCellValue(gvSODetail.FocusedRowHandle, "DiscountInShop", l_objDiscount);
                 UltilEffect.f_Notify("Đơn hàng trả góp Mirae offline không được thay đổi chi tiết đơn hàng.", false);
                 return;
             }
