@@ -361,9 +361,9 @@ namespace POSClient
                         {
                             if (l_InventoryPromotion.Rows.Count > 0)
                             {
-                                if (int.Parse(l_InventoryPromotion.Rows[0]["Inventory"].ToString()) < g_ListSODetail[i].Quantity + l_Quantity)
+                                if (int.Parse(l_InventoryPromotion.Rows[0]["Inventory"].ToString()) < l_Quantity)
                                 {
-                                    a_ListSODetail[i].Inventory = int.Parse(l_InventoryPromotion.Rows[0]["Inventory"].ToString()) - l_Quantity;
+                                    a_ListSODetail[i].Inventory = Math.Max(0, int.Parse(l_InventoryPromotion.Rows[0]["Inventory"].ToString()) - (l_Quantity - a_ListSODetail[i].Quantity));
                                     // The split line must be built before the next line overwrites
                                     // Quantity, because it reads the old Quantity to get the
                                     // shortfall.
