@@ -233,7 +233,7 @@ namespace POSClient
                                         l_ListSalesOrderDetail[i].TaxRate,
                                         l_ListSalesOrderDetail[i].ToWarehouseCode,
                                         l_ListSalesOrderDetail[i].FIFO,
-                                        l_ListSalesOrderDetail[i].LineID, 0, "", "", 0, false, false, "", "", "", "", "", "", "", 0, "", "", 1, 1, 1, "", "", ""));
+                                        l_ListSalesOrderDetail[i].LineID, l_ListSalesOrderDetail[i].Line_In_Invoice_Of_Item, "", "", 0, false, false, "", "", "", "", "", "", "", 0, "", "", 1, 1, 1, "", "", ""));
 
                                     // Marked only after the copy, so the copy keeps its code.
                                     // TotalPrice is unchanged by the mark, so the running total
