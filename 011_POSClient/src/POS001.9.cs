@@ -59,7 +59,7 @@ namespace POSClient
             }
 
             if (this.g_DocType.Equals("02") && this.rbTypeCT_The.Checked
-                        && !(this.g_lst_Tragopthe.Where(t1 => t1.l_quantity != 0 && t1.s_Imei_Card == null).Any() || g_DocStatus.Equals("S")))
+                        && this.g_lst_Tragopthe.Where(t1 => t1.l_quantity != 0 && t1.s_Imei_Card == null).Any() && !g_DocStatus.Equals("S"))
             {
                 UltilEffect.f_Notify("Bạn vui lòng kiểm tra lại toàn bộ thông tin thẻ của KH để đảm bảo khớp thông tin chuyển đổi TG cho KH trước khi Lưu đơn hàng", false);
                 return false;
