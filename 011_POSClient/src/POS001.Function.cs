@@ -276,7 +276,7 @@ namespace POSClient
             if (a_EmpCode.Equals("-1"))
             {
                 cboEmployeeName.SelectedValue = "";
-                if (!cboEmployeeName.Items.Contains("NoSale"))
+                if (g_dt_Empl.Select("EmployeeCode = '-1'").Length == 0)
                 {
                     DataRow l_NewRow = g_dt_Empl.NewRow();
                     l_NewRow["CodeAndName"] = "NoSale";
