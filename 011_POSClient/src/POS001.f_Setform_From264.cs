@@ -264,7 +264,10 @@ namespace POSClient
                         else
                         {
                             // Nếu vượt quá thì add vào group
-                            g_ListSplitSOTooLong.Add(lc_List);
+                            if (lc_List.Count > 0)
+                            {
+                                g_ListSplitSOTooLong.Add(lc_List);
+                            }
 
                             // Khởi tạo lại
                             lc_List = new BindingList<Class.DTO_SaleOrderDetail>();
