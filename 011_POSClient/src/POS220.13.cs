@@ -294,7 +294,8 @@ namespace POSClient
                 txtCodeEx.Properties.ReadOnly = false;
                 txtEmployeeCode.Enabled = true;
                 cboEmployeeName.Enabled = true;
-                txtTemplateInvoiceNum.Enabled = true;
+                txtTemplateInvoiceNum.Properties.ReadOnly = false;
+                txtRemark.Properties.ReadOnly = false;
                 // The price type stays disabled in both branches.
                 cboPriceType.Enabled = false;
                 cboPaymentType.Enabled = true;
