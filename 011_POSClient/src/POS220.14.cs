@@ -104,7 +104,7 @@ namespace POSClient
                         ,recordDetailSO.Discount.ToString().Replace(",", "."),recordDetailSO.IsPromotion,recordDetailSO.Unit
                         ,recordDetailSO.TaxPercent,recordDetailSO.InvntItem,recordDetailSO.TaxRate,recordDetailSO.HasSerial
                         ,recordDetailSO.FIFO?0:1,recordDetailSO.ToWarehouseCode,recordDetailSO.ConfirmBook,recordDetailSO.Inventory
-                        ,"","","",""
+                        ,__PromotionCode,"","",""
                         ,recordDetailSO.ConfirmBook
                         ,recordDetailSO.Remark,recordDetailSO.U_AccDim2,recordDetailSO.U_AccDim3
                         ,recordDetailSO.ItemType,recordDetailSO.SoPhieu_BH,""
