@@ -318,7 +318,7 @@ namespace POSClient
                         if (g_ListSODetail[i].HasSerial.Equals("Y"))
                         {
                             l_QtyTotal = l_QtyTotal + g_ListSODetail[i].Quantity;
-                            for (int a = 0; a < l_QtyTotal; a++)
+                            for (int a = 0; a < g_ListSODetail[i].Quantity; a++)
                             {
                                 g_ListImeis.Add(new DTO_IMEIs(
                                                         "",
