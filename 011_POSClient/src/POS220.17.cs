@@ -204,7 +204,7 @@ namespace POSClient
                             {
                                 g_DepositPrice += (item.Cash + item.CardPrice + item.TransferPrice + item.VoucherPrice);
                             }
-                            dt_DepositPrice.Rows.Add(l_DocEntrySplited[i], g_DepositPrice.ToString());
+                            dt_DepositPrice.Rows.Add(l_DocEntrySplited[i], g_DepositPrice.ToString().Replace(",", "."));
                         }
                     }
                     if (dt_DepositPrice.Rows.Count < 1)
