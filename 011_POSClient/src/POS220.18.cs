@@ -506,15 +506,24 @@ namespace POSClient
         {
             if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab)
             {
-                // double.Parse throws on empty or non-numeric text, and there is no catch here.
-                g_ListSOHeader[0].Cash = double.Parse(txtCash.Text);
+                double cash;
+                if (!double.TryParse(txtCash.Text, out cash))
+                {
+                    return;
+                }
+                g_ListSOHeader[0].Cash = cash;
                 f_Calc_AccountingInputPrice();
             }
         }
 
         private void txtCash_Leave(object sender, EventArgs e)
         {
-            g_ListSOHeader[0].Cash = double.Parse(txtCash.Text);
+            double cash;
+            if (!double.TryParse(txtCash.Text, out cash))
+            {
+                return;
+            }
+            g_ListSOHeader[0].Cash = cash;
             f_Calc_AccountingInputPrice();
         }
 
