@@ -39,6 +39,7 @@ namespace POSClient
                 List<DTO_SaleOrderDetail> lstRemove = g_ListSODetail.Where(x => x.IsPromotion || x.ItemCode == "KHUYE001").ToList();
                 // Removal walks the separate ToList result, because removing from g_ListSODetail
                 // while enumerating it would throw.
+                if (!g_DocStatus.Equals("F"))
                 foreach (DTO_SaleOrderDetail en in lstRemove)
                 {
                     g_ListSODetail.Remove(en);
@@ -166,6 +167,7 @@ namespace POSClient
                             else
                             {
                                 //Thêm chi tiết vào list và xóa input order để thêm on order mới
+                                if (templst.Count > 0)
                                 ((System.Collections.ObjectModel.Collection<BindingList<DTO_SaleOrderDetail>>)(g_ListSplitSOTooLong)).Add(templst);
                                 templst = new BindingList<DTO_SaleOrderDetail>();
                                 templst.Add(new DTO_SaleOrderDetail(en.ItemCode, en.ItemName, en.Serial, en.HasSerial, en.Price, en.Discount, en.DiscountInShop, en.Inventory, en.LocationCode,
