@@ -448,7 +448,7 @@ namespace POSClient
 
             // When no row comes back, the focused line gets g_ItemCodeInLine and g_SerialInLine
             // written back where set. g_CheckUpdateItem is then raised and nothing is inserted.
-            if (ltb_Data_Item != null && ltb_Data_Item.Rows.Count == 0)
+            if (ltb_Data_Item == null || ltb_Data_Item.Rows.Count == 0)
             {
                 if (g_ItemCodeInLine != null)
                 {
