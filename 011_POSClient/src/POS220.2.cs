@@ -116,7 +116,7 @@ namespace POSClient
                 {
                     if (String.IsNullOrEmpty(g_ListSODetail[i].ItemCode) || (String.IsNullOrEmpty(g_ListSODetail[k].ItemName)))
                         continue;
-                    if (g_DocType.Equals("05") && g_DocStatus.Equals("O") && g_DocStatus.Equals("N"))
+                    if (g_DocType.Equals("05") && (g_DocStatus.Equals("O") || g_DocStatus.Equals("N")))
                         continue;
                     // Type "04" orders are never merged.
                     if (g_DocType.Equals("04"))
@@ -205,7 +205,7 @@ namespace POSClient
                 DTO_SaleOrderDetail t = sodetail;
                 g_ListSODetail_temp.Add(new DTO_SaleOrderDetail(t.ItemCode, t.ItemName, t.Serial, t.HasSerial, t.Price, t.Discount,t.DiscountInShop,t.Inventory,t.LocationCode,
                                                            t.Quantity, t.TotalPrice, t.Unit, t.Warranty, t.TGBH, t.TaxPercent, t.TaxPrice, t.InvntItem, t.IsPromotion, t.TaxRate, t.ToWarehouseCode, t.FIFO,
-                                                           t.LineID, 0, "", "", t.ConfirmBook, t.IsVoucher, t.IsNoPriceVoucher, t.SplitGroup, t.Remark, "", "", "", "", "", 0, "", ""
+                                                           t.LineID, 0, "", "", t.ConfirmBook, t.IsVoucher, t.IsNoPriceVoucher, t.SplitGroup, t.Remark, "", "", t.ItemType, t.SoPhieu_BH, t.U_VoucherNum, t.IDFormDK, t.DiscountReason, t.Barcode
                                                            , 1, 1, 1, "", "", ""));
                 // The original is removed only after a copy is in the temp list, because the copy
                 // holds the count used for the split.
@@ -221,7 +221,7 @@ namespace POSClient
                                                               g_ListSODetail_temp[i].InvntItem, g_ListSODetail_temp[i].IsPromotion, g_ListSODetail_temp[i].TaxRate, g_ListSODetail_temp[i].ToWarehouseCode, g_ListSODetail_temp[i].FIFO,
                                                               g_ListSODetail_temp[i].LineID, g_ListSODetail_temp[i].Line_In_Invoice_Of_Item, g_ListSODetail_temp[i].InvoiceNum, g_ListSODetail_temp[i].InvoiceSymbol, g_ListSODetail_temp[i].ConfirmBook,
                                                               g_ListSODetail_temp[i].IsVoucher, g_ListSODetail_temp[i].IsNoPriceVoucher, g_ListSODetail_temp[i].SplitGroup, g_ListSODetail_temp[i].Remark
-                                                              , "", "", "", "", "", 0, "", "", 1, 1, 1, "", "", ""));
+                                                              , "", "", g_ListSODetail_temp[i].ItemType, g_ListSODetail_temp[i].SoPhieu_BH, g_ListSODetail_temp[i].U_VoucherNum, g_ListSODetail_temp[i].IDFormDK, g_ListSODetail_temp[i].DiscountReason, g_ListSODetail_temp[i].Barcode, 1, 1, 1, "", "", ""));
                 }
             }
         }
