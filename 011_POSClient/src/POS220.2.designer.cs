@@ -636,7 +636,7 @@ namespace POSClient
             // 
             // dtpDeliveryDate
             // 
-            this.dtpDeliveryDate.CustomFormat = "MM/dd/yyyy hh:mm:ss tt";
+            this.dtpDeliveryDate.CustomFormat = "dd/MM/yyyy";
             this.dtpDeliveryDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpDeliveryDate.Location = new System.Drawing.Point(180, 229);
             this.dtpDeliveryDate.Name = "dtpDeliveryDate";
