@@ -47,10 +47,10 @@ namespace POSClient
                     {
                         for (int i = 0; i < p_ListPromotion.Rows.Count; i++)
                         {
-                            // double.Parse throws if a Discount cell is empty or non-numeric, and
-                            // there is no catch in this handler.
+                            // A Discount cell that is empty or non-numeric counts as 0.
+                            double p_Discount = 0;
                             g_ListPromotion.Add(new DTO_ListPromotions(p_ListPromotion.Rows[i]["DocEntrySO"].ToString(), true, p_ListPromotion.Rows[i]["ItemCode"].ToString(), p_ListPromotion.Rows[i]["ItemPromotionCode"].ToString(), p_ListPromotion.Rows[i]["ItemPromotionName"].ToString(),
-                            "", "", double.Parse(p_ListPromotion.Rows[i]["Discount"].ToString()), p_ListPromotion.Rows[i]["PromotionCode"].ToString(), p_ListPromotion.Rows[i]["PromotionName"].ToString(), 0, "", "", "", 0, false, false, "", "", "", "", "", "", "", ""));
+                            "", "", double.TryParse(p_ListPromotion.Rows[i]["Discount"].ToString(), out p_Discount) ? p_Discount : 0, p_ListPromotion.Rows[i]["PromotionCode"].ToString(), p_ListPromotion.Rows[i]["PromotionName"].ToString(), 0, "", "", "", 0, false, false, "", "", "", "", "", "", "", ""));
                         }
                         POS040 frm = new POS040();
                         frm.f_FormShow_FromPOS001(g_ListPromotion, ItemCodePromotion);
@@ -86,12 +86,13 @@ namespace POSClient
                             if (txtEcomSONum.Text.Equals("") || txtEcomSONum.Text.Equals("0"))
                             {
                                 DataSet p_Result_Cancel = Commond.g_Client.WCF_001_Cancel_SO(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, double.Parse(g_DocEntry), DataUserLogin.s_Username, "");
-                                // A failed cancel returns here and at the ERR_DESC branch, which
-                                // also skips the screen-lock call below. A result table with no
+                                // A failed cancel returns here and at the ERR_DESC branch, after
+                                // making the same screen-lock call as below. A result table with no
                                 // rows falls through to that call.
                                 if (p_Result_Cancel == null || p_Result_Cancel.Tables.Count == 0)
                                 {
                                     UltilEffect.f_Notify("Lỗi hủy đơn hàng hàng", false);
+                                    Commond.g_Client.WCF_COMMON_LockScreen_Openning(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, 0, DataUserLogin.s_Username, "1", int.Parse(txtSONum.Text), "D");
                                     return;
                                 }
                                 DataTable tb = p_Result_Cancel.Tables[0];
@@ -106,6 +107,7 @@ namespace POSClient
                                     else
                                     {
                                         UltilEffect.f_Notify(tb.Rows[0]["ERR_DESC"].ToString(), false);
+                                        Commond.g_Client.WCF_COMMON_LockScreen_Openning(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, 0, DataUserLogin.s_Username, "1", int.Parse(txtSONum.Text), "D");
                                         return;
                                     }
                                 }
