@@ -301,7 +301,7 @@ namespace POSClient
                 string l_Imei = ((TextEdit)sender).Text;
                 // The check also includes the focused row itself. Leaving a row whose serial was
                 // already stored there reports it as a duplicate and clears it.
-                if (g_ListDMH.Any(n => n.Imei.Equals(l_Imei)))
+                if (!string.IsNullOrEmpty(l_Imei) && g_ListDMH.Any(n => n.Imei.Equals(l_Imei)))
                 {
                     UltilEffect.f_Notify("Imei này đã nhập", false);
                     l_Imei = "";
@@ -391,6 +391,7 @@ namespace POSClient
                     else
                     {
                         DataTable dt_CheckImei_System = null;
+                        ((TextEdit)sender).Text = FunctionBounus.Trim_SolteMex2(((TextEdit)sender).Text);
                         dt_CheckImei_System = Commond.g_Client.WCF_Check_Imei_In_System(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, ((TextEdit)sender).Text, g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].Type, "", "");
 
                         double Price = 0;
