@@ -481,6 +481,7 @@ namespace POSClient
 
                                         l_CheckOnHand = true;
                                     }
+                                    break;
                                 }
 
                             }
