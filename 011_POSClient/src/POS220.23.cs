@@ -76,9 +76,14 @@ namespace POSClient
                     l_Str_Where = l_SL_Approval.ToString();
                 }
             }
-            // A digit string above int range, such as "3000000000", makes int.Parse throw
-            // OverflowException.
-            g_ListSODetail[this.gvSODetail.FocusedRowHandle].Quantity_Le = int.Parse(l_Str_Where);
+            // A digit string above int range, such as "3000000000", is treated like other
+            // unusable text and becomes "1".
+            if (!int.TryParse(l_Str_Where, out int l_Quantity))
+            {
+                l_Str_Where = "1";
+                l_Quantity = 1;
+            }
+            g_ListSODetail[this.gvSODetail.FocusedRowHandle].Quantity_Le = l_Quantity;
             (sender as DevExpress.XtraEditors.TextEdit).Text = l_Str_Where;
             // Totals are recalculated before btnTotalPrice.Text is read for the cash amount below.
             f_Calc_TotalPrice_InLine();
