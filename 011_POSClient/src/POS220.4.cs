@@ -72,10 +72,10 @@ namespace POSClient
                     {
                         // int.Parse throws if the Inventory column is empty, DBNull or not
                         // numeric.
-                        if (int.Parse(dt.Rows[0]["Inventory"].ToString()) < g_ListSODetail[i].Quantity + inventory)
+                        if (int.Parse(dt.Rows[0]["Inventory"].ToString()) < inventory)
                         {
                             //QUANTITY REMAIN PROMOTION
-                            a_ListSODetail[i].Inventory = int.Parse(dt.Rows[0]["Inventory"].ToString()) - inventory;
+                            a_ListSODetail[i].Inventory = Math.Max(0, int.Parse(dt.Rows[0]["Inventory"].ToString()) - (inventory - a_ListSODetail[i].Quantity));
 
                             // The split row copies the line but takes the part of the quantity
                             // beyond the remaining stock. Point, salesman and the other trailing
