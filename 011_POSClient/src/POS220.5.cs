@@ -133,7 +133,7 @@ namespace POSClient
                     // Biến lưu độ dài của tên hàng
                     int length_itemname = g_ListSplitSOTooLong[row_index][column_index].ItemName.Length;
                     // Biến lưu độ dài của chuỗi seri
-                    int length_seri = 10 + g_ListSplitSOTooLong[row_index][column_index].Serial.Length;
+                    int length_seri = "Seri : ".Length + g_ListSplitSOTooLong[row_index][column_index].Serial.Length;
                     // Biến lưu độ dài của chuỗi bảo hành + tên bảo hành
                     int length_warranty = 15 + g_ListSplitSOTooLong[row_index][column_index].Warranty.Length;
                     // Biến lưu số dòng của tên hàng hóa
@@ -145,7 +145,7 @@ namespace POSClient
                         row_serial = 1;
                     }
                     // Biến lưu số dòng của bảo hành
-                    int row_warranty = 1;
+                    int row_warranty = g_ListSplitSOTooLong[row_index][column_index].Warranty.Equals("") ? 0 : 1;
                     while (length_itemname > a_Max_Length_1_Row_Invoice)
                     {
                         length_itemname -= a_Max_Length_1_Row_Invoice;
