@@ -163,7 +163,7 @@ namespace POSClient
 
                         g_ListSplitSOTooLong.Add(l_ListSOInDetail);
 
-                        List<DTO_SaleOrderDetail> l_ListCreateNewSO = l_ListDetailBig.Where(p => !p.ItemCode.Equals("*#*#")).ToList();
+                        List<DTO_SaleOrderDetail> l_ListCreateNewSO = l_ListDetailBig.Where(p => p.ItemCode.Equals("*#*#")).ToList();
 
                         foreach (DTO_SaleOrderDetail l_detail in l_ListCreateNewSO)
                         {
@@ -340,7 +340,7 @@ namespace POSClient
             if (a_EmpCode.Equals("-1"))
             {
                 cboEmployeeName.SelectedValue = "";
-                if (!cboEmployeeName.Items.Contains("NoSale"))
+                if (g_dt_Empl.Select("CodeAndName = 'NoSale'").Length == 0)
                 {
                     DataRow dr = g_dt_Empl.NewRow();
                     dr["CodeAndName"] = "NoSale";
