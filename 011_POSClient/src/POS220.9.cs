@@ -419,9 +419,9 @@ namespace POSClient
             {
                 if (string.IsNullOrEmpty(item.ItemPromotionCode))
                 {
-                    // Tìm trong ListSOdetail dòng có itemPromotionCode tương ứng
+                    // Tìm trong ListSOdetail dòng có ItemCode tương ứng
                     var ie = from p in g_ListSODetail
-                             where p.ItemCode == item.ItemPromotionCode
+                             where p.ItemCode == item.ItemCode && p.GroupPromotions == item.GroupPromotions
                              select p;
                     foreach (DTO_SaleOrderDetail pro in ie)
                     {
