@@ -345,7 +345,8 @@ namespace POSClient
         {
             #region Cho sửa lại
             // Every flag ShowingEditor may change is reset here, so each editor opening starts
-            // again from an editable grid.
+            // again from an editable grid. Quantity (SL Tổng) is not among them: the designer
+            // keeps it read-only.
             gvSODetail.Columns["ItemCode"].OptionsColumn.ReadOnly = false;
             gvSODetail.Columns["Serial"].OptionsColumn.ReadOnly = false;
             gvSODetail.Columns["DiscountInShop"].OptionsColumn.ReadOnly = false;
