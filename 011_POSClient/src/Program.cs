@@ -18,6 +18,10 @@ namespace POSClient
         [STAThread]
         static void Main()
         {
+                if (!mutex.WaitOne(TimeSpan.Zero, true))
+                {
+                    return;
+                }
                 // These must run before any form or control is created;
                 // SetCompatibleTextRenderingDefault throws once the first window exists, so keep
                 // them first.
