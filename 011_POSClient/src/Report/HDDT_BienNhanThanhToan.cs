@@ -116,10 +116,10 @@ namespace POSClient.Report
                                                                 a_DocSO
                                                                 );
 
-            // A first table with no rows throws at Rows[0]. A null TongDiemTich makes
+            // A first table with no rows leaves the footer as designed. A null TongDiemTich makes
             // Convert.ToInt32 throw. "n0" adds culture-dependent group separators, e.g. 12345
             // gives "12,345" under en-US.
-            if (_voucherFooterResult.Tables.Count > 0)
+            if (_voucherFooterResult.Tables.Count > 0 && _voucherFooterResult.Tables[0].Rows.Count > 0)
             {
                 lbl_ThongTin.Text = _voucherFooterResult.Tables[0].Rows[0]["ThongTinBill"].ToString();
                 xr_TongDiemTich.Text = Convert.ToInt32(_voucherFooterResult.Tables[0].Rows[0]["TongDiemTich"]).ToString("n0");
@@ -208,7 +208,7 @@ namespace POSClient.Report
                                                                 a_DocSO
                                                                 );
 
-            if (_voucherFooterResult.Tables.Count > 0)
+            if (_voucherFooterResult.Tables.Count > 0 && _voucherFooterResult.Tables[0].Rows.Count > 0)
             {
                 lbl_ThongTin.Text = _voucherFooterResult.Tables[0].Rows[0]["ThongTinBill"].ToString();
             }
@@ -254,7 +254,7 @@ namespace POSClient.Report
                                                                 a_DocSO
                                                                 );
 
-            if (_voucherFooterResult.Tables.Count > 0)
+            if (_voucherFooterResult.Tables.Count > 0 && _voucherFooterResult.Tables[0].Rows.Count > 0)
             {
                 lbl_ThongTin.Text = _voucherFooterResult.Tables[0].Rows[0]["ThongTinBill"].ToString();
             }
