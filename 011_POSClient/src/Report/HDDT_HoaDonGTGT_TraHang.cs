@@ -220,10 +220,10 @@ namespace POSClient.Report
                         // After "tỷ" the scale words cycle back to "nghìn", so a thousand billion
                         // reads "nghìn tỷ".
                         if (i > 3) i = 1;
-                        // A units 1 after tens of 2 or more is written with "một" here. A units 5
+                        // A units 1 after tens of 2 or more is written with "mốt" here. A units 5
                         // after any nonzero tens becomes "lăm", so 15 reads "mười lăm".
                         if ((j == 1) && (k > 1))
-                            found = "một " + found;
+                            found = "mốt " + found;
                         else
                         {
                             if ((j == 5) && (k > 0))
