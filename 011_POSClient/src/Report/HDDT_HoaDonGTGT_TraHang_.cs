@@ -221,7 +221,7 @@ namespace POSClient.Report
                 if (Convert.ToDateTime(a_dt.Rows[0]["NgayKy"]) >= Convert.ToDateTime("2022-07-01 00:00:00.000"))
                 {
                     MauSo.Text = "";
-                    TienBangChu.Text = TienBangChu.Text.Replace("Âm", "Điều chỉnh giảm");
+                    TienBangChu.BeforePrint += delegate { TienBangChu.Text = TienBangChu.Text.Replace("Âm", "Điều chỉnh giảm"); };
                 }
                 else
                     MauSo.Text = "Mẫu số : " + a_dt.Rows[0]["MauSo"].ToString();
