@@ -1238,9 +1238,9 @@ namespace POSClient.Report
             if (dtEbill != null && dtEbill.Rows.Count > 0)
             {
                 lblTenChiNhanh.Text = dtEbill.Rows[0]["TenChiNhanh"].ToString();
-                // Three lines: address, tax code and phone, joined by "\n\r". The label is
+                // Three lines: address, tax code and phone, joined by "\r\n". The label is
                 // multiline but cannot grow, so text beyond its fixed height is cut off.
-                lblDiaChiChiNhanh.Text = dtEbill.Rows[0]["DiaChiChiNhanh"].ToString() + "\n\r" + dtEbill.Rows[0]["MST"].ToString()+ "\n\r" + dtEbill.Rows[0]["SoDienThoaiChiNhanh"].ToString();
+                lblDiaChiChiNhanh.Text = dtEbill.Rows[0]["DiaChiChiNhanh"].ToString() + "\r\n" + dtEbill.Rows[0]["MST"].ToString()+ "\r\n" + dtEbill.Rows[0]["SoDienThoaiChiNhanh"].ToString();
                 
 
                 lblTitle1.Text = dtEbill.Rows[0]["PhieuXuatKhoTitle1"].ToString();
