@@ -138,7 +138,7 @@ namespace POSClient.Report
             this.STT.StylePriority.UseFont = false;
             this.STT.StylePriority.UseTextAlignment = false;
             xrSummary1.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.STT.Summary = xrSummary1;
             this.STT.Text = "01";
             this.STT.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
@@ -671,6 +671,7 @@ namespace POSClient.Report
             Unit.DataBindings.Add("Text", DataSource, "Unit");
             Quantity.DataBindings.Add("Text", DataSource, "Quantity");
             Price.DataBindings.Add("Text", DataSource, "Price");
+            TaxPercent.DataBindings.Add("Text", DataSource, "TaxPercent");
             TaxPrice.DataBindings.Add("Text", DataSource, "TaxPrice_QuantityOne");
             TotalPrice.DataBindings.Add("Text", DataSource, "FinalPrice");
             
