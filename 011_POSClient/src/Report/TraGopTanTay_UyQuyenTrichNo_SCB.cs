@@ -195,7 +195,7 @@ namespace POSClient.Report
             this.ReportFooter.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.xrPanel1});
             this.ReportFooter.Dpi = 254F;
-            this.ReportFooter.HeightF = 7522.105F;
+            this.ReportFooter.HeightF = 2407.791F;
             this.ReportFooter.Name = "ReportFooter";
             // 
             // xrPanel1
