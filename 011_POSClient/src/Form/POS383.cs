@@ -467,7 +467,7 @@ namespace POSClient.Form
                 //Kiểm tra ngày sau hoặc bằng ngày hiện tại
                 //Status của save là tạo mới
                 // Nếu lúc sửa không cần xử lý kiểm tra 
-                if (cboTrangThai.EditValue != "1")
+                if (Convert.ToString(cboTrangThai.EditValue) != "1")
                     return;
 
                 // Both dates are formatted with "d" and parsed back, so only the calendar day is
@@ -563,6 +563,7 @@ namespace POSClient.Form
             }
             catch (Exception ex)
             {
+                POSClient.Class.UltilEffect.f_Close_WaitForm();
                 POSClient.Class.UltilEffect.f_Notify(ex.Message, false);
                 POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.Message);
             }
