@@ -2339,6 +2339,21 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void RebateVoucherSavedAndAllocatedCannotBeAllocatedAgain()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_PhanBoRebate_ItemClick", ribb, null);
+            POS380 allocation = ribb.MdiChildren.OfType<POS380>().Single();
+            // Programme 1 chosen fills the voucher; Lưu saves it as 7001, then Phân bổ allocates it.
+            Field<BaseEdit>(allocation, "slk_MaCTRebate").EditValue = "1";
+            Call(allocation, "btnLuu_Click", allocation, EventArgs.Empty);
+            Assert.Equal("7001", Field<Control>(allocation, "txtSoPhieuPhanBo").Text);
+            Call(allocation, "btnPhanBo_Click", allocation, EventArgs.Empty);
+            Assert.EndsWith("Phân bổ rebate thành công", Commond.g_List_Notification_History.Last().Content);
+            Assert.False(Field<Control>(allocation, "btnPhanBo").Enabled);
+        }
+
+        [Fact]
         public void UsedDeviceRatioSavedIsListedBySearchWithTheRatesTyped()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
