@@ -2354,6 +2354,27 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AssemblyRequestProductSearchFindingNothingHandsBackNoItemOfTheSearchBefore()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "btn_TaoYeuCauLapRapPC_ItemClick", ribb, null);
+            POS383 requests = ribb.MdiChildren.OfType<POS383>().Single();
+            Field<DevExpress.XtraTab.XtraTabControl>(requests, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(requests, "tabTimKiem");
+            // "PC1" typed into the search tab's product box finds the PCs; "XYZ" then finds none, and Enter in the popup picks nothing.
+            Control product = Field<Control>(requests, "txt_SanPham_Sreach");
+            POS382 popup = Field<POS382>(requests, "l_formPOS382");
+            product.Text = "PC1";
+            Call(requests, "timer_TimSanPham_Search_Tick", requests, EventArgs.Empty);
+            Assert.Equal(2, Field<GridView>(popup, "gV_SanPham").RowCount);
+            product.Text = "XYZ";
+            Call(requests, "timer_TimSanPham_Search_Tick", requests, EventArgs.Empty);
+            Assert.Equal(0, Field<GridView>(popup, "gV_SanPham").RowCount);
+            Call(popup, "gV_SanPham_KeyDown", Field<GridView>(popup, "gV_SanPham"), new KeyEventArgs(Keys.Enter));
+            Assert.Equal("XYZ", product.Text);
+            Assert.Equal("", Field<Control>(requests, "txt_TenSanPham_Sreach").Text);
+        }
+
+        [Fact]
         public void UsedDeviceRatioSavedIsListedBySearchWithTheRatesTyped()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
