@@ -3019,7 +3019,7 @@ namespace Program.Tests
                 Call(devices, "btnUpdate_Click", devices, EventArgs.Empty);
             }
             Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Thêm định nghĩa thiết bị kỹ thuật thành công"));
-            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Mã item đã tồn tại!"));
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Mã item SV0003 đã tồn tại!"));
             Func<IEnumerable<string>> listed = () => Enumerable.Range(0, rows.RowCount).Select(r => Convert.ToString(rows.GetRowCellValue(r, "ItemCode")));
             Call(devices, "btnSearch_Click", devices, EventArgs.Empty);
             Assert.Equal(new[] { "SV0001", "SV0002", "SV0003" }, listed());
