@@ -140,6 +140,21 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void SeedUserCanClickTheItemsTheRulesAllowAndNoOther()
+        {
+            Ribb ribb = Relogin("10002", "pos456", dialog =>
+            {
+                if (dialog is POS070) Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+                else dialog.Close();
+            });
+
+            // 10002's rules name Tìm đơn hàng and Xem tồn kho, not Tạo đơn hàng.
+            Assert.False(Field<BarItem>(ribb, "mnBanHang").Enabled);
+            Assert.True(Field<BarItem>(ribb, "mnSearchSO").Enabled);
+            Assert.True(Field<BarItem>(ribb, "mnViewInventory").Enabled);
+        }
+
+        [Fact]
         public void UserWithThreeShopsPicksOne()
         {
             bool picked = false;
