@@ -3002,6 +3002,23 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void RemoteAreaSurchargeSetBeforeAnySearchChangesNothingAndAfterOneFillsEachRow()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnDinhNghiaVSVX_ItemClick", ribb, null);
+            POS385 surcharges = ribb.MdiChildren.OfType<POS385>().Single();
+            // Đặt of 15000 with no row listed yet, then again after Xem phí vùng xa of Nhất Tín.
+            Field<Control>(surcharges, "txtCommonFee").Text = "15000";
+            Call(surcharges, "btn_Common_Click", surcharges, EventArgs.Empty);
+            GridView rows = Field<GridView>(surcharges, "gvVungXa");
+            Assert.Equal(0, rows.RowCount);
+            Field<ComboBox>(surcharges, "cboNvc").SelectedValue = "FS";
+            Call(surcharges, "btnSearch_Click", surcharges, EventArgs.Empty);
+            Call(surcharges, "btn_Common_Click", surcharges, EventArgs.Empty);
+            Assert.Equal(new[] { "SH001 15000", "SH002 15000" }, Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "MaShop") + " " + rows.GetRowCellValue(r, "CuocPhi")));
+        }
+
+        [Fact]
         public void TechnicalDeviceDefinedIsRefusedWhenDefinedAgainStaysGoneOnceDeletedAndIsDefinedAgain()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
