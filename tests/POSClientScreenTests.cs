@@ -303,6 +303,41 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void InstalmentContractTypedStaysWhenTheOrderTypeChangeIsAnsweredNo()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
+            });
+            Call(ribb, "mnBanHang_ItemClick", ribb, null);
+            timer.Stop();
+            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            // Bán trả góp chosen (Yes to the question), an item, its contract number and ID card typed.
+            ComboBox type = Field<ComboBox>(order, "cboSOType");
+            Call(order, "cboSOType_Enter", type, EventArgs.Empty);
+            timer = AnswerYes();
+            type.SelectedValue = "02";
+            timer.Stop();
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            lines.ShowEditor();
+            ((ButtonEdit)lines.ActiveEditor).Text = "SP0002";
+            Call(order, "repositoryItemButtonEdit6_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            Field<Control>(order, "txtContractNumber").Text = "HD0001";
+            Field<Control>(order, "txtCMND").Text = "079123456789";
+            // Another type chosen, then No to the question: the type and what was typed stay.
+            Call(order, "cboSOType_Enter", type, EventArgs.Empty);
+            timer = AnswerDialogs(dialog => dialog.Controls.Find("btnUnaccept", true).OfType<Button>().Single().PerformClick());
+            type.SelectedValue = "01";
+            timer.Stop();
+
+            Assert.Equal("02", type.SelectedValue);
+            Assert.Equal("HD0001", Field<Control>(order, "txtContractNumber").Text);
+            Assert.Equal("079123456789", Field<Control>(order, "txtCMND").Text);
+            Assert.Equal("SP0002", lines.GetRowCellValue(0, "ItemCode"));
+        }
+
+        [Fact]
         public void SavedOrderReloadsAsTheNewOrderHoldingTheTypedLineAndNoOtherItemsPromotion()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
