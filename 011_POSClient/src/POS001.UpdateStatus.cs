@@ -41,6 +41,8 @@ namespace POSClient
                     btnView_CTTragop.Enabled = false;
                     txtContractNumber.ReadOnly = true;
                     txtCMND.ReadOnly = true;
+                    txtLaiSuat.Properties.ReadOnly = true;
+                    txtKyHan.Properties.ReadOnly = true;
                     txtTraTruoc.Properties.ReadOnly = true;
                     // With switch "2" set to Y, the fields locked just above are opened again for
                     // manual entry. The lock has to come first so this can override it.
@@ -59,6 +61,9 @@ namespace POSClient
                     txtCMND.Text = "";
                     txtLaiSuat.Text = "0";
                     txtTraTruoc.Text = "0";
+                    txtKyHan.Text = "0";
+                    g_KhoanVayTraGop = 0;
+                    txtKhoanVayTraGop.Text = g_KhoanVayTraGop.ToString("N0");
 
                     // The parameter table is sent as JSON and the reply comes back as a JSON
                     // DataTable. Only the first returned row is used.
@@ -107,6 +112,9 @@ namespace POSClient
                     txtCMND.Text = "";
                     txtLaiSuat.Text = "0";
                     txtTraTruoc.Text = "0";
+                    txtKyHan.Text = "0";
+                    g_KhoanVayTraGop = 0;
+                    txtKhoanVayTraGop.Text = g_KhoanVayTraGop.ToString("N0");
 
                     DataTable dt_Parameters = new ServiceAll().DataParameter();
                     dt_Parameters.Rows.Add(new Object[] { "@CardCode", g_CusPhone });
@@ -139,6 +147,9 @@ namespace POSClient
                     txtCMND.Text = "";
                     txtLaiSuat.Text = "0";
                     txtTraTruoc.Text = "0";
+                    txtKyHan.Text = "0";
+                    g_KhoanVayTraGop = 0;
+                    txtKhoanVayTraGop.Text = g_KhoanVayTraGop.ToString("N0");
                     // In this branch and the next, the loan amount field is also locked, so
                     // KhoanVay can only come from the lookup.
                     txtKhoanVayTraGop.Properties.ReadOnly = true;
@@ -171,6 +182,9 @@ namespace POSClient
                     txtCMND.Text = "";
                     txtLaiSuat.Text = "0";
                     txtTraTruoc.Text = "0";
+                    txtKyHan.Text = "0";
+                    g_KhoanVayTraGop = 0;
+                    txtKhoanVayTraGop.Text = g_KhoanVayTraGop.ToString("N0");
                     txtKhoanVayTraGop.Properties.ReadOnly = true;
 
                     DataTable dt_Get_UpToMpos_OL = Commond.g_Client.WCF_Get_TraGop(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, g_CusPhone, "3");
@@ -199,6 +213,9 @@ namespace POSClient
                     txtCMND.Text = "";
                     txtLaiSuat.Text = "0";
                     txtTraTruoc.Text = "0";
+                    txtKyHan.Text = "0";
+                    g_KhoanVayTraGop = 0;
+                    txtKhoanVayTraGop.Text = g_KhoanVayTraGop.ToString("N0");
 
                     DataTable dt_Parameters = new ServiceAll().DataParameter();
                     dt_Parameters.Rows.Add(new Object[] { "@CardCode", g_CusPhone });
