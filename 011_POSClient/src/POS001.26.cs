@@ -205,7 +205,8 @@ namespace POSClient
                 }
                 else
                 {
-                  this.g_ListSplitSOTooLong.Add(bindingList2);
+                  if (bindingList2.Count > 0)
+                    this.g_ListSplitSOTooLong.Add(bindingList2);
                   bindingList2 = new BindingList<DTO_SaleOrderDetail>();
                   bindingList2.Add(new DTO_SaleOrderDetail(ob.ItemCode, ob.ItemName, ob.Serial, ob.HasSerial, ob.Price, ob.Discount, ob.DiscountInShop, ob.Inventory, ob.LocationCode, ob.Quantity, ob.TotalPrice, ob.Unit, ob.Warranty, ob.TGBH, ob.TaxPercent, ob.TaxPrice, ob.InvntItem, ob.IsPromotion, ob.TaxRate, ob.ToWarehouseCode, ob.FIFO, ob.LineID, ob.Line_In_Invoice_Of_Item, "", "", 0, false, false, "", "", "", "", "", "", "", 0, "", "", 1, 1, 1, "", "", ""));
                   num9 = ob.Line_In_Invoice_Of_Item;
