@@ -3868,6 +3868,24 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void InstalmentPartnerWithNoContractKeepsNoLoanOfTheOneBefore()
+        {
+            // Bán hàng's instalment partner 1556545 finds the customer's contract (12 months, a 15,000,000 loan); partner 15322484 finds none, and its term and loan are 0.
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Timer timer = AnswerDialogs(dialog => { });
+            Call(ribb, "mnBanHang_ItemClick", ribb, null);
+            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            SearchLookUpEdit partner = Field<SearchLookUpEdit>(order, "cboDepositCompany");
+            partner.EditValue = "1556545";
+            Assert.Equal(15000000d, Field<double>(order, "g_KhoanVayTraGop"));
+            partner.EditValue = "15322484";
+            timer.Stop();
+            Assert.Equal("0", Field<TextEdit>(order, "txtKyHan").Text);
+            Assert.Equal("0", Field<TextEdit>(order, "txtKhoanVayTraGop").Text);
+            Assert.Equal(0d, Field<double>(order, "g_KhoanVayTraGop"));
+        }
+
+        [Fact]
         public void ShopStaffListsHoldTheCashierWhoLogsInThere()
         {
             // 10004 Dang Thi Hoa logs in at SH001: Bán hàng's staff combo (the HR answer), Xác nhận tiền's Báo cáo lịch sử (the shop's staff) and Tìm máy cũ's Nhân viên định giá name her.
