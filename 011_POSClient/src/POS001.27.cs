@@ -91,6 +91,8 @@ namespace POSClient
                 {
                     for (int i = 0; i < dtPromotion.Rows.Count; i++)
                     {
+                        // A Discount cell that is empty or non-numeric counts as 0.
+                        double l_Discount = 0;
                         g_ListPromotion.Add(new DTO_ListPromotions(
                             dtPromotion.Rows[i]["DocEntrySO"].ToString(), true,
                             dtPromotion.Rows[i]["ItemCode"].ToString(),
@@ -98,7 +100,7 @@ namespace POSClient
                             dtPromotion.Rows[i]["ItemPromotionName"].ToString(),
                             "",
                             "",
-                            double.Parse(dtPromotion.Rows[i]["Discount"].ToString()),
+                            double.TryParse(dtPromotion.Rows[i]["Discount"].ToString(), out l_Discount) ? l_Discount : 0,
                             dtPromotion.Rows[i]["PromotionCode"].ToString(),
                             dtPromotion.Rows[i]["PromotionName"].ToString(),
                             0, "", "", "", 0, false, false, "", "", "", "", "", "", "", "")
