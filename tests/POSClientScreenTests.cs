@@ -851,6 +851,35 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void VinamilkOrderQuantityTooLongForANumberCountsAsOneUnit()
+        {
+            Ribb ribb = ShownMainWindow("10003", "pos789");
+            // The customer dialog finds 100001 by phone and takes it; the line is scanned by its barcode.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
+            });
+            Call(ribb, "btnCreateSO_ZENLARIX_ItemClick", ribb, null);
+            POSClient.POS220 order = ribb.MdiChildren.OfType<POSClient.POS220>().Single();
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            lines.ShowEditor();
+            ButtonEdit cell = (ButtonEdit)lines.ActiveEditor;
+            cell.Text = "8934673100011";
+            Call(order, "btn_Barcode_Inline_KeyDown", cell, new KeyEventArgs(Keys.Enter));
+            lines.FocusedRowHandle = 0;
+            lines.FocusedColumn = lines.Columns["Quantity_Le"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            TextEdit quantity = (TextEdit)lines.ActiveEditor;
+            quantity.Text = "3000000000";
+            timer.Stop();
+
+            // A digit string beyond int range counts as one unit, as other unusable text does.
+            Assert.Equal("1", quantity.Text);
+            Assert.Equal(1, Convert.ToInt32(lines.GetRowCellValue(0, "Quantity_Le")));
+        }
+
+        [Fact]
         public void VcbAuthorisationPrintsItsAuthorisationAndSignatureChangePages()
         {
             Relogin("10001", "pos123", dialog => dialog.Close());
