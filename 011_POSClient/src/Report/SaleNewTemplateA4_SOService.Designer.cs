@@ -123,7 +123,7 @@ namespace POSClient.Report
             this.STT.Name = "STT";
             this.STT.StylePriority.UseFont = false;
             xrSummary1.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.STT.Summary = xrSummary1;
             this.STT.Text = "STT";
             this.STT.Weight = 0.15865527342391308D;
