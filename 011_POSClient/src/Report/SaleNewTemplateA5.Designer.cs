@@ -116,7 +116,7 @@ namespace POSClient.Report
             this.STT.StylePriority.UseFont = false;
             this.STT.StylePriority.UseTextAlignment = false;
             xrSummary1.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.STT.Summary = xrSummary1;
             this.STT.Text = "01";
             this.STT.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopCenter;
