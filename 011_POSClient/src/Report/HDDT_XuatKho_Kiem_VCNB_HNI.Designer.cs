@@ -1004,7 +1004,7 @@ namespace POSClient.Report
             if (dtEbill != null && dtEbill.Rows.Count > 0)
             {
                 lblTenChiNhanh.Text = dtEbill.Rows[0]["TenChiNhanh"].ToString();
-                lblDiaChiChiNhanh.Text = dtEbill.Rows[0]["DiaChiChiNhanh"].ToString()+"\n\r"+ dtEbill.Rows[0]["MST"].ToString()+"\n\r"+ dtEbill.Rows[0]["SoDienThoaiChiNhanh"].ToString();
+                lblDiaChiChiNhanh.Text = dtEbill.Rows[0]["DiaChiChiNhanh"].ToString()+"\r\n"+ dtEbill.Rows[0]["MST"].ToString()+"\r\n"+ dtEbill.Rows[0]["SoDienThoaiChiNhanh"].ToString();
                 lblTitle1.Text = dtEbill.Rows[0]["PhieuXuatKhoTitle1"].ToString();
                 lblTitle2.Text = dtEbill.Rows[0]["PhieuXuatKhoTitle2"].ToString();
                 lblMauSoLabel.Text = dtEbill.Rows[0]["MauSoLabel"].ToString();
