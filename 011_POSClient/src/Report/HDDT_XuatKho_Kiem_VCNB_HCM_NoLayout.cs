@@ -24,7 +24,7 @@ namespace POSClient.Report
                 lblTenChiNhanh.Text = dtEbill.Rows[0]["TenChiNhanh"].ToString();
 
                 // Puts address, tax code and phone on separate lines of the multiline label.
-                lblDiaChiChiNhanh.Text = dtEbill.Rows[0]["DiaChiChiNhanh"].ToString() + "\n\r" + dtEbill.Rows[0]["MST"].ToString() + "\n\r" + dtEbill.Rows[0]["SoDienThoaiChiNhanh"].ToString();
+                lblDiaChiChiNhanh.Text = dtEbill.Rows[0]["DiaChiChiNhanh"].ToString() + "\r\n" + dtEbill.Rows[0]["MST"].ToString() + "\r\n" + dtEbill.Rows[0]["SoDienThoaiChiNhanh"].ToString();
 
                 lblTitle1.Text = dtEbill.Rows[0]["PhieuXuatKhoTitle1"].ToString();
                 lblTitle2.Text = dtEbill.Rows[0]["PhieuXuatKhoTitle2"].ToString();
