@@ -162,7 +162,7 @@ namespace POSClient.Report
                         i++;
                         if (i > 3) i = 1;
                         if ((Hang == 1) && (Chuc > 1))
-                            KetQua = "một " + KetQua;
+                            KetQua = "mốt " + KetQua;
                         else
                         {
                             // A units 5 after a nonzero tens digit reads "lăm". For example, 15
