@@ -161,9 +161,9 @@ namespace POSClient.Report
                         //continue with number 1 and 2
                         if ((_Numb == 1) && (_Numb_2 > 1))
                         {
-                            // After a tens digit of 2 or more, a ones digit of 1 is written "một".
-                            // For example, 21 gives "hai mươi một".
-                            result = "một " + result;
+                            // After a tens digit of 2 or more, a ones digit of 1 is written "mốt".
+                            // For example, 21 gives "hai mươi mốt".
+                            result = "mốt " + result;
                         }
                         else
                         {
