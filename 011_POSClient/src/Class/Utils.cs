@@ -623,7 +623,7 @@ namespace POSClient.Class
                         if (j > 3) j = 1;
 
                         if ((i1 == 1) && (i2 > 1))
-                            s1 = "một " + s1;
+                            s1 = "mốt " + s1;
                         else
                             if ((i1 == 5) && (i2 > 0))
                             s1 = "lăm " + s1;
