@@ -64,7 +64,7 @@ namespace CRMClient.Class
                         // "triệu tỷ" and so on.
                         if (i > 3) i = 1;
                         if ((Chuc == 1) && (Tram > 1))
-                            Text = "một " + Text;
+                            Text = "mốt " + Text;
                         else
                             if ((Chuc == 5) && (Tram > 0))
                             Text = "lăm " + Text;
