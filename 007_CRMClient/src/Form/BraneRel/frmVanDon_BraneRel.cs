@@ -205,7 +205,10 @@ namespace CRMClient.Form.BraneRel
         private void SplitAddress(string strMultiline, DevExpress.XtraReports.UI.XRLabel lbl, int lblWidth, string sUserFor = "Address")
         {
             //http://stackoverflow.com/questions/858969/splitting-a-text-to-fit-inside-a-rectangle
-            string[] strArr = WrapText(strMultiline, GetDC(GetDesktopWindow()), Font, lblWidth);
+            IntPtr hWndDesktop = GetDesktopWindow();
+            IntPtr hdc = GetDC(hWndDesktop);
+            string[] strArr = WrapText(strMultiline, hdc, Font, lblWidth);
+            ReleaseDC(hWndDesktop, hdc);
             // WrapText always returns at least one element, even for empty text, so index 0 is
             // always present.
             lbl.Text = strArr[0];
@@ -244,6 +247,9 @@ namespace CRMClient.Form.BraneRel
 
         [DllImport("user32.dll")]
         public static extern IntPtr GetDC(IntPtr ptr);
+
+        [DllImport("user32.dll")]
+        public static extern int ReleaseDC(IntPtr hWnd, IntPtr hDC);
         /// <summary>
         /// Greedy word wrap: words are added while the measured width stays within
         /// textWidthInLoMetric, and each full line is separated by '\n'. For empty text the result
