@@ -114,7 +114,7 @@ namespace POSClient
                     continue;
                 for (int i = 0; i < g_ListSODetail.Count; i++)
                 {
-                    if (String.IsNullOrEmpty(g_ListSODetail[i].ItemCode) || (String.IsNullOrEmpty(g_ListSODetail[k].ItemName)))
+                    if (String.IsNullOrEmpty(g_ListSODetail[i].ItemCode) || (String.IsNullOrEmpty(g_ListSODetail[i].ItemName)))
                         continue;
                     if (g_DocType.Equals("05") && (g_DocStatus.Equals("O") || g_DocStatus.Equals("N")))
                         continue;
