@@ -880,6 +880,34 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void VinamilkOrderCashClearedAndLeftKeepsTheAmountTakenTillAnotherIsTyped()
+        {
+            Ribb ribb = ShownMainWindow("10003", "pos789");
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
+            });
+            Call(ribb, "btnCreateSO_ZENLARIX_ItemClick", ribb, null);
+            POSClient.POS220 order = ribb.MdiChildren.OfType<POSClient.POS220>().Single();
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            lines.ShowEditor();
+            ButtonEdit cell = (ButtonEdit)lines.ActiveEditor;
+            cell.Text = "8934673100011";
+            Call(order, "btn_Barcode_Inline_KeyDown", cell, new KeyEventArgs(Keys.Enter));
+            timer.Stop();
+            TextEdit cash = Field<TextEdit>(order, "txtCash");
+            string taken = Field<Control>(order, "txtTakePrice").Text;
+
+            // The cleared cash box left changes nothing; the amount typed next is the amount taken.
+            cash.Text = "";
+            Call(order, "txtCash_Leave", cash, EventArgs.Empty);
+            Assert.Equal(taken, Field<Control>(order, "txtTakePrice").Text);
+            cash.Text = "20000";
+            Call(order, "txtCash_Leave", cash, EventArgs.Empty);
+            Assert.Equal(20000d, double.Parse(Field<Control>(order, "txtTakePrice").Text));
+        }
+
+        [Fact]
         public void VcbAuthorisationPrintsItsAuthorisationAndSignatureChangePages()
         {
             Relogin("10001", "pos123", dialog => dialog.Close());
