@@ -397,7 +397,7 @@ namespace POSClient
                         continue;
                     }
                     // bỏ qua đoạn check này
-                    if (this.g_DocType.Equals("05") && this.g_DocStatus.Equals("O") && this.g_DocStatus.Equals("N"))
+                    if (this.g_DocType.Equals("05") && (this.g_DocStatus.Equals("O") || this.g_DocStatus.Equals("N")))
                     {
                         continue;
                     }
