@@ -426,6 +426,43 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void SaleFinishedOnAPaperInvoiceListsItsInvoiceOnceInThePrintCentre()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Paid in the cash the payment dialog proposes and finished in the print centre, whose list of invoices is read then.
+            DataTable bills = null;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
+                else if (dialog is POS020) Call(dialog, "btnOK_Click", dialog, EventArgs.Empty);
+                else if (dialog is POS083)
+                {
+                    // The paper invoice's number and symbol typed in for the order.
+                    foreach (DTO_InputInvoice invoice in Field<BindingList<DTO_InputInvoice>>(dialog, "g_ListInputInv"))
+                    {
+                        invoice.InvoiceNum = "0000999";
+                        invoice.InvoiceSymbol = "AA/26E";
+                    }
+                    Call(dialog, "simpleButton1_Click", dialog, EventArgs.Empty);
+                }
+                else if (dialog is POS039)
+                {
+                    Call(dialog, "f_Finish");
+                    bills = ((POS039)dialog).g_dtBill_EinvDone;
+                }
+            });
+            POSClient.POS001 order = SavedOrder(ribb, "SP0001");
+            // Hóa đơn phôi giấy: the finish itself answers the invoice of the order's one entry.
+            Field<ComboBox>(order, "cboPrintType").SelectedValue = "1";
+            Call(order, "btnPrintSO_Click", order, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Đã hoàn tất đơn hàng"));
+            DataRow bill = Assert.Single(bills.Rows.Cast<DataRow>());
+            Assert.Equal(Field<Control>(order, "txtNuBill").Text, bill["U_NuBill"]);
+        }
+
+        [Fact]
         public void GiftVoucherRefundsListTheDatasRefundsAloneAfterASaleThatUsedNoVoucher()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
