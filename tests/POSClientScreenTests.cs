@@ -463,6 +463,25 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void SaleSavedWithItsGiftTakenSavesTheGiftLineUnderItsPromotion()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Customer 100001 and the first IMEI as the order takes them; its gift is taken in the promotion picker.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
+                else if (dialog is POS020) Call(dialog, "btnOK_Click", dialog, EventArgs.Empty);
+                else if (dialog is POS006) Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+            });
+            SavedOrder(ribb, "SP0001");
+            timer.Stop();
+
+            // The gift, Op lung A10 of promotion KM2612, is saved under that promotion.
+            System.Data.DataRow gift = ((System.Data.DataTable)Server.LastCall("pos", "WCF_InsertSODetail_New")["tbl_SODetail"]).Rows.Cast<System.Data.DataRow>().Single(r => "SP0002".Equals(r["ItemCode"]));
+            Assert.Equal("KM2612", gift["PromotionCode"]);
+        }
+
+        [Fact]
         public void GiftVoucherRefundsListTheDatasRefundsAloneAfterASaleThatUsedNoVoucher()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
