@@ -216,8 +216,8 @@ namespace POSClient
                 for (int j = 0; j < g_ListSODetail_temp[i].Quantity; j++)
                 {
                     g_ListSODetail.Add(new DTO_SaleOrderDetail(g_ListSODetail_temp[i].ItemCode, g_ListSODetail_temp[i].ItemName, g_ListSODetail_temp[i].Serial,
-                                                               g_ListSODetail_temp[i].HasSerial, g_ListSODetail_temp[i].Price, g_ListSODetail_temp[i].Discount, g_ListSODetail_temp[i].DiscountInShop, g_ListSODetail_temp[i].Inventory, g_ListSODetail_temp[i].LocationCode,
-                                                              1, g_ListSODetail_temp[i].TotalPrice, g_ListSODetail_temp[i].Unit, g_ListSODetail_temp[i].Warranty, g_ListSODetail_temp[i].TGBH, g_ListSODetail_temp[i].TaxPercent, g_ListSODetail_temp[i].TaxPrice,
+                                                               g_ListSODetail_temp[i].HasSerial, g_ListSODetail_temp[i].Price, g_ListSODetail_temp[i].Discount / g_ListSODetail_temp[i].Quantity, g_ListSODetail_temp[i].DiscountInShop / g_ListSODetail_temp[i].Quantity, g_ListSODetail_temp[i].Inventory, g_ListSODetail_temp[i].LocationCode,
+                                                              1, g_ListSODetail_temp[i].TotalPrice / g_ListSODetail_temp[i].Quantity, g_ListSODetail_temp[i].Unit, g_ListSODetail_temp[i].Warranty, g_ListSODetail_temp[i].TGBH, g_ListSODetail_temp[i].TaxPercent, g_ListSODetail_temp[i].TaxPrice / g_ListSODetail_temp[i].Quantity,
                                                               g_ListSODetail_temp[i].InvntItem, g_ListSODetail_temp[i].IsPromotion, g_ListSODetail_temp[i].TaxRate, g_ListSODetail_temp[i].ToWarehouseCode, g_ListSODetail_temp[i].FIFO,
                                                               g_ListSODetail_temp[i].LineID, g_ListSODetail_temp[i].Line_In_Invoice_Of_Item, g_ListSODetail_temp[i].InvoiceNum, g_ListSODetail_temp[i].InvoiceSymbol, g_ListSODetail_temp[i].ConfirmBook,
                                                               g_ListSODetail_temp[i].IsVoucher, g_ListSODetail_temp[i].IsNoPriceVoucher, g_ListSODetail_temp[i].SplitGroup, g_ListSODetail_temp[i].Remark
