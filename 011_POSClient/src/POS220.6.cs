@@ -154,7 +154,7 @@ namespace POSClient
                                            l_ListDetailBig[i].Discount, l_ListDetailBig[i].DiscountInShop, l_ListDetailBig[i].Inventory,
                                            l_ListDetailBig[i].LocationCode, l_ListDetailBig[i].Quantity, l_ListDetailBig[i].TotalPrice, l_ListDetailBig[i].Unit,
                                            l_ListDetailBig[i].Warranty, l_ListDetailBig[i].TGBH, l_ListDetailBig[i].TaxPercent, l_ListDetailBig[i].TaxPrice,
-                                           l_ListDetailBig[i].InvntItem, l_ListDetailBig[i].IsPromotion, l_ListDetailBig[i].TaxRate, l_ListDetailBig[i].ToWarehouseCode, l_ListDetailBig[i].FIFO, l_ListDetailBig[i].LineID, 0));
+                                           l_ListDetailBig[i].InvntItem, l_ListDetailBig[i].IsPromotion, l_ListDetailBig[i].TaxRate, l_ListDetailBig[i].ToWarehouseCode, l_ListDetailBig[i].FIFO, l_ListDetailBig[i].LineID, l_ListDetailBig[i].Line_In_Invoice_Of_Item));
                                     l_ListDetailBig[i].ItemCode = "*#*#";
                                     l_TotalMinus = l_TotalMinus + l_ListDetailBig[i].TotalPrice;
                                 }
