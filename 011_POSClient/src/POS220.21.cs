@@ -385,6 +385,9 @@ namespace POSClient
                             obj.TaxPrice = 0;
                             obj.TotalPrice = 0;
                         }
+                        f_Calc_TotalPrice_InLine();
+                        f_Calc_TotalPrice();
+                        f_Calc_AccountingInputPrice();
                         g_Tabed = false;
                         return;
                     }
