@@ -413,9 +413,14 @@ namespace POSClient
                     }
                 }
 
-                // A digit string beyond int range matches the pattern above, but int.Parse throws
-                // OverflowException on it.
-                g_ListSODetail[gvSODetail.FocusedRowHandle].Quantity = int.Parse(l_Value);
+                // A digit string beyond int range matches the pattern above; it is treated like other
+                // unusable text and becomes "1".
+                if (!int.TryParse(l_Value, out int l_Quantity))
+                {
+                    l_Value = "1";
+                    l_Quantity = 1;
+                }
+                g_ListSODetail[gvSODetail.FocusedRowHandle].Quantity = l_Quantity;
                 ((TextEdit)sender).Text = l_Value;
 
                 // Same recalculation and reset sequence as after a line delete.
