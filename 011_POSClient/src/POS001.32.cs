@@ -63,6 +63,7 @@ namespace POSClient
                     g_Tabed = false;
                     return;
                 }
+                ((TextEdit)sender).Text = ((TextEdit)sender).Text.Trim_SolteMex2();
                 DataTable l_dtResult = Commond.g_Client.WCF_Check_Imei_In_System(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service,
                                 ((TextEdit)sender).Text, g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].Type, g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemCode, DataUserLogin.s_U_SH_TYPE);
     
