@@ -288,7 +288,7 @@ namespace POSClient
                         return;
                     if (g_Type_ReturnSO.Equals("9") && !g_DocMap.Equals("") && g_NumSO.Equals(""))
                         return;
-                    if (g_Type_ReturnSO.Equals("9") && ((ComboBox)cboSaleChannel).SelectedValue.Equals("B02"))
+                    if (g_Type_ReturnSO.Equals("9") && ((ComboBox)cboSaleChannel).SelectedValue != null && ((ComboBox)cboSaleChannel).SelectedValue.Equals("B02"))
                         return;
 
                     if (g_Type_ReturnSO.Equals("10") && !g_DocMap.Equals(""))
