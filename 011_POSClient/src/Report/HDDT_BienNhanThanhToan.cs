@@ -70,9 +70,9 @@ namespace POSClient.Report
             }
 
             // a_DocType and _typeReturnSO must not be null here, because Equals is called on them.
-            // The discount line prints only for doc type "02" when the return type is not "09" and
+            // The discount line prints only for doc type "02" when the return type is not "9" and
             // _nhatragop is 0.
-            if (a_DocType.Equals("02") && !_typeReturnSO.Equals("09") && _nhatragop.Equals(0))
+            if (a_DocType.Equals("02") && !_typeReturnSO.Equals("9") && _nhatragop.Equals(0))
             {
                 lbl_PhieuGiamGia.Text = "Tặng Quý khách mã giảm giá 50,000đ mua các sản phẩm PK/DV (trừ thẻ nạp) đơn hàng từ 100.000đ khi đóng tiền trả góp hàng tháng.";
                 lbl_PhieuGiamGia.Visible = true;
