@@ -214,7 +214,7 @@ namespace POSClient
                                 DTO_SalePaymentInfomation dto = item;
                                 g_DepositPrice += dto.Cash + dto.CardPrice + dto.TransferPrice + dto.VoucherPrice;
                             }
-                            dt_DepositPrice.Rows.Add(l_DocEntrySplited[i], g_DepositPrice.ToString());
+                            dt_DepositPrice.Rows.Add(l_DocEntrySplited[i], g_DepositPrice.ToString().Replace(",", "."));
                         }
                     }
                     // Non-quote orders never add a deposit row, so they always send the single row
