@@ -303,6 +303,41 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void InstalmentContractTypedStaysWhenTheOrderTypeChangeIsAnsweredNo()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
+            });
+            Call(ribb, "mnBanHang_ItemClick", ribb, null);
+            timer.Stop();
+            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            // Bán trả góp chosen (Yes to the question), an item, its contract number and ID card typed.
+            ComboBox type = Field<ComboBox>(order, "cboSOType");
+            Call(order, "cboSOType_Enter", type, EventArgs.Empty);
+            timer = AnswerYes();
+            type.SelectedValue = "02";
+            timer.Stop();
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            lines.ShowEditor();
+            ((ButtonEdit)lines.ActiveEditor).Text = "SP0002";
+            Call(order, "repositoryItemButtonEdit6_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            Field<Control>(order, "txtContractNumber").Text = "HD0001";
+            Field<Control>(order, "txtCMND").Text = "079123456789";
+            // Another type chosen, then No to the question: the type and what was typed stay.
+            Call(order, "cboSOType_Enter", type, EventArgs.Empty);
+            timer = AnswerDialogs(dialog => dialog.Controls.Find("btnUnaccept", true).OfType<Button>().Single().PerformClick());
+            type.SelectedValue = "01";
+            timer.Stop();
+
+            Assert.Equal("02", type.SelectedValue);
+            Assert.Equal("HD0001", Field<Control>(order, "txtContractNumber").Text);
+            Assert.Equal("079123456789", Field<Control>(order, "txtCMND").Text);
+            Assert.Equal("SP0002", lines.GetRowCellValue(0, "ItemCode"));
+        }
+
+        [Fact]
         public void SavedOrderReloadsAsTheNewOrderHoldingTheTypedLineAndNoOtherItemsPromotion()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -388,6 +423,62 @@ namespace Program.Tests
             Call(ribb, "mnHocTien_ItemClick", ribb, null);
             POS264 money = ribb.MdiChildren.OfType<POS264>().Single();
             Assert.Equal(new[] { "5002 Mở", "5003 Mở" }, Field<BindingList<POS264.DTO_Result_HocTien>>(money, "g_lst_SO").Select(o => o.DocEntry + " " + o.DocStatus_Name));
+        }
+
+        [Fact]
+        public void SaleFinishedOnAPaperInvoiceListsItsInvoiceOnceInThePrintCentre()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Paid in the cash the payment dialog proposes and finished in the print centre, whose list of invoices is read then.
+            DataTable bills = null;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
+                else if (dialog is POS020) Call(dialog, "btnOK_Click", dialog, EventArgs.Empty);
+                else if (dialog is POS083)
+                {
+                    // The paper invoice's number and symbol typed in for the order.
+                    foreach (DTO_InputInvoice invoice in Field<BindingList<DTO_InputInvoice>>(dialog, "g_ListInputInv"))
+                    {
+                        invoice.InvoiceNum = "0000999";
+                        invoice.InvoiceSymbol = "AA/26E";
+                    }
+                    Call(dialog, "simpleButton1_Click", dialog, EventArgs.Empty);
+                }
+                else if (dialog is POS039)
+                {
+                    Call(dialog, "f_Finish");
+                    bills = ((POS039)dialog).g_dtBill_EinvDone;
+                }
+            });
+            POSClient.POS001 order = SavedOrder(ribb, "SP0001");
+            // Hóa đơn phôi giấy: the finish itself answers the invoice of the order's one entry.
+            Field<ComboBox>(order, "cboPrintType").SelectedValue = "1";
+            Call(order, "btnPrintSO_Click", order, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Đã hoàn tất đơn hàng"));
+            DataRow bill = Assert.Single(bills.Rows.Cast<DataRow>());
+            Assert.Equal(Field<Control>(order, "txtNuBill").Text, bill["U_NuBill"]);
+        }
+
+        [Fact]
+        public void SaleSavedWithItsGiftTakenSavesTheGiftLineUnderItsPromotion()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Customer 100001 and the first IMEI as the order takes them; its gift is taken in the promotion picker.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
+                else if (dialog is POS020) Call(dialog, "btnOK_Click", dialog, EventArgs.Empty);
+                else if (dialog is POS006) Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+            });
+            SavedOrder(ribb, "SP0001");
+            timer.Stop();
+
+            // The gift, Op lung A10 of promotion KM2612, is saved under that promotion.
+            System.Data.DataRow gift = ((System.Data.DataTable)Server.LastCall("pos", "WCF_InsertSODetail_New")["tbl_SODetail"]).Rows.Cast<System.Data.DataRow>().Single(r => "SP0002".Equals(r["ItemCode"]));
+            Assert.Equal("KM2612", gift["PromotionCode"]);
         }
 
         [Fact]
@@ -813,6 +904,63 @@ namespace Program.Tests
             GridView found = Field<GridView>(search, "gvSOResult");
             int row = Enumerable.Range(0, found.RowCount).Single(i => number.Equals(found.GetRowCellValue(i, "DocNum")));
             Assert.Equal(27500d, Convert.ToDouble(found.GetRowCellValue(row, "Total")));
+        }
+
+        [Fact]
+        public void VinamilkOrderQuantityTooLongForANumberCountsAsOneUnit()
+        {
+            Ribb ribb = ShownMainWindow("10003", "pos789");
+            // The customer dialog finds 100001 by phone and takes it; the line is scanned by its barcode.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
+            });
+            Call(ribb, "btnCreateSO_ZENLARIX_ItemClick", ribb, null);
+            POSClient.POS220 order = ribb.MdiChildren.OfType<POSClient.POS220>().Single();
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            lines.ShowEditor();
+            ButtonEdit cell = (ButtonEdit)lines.ActiveEditor;
+            cell.Text = "8934673100011";
+            Call(order, "btn_Barcode_Inline_KeyDown", cell, new KeyEventArgs(Keys.Enter));
+            lines.FocusedRowHandle = 0;
+            lines.FocusedColumn = lines.Columns["Quantity_Le"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            TextEdit quantity = (TextEdit)lines.ActiveEditor;
+            quantity.Text = "3000000000";
+            timer.Stop();
+
+            // A digit string beyond int range counts as one unit, as other unusable text does.
+            Assert.Equal("1", quantity.Text);
+            Assert.Equal(1, Convert.ToInt32(lines.GetRowCellValue(0, "Quantity_Le")));
+        }
+
+        [Fact]
+        public void VinamilkOrderCashClearedAndLeftKeepsTheAmountTakenTillAnotherIsTyped()
+        {
+            Ribb ribb = ShownMainWindow("10003", "pos789");
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
+            });
+            Call(ribb, "btnCreateSO_ZENLARIX_ItemClick", ribb, null);
+            POSClient.POS220 order = ribb.MdiChildren.OfType<POSClient.POS220>().Single();
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            lines.ShowEditor();
+            ButtonEdit cell = (ButtonEdit)lines.ActiveEditor;
+            cell.Text = "8934673100011";
+            Call(order, "btn_Barcode_Inline_KeyDown", cell, new KeyEventArgs(Keys.Enter));
+            timer.Stop();
+            TextEdit cash = Field<TextEdit>(order, "txtCash");
+            string taken = Field<Control>(order, "txtTakePrice").Text;
+
+            // The cleared cash box left changes nothing; the amount typed next is the amount taken.
+            cash.Text = "";
+            Call(order, "txtCash_Leave", cash, EventArgs.Empty);
+            Assert.Equal(taken, Field<Control>(order, "txtTakePrice").Text);
+            cash.Text = "20000";
+            Call(order, "txtCash_Leave", cash, EventArgs.Empty);
+            Assert.Equal(20000d, double.Parse(Field<Control>(order, "txtTakePrice").Text));
         }
 
         [Fact]
@@ -2339,6 +2487,42 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void RebateVoucherSavedAndAllocatedCannotBeAllocatedAgain()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_PhanBoRebate_ItemClick", ribb, null);
+            POS380 allocation = ribb.MdiChildren.OfType<POS380>().Single();
+            // Programme 1 chosen fills the voucher; Lưu saves it as 7001, then Phân bổ allocates it.
+            Field<BaseEdit>(allocation, "slk_MaCTRebate").EditValue = "1";
+            Call(allocation, "btnLuu_Click", allocation, EventArgs.Empty);
+            Assert.Equal("7001", Field<Control>(allocation, "txtSoPhieuPhanBo").Text);
+            Call(allocation, "btnPhanBo_Click", allocation, EventArgs.Empty);
+            Assert.EndsWith("Phân bổ rebate thành công", Commond.g_List_Notification_History.Last().Content);
+            Assert.False(Field<Control>(allocation, "btnPhanBo").Enabled);
+        }
+
+        [Fact]
+        public void AssemblyRequestProductSearchFindingNothingHandsBackNoItemOfTheSearchBefore()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "btn_TaoYeuCauLapRapPC_ItemClick", ribb, null);
+            POS383 requests = ribb.MdiChildren.OfType<POS383>().Single();
+            Field<DevExpress.XtraTab.XtraTabControl>(requests, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(requests, "tabTimKiem");
+            // "PC1" typed into the search tab's product box finds the PCs; "XYZ" then finds none, and Enter in the popup picks nothing.
+            Control product = Field<Control>(requests, "txt_SanPham_Sreach");
+            POS382 popup = Field<POS382>(requests, "l_formPOS382");
+            product.Text = "PC1";
+            Call(requests, "timer_TimSanPham_Search_Tick", requests, EventArgs.Empty);
+            Assert.Equal(2, Field<GridView>(popup, "gV_SanPham").RowCount);
+            product.Text = "XYZ";
+            Call(requests, "timer_TimSanPham_Search_Tick", requests, EventArgs.Empty);
+            Assert.Equal(0, Field<GridView>(popup, "gV_SanPham").RowCount);
+            Call(popup, "gV_SanPham_KeyDown", Field<GridView>(popup, "gV_SanPham"), new KeyEventArgs(Keys.Enter));
+            Assert.Equal("XYZ", product.Text);
+            Assert.Equal("", Field<Control>(requests, "txt_TenSanPham_Sreach").Text);
+        }
+
+        [Fact]
         public void UsedDeviceRatioSavedIsListedBySearchWithTheRatesTyped()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -2966,6 +3150,23 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void RemoteAreaSurchargeSetBeforeAnySearchChangesNothingAndAfterOneFillsEachRow()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnDinhNghiaVSVX_ItemClick", ribb, null);
+            POS385 surcharges = ribb.MdiChildren.OfType<POS385>().Single();
+            // Đặt of 15000 with no row listed yet, then again after Xem phí vùng xa of Nhất Tín.
+            Field<Control>(surcharges, "txtCommonFee").Text = "15000";
+            Call(surcharges, "btn_Common_Click", surcharges, EventArgs.Empty);
+            GridView rows = Field<GridView>(surcharges, "gvVungXa");
+            Assert.Equal(0, rows.RowCount);
+            Field<ComboBox>(surcharges, "cboNvc").SelectedValue = "FS";
+            Call(surcharges, "btnSearch_Click", surcharges, EventArgs.Empty);
+            Call(surcharges, "btn_Common_Click", surcharges, EventArgs.Empty);
+            Assert.Equal(new[] { "SH001 15000", "SH002 15000" }, Enumerable.Range(0, rows.RowCount).Select(r => rows.GetRowCellValue(r, "MaShop") + " " + rows.GetRowCellValue(r, "CuocPhi")));
+        }
+
+        [Fact]
         public void TechnicalDeviceDefinedIsRefusedWhenDefinedAgainStaysGoneOnceDeletedAndIsDefinedAgain()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -2983,7 +3184,7 @@ namespace Program.Tests
                 Call(devices, "btnUpdate_Click", devices, EventArgs.Empty);
             }
             Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Thêm định nghĩa thiết bị kỹ thuật thành công"));
-            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Mã item đã tồn tại!"));
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Mã item SV0003 đã tồn tại!"));
             Func<IEnumerable<string>> listed = () => Enumerable.Range(0, rows.RowCount).Select(r => Convert.ToString(rows.GetRowCellValue(r, "ItemCode")));
             Call(devices, "btnSearch_Click", devices, EventArgs.Empty);
             Assert.Equal(new[] { "SV0001", "SV0002", "SV0003" }, listed());
@@ -3777,6 +3978,24 @@ namespace Program.Tests
             timer.Stop();
             Assert.Equal("10002", Server.LastCall("pos", "WCF_ITMOLD_SearchOPPPA")["U_EplCod"]);
             Assert.Equal(0, Field<GridView>(search, "gvHienthi").RowCount);
+        }
+
+        [Fact]
+        public void InstalmentPartnerWithNoContractKeepsNoLoanOfTheOneBefore()
+        {
+            // Bán hàng's instalment partner 1556545 finds the customer's contract (12 months, a 15,000,000 loan); partner 15322484 finds none, and its term and loan are 0.
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Timer timer = AnswerDialogs(dialog => { });
+            Call(ribb, "mnBanHang_ItemClick", ribb, null);
+            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            SearchLookUpEdit partner = Field<SearchLookUpEdit>(order, "cboDepositCompany");
+            partner.EditValue = "1556545";
+            Assert.Equal(15000000d, Field<double>(order, "g_KhoanVayTraGop"));
+            partner.EditValue = "15322484";
+            timer.Stop();
+            Assert.Equal("0", Field<TextEdit>(order, "txtKyHan").Text);
+            Assert.Equal("0", Field<TextEdit>(order, "txtKhoanVayTraGop").Text);
+            Assert.Equal(0d, Field<double>(order, "g_KhoanVayTraGop"));
         }
 
         [Fact]

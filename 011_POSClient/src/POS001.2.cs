@@ -392,12 +392,12 @@ namespace POSClient
                 }
                 for (int k = 0; k < this.g_ListSODetail.Count; k++)
                 {
-                    if (string.IsNullOrEmpty(this.g_ListSODetail[k].ItemCode) || string.IsNullOrEmpty(this.g_ListSODetail[j].ItemName))
+                    if (string.IsNullOrEmpty(this.g_ListSODetail[k].ItemCode) || string.IsNullOrEmpty(this.g_ListSODetail[k].ItemName))
                     {
                         continue;
                     }
                     // bỏ qua đoạn check này
-                    if (this.g_DocType.Equals("05") && this.g_DocStatus.Equals("O") && this.g_DocStatus.Equals("N"))
+                    if (this.g_DocType.Equals("05") && (this.g_DocStatus.Equals("O") || this.g_DocStatus.Equals("N")))
                     {
                         continue;
                     }

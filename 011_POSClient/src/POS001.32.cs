@@ -57,9 +57,13 @@ namespace POSClient
                         l_Row.TaxPrice = 0;
                         l_Row.TotalPrice = 0;
                     }
+                    f_Calc_TotalPrice_InLine();
+                    f_Calc_TotalPrice();
+                    f_Calc_AccountingInputPrice();
                     g_Tabed = false;
                     return;
                 }
+                ((TextEdit)sender).Text = ((TextEdit)sender).Text.Trim_SolteMex2();
                 DataTable l_dtResult = Commond.g_Client.WCF_Check_Imei_In_System(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service,
                                 ((TextEdit)sender).Text, g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].Type, g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].ItemCode, DataUserLogin.s_U_SH_TYPE);
     
@@ -139,6 +143,16 @@ namespace POSClient
                         g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].Imei = "";
 
                         "Sản phẩm này không được bảo hành vì nằm trong kho máy cũ".f_Notify(false);
+                        g_Tabed = false;
+                        return;
+                    }
+                    else if (l_dtResult.Rows[0]["Result"].ToString().Equals("6"))
+                    {
+                        e.SuppressKeyPress = true;
+                        ((TextEdit)sender).Text = "";
+                        g_ListDALRITRA[gvDALRITRA.FocusedRowHandle].Imei = "";
+
+                        l_dtResult.Rows[0]["ErrDesc"].ToString().f_Notify(false);
                         g_Tabed = false;
                         return;
                     }
@@ -291,7 +305,7 @@ namespace POSClient
                             }
                             else if (l_dtResult.Rows[0]["Result"].ToString().Equals("6"))
                             {
-                                // Only this path shows the server's own error text from ErrDesc.
+                                // Result "6" shows the server's own error text from ErrDesc.
                                 l_dtResult.Rows[0]["ErrDesc"].ToString().f_Notify(false);
                                 return;
                             }

@@ -98,6 +98,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
         public int GroupCount { get; set; }
 
+        /// <summary>Ungroups every column.</summary>
+        public void ClearGrouping()
+        {
+            foreach (GridColumn column in Columns) column.GroupIndex = -1;
+            GroupCount = 0;
+        }
+
         /// <summary>The row object of the data source (a DataRowView for tables).</summary>
         public object GetRow(int rowHandle) { return RowObject(rowHandle); }
 
@@ -114,6 +121,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             int index = ListIndex(rowHandle);
             return index >= 0 ? index : GridControl.InvalidRowHandle;
         }
+
+        /// <summary>The row handle of an index in the data source list, InvalidRowHandle for none.</summary>
+        public int GetRowHandle(int dataSourceIndex) { return RowHandleOf(dataSourceIndex); }
 
         public int GetFocusedDataSourceRowIndex() { return GetDataSourceRowIndex(FocusedRowHandle); }
         public object GetFocusedValue() { return FocusedColumn != null ? GetRowCellValue(FocusedRowHandle, FocusedColumn) : null; }
