@@ -86,18 +86,15 @@ namespace POSClient
                             if (txtEcomSONum.Text.Equals("") || txtEcomSONum.Text.Equals("0"))
                             {
                                 DataSet p_Result_Cancel = Commond.g_Client.WCF_001_Cancel_SO(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, double.Parse(g_DocEntry), DataUserLogin.s_Username, "");
-                                // A failed cancel returns here and at the ERR_DESC branch, after
-                                // making the same screen-lock call as below. A result table with no
-                                // rows falls through to that call.
+                                // A failed cancel is reported; the screen lock is released below
+                                // whatever the cancel answered.
                                 if (p_Result_Cancel == null || p_Result_Cancel.Tables.Count == 0)
                                 {
                                     UltilEffect.f_Notify("Lỗi hủy đơn hàng hàng", false);
-                                    Commond.g_Client.WCF_COMMON_LockScreen_Openning(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, 0, DataUserLogin.s_Username, "1", int.Parse(txtSONum.Text), "D");
-                                    return;
                                 }
-                                DataTable tb = p_Result_Cancel.Tables[0];
-                                if (tb != null && tb.Rows.Count > 0)
+                                else if (p_Result_Cancel.Tables[0].Rows.Count > 0)
                                 {
+                                    DataTable tb = p_Result_Cancel.Tables[0];
                                     if (tb.Rows[0]["Result"].ToString().Equals("1"))
                                     {
                                         txtStatus.Text = Commond.f_SOStatus("C");
@@ -107,15 +104,12 @@ namespace POSClient
                                     else
                                     {
                                         UltilEffect.f_Notify(tb.Rows[0]["ERR_DESC"].ToString(), false);
-                                        Commond.g_Client.WCF_COMMON_LockScreen_Openning(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, 0, DataUserLogin.s_Username, "1", int.Parse(txtSONum.Text), "D");
-                                        return;
                                     }
                                 }
 
                             }
                     }
-                    // This runs for any order that has a number, whatever its status, unless a
-                    // cancel above returned early.
+                    // This runs for any order that has a number, whatever its status.
                     Commond.g_Client.WCF_COMMON_LockScreen_Openning(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, 0, DataUserLogin.s_Username, "1", int.Parse(txtSONum.Text), "D");
                 }
             }
