@@ -88,7 +88,7 @@ namespace POSClient.Form
                 v_dt_Parameter.Rows.Add("@TenNCC", txt_Ten_NCC.Text.ToString());
                 v_dt_Parameter.Rows.Add("@DiachiNCC", txt_Diachi_NCC.Text.ToString());
                 v_dt_Parameter.Rows.Add("@MailNCC", txt_Email_NCC.Text.ToString());
-                v_dt_Parameter.Rows.Add("@SDT", txt_SDT_NCC.Text.ToString().ToString());
+                v_dt_Parameter.Rows.Add("@SDT", txt_SDT_NCC.Text.ToString());
                 v_dt_Parameter.Rows.Add("@CreatedBy", DataUserLogin.s_Username);
                 v_dt_Parameter.Rows.Add("@PCName", strLocalPCName);
                 v_dt_Parameter.Rows.Add("@MACAddress", POSClient.Class.Utils.MacAddress());
