@@ -43,10 +43,9 @@ namespace POSClient
         this.g_ListSODetail_Promotion = new BindingList<DTO_SaleOrderDetail>();
         this.g_ListSODetailTemp = new BindingList<DTO_SaleOrderDetail>();
         string str1 = "";
-        foreach (DTO_SaleOrderDetail dtoSaleOrderDetail in Enumerable.ToList<DTO_SaleOrderDetail>(Enumerable.Where<DTO_SaleOrderDetail>((IEnumerable<DTO_SaleOrderDetail>) this.g_ListSODetail, (Func<DTO_SaleOrderDetail, bool>) (p => p.Quantity == 0.0))))
+        foreach (DTO_SaleOrderDetail dtoSaleOrderDetail in Enumerable.ToList<DTO_SaleOrderDetail>(Enumerable.Where<DTO_SaleOrderDetail>(this.g_ListSODetail, p => p.Quantity == 0.0)))
         {
-          DTO_SaleOrderDetail ob = dtoSaleOrderDetail;
-          this.g_ListSODetail.Remove(ob);
+          this.g_ListSODetail.Remove(dtoSaleOrderDetail);
         }
         int num1 = 1;
         // Print type "1" is sent to the payment dialog as 1. Every other type is sent as 2.
@@ -72,7 +71,7 @@ namespace POSClient
             // Snapshot of every line except ItemType 7, with line count 0. The grid is rebuilt
             // from it after the payment dialog or the print form, because the split and line
             // counting below work on g_ListSODetail itself.
-            foreach (DTO_SaleOrderDetail dtoSaleOrderDetail in Enumerable.ToList<DTO_SaleOrderDetail>(Enumerable.Where<DTO_SaleOrderDetail>((IEnumerable<DTO_SaleOrderDetail>) this.g_ListSODetail, (Func<DTO_SaleOrderDetail, bool>) (p => !p.ItemType.Equals("7")))))
+            foreach (DTO_SaleOrderDetail dtoSaleOrderDetail in Enumerable.ToList<DTO_SaleOrderDetail>(Enumerable.Where<DTO_SaleOrderDetail>(this.g_ListSODetail, p => !p.ItemType.Equals("7"))))
             {
               DTO_SaleOrderDetail dtoSaleOrderDetail1 = dtoSaleOrderDetail;
               this.g_ListSODetailTemp.Add(new DTO_SaleOrderDetail(dtoSaleOrderDetail1.ItemCode, dtoSaleOrderDetail1.ItemName, dtoSaleOrderDetail1.Serial, dtoSaleOrderDetail1.HasSerial, dtoSaleOrderDetail1.Price, dtoSaleOrderDetail1.Discount, dtoSaleOrderDetail1.DiscountInShop, dtoSaleOrderDetail1.Inventory, dtoSaleOrderDetail1.LocationCode, dtoSaleOrderDetail1.Quantity, dtoSaleOrderDetail1.TotalPrice, dtoSaleOrderDetail1.Unit, dtoSaleOrderDetail1.Warranty, dtoSaleOrderDetail1.TGBH, dtoSaleOrderDetail1.TaxPercent, dtoSaleOrderDetail1.TaxPrice, dtoSaleOrderDetail1.InvntItem, dtoSaleOrderDetail1.IsPromotion, dtoSaleOrderDetail1.TaxRate, dtoSaleOrderDetail1.ToWarehouseCode, dtoSaleOrderDetail1.FIFO, dtoSaleOrderDetail1.LineID, 0, "", "", dtoSaleOrderDetail1.ConfirmBook, dtoSaleOrderDetail1.IsVoucher, dtoSaleOrderDetail1.IsNoPriceVoucher, dtoSaleOrderDetail1.SplitGroup, dtoSaleOrderDetail1.Remark, dtoSaleOrderDetail1.U_AccDim2, dtoSaleOrderDetail1.U_AccDim3, dtoSaleOrderDetail1.ItemType, dtoSaleOrderDetail1.SoPhieu_BH, dtoSaleOrderDetail1.U_VoucherNum, dtoSaleOrderDetail1.IDFormDK, dtoSaleOrderDetail1.DiscountReason, dtoSaleOrderDetail1.Barcode, dtoSaleOrderDetail1.Quantity_Thung, dtoSaleOrderDetail1.Quantity_Le, dtoSaleOrderDetail1.SL_QuyDoi, dtoSaleOrderDetail1.Free01, "", ""));
@@ -81,15 +80,14 @@ namespace POSClient
             this.f_SplitEmptyPromotion(this.g_ListSODetail, this.g_DocType, this.g_DocStatus);
             // If any Model_Name exceeds 40 characters, pages are made one per SoPhieu_BH group
             // instead, and no lines are counted.
-            if (Enumerable.Any<DTO_SaleOrderDetail>((IEnumerable<DTO_SaleOrderDetail>) this.g_ListSODetail, (Func<DTO_SaleOrderDetail, bool>) (p => p.Model_Name.Length > 40)))
+            if (Enumerable.Any<DTO_SaleOrderDetail>(this.g_ListSODetail, p => p.Model_Name.Length > 40))
             {
-              foreach (IGrouping<string, DTO_SaleOrderDetail> grouping in Enumerable.Select<IGrouping<string, DTO_SaleOrderDetail>, IGrouping<string, DTO_SaleOrderDetail>>(Enumerable.GroupBy<DTO_SaleOrderDetail, string>((IEnumerable<DTO_SaleOrderDetail>) this.g_ListSODetail, (Func<DTO_SaleOrderDetail, string>) (p => p.SoPhieu_BH)), (Func<IGrouping<string, DTO_SaleOrderDetail>, IGrouping<string, DTO_SaleOrderDetail>>) (p => p)))
+              foreach (IGrouping<string, DTO_SaleOrderDetail> grouping in Enumerable.Select<IGrouping<string, DTO_SaleOrderDetail>, IGrouping<string, DTO_SaleOrderDetail>>(Enumerable.GroupBy<DTO_SaleOrderDetail, string>(this.g_ListSODetail, p => p.SoPhieu_BH), p => p))
               {
                 BindingList<DTO_SaleOrderDetail> bindingList1 = new BindingList<DTO_SaleOrderDetail>();
-                foreach (DTO_SaleOrderDetail dtoSaleOrderDetail in (IEnumerable<DTO_SaleOrderDetail>) grouping)
+                foreach (DTO_SaleOrderDetail dtoSaleOrderDetail in grouping)
                 {
-                  DTO_SaleOrderDetail ob = dtoSaleOrderDetail;
-                  bindingList1.Add(ob);
+                  bindingList1.Add(dtoSaleOrderDetail);
                 }
                 this.g_ListSplitSOTooLong.Add(bindingList1);
               }
@@ -158,7 +156,7 @@ namespace POSClient
               BindingList<DTO_SaleOrderDetail> bindingList1 = new BindingList<DTO_SaleOrderDetail>();
               if (this.g_DocType.Equals("04"))
               {
-                foreach (DTO_SaleOrderDetail dtoSaleOrderDetail in Enumerable.ToList<DTO_SaleOrderDetail>(Enumerable.Where<DTO_SaleOrderDetail>((IEnumerable<DTO_SaleOrderDetail>) this.g_ListSODetail, (Func<DTO_SaleOrderDetail, bool>) (p => !p.ItemType.Equals("7")))))
+                foreach (DTO_SaleOrderDetail dtoSaleOrderDetail in Enumerable.ToList<DTO_SaleOrderDetail>(Enumerable.Where<DTO_SaleOrderDetail>(this.g_ListSODetail, p => !p.ItemType.Equals("7"))))
                 {
                   DTO_SaleOrderDetail dtoSaleOrderDetail1 = dtoSaleOrderDetail;
                   bindingList1.Add(new DTO_SaleOrderDetail(dtoSaleOrderDetail1.ItemCode, dtoSaleOrderDetail1.ItemName, dtoSaleOrderDetail1.Serial, dtoSaleOrderDetail1.HasSerial, dtoSaleOrderDetail1.Price, dtoSaleOrderDetail1.Discount, dtoSaleOrderDetail1.DiscountInShop, dtoSaleOrderDetail1.Inventory, dtoSaleOrderDetail1.LocationCode, dtoSaleOrderDetail1.Quantity, dtoSaleOrderDetail1.TotalPrice, dtoSaleOrderDetail1.Unit, dtoSaleOrderDetail1.Warranty, dtoSaleOrderDetail1.TGBH, dtoSaleOrderDetail1.TaxPercent, dtoSaleOrderDetail1.TaxPrice, dtoSaleOrderDetail1.InvntItem, dtoSaleOrderDetail1.IsPromotion, dtoSaleOrderDetail1.TaxRate, dtoSaleOrderDetail1.ToWarehouseCode, dtoSaleOrderDetail1.FIFO, dtoSaleOrderDetail1.LineID, dtoSaleOrderDetail1.Line_In_Invoice_Of_Item, "", "", dtoSaleOrderDetail1.ConfirmBook, dtoSaleOrderDetail1.IsVoucher, dtoSaleOrderDetail1.IsNoPriceVoucher, dtoSaleOrderDetail1.SplitGroup, dtoSaleOrderDetail1.Remark, dtoSaleOrderDetail1.U_AccDim2, dtoSaleOrderDetail1.U_AccDim3, dtoSaleOrderDetail1.ItemType, dtoSaleOrderDetail1.SoPhieu_BH, dtoSaleOrderDetail1.U_VoucherNum, dtoSaleOrderDetail1.IDFormDK, dtoSaleOrderDetail1.DiscountReason, dtoSaleOrderDetail1.Barcode, dtoSaleOrderDetail1.Quantity_Thung, dtoSaleOrderDetail1.Quantity_Le, dtoSaleOrderDetail1.SL_QuyDoi, dtoSaleOrderDetail1.Free01, "", ""));
@@ -167,11 +165,11 @@ namespace POSClient
                 // prefix filter and is not processed again. The first row of each 1526/1644 code
                 // keeps the count of its duplicates as Quantity. An ItemCode shorter than four
                 // characters makes Substring throw, which lands in the catch below.
-                foreach (DTO_SaleOrderDetail item in Enumerable.Where<DTO_SaleOrderDetail>((IEnumerable<DTO_SaleOrderDetail>) bindingList1, (Func<DTO_SaleOrderDetail, bool>) (p1 => p1.ItemCode.Substring(0, 4).Equals("1526") || p1.ItemCode.Substring(0, 4).Equals("1644"))))
+                foreach (DTO_SaleOrderDetail item in Enumerable.Where<DTO_SaleOrderDetail>(bindingList1, p1 => p1.ItemCode.Substring(0, 4).Equals("1526") || p1.ItemCode.Substring(0, 4).Equals("1644")))
                 {
-                  item.Quantity = Enumerable.Count<DTO_SaleOrderDetail>(Enumerable.Where<DTO_SaleOrderDetail>((IEnumerable<DTO_SaleOrderDetail>) bindingList1, (Func<DTO_SaleOrderDetail, bool>) (p => p.ItemCode.Equals(item.ItemCode))));
+                  item.Quantity = Enumerable.Count<DTO_SaleOrderDetail>(Enumerable.Where<DTO_SaleOrderDetail>(bindingList1, p => p.ItemCode.Equals(item.ItemCode)));
                   bool flag = true;
-                  foreach (DTO_SaleOrderDetail DTOItem in Enumerable.ToList<DTO_SaleOrderDetail>(Enumerable.Where<DTO_SaleOrderDetail>((IEnumerable<DTO_SaleOrderDetail>) bindingList1, (Func<DTO_SaleOrderDetail, bool>) (p => p.ItemCode.Equals(item.ItemCode)))))
+                  foreach (DTO_SaleOrderDetail DTOItem in Enumerable.ToList<DTO_SaleOrderDetail>(Enumerable.Where<DTO_SaleOrderDetail>(bindingList1, p => p.ItemCode.Equals(item.ItemCode))))
                   {
                     if (flag)
                       flag = false;
@@ -181,7 +179,7 @@ namespace POSClient
                 }
                 // Rows folded into the first row of their code take zero printed lines, so they
                 // add nothing to a page's line total.
-                using (IEnumerator<DTO_SaleOrderDetail> enumerator = Enumerable.ToList<DTO_SaleOrderDetail>(Enumerable.Where<DTO_SaleOrderDetail>((IEnumerable<DTO_SaleOrderDetail>) bindingList1, (Func<DTO_SaleOrderDetail, bool>) (p => p.ItemCode.Equals("#")))).GetEnumerator())
+                using (IEnumerator<DTO_SaleOrderDetail> enumerator = Enumerable.ToList<DTO_SaleOrderDetail>(Enumerable.Where<DTO_SaleOrderDetail>(bindingList1, p => p.ItemCode.Equals("#"))).GetEnumerator())
                 {
                   while (enumerator.MoveNext())
                     enumerator.Current.Line_In_Invoice_Of_Item = 0;
@@ -192,7 +190,7 @@ namespace POSClient
               // num9 is the number of printed lines already used on the current page.
               int num9 = 0;
               BindingList<DTO_SaleOrderDetail> bindingList2 = new BindingList<DTO_SaleOrderDetail>();
-              foreach (DTO_SaleOrderDetail dtoSaleOrderDetail in (Collection<DTO_SaleOrderDetail>) bindingList1)
+              foreach (DTO_SaleOrderDetail dtoSaleOrderDetail in bindingList1)
               {
                 DTO_SaleOrderDetail ob = dtoSaleOrderDetail;
                 // Greedy packing. An item joins the current page only while the running line total
@@ -231,7 +229,7 @@ namespace POSClient
               // Page i takes its number from g_InvNum_Temp[i + 1], so entry 0 is never used.
               // Example: page 0 reads entry 1. When the array is null or too short, the number
               // stays empty.
-              if (this.g_InvNum_Temp != null && index + 1 < Enumerable.Count<string>((IEnumerable<string>) this.g_InvNum_Temp))
+              if (this.g_InvNum_Temp != null && index + 1 < Enumerable.Count<string>(this.g_InvNum_Temp))
                 invoiceNum = this.g_InvNum_Temp[index + 1];
               double num12 = 0.0;
               if (this.g_ThayDoiChiTiet_DatCoc.Equals("1") || this.g_ThayDoiChiTiet_DatCoc.Equals("2") || this.g_DocType.Equals("05") && this.g_DocStatus.Equals("D") || this.g_ThayDoiChiTiet_DatCoc.Equals("5"))
@@ -253,7 +251,7 @@ namespace POSClient
               }
               // When payments were already entered, each page shows only the deposit, with no
               // extra.
-              if (Enumerable.Any<DTO_SalePaymentInfomation>((IEnumerable<DTO_SalePaymentInfomation>) this.g_ListSalePaymentInfo_HasInput))
+              if (Enumerable.Any<DTO_SalePaymentInfomation>(this.g_ListSalePaymentInfo_HasInput))
                 num12 = 0.0;
               // Rows are numbered from 1. The amount is the rounded page total, and the deposit
               // field is the deposit plus this page's extra. Example: page total 1,999,999.6 is
@@ -276,7 +274,7 @@ namespace POSClient
             List<Dortatix_SODetail> dortatixSoDetailList = new List<Dortatix_SODetail>();
             // Only inventory lines (InvntItem "Y") are passed on, each with its total converted to
             // decimal.
-            foreach (DTO_SaleOrderDetail dtoSaleOrderDetail in Enumerable.Where<DTO_SaleOrderDetail>((IEnumerable<DTO_SaleOrderDetail>) this.g_ListSODetail, (Func<DTO_SaleOrderDetail, bool>) (y => y.InvntItem.Equals("Y"))))
+            foreach (DTO_SaleOrderDetail dtoSaleOrderDetail in Enumerable.Where<DTO_SaleOrderDetail>(this.g_ListSODetail, y => y.InvntItem.Equals("Y")))
             {
               DTO_SaleOrderDetail dtoSaleOrderDetail1 = dtoSaleOrderDetail;
               dortatixSoDetailList.Add(new Dortatix_SODetail(dtoSaleOrderDetail1.LineID, dtoSaleOrderDetail1.ItemCode, "", "", dtoSaleOrderDetail1.Quantity, Convert.ToDecimal(dtoSaleOrderDetail1.TotalPrice)));
@@ -284,7 +282,7 @@ namespace POSClient
             // The out parameters replace g_ListInputInv_Done, g_ListSalePaymentInfo and
             // g_InvNum_Temp. flag1 reports whether the payment was completed. Entered payments are
             // sent instead of the stored ones whenever any exist.
-            pos083.f_ShowForm_FromPOS001_2(bindingListInv, (XtraForm) this, this.g_DocStatus, this.g_DocType, this.g_U_Payment, count, Enumerable.Count<DTO_SalePaymentInfomation>((IEnumerable<DTO_SalePaymentInfomation>) this.g_ListSalePaymentInfo_HasInput) > 0 ? this.g_ListSalePaymentInfo_HasInput : this.g_ListSalePaymentInfo, this.g_ListSODetailTemp, this.g_ListSplitSOTooLong, this.g_listVoucher_Promotion, this.g_DocEntry, num1, double.Parse(this.btnTotalPrice.Text), this.g_Type_ReturnSO, this.g_CusPhone, this.g_TongTien_MaXacThuc, this.g_List_Fxu, this.cboSaleChannel.SelectedValue != null ? this.cboSaleChannel.SelectedValue.ToString() : "", this.cboWayDelivery.SelectedValue != null ? this.cboWayDelivery.SelectedValue.ToString() : "", this.g_ThayDoiChiTiet_DatCoc, this.g_ShopCode, this.g_lst_Tragopthe, this.rbTypeCT_The.Checked, this.g_From_YCDC, this.g_KhoanVayTraGop, this.txtCardCode.Text, out this.g_ListInputInv_Done, out this.g_ListSalePaymentInfo, out this.g_InvNum_Temp, out flag1, out bindingList, false, "", this.is_Cash, this.is_Card, this.is_Tranf, this.is_Vouch, this.chkProjectSO.Checked, this.g_ListSalePaymentInfo_HasInput, dortatixSoDetailList, this.g_DortatixMember);
+            pos083.f_ShowForm_FromPOS001_2(bindingListInv, this, this.g_DocStatus, this.g_DocType, this.g_U_Payment, count, Enumerable.Count<DTO_SalePaymentInfomation>(this.g_ListSalePaymentInfo_HasInput) > 0 ? this.g_ListSalePaymentInfo_HasInput : this.g_ListSalePaymentInfo, this.g_ListSODetailTemp, this.g_ListSplitSOTooLong, this.g_listVoucher_Promotion, this.g_DocEntry, num1, double.Parse(this.btnTotalPrice.Text), this.g_Type_ReturnSO, this.g_CusPhone, this.g_TongTien_MaXacThuc, this.g_List_Fxu, this.cboSaleChannel.SelectedValue != null ? this.cboSaleChannel.SelectedValue.ToString() : "", this.cboWayDelivery.SelectedValue != null ? this.cboWayDelivery.SelectedValue.ToString() : "", this.g_ThayDoiChiTiet_DatCoc, this.g_ShopCode, this.g_lst_Tragopthe, this.rbTypeCT_The.Checked, this.g_From_YCDC, this.g_KhoanVayTraGop, this.txtCardCode.Text, out this.g_ListInputInv_Done, out this.g_ListSalePaymentInfo, out this.g_InvNum_Temp, out flag1, out bindingList, false, "", this.is_Cash, this.is_Card, this.is_Tranf, this.is_Vouch, this.chkProjectSO.Checked, this.g_ListSalePaymentInfo_HasInput, dortatixSoDetailList, this.g_DortatixMember);
             if (this.g_blIs_Tag_Process_Delivery)
             {
               CLog_Information_Delivery infoDelivery = new CLog_Information_Delivery();
@@ -304,15 +302,15 @@ namespace POSClient
                 this.f_Calc_TotalPrice();
                 this.f_Calc_AccountingInputPrice();
               }
-              foreach (DTO_ListVoucher dtoListVoucher in (Collection<DTO_ListVoucher>) this.g_listVoucher_Promotion)
+              foreach (DTO_ListVoucher dtoListVoucher in this.g_listVoucher_Promotion)
                 dtoListVoucher.Used = false;
               this.g_ListSODetail.Clear();
-              foreach (DTO_SaleOrderDetail dtoSaleOrderDetail in (Collection<DTO_SaleOrderDetail>) this.g_ListSODetailTemp)
+              foreach (DTO_SaleOrderDetail dtoSaleOrderDetail in this.g_ListSODetailTemp)
               {
                 DTO_SaleOrderDetail dtoSaleOrderDetail1 = dtoSaleOrderDetail;
                 this.g_ListSODetail.Add(new DTO_SaleOrderDetail(dtoSaleOrderDetail1.ItemCode, dtoSaleOrderDetail1.ItemName, dtoSaleOrderDetail1.Serial, dtoSaleOrderDetail1.HasSerial, dtoSaleOrderDetail1.Price, dtoSaleOrderDetail1.Discount, dtoSaleOrderDetail1.DiscountInShop, dtoSaleOrderDetail1.Inventory, dtoSaleOrderDetail1.LocationCode, dtoSaleOrderDetail1.Quantity, dtoSaleOrderDetail1.TotalPrice, dtoSaleOrderDetail1.Unit, dtoSaleOrderDetail1.Warranty, dtoSaleOrderDetail1.TGBH, dtoSaleOrderDetail1.TaxPercent, dtoSaleOrderDetail1.TaxPrice, dtoSaleOrderDetail1.InvntItem, dtoSaleOrderDetail1.IsPromotion, dtoSaleOrderDetail1.TaxRate, dtoSaleOrderDetail1.ToWarehouseCode, dtoSaleOrderDetail1.FIFO, dtoSaleOrderDetail1.LineID, 0, "", "", dtoSaleOrderDetail1.ConfirmBook, dtoSaleOrderDetail1.IsVoucher, dtoSaleOrderDetail1.IsNoPriceVoucher, dtoSaleOrderDetail1.SplitGroup, dtoSaleOrderDetail1.Remark, dtoSaleOrderDetail1.U_AccDim2, dtoSaleOrderDetail1.U_AccDim3, dtoSaleOrderDetail1.ItemType, dtoSaleOrderDetail1.SoPhieu_BH, dtoSaleOrderDetail1.U_VoucherNum, dtoSaleOrderDetail1.IDFormDK, dtoSaleOrderDetail1.DiscountReason, dtoSaleOrderDetail1.Barcode, dtoSaleOrderDetail1.Quantity_Thung, dtoSaleOrderDetail1.Quantity_Le, dtoSaleOrderDetail1.SL_QuyDoi, dtoSaleOrderDetail1.Free01, "", ""));
               }
-              this.gcSODetail.DataSource = (object) this.g_ListSODetail;
+              this.gcSODetail.DataSource = this.g_ListSODetail;
               this.gcSODetail.RefreshDataSource();
               this.f_Search_Payment_Infomation(this.g_DocEntry, this.g_DocType);
               // The dialog can ask for printing to be blocked after it closes.
@@ -326,23 +324,23 @@ namespace POSClient
               {
                 // The label is built in the fixed order TM, Thẻ, CK, VC for ObjectType -2, -3, -4
                 // and 18, joined by "/". Example: cash plus transfer gives "TM/CK".
-                if (Enumerable.Any<DTO_SalePaymentInfomation>(Enumerable.Where<DTO_SalePaymentInfomation>((IEnumerable<DTO_SalePaymentInfomation>) this.g_ListSalePaymentInfo, (Func<DTO_SalePaymentInfomation, bool>) (p => p.ObjectType.Equals("-2")))))
+                if (Enumerable.Any<DTO_SalePaymentInfomation>(Enumerable.Where<DTO_SalePaymentInfomation>(this.g_ListSalePaymentInfo, p => p.ObjectType.Equals("-2"))))
                   str1 += "TM";
-                if (Enumerable.Any<DTO_SalePaymentInfomation>(Enumerable.Where<DTO_SalePaymentInfomation>((IEnumerable<DTO_SalePaymentInfomation>) this.g_ListSalePaymentInfo, (Func<DTO_SalePaymentInfomation, bool>) (p => p.ObjectType.Equals("-3")))))
+                if (Enumerable.Any<DTO_SalePaymentInfomation>(Enumerable.Where<DTO_SalePaymentInfomation>(this.g_ListSalePaymentInfo, p => p.ObjectType.Equals("-3"))))
                 {
                   if (str1.Equals(""))
                     str1 += "Thẻ";
                   else
                     str1 += "/Thẻ";
                 }
-                if (Enumerable.Any<DTO_SalePaymentInfomation>(Enumerable.Where<DTO_SalePaymentInfomation>((IEnumerable<DTO_SalePaymentInfomation>) this.g_ListSalePaymentInfo, (Func<DTO_SalePaymentInfomation, bool>) (p => p.ObjectType.Equals("-4")))))
+                if (Enumerable.Any<DTO_SalePaymentInfomation>(Enumerable.Where<DTO_SalePaymentInfomation>(this.g_ListSalePaymentInfo, p => p.ObjectType.Equals("-4"))))
                 {
                   if (str1.Equals(""))
                     str1 += "CK";
                   else
                     str1 += "/CK";
                 }
-                if (Enumerable.Any<DTO_SalePaymentInfomation>(Enumerable.Where<DTO_SalePaymentInfomation>((IEnumerable<DTO_SalePaymentInfomation>) this.g_ListSalePaymentInfo, (Func<DTO_SalePaymentInfomation, bool>) (p => p.ObjectType.Equals("18")))))
+                if (Enumerable.Any<DTO_SalePaymentInfomation>(Enumerable.Where<DTO_SalePaymentInfomation>(this.g_ListSalePaymentInfo, p => p.ObjectType.Equals("18"))))
                 {
                   if (str1.Equals(""))
                     str1 += "VC";
@@ -361,7 +359,7 @@ namespace POSClient
           {
             // Status F prints the whole list as a single page with one invoice taken from the bill
             // number and symbol fields. Its amounts are zero.
-            this.g_ListSplitSOTooLong.Add(new BindingList<DTO_SaleOrderDetail>((IList<DTO_SaleOrderDetail>) this.g_ListSODetail));
+            this.g_ListSplitSOTooLong.Add(new BindingList<DTO_SaleOrderDetail>(this.g_ListSODetail));
             this.g_ListInputInv_Done = new BindingList<DTO_InputInvoice>();
             this.g_ListInputInv_Done.Add(new DTO_InputInvoice("", this.txtNuBill.Text, this.txtSymbolBill.Text, 0.0, 0.0, ""));
             str1 = this.txtPaymentType.Text;
@@ -379,9 +377,9 @@ namespace POSClient
             // field is its code followed directly by its name.
             if (dataTable != null && dataTable.Rows.Count > 0)
             {
-              str2 = dataTable.Rows[0]["U_WhsCodeEx"].ToString() + (object) dataTable.Rows[0]["U_WhsCodeExN"].ToString();
+              str2 = dataTable.Rows[0]["U_WhsCodeEx"].ToString() + dataTable.Rows[0]["U_WhsCodeExN"].ToString();
               str4 = dataTable.Rows[0]["ShopAddress_From"].ToString();
-              str3 = dataTable.Rows[0]["U_WhsCodeRec"].ToString() + (object) dataTable.Rows[0]["U_WhsCodeRecN"].ToString();
+              str3 = dataTable.Rows[0]["U_WhsCodeRec"].ToString() + dataTable.Rows[0]["U_WhsCodeRecN"].ToString();
               str5 = dataTable.Rows[0]["ShopAddress_To"].ToString();
             }
             bool is_spt_po = false;
@@ -427,12 +425,12 @@ namespace POSClient
             if (!is_spt_po && !this.g_DocStatus.Equals("F"))
             {
               this.g_ListSODetail.Clear();
-              foreach (DTO_SaleOrderDetail dtoSaleOrderDetail in (Collection<DTO_SaleOrderDetail>) this.g_ListSODetailTemp)
+              foreach (DTO_SaleOrderDetail dtoSaleOrderDetail in this.g_ListSODetailTemp)
               {
                 DTO_SaleOrderDetail dtoSaleOrderDetail1 = dtoSaleOrderDetail;
                 this.g_ListSODetail.Add(new DTO_SaleOrderDetail(dtoSaleOrderDetail1.ItemCode, dtoSaleOrderDetail1.ItemName, dtoSaleOrderDetail1.Serial, dtoSaleOrderDetail1.HasSerial, dtoSaleOrderDetail1.Price, dtoSaleOrderDetail1.Discount, dtoSaleOrderDetail1.DiscountInShop, dtoSaleOrderDetail1.Inventory, dtoSaleOrderDetail1.LocationCode, dtoSaleOrderDetail1.Quantity, dtoSaleOrderDetail1.TotalPrice, dtoSaleOrderDetail1.Unit, dtoSaleOrderDetail1.Warranty, dtoSaleOrderDetail1.TGBH, dtoSaleOrderDetail1.TaxPercent, dtoSaleOrderDetail1.TaxPrice, dtoSaleOrderDetail1.InvntItem, dtoSaleOrderDetail1.IsPromotion, dtoSaleOrderDetail1.TaxRate, dtoSaleOrderDetail1.ToWarehouseCode, dtoSaleOrderDetail1.FIFO, dtoSaleOrderDetail1.LineID, 0, "", "", dtoSaleOrderDetail1.ConfirmBook, dtoSaleOrderDetail1.IsVoucher, dtoSaleOrderDetail1.IsNoPriceVoucher, dtoSaleOrderDetail1.SplitGroup, dtoSaleOrderDetail1.Remark, dtoSaleOrderDetail1.U_AccDim2, dtoSaleOrderDetail1.U_AccDim3, dtoSaleOrderDetail1.ItemType, dtoSaleOrderDetail1.SoPhieu_BH, dtoSaleOrderDetail1.U_VoucherNum, dtoSaleOrderDetail1.IDFormDK, dtoSaleOrderDetail1.DiscountReason, dtoSaleOrderDetail1.Barcode, dtoSaleOrderDetail1.Quantity_Thung, dtoSaleOrderDetail1.Quantity_Le, dtoSaleOrderDetail1.SL_QuyDoi, dtoSaleOrderDetail1.Free01, "", ""));
               }
-              this.gcSODetail.DataSource = (object) this.g_ListSODetail;
+              this.gcSODetail.DataSource = this.g_ListSODetail;
               this.gcSODetail.RefreshDataSource();
             }
           }
