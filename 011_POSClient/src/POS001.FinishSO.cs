@@ -369,13 +369,13 @@ namespace POSClient
                                 if (Response_Check.error_code.Equals("00") || Response_Check.error_code.Equals("02"))
                                 {
                                     //Lưu log kiểm tra voucher
-                                    f_LogBook_Voucher_Gotit(_Voucher.VoucherCode, g_DocEntry, "1", "1", Response_Check.products.value, Response_Check.message);
+                                    f_LogBook_Voucher_Gotit(_Voucher.VoucherCode, g_DocEntry, STATUS_SUCCESS, TYPE_CHECK, Response_Check.products.value, Response_Check.message);
                                 }
                                 else
                                 {
                                     UltilEffect.f_Notify("Lỗi: " + Response_Check.message, false);
                                     //Lưu log kiểm tra voucher
-                                    f_LogBook_Voucher_Gotit(_Voucher.VoucherCode, g_DocEntry, "2", "1", Response_Check.products.value, Response_Check.message);
+                                    f_LogBook_Voucher_Gotit(_Voucher.VoucherCode, g_DocEntry, STATUS_FAIL, TYPE_CHECK, Response_Check.products.value, Response_Check.message);
                                     Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", jsonReponse);
                                     return false;
                                 }
@@ -390,7 +390,7 @@ namespace POSClient
                                 {
                                     UltilEffect.f_Notify("Đã xãy ra lỗi trong quá trình check voucher", false);
                                 }
-                                f_LogBook_Voucher_Gotit(_Voucher.VoucherCode, g_DocEntry, "2", "1", 0, jsonReponse);
+                                f_LogBook_Voucher_Gotit(_Voucher.VoucherCode, g_DocEntry, STATUS_FAIL, TYPE_CHECK, 0, jsonReponse);
                                 f_log_API(g_DocEntry, "http://voucher-gateway.example:5012/api/Gotit/Check-voucher", jsonSerializer, ex.Message);
                                 Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", jsonReponse);
                                 return false;
@@ -531,13 +531,13 @@ namespace POSClient
                                 if (Response_Use.success)
                                 {
                                     //Lưu log kiểm tra voucher
-                                    f_LogBook_Voucher_Gotit(_Voucher.VoucherCode, g_DocEntry, "1", "2", Response_Use.products.value, Response_Use.message);
+                                    f_LogBook_Voucher_Gotit(_Voucher.VoucherCode, g_DocEntry, STATUS_SUCCESS, TYPE_USE, Response_Use.products.value, Response_Use.message);
                                 }
                                 else
                                 {
                                     UltilEffect.f_Notify("Lỗi: " + Response_Use.message, false);
                                     //Lưu log kiểm tra voucher
-                                    f_LogBook_Voucher_Gotit(_Voucher.VoucherCode, g_DocEntry, "2", "2", Response_Use.products.value, Response_Use.message);
+                                    f_LogBook_Voucher_Gotit(_Voucher.VoucherCode, g_DocEntry, STATUS_FAIL, TYPE_USE, Response_Use.products.value, Response_Use.message);
                                     Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", jsonReponse);
                                     return false;
                                 }
@@ -548,7 +548,7 @@ namespace POSClient
                                 {
                                     UltilEffect.f_Notify("Đã xãy ra lỗi trong quá trình hoàn tất voucher.", false);
                                 }
-                                f_LogBook_Voucher_Gotit(_Voucher.VoucherCode, g_DocEntry, "2", "2", 0, jsonReponse);
+                                f_LogBook_Voucher_Gotit(_Voucher.VoucherCode, g_DocEntry, STATUS_FAIL, TYPE_USE, 0, jsonReponse);
                                 f_log_API(g_DocEntry, "http://voucher-gateway.example:5012/api/Gotit/Use-voucher", jsonSerializer, ex.Message);
                                 Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", jsonReponse);
                                 return false;
