@@ -64,7 +64,7 @@ namespace POSClient.Form
             // Field 1 always builds a CHECK block whatever ButtonKey is. Fields 2 to 4 split on
             // ButtonKey, where "SEARCH" reads the parameter grid and any other key reads the Go
             // grid.
-            if (dto_qa_buttonTag.Field == 1)
+            if (dto_qa_buttonTag.Field == CHECK_FIELD)
             {
                 DTO_QA_DefineTools dtoCheckPara = new DTO_QA_DefineTools();
                 strXML = strXML + "<CHECK>";
@@ -79,7 +79,7 @@ namespace POSClient.Form
                 strXML = strXML + "</CHECK>";
             }
 
-            if (dto_qa_buttonTag.Field == 2)
+            if (dto_qa_buttonTag.Field == UPDATE_FIELD)
             {
                 if (dto_qa_buttonTag.ButtonKey.Equals("SEARCH"))
                 {
@@ -105,7 +105,7 @@ namespace POSClient.Form
                 }
             }
 
-            if (dto_qa_buttonTag.Field == 3)
+            if (dto_qa_buttonTag.Field == OPEN_FIELD)
             {
                 if (dto_qa_buttonTag.ButtonKey.Equals("SEARCH"))
                 {
@@ -138,7 +138,7 @@ namespace POSClient.Form
                 }
             }
 
-            if (dto_qa_buttonTag.Field == 4)
+            if (dto_qa_buttonTag.Field == DEFINE_FIELD)
             {
                 if (dto_qa_buttonTag.ButtonKey.Equals("SEARCH"))
                 {
@@ -187,7 +187,7 @@ namespace POSClient.Form
                 #region Grid Show Data Info
                 if (dto_qa_buttonTag.ButtonKey.Equals("SEARCH"))
                 {
-                    MemoEdit mmSearchResult = dto_qa_buttonTag.Field == 2 ? mmUpdateResult : dto_qa_buttonTag.Field == 3 ? mmOpenResult : dto_qa_buttonTag.Field == 4 ? mmDefineResult : mmCheckResult;
+                    MemoEdit mmSearchResult = dto_qa_buttonTag.Field == UPDATE_FIELD ? mmUpdateResult : dto_qa_buttonTag.Field == OPEN_FIELD ? mmOpenResult : dto_qa_buttonTag.Field == DEFINE_FIELD ? mmDefineResult : mmCheckResult;
                     mmSearchResult.Text = dts.Tables[0].Rows[0]["Msg"].ToString();
                     // For a search, the target memo follows Field.
                     fChangeMemoColor(mmSearchResult, int.Parse(dts.Tables[0].Rows[0]["Result"].ToString()));
@@ -294,7 +294,7 @@ namespace POSClient.Form
                         // the page before it gets its view and Dock, so it fills the new page.
                         switch (dto_qa_buttonTag.Field)
                         {
-                            case 1: tcCheckResultSet.TabPages.Add(xtp);
+                            case CHECK_FIELD: tcCheckResultSet.TabPages.Add(xtp);
                                 xtp.Controls.Add(gc);
                                 gc.MainView = gv;
                                 gc.Dock = DockStyle.Fill;
@@ -303,7 +303,7 @@ namespace POSClient.Form
                                 gv.Appearance.ViewCaption.ForeColor = COLOR_TAB_CHECK;
                                 gv.Appearance.HeaderPanel.ForeColor = COLOR_TAB_CHECK;
                                 break;
-                            case 2: tcUpdateResultSet.TabPages.Add(xtp);
+                            case UPDATE_FIELD: tcUpdateResultSet.TabPages.Add(xtp);
                                 xtp.Controls.Add(gc);
                                 gc.MainView = gv;
                                 gc.Dock = DockStyle.Fill;
@@ -312,7 +312,7 @@ namespace POSClient.Form
                                 gv.Appearance.ViewCaption.ForeColor = COLOR_TAB_UPDATE;
                                 gv.Appearance.HeaderPanel.ForeColor = COLOR_TAB_UPDATE;
                                 break;
-                            case 3: tcOpenResultSet.TabPages.Add(xtp);
+                            case OPEN_FIELD: tcOpenResultSet.TabPages.Add(xtp);
                                 xtp.Controls.Add(gc);
                                 gc.MainView = gv;
                                 gc.Dock = DockStyle.Fill;
@@ -321,7 +321,7 @@ namespace POSClient.Form
                                 gv.Appearance.ViewCaption.ForeColor = COLOR_TAB_OPEN;
                                 gv.Appearance.HeaderPanel.ForeColor = COLOR_TAB_OPEN;
                                 break;
-                            case 4: tcDefineResultSet.TabPages.Add(xtp);
+                            case DEFINE_FIELD: tcDefineResultSet.TabPages.Add(xtp);
                                 xtp.Controls.Add(gc);
                                 gc.MainView = gv;
                                 gc.Dock = DockStyle.Fill;
@@ -343,9 +343,9 @@ namespace POSClient.Form
                 // hides all three Go pages.
                 if (dto_qa_buttonTag.ButtonKey.Equals("SEARCH"))
                 {
-                    tpUpdateGo.PageVisible = dto_qa_buttonTag.Field.Equals(2);
-                    tpOpenGo.PageVisible = dto_qa_buttonTag.Field.Equals(3);
-                    tpDefineGo.PageVisible = dto_qa_buttonTag.Field.Equals(4);
+                    tpUpdateGo.PageVisible = dto_qa_buttonTag.Field.Equals(UPDATE_FIELD);
+                    tpOpenGo.PageVisible = dto_qa_buttonTag.Field.Equals(OPEN_FIELD);
+                    tpDefineGo.PageVisible = dto_qa_buttonTag.Field.Equals(DEFINE_FIELD);
                 }
                 #endregion
             }
@@ -484,18 +484,18 @@ namespace POSClient.Form
 
                 if (strOddEven.Equals("ODD"))
                 {
-                    if (intField == 1) aoRow.BackColor = COLOR_GRID_ODD_ROW_CHECK;
-                    if (intField == 2) aoRow.BackColor = COLOR_GRID_ODD_ROW_UPDATE;
-                    if (intField == 3) aoRow.BackColor = COLOR_GRID_ODD_ROW_OPEN;
-                    if (intField == 4) aoRow.BackColor = COLOR_GRID_ODD_ROW_DEFINE;
+                    if (intField == CHECK_FIELD) aoRow.BackColor = COLOR_GRID_ODD_ROW_CHECK;
+                    if (intField == UPDATE_FIELD) aoRow.BackColor = COLOR_GRID_ODD_ROW_UPDATE;
+                    if (intField == OPEN_FIELD) aoRow.BackColor = COLOR_GRID_ODD_ROW_OPEN;
+                    if (intField == DEFINE_FIELD) aoRow.BackColor = COLOR_GRID_ODD_ROW_DEFINE;
                 }
 
                 if (strOddEven.Equals("EVEN"))
                 {
-                    if (intField == 1) aoRow.BackColor = COLOR_GRID_EVEN_ROW_CHECK;
-                    if (intField == 2) aoRow.BackColor = COLOR_GRID_EVEN_ROW_UPDATE;
-                    if (intField == 3) aoRow.BackColor = COLOR_GRID_EVEN_ROW_OPEN;
-                    if (intField == 4) aoRow.BackColor = COLOR_GRID_EVEN_ROW_DEFINE;
+                    if (intField == CHECK_FIELD) aoRow.BackColor = COLOR_GRID_EVEN_ROW_CHECK;
+                    if (intField == UPDATE_FIELD) aoRow.BackColor = COLOR_GRID_EVEN_ROW_UPDATE;
+                    if (intField == OPEN_FIELD) aoRow.BackColor = COLOR_GRID_EVEN_ROW_OPEN;
+                    if (intField == DEFINE_FIELD) aoRow.BackColor = COLOR_GRID_EVEN_ROW_DEFINE;
                 }
 
                 ao = aoRow;
@@ -547,7 +547,7 @@ namespace POSClient.Form
         {
             switch (intField)
             {
-                case 1:
+                case CHECK_FIELD:
                     // ToList takes a snapshot, so removing pages inside the loop does not change
                     // the collection being enumerated.
                     foreach (XtraTabPage xtp in tcCheckResultSet.TabPages.ToList())
@@ -561,7 +561,7 @@ namespace POSClient.Form
                         }
                     }
                     break;
-                case 2:
+                case UPDATE_FIELD:
                     foreach (XtraTabPage xtp in tcUpdateResultSet.TabPages.ToList())
                     {
                         if (!xtp.Name.Equals("tpUpdateResultMain"))
@@ -571,7 +571,7 @@ namespace POSClient.Form
                         }
                     }
                     break;
-                case 3:
+                case OPEN_FIELD:
                     foreach (XtraTabPage xtp in tcOpenResultSet.TabPages.ToList())
                     {
                         if (!xtp.Name.Equals("tpOpenResultMain"))
@@ -581,7 +581,7 @@ namespace POSClient.Form
                         }
                     }
                     break;
-                case 4:
+                case DEFINE_FIELD:
                     foreach (XtraTabPage xtp in tcDefineResultSet.TabPages.ToList())
                     {
                         if (!xtp.Name.Equals("tpDefineResultMain"))

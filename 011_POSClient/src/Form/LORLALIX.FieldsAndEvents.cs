@@ -158,12 +158,12 @@ namespace POSClient.Form {
                 // Old result tabs are cleared before the new parameters and buttons load, so
                 // results from the previous category never sit beside new inputs. The Check tab
                 // passes no Go grid or pages, unlike the other three tabs.
-                fRemoveAllResultTab(1);
+                fRemoveAllResultTab(CHECK_FIELD);
                 // The 1 marks the Check tab, as Update, Open and Define pass 2, 3 and 4. 0 means
                 // no sub-category has been chosen yet. int.Parse throws if EditValue is not an
                 // integer string.
-                fGridViewRender(gcCheckParas, null, null, null, 1, int.Parse(sueCheckTypeOne.EditValue.ToString()), 0);
-                fButtonsRender(grpCheckButtons, 1, int.Parse(sueCheckTypeOne.EditValue.ToString()), 0);           
+                fGridViewRender(gcCheckParas, null, null, null, CHECK_FIELD, int.Parse(sueCheckTypeOne.EditValue.ToString()), 0);
+                fButtonsRender(grpCheckButtons, CHECK_FIELD, int.Parse(sueCheckTypeOne.EditValue.ToString()), 0);           
             }           
         }
 
@@ -173,9 +173,9 @@ namespace POSClient.Form {
             // showing.
             if(sueCheckTypeOne.EditValue != null && sueCheckTypeTwo.EditValue != null)
             {
-                fRemoveAllResultTab(1);
-                fGridViewRender(gcCheckParas, null, null, null, 1, int.Parse(sueCheckTypeOne.EditValue.ToString()), int.Parse(sueCheckTypeTwo.EditValue.ToString()));
-                fButtonsRender(grpCheckButtons, 1, int.Parse(sueCheckTypeOne.EditValue.ToString()), int.Parse(sueCheckTypeTwo.EditValue.ToString()));
+                fRemoveAllResultTab(CHECK_FIELD);
+                fGridViewRender(gcCheckParas, null, null, null, CHECK_FIELD, int.Parse(sueCheckTypeOne.EditValue.ToString()), int.Parse(sueCheckTypeTwo.EditValue.ToString()));
+                fButtonsRender(grpCheckButtons, CHECK_FIELD, int.Parse(sueCheckTypeOne.EditValue.ToString()), int.Parse(sueCheckTypeTwo.EditValue.ToString()));
             }
         }
 
@@ -191,11 +191,11 @@ namespace POSClient.Form {
             }
             else
             {
-                fRemoveAllResultTab(2);
+                fRemoveAllResultTab(UPDATE_FIELD);
                 // The 2 marks the Update tab. This call also passes the tab's Go grid and its
                 // search and Go pages.
-                fGridViewRender(gcUpdateParas, gcUpdateGo, tpUpdateSearchParas, tpUpdateGo, 2, int.Parse(sueUpdateTypeOne.EditValue.ToString()), 0);
-                fButtonsRender(grpUpdateButtons, 2, int.Parse(sueUpdateTypeOne.EditValue.ToString()), 0);
+                fGridViewRender(gcUpdateParas, gcUpdateGo, tpUpdateSearchParas, tpUpdateGo, UPDATE_FIELD, int.Parse(sueUpdateTypeOne.EditValue.ToString()), 0);
+                fButtonsRender(grpUpdateButtons, UPDATE_FIELD, int.Parse(sueUpdateTypeOne.EditValue.ToString()), 0);
             }
         }
 
@@ -203,9 +203,9 @@ namespace POSClient.Form {
         {
             if (sueUpdateTypeOne.EditValue != null && sueUpdateTypeTwo.EditValue != null)
             {
-                fRemoveAllResultTab(2);
-                fGridViewRender(gcUpdateParas, gcUpdateGo, tpUpdateSearchParas, tpUpdateGo, 2, int.Parse(sueUpdateTypeOne.EditValue.ToString()), int.Parse(sueUpdateTypeTwo.EditValue.ToString()));
-                fButtonsRender(grpUpdateButtons, 2, int.Parse(sueUpdateTypeOne.EditValue.ToString()), int.Parse(sueUpdateTypeTwo.EditValue.ToString()));
+                fRemoveAllResultTab(UPDATE_FIELD);
+                fGridViewRender(gcUpdateParas, gcUpdateGo, tpUpdateSearchParas, tpUpdateGo, UPDATE_FIELD, int.Parse(sueUpdateTypeOne.EditValue.ToString()), int.Parse(sueUpdateTypeTwo.EditValue.ToString()));
+                fButtonsRender(grpUpdateButtons, UPDATE_FIELD, int.Parse(sueUpdateTypeOne.EditValue.ToString()), int.Parse(sueUpdateTypeTwo.EditValue.ToString()));
             }
             
         }
@@ -222,10 +222,10 @@ namespace POSClient.Form {
             }
             else
             {
-                fRemoveAllResultTab(3);
+                fRemoveAllResultTab(OPEN_FIELD);
                 // The 3 marks the Open tab.
-                fGridViewRender(gcOpenParas, gcOpenGo, tpOpenSearchParas, tpOpenGo, 3, int.Parse(sueOpenTypeOne.EditValue.ToString()), 0);
-                fButtonsRender(grpOpenButtons, 3, int.Parse(sueOpenTypeOne.EditValue.ToString()), 0);
+                fGridViewRender(gcOpenParas, gcOpenGo, tpOpenSearchParas, tpOpenGo, OPEN_FIELD, int.Parse(sueOpenTypeOne.EditValue.ToString()), 0);
+                fButtonsRender(grpOpenButtons, OPEN_FIELD, int.Parse(sueOpenTypeOne.EditValue.ToString()), 0);
             }
         }
 
@@ -233,9 +233,9 @@ namespace POSClient.Form {
         {
             if (sueOpenTypeOne.EditValue != null && sueOpenTypeTwo.EditValue != null)
             {
-                fRemoveAllResultTab(3);
-                fGridViewRender(gcOpenParas, gcOpenGo, tpOpenSearchParas, tpOpenGo, 3, int.Parse(sueOpenTypeOne.EditValue.ToString()), int.Parse(sueOpenTypeTwo.EditValue.ToString()));
-                fButtonsRender(grpOpenButtons, 3, int.Parse(sueOpenTypeOne.EditValue.ToString()), int.Parse(sueOpenTypeTwo.EditValue.ToString()));
+                fRemoveAllResultTab(OPEN_FIELD);
+                fGridViewRender(gcOpenParas, gcOpenGo, tpOpenSearchParas, tpOpenGo, OPEN_FIELD, int.Parse(sueOpenTypeOne.EditValue.ToString()), int.Parse(sueOpenTypeTwo.EditValue.ToString()));
+                fButtonsRender(grpOpenButtons, OPEN_FIELD, int.Parse(sueOpenTypeOne.EditValue.ToString()), int.Parse(sueOpenTypeTwo.EditValue.ToString()));
             }
         }
 
@@ -251,10 +251,10 @@ namespace POSClient.Form {
             }
             else
             {
-                fRemoveAllResultTab(4);
+                fRemoveAllResultTab(DEFINE_FIELD);
                 // The 4 marks the Define tab.
-                fGridViewRender(gcDefineParas, gcDefineGo, tpDefineSearchParas, tpDefineGo, 4, int.Parse(sueDefineTypeOne.EditValue.ToString()), 0);
-                fButtonsRender(grpDefineButtons, 4, int.Parse(sueDefineTypeOne.EditValue.ToString()), 0);
+                fGridViewRender(gcDefineParas, gcDefineGo, tpDefineSearchParas, tpDefineGo, DEFINE_FIELD, int.Parse(sueDefineTypeOne.EditValue.ToString()), 0);
+                fButtonsRender(grpDefineButtons, DEFINE_FIELD, int.Parse(sueDefineTypeOne.EditValue.ToString()), 0);
             }
         }
 
@@ -262,9 +262,9 @@ namespace POSClient.Form {
         {
             if (sueDefineTypeOne.EditValue != null && sueDefineTypeTwo.EditValue != null)
             {
-                fRemoveAllResultTab(4);
-                fGridViewRender(gcDefineParas, gcDefineGo, tpDefineSearchParas, tpDefineGo, 4, int.Parse(sueDefineTypeOne.EditValue.ToString()), int.Parse(sueDefineTypeTwo.EditValue.ToString()));
-                fButtonsRender(grpDefineButtons, 4, int.Parse(sueDefineTypeOne.EditValue.ToString()), int.Parse(sueDefineTypeTwo.EditValue.ToString()));
+                fRemoveAllResultTab(DEFINE_FIELD);
+                fGridViewRender(gcDefineParas, gcDefineGo, tpDefineSearchParas, tpDefineGo, DEFINE_FIELD, int.Parse(sueDefineTypeOne.EditValue.ToString()), int.Parse(sueDefineTypeTwo.EditValue.ToString()));
+                fButtonsRender(grpDefineButtons, DEFINE_FIELD, int.Parse(sueDefineTypeOne.EditValue.ToString()), int.Parse(sueDefineTypeTwo.EditValue.ToString()));
             }
         }
 
