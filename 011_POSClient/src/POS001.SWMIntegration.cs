@@ -171,8 +171,8 @@ namespace POSClient
                 Commond.CreateOutOtherDto outother = new Commond.CreateOutOtherDto();
                 outother.DocEntry = txtSONum.Text;
                 outother.DocType = Convert.ToString(cboSOType.SelectedValue);
-                outother.CardName = Convert.ToString(txtCardName.Text);
-                outother.CardCode = Convert.ToString(txtCardCode.Text);
+                outother.CardName = txtCardName.Text;
+                outother.CardCode = txtCardCode.Text;
                 outother.Warehouse = txtShopCode.Text;
                 outother.ordertype = "3";
                 outother.DocStatus = g_DocStatus;
