@@ -42,7 +42,7 @@ namespace POSClient
         this.g_ListSplitSOTooLong = new BindingList<BindingList<DTO_SaleOrderDetail>>();
         this.g_ListSODetail_Promotion = new BindingList<DTO_SaleOrderDetail>();
         this.g_ListSODetailTemp = new BindingList<DTO_SaleOrderDetail>();
-        string str1 = "";
+        string paymentTypes = "";
         foreach (DTO_SaleOrderDetail dtoSaleOrderDetail in Enumerable.ToList<DTO_SaleOrderDetail>(Enumerable.Where<DTO_SaleOrderDetail>(this.g_ListSODetail, p => p.Quantity == 0.0)))
         {
           this.g_ListSODetail.Remove(dtoSaleOrderDetail);
@@ -94,17 +94,17 @@ namespace POSClient
             }
             else
             {
-              // num2 is the characters per printed line. num3 is the printed-line capacity of one
+              // charsPerLine is the characters per printed line. linesPerPage is the printed-line capacity of one
               // page: 25 for A4, 10 otherwise.
-              int num2 = 40;
-              int num3;
+              int charsPerLine = 40;
+              int linesPerPage;
               if (this.rbSplitA4.Checked)
               {
-                num3 = 25;
+                linesPerPage = 25;
               }
               else
               {
-                num3 = 10;
+                linesPerPage = 10;
               }
               for (int index = 0; index < this.g_ListSODetail.Count; ++index)
               {
@@ -136,19 +136,19 @@ namespace POSClient
                 }
                 // Each text part wraps every 40 characters and adds one printed line per wrap.
                 // Example: a 95-character name goes 95 → 55 → 15, so it takes 3 lines.
-                while (num2 - length < 0)
+                while (charsPerLine - length < 0)
                 {
-                  length -= num2;
+                  length -= charsPerLine;
                   ++num6;
                 }
-                while (num2 - num4 < 0)
+                while (charsPerLine - num4 < 0)
                 {
-                  num4 -= num2;
+                  num4 -= charsPerLine;
                   ++num7;
                 }
-                while (num2 - num5 < 0)
+                while (charsPerLine - num5 < 0)
                 {
-                  num5 -= num2;
+                  num5 -= charsPerLine;
                   ++num8;
                 }
                 this.g_ListSODetail[index].Line_In_Invoice_Of_Item = num6 + num7 + num8;
@@ -187,19 +187,19 @@ namespace POSClient
               }
               else
                 bindingList1 = this.g_ListSODetail;
-              // num9 is the number of printed lines already used on the current page.
-              int num9 = 0;
+              // linesOnPage is the number of printed lines already used on the current page.
+              int linesOnPage = 0;
               BindingList<DTO_SaleOrderDetail> bindingList2 = new BindingList<DTO_SaleOrderDetail>();
               foreach (DTO_SaleOrderDetail dtoSaleOrderDetail in bindingList1)
               {
                 DTO_SaleOrderDetail ob = dtoSaleOrderDetail;
                 // Greedy packing. An item joins the current page only while the running line total
-                // stays within num3. Otherwise the page is closed and the item starts a new one.
-                // An item taller than num3 still sits alone on its own page.
-                if (num9 <= num3 && num9 + ob.Line_In_Invoice_Of_Item <= num3)
+                // stays within linesPerPage. Otherwise the page is closed and the item starts a new one.
+                // An item taller than linesPerPage still sits alone on its own page.
+                if (linesOnPage <= linesPerPage && linesOnPage + ob.Line_In_Invoice_Of_Item <= linesPerPage)
                 {
                   bindingList2.Add(new DTO_SaleOrderDetail(ob.ItemCode, ob.ItemName, ob.Serial, ob.HasSerial, ob.Price, ob.Discount, ob.DiscountInShop, ob.Inventory, ob.LocationCode, ob.Quantity, ob.TotalPrice, ob.Unit, ob.Warranty, ob.TGBH, ob.TaxPercent, ob.TaxPrice, ob.InvntItem, ob.IsPromotion, ob.TaxRate, ob.ToWarehouseCode, ob.FIFO, ob.LineID, ob.Line_In_Invoice_Of_Item, "", "", 0, false, false, "", "", "", "", "", "", "", 0, "", "", 1, 1, 1, "", "", ""));
-                  num9 += ob.Line_In_Invoice_Of_Item;
+                  linesOnPage += ob.Line_In_Invoice_Of_Item;
                 }
                 else
                 {
@@ -207,59 +207,59 @@ namespace POSClient
                     this.g_ListSplitSOTooLong.Add(bindingList2);
                   bindingList2 = new BindingList<DTO_SaleOrderDetail>();
                   bindingList2.Add(new DTO_SaleOrderDetail(ob.ItemCode, ob.ItemName, ob.Serial, ob.HasSerial, ob.Price, ob.Discount, ob.DiscountInShop, ob.Inventory, ob.LocationCode, ob.Quantity, ob.TotalPrice, ob.Unit, ob.Warranty, ob.TGBH, ob.TaxPercent, ob.TaxPrice, ob.InvntItem, ob.IsPromotion, ob.TaxRate, ob.ToWarehouseCode, ob.FIFO, ob.LineID, ob.Line_In_Invoice_Of_Item, "", "", 0, false, false, "", "", "", "", "", "", "", 0, "", "", 1, 1, 1, "", "", ""));
-                  num9 = ob.Line_In_Invoice_Of_Item;
+                  linesOnPage = ob.Line_In_Invoice_Of_Item;
                 }
               }
               if (bindingList2.Count > 0)
                 this.g_ListSplitSOTooLong.Add(bindingList2);
             }
             BindingList<DTO_InputInvoice> bindingListInv = new BindingList<DTO_InputInvoice>();
-            double num10 = 0.0;
+            double takenMinusDeposit = 0.0;
             // && binds tighter than ||, so "doc type 05 with status D" is one alternative beside
             // modes 1, 2 and 5. Example: taken 5,000,000 and deposit 2,000,000 give 3,000,000 to
             // spread.
             if (this.g_ThayDoiChiTiet_DatCoc.Equals("1") || this.g_ThayDoiChiTiet_DatCoc.Equals("2") || this.g_DocType.Equals("05") && this.g_DocStatus.Equals("D") || this.g_ThayDoiChiTiet_DatCoc.Equals("5"))
-              num10 = double.Parse(this.txtPriceHasTaken.Text) - double.Parse(this.txtTotalPriceDeposit.Text);
+              takenMinusDeposit = double.Parse(this.txtPriceHasTaken.Text) - double.Parse(this.txtTotalPriceDeposit.Text);
             for (int index = 0; index < this.g_ListSplitSOTooLong.Count; ++index)
             {
-              double num11 = 0.0;
+              double pageTotal = 0.0;
               for (int index2 = 0; index2 < this.g_ListSplitSOTooLong[index].Count; ++index2)
-                num11 += this.g_ListSplitSOTooLong[index][index2].TotalPrice;
+                pageTotal += this.g_ListSplitSOTooLong[index][index2].TotalPrice;
               string invoiceNum = "";
               // Page i takes its number from g_InvNum_Temp[i + 1], so entry 0 is never used.
               // Example: page 0 reads entry 1. When the array is null or too short, the number
               // stays empty.
               if (this.g_InvNum_Temp != null && index + 1 < Enumerable.Count<string>(this.g_InvNum_Temp))
                 invoiceNum = this.g_InvNum_Temp[index + 1];
-              double num12 = 0.0;
+              double pageExtra = 0.0;
               if (this.g_ThayDoiChiTiet_DatCoc.Equals("1") || this.g_ThayDoiChiTiet_DatCoc.Equals("2") || this.g_DocType.Equals("05") && this.g_DocStatus.Equals("D") || this.g_ThayDoiChiTiet_DatCoc.Equals("5"))
               {
-                // Only the first page receives the taken-minus-deposit difference, because num10
+                // Only the first page receives the taken-minus-deposit difference, because takenMinusDeposit
                 // is zeroed whichever branch runs. The extra is capped at the page total when the
                 // rounded page total is smaller. Example: difference 3,000,000 and first page
                 // 1,200,000 gives an extra of 1,200,000 on page 1 and 0 on every later page.
-                if (Math.Round(num11) >= num10)
+                if (Math.Round(pageTotal) >= takenMinusDeposit)
                 {
-                  num12 = num10;
-                  num10 = 0.0;
+                  pageExtra = takenMinusDeposit;
+                  takenMinusDeposit = 0.0;
                 }
                 else
                 {
-                  num12 = num11;
-                  num10 = 0.0;
+                  pageExtra = pageTotal;
+                  takenMinusDeposit = 0.0;
                 }
               }
               // When payments were already entered, each page shows only the deposit, with no
               // extra.
               if (Enumerable.Any<DTO_SalePaymentInfomation>(this.g_ListSalePaymentInfo_HasInput))
-                num12 = 0.0;
+                pageExtra = 0.0;
               // Rows are numbered from 1. The amount is the rounded page total, and the deposit
               // field is the deposit plus this page's extra. Example: page total 1,999,999.6 is
               // recorded as 2,000,000.
-              bindingListInv.Add(new DTO_InputInvoice((bindingListInv.Count + 1).ToString(), invoiceNum, this.g_Default_Symbol_Inv, Math.Round(num11), double.Parse(this.txtTotalPriceDeposit.Text) + num12, ""));
+              bindingListInv.Add(new DTO_InputInvoice((bindingListInv.Count + 1).ToString(), invoiceNum, this.g_Default_Symbol_Inv, Math.Round(pageTotal), double.Parse(this.txtTotalPriceDeposit.Text) + pageExtra, ""));
             }
             this.g_ListInputInv_Done = new BindingList<DTO_InputInvoice>();
-            bool flag1 = false;
+            bool paymentDone = false;
             POS083 pos083 = new POS083();
             // Taken before the dialog, because the call below overwrites g_ListSalePaymentInfo
             // through an out parameter.
@@ -280,9 +280,9 @@ namespace POSClient
               dortatixSoDetailList.Add(new Dortatix_SODetail(dtoSaleOrderDetail1.LineID, dtoSaleOrderDetail1.ItemCode, "", "", dtoSaleOrderDetail1.Quantity, Convert.ToDecimal(dtoSaleOrderDetail1.TotalPrice)));
             }
             // The out parameters replace g_ListInputInv_Done, g_ListSalePaymentInfo and
-            // g_InvNum_Temp. flag1 reports whether the payment was completed. Entered payments are
+            // g_InvNum_Temp. paymentDone reports whether the payment was completed. Entered payments are
             // sent instead of the stored ones whenever any exist.
-            pos083.f_ShowForm_FromPOS001_2(bindingListInv, this, this.g_DocStatus, this.g_DocType, this.g_U_Payment, count, Enumerable.Count<DTO_SalePaymentInfomation>(this.g_ListSalePaymentInfo_HasInput) > 0 ? this.g_ListSalePaymentInfo_HasInput : this.g_ListSalePaymentInfo, this.g_ListSODetailTemp, this.g_ListSplitSOTooLong, this.g_listVoucher_Promotion, this.g_DocEntry, num1, double.Parse(this.btnTotalPrice.Text), this.g_Type_ReturnSO, this.g_CusPhone, this.g_TongTien_MaXacThuc, this.g_List_Fxu, this.cboSaleChannel.SelectedValue != null ? this.cboSaleChannel.SelectedValue.ToString() : "", this.cboWayDelivery.SelectedValue != null ? this.cboWayDelivery.SelectedValue.ToString() : "", this.g_ThayDoiChiTiet_DatCoc, this.g_ShopCode, this.g_lst_Tragopthe, this.rbTypeCT_The.Checked, this.g_From_YCDC, this.g_KhoanVayTraGop, this.txtCardCode.Text, out this.g_ListInputInv_Done, out this.g_ListSalePaymentInfo, out this.g_InvNum_Temp, out flag1, out bindingList, false, "", this.is_Cash, this.is_Card, this.is_Tranf, this.is_Vouch, this.chkProjectSO.Checked, this.g_ListSalePaymentInfo_HasInput, dortatixSoDetailList, this.g_DortatixMember);
+            pos083.f_ShowForm_FromPOS001_2(bindingListInv, this, this.g_DocStatus, this.g_DocType, this.g_U_Payment, count, Enumerable.Count<DTO_SalePaymentInfomation>(this.g_ListSalePaymentInfo_HasInput) > 0 ? this.g_ListSalePaymentInfo_HasInput : this.g_ListSalePaymentInfo, this.g_ListSODetailTemp, this.g_ListSplitSOTooLong, this.g_listVoucher_Promotion, this.g_DocEntry, num1, double.Parse(this.btnTotalPrice.Text), this.g_Type_ReturnSO, this.g_CusPhone, this.g_TongTien_MaXacThuc, this.g_List_Fxu, this.cboSaleChannel.SelectedValue != null ? this.cboSaleChannel.SelectedValue.ToString() : "", this.cboWayDelivery.SelectedValue != null ? this.cboWayDelivery.SelectedValue.ToString() : "", this.g_ThayDoiChiTiet_DatCoc, this.g_ShopCode, this.g_lst_Tragopthe, this.rbTypeCT_The.Checked, this.g_From_YCDC, this.g_KhoanVayTraGop, this.txtCardCode.Text, out this.g_ListInputInv_Done, out this.g_ListSalePaymentInfo, out this.g_InvNum_Temp, out paymentDone, out bindingList, false, "", this.is_Cash, this.is_Card, this.is_Tranf, this.is_Vouch, this.chkProjectSO.Checked, this.g_ListSalePaymentInfo_HasInput, dortatixSoDetailList, this.g_DortatixMember);
             if (this.g_blIs_Tag_Process_Delivery)
             {
               CLog_Information_Delivery infoDelivery = new CLog_Information_Delivery();
@@ -293,7 +293,7 @@ namespace POSClient
             // The payment was not completed. Vouchers are freed, the grid is restored from the
             // snapshot and payment info is reloaded without printing. For a CRM order the totals
             // are recalculated first.
-            if (!flag1)
+            if (!paymentDone)
             {
               if (this.g_Is_SOCRM.Equals("1"))
               {
@@ -325,34 +325,34 @@ namespace POSClient
                 // The label is built in the fixed order TM, Thẻ, CK, VC for ObjectType -2, -3, -4
                 // and 18, joined by "/". Example: cash plus transfer gives "TM/CK".
                 if (Enumerable.Any<DTO_SalePaymentInfomation>(Enumerable.Where<DTO_SalePaymentInfomation>(this.g_ListSalePaymentInfo, p => p.ObjectType.Equals("-2"))))
-                  str1 += "TM";
+                  paymentTypes += "TM";
                 if (Enumerable.Any<DTO_SalePaymentInfomation>(Enumerable.Where<DTO_SalePaymentInfomation>(this.g_ListSalePaymentInfo, p => p.ObjectType.Equals("-3"))))
                 {
-                  if (str1.Equals(""))
-                    str1 += "Thẻ";
+                  if (paymentTypes.Equals(""))
+                    paymentTypes += "Thẻ";
                   else
-                    str1 += "/Thẻ";
+                    paymentTypes += "/Thẻ";
                 }
                 if (Enumerable.Any<DTO_SalePaymentInfomation>(Enumerable.Where<DTO_SalePaymentInfomation>(this.g_ListSalePaymentInfo, p => p.ObjectType.Equals("-4"))))
                 {
-                  if (str1.Equals(""))
-                    str1 += "CK";
+                  if (paymentTypes.Equals(""))
+                    paymentTypes += "CK";
                   else
-                    str1 += "/CK";
+                    paymentTypes += "/CK";
                 }
                 if (Enumerable.Any<DTO_SalePaymentInfomation>(Enumerable.Where<DTO_SalePaymentInfomation>(this.g_ListSalePaymentInfo, p => p.ObjectType.Equals("18"))))
                 {
-                  if (str1.Equals(""))
-                    str1 += "VC";
+                  if (paymentTypes.Equals(""))
+                    paymentTypes += "VC";
                   else
-                    str1 += "/VC";
+                    paymentTypes += "/VC";
                 }
               }
               else
-                str1 = "Đổi trừ công nợ";
+                paymentTypes = "Đổi trừ công nợ";
               // A non-blank payment type typed on the form overrides the built label.
               if (!FunctionBounus.Trim_SolteMex2(this.txtPaymentType.Text).Equals(""))
-                str1 = this.txtPaymentType.Text;
+                paymentTypes = this.txtPaymentType.Text;
             }
           }
           else
@@ -362,7 +362,7 @@ namespace POSClient
             this.g_ListSplitSOTooLong.Add(new BindingList<DTO_SaleOrderDetail>(this.g_ListSODetail));
             this.g_ListInputInv_Done = new BindingList<DTO_InputInvoice>();
             this.g_ListInputInv_Done.Add(new DTO_InputInvoice("", this.txtNuBill.Text, this.txtSymbolBill.Text, 0.0, 0.0, ""));
-            str1 = this.txtPaymentType.Text;
+            paymentTypes = this.txtPaymentType.Text;
           }
           // Every case except an open doc type 05 uses the standard print form. The open 05 order
           // uses the receipt form below.
@@ -419,7 +419,7 @@ namespace POSClient
             // The invoice number and symbol come from the first completed invoice, falling back to
             // the bill fields. The snapshot is passed when it has rows, otherwise the live detail
             // list.
-            pos039.f_FormShow_FromPOS001(this, this.g_ListSODetail, 0.0, this.g_DocType, this.g_DocStatus, this.txtNameEx.Text, this.g_CusAddress, this.txtSONum.Text, str1, this.g_U_DocEntM.ToString(), this.g_ListInputInv_Done.Count > 0 ? this.g_ListInputInv_Done[0].InvoiceNum : this.txtNuBill.Text, this.txtRemark.Text, this.cboTransporter.Text, str2, str4, str3, str5, this.g_ExDate, this.cboDeliveryer.Text, this.txtReceiverPhone.Text, this.txtReceiverAddress.Text, this.g_ListInputInv_Done.Count > 0 ? this.g_ListInputInv_Done[0].InvoiceSymbol : this.txtSymbolBill.Text, this.txtEcomSONum.Text, double.Parse(this.g_DocEntry), DataUserLogin.s_CompanyPhone, DataUserLogin.s_CompanyTaxCode, this.g_CusTaxCode, this.g_ListImeis, this.g_CusPhone, this.chkSpiltSO.Checked, double.Parse(this.txtPriceAfterTax.Text), this.g_Default_Symbol_Inv, this.g_ListSalePaymentInfo, this.g_ListSplitSOTooLong, this.g_ListSODetailTemp.Count > 0 ? this.g_ListSODetailTemp : this.g_ListSODetail, this.g_ListInputInv_Done, this.g_ListSODetail_Promotion, this.rbSplitA5.Checked, this.txtNuBill.Text, this.g_ListDALRITRA, this.g_ListDMH, this.cboPrintType.SelectedValue.ToString().Equals("1"), this.cboPrintType.SelectedValue.ToString(), this.cboEmployeeName.Text, this.g_UpdateBy, this.txtTemplateInvoiceNum.Text, this.g_InCoSerial, this.g_CusCountry, this.g_CusPassport, this.g_IsCer, this.g_Type_ReturnSO, this.g_DocentrySplited, this.g_ThayDoiChiTiet_DatCoc, double.Parse(this.txtPriceHasTaken.Text).ToString("N0"), this.g_From_YCDC, out is_spt_po, int_TypeCT_NTG);
+            pos039.f_FormShow_FromPOS001(this, this.g_ListSODetail, 0.0, this.g_DocType, this.g_DocStatus, this.txtNameEx.Text, this.g_CusAddress, this.txtSONum.Text, paymentTypes, this.g_U_DocEntM.ToString(), this.g_ListInputInv_Done.Count > 0 ? this.g_ListInputInv_Done[0].InvoiceNum : this.txtNuBill.Text, this.txtRemark.Text, this.cboTransporter.Text, str2, str4, str3, str5, this.g_ExDate, this.cboDeliveryer.Text, this.txtReceiverPhone.Text, this.txtReceiverAddress.Text, this.g_ListInputInv_Done.Count > 0 ? this.g_ListInputInv_Done[0].InvoiceSymbol : this.txtSymbolBill.Text, this.txtEcomSONum.Text, double.Parse(this.g_DocEntry), DataUserLogin.s_CompanyPhone, DataUserLogin.s_CompanyTaxCode, this.g_CusTaxCode, this.g_ListImeis, this.g_CusPhone, this.chkSpiltSO.Checked, double.Parse(this.txtPriceAfterTax.Text), this.g_Default_Symbol_Inv, this.g_ListSalePaymentInfo, this.g_ListSplitSOTooLong, this.g_ListSODetailTemp.Count > 0 ? this.g_ListSODetailTemp : this.g_ListSODetail, this.g_ListInputInv_Done, this.g_ListSODetail_Promotion, this.rbSplitA5.Checked, this.txtNuBill.Text, this.g_ListDALRITRA, this.g_ListDMH, this.cboPrintType.SelectedValue.ToString().Equals("1"), this.cboPrintType.SelectedValue.ToString(), this.cboEmployeeName.Text, this.g_UpdateBy, this.txtTemplateInvoiceNum.Text, this.g_InCoSerial, this.g_CusCountry, this.g_CusPassport, this.g_IsCer, this.g_Type_ReturnSO, this.g_DocentrySplited, this.g_ThayDoiChiTiet_DatCoc, double.Parse(this.txtPriceHasTaken.Text).ToString("N0"), this.g_From_YCDC, out is_spt_po, int_TypeCT_NTG);
             // Status F never fills the snapshot, so rebuilding from it would empty the grid.
             // is_spt_po also keeps the grid as the print form left it.
             if (!is_spt_po && !this.g_DocStatus.Equals("F"))
@@ -443,7 +443,7 @@ namespace POSClient
             DateTime now = this.dtpSaleDate.Value;
             string docEntry = this.g_DocEntry;
             double docEntryValue = double.Parse(this.g_DocEntry);
-            string payType = str1;
+            string payType = paymentTypes;
             string userTeleNum = DataUserLogin.s_CompanyTaxCode;
             string companyTeleNum = DataUserLogin.s_CompanyPhone;
             string s_CusTaxCode = this.g_CusTaxCode;
