@@ -115,8 +115,7 @@ namespace POSClient
                         List<DTO_SaleOrderDetail> l_ListSolv = l_ListDetailBig.Select(p => p).ToList();
                         foreach (DTO_SaleOrderDetail l_detailSolv in l_ListSolv)
                         {
-                            DTO_SaleOrderDetail l_TG = l_detailSolv;
-                            l_SumFinal = l_SumFinal + l_TG.TotalPrice;
+                            l_SumFinal = l_SumFinal + l_detailSolv.TotalPrice;
                         }
 
                         //Kiểm tra chưa đạt
@@ -167,8 +166,7 @@ namespace POSClient
 
                         foreach (DTO_SaleOrderDetail l_detail in l_ListCreateNewSO)
                         {
-                            DTO_SaleOrderDetail l_TG = l_detail;
-                            l_ListDetailBig.Remove(l_TG);
+                            l_ListDetailBig.Remove(l_detail);
                         }
                     }
                 }

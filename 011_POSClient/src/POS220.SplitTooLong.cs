@@ -218,8 +218,7 @@ namespace POSClient
                         List<DTO_SaleOrderDetail> list_dh = g_ListSplitSOTooLong[row_index].Select(dt => dt).ToList();
                         foreach (var dr in list_dh)
                         {
-                            DTO_SaleOrderDetail dtr = dr;
-                            tong_so_dong += dtr.Line_In_Invoice_Of_Item;
+                            tong_so_dong += dr.Line_In_Invoice_Of_Item;
                         }
                         // break leaves only the while. The for on column_index then moves on, and
                         // its later steps find the group already fitting.
@@ -278,8 +277,7 @@ namespace POSClient
                         List<DTO_SaleOrderDetail> list_dh_temp = g_ListSplitSOTooLong[row_index].Select(dt => dt).Where(dt => dt.ItemCode.Equals("*#*#")).ToList();
                         foreach (var dr in list_dh_temp)
                         {
-                            DTO_SaleOrderDetail dtr = dr;
-                            g_ListSplitSOTooLong[row_index].Remove(dtr);
+                            g_ListSplitSOTooLong[row_index].Remove(dr);
                         }
                     }
                 }
@@ -291,8 +289,7 @@ namespace POSClient
                 List<DTO_SaleOrderDetail> list_dh_con_lai = a_ListSODetail.Select(dt => dt).ToList();
                 foreach (var dr in list_dh_con_lai)
                 {
-                    DTO_SaleOrderDetail dtr = dr;
-                    tong_so_dong_con_lai += dtr.Line_In_Invoice_Of_Item;
+                    tong_so_dong_con_lai += dr.Line_In_Invoice_Of_Item;
                 }
                 // This is the only exit. An empty list sums to 0 and leaves here, so
                 // a_ListSODetail[0] below is reached only when at least one item remains. When the
@@ -342,8 +339,7 @@ namespace POSClient
                 List<DTO_SaleOrderDetail> list_dh_temp = a_ListSODetail.Select(dt => dt).Where(dt => dt.ItemCode.Equals("*#*#")).ToList();
                 foreach (var dr in list_dh_temp)
                 {
-                    DTO_SaleOrderDetail dtr = dr;
-                    a_ListSODetail.Remove(dtr);
+                    a_ListSODetail.Remove(dr);
                 }
             }
         }
