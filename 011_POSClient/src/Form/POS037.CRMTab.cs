@@ -92,9 +92,9 @@ namespace POSClient.Form
             {
                 // Cash is the row's CRMPrice minus the card, transfer and voucher boxes. For
                 // example, 1,000,000 - (300,000 + 200,000 + 0) = 500,000.
-                txtCash_Tab2.Text = ((double)(g_listThuChiCRM[gvThuTienCRM.FocusedRowHandle].CRMPrice - (double.Parse(txtCard_Tab2.Text)
+                txtCash_Tab2.Text = (g_listThuChiCRM[gvThuTienCRM.FocusedRowHandle].CRMPrice - (double.Parse(txtCard_Tab2.Text)
                     + double.Parse(txtTransfer_Tab2.Text)
-                    + double.Parse(txtVoucher_Tab2.Text)))).ToString();
+                    + double.Parse(txtVoucher_Tab2.Text))).ToString();
                 // Single needs exactly one cash entry (PaymentType 1) in the list whenever the
                 // cash box is checked.
                 DTO_SalePaymentInfomation dto = g_ListSalePaymentInfo_HasInput_ThuchiCRM.Single<DTO_SalePaymentInfomation>(p => p.PaymentType == 1);
@@ -129,7 +129,7 @@ namespace POSClient.Form
             }
             // N0 shows the remainder as a whole number with group separators. For example,
             // 1,000,000 - 450,000 shows as 500,000.
-            txtCash_Tab2.Text = ((double)(g_listThuChiCRM[gvThuTienCRM.FocusedRowHandle].CRMPrice - subMoney)).ToString("N0");
+            txtCash_Tab2.Text = (g_listThuChiCRM[gvThuTienCRM.FocusedRowHandle].CRMPrice - subMoney).ToString("N0");
 
             foreach (var item in g_ListSalePaymentInfo_HasInput_ThuchiCRM.Where(p => p.PaymentType == 1))
             {
@@ -279,7 +279,7 @@ namespace POSClient.Form
                 subMoney += row.CardPrice + row.TransferPrice + row.VoucherPrice;
             }
             // Whatever was typed into the cash box is replaced by the computed remainder.
-            txtCash_Tab2.Text = ((double)(g_listThuChiCRM[gvThuTienCRM.FocusedRowHandle].CRMPrice - subMoney)).ToString("N0");
+            txtCash_Tab2.Text = (g_listThuChiCRM[gvThuTienCRM.FocusedRowHandle].CRMPrice - subMoney).ToString("N0");
 
             foreach (var item in g_ListSalePaymentInfo_HasInput_ThuchiCRM.Where(p => p.PaymentType == 1))
             {

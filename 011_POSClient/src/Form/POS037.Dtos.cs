@@ -775,7 +775,7 @@ namespace POSClient.Form {
             // g_lst_SOgalralia_037 directly, so a data row must be focused and the grid order must
             // match the list. The focused row is read again on every call, so each line is
             // compared with whichever row has focus at that moment.
-            return (!string.IsNullOrEmpty(lst.BankTransfer) && lst.DocEntry.Equals(((DTO_Thutien_Galralia)g_lst_SOgalralia_037[this.gv_thugalralia.FocusedRowHandle]).Docentry));
+            return (!string.IsNullOrEmpty(lst.BankTransfer) && lst.DocEntry.Equals(g_lst_SOgalralia_037[this.gv_thugalralia.FocusedRowHandle].Docentry));
         }
 
         /// <summary>
@@ -784,7 +784,7 @@ namespace POSClient.Form {
         private static bool HasVoucherPrice(POSClient.Class.DTO_SalePaymentInfomation x) => x.VoucherPrice > 0d;
 
         private bool IsVoucherOfFocusedGalralia(POSClient.Class.DTO_SalePaymentInfomation lst) {
-            return (!string.IsNullOrEmpty(lst.VoucherCode) && lst.DocEntry.Equals(((DTO_Thutien_Galralia)g_lst_SOgalralia_037[this.gv_thugalralia.FocusedRowHandle]).Docentry));
+            return (!string.IsNullOrEmpty(lst.VoucherCode) && lst.DocEntry.Equals(g_lst_SOgalralia_037[this.gv_thugalralia.FocusedRowHandle].Docentry));
         }
 
         /// <summary>
@@ -797,9 +797,9 @@ namespace POSClient.Form {
         /// Matches on DocEntry alone, so every payment line of the focused order is included
         /// whatever its kind or amount.
         /// </summary>
-        private bool IsPaymentOfFocusedGalralia(POSClient.Class.DTO_SalePaymentInfomation lst) => lst.DocEntry.Equals(((DTO_Thutien_Galralia)g_lst_SOgalralia_037[this.gv_thugalralia.FocusedRowHandle]).Docentry);
+        private bool IsPaymentOfFocusedGalralia(POSClient.Class.DTO_SalePaymentInfomation lst) => lst.DocEntry.Equals(g_lst_SOgalralia_037[this.gv_thugalralia.FocusedRowHandle].Docentry);
 
-        private bool IsCashPaymentOfFocusedGalralia(POSClient.Class.DTO_SalePaymentInfomation x) => x.DocEntry.Equals(((DTO_Thutien_Galralia)g_lst_SOgalralia_037[this.gv_thugalralia.FocusedRowHandle]).Docentry) && x.Cash > 0d;
+        private bool IsCashPaymentOfFocusedGalralia(POSClient.Class.DTO_SalePaymentInfomation x) => x.DocEntry.Equals(g_lst_SOgalralia_037[this.gv_thugalralia.FocusedRowHandle].Docentry) && x.Cash > 0d;
         #endregion
         /// <summary>
         /// The checked state alone decides inclusion; no amount is looked at.
@@ -847,51 +847,51 @@ namespace POSClient.Form {
         /// and a null DocEntry on the payment line throws. The same holds for every focused-order
         /// helper below.
         /// </summary>
-        private bool IsCashOfFocusedSO(POSClient.Class.DTO_SalePaymentInfomation lst) => lst.IsCash && lst.DocEntry.Equals(((POS037.DTO_SOHeader)g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle]).DocEntry);
+        private bool IsCashOfFocusedSO(POSClient.Class.DTO_SalePaymentInfomation lst) => lst.IsCash && lst.DocEntry.Equals(g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle].DocEntry);
 
-        private bool IsCardOfFocusedSO(POSClient.Class.DTO_SalePaymentInfomation lst) => lst.IsCard && lst.DocEntry.Equals(((POS037.DTO_SOHeader)g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle]).DocEntry);
+        private bool IsCardOfFocusedSO(POSClient.Class.DTO_SalePaymentInfomation lst) => lst.IsCard && lst.DocEntry.Equals(g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle].DocEntry);
 
-        private bool IsTransferOfFocusedSO(POSClient.Class.DTO_SalePaymentInfomation lst) => lst.IsTransfer && lst.DocEntry.Equals(((POS037.DTO_SOHeader)g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle]).DocEntry);
+        private bool IsTransferOfFocusedSO(POSClient.Class.DTO_SalePaymentInfomation lst) => lst.IsTransfer && lst.DocEntry.Equals(g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle].DocEntry);
 
-        private bool IsVoucherOfFocusedSO(POSClient.Class.DTO_SalePaymentInfomation lst) => lst.IsVoucher && lst.DocEntry.Equals(((POS037.DTO_SOHeader)g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle]).DocEntry);
+        private bool IsVoucherOfFocusedSO(POSClient.Class.DTO_SalePaymentInfomation lst) => lst.IsVoucher && lst.DocEntry.Equals(g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle].DocEntry);
 
-        private bool IsPaymentOfFocusedSO(POSClient.Class.DTO_SalePaymentInfomation lst) => lst.DocEntry.Equals(((POS037.DTO_SOHeader)g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle]).DocEntry);
+        private bool IsPaymentOfFocusedSO(POSClient.Class.DTO_SalePaymentInfomation lst) => lst.DocEntry.Equals(g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle].DocEntry);
 
         /// <summary>
         /// The focused-row lookup runs before the cash test, so this needs a valid focused row for
         /// every line it sees, including lines with no cash.
         /// </summary>
-        private bool IsCashPaymentOfFocusedSO(POSClient.Class.DTO_SalePaymentInfomation x) => x.DocEntry.Equals(((POS037.DTO_SOHeader)g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle]).DocEntry) && x.Cash > 0d;
+        private bool IsCashPaymentOfFocusedSO(POSClient.Class.DTO_SalePaymentInfomation x) => x.DocEntry.Equals(g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle].DocEntry) && x.Cash > 0d;
 
         /// <summary>
         /// Cash is tested before the focused-row lookup. For lines with Cash &lt;= 0 the grid and
         /// list are never read, so those lines cannot fail even when no row is focused.
         /// IsCashPaymentOfFocusedSO gives the same result but always does the lookup first.
         /// </summary>
-        private bool HasCashForFocusedSO_ThuTien(POSClient.Class.DTO_SalePaymentInfomation x) => x.Cash > 0d && x.DocEntry.Equals(((POS037.DTO_SOHeader)g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle]).DocEntry);
+        private bool HasCashForFocusedSO_ThuTien(POSClient.Class.DTO_SalePaymentInfomation x) => x.Cash > 0d && x.DocEntry.Equals(g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle].DocEntry);
 
         /// <summary>
         /// Card use is judged here by a non-empty CardType string, while IsCardOfFocusedSO goes by
         /// the IsCard flag, so one line can pass one test and fail the other. Null and "" both
         /// count as no card type.
         /// </summary>
-        private bool HasCardTypeForFocusedSO_ThuTien(POSClient.Class.DTO_SalePaymentInfomation lst) => !string.IsNullOrEmpty(lst.CardType) && lst.DocEntry.Equals(((POS037.DTO_SOHeader)g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle]).DocEntry);
+        private bool HasCardTypeForFocusedSO_ThuTien(POSClient.Class.DTO_SalePaymentInfomation lst) => !string.IsNullOrEmpty(lst.CardType) && lst.DocEntry.Equals(g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle].DocEntry);
 
         /// <summary>
         /// Transfer is judged by a non-empty BankTransfer value, not by IsTransfer or
         /// TransferPrice.
         /// </summary>
-        private bool HasBankTransferForFocusedSO_ThuTien(POSClient.Class.DTO_SalePaymentInfomation lst) => !string.IsNullOrEmpty(lst.BankTransfer) && lst.DocEntry.Equals(((POS037.DTO_SOHeader)g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle]).DocEntry);
+        private bool HasBankTransferForFocusedSO_ThuTien(POSClient.Class.DTO_SalePaymentInfomation lst) => !string.IsNullOrEmpty(lst.BankTransfer) && lst.DocEntry.Equals(g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle].DocEntry);
 
         /// <summary>
         /// Voucher is judged by a non-empty VoucherCode, not by IsVoucher or VoucherPrice.
         /// </summary>
-        private bool HasVoucherCodeForFocusedSO_ThuTien(POSClient.Class.DTO_SalePaymentInfomation lst) => !string.IsNullOrEmpty(lst.VoucherCode) && lst.DocEntry.Equals(((POS037.DTO_SOHeader)g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle]).DocEntry);
+        private bool HasVoucherCodeForFocusedSO_ThuTien(POSClient.Class.DTO_SalePaymentInfomation lst) => !string.IsNullOrEmpty(lst.VoucherCode) && lst.DocEntry.Equals(g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle].DocEntry);
 
         /// <summary>
         /// This is a flag-only test. It is true for a cash line of the focused order even when its
         /// Cash is 0, unlike IsCashPaymentOfFocusedSO, which needs Cash &gt; 0.
         /// </summary>
-        private bool IsCashFlagOfFocusedSO(POSClient.Class.DTO_SalePaymentInfomation x) => x.DocEntry.Equals(((POS037.DTO_SOHeader)g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle]).DocEntry) && x.IsCash;
+        private bool IsCashFlagOfFocusedSO(POSClient.Class.DTO_SalePaymentInfomation x) => x.DocEntry.Equals(g_ListSOHeader_thutien[this.gv_thutien.FocusedRowHandle].DocEntry) && x.IsCash;
     }
 }

@@ -79,8 +79,8 @@ namespace POSClient.Form
                             }
                             // The first row's phone replaces the typed one, so a search by order
                             // number fills in the customer's phone.
-                            s_sodienthoai = ((DTO_Thuho_Tripi)g_list_ThuHoTripi[0]).TripiPhone;
-                            txtSDT_KH_ThutienFF.Text = ((DTO_Thuho_Tripi)g_list_ThuHoTripi[0]).TripiPhone;
+                            s_sodienthoai = g_list_ThuHoTripi[0].TripiPhone;
+                            txtSDT_KH_ThutienFF.Text = g_list_ThuHoTripi[0].TripiPhone;
                             btnFinishOutsidePayment.Enabled = true;
                             txtCash_ThutienFF.Enabled = true;
                             chkCard_ThutienFF.Enabled = true;
