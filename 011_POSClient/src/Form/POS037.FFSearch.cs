@@ -59,7 +59,7 @@ namespace POSClient.Form
                     // goes to the installment search.
                     g_SearchType_ThuTienFF = cbType.SelectedValue != null ? cbType.SelectedValue.ToString() : "";
 
-                    if (g_SearchType_ThuTienFF == "9")
+                    if (g_SearchType_ThuTienFF == ((int)FrmROPO_Type.TripiSearchType).ToString())
                     {
                         ServiceAll client = new ServiceAll();
                         DataTable dt = client.DataParameter();
@@ -195,7 +195,7 @@ namespace POSClient.Form
                                                 {
                                                     foreach (var model in lstmess)
                                                     {
-                                                        if (model.Value.Equals("0"))
+                                                        if (model.Value.Equals(((int)PaymentSubsidyPeriod.Message).ToString()))
                                                         {
                                                             var message = model.Description;
                                                             // %k becomes the overdue period count and %t the
@@ -249,7 +249,7 @@ namespace POSClient.Form
                                                 {
                                                     foreach (var model in lstmess)
                                                     {
-                                                        if (model.Value.Equals("0"))
+                                                        if (model.Value.Equals(((int)PaymentSubsidyPeriod.Message).ToString()))
                                                         {
                                                             var message = model.Description;
                                                             message = message.Replace("%k", dt.Rows[0]["TongKyQuaHan"].ToString());

@@ -158,7 +158,7 @@ namespace POSClient.Form
         private BindingList<ThuChiCRM> g_listThuChiCRM = new BindingList<ThuChiCRM>();
         private BindingList<DTO_SalePaymentInfomation> g_ListSalePaymentInfo_HasInput = new BindingList<DTO_SalePaymentInfomation>();
         private BindingList<DTO_SalePaymentInfomation> g_ListSalePaymentInfo_HasInput_ThuchiCRM = new BindingList<DTO_SalePaymentInfomation>();
-        private int[] SUBSIDYCOLLECT = new int[] { 5, 6 };
+        private int[] SUBSIDYCOLLECT = new int[] { (int)FrmROPO_Type.SearchTypeZENLARIXSubsidy, (int)FrmROPO_Type.SearchTypeMBFSubsidy };
         private BindingList<DTO_ThuTienFF> g_list_ThuTienFF = new BindingList<DTO_ThuTienFF>();
         private BindingList<DTO_ThuTienSubsidy> g_list_ThuTienSubsidy = new BindingList<DTO_ThuTienSubsidy>();
         private BindingList<DTO_RemoteConfig> g_SubsidyPeriod = new BindingList<DTO_RemoteConfig>();
