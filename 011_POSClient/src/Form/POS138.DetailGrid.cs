@@ -560,7 +560,7 @@ namespace POSClient.Form
                     double coefficient = _valuetime * cof;
 
                     double distant = _todate.Subtract(_fromdate).TotalHours;
-                    if (coefficient > Convert.ToDouble(distant))
+                    if (coefficient > distant)
                     {
                         UltilEffect.f_Notify("Giá trị chu kỳ tạo không được lớn hơn khoảng cách từ ngày đến ngày", false);
                         return false;

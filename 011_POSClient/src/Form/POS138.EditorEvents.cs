@@ -484,8 +484,7 @@ namespace POSClient.Form
                     int coefficient = Convert.ToInt32(drv["Coefficient"].ToString());
                     // The product is compared with TimeSpan.TotalHours in the date handlers, so it
                     // is treated as a count of hours there.
-                    double totaltime = _valuetime * coefficient;
-                    totaltimecreate = totaltime;
+                    totaltimecreate = _valuetime * coefficient;
                     LoadStatisticVoucher();
                 }
 
