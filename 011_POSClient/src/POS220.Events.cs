@@ -77,7 +77,7 @@ namespace POSClient
             /// or "0") is cancelled through the back-office service. The close itself is never
             /// stopped; e.Cancel is not touched.
             /// </summary>
-            private void POS001_FormClosing(object sender, FormClosingEventArgs e)
+            private void POS220_FormClosing(object sender, FormClosingEventArgs e)
             {
                 if (!string.IsNullOrEmpty(txtSONum.Text))
                 {

@@ -35,7 +35,7 @@ namespace POSClient
         /// server-fed discount reasons and units. g_FormOpenned is set only after all lists are
         /// bound and their defaults selected.
         /// </summary>
-        private void POS001_Load(object sender, EventArgs e)
+        private void POS220_Load(object sender, EventArgs e)
         {
             UltilEffect.f_GetCustomizeCursor(this);
 

@@ -745,8 +745,8 @@ namespace POSClient
             this.Name = "POS220";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Đơn hàng";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.POS001_FormClosing);
-            this.Load += new System.EventHandler(this.POS001_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.POS220_FormClosing);
+            this.Load += new System.EventHandler(this.POS220_Load);
             ((System.ComponentModel.ISupportInitialize)(this.RepositoryItemButtonEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.GroupControl2)).EndInit();
             this.GroupControl2.ResumeLayout(false);
