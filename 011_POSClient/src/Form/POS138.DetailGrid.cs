@@ -422,7 +422,7 @@ namespace POSClient.Form
             // -1 means the percentage is read from the row's ValueCreate; any other value is used
             // as given.
             if (value != -1)
-                val = Convert.ToDouble(value);
+                val = value;
             else
                 val = Convert.ToDouble(dr["ValueCreate"].ToString());
             // ValueCreate and QuantityStatistic must hold numeric text. An empty or DBNull cell
