@@ -382,7 +382,7 @@ namespace POSClient.Form
                     MessageCode = ResultCode.Equals(306) ? "Phí hủy vé bằng giá trị vé. Không hủy được vé, các bạn thông tin lại khách hàng nhé." : data.error.message;
 
                     // The notice is shown as a success only when the code is 200.
-                    Class.UltilEffect.f_Notify(string.Format("{0}", MessageCode), ResultCode.Equals(Convert.ToInt32(200)));
+                    Class.UltilEffect.f_Notify(string.Format("{0}", MessageCode), ResultCode.Equals(200));
                 }
 
                 xxx.Add("ResponseCode", ResultCode);
@@ -443,7 +443,7 @@ namespace POSClient.Form
                     // Any body without ResponseCode shows the fixed fee message, and ResultCode
                     // stays 0.
                     Class.UltilEffect.f_Notify(string.Format("{0}",
-                        "Phí hủy vé bằng giá trị vé. Không hủy được vé, các bạn thông tin lại khách hàng nhé."), ResultCode.Equals(Convert.ToInt32(200)));
+                        "Phí hủy vé bằng giá trị vé. Không hủy được vé, các bạn thông tin lại khách hàng nhé."), ResultCode.Equals(200));
                 }
 
                 f_LogBaoKim(g_DocEntry == null ? 0 : Convert.ToInt32(g_DocEntry),
@@ -490,7 +490,7 @@ namespace POSClient.Form
                 if (resultCallAPI.Contains("ResponseCode"))
                 {
                     var data = JsonConvert.DeserializeObject<Class.BaoKim.cls_BaoKim_HuyVe_Response>(resultCallAPI);
-                    if (data.ResponseCode.Equals(Convert.ToInt32(200)))
+                    if (data.ResponseCode.Equals(200))
                     {
                         isOk = true;
                     }

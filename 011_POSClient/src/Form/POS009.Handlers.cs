@@ -361,7 +361,7 @@ namespace POSClient.Form
                 if (g_ReturnType.Equals("1"))
                 {
                     formShopEvenCriteria = new POS104();
-                    formShopEvenCriteria.f_FormShow_FromPOS009(this, txtDocEntryGRSO.Text.ToString());
+                    formShopEvenCriteria.f_FormShow_FromPOS009(this, txtDocEntryGRSO.Text);
                 }
                 else if (g_ReturnType.Equals("2"))
                 {

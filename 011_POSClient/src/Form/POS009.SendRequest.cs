@@ -1299,7 +1299,7 @@ namespace POSClient.Form
 								frm_Approve.g_NumReqSO = (int)this.g_NumReqSO;
 								frm_Approve.g_DocEntry = int.Parse(this.g_DocEntry);
 								frm_Approve.s_ToShopCode = this.txtToShopCode.Text;
-								frm_Approve.s_Remark = this.txtRemark.Text.ToString();
+								frm_Approve.s_Remark = this.txtRemark.Text;
 								if (!this.g_TypeReturnSO.Equals("6"))
 								{
 									frm_Approve.f_FormShow_FromPOS001_2(this, emp);
