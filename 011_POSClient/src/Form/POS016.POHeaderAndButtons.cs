@@ -116,7 +116,7 @@ namespace POSClient.Form
                     string p_sContent = "Duyệt mở PO hủy";
                     string p_sShopCode = l_PO.ShopCode;
                     System.Data.DataTable dtResult = POSClient.Class.Commond.g_Client.WCF_CreateApprove_POHuy(POSClient.Class.DataUserLogin.s_SQLConnectionString, POSClient.Class.DataUserLogin.s_KeyCertify_Service,
-                                                    p_sPoNum, Convert.ToInt32(0), POSClient.Class.DataUserLogin.s_Username, "N", "PO", p_sContent, 1,
+                                                    p_sPoNum, 0, POSClient.Class.DataUserLogin.s_Username, "N", "PO", p_sContent, 1,
                                                     p_sShopCode, POSClient.Class.DataUserLogin.s_ShopName, POSClient.Class.DataUserLogin.s_Jobtitle, p_sDate);
                     // A null or empty result table shows nothing. Otherwise only the first row's
                     // Msg and Result columns are read.
