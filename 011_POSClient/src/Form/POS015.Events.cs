@@ -169,8 +169,8 @@ namespace POSClient.Form
             {
                 txtDiscountHeaderPercent.Text = txtDiscountHeaderPercent.Text.Replace("-", "");
                 if (txtDiscountHeaderPercent.Text == "") txtDiscountHeaderPercent.Text = "0";
-                double aaa = double.Parse(txtPriceBeforeTax.Text) * double.Parse(txtDiscountHeaderPercent.Text) / 100;
-                txtDiscountHeaderPrice.Text = aaa.ToString();
+                double l_DiscountPrice = double.Parse(txtPriceBeforeTax.Text) * double.Parse(txtDiscountHeaderPercent.Text) / 100;
+                txtDiscountHeaderPrice.Text = l_DiscountPrice.ToString();
                 f_Calc_TotalPrice();
                 // The header discount turns Print off, unlike the line edits, which turn Finish
                 // off.
