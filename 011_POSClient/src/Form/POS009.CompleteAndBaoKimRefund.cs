@@ -330,7 +330,7 @@ namespace POSClient.Form
         /// </summary>
         private Dictionary<string, int> f_GetChinhSachHoanTraVe_BaoKim_v2(string bookingCode)
         {
-            Dictionary<string, int> xxx = new Dictionary<string, int>();
+            Dictionary<string, int> l_RefundPolicy = new Dictionary<string, int>();
 
             int CancelFeeReturn = 0;
             int ResultCode = 0;
@@ -385,8 +385,8 @@ namespace POSClient.Form
                     Class.UltilEffect.f_Notify(string.Format("{0}", MessageCode), ResultCode.Equals(200));
                 }
 
-                xxx.Add("ResponseCode", ResultCode);
-                xxx.Add("CancelFee", CancelFeeReturn);
+                l_RefundPolicy.Add("ResponseCode", ResultCode);
+                l_RefundPolicy.Add("CancelFee", CancelFeeReturn);
 
                 f_LogBaoKim(g_DocEntry == null ? 0 : Convert.ToInt32(g_DocEntry),
                         2, bookingCode, "", ResultCode, MessageCode, apiChinhSachHoanve_BaoKim,
@@ -397,7 +397,7 @@ namespace POSClient.Form
                 Class.UltilEffect.f_Notify("Lỗi trong Lấy chính sách hoàn vé xe Bảo kim", false);
                 Class.Utils.Write_Local_Log(base.Name + " - " + System.Reflection.MethodBase.GetCurrentMethod().Name + "()", ex.StackTrace + " (Line : " + FunctionBounus.ErrorLine(ex) + ")");
             }
-            return xxx;
+            return l_RefundPolicy;
 
         }
 
