@@ -8,12 +8,12 @@ namespace CRMClient.Form.Delivery {
         /// those keep whatever the previous step left.
         /// </summary>
         private void ddlProcess_EditValueChanged(object sender, System.EventArgs e) {
-            // (int)(object) unboxes EditValue, so it must hold a boxed int. Null throws
+            // (int) unboxes EditValue, so it must hold a boxed int. Null throws
             // NullReferenceException, and any other boxed type (long, string) throws
             // InvalidCastException. This applies to every comparison of ddlProcess in this
             // handler. The reason label and box are hidden for every step except 7, and only the
             // step-7 branch shows them again.
-            if (!((int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 7)) {
+            if (!((int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 7)) {
                 ((System.Windows.Forms.Control)this.lblLyDoBGDB).Visible = false;
                 ((System.Windows.Forms.Control)this.txtLyDoBGDB).Visible = false;
             }
@@ -25,11 +25,11 @@ namespace CRMClient.Form.Delivery {
             ((DevExpress.XtraEditors.Repository.RepositoryItem)this.ddlRecevice.Properties).ReadOnly = true;
             ((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtNguoiGiao.Properties).ReadOnly = true;
             ((DevExpress.XtraEditors.Repository.RepositoryItem)this.deNgayGiao.Properties).ReadOnly = true;
-            ((DevExpress.XtraEditors.BaseEdit)this.ddlRecevice).EditValue = (object)null;
-            ((DevExpress.XtraEditors.BaseEdit)this.ddlDonVi).EditValue = (object)null;
-            ((DevExpress.XtraEditors.BaseEdit)this.ddlBenGiaoNhan).EditValue = (object)null;
-            ((DevExpress.XtraEditors.BaseEdit)this.ddlDelivery).EditValue = (object)null;
-            ((DevExpress.XtraEditors.BaseEdit)this.ddlPeopleDelivery).EditValue = (object)null;
+            ((DevExpress.XtraEditors.BaseEdit)this.ddlRecevice).EditValue = null;
+            ((DevExpress.XtraEditors.BaseEdit)this.ddlDonVi).EditValue = null;
+            ((DevExpress.XtraEditors.BaseEdit)this.ddlBenGiaoNhan).EditValue = null;
+            ((DevExpress.XtraEditors.BaseEdit)this.ddlDelivery).EditValue = null;
+            ((DevExpress.XtraEditors.BaseEdit)this.ddlPeopleDelivery).EditValue = null;
             ((System.Windows.Forms.Control)this.dtpRecevice).Text = "";
             ((System.Windows.Forms.Control)this.deNgayGiao).Text = "";
             // The selection counters for both grids restart at zero on every step change. They
@@ -38,11 +38,11 @@ namespace CRMClient.Form.Delivery {
             this.G_DemChonPhai = 0;
             // panelSoPhieu shows for every step above 2 except 7, which includes step 8. For steps
             // 1, 2 and 7 it is hidden.
-            if ((int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue > 2 && (int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue != 7) {
+            if ((int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue > 2 && (int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue != 7) {
                 // Step 3 uses a longer caption, so the box is moved from x = 67 to x = 84 to stay
                 // clear of the label. All other steps that show the panel use the shorter caption
                 // at 67.
-                if (!((int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 3)) {
+                if (!((int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 3)) {
                     ((System.Windows.Forms.Control)this.lblSoPhieuBan).Text = "Số Phiếu";
                     ((System.Windows.Forms.Control)this.txtSoPhieuBan).Location = new System.Drawing.Point(67, 13);
                 } else {
@@ -56,12 +56,12 @@ namespace CRMClient.Form.Delivery {
             // loads sample rows. Picking the step already recorded keeps the list, so the branch
             // rebinds it and btnTamLuu is disabled instead. Nothing in this method sets
             // btnTamLuu.Enabled back to true.
-            if (!((int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == G_BuocXuLy)) {
+            if (!((int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == G_BuocXuLy)) {
                 G_listLuuTamPhai = new System.Collections.Generic.List<CRMClient.Class.ListDelivery>();
             } else ((System.Windows.Forms.Control)this.btnTamLuu).Enabled = false;
             // Every step except 5 shows the left panel and restores the numbered three-button
             // captions. Step 5 hides the left side and renumbers the buttons in its own branch.
-            if (!((int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 5)) {
+            if (!((int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 5)) {
                 ((System.Windows.Forms.Control)this.splitContainerControl1.Panel1).Visible = true;
                 // The splitter is placed from the primary screen's width, not from this control's
                 // width, so it is centred only when the control fills that screen. Example: a
@@ -77,27 +77,27 @@ namespace CRMClient.Form.Delivery {
             // The label reads "Người Nhận" for steps 1, 4 and 6 and "Người Giao" for steps 2, 3, 5
             // and 7. Step 8 matches neither list, so it keeps the caption left by the previous
             // step.
-            if ((int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 1 || (int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 4 || (int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 6) {
+            if ((int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 1 || (int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 4 || (int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 6) {
                 ((System.Windows.Forms.Control)this.lblNguoiGiaoNhan).Text = "Người Nhận";
-            } else if ((int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 2 || (int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 3 || (int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 5 || (int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 7) ((System.Windows.Forms.Control)this.lblNguoiGiaoNhan).Text = "Người Giao";
+            } else if ((int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 2 || (int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 3 || (int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 5 || (int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 7) ((System.Windows.Forms.Control)this.lblNguoiGiaoNhan).Text = "Người Giao";
             // This runs before the per-step chain and after the splitter was set for every step
             // other than 5, so the zero splitter here wins for step 8. The rest of step 8 (fields
             // and sample rows) is handled further down in the last branch of the chain.
-            if ((int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 8) {
+            if ((int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 8) {
                 ((System.Windows.Forms.Control)this.gcGiaoNhan).Visible = false;
                 ((System.Windows.Forms.Control)this.gcBenGiao).Width = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width / 2;
                 // A splitter position of 0 collapses the left-hand panel area even though Panel1
                 // was made visible above.
                 this.splitContainerControl1.SplitterPosition = 0;
-                ((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue = (object)8;
+                ((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue = 8;
             }
             // Layout files are looked up by step number and grid name under the application
             // folder. For step 1 the left grid reads "1_gridviewTrai_ShopGiaoMayDi.xml" from
             // LayoutGridViewBanGiao. Renaming a file or changing a step number breaks the match.
-            if ((int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 1) {
-                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewTrai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue).ToString() + "_gridviewTrai_ShopGiaoMayDi.xml");
+            if ((int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 1) {
+                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewTrai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue.ToString() + "_gridviewTrai_ShopGiaoMayDi.xml");
                 ((System.Windows.Forms.Control)this.groupControl3).Text = "Danh Sách ở Shop";
-                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewPhai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue).ToString() + "_gridviewPhai_ShopGiaoMayDi.xml");
+                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewPhai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue.ToString() + "_gridviewPhai_ShopGiaoMayDi.xml");
                 ((System.Windows.Forms.Control)this.gcBenNhan).Visible = false;
                 ((System.Windows.Forms.Control)this.gcBenGiao).Width = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width / 2;
                 ((System.Windows.Forms.Control)this.gcGiaoNhan).Width = ((System.Windows.Forms.Control)this.gcBenGiao).Width;
@@ -587,10 +587,10 @@ namespace CRMClient.Form.Delivery {
                 ((System.Windows.Forms.Control)this.btnInVanDon).Enabled = false;
                 ((System.Windows.Forms.Control)this.btnPrint).Visible = true;
                 ((System.Windows.Forms.Control)this.btnPrint).Enabled = false;
-            } else if ((int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 2) {
-                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewTrai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue).ToString() + "_gridviewTrai_ShopNhanMayVe.xml");
+            } else if ((int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 2) {
+                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewTrai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue.ToString() + "_gridviewTrai_ShopNhanMayVe.xml");
                 ((System.Windows.Forms.Control)this.groupControl3).Text = "Danh Sách ở Shop";
-                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewPhai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue).ToString() + "_gridviewPhai_ShopNhanMayVe.xml");
+                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewPhai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue.ToString() + "_gridviewPhai_ShopNhanMayVe.xml");
                 ((System.Windows.Forms.Control)this.gcBenGiao).Visible = false;
                 ((System.Windows.Forms.Control)this.gcGiaoNhan).Width = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width / 2;
                 ((System.Windows.Forms.Control)this.gcBenNhan).Width = ((System.Windows.Forms.Control)this.gcGiaoNhan).Width;
@@ -815,10 +815,10 @@ namespace CRMClient.Form.Delivery {
                 ((System.Windows.Forms.Control)this.btnInVanDon).Enabled = false;
                 ((System.Windows.Forms.Control)this.btnPrint).Visible = true;
                 ((System.Windows.Forms.Control)this.btnPrint).Enabled = false;
-            } else if ((int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 3) {
-                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewTrai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue).ToString() + "_gridviewTrai_SELLENONhanMayTuShop.xml");
+            } else if ((int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 3) {
+                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewTrai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue.ToString() + "_gridviewTrai_SELLENONhanMayTuShop.xml");
                 ((System.Windows.Forms.Control)this.groupControl3).Text = "Danh Sách ở TTBH SELLENO";
-                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewPhai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue).ToString() + "_gridviewPhai_SELLENONhanMayTuShop.xml");
+                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewPhai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue.ToString() + "_gridviewPhai_SELLENONhanMayTuShop.xml");
                 // Step 3 binds the right grid to a new empty list after loading its layout. It
                 // also clears the session and receipt boxes, so nothing typed in a previous step
                 // carries over.
@@ -859,8 +859,8 @@ namespace CRMClient.Form.Delivery {
                 ((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtNguoiGiao.Properties).ReadOnly = true;
                 ((DevExpress.XtraEditors.Repository.RepositoryItem)this.deNgayGiao.Properties).ReadOnly = true;
                 ((System.Windows.Forms.Control)this.btnTaoBienNhan).Visible = false;
-                ((DevExpress.XtraEditors.BaseEdit)this.ddlDonVi).EditValue = (object)null;
-                ((DevExpress.XtraEditors.BaseEdit)this.ddlBenGiaoNhan).EditValue = (object)null;
+                ((DevExpress.XtraEditors.BaseEdit)this.ddlDonVi).EditValue = null;
+                ((DevExpress.XtraEditors.BaseEdit)this.ddlBenGiaoNhan).EditValue = null;
                 ((System.Windows.Forms.Control)this.txtTinhTrang).Text = "Chờ giao nhận";
                 ((DevExpress.XtraEditors.PopupBaseEdit)this.ddlProcess).ClosePopup();
                 ((DevExpress.XtraEditors.PopupBaseEdit)this.ddlRecevice).ClosePopup();
@@ -1031,7 +1031,7 @@ namespace CRMClient.Form.Delivery {
                 ((System.Windows.Forms.Control)this.btnInVanDon).Enabled = false;
                 ((System.Windows.Forms.Control)this.btnPrint).Visible = true;
                 ((System.Windows.Forms.Control)this.btnPrint).Enabled = false;
-            } else if ((int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 5) {
+            } else if ((int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 5) {
                 ((System.Windows.Forms.Control)this.splitContainerControl1.Panel1).Visible = false;
                 // Step 5 hides the left panel and sets the splitter to 0, so only the right grid
                 // is used. That is why only gridviewPhai gets a layout here. Temporary save loses
@@ -1042,7 +1042,7 @@ namespace CRMClient.Form.Delivery {
                 ((System.Windows.Forms.Control)this.btnGiaoNhanXN).Text = "(1) Giao nhận  \r\n   xác nhận";
                 ((System.Windows.Forms.Control)this.btnHoanTatPhien).Text = "(2) Hoàn tất phiên";
                 ((System.Windows.Forms.Control)this.groupControl3).Text = "Danh Sách ở TTBH SELLENO";
-                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewPhai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue).ToString() + "_gridviewPhai_SELLENONhanMayTuHang.xml");
+                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewPhai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue.ToString() + "_gridviewPhai_SELLENONhanMayTuHang.xml");
                 // The right grid is rebound empty after its layout is restored.
                 this.gridControlPhai.DataSource = new System.Collections.Generic.List<CRMClient.Class.ListDelivery>();
                 ((System.Windows.Forms.Control)this.txtPhienBanGiao).Text = "";
@@ -1081,8 +1081,8 @@ namespace CRMClient.Form.Delivery {
                 ((DevExpress.XtraEditors.Repository.RepositoryItem)this.txtNguoiGiao.Properties).ReadOnly = true;
                 ((DevExpress.XtraEditors.Repository.RepositoryItem)this.deNgayGiao.Properties).ReadOnly = true;
                 ((System.Windows.Forms.Control)this.btnTaoBienNhan).Visible = false;
-                ((DevExpress.XtraEditors.BaseEdit)this.ddlDonVi).EditValue = (object)null;
-                ((DevExpress.XtraEditors.BaseEdit)this.ddlBenGiaoNhan).EditValue = (object)null;
+                ((DevExpress.XtraEditors.BaseEdit)this.ddlDonVi).EditValue = null;
+                ((DevExpress.XtraEditors.BaseEdit)this.ddlBenGiaoNhan).EditValue = null;
                 ((System.Windows.Forms.Control)this.txtTinhTrang).Text = "Chờ giao nhận";
                 ((DevExpress.XtraEditors.PopupBaseEdit)this.ddlProcess).ClosePopup();
                 ((DevExpress.XtraEditors.PopupBaseEdit)this.ddlRecevice).ClosePopup();
@@ -1293,10 +1293,10 @@ namespace CRMClient.Form.Delivery {
                 ((System.Windows.Forms.Control)this.btnInVanDon).Enabled = false;
                 ((System.Windows.Forms.Control)this.btnPrint).Visible = true;
                 ((System.Windows.Forms.Control)this.btnPrint).Enabled = false;
-            } else if ((int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 6) {
-                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewTrai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue).ToString() + "_gridviewTrai_SELLENOGiaoMayTraShop.xml");
+            } else if ((int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 6) {
+                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewTrai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue.ToString() + "_gridviewTrai_SELLENOGiaoMayTraShop.xml");
                 ((System.Windows.Forms.Control)this.groupControl3).Text = "Danh Sách ở TTBH SELLENO";
-                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewPhai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue).ToString() + "_gridviewPhai_SELLENOGiaoMayTraShop.xml");
+                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewPhai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue.ToString() + "_gridviewPhai_SELLENOGiaoMayTraShop.xml");
                 // Step 6 mirrors step 1's panels: the receiver side is hidden and the sender side
                 // takes half the primary screen's width. The delivering fields' ReadOnly flags are
                 // not touched here, so they keep whatever the previous step set.
@@ -1480,10 +1480,10 @@ namespace CRMClient.Form.Delivery {
                 ((System.Windows.Forms.Control)this.btnInVanDon).Enabled = false;
                 ((System.Windows.Forms.Control)this.btnPrint).Visible = true;
                 ((System.Windows.Forms.Control)this.btnPrint).Enabled = false;
-            } else if ((int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 4) {
-                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewTrai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue).ToString() + "_gridviewTrai_SELLENOGiaoMayDiHang.xml");
+            } else if ((int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 4) {
+                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewTrai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue.ToString() + "_gridviewTrai_SELLENOGiaoMayDiHang.xml");
                 ((System.Windows.Forms.Control)this.groupControl3).Text = "Danh Sách ở TTBH SELLENO";
-                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewPhai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue).ToString() + "_gridviewPhai_SELLENOGiaoMayDiHang.xml");
+                ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewPhai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue.ToString() + "_gridviewPhai_SELLENOGiaoMayDiHang.xml");
                 // Step 4 is the only step that shows all three panels. The sender and middle
                 // panels each get a third of the primary screen's width: 1920 gives 640 each.
                 // gcBenNhan keeps its previous width. ddlPeopleDelivery is first set editable and
@@ -1680,7 +1680,7 @@ namespace CRMClient.Form.Delivery {
                 ((System.Windows.Forms.Control)this.btnInVanDon).Enabled = false;
                 ((System.Windows.Forms.Control)this.btnPrint).Visible = true;
                 ((System.Windows.Forms.Control)this.btnPrint).Enabled = false;
-            } else if ((int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 7) {
+            } else if ((int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 7) {
                 ((System.Windows.Forms.Control)this.lblLyDoBGDB).Update();
                 ((System.Windows.Forms.Control)this.lblLyDoBGDB).Visible = true;
                 ((System.Windows.Forms.Control)this.lblLyDoBGDB).Update();
@@ -1745,7 +1745,7 @@ namespace CRMClient.Form.Delivery {
                 // Steps 7 and 8 label the column as the place the phone is sent from.
                 this.gridviewTrai_gcRecivie.Caption = "Nơi Giao";
                 this.gridControlTrai.DataSource = source7;
-            } else if ((int)(object)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 8) {
+            } else if ((int)((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue == 8) {
                 ((System.Windows.Forms.Control)this.btnTaoBienNhan).Text = "Nhận máy";
                 ((DevExpress.XtraEditors.TextEdit)this.ddlRecevice).SelectedText = "TTBH Hãng";
                 ((System.Windows.Forms.Control)this.txtTinhTrang).Text = "Chờ giao nhận";
