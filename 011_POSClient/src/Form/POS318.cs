@@ -104,20 +104,20 @@ namespace POSClient.Form
 			((System.ComponentModel.ISupportInitialize)gc_Data).BeginInit();
 			((System.ComponentModel.ISupportInitialize)gv_Data).BeginInit();
 			((Control)this).SuspendLayout();
-			((Control)panelControl1).Controls.Add((Control)(object)lbl_TenNhanVien);
+			((Control)panelControl1).Controls.Add((Control)lbl_TenNhanVien);
 			((Control)panelControl1).Dock = DockStyle.Top;
 			((Control)panelControl1).Location = new System.Drawing.Point(0, 0);
 			((Control)panelControl1).Name = "panelControl1";
 			((Control)panelControl1).Size = new System.Drawing.Size(782, 32);
 			((Control)panelControl1).TabIndex = 0;
 			lbl_TenNhanVien.Appearance.Font = new System.Drawing.Font("Tahoma", 9f, System.Drawing.FontStyle.Bold);
-			((Control)(object)lbl_TenNhanVien).Location = new System.Drawing.Point(242, 8);
-			((Control)(object)lbl_TenNhanVien).Name = "lbl_TenNhanVien";
-			((Control)(object)lbl_TenNhanVien).Size = new System.Drawing.Size(86, 14);
-			((Control)(object)lbl_TenNhanVien).TabIndex = 0;
-			((Control)(object)lbl_TenNhanVien).Text = "Tên nhân viên";
-			((Control)panelControl2).Controls.Add((Control)(object)lbl_SoTienHomNay);
-			((Control)panelControl2).Controls.Add((Control)(object)labelControl1);
+			((Control)lbl_TenNhanVien).Location = new System.Drawing.Point(242, 8);
+			((Control)lbl_TenNhanVien).Name = "lbl_TenNhanVien";
+			((Control)lbl_TenNhanVien).Size = new System.Drawing.Size(86, 14);
+			((Control)lbl_TenNhanVien).TabIndex = 0;
+			((Control)lbl_TenNhanVien).Text = "Tên nhân viên";
+			((Control)panelControl2).Controls.Add((Control)lbl_SoTienHomNay);
+			((Control)panelControl2).Controls.Add((Control)labelControl1);
 			((Control)panelControl2).Dock = DockStyle.Bottom;
 			((Control)panelControl2).Location = new System.Drawing.Point(0, 236);
 			((Control)panelControl2).Name = "panelControl2";
@@ -127,33 +127,33 @@ namespace POSClient.Form
 			lbl_SoTienHomNay.Appearance.ForeColor = System.Drawing.Color.DodgerBlue;
 			lbl_SoTienHomNay.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
 			lbl_SoTienHomNay.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
-			((Control)(object)lbl_SoTienHomNay).Location = new System.Drawing.Point(633, 12);
-			((Control)(object)lbl_SoTienHomNay).Name = "lbl_SoTienHomNay";
-			((Control)(object)lbl_SoTienHomNay).Size = new System.Drawing.Size(101, 14);
-			((Control)(object)lbl_SoTienHomNay).TabIndex = 1;
-			((Control)(object)lbl_SoTienHomNay).Text = "Số tiền hôm nay";
+			((Control)lbl_SoTienHomNay).Location = new System.Drawing.Point(633, 12);
+			((Control)lbl_SoTienHomNay).Name = "lbl_SoTienHomNay";
+			((Control)lbl_SoTienHomNay).Size = new System.Drawing.Size(101, 14);
+			((Control)lbl_SoTienHomNay).TabIndex = 1;
+			((Control)lbl_SoTienHomNay).Text = "Số tiền hôm nay";
 			labelControl1.Appearance.Font = new System.Drawing.Font("Tahoma", 9f, System.Drawing.FontStyle.Bold);
 			labelControl1.Appearance.ForeColor = System.Drawing.Color.DodgerBlue;
-			((Control)(object)labelControl1).Location = new System.Drawing.Point(482, 12);
-			((Control)(object)labelControl1).Name = "labelControl1";
-			((Control)(object)labelControl1).Size = new System.Drawing.Size(101, 14);
-			((Control)(object)labelControl1).TabIndex = 0;
-			((Control)(object)labelControl1).Text = "Số tiền hôm nay";
-			((Control)panelControl3).Controls.Add((Control)(object)gc_Data);
+			((Control)labelControl1).Location = new System.Drawing.Point(482, 12);
+			((Control)labelControl1).Name = "labelControl1";
+			((Control)labelControl1).Size = new System.Drawing.Size(101, 14);
+			((Control)labelControl1).TabIndex = 0;
+			((Control)labelControl1).Text = "Số tiền hôm nay";
+			((Control)panelControl3).Controls.Add((Control)gc_Data);
 			((Control)panelControl3).Dock = DockStyle.Fill;
 			((Control)panelControl3).Location = new System.Drawing.Point(0, 32);
 			((Control)panelControl3).Name = "panelControl3";
 			((Control)panelControl3).Size = new System.Drawing.Size(782, 204);
 			((Control)panelControl3).TabIndex = 2;
-			((Control)(object)gc_Data).Dock = DockStyle.Fill;
-			((Control)(object)gc_Data).Location = new System.Drawing.Point(2, 2);
+			((Control)gc_Data).Dock = DockStyle.Fill;
+			((Control)gc_Data).Location = new System.Drawing.Point(2, 2);
 			gc_Data.MainView = gv_Data;
-			((Control)(object)gc_Data).Name = "gc_Data";
-			((Control)(object)gc_Data).Size = new System.Drawing.Size(778, 200);
-			((Control)(object)gc_Data).TabIndex = 0;
+			((Control)gc_Data).Name = "gc_Data";
+			((Control)gc_Data).Size = new System.Drawing.Size(778, 200);
+			((Control)gc_Data).TabIndex = 0;
 			gc_Data.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[1]
 			{
-				(DevExpress.XtraGrid.Views.Base.BaseView)(object)gv_Data
+				(DevExpress.XtraGrid.Views.Base.BaseView)gv_Data
 			});
 			((ColumnView)gv_Data).Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[4]
 			{
