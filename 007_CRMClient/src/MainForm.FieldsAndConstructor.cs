@@ -23,7 +23,7 @@ namespace CRMClient
         public static XtraTabControl xtraTabControl1;
 
         private int i_bien = 0;
-        private int Abb = 1;
+        private int g_SkinMenuPending = 1;
         private int Count_CheckPOS = 0;
         private int g_CountFileDownload = 0;
         private int g_CountFileComplete = 0;

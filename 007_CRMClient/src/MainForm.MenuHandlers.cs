@@ -100,7 +100,7 @@ namespace CRMClient
         }
 
         /// <summary>
-        /// The skin menu is built once: Abb drops to 0 after the first build, so later opens
+        /// The skin menu is built once: g_SkinMenuPending drops to 0 after the first build, so later opens
         /// neither add duplicate sub-menus nor attach barManager_ItemClick a second time. i_bien is
         /// set to 1 on every open where it was 0, and that arms the manager-wide handler for one
         /// skin pick.
@@ -119,7 +119,7 @@ namespace CRMClient
                 DataTable dtparent = dt.Select("IDCha = 0").CopyToDataTable();
                 DataTable dtchild = dt.Select("IDCha <> 0").CopyToDataTable();
 
-                if (Abb == 1)
+                if (g_SkinMenuPending == 1)
                 {
                     if (dt != null && dt.Rows.Count > 0)
                     {
@@ -153,7 +153,7 @@ namespace CRMClient
                     // was opened.
                     manager.ItemClick += new ItemClickEventHandler(barManager_ItemClick);
                     manager.EndUpdate();
-                    Abb = 0;
+                    g_SkinMenuPending = 0;
                 }
                 i_bien = 1;
             }
