@@ -240,7 +240,7 @@ namespace CRMClient
             obj.Show();
         }
 
-        // The first commit has no screen for the items below: each tells the user so.
+        // There is no screen for the items below: each tells the user so.
         private void iHelp_ItemClick(object sender, ItemClickEventArgs e) { f_ChuaCoManHinh(e); }
         private void btnChonShop_ItemClick(object sender, ItemClickEventArgs e) { f_ChuaCoManHinh(e); }
         private void btnChonTTBHFRT_ItemClick(object sender, ItemClickEventArgs e) { f_ChuaCoManHinh(e); }
