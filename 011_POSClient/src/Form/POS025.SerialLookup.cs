@@ -325,7 +325,7 @@ namespace POSClient.Form
                                         if (dtCheckWar.Rows.Count > 0)
                                         {
                                             int Result = Convert.ToInt32(dtCheckWar.Rows[0]["Result"].ToString());
-                                            string MesErr = (string)dtCheckWar.Rows[0]["ERR"].ToString();
+                                            string MesErr = dtCheckWar.Rows[0]["ERR"].ToString();
 
                                             if (Result < 0)
                                             {
