@@ -309,8 +309,7 @@ namespace POSClient.Form
                 // row. item is the list element itself, so the change lands in IListItem.
                 if (rio != null && (item.U_ItemCode == rio.U_ItemCode && item.U_Edit == rio.U_Edit))
                 {
-                    var riotmp = item;
-                    riotmp.U_WhsIn = ((LookUpEdit)sender).EditValue.ToString();
+                    item.U_WhsIn = ((LookUpEdit)sender).EditValue.ToString();
                 }
             }
         }
