@@ -15,8 +15,8 @@ namespace POSClient.Form
 
         private void RepositoryU_Check_CheckedChangedMC(object sender)
         {
-            DevExpress.XtraEditors.CheckEdit chkxxx = (DevExpress.XtraEditors.CheckEdit)sender;
-            if (chkxxx.Checked && flagRightForm != 1)
+            DevExpress.XtraEditors.CheckEdit checkEdit = (DevExpress.XtraEditors.CheckEdit)sender;
+            if (checkEdit.Checked && flagRightForm != 1)
             {
                 // Index 0 is the non-return mode (U_Return "N" below). Here criteria sharing a
                 // U_Code are exclusive, so other checked rows with that code but a different
@@ -113,7 +113,7 @@ namespace POSClient.Form
 
             // Promotions allow one checked row per U_MaSP. Ticking one takes its full U_SLSP as
             // the input quantity.
-            if (chkxxx.Checked && flagRightForm == 1)
+            if (checkEdit.Checked && flagRightForm == 1)
             {
                 string u_MaSP = dtKM.Rows[gvKM.GetDataSourceRowIndex(gvKM.FocusedRowHandle)]["U_MaSP"].ToString();
                 foreach (DataRow row in dtKM.Rows)
@@ -133,14 +133,14 @@ namespace POSClient.Form
                 gcKM.RefreshDataSource();
             }
 
-            if (chkxxx.Checked == false && flagRightForm == 1)
+            if (checkEdit.Checked == false && flagRightForm == 1)
             {
                 dtKM.Rows[gvKM.GetDataSourceRowIndex(gvKM.FocusedRowHandle)]["U_InptQuantity"] = 0;
                 dtKM.Rows[gvKM.GetDataSourceRowIndex(gvKM.FocusedRowHandle)]["U_Check"] = "N";
                 dtKM.Rows[gvKM.GetDataSourceRowIndex(gvKM.FocusedRowHandle)]["U_Remarks"] = "";
                 gcKM.RefreshDataSource();
             }
-            if (chkxxx.Checked == false)
+            if (checkEdit.Checked == false)
             {
                 double total_old = 0;
                 // In mode 0 the same formula as the tick is repeated, so the amount that comes off
