@@ -399,12 +399,12 @@ namespace POSClient.Form
         {
             if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab)
             {
-                string s_quantityx = ((TextEdit)sender).Text.Trim();
-                if (s_quantityx == "") return;
+                string quantityText = ((TextEdit)sender).Text.Trim();
+                if (quantityText == "") return;
                 // A failed parse leaves 0. Non-numeric text is therefore rejected by the same
                 // check as zero.
-                Int32.TryParse(s_quantityx, out int s_quantityx123);
-                if ((s_quantityx123 == 0))
+                Int32.TryParse(quantityText, out int quantity);
+                if ((quantity == 0))
                 {
                     Class.UltilEffect.f_Notify("Số lượng phải lớn hơn > 0", false);
                     // Reassigning the current handle keeps the user on the same row while focus
@@ -426,7 +426,7 @@ namespace POSClient.Form
                 {
                     if (((ListControl)cbo_type).SelectedValue.ToString() != "1")
                     {
-                        if (s_quantityx123 > quantityyc)
+                        if (quantity > quantityyc)
                         {
                             Class.UltilEffect.f_Notify("Số lượng xuất không được lớn hơn số lượng yêu cầu.", false);
                             gridView_Data.FocusedRowHandle = gridView_Data.FocusedRowHandle;
@@ -439,7 +439,7 @@ namespace POSClient.Form
                 }
                 if (((ListControl)cbo_type).SelectedValue.ToString() != "1")
                 {
-                    if (s_quantityx123 > Convert.ToInt32(quantityinv))
+                    if (quantity > Convert.ToInt32(quantityinv))
                     {
                         Class.UltilEffect.f_Notify("Số lượng xuất không được lớn hơn số lượng tồn.", false);
                         gridView_Data.FocusedRowHandle = gridView_Data.FocusedRowHandle;
@@ -449,17 +449,17 @@ namespace POSClient.Form
                 }
                 // The row handle is converted to an index into g_listDTO_InOutDetail, so the
                 // right line is used even when the grid is sorted, filtered or grouped.
-                int rownowx = gridView_Data.GetDataSourceRowIndex(gridView_Data.FocusedRowHandle);
+                int rowIndex = gridView_Data.GetDataSourceRowIndex(gridView_Data.FocusedRowHandle);
                 int rowtotal = g_listDTO_ImeiDetail.Count;
 
                 int qtyallimei = Convert.ToInt32(quantityinv);
 
                 string getitemcode = string.IsNullOrEmpty(gridView_Data.GetFocusedRowCellValue("ItemCode").ToString()) ? "" : gridView_Data.GetFocusedRowCellValue("ItemCode").ToString();
                 string getitemname = string.IsNullOrEmpty(gridView_Data.GetFocusedRowCellValue("ItemName").ToString()) ? "" : gridView_Data.GetFocusedRowCellValue("ItemName").ToString();
-                string typexxx = ((ListControl)cbo_type).SelectedValue.ToString();
+                string issueType = ((ListControl)cbo_type).SelectedValue.ToString();
                 string Receiptid = string.IsNullOrEmpty(gridView_Data.GetFocusedRowCellValue("ReceiptID").ToString()) ? "0" : gridView_Data.GetFocusedRowCellValue("ReceiptID").ToString();
-                string whscodex123 = string.IsNullOrEmpty(gridView_Data.GetFocusedRowCellValue("WhsCode").ToString()) ? "" : gridView_Data.GetFocusedRowCellValue("WhsCode").ToString();
-                if (string.IsNullOrEmpty(typexxx))
+                string whsCode = string.IsNullOrEmpty(gridView_Data.GetFocusedRowCellValue("WhsCode").ToString()) ? "" : gridView_Data.GetFocusedRowCellValue("WhsCode").ToString();
+                if (string.IsNullOrEmpty(issueType))
                 {
                     Class.UltilEffect.f_Notify("Vui lòng chọn loại xuất!", false);
                 }
@@ -479,16 +479,16 @@ namespace POSClient.Form
                         // quantity. No row means an invalid item or not enough stock. The returned
                         // ManSerNum is stored on the line.
                         DataTable indata = Commond.g_Client.WCF_Receipt_CheckWhs(DataUserLogin.s_ConnectionString,
-                             DataUserLogin.s_KeyCertify_Service, getitemcode, DataUserLogin.s_ShopCode, s_quantityx123, "");
+                             DataUserLogin.s_KeyCertify_Service, getitemcode, DataUserLogin.s_ShopCode, quantity, "");
                         if (indata.Rows.Count <= 0)
                         {
                             Class.UltilEffect.f_Notify("Sản phẩm không hợp lệ hoặc không còn đủ tồn kho!", false);
                             return;
                         }
-                        g_listDTO_InOutDetail[rownowx].ManserNum = indata.Rows[0]["ManSerNum"].ToString();
+                        g_listDTO_InOutDetail[rowIndex].ManserNum = indata.Rows[0]["ManSerNum"].ToString();
                     }
                     // Lines marked "N" need no serial numbers, so nothing more is done for them.
-                    if (g_listDTO_InOutDetail[rownowx].ManserNum == "N")
+                    if (g_listDTO_InOutDetail[rowIndex].ManserNum == "N")
                     {
                         return;
                     }
@@ -499,9 +499,9 @@ namespace POSClient.Form
                     {
                         return;
                     }
-                    POS153 nextfrm_pos153 = new POS153(Receiptid, getitemcode, getitemname, s_quantityx123, typexxx, whscodex123, g_listDTO_ImeiDetail);
-                    DialogResult whyy2 = nextfrm_pos153.ShowDialog();
-                    if (whyy2 == DialogResult.OK)
+                    POS153 nextfrm_pos153 = new POS153(Receiptid, getitemcode, getitemname, quantity, issueType, whsCode, g_listDTO_ImeiDetail);
+                    DialogResult dialogResult = nextfrm_pos153.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         if (nextfrm_pos153.ReturnIMEI != null)
                         {
