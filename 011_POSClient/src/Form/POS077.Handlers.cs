@@ -234,14 +234,14 @@ namespace POSClient.Form
                 {
                     fac = txtU_FacVal_NoPriceVC.Value;
                 }
-                POS235 testForm = new POS235(txtU_ItmCod.Text, txtU_ItmName.Text, fac, gCost, gEditCA);
-                DialogResult result = testForm.ShowDialog();
+                POS235 costAllocationForm = new POS235(txtU_ItmCod.Text, txtU_ItmName.Text, fac, gCost, gEditCA);
+                DialogResult result = costAllocationForm.ShowDialog();
                 if (result == DialogResult.OK)
                 {
                     // Allocations are replaced only on OK. Rows with an empty U_PhongBan are
                     // dropped.
                     gCost = new BindingList<DTO_CostAllocation>();
-                    foreach (DTO_CostAllocation c in testForm.ReturnValue)
+                    foreach (DTO_CostAllocation c in costAllocationForm.ReturnValue)
                     {
                         if (!c.U_PhongBan.Equals(""))
                         {
@@ -250,7 +250,7 @@ namespace POSClient.Form
                     }
                 }
                 // The edited flag is taken from the dialog whatever button closed it.
-                gEditCA = testForm.ReturnEdited;
+                gEditCA = costAllocationForm.ReturnEdited;
             }
         }
         #endregion
