@@ -361,19 +361,19 @@ namespace POSClient.Form
                     }
                     else
                     {
-                        TrangThaiNut(2);
+                        TrangThaiNut((int)EnumTrangThaiNutDeNghi.KhongHienThiDuLieu);
                     }
                 }
                 else
                 {
                     // An empty result table is treated like a rejected save.
-                    TrangThaiNut(2);
+                    TrangThaiNut((int)EnumTrangThaiNutDeNghi.KhongHienThiDuLieu);
                     POSClient.Class.UltilEffect.f_Notify("Không tìm thấy kết quả.", false);
                 }
             }
             catch (System.Exception ex)
             {
-                TrangThaiNut(2);
+                TrangThaiNut((int)EnumTrangThaiNutDeNghi.KhongHienThiDuLieu);
                 POSClient.Class.UltilEffect.f_Notify("Lỗi, thao tác không thành công vui lòng liên hệ Support.", false);
                 POSClient.Class.Utils.Write_Local_Log(this.Name + " - " + System.Reflection.MethodInfo.GetCurrentMethod().Name + "()", ex.Message);
             }

@@ -384,13 +384,13 @@ namespace POSClient.Form
                         TrangThaiNut(1);
                         break;
                     case "F":
-                        TrangThaiNut(3);
+                        TrangThaiNut((int)EnumTrangThaiNutDeNghi.ThanhCong);
                         break;
                     case "C":
-                        TrangThaiNut(3);
+                        TrangThaiNut((int)EnumTrangThaiNutDeNghi.ThanhCong);
                         break;
                     case "W":
-                        TrangThaiNut(3);
+                        TrangThaiNut((int)EnumTrangThaiNutDeNghi.ThanhCong);
                         break;
                 }
 
