@@ -141,8 +141,7 @@ namespace POSClient.Form
         {
             // Values outside 0 to 4 change nothing. Cases 1 and 2 leave grid ReadOnly flags as an
             // earlier call set them, and case 4 leaves gv_ChiTienThanhToanDu's flag unchanged.
-            int tt = trangthai;
-            switch (tt)
+            switch (trangthai)
             {
                 // Màn hình tạo mới
                 case 0:
