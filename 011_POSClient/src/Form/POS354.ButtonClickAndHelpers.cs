@@ -40,7 +40,7 @@ namespace POSClient.Form
             // below.
             switch (dto.Field)
             {
-                case 1://Check
+                case CHECK_FIELD://Check
                     dtoTools = new DTO_GARDANIX_DefineTools();
                     strXML += "<CHECK>";
                     // DataRowCount counts data rows only, so the grid's new-item row is not sent.
@@ -51,7 +51,7 @@ namespace POSClient.Form
                     }
                     strXML += "</CHECK>";
                     break;
-                case 2://Update
+                case UPDATE_FIELD://Update
                     if (dto.ButtonKey.Equals("SEARCH"))
                     {
                         dtoTools = new DTO_GARDANIX_DefineTools();
@@ -75,7 +75,7 @@ namespace POSClient.Form
                         strXML += "</UPDATE>";
                     }
                     break;
-                case 3://Open
+                case OPEN_FIELD://Open
                     if (dto.ButtonKey.Equals("SEARCH"))
                     {
                         dtoTools = new DTO_GARDANIX_DefineTools();
@@ -108,7 +108,7 @@ namespace POSClient.Form
                         strXML += "</OPEN>";
                     }
                     break;
-                case 4://Define
+                case DEFINE_FIELD://Define
                     if (dto.ButtonKey.Equals("SEARCH"))
                     {
                         dtoTools = new DTO_GARDANIX_DefineTools();
@@ -209,15 +209,15 @@ namespace POSClient.Form
                         gv.OptionsView.ShowHorizontalLines = DefaultBoolean.False;
                         gv.OptionsView.ShowVerticalLines = DefaultBoolean.False;
                         gv.OptionsView.ShowDetailButtons = false;
-                        gv.ColumnPanelRowHeight = 40;
+                        gv.ColumnPanelRowHeight = GRIDVIEW_PANEL_CAPTION_HEIGHT;
                         gv.OptionsBehavior.ReadOnly = true;
-                        gv.RowHeight = 40;
+                        gv.RowHeight = GRIDVIEW_ROW_HEIGHT;
                         gv.Appearance.OddRow.Font = fCreateFonts(FONT_NAME, (float)12, false);
                         gv.Appearance.OddRow.Options.UseFont = true;
                         gv.Appearance.EvenRow.Font = fCreateFonts(FONT_NAME, (float)12, false);
                         gv.Appearance.EvenRow.Options.UseFont = true;
                         gv.ViewCaption = dsResturn.Tables[2].Rows[i]["TabsCaptionResultSet"].ToString();
-                        gv.ViewCaptionHeight = 40;
+                        gv.ViewCaptionHeight = GRIDVIEW_PANEL_CAPTION_HEIGHT;
                         gv.Appearance.ViewCaption.Font = fCreateFonts(FONT_NAME, (float)12, true);
                         gv.Appearance.ViewCaption.Options.UseTextOptions = true;
                         gv.Appearance.ViewCaption.Options.UseFont = true;
@@ -231,7 +231,7 @@ namespace POSClient.Form
                         // 1 to 4, the page is built but never shown.
                         switch (dto.Field)
                         {
-                            case 1:
+                            case CHECK_FIELD:
                                 tcCheckResultSet.TabPages.Add(tp);
                                 tp.Controls.Add(gc);
                                 gc.MainView = gv;
@@ -242,7 +242,7 @@ namespace POSClient.Form
                                 gv.Appearance.ViewCaption.ForeColor = COLOR_TAB_CHECK;
                                 gv.Appearance.HeaderPanel.ForeColor = COLOR_TAB_CHECK;
                                 break;
-                            case 2:
+                            case UPDATE_FIELD:
                                 tcUpdateResultSet.TabPages.Add(tp);
                                 tp.Controls.Add(gc);
                                 gc.MainView = gv;
@@ -253,7 +253,7 @@ namespace POSClient.Form
                                 gv.Appearance.ViewCaption.ForeColor = COLOR_TAB_UPDATE;
                                 gv.Appearance.HeaderPanel.ForeColor = COLOR_TAB_UPDATE;
                                 break;
-                            case 3:
+                            case OPEN_FIELD:
                                 tcOpenResultSet.TabPages.Add(tp);
                                 tp.Controls.Add(gc);
                                 gc.MainView = gv;
@@ -264,7 +264,7 @@ namespace POSClient.Form
                                 gv.Appearance.ViewCaption.ForeColor = COLOR_TAB_OPEN;
                                 gv.Appearance.HeaderPanel.ForeColor = COLOR_TAB_OPEN;
                                 break;
-                            case 4:
+                            case DEFINE_FIELD:
                                 tcDefineResultSet.TabPages.Add(tp);
                                 tp.Controls.Add(gc);
                                 gc.MainView = gv;
@@ -282,9 +282,9 @@ namespace POSClient.Form
                 // search (Field 1) hides all three Go pages.
                 if (dto.ButtonKey.Equals("SEARCH"))
                 {
-                    tpUpdateGo.PageVisible = dto.Field.Equals(2);
-                    tpOpenGo.PageVisible = dto.Field.Equals(3);
-                    tpDefineGo.PageVisible = dto.Field.Equals(4);
+                    tpUpdateGo.PageVisible = dto.Field.Equals(UPDATE_FIELD);
+                    tpOpenGo.PageVisible = dto.Field.Equals(OPEN_FIELD);
+                    tpDefineGo.PageVisible = dto.Field.Equals(DEFINE_FIELD);
                 }
             }
             else
@@ -390,17 +390,17 @@ namespace POSClient.Form
                 appObj.Font = fCreateFonts(FONT_NAME, (float)12, false);
                 if (strOddEven.Equals("ODD"))
                 {
-                    if (intField == 1) appObj.BackColor = COLOR_GRID_ODD_ROW_CHECK;
-                    if (intField == 2) appObj.BackColor = COLOR_GRID_ODD_ROW_UPDATE;
-                    if (intField == 3) appObj.BackColor = COLOR_GRID_ODD_ROW_OPEN;
-                    if (intField == 4) appObj.BackColor = COLOR_GRID_ODD_ROW_DEFINE;
+                    if (intField == CHECK_FIELD) appObj.BackColor = COLOR_GRID_ODD_ROW_CHECK;
+                    if (intField == UPDATE_FIELD) appObj.BackColor = COLOR_GRID_ODD_ROW_UPDATE;
+                    if (intField == OPEN_FIELD) appObj.BackColor = COLOR_GRID_ODD_ROW_OPEN;
+                    if (intField == DEFINE_FIELD) appObj.BackColor = COLOR_GRID_ODD_ROW_DEFINE;
                 }
                 else if (strOddEven.Equals("EVEN"))
                 {
-                    if (intField == 1) appObj.BackColor = COLOR_GRID_EVEN_ROW_CHECK;
-                    if (intField == 2) appObj.BackColor = COLOR_GRID_EVEN_ROW_UPDATE;
-                    if (intField == 3) appObj.BackColor = COLOR_GRID_EVEN_ROW_OPEN;
-                    if (intField == 4) appObj.BackColor = COLOR_GRID_EVEN_ROW_DEFINE;
+                    if (intField == CHECK_FIELD) appObj.BackColor = COLOR_GRID_EVEN_ROW_CHECK;
+                    if (intField == UPDATE_FIELD) appObj.BackColor = COLOR_GRID_EVEN_ROW_UPDATE;
+                    if (intField == OPEN_FIELD) appObj.BackColor = COLOR_GRID_EVEN_ROW_OPEN;
+                    if (intField == DEFINE_FIELD) appObj.BackColor = COLOR_GRID_EVEN_ROW_DEFINE;
                 }
                 ao = appObj;
             }
@@ -454,7 +454,7 @@ namespace POSClient.Form
         {
             switch (intField)
             {
-                case 1:
+                case CHECK_FIELD:
                     foreach (XtraTabPage t in tcCheckResultSet.TabPages.ToList())
                     {
                         if (!t.Name.Equals("tpCheckResultMain"))
@@ -464,7 +464,7 @@ namespace POSClient.Form
                         }
                     }
                     break;
-                case 2:
+                case UPDATE_FIELD:
                     foreach (XtraTabPage t in tcUpdateResultSet.TabPages.ToList())
                     {
                         if (!t.Name.Equals("tpUpdateResultMain"))
@@ -474,7 +474,7 @@ namespace POSClient.Form
                         }
                     }
                     break;
-                case 3:
+                case OPEN_FIELD:
                     foreach (XtraTabPage t in tcOpenResultSet.TabPages.ToList())
                     {
                         if (!t.Name.Equals("tpOpenResultMain"))
@@ -484,7 +484,7 @@ namespace POSClient.Form
                         }
                     }
                     break;
-                case 4:
+                case DEFINE_FIELD:
                     foreach (XtraTabPage t in tcDefineResultSet.TabPages.ToList())
                     {
                         if (!t.Name.Equals("tpDefineResultMain"))
@@ -518,7 +518,7 @@ namespace POSClient.Form
             riSearchLookUpEdit.View.Appearance.EvenRow.Assign(fGridViewRowStyleRender(gvCheckParas, 1, 6, "EVEN"));
             riSearchLookUpEdit.View.OptionsView.ShowColumnHeaders = false;
             riSearchLookUpEdit.View.OptionsView.ShowIndicator = false;
-            riSearchLookUpEdit.View.RowHeight = 40;
+            riSearchLookUpEdit.View.RowHeight = GRIDVIEW_ROW_HEIGHT;
         }
     }
 }

@@ -145,7 +145,7 @@ namespace POSClient.Form {
             if (sueCheckTypeOne.EditValue != null) {
                 // The numbers 1 to 4 select the Check, Update, Open and Define tabs. Each handler
                 // passes the same number to the result-tab, grid and button calls.
-                fRemoveAllResultTab(1);
+                fRemoveAllResultTab(CHECK_FIELD);
                 // Choosing a first type renders with 0 as the second type, whatever the second
                 // picker shows. int.Parse throws if EditValue is not numeric.
                 fGridViewRender(gcCheckParas, null, null, null, 1, int.Parse(sueCheckTypeOne.EditValue.ToString()), 0);
@@ -158,7 +158,7 @@ namespace POSClient.Form {
         private void sueCheckTypeTwo_EditValueChanged(object sender, EventArgs e) {
             // A second type is ignored until a first type is chosen.
             if (sueCheckTypeOne.EditValue != null && sueCheckTypeTwo.EditValue != null) {
-                fRemoveAllResultTab(1);
+                fRemoveAllResultTab(CHECK_FIELD);
                 // The Check tab has no "go" grid or tab pages, so those arguments are null.
                 fGridViewRender(gcCheckParas, null, null, null, 1, int.Parse(sueCheckTypeOne.EditValue.ToString()), int.Parse(sueCheckTypeTwo.EditValue.ToString()));
                 this.fButtonsRender(this.grpCheckButtons, 1, int.Parse(sueCheckTypeOne.EditValue.ToString()), int.Parse(sueCheckTypeTwo.EditValue.ToString()));
@@ -169,7 +169,7 @@ namespace POSClient.Form {
         #region sueUpdateTypeOne
         private void sueUpdateTypeOne_EditValueChanged(object sender, EventArgs e) {
             if (sueUpdateTypeOne.EditValue != null) {
-                fRemoveAllResultTab(2);
+                fRemoveAllResultTab(UPDATE_FIELD);
                 fGridViewRender(gcUpdateParas, gcUpdateGo, tpUpdateSearchParas, tpUpdateGo, 2, int.Parse(sueUpdateTypeOne.EditValue.ToString()), 0);
                 this.fButtonsRender(this.grpUpdateButtons, 2, int.Parse(sueUpdateTypeOne.EditValue.ToString()), 0);
             }
@@ -179,7 +179,7 @@ namespace POSClient.Form {
         #region sueUpdateTypeTwo
         private void sueUpdateTypeTwo_EditValueChanged(object sender, EventArgs e) {
             if (sueUpdateTypeOne.EditValue != null && sueUpdateTypeTwo.EditValue != null) {
-                fRemoveAllResultTab(2);
+                fRemoveAllResultTab(UPDATE_FIELD);
                 fGridViewRender(gcUpdateParas, gcUpdateGo, tpUpdateSearchParas, tpUpdateGo, 2, int.Parse(sueUpdateTypeOne.EditValue.ToString()), int.Parse(sueUpdateTypeTwo.EditValue.ToString()));
                 this.fButtonsRender(this.grpUpdateButtons, 2, int.Parse(sueUpdateTypeOne.EditValue.ToString()), int.Parse(sueUpdateTypeTwo.EditValue.ToString()));
             }
@@ -189,7 +189,7 @@ namespace POSClient.Form {
         #region sueOpenTypeOne
         private void sueOpenTypeOne_EditValueChanged(object sender, EventArgs e) {
             if (sueOpenTypeOne.EditValue != null) {
-                fRemoveAllResultTab(3);
+                fRemoveAllResultTab(OPEN_FIELD);
                 fGridViewRender(gcOpenParas, gcOpenGo, tpOpenSearchParas, tpOpenGo, 3, int.Parse(sueOpenTypeOne.EditValue.ToString()), 0);
                 this.fButtonsRender(grpOpenButtons, 3, int.Parse(sueOpenTypeOne.EditValue.ToString()), 0);
             }
@@ -199,7 +199,7 @@ namespace POSClient.Form {
         #region sueOpenTypeTwo
         private void sueOpenTypeTwo_EditValueChanged(object sender, EventArgs e) {
             if (sueOpenTypeOne.EditValue != null && sueOpenTypeTwo.EditValue != null) {
-                fRemoveAllResultTab(3);
+                fRemoveAllResultTab(OPEN_FIELD);
                 fGridViewRender(gcOpenParas, gcOpenGo, tpOpenSearchParas, tpOpenGo, 3, int.Parse(sueOpenTypeOne.EditValue.ToString()), int.Parse(sueOpenTypeTwo.EditValue.ToString()));
                 this.fButtonsRender(grpOpenButtons, 3, int.Parse(sueOpenTypeOne.EditValue.ToString()), int.Parse(sueOpenTypeTwo.EditValue.ToString()));
             }
@@ -209,7 +209,7 @@ namespace POSClient.Form {
         #region sueDefineTypeOne
         private void sueDefineTypeOne_EditValueChanged(object sender, EventArgs e) {
             if (sueDefineTypeOne.EditValue != null) {
-                fRemoveAllResultTab(4);
+                fRemoveAllResultTab(DEFINE_FIELD);
                 this.fGridViewRender(gcDefineParas, gcDefineGo, tpDefineSearchParas, tpDefineGo, 4, int.Parse(sueDefineTypeOne.EditValue.ToString()), 0);
                 this.fButtonsRender(grpDefineButtons, 4, int.Parse(sueDefineTypeOne.EditValue.ToString()), 0);
             }
@@ -219,7 +219,7 @@ namespace POSClient.Form {
         #region sueDefineTypeTwo
         private void sueDefineTypeTwo_EditValueChanged(object sender, EventArgs e) {
             if (sueDefineTypeOne.EditValue != null && sueDefineTypeTwo.EditValue != null) {
-                fRemoveAllResultTab(4);
+                fRemoveAllResultTab(DEFINE_FIELD);
                 fGridViewRender(gcDefineParas, gcDefineGo, tpDefineSearchParas, tpDefineGo, 4, int.Parse(sueDefineTypeOne.EditValue.ToString()), int.Parse(sueDefineTypeTwo.EditValue.ToString()));
                 fButtonsRender(grpDefineButtons, 4, int.Parse(sueDefineTypeOne.EditValue.ToString()), int.Parse(sueDefineTypeTwo.EditValue.ToString()));
             }

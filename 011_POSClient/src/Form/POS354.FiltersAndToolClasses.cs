@@ -13,24 +13,24 @@ namespace POSClient.Form
         /// case-sensitive. Because Equals is called on FieldStatus itself, a row whose FieldStatus
         /// is null throws instead of being skipped.
         /// </summary>
-        static bool drg(DTO_GARDANIX_DefineTools x) { return x.Field == 1 && x.LevelID == 1 && x.FieldStatus.Equals("A"); }
-        static bool drh(DTO_GARDANIX_DefineTools x) { return x.Field == 1 && x.LevelID == 1 && x.FieldStatus.Equals("A"); }
-        static bool dri(DTO_GARDANIX_DefineTools x) { return x.Field == 2 && x.LevelID == 1 && x.FieldStatus.Equals("A"); }
-        static bool drj(DTO_GARDANIX_DefineTools x) { return x.Field == 2 && x.LevelID == 1 && x.FieldStatus.Equals("A"); }
-        static bool drk(DTO_GARDANIX_DefineTools x) { return x.Field == 3 && x.LevelID == 1 && x.FieldStatus.Equals("A"); }
-        static bool drl(DTO_GARDANIX_DefineTools x) { return x.Field == 3 && x.LevelID == 1 && x.FieldStatus.Equals("A"); }
-        static bool drm(DTO_GARDANIX_DefineTools x) { return x.Field == 4 && x.LevelID == 1 && x.FieldStatus.Equals("A"); }
-        static bool drn(DTO_GARDANIX_DefineTools x) { return x.Field == 4 && x.LevelID == 1 && x.FieldStatus.Equals("A"); }
-        static bool dro(DTO_GARDANIX_DefineTools x) { return x.Field == 5 && x.LevelID == 1 && x.FieldStatus.Equals("A"); }
-        static bool drp(DTO_GARDANIX_DefineTools x) { return x.Field == 5 && x.LevelID == 1 && x.FieldStatus.Equals("A"); }
+        static bool drg(DTO_GARDANIX_DefineTools x) { return x.Field == CHECK_FIELD && x.LevelID == 1 && x.FieldStatus.Equals("A"); }
+        static bool drh(DTO_GARDANIX_DefineTools x) { return x.Field == CHECK_FIELD && x.LevelID == 1 && x.FieldStatus.Equals("A"); }
+        static bool dri(DTO_GARDANIX_DefineTools x) { return x.Field == UPDATE_FIELD && x.LevelID == 1 && x.FieldStatus.Equals("A"); }
+        static bool drj(DTO_GARDANIX_DefineTools x) { return x.Field == UPDATE_FIELD && x.LevelID == 1 && x.FieldStatus.Equals("A"); }
+        static bool drk(DTO_GARDANIX_DefineTools x) { return x.Field == OPEN_FIELD && x.LevelID == 1 && x.FieldStatus.Equals("A"); }
+        static bool drl(DTO_GARDANIX_DefineTools x) { return x.Field == OPEN_FIELD && x.LevelID == 1 && x.FieldStatus.Equals("A"); }
+        static bool drm(DTO_GARDANIX_DefineTools x) { return x.Field == DEFINE_FIELD && x.LevelID == 1 && x.FieldStatus.Equals("A"); }
+        static bool drn(DTO_GARDANIX_DefineTools x) { return x.Field == DEFINE_FIELD && x.LevelID == 1 && x.FieldStatus.Equals("A"); }
+        static bool dro(DTO_GARDANIX_DefineTools x) { return x.Field == FRIDAY_FIELD && x.LevelID == 1 && x.FieldStatus.Equals("A"); }
+        static bool drp(DTO_GARDANIX_DefineTools x) { return x.Field == FRIDAY_FIELD && x.LevelID == 1 && x.FieldStatus.Equals("A"); }
         /// <summary>
         /// Level-2 rows are judged by TypeOneStatus, not FieldStatus. A level-2 row with a null
         /// TypeOneStatus throws here.
         /// </summary>
-        static bool drq(DTO_GARDANIX_DefineTools x) { return x.Field == 1 && x.LevelID == 2 && x.TypeOneStatus.Equals("A"); }
-        static bool drs(DTO_GARDANIX_DefineTools x) { return x.Field == 2 && x.LevelID == 2 && x.TypeOneStatus.Equals("A"); }
-        static bool drt(DTO_GARDANIX_DefineTools x) { return x.Field == 3 && x.LevelID == 2 && x.TypeOneStatus.Equals("A"); }
-        static bool dru(DTO_GARDANIX_DefineTools x) { return x.Field == 4 && x.LevelID == 2 && x.TypeOneStatus.Equals("A"); }
+        static bool drq(DTO_GARDANIX_DefineTools x) { return x.Field == CHECK_FIELD && x.LevelID == 2 && x.TypeOneStatus.Equals("A"); }
+        static bool drs(DTO_GARDANIX_DefineTools x) { return x.Field == UPDATE_FIELD && x.LevelID == 2 && x.TypeOneStatus.Equals("A"); }
+        static bool drt(DTO_GARDANIX_DefineTools x) { return x.Field == OPEN_FIELD && x.LevelID == 2 && x.TypeOneStatus.Equals("A"); }
+        static bool dru(DTO_GARDANIX_DefineTools x) { return x.Field == DEFINE_FIELD && x.LevelID == 2 && x.TypeOneStatus.Equals("A"); }
         /// <summary>
         /// Only level-4 rows of field 6 pass, again gated on TypeOneStatus being "A".
         /// </summary>

@@ -78,40 +78,40 @@ namespace POSClient.Form
             // A tab is shown only when at least one row carries its Field code. Its title comes
             // from the first such row, so rows sharing a code are expected to share FieldName.
             // With no rows, every tab is hidden.
-            tpCheck.PageVisible = clsTools.Where(k => k.Field == 1).Any();
+            tpCheck.PageVisible = clsTools.Where(k => k.Field == CHECK_FIELD).Any();
             if (tpCheck.PageVisible == true)
             {
-                tpCheck.Text = clsTools.Where(k => k.Field == 1).FirstOrDefault().FieldName;
+                tpCheck.Text = clsTools.Where(k => k.Field == CHECK_FIELD).FirstOrDefault().FieldName;
             }
 
-            tpUpdate.PageVisible = clsTools.Where(k => k.Field == 2).Any();
+            tpUpdate.PageVisible = clsTools.Where(k => k.Field == UPDATE_FIELD).Any();
             if (tpUpdate.PageVisible == true)
             {
-                tpUpdate.Text = clsTools.Where(k => k.Field == 2).FirstOrDefault().FieldName;
+                tpUpdate.Text = clsTools.Where(k => k.Field == UPDATE_FIELD).FirstOrDefault().FieldName;
             }
 
-            tpOpen.PageVisible = clsTools.Where(k => k.Field == 3).Any();
+            tpOpen.PageVisible = clsTools.Where(k => k.Field == OPEN_FIELD).Any();
             if (tpOpen.PageVisible == true)
             {
-                tpOpen.Text = clsTools.Where(k => k.Field == 3).FirstOrDefault().FieldName;
+                tpOpen.Text = clsTools.Where(k => k.Field == OPEN_FIELD).FirstOrDefault().FieldName;
             }
 
-            tpDefine.PageVisible = clsTools.Where(k => k.Field == 4).Any();
+            tpDefine.PageVisible = clsTools.Where(k => k.Field == DEFINE_FIELD).Any();
             if (tpDefine.PageVisible == true)
             {
-                tpDefine.Text = clsTools.Where(k => k.Field == 4).FirstOrDefault().FieldName;
+                tpDefine.Text = clsTools.Where(k => k.Field == DEFINE_FIELD).FirstOrDefault().FieldName;
             }
 
-            tpFRIDAY.PageVisible = clsTools.Where(k => k.Field == 5).Any();
+            tpFRIDAY.PageVisible = clsTools.Where(k => k.Field == FRIDAY_FIELD).Any();
             if (tpFRIDAY.PageVisible == true)
             {
-                tpFRIDAY.Text = clsTools.Where(k => k.Field == 5).FirstOrDefault().FieldName;
+                tpFRIDAY.Text = clsTools.Where(k => k.Field == FRIDAY_FIELD).FirstOrDefault().FieldName;
             }
 
             // The picker lists one entry per row with Field 1, showing TypeOneName and storing
             // TypeOne. With no such rows it is disabled and keeps whatever data source it had
             // before.
-            var vCheck = clsTools.Where(k => k.Field == 1);
+            var vCheck = clsTools.Where(k => k.Field == CHECK_FIELD);
             sueCheckTypeOne.Enabled = vCheck.Any();
             if (vCheck.Any())
             {
@@ -122,7 +122,7 @@ namespace POSClient.Form
                 sueCheckTypeOne.EditValue = "-1";
             }
 
-            var vUpdate = clsTools.Where(k => k.Field == 2);
+            var vUpdate = clsTools.Where(k => k.Field == UPDATE_FIELD);
             sueUpdateTypeOne.Enabled = vUpdate.Any();
             if (vUpdate.Any())
             {
@@ -132,7 +132,7 @@ namespace POSClient.Form
                 sueUpdateTypeOne.EditValue = "-1";
             }
 
-            var vOpen = clsTools.Where(k => k.Field == 3);
+            var vOpen = clsTools.Where(k => k.Field == OPEN_FIELD);
             sueOpenTypeOne.Enabled = vOpen.Any();
             if (vOpen.Any())
             {
@@ -143,7 +143,7 @@ namespace POSClient.Form
             }
 
             // The Friday tab (Field 5) gets no type picker here; only codes 1 to 4 do.
-            var vDefine = clsTools.Where(k => k.Field == 4);
+            var vDefine = clsTools.Where(k => k.Field == DEFINE_FIELD);
             sueDefineTypeOne.Enabled = vDefine.Any();
             if (vDefine.Any())
             {
