@@ -441,8 +441,7 @@ namespace POSClient.Form
         /// </summary>
         private System.Drawing.Font fCreateFonts(String strFontName, float fltFontSize, bool bIsBool)
         {
-            System.Drawing.Font fnt = new System.Drawing.Font(strFontName, (float)fltFontSize, bIsBool ? FontStyle.Bold : FontStyle.Regular);
-            return fnt;
+            return new System.Drawing.Font(strFontName, fltFontSize, bIsBool ? FontStyle.Bold : FontStyle.Regular);
         }
 
         /// <summary>
