@@ -28,7 +28,7 @@ namespace POSClient.Form
 		{
 			// A selection of "0" is stored as an empty string, so later checks treat "" and "0" as
 			// "nothing chosen".
-			nganhhang_dinhnghia = (((DevExpress.XtraEditors.BaseEdit)(slk_nganhhang_dinhnghia)).EditValue.ToString() == "0" ? "" : ((DevExpress.XtraEditors.BaseEdit)(slk_nganhhang_dinhnghia)).EditValue.ToString());
+			nganhhang_dinhnghia = (slk_nganhhang_dinhnghia.EditValue.ToString() == "0" ? "" : slk_nganhhang_dinhnghia.EditValue.ToString());
 			try
 			{
 				DataTable data = new ServiceAll().DataParameter();
@@ -46,12 +46,12 @@ namespace POSClient.Form
 					this.slk_loaihang_dinhnghia.Properties.DisplayMember = "Name";
 					this.slk_loaihang_dinhnghia.Properties.ValueMember = "Value";
 					this.slk_loaihang_dinhnghia.Properties.DataSource = dset.Tables[0];
-					((DevExpress.XtraEditors.BaseEdit)slk_loaihang_dinhnghia).EditValue = 0;
+					slk_loaihang_dinhnghia.EditValue = 0;
 
 					this.slk_model_dinhnghia.Properties.DisplayMember = "Name";
 					this.slk_model_dinhnghia.Properties.ValueMember = "Value";
 					this.slk_model_dinhnghia.Properties.DataSource = dset.Tables[1];
-					((DevExpress.XtraEditors.BaseEdit)slk_model_dinhnghia).EditValue = 0;
+					slk_model_dinhnghia.EditValue = 0;
 				}
 			}
 			catch (Exception ex)
@@ -62,7 +62,7 @@ namespace POSClient.Form
 		}
 		void slk_nganhhang_loaitru_dinhnghia_EditValueChanged(object sender, EventArgs e)
 		{
-			nganhhang_loaitru_dinhnghia = (((DevExpress.XtraEditors.BaseEdit)(slk_nganhhang_loaitru_dinhnghia)).EditValue.ToString() == "0" ? "" : ((DevExpress.XtraEditors.BaseEdit)(slk_nganhhang_loaitru_dinhnghia)).EditValue.ToString());
+			nganhhang_loaitru_dinhnghia = (slk_nganhhang_loaitru_dinhnghia.EditValue.ToString() == "0" ? "" : slk_nganhhang_loaitru_dinhnghia.EditValue.ToString());
 			try
 			{
 				DataTable data = new ServiceAll().DataParameter();
@@ -78,12 +78,12 @@ namespace POSClient.Form
 					this.slk_loaihang_loaitru_dinhnghia.Properties.DisplayMember = "Name";
 					this.slk_loaihang_loaitru_dinhnghia.Properties.ValueMember = "Value";
 					this.slk_loaihang_loaitru_dinhnghia.Properties.DataSource = dset.Tables[0];
-					((DevExpress.XtraEditors.BaseEdit)slk_loaihang_loaitru_dinhnghia).EditValue = 0;
+					slk_loaihang_loaitru_dinhnghia.EditValue = 0;
 
 					this.slk_model_loaitru_dinhnghia.Properties.DisplayMember = "Name";
 					this.slk_model_loaitru_dinhnghia.Properties.ValueMember = "Value";
 					this.slk_model_loaitru_dinhnghia.Properties.DataSource = dset.Tables[1];
-					((DevExpress.XtraEditors.BaseEdit)slk_model_loaitru_dinhnghia).EditValue = 0;
+					slk_model_loaitru_dinhnghia.EditValue = 0;
 				}
 			}
 			catch (Exception ex)
@@ -94,7 +94,7 @@ namespace POSClient.Form
 		}
 		void slk_loaihang_dinhnghia_EditValueChanged(object sender, EventArgs e)
 		{
-			loaihang_dinhnghia = (((DevExpress.XtraEditors.BaseEdit)(slk_loaihang_dinhnghia)).EditValue.ToString() == "0" ? "" : ((DevExpress.XtraEditors.BaseEdit)(slk_loaihang_dinhnghia)).EditValue.ToString());
+			loaihang_dinhnghia = (slk_loaihang_dinhnghia.EditValue.ToString() == "0" ? "" : slk_loaihang_dinhnghia.EditValue.ToString());
 			try
 			{
 				DataTable data = new ServiceAll().DataParameter();
@@ -122,7 +122,7 @@ namespace POSClient.Form
 		}
 		void slk_loaihang_loaitru_dinhnghia_EditValueChanged(object sender, EventArgs e)
 		{
-			loaihang_loaitru_dinhnghia = (((DevExpress.XtraEditors.BaseEdit)(slk_loaihang_loaitru_dinhnghia)).EditValue.ToString() == "0" ? "" : ((DevExpress.XtraEditors.BaseEdit)(slk_loaihang_loaitru_dinhnghia)).EditValue.ToString());
+			loaihang_loaitru_dinhnghia = (slk_loaihang_loaitru_dinhnghia.EditValue.ToString() == "0" ? "" : slk_loaihang_loaitru_dinhnghia.EditValue.ToString());
 			try
 			{
 				DataTable data = new ServiceAll().DataParameter();
@@ -148,21 +148,21 @@ namespace POSClient.Form
 		}
 		void slk_nhanhang_dinhnghia_EditValueChanged(object sender, EventArgs e)
 		{
-			nhanhang_dinhnghia = (((DevExpress.XtraEditors.BaseEdit)(slk_nhanhang_dinhnghia)).EditValue.ToString() == "0" ? "" : ((DevExpress.XtraEditors.BaseEdit)(slk_nhanhang_dinhnghia)).EditValue.ToString());
+			nhanhang_dinhnghia = (slk_nhanhang_dinhnghia.EditValue.ToString() == "0" ? "" : slk_nhanhang_dinhnghia.EditValue.ToString());
 		}
 		void slk_nhanhang_loaitru_dinhnghia_EditValueChanged(object sender, EventArgs e)
 		{
-			nhanhang_loaitru_dinhnghia = (((DevExpress.XtraEditors.BaseEdit)(slk_nhanhang_loaitru_dinhnghia)).EditValue.ToString() == "0" ? "" : ((DevExpress.XtraEditors.BaseEdit)(slk_nhanhang_loaitru_dinhnghia)).EditValue.ToString());
+			nhanhang_loaitru_dinhnghia = (slk_nhanhang_loaitru_dinhnghia.EditValue.ToString() == "0" ? "" : slk_nhanhang_loaitru_dinhnghia.EditValue.ToString());
 		}
 		void slk_model_dinhnghia_EditValueChanged(object sender, EventArgs e)
 		{
 			// The model value is stored as is. "0" and "" become a null model id only when the
 			// condition is built.
-			model_dinhnghia = ((DevExpress.XtraEditors.BaseEdit)(slk_model_dinhnghia)).EditValue.ToString();
+			model_dinhnghia = slk_model_dinhnghia.EditValue.ToString();
 		}
 		void slk_model_loaitru_dinhnghia_EditValueChanged(object sender, EventArgs e)
 		{
-			model_loaitru_dinhnghia = ((DevExpress.XtraEditors.BaseEdit)(slk_model_loaitru_dinhnghia)).EditValue.ToString();
+			model_loaitru_dinhnghia = slk_model_loaitru_dinhnghia.EditValue.ToString();
 		}
 		void btn_taomoi_dinhnghia_Click(object sender, EventArgs e)
 		{

@@ -420,7 +420,7 @@ namespace POSClient.Form
                         string cardCode_con_PTNH = "";
                         foreach (var ac in l_DTO_NCC.Where(u => u.Groupcode.Equals(ma_cha1)))
                         {
-                            cardCode_con_PTNH += ((Object)ac.Cardcode).ToString() + ",";
+                            cardCode_con_PTNH += ac.Cardcode.ToString() + ",";
                         }
                         url = url + "&ProviderCode=" + cardCode_con_PTNH;
                     }
