@@ -85,8 +85,7 @@ namespace POSClient.Form
                         // items, the text columns stay empty and price stays 0.
                         foreach (var key in key_search)
                         {
-                            Adjustment keys = key;
-                            g_load_Rebate_Itemcode_temp = keys.items;
+                            g_load_Rebate_Itemcode_temp = key.items;
 
                             foreach (var itm in g_load_Rebate_Itemcode_temp)
                             {
@@ -107,8 +106,7 @@ namespace POSClient.Form
                         string tencon = "";
                         foreach (ComboboxNCC ncc in l_DTO_NCC.Where(x => x.Cardcode == cardcode_con))
                         {
-                            ComboboxNCC NCC = ncc;
-                            tencon = NCC.Groupcode;
+                            tencon = ncc.Groupcode;
                         }
 
                         // The first argument sets Chon, the selection flag. It starts true only
@@ -222,8 +220,6 @@ namespace POSClient.Form
 
                         g_DTO_ListRebateDuyet = new BindingList<DTO_Rebate_duyet>();
                         g_DTO_ListRebateDuyet.Clear();
-                        List<Rebate_duyet> listPOS356_1 = new List<Rebate_duyet>();
-                        listPOS356_1 = objResult.items;
                         string nganh = "";
                         string Nhom = "";
                         string Nhanhang = "";
@@ -246,8 +242,7 @@ namespace POSClient.Form
                             key_search = objResult1.adjustments;
                             foreach (var key in key_search)
                             {
-                                Adjustment keys = key;
-                                g_load_Rebate_Itemcode_temp = keys.items;
+                                g_load_Rebate_Itemcode_temp = key.items;
 
                                 foreach (var itm in g_load_Rebate_Itemcode_temp)
                                 {
@@ -283,8 +278,7 @@ namespace POSClient.Form
                             string tencon = "";
                             foreach (ComboboxNCC ncc in l_DTO_NCC.Where(x => x.Cardcode == cardcode_con))
                             {
-                                ComboboxNCC NCC = ncc;
-                                tencon = NCC.Groupcode;
+                                tencon = ncc.Groupcode;
                             }
                             g_DTO_ListRebateDuyet.Add(new DTO_Rebate_duyet(
                                 objResult1.status == "O" || objResult1.status == "W" || objResult1.status == "C" || objResult1.status == "H" ? true : false //1
@@ -308,8 +302,7 @@ namespace POSClient.Form
                             key_search = objResult1.adjustments;
                             foreach (var key in key_search)
                             {
-                                Adjustment keys = key;
-                                g_load_Rebate_Itemcode_temp = keys.items;
+                                g_load_Rebate_Itemcode_temp = key.items;
 
                                 foreach (var itm in g_load_Rebate_Itemcode_temp)
                                 {
