@@ -409,8 +409,7 @@ namespace POSClient.Form
                 POS357_2 _POS357_2 = new POS357_2();
                 _POS357_2.f_FormPOS356_4(this, out _lstParentRebateUpdate);
 
-                var rebateUpdate_AddNewItem = _lstParentRebateUpdate;
-                foreach (var items in rebateUpdate_AddNewItem.Where(IsChecked))
+                foreach (var items in _lstParentRebateUpdate.Where(IsChecked))
                 {
                     g_ListRebateUpdate.Add(items);
                 }
