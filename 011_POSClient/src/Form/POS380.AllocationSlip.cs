@@ -155,7 +155,7 @@ namespace POSClient.Form
                                                                                         };
                 // Each action on this screen sends its own @type code: 2 save, 3 cancel, 7 sync, 9
                 // load, 10 allocate.
-                int intType                                                             = 2;
+                int intType                                                             = (int)EType_Call_Store_Rebate_Logic.Luu_Thong_Tin;
                 string strJson_1                                                        = fCommon_Convert_To_Json(objRebate_PhanBo);
                 string strJsonPara                                                      = fCommon_Get_Parameter_Rebate_PhanBo_Logic(intType, 0, "", strJson_1, "", DataUserLogin.s_Username);
                 objRepon_From_Store                                                     = objRebate_Controller.Luu_So_Phieu_Phan_Bo(strJsonPara);
@@ -202,7 +202,7 @@ namespace POSClient.Form
                 int intDocEntry = Convert.ToInt32(txtSoPhieuPhanBo.Text);
 
                 UltilEffect.f_Show_WaitForm();
-                int intType                                                             = 3;
+                int intType                                                             = (int)EType_Call_Store_Rebate_Logic.Huy_Phieu;
                 string strJsonPara                                                      = fCommon_Get_Parameter_Rebate_PhanBo_Logic(intType, intDocEntry, "", "", "", DataUserLogin.s_Username);
                 objRepon_From_Store                                                     = objRebate_Controller.Huy_So_Phieu_Phan_Bo(strJsonPara);
                 if (objRepon_From_Store.Result == "1")
@@ -304,7 +304,7 @@ namespace POSClient.Form
                                                                                             U_Firm_Code_Excluce     = objChiTiet.U_Firm_Code_Excluce,
                                                                                             U_ItemCode_Excluce      = objChiTiet.U_ItemCode_Excluce
                                                                                         };
-                var intType                                                             = 7;
+                var intType                                                             = (int)EType_Call_Store_Rebate_Logic.Dong_Bo;
                 string strJson                                                          = fCommon_Convert_To_Json(strCode);
                 string strJsonPara                                                      = fCommon_Get_Parameter_Rebate_PhanBo_Logic(intType, 0, "", strJson, "", DataUserLogin.s_Username);
                 arrRebate_Item_Detail                                                   = objRebate_Controller.Dong_Bo_San_Pham(strJsonPara);
@@ -358,7 +358,7 @@ namespace POSClient.Form
             try
             {
                 CRebate_PhanBo_Header objRebate_PhanBo                                  = new CRebate_PhanBo_Header();
-                int intType                                                             = 9;
+                int intType                                                             = (int)EType_Call_Store_Rebate_Logic.Get_All_Data_By_So_Phieu_Phan_Bo;
                 string strJsonPara                                                      = fCommon_Get_Parameter_Rebate_PhanBo_Logic(intType, p_strDocEntry_PhanBo, "", "", "", DataUserLogin.s_Username);
                 objRebate_PhanBo                                                        = objRebate_Controller.Get_All_Thong_Tin_By_DocEntry_PhanBo(strJsonPara);
                 if (objRebate_PhanBo != null)
@@ -546,7 +546,7 @@ namespace POSClient.Form
                 {
                     // Combobox type 2 lists the supplier rebate formulas for the chosen
                     // calculation source.
-                    int intType                                                         = 2;
+                    int intType                                                         = (int)EType_Call_Store_Rebate_Combobox.Get_Cong_Thuc_Tinh_Rebate_Hang;
                     DataSet ds                                                          = fCommon_Get_Data_Rebate_PhanBo_LoadCombobox(intType, strSource, DataUserLogin.s_Username, "");
                     if ((ds.Tables[0] != null) && (ds.Tables[0].Rows.Count > 0))
                     {
