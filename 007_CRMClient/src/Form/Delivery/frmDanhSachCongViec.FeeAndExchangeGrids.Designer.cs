@@ -121,7 +121,7 @@ namespace CRMClient.Form.Delivery
             this.colLoaiPhi.Name = "colLoaiPhi";
             this.colLoaiPhi.Visible = true;
             this.colLoaiPhi.VisibleIndex = 0;
-            this.colLoaiPhi.Width = CS_TTBHHangNhanMay;
+            this.colLoaiPhi.Width = 120;
             // 
             // lueLoaiPhi
             // 
@@ -753,7 +753,7 @@ namespace CRMClient.Form.Delivery
             this.peLogoDALRITRA.Properties.Appearance.Options.UseForeColor = true;
             this.peLogoDALRITRA.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.peLogoDALRITRA.Properties.ReadOnly = true;
-            this.peLogoDALRITRA.Size = new System.Drawing.Size(CS_ShopGiaoGiaoNhan, CS_ShopGiaoGiaoNhan);
+            this.peLogoDALRITRA.Size = new System.Drawing.Size(100, 100);
             this.peLogoDALRITRA.TabIndex = 1031;
             this.peLogoDALRITRA.Visible = false;
             // 

@@ -77,7 +77,7 @@ namespace CRMClient.Form.Delivery
             //
             this.labelControl50.Location = new System.Drawing.Point(10, 16);
             this.labelControl50.Name = "labelControl50";
-            this.labelControl50.Size = new System.Drawing.Size(CS_DoimayBaoHanhChoKhach, 13);
+            this.labelControl50.Size = new System.Drawing.Size(51, 13);
             this.labelControl50.TabIndex = 10;
             this.labelControl50.Text = "Danh Sách";
             //
@@ -114,7 +114,7 @@ namespace CRMClient.Form.Delivery
             this.gridColumn51.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.gridColumn51.FieldName = "NgayHieuLuc";
             this.gridColumn51.Name = "gridColumn51";
-            this.gridColumn51.Width = CS_TTBHHangNhanMay;
+            this.gridColumn51.Width = 120;
             //
             // gridColumn45
             //
@@ -123,14 +123,14 @@ namespace CRMClient.Form.Delivery
             this.gridColumn45.Caption = "Người Xử Lý";
             this.gridColumn45.FieldName = "BenGiao";
             this.gridColumn45.Name = "gridColumn45";
-            this.gridColumn45.Width = CS_TTBHFRTTestMay;
+            this.gridColumn45.Width = 140;
             //
             // gridColumn25
             //
             this.gridColumn25.Caption = "Chức Danh";
             this.gridColumn25.FieldName = "NhanVienBenGiao";
             this.gridColumn25.Name = "gridColumn25";
-            this.gridColumn25.Width = CS_TTBHHangNhanMay;
+            this.gridColumn25.Width = 120;
             //
             // gridColumn6
             //
@@ -661,7 +661,7 @@ namespace CRMClient.Form.Delivery
             //
             this.txtTenMayMoiChoKhach.Location = new System.Drawing.Point(124, 82);
             this.txtTenMayMoiChoKhach.Name = "txtTenMayMoiChoKhach";
-            this.txtTenMayMoiChoKhach.Properties.MaxLength = CS_ShopGiaoGiaoNhan;
+            this.txtTenMayMoiChoKhach.Properties.MaxLength = 100;
             this.txtTenMayMoiChoKhach.Properties.NullValuePrompt = "Nhập tên sản phẩm";
             this.txtTenMayMoiChoKhach.Properties.NullValuePromptShowForEmptyValue = true;
             this.txtTenMayMoiChoKhach.Properties.ReadOnly = true;
@@ -754,15 +754,15 @@ namespace CRMClient.Form.Delivery
             this.txtMaSPChoSELLENO.Properties.NullValuePromptShowForEmptyValue = true;
             this.txtMaSPChoSELLENO.Properties.ReadOnly = true;
             this.txtMaSPChoSELLENO.Size = new System.Drawing.Size(190, 20);
-            this.txtMaSPChoSELLENO.TabIndex = CS_TrangthaiKHThuHoiMay;
+            this.txtMaSPChoSELLENO.TabIndex = 52;
             this.txtMaSPChoSELLENO.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.txtMaSPChoSELLENO_ButtonClick);
             this.txtMaSPChoSELLENO.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtMaSPChoSELLENO_KeyDown);
             //
             // txtTenMayMoiChoSELLENO
             //
-            this.txtTenMayMoiChoSELLENO.Location = new System.Drawing.Point(CS_TTBHHangNhanMay, 82);
+            this.txtTenMayMoiChoSELLENO.Location = new System.Drawing.Point(120, 82);
             this.txtTenMayMoiChoSELLENO.Name = "txtTenMayMoiChoSELLENO";
-            this.txtTenMayMoiChoSELLENO.Properties.MaxLength = CS_ShopGiaoGiaoNhan;
+            this.txtTenMayMoiChoSELLENO.Properties.MaxLength = 100;
             this.txtTenMayMoiChoSELLENO.Properties.NullValuePrompt = "Nhập tên sản phẩm";
             this.txtTenMayMoiChoSELLENO.Properties.NullValuePromptShowForEmptyValue = true;
             this.txtTenMayMoiChoSELLENO.Properties.ReadOnly = true;
@@ -780,7 +780,7 @@ namespace CRMClient.Form.Delivery
             this.txtimeiMoiChoSELLENO.Properties.NullValuePromptShowForEmptyValue = true;
             this.txtimeiMoiChoSELLENO.Properties.ReadOnly = true;
             this.txtimeiMoiChoSELLENO.Size = new System.Drawing.Size(190, 20);
-            this.txtimeiMoiChoSELLENO.TabIndex = CS_DoimayBaoHanhChoKhach;
+            this.txtimeiMoiChoSELLENO.TabIndex = 51;
             this.txtimeiMoiChoSELLENO.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtimeiMoiChoSELLENO_KeyPress);
             //
             // lkeHuongXuLyChoSELLENO

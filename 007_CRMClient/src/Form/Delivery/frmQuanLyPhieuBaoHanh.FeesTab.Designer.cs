@@ -35,7 +35,7 @@ public partial class frmQuanLyPhieuBaoHanh : DevExpress.XtraEditors.XtraForm
                 this.labelControl78.Size = new System.Drawing.Size(53, 13);
                 this.labelControl78.TabIndex = 12;
                 this.labelControl78.Text = "Giá Còn Lại";
-                this.labelControl79.Location = new System.Drawing.Point(6, CS_PhiTruyThuNVC);
+                this.labelControl79.Location = new System.Drawing.Point(6, 133);
                 this.labelControl79.Name = "labelControl79";
                 this.labelControl79.Size = new System.Drawing.Size(59, 13);
                 this.labelControl79.TabIndex = 3;
@@ -64,7 +64,7 @@ public partial class frmQuanLyPhieuBaoHanh : DevExpress.XtraEditors.XtraForm
                 this.groupControl3.Size = new System.Drawing.Size(396, 331);
                 this.groupControl3.TabIndex = 29;
                 this.groupControl3.Text = "Phí Dành Cho KH";
-                this.txtSoTienPhaiThu.Location = new System.Drawing.Point(CS_PhiTruyThuHeThong, 24);
+                this.txtSoTienPhaiThu.Location = new System.Drawing.Point(131, 24);
                 this.txtSoTienPhaiThu.Name = "txtSoTienPhaiThu";
                 this.txtSoTienPhaiThu.Properties.Appearance.Options.UseTextOptions = true;
                 this.txtSoTienPhaiThu.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
@@ -85,7 +85,7 @@ public partial class frmQuanLyPhieuBaoHanh : DevExpress.XtraEditors.XtraForm
                 this.labelControl16.TabIndex = 3;
                 this.labelControl16.Text = "Tổng Tiền Phải Thu";
                 this.txtSoTienDaThu.EditValue = "0";
-                this.txtSoTienDaThu.Location = new System.Drawing.Point(CS_PhiTruyThuHeThong, 50);
+                this.txtSoTienDaThu.Location = new System.Drawing.Point(131, 50);
                 this.txtSoTienDaThu.Name = "txtSoTienDaThu";
                 this.txtSoTienDaThu.Properties.Appearance.Options.UseTextOptions = true;
                 this.txtSoTienDaThu.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
@@ -99,7 +99,7 @@ public partial class frmQuanLyPhieuBaoHanh : DevExpress.XtraEditors.XtraForm
                 this.labelControl28.Size = new System.Drawing.Size(73, 13);
                 this.labelControl28.TabIndex = 3;
                 this.labelControl28.Text = "Số Tiền Đã Thu";
-                this.txtSoTienConLai.Location = new System.Drawing.Point(CS_PhiTruyThuNhanVien, 76);
+                this.txtSoTienConLai.Location = new System.Drawing.Point(132, 76);
                 this.txtSoTienConLai.Name = "txtSoTienConLai";
                 this.txtSoTienConLai.Properties.Appearance.Options.UseTextOptions = true;
                 this.txtSoTienConLai.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
@@ -118,7 +118,7 @@ public partial class frmQuanLyPhieuBaoHanh : DevExpress.XtraEditors.XtraForm
                 this.lblBangChu.Text = "Bằng Chữ:";
                 this.labelControl43.Location = new System.Drawing.Point(6, 106);
                 this.labelControl43.Name = "labelControl43";
-                this.labelControl43.Size = new System.Drawing.Size(CS_DoimayBaoHanhChoKhach, 13);
+                this.labelControl43.Size = new System.Drawing.Size(51, 13);
                 this.labelControl43.TabIndex = 3;
                 this.labelControl43.Text = "Bằng Chữ:";
                 this.labelControl29.Location = new System.Drawing.Point(6, 80);
@@ -129,7 +129,7 @@ public partial class frmQuanLyPhieuBaoHanh : DevExpress.XtraEditors.XtraForm
                 this.groupControl1.Controls.Add(this.gcPhieuThu);
                 this.groupControl1.Location = new System.Drawing.Point(969, 2);
                 this.groupControl1.Name = "groupControl1";
-                this.groupControl1.Size = new System.Drawing.Size(445, CS_TrangThaiHuy);
+                this.groupControl1.Size = new System.Drawing.Size(445, 230);
                 this.groupControl1.TabIndex = 28;
                 this.groupControl1.Text = "Phiếu Thu";
                 this.gcPhieuThu.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -256,7 +256,7 @@ public partial class frmQuanLyPhieuBaoHanh : DevExpress.XtraEditors.XtraForm
                 this.labelControl85.Location = new System.Drawing.Point(235, 285);
                 this.labelControl85.Name = "labelControl85";
                 this.labelControl85.Size = new System.Drawing.Size(20, 13);
-                this.labelControl85.TabIndex = CS_DoimayBaoHanhChoKhach;
+                this.labelControl85.TabIndex = 51;
                 this.labelControl85.Text = "(11)";
                 this.txtPhiThuNVC.Location = new System.Drawing.Point(112, 282);
                 this.txtPhiThuNVC.Name = "txtPhiThuNVC";
@@ -270,7 +270,7 @@ public partial class frmQuanLyPhieuBaoHanh : DevExpress.XtraEditors.XtraForm
                 this.labelControl86.Location = new System.Drawing.Point(7, 285);
                 this.labelControl86.Name = "labelControl86";
                 this.labelControl86.Size = new System.Drawing.Size(97, 13);
-                this.labelControl86.TabIndex = CS_TrangthaiKHThuHoiMay;
+                this.labelControl86.TabIndex = 52;
                 this.labelControl86.Text = "Chi phí truy thu NVC";
                 this.labelControl83.Appearance.ForeColor = System.Drawing.Color.Red;
                 this.labelControl83.Location = new System.Drawing.Point(235, 259);
@@ -298,7 +298,7 @@ public partial class frmQuanLyPhieuBaoHanh : DevExpress.XtraEditors.XtraForm
                 this.labelControl81.Size = new System.Drawing.Size(14, 13);
                 this.labelControl81.TabIndex = 45;
                 this.labelControl81.Text = "(9)";
-                this.txtPhiHeThong.Location = new System.Drawing.Point(112, CS_TrangThaiHuy);
+                this.txtPhiHeThong.Location = new System.Drawing.Point(112, 230);
                 this.txtPhiHeThong.Name = "txtPhiHeThong";
                 this.txtPhiHeThong.Properties.Appearance.Options.UseTextOptions = true;
                 this.txtPhiHeThong.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;

@@ -128,7 +128,7 @@ namespace CRMClient.Form.Delivery
             ((RepositoryItemTextEdit)this.txtMaSPChoSELLENO.Properties).NullValuePromptShowForEmptyValue = true;
             ((RepositoryItem)this.txtMaSPChoSELLENO.Properties).ReadOnly = true;
             ((System.Windows.Forms.Control)this.txtMaSPChoSELLENO).Size = new System.Drawing.Size(190, 20);
-            ((System.Windows.Forms.Control)this.txtMaSPChoSELLENO).TabIndex = CS_TrangthaiKHThuHoiMay;
+            ((System.Windows.Forms.Control)this.txtMaSPChoSELLENO).TabIndex = 52;
             this.txtMaSPChoSELLENO.ButtonClick += new ButtonPressedEventHandler(this.txtMaSPChoSELLENO_ButtonClick);
             this.txtMaSPChoSELLENO.KeyDown += new KeyEventHandler(this.txtMaSPChoSELLENO_KeyDown);
             ((System.Windows.Forms.Control)this.txtTenMayMoiChoSELLENO).Location = new System.Drawing.Point(120, 82);
@@ -148,7 +148,7 @@ namespace CRMClient.Form.Delivery
             ((RepositoryItemTextEdit)this.txtimeiMoiChoSELLENO.Properties).NullValuePromptShowForEmptyValue = true;
             ((RepositoryItem)this.txtimeiMoiChoSELLENO.Properties).ReadOnly = true;
             ((System.Windows.Forms.Control)this.txtimeiMoiChoSELLENO).Size = new System.Drawing.Size(190, 20);
-            ((System.Windows.Forms.Control)this.txtimeiMoiChoSELLENO).TabIndex = CS_DoimayBaoHanhChoKhach;
+            ((System.Windows.Forms.Control)this.txtimeiMoiChoSELLENO).TabIndex = 51;
             ((System.Windows.Forms.Control)this.lkeHuongXuLyChoSELLENO).Location = new System.Drawing.Point(121, 0);
             ((System.Windows.Forms.Control)this.lkeHuongXuLyChoSELLENO).Name = "lkeHuongXuLyChoSELLENO";
             this.lkeHuongXuLyChoSELLENO.Properties.Buttons.AddRange(new EditorButton[]

@@ -124,7 +124,7 @@ namespace CRMClient.Form.Delivery
             // 
             // txtSoLanDALRITRA
             // 
-            this.txtSoLanDALRITRA.Location = new System.Drawing.Point(124, CS_TrangthaiKHThuHoiMay);
+            this.txtSoLanDALRITRA.Location = new System.Drawing.Point(124, 52);
             this.txtSoLanDALRITRA.Name = "txtSoLanDALRITRA";
             this.txtSoLanDALRITRA.Properties.ReadOnly = true;
             this.txtSoLanDALRITRA.Size = new System.Drawing.Size(54, 20);
@@ -291,7 +291,7 @@ namespace CRMClient.Form.Delivery
             // 
             // labelControl49
             // 
-            this.labelControl49.Location = new System.Drawing.Point(10, CS_HXLFRT_SuaChua);
+            this.labelControl49.Location = new System.Drawing.Point(10, 150);
             this.labelControl49.Name = "labelControl49";
             this.labelControl49.Size = new System.Drawing.Size(37, 13);
             this.labelControl49.TabIndex = 10;
@@ -299,7 +299,7 @@ namespace CRMClient.Form.Delivery
             // 
             // txtSDTLienHe
             // 
-            this.txtSDTLienHe.Location = new System.Drawing.Point(245, CS_TrangthaiKHThuHoiMay);
+            this.txtSDTLienHe.Location = new System.Drawing.Point(245, 52);
             this.txtSDTLienHe.Name = "txtSDTLienHe";
             this.txtSDTLienHe.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.txtSDTLienHe.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Custom;
@@ -356,7 +356,7 @@ namespace CRMClient.Form.Delivery
             // 
             // txtSoDienThoaiLienhe
             // 
-            this.txtSoDienThoaiLienhe.Location = new System.Drawing.Point(98, CS_TrangthaiKHThuHoiMay);
+            this.txtSoDienThoaiLienhe.Location = new System.Drawing.Point(98, 52);
             this.txtSoDienThoaiLienhe.Name = "txtSoDienThoaiLienhe";
             this.txtSoDienThoaiLienhe.Properties.DisplayFormat.FormatString = "(\\d?\\d?\\d?)\\d\\d\\d-\\d\\d\\d\\d";
             this.txtSoDienThoaiLienhe.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;

@@ -615,7 +615,7 @@ namespace CRMClient.Form.Delivery
             this.gridColumn45.Caption = "Người Xử Lý";
             this.gridColumn45.FieldName = "BenGiao";
             this.gridColumn45.Name = "gridColumn45";
-            this.gridColumn45.Width = CS_TTBHFRTTestMay;
+            this.gridColumn45.Width = 140;
             // 
             // gridColumn25
             // 
@@ -703,7 +703,7 @@ namespace CRMClient.Form.Delivery
             // 
             // labelControl72
             // 
-            this.labelControl72.Location = new System.Drawing.Point(7, CS_DoimayBaoHanhChoKhach);
+            this.labelControl72.Location = new System.Drawing.Point(7, 51);
             this.labelControl72.Name = "labelControl72";
             this.labelControl72.Size = new System.Drawing.Size(85, 13);
             this.labelControl72.TabIndex = 0;
