@@ -538,7 +538,7 @@ namespace CRMClient.Form.Delivery
 
                         // Only warranty type 10 allows printing the SO invoice. Completed tickets
                         // and isshop 3 are refused before this.
-                        var LoaiBH = Commond.EParseToInt(((DevExpress.XtraEditors.LookUpEdit)lueLoaiBH).EditValue.ToString());
+                        var LoaiBH = Commond.EParseToInt(lueLoaiBH.EditValue.ToString());
 
                         return LoaiBH == 10;
                     }

@@ -27,7 +27,7 @@ namespace CRMClient.Form.Delivery
             this.splitContainerControl1.SplitterPosition = 655;
             ((System.Windows.Forms.Control)this.splitContainerControl1).TabIndex = 14;
             ((System.Windows.Forms.Control)this.splitContainerControl1).Text = "splitContainerControl1";
-            ((PanelControl)this.panelControl13).BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.panelControl13.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             ((System.Windows.Forms.Control)this.panelControl13).Controls.Add((System.Windows.Forms.Control)this.chkThuHop_PK);
             ((System.Windows.Forms.Control)this.panelControl13).Controls.Add((System.Windows.Forms.Control)this.btneImeiTuongDuong);
             ((System.Windows.Forms.Control)this.panelControl13).Controls.Add((System.Windows.Forms.Control)this.pelogo6);
@@ -115,7 +115,7 @@ namespace CRMClient.Form.Delivery
             ((System.Windows.Forms.Control)this.gcXuLyChoSELLENO).Name = "gcXuLyChoSELLENO";
             ((System.Windows.Forms.Control)this.gcXuLyChoSELLENO).Size = new System.Drawing.Size(316, 113);
             ((System.Windows.Forms.Control)this.gcXuLyChoSELLENO).TabIndex = 1033;
-            ((GroupControl)this.gcXuLyChoSELLENO).Text = "Hướng xử lý cho SELLENO";
+            this.gcXuLyChoSELLENO.Text = "Hướng xử lý cho SELLENO";
             ((System.Windows.Forms.Control)this.txtMaSPChoSELLENO).Location = new System.Drawing.Point(121, 56);
             ((System.Windows.Forms.Control)this.txtMaSPChoSELLENO).Name = "txtMaSPChoSELLENO";
             this.txtMaSPChoSELLENO.Properties.Buttons.AddRange(new EditorButton[]
@@ -165,18 +165,18 @@ namespace CRMClient.Form.Delivery
             ((System.Windows.Forms.Control)this.labelControl35).Location = new System.Drawing.Point(5, 85);
             ((System.Windows.Forms.Control)this.labelControl35).Name = "labelControl35";
             ((System.Windows.Forms.Control)this.labelControl35).Size = new System.Drawing.Size(75, 13);
-            ((LabelControl)this.labelControl35).TabIndex = 35;
-            ((LabelControl)this.labelControl35).Text = "Tên SP máy mới";
+            this.labelControl35.TabIndex = 35;
+            this.labelControl35.Text = "Tên SP máy mới";
             ((System.Windows.Forms.Control)this.labelControl36).Location = new System.Drawing.Point(5, 59);
             ((System.Windows.Forms.Control)this.labelControl36).Name = "labelControl36";
             ((System.Windows.Forms.Control)this.labelControl36).Size = new System.Drawing.Size(71, 13);
-            ((LabelControl)this.labelControl36).TabIndex = 34;
-            ((LabelControl)this.labelControl36).Text = "Mã SP máy mới";
+            this.labelControl36.TabIndex = 34;
+            this.labelControl36.Text = "Mã SP máy mới";
             ((System.Windows.Forms.Control)this.labelControl37).Location = new System.Drawing.Point(5, 33);
             ((System.Windows.Forms.Control)this.labelControl37).Name = "labelControl37";
             ((System.Windows.Forms.Control)this.labelControl37).Size = new System.Drawing.Size(77, 13);
-            ((LabelControl)this.labelControl37).TabIndex = 32;
-            ((LabelControl)this.labelControl37).Text = "Số Imei máy mới";
+            this.labelControl37.TabIndex = 32;
+            this.labelControl37.Text = "Số Imei máy mới";
             ((System.Windows.Forms.Control)this.pelogoWarning).Location = new System.Drawing.Point(322, 8);
             ((System.Windows.Forms.Control)this.pelogoWarning).Name = "pelogoWarning";
             ((RepositoryItem)this.pelogoWarning.Properties).Appearance.BackColor = System.Drawing.Color.Transparent;
@@ -192,9 +192,9 @@ namespace CRMClient.Form.Delivery
             ((System.Windows.Forms.Control)this.lblImeiTuongDuong).Location = new System.Drawing.Point(12, 154);
             ((System.Windows.Forms.Control)this.lblImeiTuongDuong).Name = "lblImeiTuongDuong";
             ((System.Windows.Forms.Control)this.lblImeiTuongDuong).Size = new System.Drawing.Size(86, 13);
-            ((LabelControl)this.lblImeiTuongDuong).TabIndex = 32;
-            ((LabelControl)this.lblImeiTuongDuong).Text = "Imei tương đương";
-            ((GroupControl)this.gcHuongXuLyChoKhach).CaptionLocation = (DevExpress.Utils.Locations)3;
+            this.lblImeiTuongDuong.TabIndex = 32;
+            this.lblImeiTuongDuong.Text = "Imei tương đương";
+            this.gcHuongXuLyChoKhach.CaptionLocation = (DevExpress.Utils.Locations)3;
             ((System.Windows.Forms.Control)this.gcHuongXuLyChoKhach).Controls.Add(this.txtimeiChoKhach);
             ((System.Windows.Forms.Control)this.gcHuongXuLyChoKhach).Controls.Add(this.lkeHuongXuLyKhach);
             ((System.Windows.Forms.Control)this.gcHuongXuLyChoKhach).Controls.Add(this.txtMaSPChoKhach);
@@ -206,7 +206,7 @@ namespace CRMClient.Form.Delivery
             ((System.Windows.Forms.Control)this.gcHuongXuLyChoKhach).Name = "gcHuongXuLyChoKhach";
             ((System.Windows.Forms.Control)this.gcHuongXuLyChoKhach).Size = new System.Drawing.Size(316, 113);
             ((System.Windows.Forms.Control)this.gcHuongXuLyChoKhach).TabIndex = 1032;
-            ((GroupControl)this.gcHuongXuLyChoKhach).Text = "Hướng xử lý cho khách";
+            this.gcHuongXuLyChoKhach.Text = "Hướng xử lý cho khách";
             ((System.Windows.Forms.Control)this.txtimeiChoKhach).Location = new System.Drawing.Point(123, 30);
             ((System.Windows.Forms.Control)this.txtimeiChoKhach).Name = "txtimeiChoKhach";
             this.txtimeiChoKhach.Properties.Buttons.AddRange(new EditorButton[]
@@ -260,23 +260,23 @@ namespace CRMClient.Form.Delivery
             ((System.Windows.Forms.Control)this.labelControl17).Location = new System.Drawing.Point(13, 86);
             ((System.Windows.Forms.Control)this.labelControl17).Name = "labelControl17";
             ((System.Windows.Forms.Control)this.labelControl17).Size = new System.Drawing.Size(75, 13);
-            ((LabelControl)this.labelControl17).TabIndex = 35;
-            ((LabelControl)this.labelControl17).Text = "Tên SP máy mới";
+            this.labelControl17.TabIndex = 35;
+            this.labelControl17.Text = "Tên SP máy mới";
             ((System.Windows.Forms.Control)this.labelControl18).Location = new System.Drawing.Point(13, 59);
             ((System.Windows.Forms.Control)this.labelControl18).Name = "labelControl18";
             ((System.Windows.Forms.Control)this.labelControl18).Size = new System.Drawing.Size(71, 13);
-            ((LabelControl)this.labelControl18).TabIndex = 34;
-            ((LabelControl)this.labelControl18).Text = "Mã SP máy mới";
+            this.labelControl18.TabIndex = 34;
+            this.labelControl18.Text = "Mã SP máy mới";
             ((System.Windows.Forms.Control)this.labelControl23).Location = new System.Drawing.Point(13, 33);
             ((System.Windows.Forms.Control)this.labelControl23).Name = "labelControl23";
             ((System.Windows.Forms.Control)this.labelControl23).Size = new System.Drawing.Size(77, 13);
-            ((LabelControl)this.labelControl23).TabIndex = 32;
-            ((LabelControl)this.labelControl23).Text = "Số Imei máy mới";
+            this.labelControl23.TabIndex = 32;
+            this.labelControl23.Text = "Số Imei máy mới";
             ((System.Windows.Forms.Control)this.labelControl54).Location = new System.Drawing.Point(12, 180);
             ((System.Windows.Forms.Control)this.labelControl54).Name = "labelControl54";
             ((System.Windows.Forms.Control)this.labelControl54).Size = new System.Drawing.Size(117, 13);
-            ((LabelControl)this.labelControl54).TabIndex = 1040;
-            ((LabelControl)this.labelControl54).Text = "Lý do đổi máy cho khách";
+            this.labelControl54.TabIndex = 1040;
+            this.labelControl54.Text = "Lý do đổi máy cho khách";
             ((System.Windows.Forms.Control)this.lueThongTinXuLy).Location = new System.Drawing.Point(151, 206);
             ((System.Windows.Forms.Control)this.lueThongTinXuLy).Name = "lueThongTinXuLy";
             this.lueThongTinXuLy.Properties.Buttons.AddRange(new EditorButton[]
@@ -325,13 +325,13 @@ namespace CRMClient.Form.Delivery
             ((System.Windows.Forms.Control)this.labelControl15).Location = new System.Drawing.Point(340, 9);
             ((System.Windows.Forms.Control)this.labelControl15).Name = "labelControl15";
             ((System.Windows.Forms.Control)this.labelControl15).Size = new System.Drawing.Size(82, 13);
-            ((LabelControl)this.labelControl15).TabIndex = 1030;
-            ((LabelControl)this.labelControl15).Text = "Ngày nhập KQ lỗi";
+            this.labelControl15.TabIndex = 1030;
+            this.labelControl15.Text = "Ngày nhập KQ lỗi";
             ((System.Windows.Forms.Control)this.labelControl27).Location = new System.Drawing.Point(12, 209);
             ((System.Windows.Forms.Control)this.labelControl27).Name = "labelControl27";
             ((System.Windows.Forms.Control)this.labelControl27).Size = new System.Drawing.Size(77, 13);
-            ((LabelControl)this.labelControl27).TabIndex = 23;
-            ((LabelControl)this.labelControl27).Text = "Thông Tin Xử Lý";
+            this.labelControl27.TabIndex = 23;
+            this.labelControl27.Text = "Thông Tin Xử Lý";
             ((System.Windows.Forms.Control)this.txtThongTinXuLy).Location = new System.Drawing.Point(600, 154);
             ((System.Windows.Forms.Control)this.txtThongTinXuLy).Name = "txtThongTinXuLy";
             ((RepositoryItemTextEdit)this.txtThongTinXuLy.Properties).MaxLength = 200;
@@ -341,8 +341,8 @@ namespace CRMClient.Form.Delivery
             ((System.Windows.Forms.Control)this.labelControl26).Location = new System.Drawing.Point(21, 9);
             ((System.Windows.Forms.Control)this.labelControl26).Name = "labelControl26";
             ((System.Windows.Forms.Control)this.labelControl26).Size = new System.Drawing.Size(53, 13);
-            ((LabelControl)this.labelControl26).TabIndex = 21;
-            ((LabelControl)this.labelControl26).Text = "Kết quả Lỗi";
+            this.labelControl26.TabIndex = 21;
+            this.labelControl26.Text = "Kết quả Lỗi";
             ((System.Windows.Forms.Control)this.lueKQLoi).Location = new System.Drawing.Point(190, 6);
             ((System.Windows.Forms.Control)this.lueKQLoi).Name = "lueKQLoi";
             this.lueKQLoi.Properties.Buttons.AddRange(new EditorButton[]
@@ -358,7 +358,7 @@ namespace CRMClient.Form.Delivery
             ((BaseEdit)this.lueKQLoi).EditValueChanged += new System.EventHandler(this.lueKQLoi_EditValueChanged);
             ((System.Windows.Forms.Control)this.gcBieuPhi).Dock = System.Windows.Forms.DockStyle.Top;
             ((System.Windows.Forms.Control)this.gcBieuPhi).Location = new System.Drawing.Point(0, 0);
-            ((GridControl)this.gcBieuPhi).MainView = this.gvBieuPhi;
+            this.gcBieuPhi.MainView = this.gvBieuPhi;
             ((System.Windows.Forms.Control)this.gcBieuPhi).Name = "gcBieuPhi";
             ((DevExpress.XtraEditors.Container.EditorContainer)this.gcBieuPhi).RepositoryItems.AddRange(new RepositoryItem[]
 			{
@@ -380,7 +380,7 @@ namespace CRMClient.Form.Delivery
 			});
             ((System.Windows.Forms.Control)this.gcBieuPhi).Size = new System.Drawing.Size(692, 239);
             ((System.Windows.Forms.Control)this.gcBieuPhi).TabIndex = 54;
-            ((GridControl)this.gcBieuPhi).ViewCollection.AddRange(new BaseView[]
+            this.gcBieuPhi.ViewCollection.AddRange(new BaseView[]
 			{
 				gvBieuPhi,
 				gridView2
@@ -663,11 +663,11 @@ namespace CRMClient.Form.Delivery
             ((System.Windows.Forms.Control)this.groupControl9).Location = new System.Drawing.Point(0, 0);
             ((System.Windows.Forms.Control)this.groupControl9).Name = "groupControl9";
             ((System.Windows.Forms.Control)this.groupControl9).Size = new System.Drawing.Size(1360, 229);
-            ((GroupControl)this.groupControl9).TabIndex = 1;
-            ((GroupControl)this.groupControl9).Text = "Thông Tin Trao Đổi Với Khách Hàng";
+            this.groupControl9.TabIndex = 1;
+            this.groupControl9.Text = "Thông Tin Trao Đổi Với Khách Hàng";
             ((System.Windows.Forms.Control)this.gcThongTinTraoDoiKH).Dock = System.Windows.Forms.DockStyle.Fill;
             ((System.Windows.Forms.Control)this.gcThongTinTraoDoiKH).Location = new System.Drawing.Point(2, 21);
-            ((GridControl)this.gcThongTinTraoDoiKH).MainView = this.gvThongTinTraoDoiKH;
+            this.gcThongTinTraoDoiKH.MainView = this.gvThongTinTraoDoiKH;
             ((System.Windows.Forms.Control)this.gcThongTinTraoDoiKH).Name = "gcThongTinTraoDoiKH";
             ((DevExpress.XtraEditors.Container.EditorContainer)this.gcThongTinTraoDoiKH).RepositoryItems.AddRange(new RepositoryItem[]
 			{
