@@ -331,8 +331,7 @@ namespace CRMClient.Form.Delivery
                     #endregion
                     foreach (var i in lstChuyenVe)
                     {
-                        var item = i;
-                        var rowHandle = gridviewTrai.LocateByValue("MaPhieuBH", item.MaPhieuBH);
+                        var rowHandle = gridviewTrai.LocateByValue("MaPhieuBH", i.MaPhieuBH);
                         selTrai.SelectRow(rowHandle, false);
                     }
                     //đưa vào list lưu tạm trái phải
