@@ -32,8 +32,7 @@ namespace CRMClient.Form.Delivery
                 try
                 {
                     //Lấy danh sách nhóm
-                    var vars = Commond.g_Client;
-                    g_NhomPhongBaoHanh = vars.f_LoadNhomPhongBaoHanh(CRMClient.Class.DataUserLogin.s_ConnectionString,
+                    g_NhomPhongBaoHanh = Commond.g_Client.f_LoadNhomPhongBaoHanh(CRMClient.Class.DataUserLogin.s_ConnectionString,
                           CRMClient.Class.DataUserLogin.s_KeyCertify_Service,
                           CRMClient.Class.DataUserLogin.s_Username,
                           CRMClient.Class.DataUserLogin.s_Password,
