@@ -78,8 +78,8 @@ namespace CRMClient.Form.Delivery
         {
             // Shops edit the customer handling only from status 120 onwards; the others edit both result fields.
             lueKQLoi.Properties.ReadOnly = isshop != 0;
-            lkeHuongXuLyKhach.Properties.ReadOnly = isshop != 0 && !(isshop == 1 && g_TrangThaiSELLENO >= 120);
-            if (isshop == 1 && g_TrangThaiSELLENO < 120) lkeLyDoDoiMay.Properties.ReadOnly = true;
+            lkeHuongXuLyKhach.Properties.ReadOnly = isshop != 0 && !(isshop == 1 && g_TrangThaiSELLENO >= CS_TTBHHangNhanMay);
+            if (isshop == 1 && g_TrangThaiSELLENO < CS_TTBHHangNhanMay) lkeLyDoDoiMay.Properties.ReadOnly = true;
         }
 
         private void ChoPhepSuaSanphamDPH()

@@ -86,7 +86,7 @@ namespace CRMClient.Form.Delivery
             {
                 // Shops can never edit the fault result. They can change the customer handling
                 // only from status 120 onwards.
-                if (g_TrangThaiSELLENO >= 120 || g_TrangThaiSELLENO == 160)
+                if (g_TrangThaiSELLENO >= CS_TTBHHangNhanMay || g_TrangThaiSELLENO == 160)
                 {
                     ((DevExpress.XtraEditors.Repository.RepositoryItem)lueKQLoi.Properties).ReadOnly = true;                   
                     ((DevExpress.XtraEditors.Repository.RepositoryItem)lkeHuongXuLyKhach.Properties).ReadOnly = false;

@@ -517,7 +517,7 @@ namespace CRMClient.Form.Delivery
 
                         // Return-without-warranty needs isshop 0, status 110, and the lost label
                         // hidden.
-                        return g_TrangThaiSELLENO == 110 && !lblDaMat.Visible;
+                        return g_TrangThaiSELLENO == CS_TTBHFRTNhanMayTuShop && !lblDaMat.Visible;
                     }
                 #endregion
 

@@ -259,7 +259,7 @@ namespace CRMClient.Form.Delivery
             
             // The reserve-stock picker opens only when customer handling is 70 and
             // g_TrangThaiSELLENO is 120; both must hold.
-            if (Convert.ToInt32(lkeHuongXuLyKhach.EditValue) != 70 || g_TrangThaiSELLENO != 120) return;
+            if (Convert.ToInt32(lkeHuongXuLyKhach.EditValue) != 70 || g_TrangThaiSELLENO != CS_TTBHHangNhanMay) return;
             // An empty center value reaches the picker as 0, because Convert.ToInt32 turns null
             // into 0.
             frmLoadSanPhamTuKhoDuTru _frmSPTonKhoDuTru = new frmLoadSanPhamTuKhoDuTru(Convert.ToInt32(lueTTBHFRT.EditValue));

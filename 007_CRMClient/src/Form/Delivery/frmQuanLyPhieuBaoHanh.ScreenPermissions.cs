@@ -388,7 +388,7 @@ namespace CRMClient.Form.Delivery
 
                 // A head office ticket with BaoMat true has already returned above, so this only
                 // adds head office tickets with SanPhamBH "2" at status 120.
-                if ((isshop == 0) && ((Convert.ToBoolean(g_dsThongtinChung.Rows[0]["BaoMat"]) || (g_dsThongtinChung.Rows[0]["SanPhamBH"].ToString().Equals("2") && g_TrangThaiSELLENO == 120)))) return true;
+                if ((isshop == 0) && ((Convert.ToBoolean(g_dsThongtinChung.Rows[0]["BaoMat"]) || (g_dsThongtinChung.Rows[0]["SanPhamBH"].ToString().Equals("2") && g_TrangThaiSELLENO == CS_TTBHHangNhanMay)))) return true;
             }
             return false;
 
@@ -403,7 +403,7 @@ namespace CRMClient.Form.Delivery
                 {
                     // The status range is inclusive, from 130 up to CS_TTBHFRTTestMay. For
                     // handover 10 or 40 only head office qualifies.
-                    if (g_TrangThaiSELLENO >= 130 && g_TrangThaiSELLENO <= CS_TTBHFRTTestMay
+                    if (g_TrangThaiSELLENO >= CS_TTHangTraMay && g_TrangThaiSELLENO <= CS_TTBHFRTTestMay
                         && (g_HuongXLKH_Ma == 20 || g_HuongXLKH_Ma == 70)
                         && (g_HuongXLFRT == 80
                         || g_HuongXLFRT == 90
@@ -428,7 +428,7 @@ namespace CRMClient.Form.Delivery
             {
                 // Liquidation is for head office only, with customer direction 20 and SELLENO
                 // direction 160, within the same status range as the warehouse return.
-                if (g_TrangThaiSELLENO >= 130 && g_TrangThaiSELLENO <= CS_TTBHFRTTestMay
+                if (g_TrangThaiSELLENO >= CS_TTHangTraMay && g_TrangThaiSELLENO <= CS_TTBHFRTTestMay
                  && g_HuongXLKH_Ma == 20
                  && isshop == 0
                  && g_HuongXLFRT == 160) return true;
@@ -440,7 +440,7 @@ namespace CRMClient.Form.Delivery
             if (TrangThaiHoanTat) return false;
             if (g_HinhThucBanGiao == 10 || g_HinhThucBanGiao == 40)
             {
-                if (g_TrangThaiSELLENO >= 130 && g_TrangThaiSELLENO <= CS_TTBHFRTTestMay
+                if (g_TrangThaiSELLENO >= CS_TTHangTraMay && g_TrangThaiSELLENO <= CS_TTBHFRTTestMay
                 && ((g_HuongXLKH_Ma == 30) || (g_HuongXLKH_Ma == 20)) && isshop == 0)
                 {
                     // SELLENO direction 100 selects the supplier return; the customer direction
