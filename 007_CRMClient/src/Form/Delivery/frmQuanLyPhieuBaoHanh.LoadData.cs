@@ -281,8 +281,8 @@ namespace CRMClient.Form.Delivery
                         // The label is only switched on here; BaoMat false leaves it as it was.
                         if (Convert.ToBoolean(g_dsThongtinChung.Rows[0]["BaoMat"])) lblDaMat.Visible = true;
 
-                        var dolimood = Convert.ToBoolean(g_dsThongtinChung.Rows[0]["MotDoiMot"]);
-                        if (dolimood) HienThiLogo("-1", "0");
+                        var motDoiMot = Convert.ToBoolean(g_dsThongtinChung.Rows[0]["MotDoiMot"]);
+                        if (motDoiMot) HienThiLogo("-1", "0");
 
                         // Runs only when both MaSPBHVang and ConHieuLuc have values. ConHieuLuc 0
                         // shows the expired text; any other number shows the valid text.
