@@ -203,24 +203,24 @@ namespace CRMClient.Form.Delivery
                                     lstPhai = lstPhai.Where(fg => fg.SoKien == "Chưa có").ToList();
                                     lstTrai = lstTrai.Concat(lstChuyenVe).OrderBy(x => x.NoiNhan).ToList();
                                     LoadDuLieuTrai();
-                                    var pqr = new GiaoDi();
-                                    var pr = new GiaoDi();
+                                    var giaoDiDongKien = new GiaoDi();
+                                    var giaoDiTatCa = new GiaoDi();
                                     foreach (var item in lstChuyenVe)
                                     {
-                                        pr = G_ListTatCa.Where(xyz => xyz.MaPhieuBH == item.MaPhieuBH).FirstOrDefault();
-                                        pqr = G_ListDongKien.Where(zyx => zyx.MaPhieuBH == item.MaPhieuBH).FirstOrDefault();
-                                        if (pqr != null)
+                                        giaoDiTatCa = G_ListTatCa.Where(x => x.MaPhieuBH == item.MaPhieuBH).FirstOrDefault();
+                                        giaoDiDongKien = G_ListDongKien.Where(x => x.MaPhieuBH == item.MaPhieuBH).FirstOrDefault();
+                                        if (giaoDiDongKien != null)
                                         {
-                                            if (G_ListDongKien.Contains(pqr))
+                                            if (G_ListDongKien.Contains(giaoDiDongKien))
                                             {
-                                                G_ListDongKien.Remove(pqr);
+                                                G_ListDongKien.Remove(giaoDiDongKien);
                                             }
                                         }
-                                        if (pr != null)
+                                        if (giaoDiTatCa != null)
                                         {
-                                            if (G_ListTatCa.Contains(pr))
+                                            if (G_ListTatCa.Contains(giaoDiTatCa))
                                             {
-                                                G_ListTatCa.Remove(pr);
+                                                G_ListTatCa.Remove(giaoDiTatCa);
                                             }
                                         }
                                     }
@@ -298,24 +298,24 @@ namespace CRMClient.Form.Delivery
                     gridControlTrai.DataSource = lstTrai.OrderBy(x => x.MaPhieuBH).ToList();
                     gridControlTrai.EndUpdate();
 
-                    var pqr = new GiaoDi();
-                    var pr = new GiaoDi();
+                    var giaoDiChuaDongKien = new GiaoDi();
+                    var giaoDiTatCa = new GiaoDi();
                     foreach (var item in lstChuyenVe)
                     {
-                        pr = G_ListTatCa.Where(xyz => xyz.MaPhieuBH == item.MaPhieuBH).FirstOrDefault();
-                        pqr = G_ListChuaDongKien.Where(zyx => zyx.MaPhieuBH == item.MaPhieuBH).FirstOrDefault();
-                        if (pr != null)
+                        giaoDiTatCa = G_ListTatCa.Where(x => x.MaPhieuBH == item.MaPhieuBH).FirstOrDefault();
+                        giaoDiChuaDongKien = G_ListChuaDongKien.Where(x => x.MaPhieuBH == item.MaPhieuBH).FirstOrDefault();
+                        if (giaoDiTatCa != null)
                         {
-                            if (G_ListTatCa.Contains(pr))
+                            if (G_ListTatCa.Contains(giaoDiTatCa))
                             {
-                                G_ListTatCa.Remove(pr);
+                                G_ListTatCa.Remove(giaoDiTatCa);
                             }
                         }
-                        if (pqr != null)
+                        if (giaoDiChuaDongKien != null)
                         {
-                            if (G_ListChuaDongKien.Contains(pqr))
+                            if (G_ListChuaDongKien.Contains(giaoDiChuaDongKien))
                             {
-                                G_ListChuaDongKien.Remove(pqr);
+                                G_ListChuaDongKien.Remove(giaoDiChuaDongKien);
                             }
                         }
 

@@ -462,22 +462,22 @@ namespace CRMClient.Form.Delivery
                                     #region Thông báo tất cả
                                         // After a success, the dispatched, existing-parcel and
                                         // test-status notices are shown together in one box.
-                                        string aaa = "";
+                                        string thongBaoTatCa = "";
                                         if (thongBaoGiaoDi != "")
                                         {
-                                            aaa = aaa + thongBaoGiaoDi + "\n\n";
+                                            thongBaoTatCa = thongBaoTatCa + thongBaoGiaoDi + "\n\n";
                                         }
                                         if (thongBao != "")
                                         {
-                                            aaa = aaa + thongBao + "\n\n";
+                                            thongBaoTatCa = thongBaoTatCa + thongBao + "\n\n";
                                         }
                                         if (thongBaoTestMay != "")
                                         {
-                                            aaa = aaa + thongBaoTestMay + "\n\n";
+                                            thongBaoTatCa = thongBaoTatCa + thongBaoTestMay + "\n\n";
                                         }
-                                        if (aaa != "")
+                                        if (thongBaoTatCa != "")
                                         {
-                                            XtraMessageBox.Show(aaa, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                            XtraMessageBox.Show(thongBaoTatCa, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                         }
                                     #endregion
 
@@ -543,8 +543,8 @@ namespace CRMClient.Form.Delivery
                                     // went into the parcels.
                                     foreach (var item in lstPhieuBHDongKien)
                                     {
-                                        int rowvftv = gridviewPhai.LocateByValue("MaPhieuBH", item.ToString());
-                                        selPhai.SelectRow(rowvftv, true);
+                                        int rowHandle = gridviewPhai.LocateByValue("MaPhieuBH", item.ToString());
+                                        selPhai.SelectRow(rowHandle, true);
                                     }
                                     btnInBBBG.Enabled = false;
                                     // A second wait form is opened for printing. It is closed
@@ -600,22 +600,22 @@ namespace CRMClient.Form.Delivery
                             else
                             {
                                 UltilEffect.f_Notify("Đóng kiện thất bại.", false);
-                                string aaa = "";
+                                string thongBaoTatCa = "";
                                 if (thongBaoGiaoDi != "")
                                 {
-                                    aaa = aaa + thongBaoGiaoDi + "\n\n";
+                                    thongBaoTatCa = thongBaoTatCa + thongBaoGiaoDi + "\n\n";
                                 }
                                 if (thongBao != "")
                                 {
-                                    aaa = aaa + thongBao + "\n\n";
+                                    thongBaoTatCa = thongBaoTatCa + thongBao + "\n\n";
                                 }
                                 if (thongBaoTestMay != "")
                                 {
-                                    aaa = aaa + thongBaoTestMay + "\n\n";
+                                    thongBaoTatCa = thongBaoTatCa + thongBaoTestMay + "\n\n";
                                 }
-                                if (aaa != "")
+                                if (thongBaoTatCa != "")
                                 {
-                                    XtraMessageBox.Show(aaa, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    XtraMessageBox.Show(thongBaoTatCa, "Thông báo", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
                                 return;
                             }
