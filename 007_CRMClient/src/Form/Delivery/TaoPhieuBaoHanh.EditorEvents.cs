@@ -627,10 +627,10 @@ namespace CRMClient.Form.Delivery
 
         private void txtSoDienThoaiKhachHang_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int chatat = (int)e.KeyChar;
+            int keyCode = (int)e.KeyChar;
             // Only '0' to '9' (codes 48 to 57) and backspace (8) reach the box. Every other key,
             // including '+' and space, is swallowed.
-            if (((chatat < 48) || (chatat > 57)) && chatat != 8)
+            if (((keyCode < 48) || (keyCode > 57)) && keyCode != 8)
             {
                 e.Handled = true;
             }

@@ -507,11 +507,11 @@ namespace CRMClient.Form.Delivery
                                             GmasanphamVivo = LMaSanPham.Rows[i]["VALUE"].ToString();
                                             GmahopdongVivo = LMaHopDong.Rows[i]["VALUE"].ToString();
                                             GhieulucVivo = Convert.ToInt32(LHieuLuc.Rows[i]["VALUE"]);
-                                            string staticGetResult = ServiceClient_Warranty.LoadImagesLogoWarranty(maDichVu, GhieulucVivo);
+                                            string logoBase64 = ServiceClient_Warranty.LoadImagesLogoWarranty(maDichVu, GhieulucVivo);
 
-                                            if (!staticGetResult.Equals(string.Empty))
+                                            if (!logoBase64.Equals(string.Empty))
                                             {
-                                                Image img = Commond_Client.Base64ToImage(staticGetResult);
+                                                Image img = Commond_Client.Base64ToImage(logoBase64);
 
                                                 if (pteLogo1.Image == null)
                                                 {
