@@ -24,8 +24,7 @@ namespace CRMClient.Form.Delivery
         /// </summary>
         private void HienThiLogo(string type, string soNamBH)
         {
-            var num = type;
-            switch (num)
+            switch (type)
             {
                 // Checks only slots 1 to 4, so this badge never uses peLogo5. The returns inside
                 // the branches leave the method just as the break would.
@@ -158,7 +157,7 @@ namespace CRMClient.Form.Delivery
                     gBaoHanhVIP = true;
                     break;
                 default:
-                    switch (num)
+                    switch (type)
                     {
                         // Shown at most once per form: flagMotDoiMot turns every later "-1" call
                         // into a no-op. This case checks all five slots.
@@ -253,7 +252,7 @@ namespace CRMClient.Form.Delivery
                             // or "45" shows nothing and leaves gVipSamSung unchanged. The "9" and
                             // "45" badges check only the first four slots; "93" and "170" check
                             // all five.
-                            if (num == "10")
+                            if (type == "10")
                             {
                                 if (g_Hang == "93")
                                 {
@@ -450,7 +449,7 @@ namespace CRMClient.Form.Delivery
                             }
                             else
                             {
-                                switch (num)
+                                switch (type)
                                 {
                                     // "11" and "12" check all five slots and set no flag.
                                     case "11":
