@@ -83,9 +83,8 @@ namespace CRMClient.Form.Delivery
                             // sender from the whole list, not just the new row.
                             if (Convert.ToInt16(cboBuocXuLy.EditValue) != g_Buoc_TKNhanMay)
                             {
-                                foreach (var _lsc in lst)
+                                foreach (var lsc in lst)
                                 {
-                                    var lsc = _lsc;
                                     if (!lstBuoc.Contains(lsc.DonViGiao ?? ""))
                                     {
                                         lstBuoc.Add(lsc.DonViGiao ?? "");
@@ -213,9 +212,8 @@ namespace CRMClient.Form.Delivery
                             string _BenGiaoTen = "";
                             if (Convert.ToInt16(cboBuocXuLy.EditValue) != g_Buoc_TKNhanMay)
                             {
-                                foreach (var _lsc in lst)
+                                foreach (var lsc in lst)
                                 {
-                                    var lsc = _lsc;
                                     if (!lstBuoc.Contains(lsc.DonViGiao ?? ""))
                                     {
                                         lstBuoc.Add(lsc.DonViGiao ?? "");
