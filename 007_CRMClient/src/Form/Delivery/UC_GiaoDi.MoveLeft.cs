@@ -235,8 +235,7 @@ namespace CRMClient.Form.Delivery
 
                                     foreach (var i in lstChuyenVe)
                                     {
-                                        var item = i;
-                                        var rowHandle = gridviewTrai.LocateByValue("MaPhieuBH", item.MaPhieuBH);
+                                        var rowHandle = gridviewTrai.LocateByValue("MaPhieuBH", i.MaPhieuBH);
                                         // Clears the check mark on each returned slip in the left
                                         // grid, so returned slips don't arrive already selected.
                                         selTrai.SelectRow(rowHandle, false);
