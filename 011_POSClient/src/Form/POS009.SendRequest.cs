@@ -767,15 +767,15 @@ namespace POSClient.Form
 						// it was.
 						for (int i = 0; i < this.g_ListSODetail_GR.Count; i++)
 						{
-							foreach (DTO_CriteriaPrice aa in this.g_ListCriteriaPrice.Where(a => a.LineID_Criteria == this.g_ListSODetail_GR[i].LineID).ToList())
+							foreach (DTO_CriteriaPrice criteriaPrice in this.g_ListCriteriaPrice.Where(a => a.LineID_Criteria == this.g_ListSODetail_GR[i].LineID).ToList())
 							{
 								DataTable dt_locationcode = new DataTable();
-								dt_locationcode = Commond.g_Client.WCF_COMMOND_Check_WhsCode(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, this.txtToShopCode.Text + aa.WhsCode.Substring(5, 3), this.txtToShopCode.Text);
+								dt_locationcode = Commond.g_Client.WCF_COMMOND_Check_WhsCode(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, this.txtToShopCode.Text + criteriaPrice.WhsCode.Substring(5, 3), this.txtToShopCode.Text);
 								if (dt_locationcode != null)
 								{
 									if (dt_locationcode.Rows.Count > 0)
 									{
-										this.g_ListSODetail_GR[i].LocationCode = aa.WhsCode;                                   
+										this.g_ListSODetail_GR[i].LocationCode = criteriaPrice.WhsCode;                                   
 									}
 									else
 									{
@@ -832,9 +832,9 @@ namespace POSClient.Form
                                 // sent as 0.
                                 IEnumerable<DTO_CriteriaPrice> itemCrite = this.g_ListCriteriaPrice.Where(a => a.SaiThongTin == false && a.DoiTra && a.Phat == 0 && !a.XuatLaiGiamGia && a.LineID_Criteria == this.g_ListSODetail_GR[i].LineID);
                                 double ItemPrice = 0;
-                                foreach (DTO_CriteriaPrice aa in this.g_ListCriteriaPrice.Where(a => a.LineID_Criteria == this.g_ListSODetail_GR[i].LineID))
+                                foreach (DTO_CriteriaPrice criteriaPrice in this.g_ListCriteriaPrice.Where(a => a.LineID_Criteria == this.g_ListSODetail_GR[i].LineID))
                                 {
-                                    ItemPrice += aa.CurrentPrice;
+                                    ItemPrice += criteriaPrice.CurrentPrice;
                                 }
 
                                 int ls_OldDocEntrySO = 0;
@@ -939,9 +939,9 @@ namespace POSClient.Form
 								{
 									IEnumerable<DTO_CriteriaPrice> itemCrite = this.g_ListCriteriaPrice.Where(a => a.SaiThongTin == false && a.DoiTra && a.Phat == 0 && !a.XuatLaiGiamGia && a.LineID_Criteria == this.g_ListSODetail_GR[i].LineID);
 									double ItemPrice = 0;
-									foreach (DTO_CriteriaPrice aa in this.g_ListCriteriaPrice.Where(a => a.LineID_Criteria == this.g_ListSODetail_GR[i].LineID))
+									foreach (DTO_CriteriaPrice criteriaPrice in this.g_ListCriteriaPrice.Where(a => a.LineID_Criteria == this.g_ListSODetail_GR[i].LineID))
 									{
-										ItemPrice += aa.CurrentPrice;
+										ItemPrice += criteriaPrice.CurrentPrice;
 									}
 
 									Commond.g_Client.WCF_002_Insert_GRPODetail(DataUserLogin.s_ConnectionString,
@@ -1031,9 +1031,9 @@ namespace POSClient.Form
 								{
 									IEnumerable<DTO_CriteriaPrice> itemCrite = this.g_ListCriteriaPrice.Where(a => a.SaiThongTin == false && a.DoiTra && a.Phat == 0 && !a.XuatLaiGiamGia && a.LineID_Criteria == this.g_ListSODetail_GR[i].LineID);
 									double ItemPrice = 0;
-									foreach (DTO_CriteriaPrice aa in this.g_ListCriteriaPrice.Where(a => a.LineID_Criteria == this.g_ListSODetail_GR[i].LineID))
+									foreach (DTO_CriteriaPrice criteriaPrice in this.g_ListCriteriaPrice.Where(a => a.LineID_Criteria == this.g_ListSODetail_GR[i].LineID))
 									{
-										ItemPrice += aa.CurrentPrice;
+										ItemPrice += criteriaPrice.CurrentPrice;
 									}
 									// In this path, the unit price, line total and fee are sent as
 									// 0 regardless of the line values.
@@ -1110,9 +1110,9 @@ namespace POSClient.Form
 								{
 									IEnumerable<DTO_CriteriaPrice> itemCrite = this.g_ListCriteriaPrice.Where(a => a.SaiThongTin == false && a.DoiTra && a.Phat == 0 && !a.XuatLaiGiamGia && a.LineID_Criteria == this.g_ListSODetail_GR[i].LineID);
 									double ItemPrice = 0;
-									foreach (DTO_CriteriaPrice aa in this.g_ListCriteriaPrice.Where(a => a.LineID_Criteria == this.g_ListSODetail_GR[i].LineID))
+									foreach (DTO_CriteriaPrice criteriaPrice in this.g_ListCriteriaPrice.Where(a => a.LineID_Criteria == this.g_ListSODetail_GR[i].LineID))
 									{
-										ItemPrice += aa.CurrentPrice;
+										ItemPrice += criteriaPrice.CurrentPrice;
 									}
 
 									Commond.g_Client.WCF_002_Insert_GRPODetail(DataUserLogin.s_ConnectionString,
@@ -1189,9 +1189,9 @@ namespace POSClient.Form
 								{
 									IEnumerable<DTO_CriteriaPrice> itemCrite = this.g_ListCriteriaPrice.Where(a => a.SaiThongTin == false && a.DoiTra && a.Phat == 0 && !a.XuatLaiGiamGia && a.LineID_Criteria == this.g_ListSODetail_GR[i].LineID);
 									double ItemPrice = 0;
-									foreach (DTO_CriteriaPrice aa in this.g_ListCriteriaPrice.Where(a => a.LineID_Criteria == this.g_ListSODetail_GR[i].LineID))
+									foreach (DTO_CriteriaPrice criteriaPrice in this.g_ListCriteriaPrice.Where(a => a.LineID_Criteria == this.g_ListSODetail_GR[i].LineID))
 									{
-										ItemPrice += aa.CurrentPrice;
+										ItemPrice += criteriaPrice.CurrentPrice;
 									}
 
 									Commond.g_Client.WCF_002_Insert_GRPODetail(DataUserLogin.s_ConnectionString,

@@ -56,7 +56,7 @@ namespace POSClient.Form
                             // iCount_Spplited stays 0 for every BuildEInv call in this handler. In
                             // every branch the build runs before the print fetch for the same
                             // document number.
-                            var abcd = Commond.g_Client.BuildEInv(g_DocNum, 1,"1", iCount_Spplited);
+                            var builtInvoice = Commond.g_Client.BuildEInv(g_DocNum, 1,"1", iCount_Spplited);
 
                             // Double.Parse uses the current culture and throws FormatException
                             // when g_DocNum is not numeric. Nothing here catches it, so the
@@ -208,7 +208,7 @@ namespace POSClient.Form
                         else if (dt1.Rows[0]["Result"].ToString() == "-2")
                         {
                             UltilEffect.f_Show_WaitForm();
-                            var abcd = Commond.g_Client.BuildEInv(g_DocNum, 1, "1", iCount_Spplited);
+                            var builtInvoice = Commond.g_Client.BuildEInv(g_DocNum, 1, "1", iCount_Spplited);
 
                             DataTable dt2 = Commond.g_Client.WCF_Print_EInvoice_Cer(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, Double.Parse(g_DocNum), 1);
 

@@ -628,25 +628,25 @@ namespace POSClient.Form
                                     // LineInv is fetched again for every chunk, so appending
                                     // serial and warranty to TenHangHoa happens once per fetched
                                     // table. Warranty is left out for type "04".
-                                    for (int asd = 0; asd < LineInv.Rows.Count; asd++)
+                                    for (int lineIndex = 0; lineIndex < LineInv.Rows.Count; lineIndex++)
                                     {
                                         string serial;
                                         string wr;
                                         serial = string.Empty; wr = string.Empty;
-                                        if (!LineInv.Rows[asd]["Serial"].ToString().Equals(""))
+                                        if (!LineInv.Rows[lineIndex]["Serial"].ToString().Equals(""))
                                         {
-                                            serial = serial + Environment.NewLine + "Số Seri : " + LineInv.Rows[asd]["Serial"].ToString();
+                                            serial = serial + Environment.NewLine + "Số Seri : " + LineInv.Rows[lineIndex]["Serial"].ToString();
                                         }
 
                                         if (!g_DocType.Equals("04"))
                                         {
 
-                                            if (!LineInv.Rows[asd]["Warranty"].ToString().Equals(""))
+                                            if (!LineInv.Rows[lineIndex]["Warranty"].ToString().Equals(""))
                                             {
-                                                wr = wr + Environment.NewLine + "Hạn bảo hành : " + LineInv.Rows[asd]["Warranty"].ToString();
+                                                wr = wr + Environment.NewLine + "Hạn bảo hành : " + LineInv.Rows[lineIndex]["Warranty"].ToString();
                                             }
                                         }
-                                        var box = LineInv.Rows[asd];
+                                        var box = LineInv.Rows[lineIndex];
                                         box["TenHangHoa"] = box["TenHangHoa"] + serial + wr;
                                     }
 
@@ -720,22 +720,22 @@ namespace POSClient.Form
                                     // line tables produce a tab.
                                     if (!LineInv.Columns.Contains("Result"))
                                     {
-                                        for (int asd = 0; asd < LineInv.Rows.Count; asd++)
+                                        for (int lineIndex = 0; lineIndex < LineInv.Rows.Count; lineIndex++)
                                         {
                                             string serial = string.Empty;
                                             string wr = string.Empty;
-                                            if (!LineInv.Rows[asd]["Serial"].ToString().Equals(""))
+                                            if (!LineInv.Rows[lineIndex]["Serial"].ToString().Equals(""))
                                             {
-                                                serial = serial + Environment.NewLine + "Số Seri : " + LineInv.Rows[asd]["Serial"].ToString();
+                                                serial = serial + Environment.NewLine + "Số Seri : " + LineInv.Rows[lineIndex]["Serial"].ToString();
                                             }
                                             if (!g_DocType.Equals("04"))
                                             {
-                                                if (!LineInv.Rows[asd]["Warranty"].ToString().Equals(""))
+                                                if (!LineInv.Rows[lineIndex]["Warranty"].ToString().Equals(""))
                                                 {
-                                                    wr = wr + Environment.NewLine + "Hạn bảo hành : " + LineInv.Rows[asd]["Warranty"].ToString();
+                                                    wr = wr + Environment.NewLine + "Hạn bảo hành : " + LineInv.Rows[lineIndex]["Warranty"].ToString();
                                                 }
                                             }
-                                            var box = LineInv.Rows[asd];
+                                            var box = LineInv.Rows[lineIndex];
                                             box["TenHangHoa"] = box["TenHangHoa"] + serial + wr;
                                         }
 
@@ -849,23 +849,23 @@ namespace POSClient.Form
                                     string serial;
                                     string wr;
                                     HDDT_HoaDonGTGT_HoaDonXacThuc_Border HoaDon = new HDDT_HoaDonGTGT_HoaDonXacThuc_Border();
-                                    for (int asd = 0; asd < LineInv.Rows.Count; asd++)
+                                    for (int lineIndex = 0; lineIndex < LineInv.Rows.Count; lineIndex++)
                                     {
                                         serial = string.Empty; wr = string.Empty;
-                                        if (!LineInv.Rows[asd]["Serial"].ToString().Equals(""))
+                                        if (!LineInv.Rows[lineIndex]["Serial"].ToString().Equals(""))
                                         {
-                                            serial = serial + Environment.NewLine + "Số Seri : " + LineInv.Rows[asd]["Serial"].ToString();
+                                            serial = serial + Environment.NewLine + "Số Seri : " + LineInv.Rows[lineIndex]["Serial"].ToString();
                                         }
 
                                         if (!g_DocType.Equals("04"))
                                         {
 
-                                            if (!LineInv.Rows[asd]["Warranty"].ToString().Equals(""))
+                                            if (!LineInv.Rows[lineIndex]["Warranty"].ToString().Equals(""))
                                             {
-                                                wr = wr + Environment.NewLine + "Hạn bảo hành : " + LineInv.Rows[asd]["Warranty"].ToString();
+                                                wr = wr + Environment.NewLine + "Hạn bảo hành : " + LineInv.Rows[lineIndex]["Warranty"].ToString();
                                             }
                                         }
-                                        var box = LineInv.Rows[asd];
+                                        var box = LineInv.Rows[lineIndex];
                                         box["TenHangHoa"] = box["TenHangHoa"] + serial + wr;
                                     }
 
