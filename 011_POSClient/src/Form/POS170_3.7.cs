@@ -1,8 +1,0 @@
-namespace POSClient.Form
-{
-    using DevExpress.XtraEditors;
-
-    public partial class POS170_3 : XtraForm
-    {
-    }
-}
