@@ -398,17 +398,17 @@ namespace POSClient.Form
 
         private void ddbVanDon_Click(object sender, EventArgs e)
         {
-            f_PrintBill(0);
+            f_PrintBill(PAGESIZEA5);
         }
 
         private void barBtnA5_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            f_PrintBill(0);
+            f_PrintBill(PAGESIZEA5);
         }
 
         private void barBtnA4_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            f_PrintBill(1);
+            f_PrintBill(PAGESIZEA4);
         }
 
         private void btnResend_Click(object sender, EventArgs e)

@@ -124,7 +124,7 @@ namespace POSClient.Form
                 }
             }
         }
-        private void f_PrintBill(int intPageSize = 0)
+        private void f_PrintBill(int intPageSize = PAGESIZEA5)
         {
             // The stored weight must match the weight on screen, so the user has to save before
             // printing.
