@@ -581,8 +581,7 @@ namespace POSClient.Form
 
                     foreach (var temp in vipham_1)
                     {
-                        var vitri_1 = temp;
-                        g_ListImeis.Remove(vitri_1);
+                        g_ListImeis.Remove(temp);
                     }
                 }
                 gcIMEIs.RefreshDataSource();
