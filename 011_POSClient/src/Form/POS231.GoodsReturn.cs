@@ -411,8 +411,7 @@ namespace POSClient.Form
                             n.Serial.Equals(g_ListReturnImeis[i].Serial)).ToList();
                         foreach (DTO_IMEIs row in l_Imei)
                         {
-                            var imei = row;
-                            g_ListImeis.Remove(imei);
+                            g_ListImeis.Remove(row);
                         }
                     }
                     gcIMEIs.RefreshDataSource();
