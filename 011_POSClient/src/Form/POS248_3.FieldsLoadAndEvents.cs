@@ -24,25 +24,25 @@ namespace POSClient.Form
 
         BindingList<DTO_FRIDAY_DefineTools> clsTools = new BindingList<DTO_FRIDAY_DefineTools>();
 
-        private Color COLOR_TAB_CHECK = System.Drawing.Color.FromArgb((int)(((byte)(30))), (int)(((byte)(136))), (int)(((byte)(229))));
-        private Color COLOR_TAB_UPDATE = System.Drawing.Color.FromArgb((int)(((byte)(216))), (int)(((byte)(27))), (int)(((byte)(96))));
-        private Color COLOR_TAB_OPEN = System.Drawing.Color.FromArgb((int)(((byte)(142))), (int)(((byte)(36))), (int)(((byte)(170))));
-        private Color COLOR_TAB_DEFINE = System.Drawing.Color.FromArgb((int)(((byte)(39))), (int)(((byte)(174))), (int)(((byte)(96))));
-        private Color COLOR_TAB_FRIDAY = System.Drawing.Color.FromArgb((int)(((byte)(243))), (int)(((byte)(156))), (int)(((byte)(18))));
+        private Color COLOR_TAB_CHECK = System.Drawing.Color.FromArgb(30, 136, 229);
+        private Color COLOR_TAB_UPDATE = System.Drawing.Color.FromArgb(216, 27, 96);
+        private Color COLOR_TAB_OPEN = System.Drawing.Color.FromArgb(142, 36, 170);
+        private Color COLOR_TAB_DEFINE = System.Drawing.Color.FromArgb(39, 174, 96);
+        private Color COLOR_TAB_FRIDAY = System.Drawing.Color.FromArgb(243, 156, 18);
         /// <summary>
         /// Same RGB values as the define tab colour (39, 174, 96).
         /// </summary>
-        private Color COLOR_TAB_VANHANH = System.Drawing.Color.FromArgb((int)(((byte)(39))), (int)(((byte)(174))), (int)(((byte)(96))));
+        private Color COLOR_TAB_VANHANH = System.Drawing.Color.FromArgb(39, 174, 96);
 
-        private Color COLOR_GRID_EVEN_ROW_CHECK = System.Drawing.Color.FromArgb((int)(((byte)(179))), (int)(((byte)(229))), (int)(((byte)(252))));
-        private Color COLOR_GRID_EVEN_ROW_UPDATE = System.Drawing.Color.FromArgb((int)(((byte)(248))), (int)(((byte)(187))), (int)(((byte)(208))));
-        private Color COLOR_GRID_EVEN_ROW_OPEN = System.Drawing.Color.FromArgb((int)(((byte)(225))), (int)(((byte)(190))), (int)(((byte)(231))));
-        private Color COLOR_GRID_EVEN_ROW_DEFINE = System.Drawing.Color.FromArgb((int)(((byte)(200))), (int)(((byte)(230))), (int)(((byte)(201))));
-        private Color COLOR_GRID_EVEN_ROW_FRIDAY = System.Drawing.Color.FromArgb((int)(((byte)(255))), (int)(((byte)(227))), (int)(((byte)(175))));
+        private Color COLOR_GRID_EVEN_ROW_CHECK = System.Drawing.Color.FromArgb(179, 229, 252);
+        private Color COLOR_GRID_EVEN_ROW_UPDATE = System.Drawing.Color.FromArgb(248, 187, 208);
+        private Color COLOR_GRID_EVEN_ROW_OPEN = System.Drawing.Color.FromArgb(225, 190, 231);
+        private Color COLOR_GRID_EVEN_ROW_DEFINE = System.Drawing.Color.FromArgb(200, 230, 201);
+        private Color COLOR_GRID_EVEN_ROW_FRIDAY = System.Drawing.Color.FromArgb(255, 227, 175);
         /// <summary>
         /// Same RGB values as the define even-row colour (200, 230, 201).
         /// </summary>
-        private Color COLOR_GRID_EVEN_ROW_VANHANH = System.Drawing.Color.FromArgb((int)(((byte)(200))), (int)(((byte)(230))), (int)(((byte)(201))));
+        private Color COLOR_GRID_EVEN_ROW_VANHANH = System.Drawing.Color.FromArgb(200, 230, 201);
 
         /// <summary>
         /// Odd rows are white in every section, so only the even rows tell the sections apart.
@@ -54,7 +54,7 @@ namespace POSClient.Form
         private Color COLOR_GRID_ODD_ROW_FRIDAY = System.Drawing.Color.White;
         private Color COLOR_GRID_ODD_ROW_VANHANH = System.Drawing.Color.White;
 
-        private Color COLOR_MEMO_SUCCESS = System.Drawing.Color.FromArgb((int)(((byte)(129))), (int)(((byte)(212))), (int)(((byte)(250))));
+        private Color COLOR_MEMO_SUCCESS = System.Drawing.Color.FromArgb(129, 212, 250);
         private Color COLOR_MEMO_FAIL = System.Drawing.Color.FromArgb(239, 154, 154);
         private RepositoryItemSpinEdit riSpinEdit = new RepositoryItemSpinEdit();
         private RepositoryItemCalcEdit riCalcEdit = new RepositoryItemCalcEdit();
