@@ -141,7 +141,7 @@ namespace POSClient.Class
         /// Uses the same identity host as s_AD_LoginUrl. Keep the two in step.
         /// </summary>
         static public readonly string s_AD_GetUserInfoUrl = Properties.Settings.Default.AD_GetUserInfoUrl;
-        static public readonly string s_AD_clientSecret = "<CLIENT_SECRET>";
+        static public readonly string s_AD_clientSecret = Properties.Settings.Default.AD_ClientSecret;
 
         /// <summary>
         /// Defaults to false with an empty id until set.

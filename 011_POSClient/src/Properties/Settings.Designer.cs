@@ -236,5 +236,8 @@ namespace POSClient.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("http://10.96.100.64:5006/v1")]
         public string RebateApiDomain => (string)this["RebateApiDomain"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string AD_ClientSecret => (string)this["AD_ClientSecret"];
     }
 }
