@@ -61,7 +61,7 @@ namespace POSClient.Class
         /// <summary>
         /// Biến truy xuất key Certificate ALE Service
         /// </summary>
-        static public string s_KeyCertify_Service = "<SERVICE_CERT_KEY>";
+        static public string s_KeyCertify_Service = Properties.Settings.Default.KeyCertify_Service;
 
         /// <summary>
         /// AppVersion

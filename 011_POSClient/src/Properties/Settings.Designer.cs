@@ -239,5 +239,8 @@ namespace POSClient.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         public string AD_ClientSecret => (string)this["AD_ClientSecret"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string KeyCertify_Service => (string)this["KeyCertify_Service"];
     }
 }
