@@ -299,8 +299,8 @@ namespace POSClient.Form
 
 
         private string g_FTPLink = global::POSClient.Properties.Settings.Default.FileServer2_Host;
-        private string g_FTP_User = "<SFTP_USER>";
-        private string g_FTP_Pass = "<SFTP_PASSWORD>";
+        private string g_FTP_User = global::POSClient.Properties.Settings.Default.FileServer_SftpUser;
+        private string g_FTP_Pass = global::POSClient.Properties.Settings.Default.FileServer_SftpPassword;
         private int g_FTP_port = 2222;
         private string g_FTP_Folder = "POS_Vouchers/";
         /// <summary>

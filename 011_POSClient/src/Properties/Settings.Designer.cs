@@ -242,5 +242,11 @@ namespace POSClient.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         public string KeyCertify_Service => (string)this["KeyCertify_Service"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string FileServer_SftpUser => (string)this["FileServer_SftpUser"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string FileServer_SftpPassword => (string)this["FileServer_SftpPassword"];
     }
 }
