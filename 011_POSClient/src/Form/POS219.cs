@@ -102,8 +102,8 @@ namespace POSClient.Form
                                 }
 
                                 string host = global::POSClient.Properties.Settings.Default.FileServer1_Host;
-                                string userName = "<SFTP_USER>";
-                                string password = "<SFTP_PASSWORD>";
+                                string userName = global::POSClient.Properties.Settings.Default.FileServer_SftpUser;
+                                string password = global::POSClient.Properties.Settings.Default.FileServer_SftpPassword;
 
                                 Sftp MySftp = new Sftp(host, userName, password);
                                 MySftp.Connect();
