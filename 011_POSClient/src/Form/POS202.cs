@@ -33,8 +33,8 @@ namespace POSClient.Form
         bool g_STT_File_MsCMND_Success_BIDV = false;
         bool g_STT_File_Customer_Success = false;
         string g_FTPLink = global::POSClient.Properties.Settings.Default.FileServer1_Host;
-        string g_FTP_User = "upload_user";
-        string g_FTP_Pass = "<FTP_PASSWORD>";
+        string g_FTP_User = global::POSClient.Properties.Settings.Default.FileServer_UploadUser;
+        string g_FTP_Pass = global::POSClient.Properties.Settings.Default.FileServer_UploadPassword;
         int g_FTP_port = 2222;
         string g_FTP_Folder = "POS_TraGop/";
         bool g_IsDelete_CMND = false;

@@ -248,5 +248,11 @@ namespace POSClient.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         public string FileServer_SftpPassword => (string)this["FileServer_SftpPassword"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string FileServer_UploadUser => (string)this["FileServer_UploadUser"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string FileServer_UploadPassword => (string)this["FileServer_UploadPassword"];
     }
 }
