@@ -38,8 +38,8 @@ namespace POSClient.Form
 
         //Config FTP
         private string g_FTPLink = global::POSClient.Properties.Settings.Default.FileServer1_Host;
-        private string g_FTP_User = "posupload";
-        private string g_FTP_Pass = "<FTP_PASSWORD>";
+        private string g_FTP_User = global::POSClient.Properties.Settings.Default.FileServer_PosUploadUser;
+        private string g_FTP_Pass = global::POSClient.Properties.Settings.Default.FileServer_PosUploadPassword;
         private int g_FTP_port = 2222;
         private string g_FTP_Folder = "POS_Vouchers/";
         public POS077()

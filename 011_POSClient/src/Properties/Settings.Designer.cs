@@ -254,5 +254,11 @@ namespace POSClient.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         public string FileServer_UploadPassword => (string)this["FileServer_UploadPassword"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string FileServer_PosUploadUser => (string)this["FileServer_PosUploadUser"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string FileServer_PosUploadPassword => (string)this["FileServer_PosUploadPassword"];
     }
 }
