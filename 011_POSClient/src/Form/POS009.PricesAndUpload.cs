@@ -245,7 +245,7 @@ namespace POSClient.Form
                 try
                 {
                     WebClient client = new WebClient();
-                    client.Credentials = new NetworkCredential("upload", "<FTP_PASSWORD>");
+                    client.Credentials = new NetworkCredential(global::POSClient.Properties.Settings.Default.FileServer_ReleaseUser, global::POSClient.Properties.Settings.Default.FileServer_ReleasePassword);
                     a = "5";
                     // The remote name is only "GRSO", the document entry and ".zip", so a repeat
                     // upload for the same document targets the same remote file.

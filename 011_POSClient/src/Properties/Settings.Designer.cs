@@ -260,5 +260,11 @@ namespace POSClient.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         public string FileServer_PosUploadPassword => (string)this["FileServer_PosUploadPassword"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string FileServer_ReleaseUser => (string)this["FileServer_ReleaseUser"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string FileServer_ReleasePassword => (string)this["FileServer_ReleasePassword"];
     }
 }
