@@ -199,8 +199,8 @@ namespace CRMClient
 
         private void btnStrartPOS_ItemClick(object sender, ItemClickEventArgs e)
         {
-            string userName = DecryptClass.EnCrypt("demo_user", new DecryptClass().sSecretKey);
-            string password = DecryptClass.EnCrypt("<PASSWORD>", new DecryptClass().sSecretKey);
+            string userName = DecryptClass.EnCrypt(System.Configuration.ConfigurationManager.AppSettings["PosDataUser"], new DecryptClass().sSecretKey);
+            string password = DecryptClass.EnCrypt(System.Configuration.ConfigurationManager.AppSettings["PosDataPassword"], new DecryptClass().sSecretKey);
             File.WriteAllText(g_PosDataFile, "<?xml version=\"1.0\"?><data><username>" + userName + "</username><password>" + password + "</password><language>en</language></data>");
 
             Count_CheckPOS = 0;
