@@ -1858,6 +1858,33 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void FeeCollectionPostsTheTickedRentalOrdersCashBesideAFullyPaidOne()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnPayment_ItemClick", ribb, null);
+            POS037 screen = ribb.MdiChildren.OfType<POS037>().Single();
+            // Thu cọc / phí lists the rental orders 7201 (300,000 owed) and 7202 (fully paid); 7201 ticked takes its 300,000 in cash, then Lưu
+            // and Hoàn tất, whose question whether to print the receipt is answered Yes.
+            Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtcThuTien").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(screen, "tabThutien");
+            Call(screen, "btn_timthutien_Click", screen, EventArgs.Empty);
+            GridView view = Field<GridView>(screen, "gv_thutien");
+            view.FocusedRowHandle = 0;
+            view.FocusedColumn = view.Columns["Check"];
+            Application.DoEvents();
+            view.ShowEditor();
+            ((CheckEdit)view.ActiveEditor).Checked = true;
+            view.CloseEditor();
+            Call(screen, "btnsave_thutien_Click", screen, EventArgs.Empty);
+            Timer timer = AnswerDialogs(dialog => dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes"))?.PerformClick());
+            Call(screen, "btnfinish_thutien_Click", screen, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Thu tiền đơn hàng thành công."));
+            Assert.Equal("7201", Server.LastCall("pos", "WCF_COMMOND_Sale_Payment")?["a_DocAR"]);
+            Assert.Equal(300000d, Server.LastCall("pos", "WCF_COMMOND_Sale_Payment")["a_CashPrice"]);
+        }
+
+        [Fact]
         public void TransferRequestTakesTheTypedItemFromTheDisplayWarehouseAndSavesItsLineForTheKcxlDetail()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -69,7 +69,7 @@ namespace POSClient.Form
                     for (int i = 0; i < g_ListSalePaymentInfo_HasInput_thutien.Count; i++)
                     {
                         // Check Row - Don't Have Lack Price 
-                        if (g_ListSOHeader_thutien.Where(d => d.LackPrice <= 0).Any())
+                        if (g_ListSOHeader_thutien.Where(d => d.DocEntry.Equals(g_ListSalePaymentInfo_HasInput_thutien[i].DocEntry) && d.OriginalPrice - d.PriceHasTaken <= 0).Any())
                         {
 
                             continue;
