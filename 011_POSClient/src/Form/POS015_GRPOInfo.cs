@@ -270,11 +270,12 @@ namespace POSClient.Form
                     {
                         UltilEffect.f_Notify("Lưu GRPO thành công", true);
                         btnFinish.Enabled = true;
+                        return true;
                     }
                 }
-                // True is returned whatever the service answered; only a thrown exception yields
-                // false.
-                return true;
+                // Any other answer leaves the receipt without the lines deleted above.
+                UltilEffect.f_Notify("Xảy ra lỗi khi lưu GRPO , vui lòng thử lại", false);
+                return false;
             }
             catch (Exception ex)
             {
