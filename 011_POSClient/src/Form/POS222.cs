@@ -16,7 +16,7 @@ namespace POSClient.Form
     {
         /// <summary>
         /// Rebuilds the receipt's detail lines from g_ListPODetail and g_ListImeis and sends them
-        /// as one table. Returns false on bad quantities or an exception.
+        /// as one table. Returns false on bad quantities, an exception or lines not saved.
         /// </summary>
         private bool f_Insert_GRPODetail(double a_GRPONum)//OnlyPo
         {
@@ -223,9 +223,8 @@ namespace POSClient.Form
                     DataUserLogin.s_KeyCertify_Service,
                     a_GRPONum,
                     _po1);
-                // A null or empty reply shows nothing. A reply whose Result is not "1" shows its
-                // Error text. Both still return true, so true means the call came back, not that
-                // the lines were saved.
+                // Only Result "1" saved the lines. A reply whose Result is not "1" shows its Error
+                // text, a null or empty one the error message; both return false.
                 if (tb != null && tb.Rows.Count > 0)
                 {
                     if (tb.Rows[0]["Result"].ToString().Equals("1"))
@@ -233,13 +232,18 @@ namespace POSClient.Form
                         UltilEffect.f_Notify("Lưu GRPO thành công", true);
                         gcNoPO.DataSource = g_ListNoPO;
                         btnFinish.Enabled = true;
+                        return true;
                     }
                     else
                     {
                         UltilEffect.f_Notify(tb.Rows[0]["Error"].ToString(), false);
                     }
                 }
-                return true;
+                else
+                {
+                    UltilEffect.f_Notify("Xảy ra lỗi khi lưu GRPO , vui lòng thử lại", false);
+                }
+                return false;
             }
             catch (Exception ex)
             {

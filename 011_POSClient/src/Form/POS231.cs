@@ -175,6 +175,7 @@ namespace POSClient.Form
                         UltilEffect.f_Notify("Lưu GRPO thành công", true);
                         gcNoPO.DataSource = g_ListNoPO;
                         btnFinish.Enabled = true;
+                        return true;
                     }
                     else
                     {
@@ -182,9 +183,12 @@ namespace POSClient.Form
 
                     }
                 }
-                // True is returned whenever the save call completes without an exception,
-                // including when Result is not "1" or the table is empty.
-                return true;
+                else
+                {
+                    UltilEffect.f_Notify("Xảy ra lỗi khi lưu GRPO , vui lòng thử lại", false);
+                }
+                // Any answer but Result "1" leaves the receipt without the lines deleted above.
+                return false;
             }
             catch (Exception er)
             {
