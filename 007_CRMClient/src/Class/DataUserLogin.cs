@@ -37,7 +37,7 @@ namespace CRMClient.Class
         public static string s_PriceName;
         public static BindingList<DTO_WarBank> WarBankDevice = new BindingList<DTO_WarBank>();
         public static string s_VungMien;
-        public static readonly string s_KeyCertify_Service = ("YOUR_SERVICE_KEY");
+        public static readonly string s_KeyCertify_Service = System.Configuration.ConfigurationManager.AppSettings["KeyCertify_Service"];
         public static readonly string s_DownloadPath = System.Configuration.ConfigurationManager.AppSettings["DownloadPath"] ?? "http://warrantyapp.example:7570/Download/";
         public static string s_KhuVuc;
         public static string S_Tinh;

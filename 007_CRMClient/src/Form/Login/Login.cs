@@ -145,7 +145,7 @@ namespace CRMClient.Form.Login
                         // The parameters go out as multipart form fields, not as a JSON body.
                         request.AlwaysMultipartFormData = true;
                         request.AddParameter("client_id", "YOUR_CLIENT_ID");
-                        request.AddParameter("client_secret", "YOUR_CLIENT_SECRET");
+                        request.AddParameter("client_secret", System.Configuration.ConfigurationManager.AppSettings["AD_ClientSecret"]);
                         request.AddParameter("scope", "openid profile role");
                         request.AddParameter("username", DataUserLogin.s_Username);
                         request.AddParameter("password", DataUserLogin.s_Password);
