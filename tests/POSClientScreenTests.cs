@@ -907,6 +907,25 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void VinamilkOrderTakesTheOpenOrderChosenInTheOpenOrdersDialog()
+        {
+            Ribb ribb = ShownMainWindow("10003", "pos789");
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
+                else if (dialog is POS038) Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+            });
+            Call(ribb, "btnCreateSO_ZENLARIX_ItemClick", ribb, null);
+            POSClient.POS220 order = ribb.MdiChildren.OfType<POSClient.POS220>().Single();
+            // The customer's open orders, the shop's order 5010 among them, listed for the Vinamilk order; 5010 chosen.
+            BindingList<DTO_OpenSO> open = new BindingList<DTO_OpenSO> { new DTO_OpenSO("5010", "5010", "100001", "2026-12-14", "Tran Thi Binh", "01", "SH006", DataUserLogin.s_ShopCode) };
+            new POS038().f_FormShow_FromPOS002_2(new POS002(), order, open, "100001", "Tran Thi Binh");
+            timer.Stop();
+
+            Assert.Equal("5010", Field<Control>(order, "txtSONum").Text);
+        }
+
+        [Fact]
         public void VinamilkOrderQuantityTooLongForANumberCountsAsOneUnit()
         {
             Ribb ribb = ShownMainWindow("10003", "pos789");

@@ -133,7 +133,11 @@ namespace POSClient.Form
                         ));
                 }
             }
-            g_Form_POS001.f_SetForm_FromPOS038(V_Biding_POS, g_CardCode, g_CardName, V_DocNum, V_DocEntry);
+            // The POS220 route ("2") reopens the chosen order in POS220, as POS001 reopens it.
+            if (g_TypeForm.Equals("2"))
+                g_Form_POS220.f_SetForm_FromPOS007(V_DocEntry, g_CardCode, g_CardName, 0);
+            else
+                g_Form_POS001.f_SetForm_FromPOS038(V_Biding_POS, g_CardCode, g_CardName, V_DocNum, V_DocEntry);
             this.Close();
         }
         public void f_FormShow_FromPOS002(POS002 a_Form_POS002, POS001 a_Form_POS001, BindingList<DTO_OpenSO> a_List_OpenSO, string a_CardCode, string a_CardName)
