@@ -139,6 +139,40 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ReturnLineUntickedAndTickedAgainTakesBackItsOwnVoucherInTheVoucherFee()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnSearchSO_ItemClick", ribb, null);
+            POS007 search = ribb.MdiChildren.OfType<POS007>().Single();
+            Field<Control>(search, "txtCardCode").Text = "100102";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gvSOResult");
+            found.FocusedRowHandle = Enumerable.Range(0, found.RowCount).Single(i => "5004".Equals(found.GetRowCellValue(i, "DocNum")));
+            UltilEffect.g_Rib = ribb;   // the main window the order opens in, as its Load (dropped here) sets it
+            Call(search, "f_ChooseSO");
+            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            // Trả hàng of order 5004, whose one line used voucher VC5004 (50,000): its Trả unticked, then ticked again.
+            List<double> fees = new List<double>();
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS009)) return;
+                GridView lines = Field<GridView>(dialog, "gvSODetail");
+                lines.FocusedRowHandle = 0;
+                lines.FocusedColumn = lines.Columns["Check"];
+                lines.ShowEditor();
+                foreach (bool ticked in new[] { false, true })
+                {
+                    ((CheckEdit)lines.ActiveEditor).Checked = ticked;
+                    fees.Add(double.Parse(Field<Control>(dialog, "txtPhiVC").Text));
+                }
+            });
+            Call(order, "btnProductReturn_Click", order, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Equal(new[] { 0d, 50000d }, fees);
+        }
+
+        [Fact]
         public void StockViewShowsTheSerialsSaleableAndBookedQuantities()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -412,7 +412,7 @@ namespace POSClient.Form
             double l_PhiVC = double.Parse(txtPhiVC.Text); // Get giá phí VC
 
             // Get giá VC
-            foreach (LineOfVCCode item in g_listLineOfVCCode.Where(x => x.Check == g_ListSODetail_GR[gvSODetail.FocusedRowHandle].Check))
+            foreach (LineOfVCCode item in g_listLineOfVCCode.Where(IsFocusedVCCodeLine))
             {
                 l_PriceVC += item.PriceVC;
             }
