@@ -504,7 +504,7 @@ namespace POSClient.Form
                     foreach (var item in g_ListSODetail_GR.Where(a => a.Check))
                     {
                         l_line = item.LineID;
-                        foreach (var item_line in g_listLineOfVCCode.Where(a => a.LineID == l_line))
+                        foreach (var item_line in g_listLineOfVCCode.Where(a => a.Line.Equals(l_line.ToString())))
                         {
                             l_TienVC += item_line.PriceVC;
                             g_list_VC = g_list_VC + item_line.VCCode + ",";
