@@ -173,6 +173,28 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AccessoryLineTakesTheProductChosenInItsSearch()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoImeiCoPK_ItemClick", ribb, null);
+            POS031 entry = ribb.MdiChildren.OfType<POS031>().Single();
+            Call(entry, "btnNew_Click", entry, EventArgs.Empty);
+            // The new line's Mã sản phẩm button: SP0002 searched and chosen.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POSClient.Form.FormCon.POS046)) return;
+                Field<Control>(dialog, "txtItemCode").Text = "SP0002";
+                Call(dialog, "btnSearch_Click", dialog, EventArgs.Empty);
+                Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+            });
+            Call(entry, "rep_ItemCode_ButtonPressed", entry, null);
+            timer.Stop();
+
+            object line = Field<System.Collections.IList>(entry, "g_listDTO_PhuKien")[0];
+            Assert.Equal("SP0002 Op lung A10", line.GetType().GetProperty("ItemCode").GetValue(line) + " " + line.GetType().GetProperty("ItemName").GetValue(line));
+        }
+
+        [Fact]
         public void StockViewShowsTheSerialsSaleableAndBookedQuantities()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

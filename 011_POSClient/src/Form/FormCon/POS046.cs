@@ -186,6 +186,9 @@ namespace POSClient.Form.FormCon
                         this.Close();
                         break;
                     case fromFrm.POS031:
+                        pItemCode = gvSOResult.GetRowCellValue(gvSOResult.FocusedRowHandle, "ItemCode").ToString();
+                        pItemName = gvSOResult.GetRowCellValue(gvSOResult.FocusedRowHandle, "ItemName").ToString();
+                        this.Close();
                         break;
                     case fromFrm.POS149:
                         POS149 f_POS149 = new POS149();
