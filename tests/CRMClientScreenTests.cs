@@ -695,6 +695,23 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ShopSendTicketMovedBackLeftAloneReturnsItAndKeepsTheParcel()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnShopGiaoDi").PerformClick();
+            UC_GiaoDi screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<UC_GiaoDi>().Single();
+            DevExpress.XtraGrid.Views.Grid.GridView left = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewTrai"), right = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewPhai");
+            Func<DevExpress.XtraGrid.Views.Grid.GridView, List<string>> tickets = view => Enumerable.Range(0, view.RowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, "MaPhieuBH"))).ToList();
+
+            // 100232 moved right, still ticked and not packed, then Qua trái: it is back on the left and 100231 stays in 7001, where 100231 went left unpacked with no unpack sent and 100232 stayed.
+            Field<SimpleButton>(screen, "btnHienThi").PerformClick();
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selTrai").SelectRow(tickets(left).IndexOf("100232"), true);
+            Field<SimpleButton>(screen, "btnQuaPhai").PerformClick();
+            Field<SimpleButton>(screen, "btnQuaTrai").PerformClick();
+            Assert.Equal(new[] { "100232", "100237" }, tickets(left).OrderBy(t => t));
+            Assert.Equal(new[] { "100231 7001" }, Enumerable.Range(0, right.RowCount).Select(r => right.GetRowCellValue(r, "MaPhieuBH") + " " + right.GetRowCellValue(r, "SoKien")));
+        }
+
+        [Fact]
         public void RepairTicketSentToTheServiceCentreIsNotListedToSendAgain()
         {
             Field<BarItem>(SignInDispatcher(), "btn_GiaoDiBraneRel").PerformClick();

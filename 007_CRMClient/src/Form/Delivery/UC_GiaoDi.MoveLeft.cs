@@ -279,7 +279,7 @@ namespace CRMClient.Form.Delivery
                 else
                 {
                     #region Hủy kiện
-                    lstChuyenVe = lstPhai.Where(x => x.SoKien != "Chưa có").ToList();
+                    lstChuyenVe = lstPhai.Where(x => l_listSoPhieu.Contains(x.MaPhieuBH)).ToList();
                     lstChuyenVe.ForEach(x =>
                     {
                         x.NgayTao = Commond.LayNgayGio(0);
