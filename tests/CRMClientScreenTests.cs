@@ -712,6 +712,38 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ShopSendParcelUnpackedMovesItsTicketsAloneLeft()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnShopGiaoDi").PerformClick();
+            UC_GiaoDi screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<UC_GiaoDi>().Single();
+            DevExpress.XtraGrid.Views.Grid.GridView left = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewTrai"), right = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewPhai");
+            Func<DevExpress.XtraGrid.Views.Grid.GridView, List<string>> tickets = view => Enumerable.Range(0, view.RowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, "MaPhieuBH"))).ToList();
+            // Đóng kiện and Qua trái's questions are answered Yes and OK; the handover record's preview is closed.
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog is DevExpress.XtraPrinting.Preview.PrintPreviewFormEx) dialog.Close();
+                else dialog?.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes") || b.Text.Contains("OK"))?.PerformClick();
+            };
+            timer.Start();
+
+            // 100232 and 100237 packed in 7002 and 7000, then 7000 alone unpacked by Qua trái: 100237 goes left, 100231 and 100232 stay in their parcels, where all three went left.
+            Field<SimpleButton>(screen, "btnHienThi").PerformClick();
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selTrai").SelectRow(tickets(left).IndexOf("100232"), true);
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selTrai").SelectRow(tickets(left).IndexOf("100237"), true);
+            Field<SimpleButton>(screen, "btnQuaPhai").PerformClick();
+            Field<SimpleButton>(screen, "btnDongKien").PerformClick();
+            Field<SimpleButton>(screen, "btnHienThi").PerformClick();
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selPhai").SelectRow(tickets(right).IndexOf("100237"), true);
+            Field<SimpleButton>(screen, "btnQuaTrai").PerformClick();
+            timer.Stop();
+            Assert.Equal("7000|", Server.LastCall("crm", "f_RaKien")["ListMaBBBG"]);
+            Assert.Equal(new[] { "100237" }, tickets(left));
+            Assert.Equal(new[] { "100231 7001", "100232 7002" }, Enumerable.Range(0, right.RowCount).Select(r => right.GetRowCellValue(r, "MaPhieuBH") + " " + right.GetRowCellValue(r, "SoKien")).OrderBy(t => t));
+        }
+
+        [Fact]
         public void RepairTicketSentToTheServiceCentreIsNotListedToSendAgain()
         {
             Field<BarItem>(SignInDispatcher(), "btn_GiaoDiBraneRel").PerformClick();

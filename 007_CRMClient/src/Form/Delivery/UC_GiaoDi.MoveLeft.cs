@@ -188,11 +188,10 @@ namespace CRMClient.Form.Delivery
                                 {
                                     UltilEffect.f_Notify("Rã kiện thành công.", true);
                                     add = 0;
-                                    // The filter is on SoKien only, so every packed row in the
-                                    // right list is taken, checked or not. The objects are changed
-                                    // in place, which also changes them in every list that holds
-                                    // the same instances.
-                                    lstChuyenVe = lstPhai.Where(fg => fg.SoKien != "Chưa có").ToList();
+                                    // The tickets of the parcels unpacked are taken. The objects
+                                    // are changed in place, which also changes them in every list
+                                    // that holds the same instances.
+                                    lstChuyenVe = lstPhai.Where(fg => l_listSoPhieu.Contains(fg.MaPhieuBH)).ToList();
                                     lstChuyenVe.ForEach(x =>
                                     {
                                         x.NgayTao = Commond.LayNgayGio(0);
