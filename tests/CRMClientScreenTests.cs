@@ -744,6 +744,35 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void HandoverTempSaveWithNoRightRowTickedLeavesTheLeftGridAsItWas()
+        {
+            // Bàn Giao, opened as its handler opens it: no menu item calls that handler.
+            MainForm main = SignInDispatcher();
+            typeof(MainForm).GetMethod("btnBanGiao_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, null });
+            DeliveryUC screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<DeliveryUC>().Single();
+            DevExpress.XtraGrid.Views.Grid.GridView left = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewTrai"), right = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewPhai");
+            Func<DevExpress.XtraGrid.Views.Grid.GridView, IEnumerable<string>> slips = view => Enumerable.Range(0, view.RowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, "SoPhieu"))).OrderBy(t => t);
+            // Tạm lưu's warning is answered OK.
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate { Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible)?.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("OK"))?.PerformClick(); };
+            timer.Start();
+
+            // Step 2, user 1: the first slip moved right, unticked there, then Tạm lưu twice: it asks for a tick and both grids stay, where each click copied the right rows into the left grid.
+            Field<LookUpEdit>(screen, "ddlProcess").EditValue = 2;
+            Field<LookUpEdit>(screen, "lueUser").EditValue = "1";
+            string[] shown = slips(left).ToArray();
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selTrai").SelectRow(0, true);
+            Field<SimpleButton>(screen, "btnNext").PerformClick();
+            string moved = slips(right).Single();
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selPhai").SelectRow(0, false);
+            Field<SimpleButton>(screen, "btnTamLuu").PerformClick();
+            Field<SimpleButton>(screen, "btnTamLuu").PerformClick();
+            timer.Stop();
+            Assert.Equal(shown.Where(s => s != moved), slips(left));
+            Assert.Equal(new[] { moved }, slips(right));
+        }
+
+        [Fact]
         public void RepairTicketSentToTheServiceCentreIsNotListedToSendAgain()
         {
             Field<BarItem>(SignInDispatcher(), "btn_GiaoDiBraneRel").PerformClick();

@@ -126,13 +126,15 @@ namespace CRMClient.Form.Delivery
                 // one is therefore not returned to the left grid.
                 var l_string = G_listLuuTamPhai.Select(x => x.SoPhieu).ToList();
                 dataPhai = dataTrai.Where(x => !l_string.Contains(x.SoPhieu)).ToList();
-                // Unticked rows are merged with what is already on the left and sorted by Place.
-                // This runs before the checks below. With nothing ticked, every right-hand row is
-                // copied to the left while the right grid still shows them.
-                G_listLuuTamTrai = dataPhai.Concat(dataTamTrai).OrderBy(x => x.Place).ToList();
-                gridControlTrai.BeginUpdate();
-                gridControlTrai.DataSource = G_listLuuTamTrai;
-                gridControlTrai.EndUpdate();
+                // Unticked rows are merged with what is already on the left and sorted by Place,
+                // only when a ticked row is saved; with nothing ticked both grids stay as they are.
+                if (check)
+                {
+                    G_listLuuTamTrai = dataPhai.Concat(dataTamTrai).OrderBy(x => x.Place).ToList();
+                    gridControlTrai.BeginUpdate();
+                    gridControlTrai.DataSource = G_listLuuTamTrai;
+                    gridControlTrai.EndUpdate();
+                }
                 #endregion
 
                 // An empty right grid means nothing was pushed across, which gets its own warning.
