@@ -41,6 +41,23 @@ namespace Program.Tests
             Assert.Equal("TTDVSC Quan 1", Field<TextEdit>(screen, "txtTenNguoiGiao").Text);
         }
 
+        [Fact]
+        public void RepairTicketReceiptKeepsEachTicketPickedAndReceivesThemTogether()
+        {
+            SignIn("20001", "crm123", dialog => dialog.Close());
+            Field<BarItem>(Application.OpenForms.OfType<MainForm>().Single(), "btn_NhanVaoBraneRel").PerformClick();
+            frmNhanVao_BraneRel screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmNhanVao_BraneRel>().Single();
+            Field<SimpleButton>(screen, "btnHienThi").PerformClick();
+
+            // Tickets 7001 and 7003 picked one after the other are both listed and received, where the second took the first one's place.
+            screen.LoadData(0, 0, 7001);
+            screen.LoadData(0, 0, 7003);
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grvChiTiet");
+            Assert.Equal(new[] { "7001", "7003" }, Enumerable.Range(0, rows.RowCount).Select(r => Convert.ToString(rows.GetRowCellValue(r, "MaPhieuBH"))));
+            Field<SimpleButton>(screen, "btnNhanVeKiemTra").PerformClick();
+            Assert.Equal("Danh sách Pending: 0", Field<Label>(screen, "lbThongBao").Text);
+        }
+
         /// <summary>Types a ticket number in the header's ticket search and presses Enter: the ticket's screen opens in a tab.</summary>
         private static frmQuanLyPhieuBaoHanh SearchTicket(MainForm main, string number)
         {

@@ -233,14 +233,16 @@ namespace CRMClient.Form.BraneRel
         public void LoadData(int MaBBBG, int SoKien, int SoPhieuBH)
         {
             // The parcel number wins: the ticket number is read only when SoKien is 0, and MaBBBG
-            // is not read at all. Each call starts a fresh list, so afterwards the grid shows only
-            // the item loaded by this call. When both numbers are 0, flag keeps its old value and
-            // the grid is rebound to an empty list.
+            // is not read at all. Each call adds its item to the rows already on the grid, unless
+            // they are of the other kind: the send reads every row by the kind in flag, so a parcel
+            // after tickets, or a ticket after parcels, starts a fresh list. When both numbers are
+            // 0, flag keeps its old value and the grid is rebound, emptied where flag is 0.
             try
             {
                 string a = "";
                 DataRow[] drArr;
-                lst = new List<LuoiChon>();
+                if (flag != (SoKien != 0 ? 0 : 1))
+                    lst = new List<LuoiChon>();
                 LuoiChon lc = new LuoiChon();
 
                 // Số kiện
