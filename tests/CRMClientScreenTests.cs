@@ -1153,6 +1153,18 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void KnoxReportNamesWhoUpdatedTheErrorResult()
+        {
+            Field<BarItem>(SignInDispatcher(), "mnBaoCaoKnox").PerformClick();
+            CRMClient.Form.Report.BaoCaoPhieuBHCoFKnox report = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Report.BaoCaoPhieuBHCoFKnox>().Single();
+            Field<SimpleButton>(report, "btnTim").PerformClick();
+
+            // Ticket 100231's Người Cập Nhật KQ Lỗi is 20002, who updated its error result, where it was 20001, who received it (Người Nhận (80)).
+            DevExpress.XtraGrid.Views.BandedGrid.BandedGridView rows = Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(report, "gvResult");
+            Assert.Equal("20002 - Pham Thi Dung", rows.GetRowCellDisplayText(0, Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn>(report, "colNguoiCapNhatKQLoi")));
+        }
+
+        [Fact]
         public void CollectionReportsTaoMoiKeepsEveryStatusChecked()
         {
             Field<BarItem>(SignInDispatcher(), "mnBaoCaoGomHang").PerformClick();

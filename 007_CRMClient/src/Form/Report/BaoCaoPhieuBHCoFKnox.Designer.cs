@@ -759,7 +759,7 @@ namespace CRMClient.Form.Report
             // colNguoiCapNhatKQLoi
             // 
             this.colNguoiCapNhatKQLoi.Caption = "Người Cập Nhật KQ Lỗi";
-            this.colNguoiCapNhatKQLoi.FieldName = "NguoiNhan80";
+            this.colNguoiCapNhatKQLoi.FieldName = "KetQuaLoi_Nguoi";
             this.colNguoiCapNhatKQLoi.Name = "colNguoiCapNhatKQLoi";
             this.colNguoiCapNhatKQLoi.OptionsColumn.ReadOnly = true;
             this.colNguoiCapNhatKQLoi.Visible = true;
