@@ -15,7 +15,7 @@ namespace CRMClient.Form
     {
         public DataRow AddDataRow()
         {
-            DataRow nrow = AddDataRow();
+            DataRow nrow = g_dt_Data.NewRow();
             nrow["MaNhanVien"] = "";
             nrow["UserID"] = 0;
             nrow["TenNhanVien"]="";
