@@ -41,6 +41,23 @@ namespace Program.Tests
             Assert.Equal("TTDVSC Quan 1", Field<TextEdit>(screen, "txtTenNguoiGiao").Text);
         }
 
+        [Fact]
+        public void RepairTicketReceiptKeepsEachTicketPickedAndReceivesThemTogether()
+        {
+            SignIn("20001", "crm123", dialog => dialog.Close());
+            Field<BarItem>(Application.OpenForms.OfType<MainForm>().Single(), "btn_NhanVaoBraneRel").PerformClick();
+            frmNhanVao_BraneRel screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<frmNhanVao_BraneRel>().Single();
+            Field<SimpleButton>(screen, "btnHienThi").PerformClick();
+
+            // Tickets 7001 and 7003 picked one after the other are both listed and received, where the second took the first one's place.
+            screen.LoadData(0, 0, 7001);
+            screen.LoadData(0, 0, 7003);
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grvChiTiet");
+            Assert.Equal(new[] { "7001", "7003" }, Enumerable.Range(0, rows.RowCount).Select(r => Convert.ToString(rows.GetRowCellValue(r, "MaPhieuBH"))));
+            Field<SimpleButton>(screen, "btnNhanVeKiemTra").PerformClick();
+            Assert.Equal("Danh sách Pending: 0", Field<Label>(screen, "lbThongBao").Text);
+        }
+
         /// <summary>Types a ticket number in the header's ticket search and presses Enter: the ticket's screen opens in a tab.</summary>
         private static frmQuanLyPhieuBaoHanh SearchTicket(MainForm main, string number)
         {
@@ -695,6 +712,84 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ShopSendTicketMovedBackLeftAloneReturnsItAndKeepsTheParcel()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnShopGiaoDi").PerformClick();
+            UC_GiaoDi screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<UC_GiaoDi>().Single();
+            DevExpress.XtraGrid.Views.Grid.GridView left = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewTrai"), right = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewPhai");
+            Func<DevExpress.XtraGrid.Views.Grid.GridView, List<string>> tickets = view => Enumerable.Range(0, view.RowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, "MaPhieuBH"))).ToList();
+
+            // 100232 moved right, still ticked and not packed, then Qua trái: it is back on the left and 100231 stays in 7001, where 100231 went left unpacked with no unpack sent and 100232 stayed.
+            Field<SimpleButton>(screen, "btnHienThi").PerformClick();
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selTrai").SelectRow(tickets(left).IndexOf("100232"), true);
+            Field<SimpleButton>(screen, "btnQuaPhai").PerformClick();
+            Field<SimpleButton>(screen, "btnQuaTrai").PerformClick();
+            Assert.Equal(new[] { "100232", "100237" }, tickets(left).OrderBy(t => t));
+            Assert.Equal(new[] { "100231 7001" }, Enumerable.Range(0, right.RowCount).Select(r => right.GetRowCellValue(r, "MaPhieuBH") + " " + right.GetRowCellValue(r, "SoKien")));
+        }
+
+        [Fact]
+        public void ShopSendParcelUnpackedMovesItsTicketsAloneLeft()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnShopGiaoDi").PerformClick();
+            UC_GiaoDi screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<UC_GiaoDi>().Single();
+            DevExpress.XtraGrid.Views.Grid.GridView left = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewTrai"), right = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewPhai");
+            Func<DevExpress.XtraGrid.Views.Grid.GridView, List<string>> tickets = view => Enumerable.Range(0, view.RowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, "MaPhieuBH"))).ToList();
+            // Đóng kiện and Qua trái's questions are answered Yes and OK; the handover record's preview is closed.
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog is DevExpress.XtraPrinting.Preview.PrintPreviewFormEx) dialog.Close();
+                else dialog?.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes") || b.Text.Contains("OK"))?.PerformClick();
+            };
+            timer.Start();
+
+            // 100232 and 100237 packed in 7002 and 7000, then 7000 alone unpacked by Qua trái: 100237 goes left, 100231 and 100232 stay in their parcels, where all three went left.
+            Field<SimpleButton>(screen, "btnHienThi").PerformClick();
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selTrai").SelectRow(tickets(left).IndexOf("100232"), true);
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selTrai").SelectRow(tickets(left).IndexOf("100237"), true);
+            Field<SimpleButton>(screen, "btnQuaPhai").PerformClick();
+            Field<SimpleButton>(screen, "btnDongKien").PerformClick();
+            Field<SimpleButton>(screen, "btnHienThi").PerformClick();
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selPhai").SelectRow(tickets(right).IndexOf("100237"), true);
+            Field<SimpleButton>(screen, "btnQuaTrai").PerformClick();
+            timer.Stop();
+            Assert.Equal("7000|", Server.LastCall("crm", "f_RaKien")["ListMaBBBG"]);
+            Assert.Equal(new[] { "100237" }, tickets(left));
+            Assert.Equal(new[] { "100231 7001", "100232 7002" }, Enumerable.Range(0, right.RowCount).Select(r => right.GetRowCellValue(r, "MaPhieuBH") + " " + right.GetRowCellValue(r, "SoKien")).OrderBy(t => t));
+        }
+
+        [Fact]
+        public void HandoverTempSaveWithNoRightRowTickedLeavesTheLeftGridAsItWas()
+        {
+            // Bàn Giao, opened as its handler opens it: no menu item calls that handler.
+            MainForm main = SignInDispatcher();
+            typeof(MainForm).GetMethod("btnBanGiao_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, null });
+            DeliveryUC screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<DeliveryUC>().Single();
+            DevExpress.XtraGrid.Views.Grid.GridView left = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewTrai"), right = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewPhai");
+            Func<DevExpress.XtraGrid.Views.Grid.GridView, IEnumerable<string>> slips = view => Enumerable.Range(0, view.RowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, "SoPhieu"))).OrderBy(t => t);
+            // Tạm lưu's warning is answered OK.
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate { Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible)?.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("OK"))?.PerformClick(); };
+            timer.Start();
+
+            // Step 2, user 1: the first slip moved right, unticked there, then Tạm lưu twice: it asks for a tick and both grids stay, where each click copied the right rows into the left grid.
+            Field<LookUpEdit>(screen, "ddlProcess").EditValue = 2;
+            Field<LookUpEdit>(screen, "lueUser").EditValue = "1";
+            string[] shown = slips(left).ToArray();
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selTrai").SelectRow(0, true);
+            Field<SimpleButton>(screen, "btnNext").PerformClick();
+            string moved = slips(right).Single();
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selPhai").SelectRow(0, false);
+            Field<SimpleButton>(screen, "btnTamLuu").PerformClick();
+            Field<SimpleButton>(screen, "btnTamLuu").PerformClick();
+            timer.Stop();
+            Assert.Equal(shown.Where(s => s != moved), slips(left));
+            Assert.Equal(new[] { moved }, slips(right));
+        }
+
+        [Fact]
         public void RepairTicketSentToTheServiceCentreIsNotListedToSendAgain()
         {
             Field<BarItem>(SignInDispatcher(), "btn_GiaoDiBraneRel").PerformClick();
@@ -1055,6 +1150,18 @@ namespace Program.Tests
             System.Data.DataTable saved = (System.Data.DataTable)Server.LastCall("crm", "f_TestMay_Luu_XoaTestMay1")["p_dt"];
             Assert.Equal(100231L, saved.Rows[0]["MaPhieuBH"]);
             Assert.Equal("OK", saved.Rows[0]["KQTest_Ten"]);
+        }
+
+        [Fact]
+        public void KnoxReportNamesWhoUpdatedTheErrorResult()
+        {
+            Field<BarItem>(SignInDispatcher(), "mnBaoCaoKnox").PerformClick();
+            CRMClient.Form.Report.BaoCaoPhieuBHCoFKnox report = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<CRMClient.Form.Report.BaoCaoPhieuBHCoFKnox>().Single();
+            Field<SimpleButton>(report, "btnTim").PerformClick();
+
+            // Ticket 100231's Người Cập Nhật KQ Lỗi is 20002, who updated its error result, where it was 20001, who received it (Người Nhận (80)).
+            DevExpress.XtraGrid.Views.BandedGrid.BandedGridView rows = Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridView>(report, "gvResult");
+            Assert.Equal("20002 - Pham Thi Dung", rows.GetRowCellDisplayText(0, Field<DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn>(report, "colNguoiCapNhatKQLoi")));
         }
 
         [Fact]

@@ -139,6 +139,62 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ReturnLineUntickedAndTickedAgainTakesBackItsOwnVoucherInTheVoucherFee()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnSearchSO_ItemClick", ribb, null);
+            POS007 search = ribb.MdiChildren.OfType<POS007>().Single();
+            Field<Control>(search, "txtCardCode").Text = "100102";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gvSOResult");
+            found.FocusedRowHandle = Enumerable.Range(0, found.RowCount).Single(i => "5004".Equals(found.GetRowCellValue(i, "DocNum")));
+            UltilEffect.g_Rib = ribb;   // the main window the order opens in, as its Load (dropped here) sets it
+            Call(search, "f_ChooseSO");
+            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            // Trả hàng of order 5004, whose one line used voucher VC5004 (50,000): its Trả unticked, then ticked again.
+            List<double> fees = new List<double>();
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS009)) return;
+                GridView lines = Field<GridView>(dialog, "gvSODetail");
+                lines.FocusedRowHandle = 0;
+                lines.FocusedColumn = lines.Columns["Check"];
+                lines.ShowEditor();
+                foreach (bool ticked in new[] { false, true })
+                {
+                    ((CheckEdit)lines.ActiveEditor).Checked = ticked;
+                    fees.Add(double.Parse(Field<Control>(dialog, "txtPhiVC").Text));
+                }
+            });
+            Call(order, "btnProductReturn_Click", order, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Equal(new[] { 0d, 50000d }, fees);
+        }
+
+        [Fact]
+        public void AccessoryLineTakesTheProductChosenInItsSearch()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoImeiCoPK_ItemClick", ribb, null);
+            POS031 entry = ribb.MdiChildren.OfType<POS031>().Single();
+            Call(entry, "btnNew_Click", entry, EventArgs.Empty);
+            // The new line's Mã sản phẩm button: SP0002 searched and chosen.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POSClient.Form.FormCon.POS046)) return;
+                Field<Control>(dialog, "txtItemCode").Text = "SP0002";
+                Call(dialog, "btnSearch_Click", dialog, EventArgs.Empty);
+                Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+            });
+            Call(entry, "rep_ItemCode_ButtonPressed", entry, null);
+            timer.Stop();
+
+            object line = Field<System.Collections.IList>(entry, "g_listDTO_PhuKien")[0];
+            Assert.Equal("SP0002 Op lung A10", line.GetType().GetProperty("ItemCode").GetValue(line) + " " + line.GetType().GetProperty("ItemName").GetValue(line));
+        }
+
+        [Fact]
         public void StockViewShowsTheSerialsSaleableAndBookedQuantities()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -904,6 +960,25 @@ namespace Program.Tests
             GridView found = Field<GridView>(search, "gvSOResult");
             int row = Enumerable.Range(0, found.RowCount).Single(i => number.Equals(found.GetRowCellValue(i, "DocNum")));
             Assert.Equal(27500d, Convert.ToDouble(found.GetRowCellValue(row, "Total")));
+        }
+
+        [Fact]
+        public void VinamilkOrderTakesTheOpenOrderChosenInTheOpenOrdersDialog()
+        {
+            Ribb ribb = ShownMainWindow("10003", "pos789");
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS002) TakeCustomerByPhone(dialog);
+                else if (dialog is POS038) Call(dialog, "btnChoose_Click", dialog, EventArgs.Empty);
+            });
+            Call(ribb, "btnCreateSO_ZENLARIX_ItemClick", ribb, null);
+            POSClient.POS220 order = ribb.MdiChildren.OfType<POSClient.POS220>().Single();
+            // The customer's open orders, the shop's order 5010 among them, listed for the Vinamilk order; 5010 chosen.
+            BindingList<DTO_OpenSO> open = new BindingList<DTO_OpenSO> { new DTO_OpenSO("5010", "5010", "100001", "2026-12-14", "Tran Thi Binh", "01", "SH006", DataUserLogin.s_ShopCode) };
+            new POS038().f_FormShow_FromPOS002_2(new POS002(), order, open, "100001", "Tran Thi Binh");
+            timer.Stop();
+
+            Assert.Equal("5010", Field<Control>(order, "txtSONum").Text);
         }
 
         [Fact]
@@ -1855,6 +1930,33 @@ namespace Program.Tests
             Assert.False(Field<CheckEdit>(screen, "chkCashPrice").Checked);
             cash.Text = "5000000";
             Assert.True(Field<CheckEdit>(screen, "chkCashPrice").Checked);
+        }
+
+        [Fact]
+        public void FeeCollectionPostsTheTickedRentalOrdersCashBesideAFullyPaidOne()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnPayment_ItemClick", ribb, null);
+            POS037 screen = ribb.MdiChildren.OfType<POS037>().Single();
+            // Thu cọc / phí lists the rental orders 7201 (300,000 owed) and 7202 (fully paid); 7201 ticked takes its 300,000 in cash, then Lưu
+            // and Hoàn tất, whose question whether to print the receipt is answered Yes.
+            Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtcThuTien").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(screen, "tabThutien");
+            Call(screen, "btn_timthutien_Click", screen, EventArgs.Empty);
+            GridView view = Field<GridView>(screen, "gv_thutien");
+            view.FocusedRowHandle = 0;
+            view.FocusedColumn = view.Columns["Check"];
+            Application.DoEvents();
+            view.ShowEditor();
+            ((CheckEdit)view.ActiveEditor).Checked = true;
+            view.CloseEditor();
+            Call(screen, "btnsave_thutien_Click", screen, EventArgs.Empty);
+            Timer timer = AnswerDialogs(dialog => dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes"))?.PerformClick());
+            Call(screen, "btnfinish_thutien_Click", screen, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Thu tiền đơn hàng thành công."));
+            Assert.Equal("7201", Server.LastCall("pos", "WCF_COMMOND_Sale_Payment")?["a_DocAR"]);
+            Assert.Equal(300000d, Server.LastCall("pos", "WCF_COMMOND_Sale_Payment")["a_CashPrice"]);
         }
 
         [Fact]

@@ -236,5 +236,35 @@ namespace POSClient.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("http://10.96.100.64:5006/v1")]
         public string RebateApiDomain => (string)this["RebateApiDomain"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string AD_ClientSecret => (string)this["AD_ClientSecret"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string KeyCertify_Service => (string)this["KeyCertify_Service"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string FileServer_SftpUser => (string)this["FileServer_SftpUser"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string FileServer_SftpPassword => (string)this["FileServer_SftpPassword"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string FileServer_UploadUser => (string)this["FileServer_UploadUser"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string FileServer_UploadPassword => (string)this["FileServer_UploadPassword"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string FileServer_PosUploadUser => (string)this["FileServer_PosUploadUser"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string FileServer_PosUploadPassword => (string)this["FileServer_PosUploadPassword"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string FileServer_ReleaseUser => (string)this["FileServer_ReleaseUser"];
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        public string FileServer_ReleasePassword => (string)this["FileServer_ReleasePassword"];
     }
 }
