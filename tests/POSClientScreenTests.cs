@@ -482,6 +482,39 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void OtherIssueRaisedAboveTheStockIsRefusedBeforeItsSlipIsRewritten()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnxuatkho_ItemClick", ribb, null);
+            POS066 issue = ribb.MdiChildren.OfType<POS066>().Single();
+            GridView lines = Field<GridView>(issue, "grvSOItem");
+            // SP0002 typed into the entry row, Enter, taking SH001-01 (23 in stock) from the stock list (POS044); account 6328, department KD; Lưu.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POSClient.Form.FormCon.POS044) Call(dialog, "btnChon_Click", dialog, EventArgs.Empty);
+            });
+            lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            lines.FocusedColumn = lines.Columns["ItemCode"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SP0002";
+            Call(issue, "repositoryItemButtonEditMa_SP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            lines.CloseEditor();
+            lines.SetRowCellValue(lines.FocusedRowHandle, "U_AccCode", "6328");
+            lines.SetRowCellValue(lines.FocusedRowHandle, "OcrCode_PB", "KD");
+            Field<Control>(issue, "btnSaveSO").Focus();
+            Application.DoEvents();
+            Call(issue, "btnSaveSO_Click", issue, EventArgs.Empty);
+            // 24 of it, more than the stock holds; Cập nhật is refused before the slip's header and lines are touched.
+            lines.SetRowCellValue(0, "Quantity", 24);
+            Call(issue, "btnSaveSO_Click", issue, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Số lượng xuất vượt tồn kho"));
+            Assert.Null(Server.LastCall("pos", "WCF_IXVETEC_UpdateOWTQ"));
+        }
+
+        [Fact]
         public void SaleFinishedOnAPaperInvoiceListsItsInvoiceOnceInThePrintCentre()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

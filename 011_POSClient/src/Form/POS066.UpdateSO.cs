@@ -15,9 +15,9 @@ namespace POSClient.Form
     public partial class POS066 : XtraForm
     {
         /// <summary>
-        /// Order is fixed: validate every line, save the header, release and delete the old detail
-        /// lines, refresh stock, re-check quantities, then book and recreate the lines. Every check
-        /// in the first loop returns before anything is written.
+        /// Order is fixed: validate every line and its quantity against the stock, save the header,
+        /// release and delete the old detail lines, refresh stock, re-check quantities, then book and
+        /// recreate the lines. Every check before the header is saved returns before anything is written.
         /// </summary>
         private void UpdateSO()
         {
@@ -136,6 +136,23 @@ namespace POSClient.Form
                                 if (itemInOut.Quantity <= 0)
                                 {
                                     UltilEffect.f_Notify("Số lượng phải lớn hơn 0", false);
+                                    SplashScreenManager.CloseForm();
+                                    return;
+                                }
+                            }
+                            //Kiem tra so luong xuat voi so ton kho truoc khi ghi
+                            // Stock is checked before anything is written, counting what this
+                            // voucher's own lines hold as available, since they are released below.
+                            ReUpdateOnHandEx();
+                            var dtTruoc = Commond.g_Client.WCF_IXVETEC_GetWTQ1Detail(DataUserLogin.s_ConnectionString,
+                                   DataUserLogin.s_KeyCertify_Service, MainDocEntry, 0);
+                            foreach (var item in ListItem)
+                            {
+                                ItemInOut itemInOut = item;
+                                var daDat = dtTruoc.AsEnumerable().Where(r => r["ItemCode"].ToString() == itemInOut.ItemCode && r["U_WhsCod"].ToString() == itemInOut.U_WhsCode).Sum(r => Convert.ToInt32(r["Quantity"]));
+                                if (itemInOut.Quantity > itemInOut.U_OnHandEx + daDat)
+                                {
+                                    UltilEffect.f_Notify("Số lượng xuất vượt tồn kho", false);
                                     SplashScreenManager.CloseForm();
                                     return;
                                 }
