@@ -515,6 +515,24 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ReceiptEntryRowAddedAfterAnEarlierOrderIsDeletedHoldsNoOtherOrdersPayment()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnThuTienGARDANIX_ItemClick", ribb, null);
+            POS099 receipts = ribb.MdiChildren.OfType<POS099>().Single();
+            // Tìm kiếm lists 8801 and 8802, each paid in cash its total, then the entry row; 8801 is deleted, and Enter adds the entry row anew.
+            Call(receipts, "btnSearch_Click", receipts, EventArgs.Empty);
+            GridView rows = Field<GridView>(receipts, "gvResult");
+            rows.FocusedRowHandle = 0;
+            Call(receipts, "btnDeleteInLine_ButtonPressed", receipts, null);
+            Call(receipts, "gvResult_KeyDown", receipts, new KeyEventArgs(Keys.Enter));
+
+            // The entry row, focused, holds no cash: 8802's 1,200,000 stays 8802's.
+            Assert.Equal(1, rows.FocusedRowHandle);
+            Assert.Equal("0", Field<Control>(receipts, "txtCash").Text);
+        }
+
+        [Fact]
         public void SaleFinishedOnAPaperInvoiceListsItsInvoiceOnceInThePrintCentre()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -64,9 +64,9 @@ namespace POSClient.Form
             // Drops every row that has no customer code first, so the grid keeps exactly one blank
             // entry row at the end.
             foreach (var item in g_ListThutien.Where(x => string.IsNullOrEmpty(x.CardCode)).ToList()) g_ListThutien.Remove(item);
-            // The new row's Code is the list count taken after that removal, and payment lines
-            // link to it by that string.
-            g_ListThutien.Add(new DTO_ThuTienGARDANIX((g_ListThutien.Count).ToString(),"","","", DateTime.Now, "", "", "", "", 0, 0, "","","",DateTime.Now,""));
+            // The new row's Code is one above the highest Code left after that removal, so it is
+            // never a surviving row's, and payment lines link to it by that string.
+            g_ListThutien.Add(new DTO_ThuTienGARDANIX(g_ListThutien.Select(x => int.Parse(x.Code) + 1).DefaultIfEmpty(0).Max().ToString(),"","","", DateTime.Now, "", "", "", "", 0, 0, "","","",DateTime.Now,""));
             gcResult.DataSource = g_ListThutien;
             gcResult.RefreshDataSource();
             // Focuses the new blank row on its customer-code cell.
@@ -202,9 +202,9 @@ namespace POSClient.Form
                             g_ListThutien[gvResult.FocusedRowHandle].CardName = dtb.Rows[0]["CardName"].ToString();
                             g_ListThutien[gvResult.FocusedRowHandle].ShopCode = DataUserLogin.s_ShopCode;
                             g_ListThutien[gvResult.FocusedRowHandle].ShopName = DataUserLogin.s_ShopName;
-                            // Seeds a payment line for the new row, linked by the last row's
-                            // position. The cash handlers expect this line to exist.
-                            g_ListSalePaymentInfo_HasInput.Add(new DTO_SalePaymentInfomation((g_ListThutien.Count - 1).ToString(), "", 0, "", "", "", "", "", "", 0, DateTime.Now.ToShortDateString(), "", "", "", 0, DateTime.Now.ToShortDateString(), "", "", 0, 0, "", DateTime.Now.ToShortDateString(), g_ListSalePaymentInfo_HasInput.Count, true, false, false, false, 0, "N", false, 0, false, false, false, "Không",0,false));
+                            // Seeds a payment line for the row, linked by its Code. The cash
+                            // handlers expect this line to exist.
+                            g_ListSalePaymentInfo_HasInput.Add(new DTO_SalePaymentInfomation(g_ListThutien[gvResult.FocusedRowHandle].Code, "", 0, "", "", "", "", "", "", 0, DateTime.Now.ToShortDateString(), "", "", "", 0, DateTime.Now.ToShortDateString(), "", "", 0, 0, "", DateTime.Now.ToShortDateString(), g_ListSalePaymentInfo_HasInput.Count, true, false, false, false, 0, "N", false, 0, false, false, false, "Không",0,false));
                             btnSave.Enabled = true;
                         }
                     }
