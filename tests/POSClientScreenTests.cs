@@ -533,6 +533,24 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ReturnBlockTheServerDoesNotTakeIsNotReportedSavedNorOpenedToFinish()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnChanDoiTra_ItemClick", ribb, null);
+            POS125 blocks = ribb.MdiChildren.OfType<POS125>().Single();
+            // The blank line takes SP0005, whose batch the server does not take (KQ 0); Lưu, its question answered Yes.
+            Field<GridView>(blocks, "gvDetails").SetRowCellValue(0, "ItemCode", "SP0005");
+            int shown = Commond.g_List_Notification_History.Count;
+            Timer timer = AnswerDialogs(dialog => { if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick(); });
+            Call(blocks, "btnSave_Click", blocks, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Contains(Commond.g_List_Notification_History.Skip(shown), n => n.Content.EndsWith("Lưu thông tin thất bại!"));
+            Assert.DoesNotContain(Commond.g_List_Notification_History.Skip(shown), n => n.Content.EndsWith("Lưu thành công!"));
+            Assert.False(Field<Control>(blocks, "btnFinish").Enabled);
+        }
+
+        [Fact]
         public void SaleFinishedOnAPaperInvoiceListsItsInvoiceOnceInThePrintCentre()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

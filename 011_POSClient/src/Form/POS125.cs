@@ -1107,6 +1107,7 @@ namespace POSClient.Form
                     Class.UltilEffect.f_Notify("Lưu thông tin thất bại!", false);
                     f_FormStatus_Changing(FormStatus.Save, false);
                     l_savefail = true;
+                    return;
                 }
                 if (g_listDTO_ChanTraHang.Count < 1)
                 {
@@ -1256,6 +1257,7 @@ namespace POSClient.Form
                 {
                     Class.UltilEffect.f_Notify("Hoàn tất thông tin thất bại!", false);
                     f_FormStatus_Changing(FormStatus.Finish, false);
+                    return;
                 }
                 if (g_listDTO_ChanTraHang.Count < 1)
                 {
