@@ -551,6 +551,21 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AccessoryWarrantyHistoryShowsEachPriceInItsOwnColumn()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnBaoHanhPK_ItemClick", ribb, null);
+            POS134 warranty = ribb.MdiChildren.OfType<POS134>().Single();
+            // Lịch sử bảo hành phụ kiện, Tìm kiếm: ticket 8501, the cable sent in sold at 150,000 (MoneyN), the one given priced 190,000 (MoneyX).
+            Field<ComboBox>(warranty, "cbbLoaiTimKiem").SelectedIndex = 1;
+            Call(warranty, "btnSearch_Click", warranty, EventArgs.Empty);
+            GridView found = Field<GridView>(warranty, "gv_TimLichSuBH");
+
+            Assert.Equal(150000d, found.GetRowCellValue(0, "MoneyN"));
+            Assert.Equal(190000d, found.GetRowCellValue(0, "MoneyX"));
+        }
+
+        [Fact]
         public void SaleFinishedOnAPaperInvoiceListsItsInvoiceOnceInThePrintCentre()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -570,8 +570,8 @@ namespace POSClient.Form
                                 false,
                                 item["Imei"].ToString(),
                                 Convert.ToInt64(item["DocentryBH"].ToString()),
-                                Convert.ToDouble(item["MoneyX"].ToString()),
                                 Convert.ToDouble(item["MoneyN"].ToString()),
+                                Convert.ToDouble(item["MoneyX"].ToString()),
                                 Convert.ToDouble(item["MoneyCL"].ToString())));
                         }
                         gc_TimLichSuBH.DataSource = g_listDTO_LichSuBHPK;
