@@ -1461,6 +1461,25 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PromotionStructurePageShowsItsDepositStartAndEndDates()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            POS170 promotion = new POS170();
+            ribb.f_Choose_Menu(promotion);
+            // A second structure copied from the first; back on the first, its deposit dates typed, then Sau and Trước.
+            Call(promotion, "btnCopyStructure_Click", promotion, EventArgs.Empty);
+            Call(promotion, "btnPrevPage_Click", promotion, EventArgs.Empty);
+            DateTimePicker start = Field<DateTimePicker>(promotion, "dt_ngaybatdaucoc");
+            DateTimePicker end = Field<DateTimePicker>(promotion, "dt_ngayketthuccoc");
+            start.Value = new DateTime(2026, 12, 1);
+            end.Value = new DateTime(2026, 12, 20);
+            Call(promotion, "btnNextPage_Click", promotion, EventArgs.Empty);
+            Call(promotion, "btnPrevPage_Click", promotion, EventArgs.Empty);
+
+            Assert.Equal(new[] { new DateTime(2026, 12, 1), new DateTime(2026, 12, 20) }, new[] { start.Value, end.Value });
+        }
+
+        [Fact]
         public void PaymentRequestCancelRefusedBeforeSavingLeavesTheNextRequestOpen()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

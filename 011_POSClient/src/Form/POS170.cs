@@ -94,7 +94,7 @@ namespace POSClient.Form
                 // Convert.ToBoolean on a number checks the box for any nonzero value.
                 ck_TaiNha.Checked = Convert.ToBoolean(g_list_SanPhamChinh_Header[a_Page].GH_TanNha);
                 dt_ngaybatdaucoc.Value = g_list_SanPhamChinh_Header[a_Page].ngaycoc;
-                dt_ngaybatdaucoc.Value = g_list_SanPhamChinh_Header[a_Page].ketthuccoc;
+                dt_ngayketthuccoc.Value = g_list_SanPhamChinh_Header[a_Page].ketthuccoc;
             }
             gcSanPhamChinh.DataSource = g_list_SanPhamChinh_Detail.Where(x => x.HeaderCode_Temp == l_HeaderCode);
             gcSanPhamChinh.RefreshDataSource();
@@ -188,7 +188,7 @@ namespace POSClient.Form
                     ck_web.Checked = g_list_SanPhamChinh_Header[g_CurrentPage].HT_Web == 0 ? true : false;
                     ck_TaiNha.Checked = g_list_SanPhamChinh_Header[g_CurrentPage].GH_TanNha == 1 ? true : false;
                     dt_ngaybatdaucoc.Value = g_list_SanPhamChinh_Header[g_CurrentPage].ngaycoc;
-                    dt_ngaybatdaucoc.Value = g_list_SanPhamChinh_Header[g_CurrentPage].ketthuccoc;
+                    dt_ngayketthuccoc.Value = g_list_SanPhamChinh_Header[g_CurrentPage].ketthuccoc;
 
                 }
                 // The summary grid shows all structures at once, not just the current page.
