@@ -1480,6 +1480,18 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PromotionUpdateRefusedShowsTheServicesReason()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            POS170 promotion = new POS170();
+            ribb.f_Choose_Menu(promotion);
+            Field<Control>(promotion, "txtCTKM_Code").Text = "8601";
+            Call(promotion, "btnUpdate_Click", promotion, EventArgs.Empty);
+
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("CTKM đã hoàn tất, không được cập nhật"));
+        }
+
+        [Fact]
         public void PaymentRequestCancelRefusedBeforeSavingLeavesTheNextRequestOpen()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -111,7 +111,7 @@ namespace POSClient.Form
                 if (dtResult != null && dtResult.Rows.Count > 0)
                 {
                     // Only a "Result" of "1" counts as success. Any other value leaves the form
-                    // unchanged and shows no message.
+                    // unchanged and shows the service's ERR text as a failure.
                     if (dtResult.Rows[0]["Result"].ToString().Equals("1"))
                     {
                         // All cached lists and the page count are reset before the program is
@@ -131,6 +131,10 @@ namespace POSClient.Form
                         f_ChangePage(g_CurrentPage);
                         // The text shown on success comes from the service's ERR column.
                         UltilEffect.f_Notify(dtResult.Rows[0]["ERR"].ToString(), true);
+                    }
+                    else
+                    {
+                        UltilEffect.f_Notify(dtResult.Rows[0]["ERR"].ToString(), false);
                     }
                 }
                 else
