@@ -1492,6 +1492,22 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void MainProductCodeTabbedTwiceKeepsOneSubstitute()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoCTKM_ItemClick", ribb, null);
+            POS170_3 promotion = ribb.MdiChildren.OfType<POS170_3>().Single();
+            Call(promotion, "btnNew_CoCau_Click", promotion, EventArgs.Empty);
+            // SP0001 typed in the new line's Mã sản phẩm, then Tab, and Tab again on the same line.
+            Field<GridView>(promotion, "gvSanPhamChinh").FocusedRowHandle = 0;
+            ButtonEdit code = new ButtonEdit { Text = "SP0001" };
+            Call(promotion, "rpMaHang_Structure_InLine_KeyDown", code, new KeyEventArgs(Keys.Tab));
+            Call(promotion, "rpMaHang_Structure_InLine_KeyDown", code, new KeyEventArgs(Keys.Tab));
+
+            Assert.Equal(new[] { "SP0007" }, Field<BindingList<DTO_SanPhamChinh_Detail_Ex>>(promotion, "g_list_SanPhamChinh_Detail_Ex").Select(x => x.MaHang));
+        }
+
+        [Fact]
         public void PaymentRequestCancelRefusedBeforeSavingLeavesTheNextRequestOpen()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -35,6 +35,12 @@ namespace POSClient.Form
                 // LineNum ties the grid row to its entry in g_list_SanPhamChinh_Detail. A null
                 // cell makes ToString throw before the search runs.
                 int l_line = int.Parse(gvSanPhamChinh.GetRowCellValue(gvSanPhamChinh.FocusedRowHandle, "LineNum").ToString());
+                // The substitutes an earlier Tab gave this row are dropped first, so those of the
+                // code now typed take their place and are not added twice.
+                foreach (DTO_SanPhamChinh_Detail_Ex Item in g_list_SanPhamChinh_Detail_Ex.Where(nd => nd.HeaderCode_Temp == (int.TryParse(txtMaCoCau.Text, out int l_MaCoCau) ? l_MaCoCau : 0) && nd.LineNumMap == l_line).ToList())
+                {
+                    g_list_SanPhamChinh_Detail_Ex.Remove(Item);
+                }
 
                 // Only row 0 of the result is taken as the product. Any further rows are used just
                 // for the substitute scan below.
@@ -69,9 +75,8 @@ namespace POSClient.Form
                             // U_ItemMap equals its ItemCode.
                             if (!dt.Rows[i]["U_ItemMap"].ToString().Equals("") && dt.Rows[0]["ItemCode"].ToString().Equals(dt.Rows[i]["U_ItemMap"].ToString()))
                             {
-                                // Entries are only appended, with the current Count as the third
-                                // argument. With 3 entries the new one gets 3. A second Tab on the
-                                // same row appends the same matches again. A non-numeric
+                                // Entries are appended, with the current Count as the third
+                                // argument. With 3 entries the new one gets 3. A non-numeric
                                 // txtMaCoCau or LineNum becomes 0.
                                 g_list_SanPhamChinh_Detail_Ex.Add(new DTO_SanPhamChinh_Detail_Ex(
                                   "",
