@@ -1508,6 +1508,30 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ConditionSubstitutesLeftWithAnEmptyRowAreNumberedByTheirPlace()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoCTKM_ItemClick", ribb, null);
+            POS170_3 promotion = ribb.MdiChildren.OfType<POS170_3>().Single();
+            Call(promotion, "btnNew_DKThem_Click", promotion, EventArgs.Empty);
+            Field<GridView>(promotion, "gvDieuKienThem").FocusedRowHandle = 0;
+            // SP thay thế of the condition: two rows added, the second given a value, the first left empty.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS173)) return;
+                Call(dialog, "btnApLuoi_Click", dialog, EventArgs.Empty);
+                Call(dialog, "btnApLuoi_Click", dialog, EventArgs.Empty);
+                Field<BindingList<DTO_CTKM_Condition_Ex>>(dialog, "g_list_CTKM_Condition_Ex")[1].Value = "010";
+                Call(dialog, "btnOk_Click", dialog, EventArgs.Empty);
+            });
+            Call(promotion, "rp_SpThayThe_DieuKienThem_Inline_ButtonPressed", promotion, null);
+            timer.Stop();
+
+            // The row kept is the list's first, as POS173's handlers find it by its LineNum when the dialog opens again.
+            Assert.Equal(new[] { 0 }, Field<BindingList<DTO_CTKM_Condition_Ex>>(promotion, "g_list_CTKM_Condition_Ex").Select(x => x.LineNum));
+        }
+
+        [Fact]
         public void PaymentRequestCancelRefusedBeforeSavingLeavesTheNextRequestOpen()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -85,10 +85,15 @@ namespace POSClient.Form
 
             // Rows with an empty Value are dropped from the whole list, not only the shown rows,
             // whether or not Hoàn Tất was pressed. ToList takes a snapshot first, since removing
-            // items while enumerating the live list throws.
+            // items while enumerating the live list throws. The rows left are then renumbered so
+            // LineNum again equals the index, as after a delete.
             foreach (DTO_CTKM_Condition_Ex item in g_list_CTKM_Condition_Ex.Where(x => x.Value.Equals("")).ToList<DTO_CTKM_Condition_Ex>())
             {
                 g_list_CTKM_Condition_Ex.Remove(item);
+            }
+            for (int l_i = 0; l_i < g_list_CTKM_Condition_Ex.Count; l_i++)
+            {
+                g_list_CTKM_Condition_Ex[l_i].LineNum = l_i;
             }
             a_list_CTKM_Condition_Ex_Out = g_list_CTKM_Condition_Ex;
             // This is true only when the dialog was closed through Hoàn Tất.
