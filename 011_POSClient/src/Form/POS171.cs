@@ -90,11 +90,11 @@ namespace POSClient.Form
             }
 
             // The out lists are the instances passed in, so edits to their rows while the dialog
-            // is open reach the caller. The out values are assigned before ShowDialog runs.
+            // is open reach the caller. The success flag is read after ShowDialog returns.
             a_list_CTKM_Gift_Out = g_list_CTKM_Gift;
             a_list_Chiphi_CTKM_Out = gCost;
-            a_IsSuccess = g_IsSuccess;
             this.ShowDialog(a_Form170);
+            a_IsSuccess = g_IsSuccess;
 
         }
         #endregion
