@@ -218,8 +218,8 @@ namespace POSClient.Form
                         detailxml += "<SubDocEntry>" + duyet.KhoanMuc + "</SubDocEntry>";
                         detailxml += "<RequestMoney>" + duyet.SoTienYeuCau + "</RequestMoney>";
                         detailxml += "<ApprovedMoney>" + 0 + "</ApprovedMoney>";
-                        detailxml += "<Description>" + duyet.KhoanMuc + "</Description>";
-                        detailxml += "<URCTDocEntry>" + duyet.KhoanMuc + "</URCTDocEntry>";
+                        detailxml += "<Description>" + System.Security.SecurityElement.Escape(duyet.DienGiai) + "</Description>";
+                        detailxml += "<URCTDocEntry>" + duyet.SoPhieuChi + "</URCTDocEntry>";
                         detailxml += "</LineItem>";
                     }
                     break;
