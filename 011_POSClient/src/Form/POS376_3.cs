@@ -61,9 +61,9 @@ namespace POSClient.Form
                         for (int i = 0; i < dt.Rows.Count; i++)
                         {
                             // The third argument fills Serial, so the grid's Serial column shows
-                            // the ManSerNum column returned here. Convert.ToInt32 throws if
+                            // the Imei column returned here. Convert.ToInt32 throws if
                             // Quantity or TotalImei is not numeric.
-                            ListObjSerial.Add(new ObjSerial(dt.Rows[i]["ItemCode"].ToString(), dt.Rows[i]["ItemName"].ToString(), dt.Rows[i]["ManSerNum"].ToString(), Convert.ToInt32(dt.Rows[i]["Quantity"].ToString()), Convert.ToInt32(dt.Rows[i]["TotalImei"].ToString()), dt.Rows[i]["WhsCode"].ToString(), false));
+                            ListObjSerial.Add(new ObjSerial(dt.Rows[i]["ItemCode"].ToString(), dt.Rows[i]["ItemName"].ToString(), dt.Rows[i]["Imei"].ToString(), Convert.ToInt32(dt.Rows[i]["Quantity"].ToString()), Convert.ToInt32(dt.Rows[i]["TotalImei"].ToString()), dt.Rows[i]["WhsCode"].ToString(), false));
                         }
                         // btnFinish_Click relies on these two values. Until a search succeeds they
                         // stay "" and 0.
