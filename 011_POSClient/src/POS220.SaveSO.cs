@@ -277,7 +277,7 @@ namespace POSClient
                 {
                     g_ListSODetail[i].LineID = i;
                 }
-                foreach (DTO_SaleOrderDetail item in g_ListSODetail.Where(delegate(DTO_SaleOrderDetail p) { return p.Free01 == AppConstants.BOOL_YES; }))
+                foreach (DTO_SaleOrderDetail item in g_ListSODetail.Where(delegate(DTO_SaleOrderDetail p) { return p.Free01 == AppConstants.BOOL_NO; }))
                 {
                     l_Package.Rows.Add(item.LineID
                                      , item.ItemCode
