@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -1020,8 +1021,8 @@ namespace POSClient.Form
                     // "0" comes from the defaulting at the top.
                     if (txtDocEntryGRSO.Text.Equals("0"))
                     {
-                        // The return date is rebuilt as "dd/MM/yyyy HH:mm:ss" and re-parsed with
-                        // the current culture. If that culture cannot read the text, the current
+                        // The return date is rebuilt as "dd/MM/yyyy HH:mm:ss" and re-parsed in
+                        // that same format, whatever the culture. If that parse fails, the current
                         // time is sent instead of the picker value. The same expression appears in
                         // every insert and update below.
                         itm = Commond.g_Client.WCF_001_InsertReturnSO(DataUserLogin.s_ConnectionString
@@ -1033,7 +1034,7 @@ namespace POSClient.Form
                                                                                    , Commond.f_GetKeyNum(txtToShopCode.Text)
                                                                                    , 0
                                                                                    , txtWarrantyNum.Text
-                                                                                   , DateTime.TryParse(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy") + " " + dtpReturnDate.Value.ToString("HH:mm:ss"), out l_localtime) ? l_localtime : DateTime.Now
+                                                                                   , DateTime.TryParseExact(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + " " + dtpReturnDate.Value.ToString("HH:mm:ss", CultureInfo.InvariantCulture), "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out l_localtime) ? l_localtime : DateTime.Now
                                                                                    , double.Parse(txtTotalPriceCanPayment.Text)
                                                                                    , txtNuBill.Text
                                                                                    , txtSymbolBill.Text
@@ -1070,7 +1071,7 @@ namespace POSClient.Form
                                                                                    , Commond.f_GetKeyNum(txtToShopCode.Text)
                                                                                    , 0
                                                                                    , txtWarrantyNum.Text
-                                                                                   , DateTime.TryParse(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy") + " " + dtpReturnDate.Value.ToString("HH:mm:ss"), out l_localtime) ? l_localtime : DateTime.Now
+                                                                                   , DateTime.TryParseExact(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + " " + dtpReturnDate.Value.ToString("HH:mm:ss", CultureInfo.InvariantCulture), "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out l_localtime) ? l_localtime : DateTime.Now
                                                                                    , double.Parse(txtTotalPriceCanPayment.Text)
                                                                                    , txtNuBill.Text
                                                                                    , txtSymbolBill.Text
@@ -1265,7 +1266,7 @@ namespace POSClient.Form
                                                                             , Commond.f_GetKeyNum(txtToShopCode.Text)
                                                                             , 0
                                                                             , txtWarrantyNum.Text
-                                                                            , DateTime.TryParse(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy") + " " + dtpReturnDate.Value.ToString("HH:mm:ss"), out l_localtime) ? l_localtime : DateTime.Now
+                                                                            , DateTime.TryParseExact(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + " " + dtpReturnDate.Value.ToString("HH:mm:ss", CultureInfo.InvariantCulture), "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out l_localtime) ? l_localtime : DateTime.Now
                                                                             , double.Parse(txtTotalPriceCanPayment.Text)
                                                                             , txtNuBill.Text
                                                                             , txtSymbolBill.Text
@@ -1368,7 +1369,7 @@ namespace POSClient.Form
                                                                                 , Commond.f_GetKeyNum(txtToShopCode.Text)
                                                                                 , 0
                                                                                 , txtWarrantyNum.Text
-                                                                                , DateTime.TryParse(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy") + " " + dtpReturnDate.Value.ToString("HH:mm:ss"), out l_localtime) ? l_localtime : DateTime.Now
+                                                                                , DateTime.TryParseExact(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + " " + dtpReturnDate.Value.ToString("HH:mm:ss", CultureInfo.InvariantCulture), "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out l_localtime) ? l_localtime : DateTime.Now
                                                                                 , double.Parse(txtTotalPriceCanPayment.Text)
                                                                                 , txtNuBill.Text
                                                                                 , txtSymbolBill.Text
@@ -1540,7 +1541,7 @@ namespace POSClient.Form
                                                                            , Commond.f_GetKeyNum(txtToShopCode.Text)
                                                                            , 0
                                                                            , txtWarrantyNum.Text
-                                                                           , DateTime.TryParse(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy") + " " + dtpReturnDate.Value.ToString("HH:mm:ss"), out l_localtime) ? l_localtime : DateTime.Now
+                                                                           , DateTime.TryParseExact(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + " " + dtpReturnDate.Value.ToString("HH:mm:ss", CultureInfo.InvariantCulture), "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out l_localtime) ? l_localtime : DateTime.Now
                                                                            , double.Parse(txtTotalPriceCanPayment.Text)
                                                                            , txtNuBill.Text
                                                                            , txtSymbolBill.Text
@@ -1638,7 +1639,7 @@ namespace POSClient.Form
                                                                                 , Commond.f_GetKeyNum(txtToShopCode.Text)
                                                                                 , 0
                                                                                 , txtWarrantyNum.Text
-                                                                                , DateTime.TryParse(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy") + " " + dtpReturnDate.Value.ToString("HH:mm:ss"), out l_localtime) ? l_localtime : DateTime.Now
+                                                                                , DateTime.TryParseExact(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + " " + dtpReturnDate.Value.ToString("HH:mm:ss", CultureInfo.InvariantCulture), "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out l_localtime) ? l_localtime : DateTime.Now
                                                                                 , double.Parse(txtTotalPriceCanPayment.Text)
                                                                                 , txtNuBill.Text
                                                                                 , txtSymbolBill.Text
@@ -1795,7 +1796,7 @@ namespace POSClient.Form
                                                                            , Commond.f_GetKeyNum(txtToShopCode.Text)
                                                                            , 0
                                                                            , txtWarrantyNum.Text
-                                                                           , DateTime.TryParse(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy") + " " + dtpReturnDate.Value.ToString("HH:mm:ss"), out l_localtime) ? l_localtime : DateTime.Now
+                                                                           , DateTime.TryParseExact(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + " " + dtpReturnDate.Value.ToString("HH:mm:ss", CultureInfo.InvariantCulture), "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out l_localtime) ? l_localtime : DateTime.Now
                                                                            , double.Parse(txtTotalPriceCanPayment.Text)
                                                                            , txtNuBill.Text
                                                                            , txtSymbolBill.Text
@@ -1890,7 +1891,7 @@ namespace POSClient.Form
                                                                                 , Commond.f_GetKeyNum(txtToShopCode.Text)
                                                                                 , 0
                                                                                 , txtWarrantyNum.Text
-                                                                                , DateTime.TryParse(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy") + " " + dtpReturnDate.Value.ToString("HH:mm:ss"), out l_localtime) ? l_localtime : DateTime.Now
+                                                                                , DateTime.TryParseExact(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + " " + dtpReturnDate.Value.ToString("HH:mm:ss", CultureInfo.InvariantCulture), "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out l_localtime) ? l_localtime : DateTime.Now
                                                                                 , double.Parse(txtTotalPriceCanPayment.Text)
                                                                                 , txtNuBill.Text
                                                                                 , txtSymbolBill.Text
@@ -2076,7 +2077,7 @@ namespace POSClient.Form
                                                                            , Commond.f_GetKeyNum(txtToShopCode.Text)
                                                                            , 0
                                                                            , txtWarrantyNum.Text
-                                                                           , DateTime.TryParse(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy") + " " + dtpReturnDate.Value.ToString("HH:mm:ss"), out l_localtime) ? l_localtime : DateTime.Now
+                                                                           , DateTime.TryParseExact(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + " " + dtpReturnDate.Value.ToString("HH:mm:ss", CultureInfo.InvariantCulture), "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out l_localtime) ? l_localtime : DateTime.Now
                                                                            , double.Parse(txtTotalPriceCanPayment.Text)
                                                                            , txtNuBill.Text
                                                                            , txtSymbolBill.Text
@@ -2168,7 +2169,7 @@ namespace POSClient.Form
                                                                                 , Commond.f_GetKeyNum(txtToShopCode.Text)
                                                                                 , 0
                                                                                 , txtWarrantyNum.Text
-                                                                                , DateTime.TryParse(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy") + " " + dtpReturnDate.Value.ToString("HH:mm:ss"), out l_localtime) ? l_localtime : DateTime.Now
+                                                                                , DateTime.TryParseExact(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + " " + dtpReturnDate.Value.ToString("HH:mm:ss", CultureInfo.InvariantCulture), "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out l_localtime) ? l_localtime : DateTime.Now
                                                                                 , double.Parse(txtTotalPriceCanPayment.Text)
                                                                                 , txtNuBill.Text
                                                                                 , txtSymbolBill.Text
@@ -2346,7 +2347,7 @@ namespace POSClient.Form
                                                                            , Commond.f_GetKeyNum(txtToShopCode.Text)
                                                                            , 0
                                                                            , txtWarrantyNum.Text
-                                                                           , DateTime.TryParse(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy") + " " + dtpReturnDate.Value.ToString("HH:mm:ss"), out l_localtime) ? l_localtime : DateTime.Now
+                                                                           , DateTime.TryParseExact(dtpReturnDate.Value.Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + " " + dtpReturnDate.Value.ToString("HH:mm:ss", CultureInfo.InvariantCulture), "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out l_localtime) ? l_localtime : DateTime.Now
                                                                            , double.Parse(txtTotalPriceCanPayment.Text)
                                                                            , txtNuBill.Text
                                                                            , txtSymbolBill.Text

@@ -5,6 +5,7 @@ namespace POSClient.Form
     using System.ComponentModel;
     using System.ComponentModel.Design;
     using System.Data;
+    using System.Globalization;
     using System.Linq;
     using System.Reflection;
     using System.Windows.Forms;
@@ -788,13 +789,13 @@ namespace POSClient.Form
 						if (g_ReturnType.Equals("1"))
 						{
 							// The return date is rebuilt as a "dd/MM/yyyy HH:mm:ss" string and
-							// parsed with the current culture. If that parse fails, DateTime.Now
-							// is sent instead.
+							// parsed in that same format, whatever the culture. If that parse
+							// fails, DateTime.Now is sent instead.
 							DataTable dtReturnSO = Commond.g_Client.WCF_001_InsertReturnSO(DataUserLogin.s_ConnectionString,
 								DataUserLogin.s_KeyCertify_Service, Double.Parse(this.g_DocEntry), this.txtToShopCode.Text,
 								this.txtRemark.Text, DataUserLogin.s_Username, Commond.f_GetKeyNum(this.txtToShopCode.Text), 0,
 								this.txtWarrantyNum.Text,
-								DateTime.TryParse(this.dtpReturnDate.Value.Date.ToString("dd/MM/yyyy") + " " + this.dtpReturnDate.Value.ToString("HH:mm:ss"), out DateTime l_ReturnDate) ? l_ReturnDate : DateTime.Now,
+								DateTime.TryParseExact(this.dtpReturnDate.Value.Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + " " + this.dtpReturnDate.Value.ToString("HH:mm:ss", CultureInfo.InvariantCulture), "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime l_ReturnDate) ? l_ReturnDate : DateTime.Now,
 								Double.Parse(this.txtTotalPriceCanPayment.Text), this.txtNuBill.Text, this.txtSymbolBill.Text, isReturnLine,
 								this.g_InvType, Commond.g_Client.WCF_IsCer(DataUserLogin.s_CompanyCode), Double.Parse(this.txtPhiVC.Text), this.g_list_VC,
 								this.g_TienThu, this.g_TienChi, Double.Parse(this.txtSOPrice.Text), Double.Parse(this.txtTongTienDaTraFFriend.Text),

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -407,9 +408,9 @@ namespace POSClient.Form
                     tran_type = "4";
                 }
 
-                // The return date is rebuilt as dd/MM/yyyy plus time and parsed with the current
-                // culture. If that parse fails, the current time is sent instead.
-                System.Data.DataTable _dt = Commond.g_Client.WCF_updateReturnSO(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, docEntry, tran_type, "N", this.txtToShopCode.Text, this.txtRemark.Text, DataUserLogin.s_Username, Commond.f_GetKeyNum(this.txtToShopCode.Text), 0, this.txtWarrantyNum.Text, DateTime.TryParse(this.dtpReturnDate.Value.Date.ToString("dd/MM/yyyy") + " " + this.dtpReturnDate.Value.ToString("HH:mm:ss"), out var date) ? date : System.DateTime.Now, double.Parse(this.txtTotalPriceCanPayment.Text), this.txtNuBill.Text, this.txtSymbolBill.Text, 0, this.g_InvType, Class.Commond.g_Client.WCF_IsCer(DataUserLogin.s_CompanyCode), double.Parse(this.txtPhiVC.Text), this.g_list_VC, this.g_TienThu, this.g_TienChi, double.Parse(this.txtSOPrice.Text), double.Parse(this.txtTongTienDaTraFFriend.Text), double.Parse(this.txtCriteriaPrice.Text), double.Parse(this.txtFxu.Text), double.Parse(this.txtPhi_BHDV.Text), double.Parse(this.txtTotalPrice.Text), double.Parse(this.txtTienNoCuoc.Text), int.Parse(this.g_Typecheck), g_pick, this.chkContractChecked.Checked ? "Y" : "N", "0", g_DocEntry_New, g_TienLineKoTra, g_TienLineDaTra, g_Is_XDCH);
+                // The return date is rebuilt as dd/MM/yyyy plus time and parsed in that same
+                // format, whatever the culture. If that parse fails, the current time is sent instead.
+                System.Data.DataTable _dt = Commond.g_Client.WCF_updateReturnSO(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, docEntry, tran_type, "N", this.txtToShopCode.Text, this.txtRemark.Text, DataUserLogin.s_Username, Commond.f_GetKeyNum(this.txtToShopCode.Text), 0, this.txtWarrantyNum.Text, DateTime.TryParseExact(this.dtpReturnDate.Value.Date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) + " " + this.dtpReturnDate.Value.ToString("HH:mm:ss", CultureInfo.InvariantCulture), "dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out var date) ? date : System.DateTime.Now, double.Parse(this.txtTotalPriceCanPayment.Text), this.txtNuBill.Text, this.txtSymbolBill.Text, 0, this.g_InvType, Class.Commond.g_Client.WCF_IsCer(DataUserLogin.s_CompanyCode), double.Parse(this.txtPhiVC.Text), this.g_list_VC, this.g_TienThu, this.g_TienChi, double.Parse(this.txtSOPrice.Text), double.Parse(this.txtTongTienDaTraFFriend.Text), double.Parse(this.txtCriteriaPrice.Text), double.Parse(this.txtFxu.Text), double.Parse(this.txtPhi_BHDV.Text), double.Parse(this.txtTotalPrice.Text), double.Parse(this.txtTienNoCuoc.Text), int.Parse(this.g_Typecheck), g_pick, this.chkContractChecked.Checked ? "Y" : "N", "0", g_DocEntry_New, g_TienLineKoTra, g_TienLineDaTra, g_Is_XDCH);
                 if (_dt != null && _dt.Rows.Count > 0)
                 {
                     // Only a Result of "1" counts as cancelled. The status becomes "C" and every
