@@ -2915,6 +2915,94 @@ namespace Program.Tests
             Assert.Contains("<TKKT>112</TKKT>", (string)Server.LastCall("pos", "WCF_AIO_ToDataTable")["param"]);
         }
 
+        [Fact]
+        public void AdvanceApprovalSendsEachLineWithItsOwnDescriptionAndPaymentSlip()
+        {
+            Relogin("10001", "pos123", dialog => dialog.Close());
+            // Advance 7002's approval (category 1) opened and its Hoàn tất pressed, its one line approved.
+            Timer timer = AnswerDialogs(dialog => Call(dialog, "btn_HoanTat_Click", dialog, EventArgs.Empty));
+            new POS324 { p_LoaiHienThi = "0" }.f_showform324("7002", 1, 0, "10001", "SH001", "W");
+            timer.Stop();
+
+            Assert.Contains("<Description>Sua may lanh quay thu ngan</Description><URCTDocEntry>PC7002</URCTDocEntry>",
+                (string)Server.LastCall("pos", "WCF_AdvancePayment_Approve_Finish")["ApprovalDetailXML"]);
+        }
+
+        [Fact]
+        public void ContractSerialSearchHandsOnTheImeiOfEachSerialTicked()
+        {
+            Relogin("10001", "pos123", dialog => dialog.Close());
+            // Contract 31's serial-managed item SP0001, two serials to give: its stock serials searched, both ticked and taken.
+            BindingList<POS376.DTO_DinhNghia_SanPham> items = new BindingList<POS376.DTO_DinhNghia_SanPham>
+            {
+                new POS376.DTO_DinhNghia_SanPham(0, "SP0001", "Dien thoai A10", "Y", 2, "SH001010", 12500000, 0, 0, "O10", 2500000, 11000000, 25000000, 3000000, 12, 0, 3000000, 12, 27500000, 10)
+            };
+            POS376_3 serials = new POS376_3();
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                Call(dialog, "btn_tim_Click", dialog, EventArgs.Empty);
+                foreach (POS376_3.ObjSerial serial in Field<BindingList<POS376_3.ObjSerial>>(dialog, "ListObjSerial")) serial.IsCheck = true;
+                Call(dialog, "btnFinish_Click", dialog, EventArgs.Empty);
+            });
+            Call(serials, "f_show_POS376_3", null, "SP0001", "Dien thoai A10", "SH001", new BindingList<POS376.DTO_DinhnNghia_Imei>(), items, 31);
+            timer.Stop();
+
+            Assert.Equal(new[] { "IMEI3101", "IMEI3102" }, serials.l_dt.Rows.Cast<DataRow>().Select(r => r["Imei"].ToString()));
+        }
+
+        [Fact]
+        public void VinamilkOrderReopenedSendsItsLinesWhenThePromotionsComeBack()
+        {
+            Ribb ribb = ShownMainWindow("10003", "pos789");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            Call(ribb, "btnCreateSO_ZENLARIX_ItemClick", ribb, null);
+            timer.Stop();
+            POSClient.POS220 order = ribb.MdiChildren.OfType<POSClient.POS220>().Single();
+            // Order 5012, whose one line is no gift (FREE01 0), opened; the promotions dialog gives back no promotion.
+            order.f_SetForm_FromPOS007("5012", "100001", "Tran Thi Binh", 0);
+            Call(order, "f_SetForm_FromPOS006", new BindingList<DTO_SaleOrderDetail>(), new BindingList<DTO_ListPromotions>());
+
+            DataTable saved = (DataTable)Server.LastCall("pos", "WCF_ZENLARIX_InsertSODetail_New")["tbl_SODetail"];
+            Assert.Equal(new[] { "SP0101" }, saved.Rows.Cast<DataRow>().Select(r => r["ItemCode"].ToString()));
+        }
+
+        [Fact]
+        public void ReturnCancelledOnAMonthFirstMachineSendsItsReturnDate()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnSearchSO_ItemClick", ribb, null);
+            POS007 search = ribb.MdiChildren.OfType<POS007>().Single();
+            Field<Control>(search, "txtCardCode").Text = "100102";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gvSOResult");
+            found.FocusedRowHandle = Enumerable.Range(0, found.RowCount).Single(i => "5004".Equals(found.GetRowCellValue(i, "DocNum")));
+            UltilEffect.g_Rib = ribb;   // the main window the order opens in, as its Load (dropped here) sets it
+            Call(search, "f_ChooseSO");
+            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            // Trả hàng of order 5004 on 5 December, the day the server gives, its return cancelled (Hủy) on a machine reading dates
+            // month first.
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            DateTime today = DataUserLogin.s_CurrentDate;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+            DataUserLogin.s_CurrentDate = new DateTime(2026, 12, 5, 10, 30, 0);
+            try
+            {
+                Timer timer = AnswerDialogs(dialog =>
+                {
+                    if (dialog is POS009) Call(dialog, "btnHuy_Click", dialog, EventArgs.Empty);
+                });
+                Call(order, "btnProductReturn_Click", order, EventArgs.Empty);
+                timer.Stop();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                DataUserLogin.s_CurrentDate = today;
+            }
+
+            Assert.Equal(new DateTime(2026, 12, 5, 10, 30, 0), (DateTime)Server.LastCall("pos", "WCF_updateReturnSO")["a_U_DateWarranty"]);
+        }
+
         /// <summary>Phân bổ tiền về opened from the menu, the transaction's code typed and rebate programme 1 ticked in the rebate picker (POS357_2) and chosen.</summary>
         static POS356_5 AllocationOfProgramme1(Ribb ribb, string transaction)
         {
