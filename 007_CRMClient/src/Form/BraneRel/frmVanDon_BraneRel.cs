@@ -171,7 +171,7 @@ namespace CRMClient.Form.BraneRel
             bccBarCode.Text = strSoVanDon;
             // The QR payload is four fields joined by '_': waybill number, converted weight,
             // creation time and receiving shop code.
-            string srtInfo = string.Format("{0}_{1}_{2}_{3}", strSoVanDon, strTrongLuongQuyDoi, dtmNgayTao.ToString("dd/MM/yyyy hh:mm:ss"), dt.Rows[0]["NoiNhan_Ma"].ToString());
+            string srtInfo = string.Format("{0}_{1}_{2}_{3}", strSoVanDon, strTrongLuongQuyDoi, dtmNgayTao.ToString("dd/MM/yyyy HH:mm:ss"), dt.Rows[0]["NoiNhan_Ma"].ToString());
             pb_QRCode.Text = srtInfo;
 
             lblInfoQRCode.Text = string.Format("Số vận đơn:\r\n{0}\r\nQuét mã QRcode bên cạnh để xác nhận giao hàng và nhận hàng ", strSoVanDon);
