@@ -99,6 +99,7 @@ namespace CRMClient.Form.Delivery {
                 ((System.Windows.Forms.Control)this.groupControl3).Text = "Danh Sách ở Shop";
                 ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewPhai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue.ToString() + "_gridviewPhai_ShopGiaoMayDi.xml");
                 ((System.Windows.Forms.Control)this.gcBenNhan).Visible = false;
+                ((System.Windows.Forms.Control)this.gcBenGiao).Visible = true;
                 ((System.Windows.Forms.Control)this.gcBenGiao).Width = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width / 2;
                 ((System.Windows.Forms.Control)this.gcGiaoNhan).Width = ((System.Windows.Forms.Control)this.gcBenGiao).Width;
                 // When the trimmed receipt box holds exactly this value, data comes from
@@ -592,6 +593,7 @@ namespace CRMClient.Form.Delivery {
                 ((System.Windows.Forms.Control)this.groupControl3).Text = "Danh Sách ở Shop";
                 ((DevExpress.XtraGrid.Views.Base.BaseView)this.gridviewPhai).RestoreLayoutFromXml(System.Windows.Forms.Application.StartupPath + "/LayoutGridViewBanGiao/" + ((DevExpress.XtraEditors.BaseEdit)this.ddlProcess).EditValue.ToString() + "_gridviewPhai_ShopNhanMayVe.xml");
                 ((System.Windows.Forms.Control)this.gcBenGiao).Visible = false;
+                ((System.Windows.Forms.Control)this.gcBenNhan).Visible = true;
                 ((System.Windows.Forms.Control)this.gcGiaoNhan).Width = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width / 2;
                 ((System.Windows.Forms.Control)this.gcBenNhan).Width = ((System.Windows.Forms.Control)this.gcGiaoNhan).Width;
                 ((DevExpress.XtraEditors.Repository.RepositoryItem)this.ddlDelivery.Properties).ReadOnly = true;
