@@ -24,36 +24,35 @@ namespace CRMClient.Form.Delivery
             switch (dsHTBG.Count)
             {
                 case 1:
-                    // A code is kept when ",code," occurs in "1,<nhavanchuyen>," or
-                    // "2,<nhavanchuyen>,". With nhavanchuyen "3,4" the strings are "1,3,4," and
-                    // "2,3,4,", so codes 3 and 4 match and 34 does not; the commas on both sides
-                    // stop partial matches. The join, split and int.Parse round trip builds a
-                    // List<int>. If no row matches, the joined string is empty, Split yields one
-                    // empty item, and int.Parse throws FormatException, which nothing in this
-                    // method catches.
-                    Lst_HTTT_HTGH = string.Join(",", listHTTT.Where(l => ("1," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")
-                        || ("2," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(',').Select(int.Parse).ToList();
+                    // A code is kept when ",code," occurs in ",1,<nhavanchuyen>," or
+                    // ",2,<nhavanchuyen>,". With nhavanchuyen "3,4" the strings are ",1,3,4," and
+                    // ",2,3,4,", so codes 1, 2, 3 and 4 match and 34 does not; the commas on both
+                    // sides stop partial matches. The join, split and int.Parse round trip builds
+                    // a List<int>. If no row matches, the joined string is empty and the list is
+                    // empty.
+                    Lst_HTTT_HTGH = string.Join(",", listHTTT.Where(l => (",1," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")
+                        || (",2," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
                     break;
                 case 2:
-                    Lst_HTTT_HTGH = string.Join(",", listHTTT.Where(l => ("1," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")
-                        || ("2," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(',').Select(int.Parse).ToList();
-                    Lst_HTTT = string.Join(",", listHTTT.Where(l => ("1," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")
-                        || ("2," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(',').Select(int.Parse).ToList();
+                    Lst_HTTT_HTGH = string.Join(",", listHTTT.Where(l => (",1," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")
+                        || (",2," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
+                    Lst_HTTT = string.Join(",", listHTTT.Where(l => (",1," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")
+                        || (",2," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
                     break;
                 case 3:
-                    Lst_HTTT_HTGH = string.Join(",", listHTTT.Where(l => ("1," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")
-                        || ("2," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(',').Select(int.Parse).ToList();
-                    Lst_HTTT = string.Join(",", listHTTT.Where(l => ("1," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")
-                        || ("2," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(',').Select(int.Parse).ToList();
-                    Lst_NVC = string.Join(",", listHTTT.Where(l => ("1," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")
-                        || ("2," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(',').Select(int.Parse).ToList();
+                    Lst_HTTT_HTGH = string.Join(",", listHTTT.Where(l => (",1," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")
+                        || (",2," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
+                    Lst_HTTT = string.Join(",", listHTTT.Where(l => (",1," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")
+                        || (",2," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
+                    Lst_NVC = string.Join(",", listHTTT.Where(l => (",1," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")
+                        || (",2," + nhavanchuyen + ",").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
 
                     break;
                 case 4:
-                    Lst_HTTT_HTGH = string.Join(",", listHTTT.Where(l => (",1,2,5,").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(',').Select(int.Parse).ToList();
-                    Lst_HTTT = string.Join(",", listHTTT.Where(l => (",1,2,5,").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(',').Select(int.Parse).ToList();
-                    Lst_NVC = string.Join(",", listHTTT.Where(l => (",1,2,5,").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(',').Select(int.Parse).ToList();
-                    Lst_HTGH = string.Join(",", listHTTT.Where(l => (",1,3,").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(',').Select(int.Parse).ToList();
+                    Lst_HTTT_HTGH = string.Join(",", listHTTT.Where(l => (",1,2,5,").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
+                    Lst_HTTT = string.Join(",", listHTTT.Where(l => (",1,2,5,").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
+                    Lst_NVC = string.Join(",", listHTTT.Where(l => (",1,2,5,").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
+                    Lst_HTGH = string.Join(",", listHTTT.Where(l => (",1,3,").Contains("," + l.Field<int>("MaHinhThucTT") + ",")).Select(l => l.Field<int>("MaHinhThucTT")).ToList()).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
                     break;
             }
             // Intersect also drops duplicate codes, but the else branch returns Lst_HTTT_HTGH as
