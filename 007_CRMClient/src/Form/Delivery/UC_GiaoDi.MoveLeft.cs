@@ -201,7 +201,7 @@ namespace CRMClient.Form.Delivery
                                     //ket hop 2 list
                                     lstPhai = lstPhai.Where(fg => fg.SoKien == "Chưa có").ToList();
                                     lstTrai = lstTrai.Concat(lstChuyenVe).OrderBy(x => x.NoiNhan).ToList();
-                                    LoadDuLieuTrai();
+                                    gridControlTrai.DataSource = lstTrai.OrderBy(x => x.MaPhieuBH).ToList();
                                     var giaoDiDongKien = new GiaoDi();
                                     var giaoDiTatCa = new GiaoDi();
                                     foreach (var item in lstChuyenVe)
@@ -223,10 +223,10 @@ namespace CRMClient.Form.Delivery
                                             }
                                         }
                                     }
-                                    // The list is rebuilt from G_ListDongKien and G_ListGiaoDi
-                                    // only. The moved slips drop out because they were taken out
-                                    // of G_ListDongKien above.
-                                    G_ListTatCa = G_ListDongKien.Concat(G_ListGiaoDi).ToList();
+                                    // The list is rebuilt in the order not packed, packed, sent
+                                    // out. The moved slips drop out because they were taken out of
+                                    // G_ListDongKien above.
+                                    G_ListTatCa = G_ListChuaDongKien.Concat(G_ListDongKien.Concat(G_ListGiaoDi).ToList()).ToList();
 
                                     gridControlPhai.BeginUpdate();
                                     gridControlPhai.DataSource = G_ListTatCa.OrderByDescending(x => x.NgayTao).ToList();
