@@ -403,16 +403,16 @@ namespace CRMClient.Form.Delivery
 
 
                                     //Cập nhật lại sau giao đi
-                                    G_ListTatCa = G_ListDongKien.Concat(G_ListGiaoDi).ToList();
+                                    G_ListTatCa = G_ListChuaDongKien.Concat(G_ListDongKien.Concat(G_ListGiaoDi).ToList()).ToList();
                                     #endregion
 
                                     List<string> l_string = listtamphai.Select(x => x.MaPhieuBH).ToList();
                                     listTangHienTai = listgiaodi.Where(p => l_string.Contains(p.MaPhieuBH)).ToList();
                                     listgiaodi = listTangHienTai.Concat(listtamphai).OrderBy(x => x.NoiNhan).ToList();
                                     gridControlPhai.BeginUpdate();
-                                    // A new sorted list is bound so the grid shows packed and
-                                    // handed-over rows ordered by creation time. BeginUpdate and
-                                    // EndUpdate make it repaint once.
+                                    // A new sorted list is bound so the grid shows unpacked,
+                                    // packed and handed-over rows ordered by creation time.
+                                    // BeginUpdate and EndUpdate make it repaint once.
                                     gridControlPhai.DataSource = G_ListTatCa.OrderBy(x => x.NgayTao).ToList();
                                     gridControlPhai.EndUpdate();
                                     btnGiaoNhanXN.Enabled = true;
