@@ -608,8 +608,8 @@ namespace CRMClient.Form.Delivery
 
                         btnTraKhongBaoHanh.Enabled = Phanquyenbuttiontrakhongbaohanh();
 
-                        // isshop 3 is view-only, but the blocks below still re-enable save for
-                        // CSKH and set the print buttons again.
+                        // isshop 3 is view-only, but the block below still re-enables save for
+                        // CSKH.
                         if (isshop == 3)
                         {
                             btnSave.Enabled = false;
@@ -623,12 +623,13 @@ namespace CRMClient.Form.Delivery
                         if (IsCSKH)
                             btnSave.Enabled = true;
 
-                        // This block sets the receipt and SO invoice buttons last, so completion
-                        // status alone decides them apart from the IsPhieuAo rule.
+                        // A ticket not completed can print its receipt unless the user is
+                        // view-only (isshop 3), and its SO invoice as Phanquyenbuttioninhoadonso
+                        // allows; the IsPhieuAo rule below still applies.
                         if (!TrangThaiHoanTat)
                         {
-                            btnPrintReceipt.Enabled = true;
-                            btnInHoaDonSO.Enabled = true;
+                            btnPrintReceipt.Enabled = isshop != 3;
+                            btnInHoaDonSO.Enabled = Phanquyenbuttioninhoadonso();
                         }
                         else
                         {
