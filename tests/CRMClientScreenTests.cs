@@ -598,6 +598,112 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ShopSendTicketWaitingToBePackedStaysRightWhenAParcelIsUnpacked()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnShopGiaoDi").PerformClick();
+            UC_GiaoDi screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<UC_GiaoDi>().Single();
+            DevExpress.XtraGrid.Views.Grid.GridView left = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewTrai"), right = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewPhai");
+            Func<DevExpress.XtraGrid.Views.Grid.GridView, List<string>> tickets = view => Enumerable.Range(0, view.RowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, "MaPhieuBH"))).ToList();
+            // Qua trái's question is answered OK.
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate { Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible)?.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("OK"))?.PerformClick(); };
+            timer.Start();
+
+            // 100232 moved right and unticked there, then 100231's parcel 7001 unpacked by Qua trái: 100232 still waits right and 100231 goes left, where 100232 left the right grid and was listed left again.
+            Field<SimpleButton>(screen, "btnHienThi").PerformClick();
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selTrai").SelectRow(tickets(left).IndexOf("100232"), true);
+            Field<SimpleButton>(screen, "btnQuaPhai").PerformClick();
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selPhai").SelectRow(tickets(right).IndexOf("100232"), false);
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selPhai").SelectRow(tickets(right).IndexOf("100231"), true);
+            Field<SimpleButton>(screen, "btnQuaTrai").PerformClick();
+            timer.Stop();
+            Assert.Equal("7001|", Server.LastCall("crm", "f_RaKien")["ListMaBBBG"]);
+            Assert.Equal(new[] { "100232 Chưa có" }, Enumerable.Range(0, right.RowCount).Select(r => right.GetRowCellValue(r, "MaPhieuBH") + " " + right.GetRowCellValue(r, "SoKien")));
+            Assert.Equal(new[] { "100231", "100237" }, tickets(left).OrderBy(t => t));
+        }
+
+        [Fact]
+        public void ShopSendTicketWaitingToBePackedStaysRightWhenAParcelIsHandedOver()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnShopGiaoDi").PerformClick();
+            UC_GiaoDi screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<UC_GiaoDi>().Single();
+            DevExpress.XtraGrid.Views.Grid.GridView left = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewTrai"), right = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewPhai");
+            Func<DevExpress.XtraGrid.Views.Grid.GridView, List<string>> tickets = view => Enumerable.Range(0, view.RowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, "MaPhieuBH"))).ToList();
+            // Giao đi's questions are answered Yes and OK.
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate { Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible)?.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes") || b.Text.Contains("OK"))?.PerformClick(); };
+            timer.Start();
+
+            // 100232 moved right and unticked there, then 100231's parcel 7001 handed over: 100232 still waits right, where it left the right grid.
+            Field<SimpleButton>(screen, "btnHienThi").PerformClick();
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selTrai").SelectRow(tickets(left).IndexOf("100232"), true);
+            Field<SimpleButton>(screen, "btnQuaPhai").PerformClick();
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selPhai").SelectRow(tickets(right).IndexOf("100232"), false);
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selPhai").SelectRow(tickets(right).IndexOf("100231"), true);
+            Field<LookUpEdit>(screen, "cboDonViGiaoNhan").EditValue = "S";
+            Field<TextEdit>(screen, "txtNguoiNhan").Text = "30001";
+            Field<SimpleButton>(screen, "btnGiaoNhanXN").PerformClick();
+            timer.Stop();
+            Assert.Equal(2, Server.LastCall("crm", "f_BanGiao_CapNhatTrangThai")["Action"]);
+            Assert.Contains("100232", tickets(right));
+        }
+
+        [Fact]
+        public void HandoverStepTwoAfterStepOneShowsTheReceivingSide()
+        {
+            // Bàn Giao, opened as its handler opens it: no menu item calls that handler.
+            MainForm main = SignInDispatcher();
+            typeof(MainForm).GetMethod("btnBanGiao_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, null });
+            DeliveryUC screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<DeliveryUC>().Single();
+
+            // Step 1, then step 2: the receiving side shows, where step 1 had hidden it and both sides stayed hidden; step 1 again shows the delivering side.
+            Field<LookUpEdit>(screen, "ddlProcess").EditValue = 1;
+            Field<LookUpEdit>(screen, "ddlProcess").EditValue = 2;
+            Assert.True(Field<GroupControl>(screen, "gcBenNhan").Visible);
+            Assert.False(Field<GroupControl>(screen, "gcBenGiao").Visible);
+            Field<LookUpEdit>(screen, "ddlProcess").EditValue = 1;
+            Assert.True(Field<GroupControl>(screen, "gcBenGiao").Visible);
+        }
+
+        [Fact]
+        public void ShopSendPaymentChoiceForOneHandoverFormKeepsCodesOneAndTwo()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnShopGiaoDi").PerformClick();
+            UC_GiaoDi screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<UC_GiaoDi>().Single();
+            System.Data.DataTable methods = new System.Data.DataTable();
+            methods.Columns.Add("MaHinhThucTT", typeof(int));
+            foreach (int code in new[] { 1, 2, 5 }) methods.Rows.Add(code);
+
+            // Codes 1, 2 and 5 with carrier codes "3,4": 1 and 2 are kept, where none was and int.Parse threw on the empty list.
+            Assert.Equal(new[] { 1, 2 }, screen.LoadComBo(new List<string> { "10" }, methods.Rows.Cast<System.Data.DataRow>().ToList(), "3,4"));
+        }
+
+        [Fact]
+        public void TicketOfAnotherEmployeeOpenedByTheDispatcherPrintsNothing()
+        {
+            frmQuanLyPhieuBaoHanh ticket = SearchTicket(SignInDispatcher(), "100231");
+
+            // 100231, 20001's ticket not completed, is view-only for the dispatcher 20002: neither the receipt nor the SO invoice prints, where both were enabled again.
+            Assert.Equal(3, Field<int>(ticket, "isshop"));
+            Assert.False(Field<SimpleButton>(ticket, "btnPrintReceipt").Enabled);
+            Assert.False(Field<SimpleButton>(ticket, "btnInHoaDonSO").Enabled);
+        }
+
+        [Fact]
+        public void WaybillMadeInTheAfternoonCarriesItsHourOnTheTwentyFourHourClockInItsQrCode()
+        {
+            SignInDispatcher();
+            System.Data.DataTable waybill = new System.Data.DataTable();
+            string[] columns = { "NoiGiao_Ma", "NoiGiao_Ten", "DiaChiGiao", "NhaVanChuyen", "SoDienThoaiGiao", "NoiNhan_Ma", "NoiNhan_Ten", "DiaChiNhan", "SoDienThoaiNhan", "MaDichVu", "TongSoKien", "TrongLuongSELLENO", "EmployeeCode", "EmployeeName", "MaBBBG", "NoiDung", "TenVietTatHTTT", "SoVanDon", "MaNguoiGui", "TenNguoiGui", "NgayTao" };
+            foreach (string column in columns) waybill.Columns.Add(column);
+            waybill.Rows.Add("SH002", "Shop Quan 3", "12 Le Loi, Quan 1", "BG", "0283000003", "TTBH01", "TTBH Ho Chi Minh", "100 Cach Mang Thang 8, Quan 3", "0283000001", "10", "1", "1.5", "30001", "Nguyen Van Giao", "7001", "Dien thoai", "NN", "VD0001", "20002", "Pham Thi Dung", "2026-12-21 15:30:00");
+
+            // Made at 15:30, its QR code reads 15:30:00, where it read 03:30:00, a morning time.
+            frmVanDon_BraneRel report = new frmVanDon_BraneRel(waybill, new DevExpress.XtraPrinting.PrintingSystem(), 2);
+            Assert.Equal("VD0001_1.5_21/12/2026 15:30:00_TTBH01", Field<DevExpress.XtraReports.UI.XRBarCode>(report, "pb_QRCode").Text);
+        }
+
+        [Fact]
         public void WaybillsPackCountUpdatedIsReadByTheNextSearch()
         {
             Field<BarItem>(SignInDispatcher(), "btnTimKiemVanDon").PerformClick();
