@@ -175,7 +175,7 @@ namespace POSClient
             {
                 // The outer loop reads Count on every pass, and groups appended inside it are
                 // added to this same list, so each new group is also visited and split again if it
-                // is still over the limit.
+                // is still over the limit. A group of one item stays as it is, even over the limit.
                 for (int i = 0; i < g_ListSplitSOTooLong[k].Count; i++)
                 {
                     while (true)
@@ -186,7 +186,7 @@ namespace POSClient
                         {
                             SumLine_In_Invoice_Of_Item += itemTemp.Line_In_Invoice_Of_Item;
                         }
-                        if (SumLine_In_Invoice_Of_Item <= a_Invoice_Limit_Line)
+                        if (SumLine_In_Invoice_Of_Item <= a_Invoice_Limit_Line || g_ListSplitSOTooLong[k].Count == 1)
                         {
                             break;
                         }
@@ -196,7 +196,7 @@ namespace POSClient
                             int LimitLines = 0;
                             // The first item is always moved, even if its own count exceeds the
                             // limit. Each pass therefore removes at least one item, and the loop
-                            // ends at the latest when the group is empty and sums to 0.
+                            // ends at the latest when the group is left with one item.
                             LimitLines = g_ListSplitSOTooLong[k][0].Line_In_Invoice_Of_Item;
                             tempList.Add(new DTO_SaleOrderDetail(g_ListSplitSOTooLong[k][0].ItemCode, g_ListSplitSOTooLong[k][0].ItemName, g_ListSplitSOTooLong[k][0].Serial, g_ListSplitSOTooLong[k][0].HasSerial, g_ListSplitSOTooLong[k][0].Price, g_ListSplitSOTooLong[k][0].Discount, g_ListSplitSOTooLong[k][0].DiscountInShop, g_ListSplitSOTooLong[k][0].Inventory, g_ListSplitSOTooLong[k][0].LocationCode, g_ListSplitSOTooLong[k][0].Quantity, g_ListSplitSOTooLong[k][0].TotalPrice, g_ListSplitSOTooLong[k][0].Unit, g_ListSplitSOTooLong[k][0].Warranty, g_ListSplitSOTooLong[k][0].TGBH, g_ListSplitSOTooLong[k][0].TaxPercent, g_ListSplitSOTooLong[k][0].TaxPrice, g_ListSplitSOTooLong[k][0].InvntItem, g_ListSplitSOTooLong[k][0].IsPromotion, g_ListSplitSOTooLong[k][0].TaxRate, g_ListSplitSOTooLong[k][0].ToWarehouseCode, g_ListSplitSOTooLong[k][0].FIFO, g_ListSplitSOTooLong[k][0].LineID, g_ListSplitSOTooLong[k][0].Line_In_Invoice_Of_Item, "", "", 0, false, false, "", "", "", "", "", "", "", 0, "", "", 1, 1, 1, "", "", ""));
                             // The copy is taken before the item is marked, so the new invoice

@@ -211,7 +211,7 @@ namespace POSClient
                 for (int column_index = 0; column_index < g_ListSplitSOTooLong[row_index].Count; column_index++)
                 {
                     // Each pass splits off one new invoice, until the group fits within
-                    // a_Invoice_Limit_Line.
+                    // a_Invoice_Limit_Line or holds one item.
                     while (true)
                     {
                         int tong_so_dong = 0;
@@ -221,8 +221,8 @@ namespace POSClient
                             tong_so_dong += dr.Line_In_Invoice_Of_Item;
                         }
                         // break leaves only the while. The for on column_index then moves on, and
-                        // its later steps find the group already fitting.
-                        if (tong_so_dong <= a_Invoice_Limit_Line)
+                        // its later steps find the group already fitting or of one item.
+                        if (tong_so_dong <= a_Invoice_Limit_Line || g_ListSplitSOTooLong[row_index].Count == 1)
                         {
                             break;
                         }
