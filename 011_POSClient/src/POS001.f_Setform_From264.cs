@@ -34,7 +34,7 @@ namespace POSClient
                 // ToList takes a copy first, because removing from g_ListSODetail while
                 // enumerating a live Where over it would throw. These lines are not put back
                 // anywhere in this method, and the snapshot below is taken after their removal.
-                List<Class.DTO_SaleOrderDetail> ls_ListSODetail = g_ListSODetail.Where(p => p.CoSerialDungChung.Equals("Y")).ToList();
+                List<Class.DTO_SaleOrderDetail> ls_ListSODetail = g_ListSODetail.Where(p => "Y".Equals(p.CoSerialDungChung)).ToList();
 
                 foreach (Class.DTO_SaleOrderDetail lc_item in ls_ListSODetail)
                 {
@@ -55,7 +55,7 @@ namespace POSClient
                 // out lines with HoldItemFree "1", FreeItems set and an empty IDFormDTM. The grid
                 // is rebuilt from this snapshot after the payment and print screens, so changes
                 // made to g_ListSODetail in between do not survive.
-                foreach (Class.DTO_SaleOrderDetail lc_item in g_ListSODetail.Where(p => !(p.HoldItemFree.Equals("1")
+                foreach (Class.DTO_SaleOrderDetail lc_item in g_ListSODetail.Where(p => !("1".Equals(p.HoldItemFree)
                 && !p.FreeItems.Equals("")
                  && p.IDFormDTM.Equals(""))).ToList())
                 {
@@ -110,7 +110,7 @@ namespace POSClient
                      // This runs after the snapshot. Whatever it changes in g_ListSODetail is used
                      // for splitting and payment but is not in g_ListSODetailTemp.
                      f_SplitEmptyPromotion(g_ListSODetail,g_DocType,g_DocStatus);
-                if (g_ListSODetail.Where(p => p.CoSerialDungChung.Equals("Y")).Any())
+                if (g_ListSODetail.Where(p => "Y".Equals(p.CoSerialDungChung)).Any())
                 {
                
                     // There is one group per item code with no line limit. GroupBy keeps the order
@@ -350,10 +350,10 @@ namespace POSClient
                     {
                         // The deposit difference is given to groups in order. A group whose
                         // rounded total covers the remaining difference takes all of it, and the
-                        // remainder drops to 0. A smaller group gets the difference minus its own
-                        // total, and the remainder is left unchanged. Example with a difference of
-                        // 500 and groups of 300 then 800: the first gets 200, the second gets 500,
-                        // and any later group gets 0.
+                        // remainder drops to 0. A smaller group takes its own total, which comes
+                        // off the remainder. Example with a difference of 500 and groups of 300
+                        // then 800: the first gets 300, the second gets 200, and any later group
+                        // gets 0.
                         if (Math.Round(ld_TotalPrice) >= ld_Dplt)
                         {
                             ld_Dplt_Local = ld_Dplt;
@@ -361,7 +361,8 @@ namespace POSClient
                         }
                         else
                         {
-                            ld_Dplt_Local = ld_Dplt - (Math.Round(ld_TotalPrice));
+                            ld_Dplt_Local = Math.Round(ld_TotalPrice);
+                            ld_Dplt -= ld_Dplt_Local;
                         }
                     }
 
