@@ -3979,6 +3979,64 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AutoSplitOfAGroupOfOneLineOverTheInvoiceLimitEndsWithTheLineInAnInvoiceOfItsOwn()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            Call(ribb, "mnBanHang_ItemClick", ribb, null);
+            timer.Stop();
+            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            // Tự tách on A5 (10 lines an invoice) of an order whose second item, a group of its own, is one line of 20 phones: its 20 IMEIs take 9 lines.
+            string imeis = string.Join(", ", Enumerable.Range(1, 20).Select(i => "35123456789" + i.ToString("0000")));
+            BindingList<BindingList<DTO_SaleOrderDetail>> groups = Field<BindingList<BindingList<DTO_SaleOrderDetail>>>(order, "g_ListSplitSOTooLong");
+            groups.Add(new BindingList<DTO_SaleOrderDetail> { new DTO_SaleOrderDetail("SP0001", "Dien thoai A10", imeis, "Y", 11809091, 0, 0, 20, "SH001010", 20, 259800000, "Cai", "12 thang", 12, "10", 23618182, 'Y', false, 10, "", false, 1) });
+            System.Threading.Thread split = new System.Threading.Thread(() => Call(order, "f_Split_SO_Too_Long_2", 10, 40, new BindingList<DTO_SaleOrderDetail>()));
+            split.Start();
+            bool ended = split.Join(TimeSpan.FromSeconds(5));
+            if (!ended) split.Abort();
+
+            Assert.True(ended);
+            Assert.Equal(imeis, Assert.Single(Assert.Single(groups)).Serial);
+        }
+
+        [Fact]
+        public void DepositChangeOfAnOrderOfTwoInvoicesGivesThemTheDifferenceTakenOnce()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            UltilEffect.g_Rib = ribb;
+            Call(ribb, "mnHocTien_ItemClick", ribb, null);
+            POS264 money = ribb.MdiChildren.OfType<POS264>().Single();
+            // Order 5003 opened as Xác nhận tiền opens it, its details changed after a deposit (Trả cọc): four phones on A5, 3 lines each, so
+            // invoices of 3 phones (38,970,000) and 1 (12,990,000); 45,000,000 taken.
+            POSClient.POS001 order = new POSClient.POS001();
+            order.f_Load();
+            order.f_SetForm_FromPOS007("5003", "", "", 0, false);
+            BindingList<DTO_SaleOrderDetail> lines = Field<BindingList<DTO_SaleOrderDetail>>(order, "g_ListSODetail");
+            DTO_SaleOrderDetail phone = lines.Single(l => l.ItemCode == "SP0001");
+            lines.Clear();
+            foreach (string imei in new[] { "IMEI0002", "IMEI0003", "IMEI0004", "IMEI0005" })
+            {
+                DTO_SaleOrderDetail line = (DTO_SaleOrderDetail)Call(phone, "MemberwiseClone");
+                line.Serial = imei;
+                lines.Add(line);
+            }
+            Field<RadioButton>(order, "rbSplitA5").Checked = true;
+            typeof(POSClient.POS001).GetField("g_ThayDoiChiTiet_DatCoc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(order, "1");
+            Field<Control>(order, "txtPriceHasTaken").Text = "45000000";
+            Field<Control>(order, "txtTotalPriceDeposit").Text = "0";
+            List<double> deposits = null;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS083) deposits = Field<BindingList<DTO_InputInvoice>>(dialog, "g_ListInputInv").Select(i => i.DepositPrice).ToList();
+            });
+            order.f_Setform_From264(money, "5003/5003");
+            timer.Stop();
+
+            // The first invoice is paid in full by the difference, the second takes what is left of it.
+            Assert.Equal(new[] { 38970000d, 6030000d }, deposits);
+        }
+
+        [Fact]
         public void ServiceOrderSplitInThreeInvoicesMakesTheThirdOrderOfItsOwnLineAlone()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
