@@ -1485,7 +1485,7 @@ namespace Program.Tests
             Ribb ribb = ShownMainWindow("10001", "pos123");
             POS170 promotion = new POS170();
             ribb.f_Choose_Menu(promotion);
-            Field<Control>(promotion, "txtCTKM_Code").Text = "8601";
+            Field<Control>(promotion, "txtCTKM_Code").Text = "8690";
             Call(promotion, "btnUpdate_Click", promotion, EventArgs.Empty);
 
             Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("CTKM đã hoàn tất, không được cập nhật"));
