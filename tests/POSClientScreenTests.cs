@@ -1177,6 +1177,12 @@ namespace Program.Tests
                 Call(images, "btnSend_Click", images, EventArgs.Empty);
                 Assert.Equal(File.ReadAllBytes(picture), File.ReadAllBytes(Path.Combine(served, "POS_TraGop/5002/CMND.jpg")));
                 Assert.Equal("5002/CMND.jpg", Server.LastCall("pos", "WCF_Update_ImgPath_TraGop")["a_ImgPath_MtCMND"]);
+                // Its customer picture, on the server, deleted (then another picked): the order's customer picture (7) is cleared, not the second bank's ID card front (5).
+                Timer timer = AnswerYes();
+                CRMClientScreenTests.Pick(picture);
+                Call(images, "btnImgPath_Customer_Inline_ButtonPressed", images, null);
+                timer.Stop();
+                Assert.Equal("7", Server.LastCall("pos", "WCF_Delete_ImgPath_TraGopTanTay")["a_Type"]);
 
                 // POS234: the customer's voucher shows its item's picture, fetched from the server.
                 POS234 vouchers = new POS234();

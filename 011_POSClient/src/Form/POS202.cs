@@ -1218,7 +1218,7 @@ namespace POSClient.Form
 
                     //Update database
                     DataTable dt = Commond.g_Client.WCF_Delete_ImgPath_TraGopTanTay(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, g_listResult[gvResult.FocusedRowHandle].DocEntry,
-                        "5");
+                        "7");
                 }
                 else
                 {
