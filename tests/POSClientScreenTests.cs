@@ -1887,6 +1887,25 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TransportSlipOpenedFromTheSlipSearchIsNotCoveredByTheWaitForm()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            bool? waiting = null;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS150) waiting = Application.OpenForms.OfType<DevExpress.XtraWaitForm.WaitForm>().Any();
+            });
+            // POS151's Chi tiết of slip 7001 opens POS150 with no wait form left over it.
+            Call(ribb, "mniTimKiemChungTuVanChuyen_ItemClick", ribb, null);
+            POS151 slips = ribb.MdiChildren.OfType<POS151>().Single();
+            Call(slips, "btnSearch_Click", slips, EventArgs.Empty);
+            Field<GridView>(slips, "gvResult").FocusedRowHandle = 0;
+            Call(slips, "btnDetail_Click", slips, EventArgs.Empty);
+            timer.Stop();
+            Assert.False(waiting);
+        }
+
+        [Fact]
         public void CardPaymentFromThuTienAddsTheCardLineAndHandsItBackToThePayment()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

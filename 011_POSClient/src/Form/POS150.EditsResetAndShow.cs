@@ -484,8 +484,8 @@ namespace POSClient.Form
                     // The pack count cannot be edited for an order in status F.
                     txtNoPack.Enabled = false;
                 }
-                // ShowDialog blocks until the form closes, so the finally block runs only after
-                // that.
+                // ShowDialog blocks until the form closes, so the wait form is closed before it.
+                UltilEffect.f_Close_WaitForm();
                 ShowDialog();
             }
             catch (Exception ex)
