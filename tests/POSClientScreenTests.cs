@@ -1906,6 +1906,23 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ExclusionListEmptiedIsSavedEmpty()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS250)) return;
+                // Its one item, SP0005, deleted, Lưu sends the list with no item.
+                Field<GridView>(dialog, "gvItemCodeList").FocusedRowHandle = 0;
+                Call(dialog, "btnDel_ButtonClick", dialog, null);
+                Call(dialog, "btnSave_Click", dialog, EventArgs.Empty);
+            });
+            Call(ribb, "btnLoaiTruMSP150Ngay_ItemClick", ribb, null);
+            timer.Stop();
+            Assert.Equal("", Server.LastCall("pos", "WCF_BannedItemCode150_Save")["a_XMLString"]);
+        }
+
+        [Fact]
         public void CardPaymentFromThuTienAddsTheCardLineAndHandsItBackToThePayment()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -162,15 +162,11 @@ namespace POSClient.Form
                     xmlIn += @"<FirmCode>" + SecurityElement.Escape(i.Nhan) + "</FirmCode>";
                     xmlIn += @"</ItemCodeList>";
                 }
-                // With no rows, xmlIn stays empty and no save call is made, so the service is
-                // never sent an empty list.
-                if (!string.IsNullOrEmpty(xmlIn))
-                {
-                    DataTable dt = Commond.g_Client.WCF_BannedItemCode150_Save(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, xmlIn, DataUserLogin.s_Username);
-                    // The reply's first row carries the message to show; Result "1" is passed as
-                    // the success flag of the notification.
-                    UltilEffect.f_Notify(dt.Rows[0]["Msg"].ToString(), dt.Rows[0]["Result"].ToString().Equals("1"));
-                }
+                // With no rows, xmlIn stays empty and the empty list is saved.
+                DataTable dt = Commond.g_Client.WCF_BannedItemCode150_Save(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, xmlIn, DataUserLogin.s_Username);
+                // The reply's first row carries the message to show; Result "1" is passed as
+                // the success flag of the notification.
+                UltilEffect.f_Notify(dt.Rows[0]["Msg"].ToString(), dt.Rows[0]["Result"].ToString().Equals("1"));
             }
             catch (Exception ex)
             {
