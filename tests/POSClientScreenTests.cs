@@ -482,6 +482,90 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void OtherIssueRaisedAboveTheStockIsRefusedBeforeItsSlipIsRewritten()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnxuatkho_ItemClick", ribb, null);
+            POS066 issue = ribb.MdiChildren.OfType<POS066>().Single();
+            GridView lines = Field<GridView>(issue, "grvSOItem");
+            // SP0002 typed into the entry row, Enter, taking SH001-01 (23 in stock) from the stock list (POS044); account 6328, department KD; Lưu.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POSClient.Form.FormCon.POS044) Call(dialog, "btnChon_Click", dialog, EventArgs.Empty);
+            });
+            lines.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle;
+            lines.FocusedColumn = lines.Columns["ItemCode"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "SP0002";
+            Call(issue, "repositoryItemButtonEditMa_SP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            lines.CloseEditor();
+            lines.SetRowCellValue(lines.FocusedRowHandle, "U_AccCode", "6328");
+            lines.SetRowCellValue(lines.FocusedRowHandle, "OcrCode_PB", "KD");
+            Field<Control>(issue, "btnSaveSO").Focus();
+            Application.DoEvents();
+            Call(issue, "btnSaveSO_Click", issue, EventArgs.Empty);
+            // 24 of it, more than the stock holds; Cập nhật is refused before the slip's header and lines are touched.
+            lines.SetRowCellValue(0, "Quantity", 24);
+            Call(issue, "btnSaveSO_Click", issue, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Số lượng xuất vượt tồn kho"));
+            Assert.Null(Server.LastCall("pos", "WCF_IXVETEC_UpdateOWTQ"));
+        }
+
+        [Fact]
+        public void ReceiptEntryRowAddedAfterAnEarlierOrderIsDeletedHoldsNoOtherOrdersPayment()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnThuTienGARDANIX_ItemClick", ribb, null);
+            POS099 receipts = ribb.MdiChildren.OfType<POS099>().Single();
+            // Tìm kiếm lists 8801 and 8802, each paid in cash its total, then the entry row; 8801 is deleted, and Enter adds the entry row anew.
+            Call(receipts, "btnSearch_Click", receipts, EventArgs.Empty);
+            GridView rows = Field<GridView>(receipts, "gvResult");
+            rows.FocusedRowHandle = 0;
+            Call(receipts, "btnDeleteInLine_ButtonPressed", receipts, null);
+            Call(receipts, "gvResult_KeyDown", receipts, new KeyEventArgs(Keys.Enter));
+
+            // The entry row, focused, holds no cash: 8802's 1,200,000 stays 8802's.
+            Assert.Equal(1, rows.FocusedRowHandle);
+            Assert.Equal("0", Field<Control>(receipts, "txtCash").Text);
+        }
+
+        [Fact]
+        public void ReturnBlockTheServerDoesNotTakeIsNotReportedSavedNorOpenedToFinish()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnChanDoiTra_ItemClick", ribb, null);
+            POS125 blocks = ribb.MdiChildren.OfType<POS125>().Single();
+            // The blank line takes SP0005, whose batch the server does not take (KQ 0); Lưu, its question answered Yes.
+            Field<GridView>(blocks, "gvDetails").SetRowCellValue(0, "ItemCode", "SP0005");
+            int shown = Commond.g_List_Notification_History.Count;
+            Timer timer = AnswerDialogs(dialog => { if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick(); });
+            Call(blocks, "btnSave_Click", blocks, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Contains(Commond.g_List_Notification_History.Skip(shown), n => n.Content.EndsWith("Lưu thông tin thất bại!"));
+            Assert.DoesNotContain(Commond.g_List_Notification_History.Skip(shown), n => n.Content.EndsWith("Lưu thành công!"));
+            Assert.False(Field<Control>(blocks, "btnFinish").Enabled);
+        }
+
+        [Fact]
+        public void AccessoryWarrantyHistoryShowsEachPriceInItsOwnColumn()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnBaoHanhPK_ItemClick", ribb, null);
+            POS134 warranty = ribb.MdiChildren.OfType<POS134>().Single();
+            // Lịch sử bảo hành phụ kiện, Tìm kiếm: ticket 8501, the cable sent in sold at 150,000 (MoneyN), the one given priced 190,000 (MoneyX).
+            Field<ComboBox>(warranty, "cbbLoaiTimKiem").SelectedIndex = 1;
+            Call(warranty, "btnSearch_Click", warranty, EventArgs.Empty);
+            GridView found = Field<GridView>(warranty, "gv_TimLichSuBH");
+
+            Assert.Equal(150000d, found.GetRowCellValue(0, "MoneyN"));
+            Assert.Equal(190000d, found.GetRowCellValue(0, "MoneyX"));
+        }
+
+        [Fact]
         public void SaleFinishedOnAPaperInvoiceListsItsInvoiceOnceInThePrintCentre()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -1093,6 +1177,12 @@ namespace Program.Tests
                 Call(images, "btnSend_Click", images, EventArgs.Empty);
                 Assert.Equal(File.ReadAllBytes(picture), File.ReadAllBytes(Path.Combine(served, "POS_TraGop/5002/CMND.jpg")));
                 Assert.Equal("5002/CMND.jpg", Server.LastCall("pos", "WCF_Update_ImgPath_TraGop")["a_ImgPath_MtCMND"]);
+                // Its customer picture, on the server, deleted (then another picked): the order's customer picture (7) is cleared, not the second bank's ID card front (5).
+                Timer timer = AnswerYes();
+                CRMClientScreenTests.Pick(picture);
+                Call(images, "btnImgPath_Customer_Inline_ButtonPressed", images, null);
+                timer.Stop();
+                Assert.Equal("7", Server.LastCall("pos", "WCF_Delete_ImgPath_TraGopTanTay")["a_Type"]);
 
                 // POS234: the customer's voucher shows its item's picture, fetched from the server.
                 POS234 vouchers = new POS234();
@@ -1374,6 +1464,77 @@ namespace Program.Tests
             Field<ComboBox>(search, "cbb_Loai").SelectedIndex = 0;
             Call(search, "btn_TimKiem_Click", search, EventArgs.Empty);
             Assert.Empty(((DataTable)Field<DevExpress.XtraGrid.GridControl>(search, "gc_Data_TamUng").DataSource).Rows);
+        }
+
+        [Fact]
+        public void PromotionStructurePageShowsItsDepositStartAndEndDates()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            POS170 promotion = new POS170();
+            ribb.f_Choose_Menu(promotion);
+            // A second structure copied from the first; back on the first, its deposit dates typed, then Sau and Trước.
+            Call(promotion, "btnCopyStructure_Click", promotion, EventArgs.Empty);
+            Call(promotion, "btnPrevPage_Click", promotion, EventArgs.Empty);
+            DateTimePicker start = Field<DateTimePicker>(promotion, "dt_ngaybatdaucoc");
+            DateTimePicker end = Field<DateTimePicker>(promotion, "dt_ngayketthuccoc");
+            start.Value = new DateTime(2026, 12, 1);
+            end.Value = new DateTime(2026, 12, 20);
+            Call(promotion, "btnNextPage_Click", promotion, EventArgs.Empty);
+            Call(promotion, "btnPrevPage_Click", promotion, EventArgs.Empty);
+
+            Assert.Equal(new[] { new DateTime(2026, 12, 1), new DateTime(2026, 12, 20) }, new[] { start.Value, end.Value });
+        }
+
+        [Fact]
+        public void PromotionUpdateRefusedShowsTheServicesReason()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            POS170 promotion = new POS170();
+            ribb.f_Choose_Menu(promotion);
+            Field<Control>(promotion, "txtCTKM_Code").Text = "8690";
+            Call(promotion, "btnUpdate_Click", promotion, EventArgs.Empty);
+
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("CTKM đã hoàn tất, không được cập nhật"));
+        }
+
+        [Fact]
+        public void MainProductCodeTabbedTwiceKeepsOneSubstitute()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoCTKM_ItemClick", ribb, null);
+            POS170_3 promotion = ribb.MdiChildren.OfType<POS170_3>().Single();
+            Call(promotion, "btnNew_CoCau_Click", promotion, EventArgs.Empty);
+            // SP0001 typed in the new line's Mã sản phẩm, then Tab, and Tab again on the same line.
+            Field<GridView>(promotion, "gvSanPhamChinh").FocusedRowHandle = 0;
+            ButtonEdit code = new ButtonEdit { Text = "SP0001" };
+            Call(promotion, "rpMaHang_Structure_InLine_KeyDown", code, new KeyEventArgs(Keys.Tab));
+            Call(promotion, "rpMaHang_Structure_InLine_KeyDown", code, new KeyEventArgs(Keys.Tab));
+
+            Assert.Equal(new[] { "SP0007" }, Field<BindingList<DTO_SanPhamChinh_Detail_Ex>>(promotion, "g_list_SanPhamChinh_Detail_Ex").Select(x => x.MaHang));
+        }
+
+        [Fact]
+        public void ConditionSubstitutesLeftWithAnEmptyRowAreNumberedByTheirPlace()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoCTKM_ItemClick", ribb, null);
+            POS170_3 promotion = ribb.MdiChildren.OfType<POS170_3>().Single();
+            Call(promotion, "btnNew_DKThem_Click", promotion, EventArgs.Empty);
+            Field<GridView>(promotion, "gvDieuKienThem").FocusedRowHandle = 0;
+            // SP thay thế of the condition: two rows added, the second given a value, the first left empty.
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS173)) return;
+                Call(dialog, "btnApLuoi_Click", dialog, EventArgs.Empty);
+                Call(dialog, "btnApLuoi_Click", dialog, EventArgs.Empty);
+                Field<BindingList<DTO_CTKM_Condition_Ex>>(dialog, "g_list_CTKM_Condition_Ex")[1].Value = "010";
+                Call(dialog, "btnOk_Click", dialog, EventArgs.Empty);
+            });
+            Call(promotion, "rp_SpThayThe_DieuKienThem_Inline_ButtonPressed", promotion, null);
+            timer.Stop();
+
+            // The row kept is the list's first, as POS173's handlers find it by its LineNum when the dialog opens again.
+            Assert.Equal(new[] { 0 }, Field<BindingList<DTO_CTKM_Condition_Ex>>(promotion, "g_list_CTKM_Condition_Ex").Select(x => x.LineNum));
         }
 
         [Fact]
@@ -1723,6 +1884,42 @@ namespace Program.Tests
             timer.Stop();
             Assert.Equal(2, pulled);
             Assert.Equal("B1005002", Server.LastCall("pos", "WCF_COMMOND_GetOrderB1ToPOS")["U_Numbill"]);
+        }
+
+        [Fact]
+        public void TransportSlipOpenedFromTheSlipSearchIsNotCoveredByTheWaitForm()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            bool? waiting = null;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS150) waiting = Application.OpenForms.OfType<DevExpress.XtraWaitForm.WaitForm>().Any();
+            });
+            // POS151's Chi tiết of slip 7001 opens POS150 with no wait form left over it.
+            Call(ribb, "mniTimKiemChungTuVanChuyen_ItemClick", ribb, null);
+            POS151 slips = ribb.MdiChildren.OfType<POS151>().Single();
+            Call(slips, "btnSearch_Click", slips, EventArgs.Empty);
+            Field<GridView>(slips, "gvResult").FocusedRowHandle = 0;
+            Call(slips, "btnDetail_Click", slips, EventArgs.Empty);
+            timer.Stop();
+            Assert.False(waiting);
+        }
+
+        [Fact]
+        public void ExclusionListEmptiedIsSavedEmpty()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS250)) return;
+                // Its one item, SP0005, deleted, Lưu sends the list with no item.
+                Field<GridView>(dialog, "gvItemCodeList").FocusedRowHandle = 0;
+                Call(dialog, "btnDel_ButtonClick", dialog, null);
+                Call(dialog, "btnSave_Click", dialog, EventArgs.Empty);
+            });
+            Call(ribb, "btnLoaiTruMSP150Ngay_ItemClick", ribb, null);
+            timer.Stop();
+            Assert.Equal("", Server.LastCall("pos", "WCF_BannedItemCode150_Save")["a_XMLString"]);
         }
 
         [Fact]
@@ -2760,6 +2957,94 @@ namespace Program.Tests
             Assert.Contains("<TKKT>112</TKKT>", (string)Server.LastCall("pos", "WCF_AIO_ToDataTable")["param"]);
         }
 
+        [Fact]
+        public void AdvanceApprovalSendsEachLineWithItsOwnDescriptionAndPaymentSlip()
+        {
+            Relogin("10001", "pos123", dialog => dialog.Close());
+            // Advance 7002's approval (category 1) opened and its Hoàn tất pressed, its one line approved.
+            Timer timer = AnswerDialogs(dialog => Call(dialog, "btn_HoanTat_Click", dialog, EventArgs.Empty));
+            new POS324 { p_LoaiHienThi = "0" }.f_showform324("7002", 1, 0, "10001", "SH001", "W");
+            timer.Stop();
+
+            Assert.Contains("<Description>Sua may lanh quay thu ngan</Description><URCTDocEntry>PC7002</URCTDocEntry>",
+                (string)Server.LastCall("pos", "WCF_AdvancePayment_Approve_Finish")["ApprovalDetailXML"]);
+        }
+
+        [Fact]
+        public void ContractSerialSearchHandsOnTheImeiOfEachSerialTicked()
+        {
+            Relogin("10001", "pos123", dialog => dialog.Close());
+            // Contract 31's serial-managed item SP0001, two serials to give: its stock serials searched, both ticked and taken.
+            BindingList<POS376.DTO_DinhNghia_SanPham> items = new BindingList<POS376.DTO_DinhNghia_SanPham>
+            {
+                new POS376.DTO_DinhNghia_SanPham(0, "SP0001", "Dien thoai A10", "Y", 2, "SH001010", 12500000, 0, 0, "O10", 2500000, 11000000, 25000000, 3000000, 12, 0, 3000000, 12, 27500000, 10)
+            };
+            POS376_3 serials = new POS376_3();
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                Call(dialog, "btn_tim_Click", dialog, EventArgs.Empty);
+                foreach (POS376_3.ObjSerial serial in Field<BindingList<POS376_3.ObjSerial>>(dialog, "ListObjSerial")) serial.IsCheck = true;
+                Call(dialog, "btnFinish_Click", dialog, EventArgs.Empty);
+            });
+            Call(serials, "f_show_POS376_3", null, "SP0001", "Dien thoai A10", "SH001", new BindingList<POS376.DTO_DinhnNghia_Imei>(), items, 31);
+            timer.Stop();
+
+            Assert.Equal(new[] { "IMEI3101", "IMEI3102" }, serials.l_dt.Rows.Cast<DataRow>().Select(r => r["Imei"].ToString()));
+        }
+
+        [Fact]
+        public void VinamilkOrderReopenedSendsItsLinesWhenThePromotionsComeBack()
+        {
+            Ribb ribb = ShownMainWindow("10003", "pos789");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            Call(ribb, "btnCreateSO_ZENLARIX_ItemClick", ribb, null);
+            timer.Stop();
+            POSClient.POS220 order = ribb.MdiChildren.OfType<POSClient.POS220>().Single();
+            // Order 5012, whose one line is no gift (FREE01 0), opened; the promotions dialog gives back no promotion.
+            order.f_SetForm_FromPOS007("5012", "100001", "Tran Thi Binh", 0);
+            Call(order, "f_SetForm_FromPOS006", new BindingList<DTO_SaleOrderDetail>(), new BindingList<DTO_ListPromotions>());
+
+            DataTable saved = (DataTable)Server.LastCall("pos", "WCF_ZENLARIX_InsertSODetail_New")["tbl_SODetail"];
+            Assert.Equal(new[] { "SP0101" }, saved.Rows.Cast<DataRow>().Select(r => r["ItemCode"].ToString()));
+        }
+
+        [Fact]
+        public void ReturnCancelledOnAMonthFirstMachineSendsItsReturnDate()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnSearchSO_ItemClick", ribb, null);
+            POS007 search = ribb.MdiChildren.OfType<POS007>().Single();
+            Field<Control>(search, "txtCardCode").Text = "100102";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gvSOResult");
+            found.FocusedRowHandle = Enumerable.Range(0, found.RowCount).Single(i => "5004".Equals(found.GetRowCellValue(i, "DocNum")));
+            UltilEffect.g_Rib = ribb;   // the main window the order opens in, as its Load (dropped here) sets it
+            Call(search, "f_ChooseSO");
+            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            // Trả hàng of order 5004 on 5 December, the day the server gives, its return cancelled (Hủy) on a machine reading dates
+            // month first.
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            DateTime today = DataUserLogin.s_CurrentDate;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+            DataUserLogin.s_CurrentDate = new DateTime(2026, 12, 5, 10, 30, 0);
+            try
+            {
+                Timer timer = AnswerDialogs(dialog =>
+                {
+                    if (dialog is POS009) Call(dialog, "btnHuy_Click", dialog, EventArgs.Empty);
+                });
+                Call(order, "btnProductReturn_Click", order, EventArgs.Empty);
+                timer.Stop();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                DataUserLogin.s_CurrentDate = today;
+            }
+
+            Assert.Equal(new DateTime(2026, 12, 5, 10, 30, 0), (DateTime)Server.LastCall("pos", "WCF_updateReturnSO")["a_U_DateWarranty"]);
+        }
+
         /// <summary>Phân bổ tiền về opened from the menu, the transaction's code typed and rebate programme 1 ticked in the rebate picker (POS357_2) and chosen.</summary>
         static POS356_5 AllocationOfProgramme1(Ribb ribb, string transaction)
         {
@@ -3733,6 +4018,64 @@ namespace Program.Tests
             // Reopened (as POS124 opens it), the order holds both lines, not only the last one sent.
             order.f_FormShow_FromPOS124(number);
             Assert.Equal(new[] { "Dich vu cai dat", "Bao tri may" }, Field<BindingList<POS120.DTO_SOService_Detail>>(order, "g_ListDetail").Select(l => l.Desc));
+        }
+
+        [Fact]
+        public void AutoSplitOfAGroupOfOneLineOverTheInvoiceLimitEndsWithTheLineInAnInvoiceOfItsOwn()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            Call(ribb, "mnBanHang_ItemClick", ribb, null);
+            timer.Stop();
+            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            // Tự tách on A5 (10 lines an invoice) of an order whose second item, a group of its own, is one line of 20 phones: its 20 IMEIs take 9 lines.
+            string imeis = string.Join(", ", Enumerable.Range(1, 20).Select(i => "35123456789" + i.ToString("0000")));
+            BindingList<BindingList<DTO_SaleOrderDetail>> groups = Field<BindingList<BindingList<DTO_SaleOrderDetail>>>(order, "g_ListSplitSOTooLong");
+            groups.Add(new BindingList<DTO_SaleOrderDetail> { new DTO_SaleOrderDetail("SP0001", "Dien thoai A10", imeis, "Y", 11809091, 0, 0, 20, "SH001010", 20, 259800000, "Cai", "12 thang", 12, "10", 23618182, 'Y', false, 10, "", false, 1) });
+            System.Threading.Thread split = new System.Threading.Thread(() => Call(order, "f_Split_SO_Too_Long_2", 10, 40, new BindingList<DTO_SaleOrderDetail>()));
+            split.Start();
+            bool ended = split.Join(TimeSpan.FromSeconds(5));
+            if (!ended) split.Abort();
+
+            Assert.True(ended);
+            Assert.Equal(imeis, Assert.Single(Assert.Single(groups)).Serial);
+        }
+
+        [Fact]
+        public void DepositChangeOfAnOrderOfTwoInvoicesGivesThemTheDifferenceTakenOnce()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            UltilEffect.g_Rib = ribb;
+            Call(ribb, "mnHocTien_ItemClick", ribb, null);
+            POS264 money = ribb.MdiChildren.OfType<POS264>().Single();
+            // Order 5003 opened as Xác nhận tiền opens it, its details changed after a deposit (Trả cọc): four phones on A5, 3 lines each, so
+            // invoices of 3 phones (38,970,000) and 1 (12,990,000); 45,000,000 taken.
+            POSClient.POS001 order = new POSClient.POS001();
+            order.f_Load();
+            order.f_SetForm_FromPOS007("5003", "", "", 0, false);
+            BindingList<DTO_SaleOrderDetail> lines = Field<BindingList<DTO_SaleOrderDetail>>(order, "g_ListSODetail");
+            DTO_SaleOrderDetail phone = lines.Single(l => l.ItemCode == "SP0001");
+            lines.Clear();
+            foreach (string imei in new[] { "IMEI0002", "IMEI0003", "IMEI0004", "IMEI0005" })
+            {
+                DTO_SaleOrderDetail line = (DTO_SaleOrderDetail)Call(phone, "MemberwiseClone");
+                line.Serial = imei;
+                lines.Add(line);
+            }
+            Field<RadioButton>(order, "rbSplitA5").Checked = true;
+            typeof(POSClient.POS001).GetField("g_ThayDoiChiTiet_DatCoc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(order, "1");
+            Field<Control>(order, "txtPriceHasTaken").Text = "45000000";
+            Field<Control>(order, "txtTotalPriceDeposit").Text = "0";
+            List<double> deposits = null;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS083) deposits = Field<BindingList<DTO_InputInvoice>>(dialog, "g_ListInputInv").Select(i => i.DepositPrice).ToList();
+            });
+            order.f_Setform_From264(money, "5003/5003");
+            timer.Stop();
+
+            // The first invoice is paid in full by the difference, the second takes what is left of it.
+            Assert.Equal(new[] { 38970000d, 6030000d }, deposits);
         }
 
         [Fact]
