@@ -163,8 +163,8 @@ namespace POSClient.Form
                             _Username, DateTime.Now, txtRemark.Text))
                             {
                                 //update  WTQ1 
-                                var dtdaDat = Commond.g_Client.WCF_IXVETEC_GetWTQ1Detail(DataUserLogin.s_ConnectionString,
-                                   DataUserLogin.s_KeyCertify_Service, MainDocEntry, 0);
+                                // The old lines read for the stock check above; the header update does not change them.
+                                var dtdaDat = dtTruoc;
                                 if (dtdaDat.Rows.Count > 0)
                                 {
                                     var count = 0;
