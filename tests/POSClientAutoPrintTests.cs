@@ -82,7 +82,8 @@ namespace Program.Tests
             Assert.Contains("PT0001", (string)logged["body"]);
             Assert.Equal("SH001", logged["shop_pos"]);
             Assert.Equal("10004", logged["user"]);
-            Assert.Equal(before + 1, receipts());
+            // The receipt's PDF may still be being written when the next job is logged: its count is waited for.
+            Assert.True(WaitFor(() => receipts() == before + 1));
         }
     }
 }
