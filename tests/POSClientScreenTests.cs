@@ -5583,6 +5583,34 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TransferRequestSavedAgainByAUserWithTheWithinShopRightAloneIsMadeAnew()
+        {
+            // 10002 holds the right to transfer within the shop (3) alone: SP0001 from its display warehouse SH002020, each typed with Enter.
+            Ribb ribb = ShownMainWindow("10002", "pos456");
+            Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
+            POS017 request = ribb.MdiChildren.OfType<POS017>().Single();
+            GridView lines = Field<GridView>(request, "grvSOItem");
+            foreach (string[] cell in new[] { new[] { "U_ItemCode", "SP0001", "RepositoryItemButtonEditMaSP_KeyDown" }, new[] { "U_WhsCodeEx", "SH002020", "repositoryItemButtonEdit_WhsEx_KeyDown" } })
+            {
+                lines.FocusedRowHandle = 0;
+                lines.FocusedColumn = lines.Columns[cell[0]];
+                Application.DoEvents();
+                lines.ShowEditor();
+                lines.ActiveEditor.Text = cell[1];
+                Call(request, cell[2], lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            }
+            lines.CloseEditor();
+
+            // Lưu twice: the second, of the draft the first made, deletes it and makes the request again, not refused.
+            Call(request, "btnLuu_Click", request, EventArgs.Empty);
+            string draft = Field<Control>(request, "txtSoYeuCau").Text;
+            int shown = Commond.g_List_Notification_History.Count;
+            Call(request, "btnLuu_Click", request, EventArgs.Empty);
+            Assert.DoesNotContain(Commond.g_List_Notification_History.Skip(shown), n => n.Content.Contains("không tạo được YCĐC"));
+            Assert.NotEqual(draft, Field<Control>(request, "txtSoYeuCau").Text);
+        }
+
+        [Fact]
         public void StockCountScheduleUpdatedIsListedWithItsNewDatesAndTimesAndCancelledUnderItsCancelledState()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -109,7 +109,7 @@ namespace POSClient.Form
 
                     if (l_TCPN == "3")
                     {
-                        if (!g_List_Role_RequestTranfer.Any(x => x.DocType != l_TCPN))
+                        if (!g_List_Role_RequestTranfer.Any(x => x.DocType == l_TCPN && x.FromWhsCode == WhsCodeCompType && x.ToWhsCode == WhsCodeTarType))
                         {
                             UltilEffect.f_Notify(String.Format("Tài khoản không tạo được YCĐC từ kho {0} đến kho {1}", WhsCodEx, WhsCodReq), false);
                             return;
