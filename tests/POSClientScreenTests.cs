@@ -5611,6 +5611,29 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TransferRequestLineTypedOverWithAnotherItemTakesThatItemsWarranty()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
+            POS017 request = ribb.MdiChildren.OfType<POS017>().Single();
+            GridView lines = Field<GridView>(request, "grvSOItem");
+            // SP0002 (no warranty) typed into the first line with Enter, then SP0001 (12 months) typed over it with Enter.
+            foreach (string item in new[] { "SP0002", "SP0001" })
+            {
+                lines.FocusedRowHandle = 0;
+                lines.FocusedColumn = lines.Columns["U_ItemCode"];
+                Application.DoEvents();
+                lines.ShowEditor();
+                lines.ActiveEditor.Text = item;
+                Call(request, "RepositoryItemButtonEditMaSP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            }
+            lines.CloseEditor();
+
+            Assert.Equal("SP0001", lines.GetRowCellValue(0, "U_ItemCode"));
+            Assert.Equal(12, lines.GetRowCellValue(0, "Warranty"));
+        }
+
+        [Fact]
         public void StockCountScheduleUpdatedIsListedWithItsNewDatesAndTimesAndCancelledUnderItsCancelledState()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

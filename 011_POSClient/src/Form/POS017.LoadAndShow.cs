@@ -98,6 +98,7 @@ namespace POSClient.Form
                     _gListDetailRequestTranfer[l_index].U_TaxRate = int.Parse(l_dt.Rows[0]["U_TaxRate"].ToString());
                     _gListDetailRequestTranfer[l_index].U_ComEx = "";
                     _gListDetailRequestTranfer[l_index].U_ComReq = DataUserLogin.s_CompanyCode;
+                    _gListDetailRequestTranfer[l_index].Warranty = int.Parse(l_dt.Rows[0]["Warranty"].ToString());
                     _gListDetailRequestTranfer[l_index].ManserNum = l_dt.Rows[0]["ManserNum"].ToString();
                     _gListDetailRequestTranfer[l_index].U_OnHandRec = 0;
                 }
