@@ -5634,6 +5634,35 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void FeeCollectionOfTwoTickedOrdersLeavesEachOrderNothingOwed()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnPayment_ItemClick", ribb, null);
+            POS037 screen = ribb.MdiChildren.OfType<POS037>().Single();
+            // Thu cọc / phí: the rental orders 7201 (300,000 owed) and 7203 (500,000 owed) ticked, each taking its amount in cash, then Lưu
+            // and Hoàn tất, answered Yes.
+            Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtcThuTien").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(screen, "tabThutien");
+            Call(screen, "btn_timthutien_Click", screen, EventArgs.Empty);
+            GridView view = Field<GridView>(screen, "gv_thutien");
+            foreach (int row in new[] { 0, 2 })
+            {
+                view.FocusedRowHandle = row;
+                view.FocusedColumn = view.Columns["Check"];
+                Application.DoEvents();
+                view.ShowEditor();
+                ((CheckEdit)view.ActiveEditor).Checked = true;
+                view.CloseEditor();
+            }
+            Call(screen, "btnsave_thutien_Click", screen, EventArgs.Empty);
+            Timer timer = AnswerDialogs(dialog => dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes"))?.PerformClick());
+            Call(screen, "btnfinish_thutien_Click", screen, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Thu tiền đơn hàng thành công."));
+            Assert.Equal(new[] { "7201 0", "7203 0" }, new[] { 0, 2 }.Select(r => view.GetRowCellValue(r, "DocEntry") + " " + view.GetRowCellValue(r, "LackPrice")));
+        }
+
+        [Fact]
         public void StockCountScheduleUpdatedIsListedWithItsNewDatesAndTimesAndCancelledUnderItsCancelledState()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

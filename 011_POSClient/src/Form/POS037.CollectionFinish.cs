@@ -84,14 +84,12 @@ namespace POSClient.Form
                             continue;
                         }
 
-                        foreach (DTO_SOHeader itemDetail in g_ListSOHeader_thutien.Where(d => d.Check))
+                        foreach (DTO_SOHeader itemDetail in g_ListSOHeader_thutien.Where(d => d.Check && d.DocEntry.Equals(g_ListSalePaymentInfo_HasInput_thutien[i].DocEntry)))
                         {
                             itemDetail.LackPrice =
                                 itemDetail.TakePrice -
-                                (g_ListSalePaymentInfo_HasInput_thutien[i].Cash
-                                 + g_ListSalePaymentInfo_HasInput_thutien[i].CardPrice
-                                 + g_ListSalePaymentInfo_HasInput_thutien[i].TransferPrice
-                                 + g_ListSalePaymentInfo_HasInput_thutien[i].VoucherPrice);
+                                g_ListSalePaymentInfo_HasInput_thutien.Where(d => d.DocEntry.Equals(itemDetail.DocEntry))
+                                    .Sum(d => d.Cash + d.CardPrice + d.TransferPrice + d.VoucherPrice);
 
                         }
 
