@@ -515,6 +515,29 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void StockCountSaveRefusedWholeKeepsItsScannedLineOnTheGrid()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoKiemKe_ItemClick", ribb, null);
+            POS034 count = ribb.MdiChildren.OfType<POS034>().Single();
+            // IMEI0006 scanned in Kho hang ban, then Lưu, which the server refuses whole (IsError -1).
+            Field<SearchLookUpEdit>(count, "cbo_Kho").EditValue = "SH001010";
+            Call(count, "btnBDKiemKe_Click", count, EventArgs.Empty);
+            GridView lines = Field<GridView>(count, "gvDetails");
+            lines.FocusedRowHandle = 0;
+            lines.FocusedColumn = lines.Columns["ItemCImei"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "IMEI0006";
+            Call(count, "rep_ButtonEdit_ItemCodeImei_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            Call(count, "btnSave_Click", count, EventArgs.Empty);
+
+            // The refusal is shown and the unsaved line stays beside the blank entry row.
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("IMEI0006 dang kiem ke o phieu khac"));
+            Assert.Equal(new[] { "", "IMEI0006" }, Enumerable.Range(0, lines.DataRowCount).Select(r => lines.GetRowCellValue(r, "ItemCImei")));
+        }
+
+        [Fact]
         public void ReceiptEntryRowAddedAfterAnEarlierOrderIsDeletedHoldsNoOtherOrdersPayment()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

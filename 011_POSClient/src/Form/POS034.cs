@@ -1201,9 +1201,8 @@ namespace POSClient.Form
                     return;
                 }
                 DataTable dtbSaveDetail = Commond.g_Client.WCF_KiemKe_Save_Detail(DataUserLogin.s_SQLConnectionString, DataUserLogin.s_KeyCertify_Service, !String.IsNullOrEmpty(txtDocEntry.Text) ? Convert.ToInt32(txtDocEntry.Text) : 0, DataUserLogin.s_Username + " - " + DataUserLogin.s_EmplName, dtbDetail);
-                // The local list is replaced before the reply is checked. From here on the grid
-                // shows only what the reply returns, and it stays empty if the reply has no rows.
-                f_NewGrid();
+                // A reply with no rows, or one that rejects the whole save, leaves the unsaved
+                // lines on the grid. Otherwise the grid shows only what the reply returns.
                 if (dtbSaveDetail.Rows.Count > 0)
                 {
                     int iIsError = Convert.ToInt32(dtbSaveDetail.Rows[0]["IsError"].ToString());
@@ -1214,6 +1213,7 @@ namespace POSClient.Form
                         UltilEffect.f_Notify(dtbSaveDetail.Rows[0]["ErrorMessage"].ToString(), false);
                         return;
                     }
+                    f_NewGrid();
                     foreach (DataRow row in dtbSaveDetail.Rows)
                     {
                         p_NgayVoHop = null;
