@@ -538,6 +538,31 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void GoodsReceiptLineTaxedAtFivePercentKeepsItsTax()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Receipt 7109 opened from Tìm kiếm PO - GR: its second line, 100,000 a unit at 5 % (I5), 2 received.
+            object tax = null;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS015)) return;
+                object line = Field<System.Collections.IList>(dialog, "g_ListPODetail").Cast<object>().Single(l => "SP0102".Equals(l.GetType().GetProperty("ItemCode").GetValue(l)));
+                tax = line.GetType().GetProperty("TaxPrice").GetValue(line);
+            });
+            Call(ribb, "mnMuaHang_ItemClick", ribb, null);
+            POS016 search = ribb.MdiChildren.OfType<POS016>().Single();
+            Field<ComboBox>(search, "cboSearchType").SelectedValue = "2";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gvResult");
+            found.FocusedRowHandle = Enumerable.Range(0, found.RowCount).Single(i => "7109".Equals(Convert.ToString(found.GetRowCellValue(i, "GRPONum"))));
+            Call(search, "btnViewDetail_Click", search, EventArgs.Empty);
+            timer.Stop();
+
+            // Its tax stays 5,000 a unit, 5 % of its price.
+            Assert.Equal(5000d, tax);
+        }
+
+        [Fact]
         public void ReceiptEntryRowAddedAfterAnEarlierOrderIsDeletedHoldsNoOtherOrdersPayment()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

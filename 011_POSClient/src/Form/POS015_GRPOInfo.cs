@@ -33,9 +33,10 @@ namespace POSClient.Form
             {
                 if (g_ListPODetail[irow].TaxPrice != 0)
                 {
-                    // Adding 0.1 moves the rounding point, so a quotient of 9.45 becomes 9.55 and
+                    // The rate is the tax as a percent of the price: 5000 on 100000 gives 5.
+                    // Adding 0.1 moves the rounding point, so a percent of 9.45 becomes 9.55 and
                     // rounds to 10. A zero TaxPrice skips the division and leaves the rate at 0.
-                    v_TaxRate = Math.Round(g_ListPODetail[irow].Price / g_ListPODetail[irow].TaxPrice + 0.1);
+                    v_TaxRate = Math.Round(g_ListPODetail[irow].TaxPrice * 100 / g_ListPODetail[irow].Price + 0.1);
                 }
                 else
                 {
