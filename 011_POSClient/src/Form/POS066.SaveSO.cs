@@ -237,11 +237,13 @@ namespace POSClient.Form
                                 }
                             }
                             // If any booking failed, the collected messages are shown and the
-                            // method returns before the status update. The header and any lines
-                            // created before that point are left as they are.
+                            // method returns before the status update. The header and the lines
+                            // booked so far stay, and the form moves to Update, so the next save
+                            // releases and rebooks this slip's lines and Hủy can cancel it.
                             if (!string.IsNullOrEmpty(sb.ToString()))
                             {
                                 ModDialog.ShowCustomizeDialog(sb.ToString(), "", iMessageButton.OK, iMessageType.Warning);
+                                frmStatusTransfer(frmStatus.Update);
                                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
                                 return;
                             }
