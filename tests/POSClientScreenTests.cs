@@ -599,6 +599,34 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ReceiptCustomerCodeTabbedAgainOnAnOrderKeepsItsCashOnce()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnThuTienGARDANIX_ItemClick", ribb, null);
+            POS099 receipts = ribb.MdiChildren.OfType<POS099>().Single();
+            // Tìm kiếm; on 8801 (3,500,000 in cash) its customer 100001 is typed and Tab pressed, then back on 8801 a card of 500,000 is added in POS008.
+            Call(receipts, "btnSearch_Click", receipts, EventArgs.Empty);
+            GridView rows = Field<GridView>(receipts, "gvResult");
+            rows.FocusedRowHandle = 0;
+            Call(receipts, "txtCardCodeInLine_KeyDown", new TextEdit { Text = "100001" }, new KeyEventArgs(Keys.Tab));
+            rows.FocusedRowHandle = 0;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS008)) return;
+                Field<Control>(dialog, "txtCardNum").Text = "4111222233334444";
+                Field<Control>(dialog, "txtPriceCard").Text = "500000";
+                Call(dialog, "btnAddCard_Click", dialog, EventArgs.Empty);
+                Call(dialog, "btnFinishCard_Click", dialog, EventArgs.Empty);
+            });
+            Call(receipts, "chkCardPrice_Click", receipts, EventArgs.Empty);
+            timer.Stop();
+
+            // 8801's cash is what the card leaves, once.
+            Assert.Equal("500,000", Field<Control>(receipts, "txtCardPrice").Text);
+            Assert.Equal("3,000,000", Field<Control>(receipts, "txtCash").Text);
+        }
+
+        [Fact]
         public void AccessoryWarrantyHistoryShowsEachPriceInItsOwnColumn()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -202,9 +202,10 @@ namespace POSClient.Form
                             g_ListThutien[gvResult.FocusedRowHandle].CardName = dtb.Rows[0]["CardName"].ToString();
                             g_ListThutien[gvResult.FocusedRowHandle].ShopCode = DataUserLogin.s_ShopCode;
                             g_ListThutien[gvResult.FocusedRowHandle].ShopName = DataUserLogin.s_ShopName;
-                            // Seeds a payment line for the row, linked by its Code. The cash
-                            // handlers expect this line to exist.
-                            g_ListSalePaymentInfo_HasInput.Add(new DTO_SalePaymentInfomation(g_ListThutien[gvResult.FocusedRowHandle].Code, "", 0, "", "", "", "", "", "", 0, DateTime.Now.ToShortDateString(), "", "", "", 0, DateTime.Now.ToShortDateString(), "", "", 0, 0, "", DateTime.Now.ToShortDateString(), g_ListSalePaymentInfo_HasInput.Count, true, false, false, false, 0, "N", false, 0, false, false, false, "Không",0,false));
+                            // Seeds a payment line for the row, linked by its Code, unless the row
+                            // has its cash line already. The cash handlers expect this line to exist.
+                            if (!g_ListSalePaymentInfo_HasInput.Any(x => x.SalePaymentCode.Equals(g_ListThutien[gvResult.FocusedRowHandle].Code) && x.IsCash))
+                                g_ListSalePaymentInfo_HasInput.Add(new DTO_SalePaymentInfomation(g_ListThutien[gvResult.FocusedRowHandle].Code, "", 0, "", "", "", "", "", "", 0, DateTime.Now.ToShortDateString(), "", "", "", 0, DateTime.Now.ToShortDateString(), "", "", 0, 0, "", DateTime.Now.ToShortDateString(), g_ListSalePaymentInfo_HasInput.Count, true, false, false, false, 0, "N", false, 0, false, false, false, "Không",0,false));
                             btnSave.Enabled = true;
                         }
                     }
