@@ -627,6 +627,46 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ReceiptTransferUntickedRemovesTheTransferAndKeepsTheCard()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnThuTienGARDANIX_ItemClick", ribb, null);
+            POS099 receipts = ribb.MdiChildren.OfType<POS099>().Single();
+            // Tìm kiếm; 8801 takes a card of 500,000 and a transfer of 1,000,000 in POS008, then the transfer box is unticked, its question answered Yes.
+            Call(receipts, "btnSearch_Click", receipts, EventArgs.Empty);
+            Field<GridView>(receipts, "gvResult").FocusedRowHandle = 0;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS008 && Field<DevExpress.XtraTab.XtraTabPage>(dialog, "tabpageCardType").PageVisible)
+                {
+                    Field<Control>(dialog, "txtCardNum").Text = "4111222233334444";
+                    Field<Control>(dialog, "txtPriceCard").Text = "500000";
+                    Call(dialog, "btnAddCard_Click", dialog, EventArgs.Empty);
+                    Call(dialog, "btnFinishCard_Click", dialog, EventArgs.Empty);
+                }
+                else if (dialog is POS008)
+                {
+                    Field<Control>(dialog, "txtAccountNum").Text = "0071000123456";
+                    Field<Control>(dialog, "txtAccountName").Text = "Tran Thi Binh";
+                    Field<Control>(dialog, "txtPriceTransfer").Text = "1000000";
+                    Call(dialog, "btnAddTransfer_Click", dialog, EventArgs.Empty);
+                    Call(dialog, "btnFinishTransfer_Click", dialog, EventArgs.Empty);
+                }
+                else dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes"))?.PerformClick();
+            });
+            Call(receipts, "chkCardPrice_Click", receipts, EventArgs.Empty);
+            Call(receipts, "chkTransferPrice_Click", receipts, EventArgs.Empty);
+            Assert.Equal("1,000,000", Field<Control>(receipts, "txtTransferPrice").Text);
+            Call(receipts, "chkTransferPrice_Click", receipts, EventArgs.Empty);
+            timer.Stop();
+
+            // The card's 500,000 stays on 8801; its transfer is gone.
+            BindingList<DTO_SalePaymentInfomation> lines = Field<BindingList<DTO_SalePaymentInfomation>>(receipts, "g_ListSalePaymentInfo_HasInput");
+            Assert.Equal(new[] { 500000d }, lines.Where(p => p.IsCard).Select(p => p.CardPrice));
+            Assert.Empty(lines.Where(p => p.IsTransfer));
+        }
+
+        [Fact]
         public void AccessoryWarrantyHistoryShowsEachPriceInItsOwnColumn()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -510,7 +510,7 @@ namespace POSClient.Form
                 DialogResult rs = MessageBox.Show("Thông tin thanh toán sẽ bị xóa", "Thông báo", MessageBoxButtons.YesNo);
                 if (rs == DialogResult.Yes)
                 {
-                    List<DTO_SalePaymentInfomation> lstPay = g_ListSalePaymentInfo_HasInput.Where(lst => !string.IsNullOrEmpty(lst.CardType) && lst.SalePaymentCode.Equals(g_ListThutien[gvResult.FocusedRowHandle].Code)).ToList();
+                    List<DTO_SalePaymentInfomation> lstPay = g_ListSalePaymentInfo_HasInput.Where(lst => lst.IsTransfer && lst.SalePaymentCode.Equals(g_ListThutien[gvResult.FocusedRowHandle].Code)).ToList();
                     foreach (var item in lstPay)
                     {
                         g_ListSalePaymentInfo_HasInput.Remove(item);
@@ -540,7 +540,7 @@ namespace POSClient.Form
                 DialogResult rs = MessageBox.Show("Thông tin thanh toán sẽ bị xóa", "Thông báo", MessageBoxButtons.YesNo);
                 if (rs == DialogResult.Yes)
                 {
-                    List<DTO_SalePaymentInfomation> lstPay = g_ListSalePaymentInfo_HasInput.Where(lst => !string.IsNullOrEmpty(lst.CardType) && lst.SalePaymentCode.Equals(g_ListThutien[gvResult.FocusedRowHandle].Code)).ToList();
+                    List<DTO_SalePaymentInfomation> lstPay = g_ListSalePaymentInfo_HasInput.Where(lst => lst.IsVoucher && lst.SalePaymentCode.Equals(g_ListThutien[gvResult.FocusedRowHandle].Code)).ToList();
                     foreach (var item in lstPay)
                     {
                         g_ListSalePaymentInfo_HasInput.Remove(item);
