@@ -2039,6 +2039,19 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void RebateTrackingSearchByBrandListsThatBrandsProgrammes()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Rebate_ItemClick", ribb, null);
+            POS356_1 rebate = ribb.MdiChildren.OfType<POS356_1>().Single();
+            // Nhãn hàng Samsung (1) lists programme 1, whose item is Samsung's, and not 2 (Apple's), where it listed none.
+            Field<SearchLookUpEdit>(rebate, "slk_nhanhang_theodoi").EditValue = 1;
+            Call(rebate, "btn_search_theodoi_Click", rebate, EventArgs.Empty);
+            GridView found = Field<GridView>(rebate, "gv_theodoi");
+            Assert.Equal(new[] { "1" }, Enumerable.Range(0, found.RowCount).Select(i => Convert.ToString(found.GetRowCellValue(i, "Machuongtrinh"))).ToArray());
+        }
+
+        [Fact]
         public void CardPaymentFromThuTienAddsTheCardLineAndHandsItBackToThePayment()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -696,17 +696,11 @@ namespace POSClient.Form
                         //loai du lieu neu hang hoa khac dieu kien
                         List<Item_Dinhnghia> Check_ItemOK = new List<Item_Dinhnghia>();
 
-                        // The load lists hold "" instead of null for these codes, so ToLower never
-                        // meets a null here. Matching is a case-insensitive substring test, e.g. a
-                        // groupCode of "MUA1X" matches "mua1".
-                        Check_ItemOK = l_DTO_Rebate_Item_load.Where(u =>
-                            u.groupCode.ToLower().ToString().Contains("mua1") ||
-                            u.ngCode.ToLower().ToString().Contains("phones") ||
-                             u.ngCode.ToLower().ToString().Contains("stkgpss")
-                            ).ToList();
+                        // The items whose firmCode is the brand picked in slk_nhanhang_theodoi.
+                        Check_ItemOK = l_DTO_Rebate_Item_load.Where(IsNhanHangTheoDoi).ToList();
 
                         //check ngành hàng
-                        if (!String.IsNullOrEmpty(slk_nhanhang_theodoi.Text) && (slk_nhanhang_theodoi.EditValue.ToString() != "" || slk_nhanhang_theodoi.EditValue.ToString() != "0"))
+                        if (!String.IsNullOrEmpty(slk_nhanhang_theodoi.Text) && (slk_nhanhang_theodoi.EditValue.ToString() != "" && slk_nhanhang_theodoi.EditValue.ToString() != "0"))
                         {
 
                             //lọc theo ngành hàng
@@ -735,8 +729,9 @@ namespace POSClient.Form
                             
                             foreach (DataRow itm_adjust in dt2.Select())
                             {
+                                // A row stays when its program has an item of the picked brand.
                                 bool lts = false;
-                                foreach (var ltb in Check_ItemOK)
+                                foreach (var ltb in Check_ItemOK.Where(u => Convert.ToString(u.rebateHeaderId) == Convert.ToString(itm_adjust["Machuongtrinh"])))
                                 {
                                     lts = true;
                                 }
