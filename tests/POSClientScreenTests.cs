@@ -2052,6 +2052,34 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void RebateAllocationSlipReopenedAndFinishedTakesItsDetailsAmountConvertedNow()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_RebatePhanBoTien_ItemClick", ribb, null);
+            POS356_5 allocation = ribb.MdiChildren.OfType<POS356_5>().Single();
+            Field<LookUpEdit>(allocation, "cbo_TrangThai").EditValue = null;
+            Field<DateTimePicker>(allocation, "cbo_NgayBegin").Value = new DateTime(2026, 12, 1);
+            Field<Control>(allocation, "txt_SoPhieu").Text = "6790";
+            Assert.Equal(new[] { "6790" }, SlipsListed(allocation, "Docentry"));
+
+            // Slip 6790 allocates 4,800,000, HD0002 converted at the rate of its save; Hoàn tất reads HD0002's 5,000,000 now,
+            // and leaves 200,000 of it, where it kept 4,800,000 and left 0.
+            string line = null;
+            Timer yes = AnswerYes();
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS356_5)) return;
+                Call(dialog, "f_saveRebate", "F");
+                GridView lines = Field<GridView>(dialog, "gv_Result_PhanBo");
+                line = lines.GetRowCellValue(0, "TMoneyRefer") + " " + lines.GetRowCellValue(0, "TienConLai");
+            });
+            Call(allocation, "btn_Chitiet_Click", allocation, EventArgs.Empty);
+            timer.Stop();
+            yes.Stop();
+            Assert.Equal("5000000 200000", line);
+        }
+
+        [Fact]
         public void CardPaymentFromThuTienAddsTheCardLineAndHandsItBackToThePayment()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -133,12 +133,13 @@ namespace POSClient.Form
                     }
                     gc_Result_PhanBo.RefreshDataSource();
                 }
-                // TMoneyRefer is copied from the detail list loaded at the top; with several
-                // matching entries the last one wins. For "C" that list is not reloaded in this
-                // call, so it keeps whatever the last non-cancel call left in it, or nothing.
+                // TMoneyRefer is copied from the detail list loaded at the top, from the entry of
+                // the transaction detail the row names; with several matching entries the last one
+                // wins. For "C" that list is not reloaded in this call, so it keeps whatever the
+                // last non-cancel call left in it, or nothing.
                 foreach (var item3 in g_ListRebatePhanBO)
                 {
-                    foreach (var item4 in g_ListRebatePhanBO_temp.Where(n => n.DocEntry == item3.DocEntry).ToList())
+                    foreach (var item4 in g_ListRebatePhanBO_temp.Where(n => n.DetailTranfer == item3.DetailTranfer).ToList())
                     {
                         item3.TMoneyRefer = item4.TMoneyRefer;
                     }
