@@ -2080,6 +2080,39 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void RebateProgrammeOfTwoPeriodsWhoseUpdateFailedUpdatesEachPeriodAgainOnTheNextSave()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Rebate_ItemClick", ribb, null);
+            POS356_1 rebate = ribb.MdiChildren.OfType<POS356_1>().Single();
+            Field<BaseEdit>(rebate, "slk_trangthai_dinhnghia").EditValue = "";
+            Field<Control>(rebate, "txt_tenchuongtrinh_dinhnghia").Text = "Rebate hai kỳ";
+            foreach (var field in new[] { new[] { "slk_PMphutrach_dinhnghia", "10001" }, new[] { "slk_NCC_dinhnghia", "NCC001" }, new[] { "slk_nguontinh_dinhnghia", "1" },
+                new[] { "slk_nguonchiphi_dinhnghia", "1" }, new[] { "slk_loairebate_dinhnghia", "1" }, new[] { "slk_muctieu_dinhnghia", "0" }, new[] { "slk_thue_dinhnghia", "10" },
+                new[] { "slk_dungKM_dinhnghia", "0" }, new[] { "slk_thangghinhan_dinhnghia", "12" }, new[] { "slk_namghinhan_dinhnghia", "2026" }, new[] { "cbo_CT_RebateHang", "1" },
+                new[] { "slk_nganhhang_dinhnghia", "DT" }, new[] { "slk_loaihang_dinhnghia", "1" }, new[] { "slk_nhanhang_dinhnghia", "1" } })
+                Field<BaseEdit>(rebate, field[0]).EditValue = field[1];
+            Field<Control>(rebate, "txt_dongia_dinhnghia").Text = "200000";
+            Call(rebate, "btn_them_dinhnghia_Click", rebate, EventArgs.Empty);
+            // Two periods, 1-15/12 and 16-31/12, the second left in the date boxes; Lưu creates programme 3.
+            foreach (DateTime from in new[] { new DateTime(2026, 12, 1), new DateTime(2026, 12, 16) })
+            {
+                Field<DateTimePicker>(rebate, "ngayhieuluc_dinhnghia").Value = from;
+                Field<DateTimePicker>(rebate, "ngayketthuc_dinhnghia").Value = from.Day == 1 ? new DateTime(2026, 12, 15) : new DateTime(2026, 12, 31);
+                Call(rebate, "btn_ThemTime_DinhNghia_Click", rebate, EventArgs.Empty);
+            }
+            Call(rebate, "btn_luu_dinhnghia_Click", rebate, EventArgs.Empty);
+            Assert.Equal("3", Field<Control>(rebate, "txt_machuongtrinh_dinhnghia").Text);
+
+            // Its update refused, the next Lưu updates the first period again, from 1/12, where the whole programme with the dates in the boxes, from 16/12.
+            Call(rebate, "btn_luu_dinhnghia_Click", rebate, EventArgs.Empty);
+            Call(rebate, "btn_luu_dinhnghia_Click", rebate, EventArgs.Empty);
+            Backend.Call update = Server.LastCall("pos", "WCF_CallAPI");
+            Assert.Equal("http://127.0.0.1:8050/v1/Rebate/3", update["domain"]);
+            Assert.Equal(new DateTime(2026, 12, 1), Newtonsoft.Json.Linq.JObject.Parse((string)update["body"])["fromDate"].ToObject<DateTimeOffset>().Date);
+        }
+
+        [Fact]
         public void CardPaymentFromThuTienAddsTheCardLineAndHandsItBackToThePayment()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

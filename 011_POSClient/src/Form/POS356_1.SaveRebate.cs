@@ -498,12 +498,21 @@ namespace POSClient.Form
                                 rootdinhnghia.toDate = dong.ToDateoffset;
                                 jsonin = JsonConvert.SerializeObject(rootdinhnghia);
                                 json = Class.Commond.g_Client.WCF_CallAPI(apiInfo, header, jsonin);
+                                if (json.Contains("error") || json.Contains("Bad Request"))
+                                {
+                                    break;
+                                }
                                 Root_Dinhnghia search = JsonConvert.DeserializeObject<Root_Dinhnghia>(json);
                             }
-                            // With the time rows cleared, a later save on this form with the same
-                            // status takes the single-program path and addresses the program by
-                            // the code shown in the text box.
-                            l_DTO_Rebate_Time_DinhNghia.Clear();
+                            // As in the create path, the loop stops at the first failing response.
+                            // Once every period is updated, the time rows are cleared, so a later
+                            // save on this form with the same status takes the single-program path
+                            // and addresses the program by the code shown in the text box; after a
+                            // failure they stay, and the next save updates each period again.
+                            if (!json.Contains("error") && !json.Contains("Bad Request"))
+                            {
+                                l_DTO_Rebate_Time_DinhNghia.Clear();
+                            }
                         }
                         else
                         {
