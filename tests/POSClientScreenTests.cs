@@ -2052,6 +2052,22 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void RebateTrackingSearchCheckingMoneyComeDatesListsTheMoneyComeWithinThem()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Rebate_ItemClick", ribb, null);
+            POS356_1 rebate = ribb.MdiChildren.OfType<POS356_1>().Single();
+            // Hoàn tất's programme 4 had money come on 5/12 (TT0401) and 20/12 (TT0402): Kiểm tra ngày tiền về from 1/12 to 15/12 lists the first alone, where both.
+            Field<BaseEdit>(rebate, "slk_trangthai_theodoi").EditValue = "F";
+            Field<CheckEdit>(rebate, "chk_CheckNgayTienVe").Checked = true;
+            Field<DateTimePicker>(rebate, "cbo_TuNgayTienVe").Value = new DateTime(2026, 12, 1);
+            Field<DateTimePicker>(rebate, "cbo_DenNgayTienVe").Value = new DateTime(2026, 12, 15);
+            Call(rebate, "btn_search_theodoi_Click", rebate, EventArgs.Empty);
+            GridView found = Field<GridView>(rebate, "gv_theodoi");
+            Assert.Equal(new[] { "TT0401" }, Enumerable.Range(0, found.RowCount).Select(i => Convert.ToString(found.GetRowCellValue(i, "Codetongtien"))).ToArray());
+        }
+
+        [Fact]
         public void RebateAllocationSlipReopenedAndFinishedTakesItsDetailsAmountConvertedNow()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -547,8 +547,8 @@ namespace POSClient.Form
                             {
                                 // With chk_CheckNgayTienVe ticked, an adjustment stays only when
                                 // its moneyComeTime text equals that of some adjustment whose
-                                // moneyComeTime is not null.
-                                List<Adjustment_Dinhnghia> list1= item2.Where(u => u.moneyComeTime != null).ToList();
+                                // moneyComeTime lies within cbo_TuNgayTienVe..cbo_DenNgayTienVe.
+                                List<Adjustment_Dinhnghia> list1= item2.Where(IsInMoneyComeRange).ToList();
                                 foreach (var item69 in item2.ToList())
                                 {
                                     bool b_69 = false;
