@@ -78,11 +78,14 @@ namespace CRMClient.Form.BraneRel
 
             g_mashopgiao = dt.Rows[0]["NoiGiao_Ma"].ToString();
             strMaNVC = dt.Rows[0]["NhaVanChuyen"].ToString();
-            // District and province are looked up per shop and carrier. The code reads row 0
-            // without checking, so an empty result throws.
+            // District and province are looked up per shop and carrier. A shop with no record
+            // for the carrier leaves them blank.
             DataTable _dt = CRMClient.Class.Commond.g_Client.f_LayThongTin(CRMClient.Class.DataUserLogin.s_ConnectionString, CRMClient.Class.DataUserLogin.s_KeyCertify_Service, CRMClient.Class.DataUserLogin.s_EmployeeCode, CRMClient.Class.DataUserLogin.s_Password, CRMClient.Class.DataUserLogin.p_Code, g_mashopgiao, strMaNVC);
-            lblQuanShopGui.Text = _dt.Rows[0]["TenQuanHuyen"].ToString();
-            lblTPShopGui.Text = _dt.Rows[0]["TenTinh"].ToString();
+            if (_dt != null && _dt.Rows.Count > 0)
+            {
+                lblQuanShopGui.Text = _dt.Rows[0]["TenQuanHuyen"].ToString();
+                lblTPShopGui.Text = _dt.Rows[0]["TenTinh"].ToString();
+            }
             lblDTShopGui.Text = dt.Rows[0]["SoDienThoaiGiao"].ToString();
 
             //- Thông tin shop nhận
@@ -98,8 +101,11 @@ namespace CRMClient.Form.BraneRel
 
             g_mashopnhan = dt.Rows[0]["NoiNhan_Ma"].ToString();
             _dt = CRMClient.Class.Commond.g_Client.f_LayThongTin(CRMClient.Class.DataUserLogin.s_ConnectionString, CRMClient.Class.DataUserLogin.s_KeyCertify_Service, CRMClient.Class.DataUserLogin.s_EmployeeCode, CRMClient.Class.DataUserLogin.s_Password, CRMClient.Class.DataUserLogin.p_Code, g_mashopnhan, strMaNVC);
-            lblQuanShopNhan.Text = _dt.Rows[0]["TenQuanHuyen"].ToString();
-            lblTPShopNhan.Text = _dt.Rows[0]["TenTinh"].ToString();
+            if (_dt != null && _dt.Rows.Count > 0)
+            {
+                lblQuanShopNhan.Text = _dt.Rows[0]["TenQuanHuyen"].ToString();
+                lblTPShopNhan.Text = _dt.Rows[0]["TenTinh"].ToString();
+            }
             lblDTShopNhan.Text = dt.Rows[0]["SoDienThoaiNhan"].ToString();
 
             strMaDV = dt.Rows[0]["MaDichVu"].ToString();

@@ -14,8 +14,8 @@ namespace CRMClient.Form.Print.Invoice
     {
         /// <summary>
         /// Fills both copies of the slip from the first row of dt, then renders the report and
-        /// appends its pages to ps. dt and each shop lookup must hold at least one row, or Rows[0]
-        /// throws.
+        /// appends its pages to ps. dt must hold at least one row, or Rows[0] throws; a shop
+        /// lookup with no row leaves that shop's district and province blank.
         /// </summary>
         private void LoadData(DataTable dt, PrintingSystem ps)
         {
@@ -46,12 +46,18 @@ namespace CRMClient.Form.Print.Invoice
             g_mashopgiao = dt.Rows[0]["NoiGiao_Ma"].ToString();
             strMaNVC = dt.Rows[0]["NhaVanChuyen"].ToString();
             DataTable dtquan = Commond.g_Client.f_LayThongTin(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, g_mashopgiao, strMaNVC);
-            lblQuanShopGui.Text = dtquan.Rows[0]["TenQuanHuyen"].ToString();
-            lblTPShopGui.Text = dtquan.Rows[0]["TenTinh"].ToString();
+            if (dtquan != null && dtquan.Rows.Count > 0)
+            {
+                lblQuanShopGui.Text = dtquan.Rows[0]["TenQuanHuyen"].ToString();
+                lblTPShopGui.Text = dtquan.Rows[0]["TenTinh"].ToString();
+            }
             lblDTShopGui.Text = dt.Rows[0]["SoDienThoaiGiao"].ToString();
 
-            lblQuanShopGui_1.Text = dtquan.Rows[0]["TenQuanHuyen"].ToString();
-            lblTPShopGui_1.Text = dtquan.Rows[0]["TenTinh"].ToString();
+            if (dtquan != null && dtquan.Rows.Count > 0)
+            {
+                lblQuanShopGui_1.Text = dtquan.Rows[0]["TenQuanHuyen"].ToString();
+                lblTPShopGui_1.Text = dtquan.Rows[0]["TenTinh"].ToString();
+            }
             lblDTShopGui_1.Text = dt.Rows[0]["SoDienThoaiGiao"].ToString();
             //Noi nhan
             g_Shop = dt.Rows[0]["NoiNhan_Ma"].ToString() + " - " + dt.Rows[0]["NoiNhan_Ten"].ToString();
@@ -72,13 +78,19 @@ namespace CRMClient.Form.Print.Invoice
             SplitAddress(g_strDiaChi, lblDiaChiShopNhan01_3, 215);
             g_mashopnhan = dt.Rows[0]["NoiNhan_Ma"].ToString();
             DataTable dtquan2 = Commond.g_Client.f_LayThongTin(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, g_mashopnhan, strMaNVC);
-            lblQuanShopNhan.Text = dtquan2.Rows[0]["TenQuanHuyen"].ToString();
-            lblTPShopNhan.Text = dtquan2.Rows[0]["TenTinh"].ToString();
+            if (dtquan2 != null && dtquan2.Rows.Count > 0)
+            {
+                lblQuanShopNhan.Text = dtquan2.Rows[0]["TenQuanHuyen"].ToString();
+                lblTPShopNhan.Text = dtquan2.Rows[0]["TenTinh"].ToString();
+            }
             lblDTShopNhan.Text = dt.Rows[0]["SoDienThoaiNhan"].ToString();
 
 
-            lblQuanShopNhan_1.Text = dtquan2.Rows[0]["TenQuanHuyen"].ToString();
-            lblTPShopNhan_1.Text = dtquan2.Rows[0]["TenTinh"].ToString();
+            if (dtquan2 != null && dtquan2.Rows.Count > 0)
+            {
+                lblQuanShopNhan_1.Text = dtquan2.Rows[0]["TenQuanHuyen"].ToString();
+                lblTPShopNhan_1.Text = dtquan2.Rows[0]["TenTinh"].ToString();
+            }
             lblDTShopNhan_1.Text = dt.Rows[0]["SoDienThoaiNhan"].ToString();
             strMaDV = dt.Rows[0]["MaDichVu"].ToString();
             strSoKien = dt.Rows[0]["TongSoKien"].ToString();

@@ -163,8 +163,8 @@ namespace CRMClient.Form.Print.Invoice
             AddPageToReport(_dttam, _ps);
         }
         /// <summary>
-        /// Builds the whole waybill from row 0 of dt, and the shop lookups must each return at
-        /// least one row. Any empty table throws before the page is created.
+        /// Builds the whole waybill from row 0 of dt; an empty dt throws before the page is
+        /// created. A shop lookup with no row leaves that shop's district and province blank.
         /// </summary>
         private void AddPageToReport(DataTable dt, PrintingSystem ps)
         {
@@ -198,8 +198,11 @@ namespace CRMClient.Form.Print.Invoice
                         DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, 
                         g_mashopgiao,strMaNVC);
 
-            lblQuanShopGui.Text = dt_Shop_Gui.Rows[0]["TenQuanHuyen"].ToString();
-            lblTPShopGui.Text = dt_Shop_Gui.Rows[0]["TenTinh"].ToString();
+            if (dt_Shop_Gui != null && dt_Shop_Gui.Rows.Count > 0)
+            {
+                lblQuanShopGui.Text = dt_Shop_Gui.Rows[0]["TenQuanHuyen"].ToString();
+                lblTPShopGui.Text = dt_Shop_Gui.Rows[0]["TenTinh"].ToString();
+            }
            
             //Số điện thoại shop
             lblDTShopGui.Text = dt.Rows[0]["SoDienThoaiGiao"].ToString();
@@ -225,8 +228,11 @@ namespace CRMClient.Form.Print.Invoice
                         DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, 
                         g_mashopnhan,strMaNVC);
 
-            lblQuanShopNhan.Text = dt_Shop_Nhan.Rows[0]["TenQuanHuyen"].ToString();
-            lblTPShopNhan.Text = dt_Shop_Nhan.Rows[0]["TenTinh"].ToString();
+            if (dt_Shop_Nhan != null && dt_Shop_Nhan.Rows.Count > 0)
+            {
+                lblQuanShopNhan.Text = dt_Shop_Nhan.Rows[0]["TenQuanHuyen"].ToString();
+                lblTPShopNhan.Text = dt_Shop_Nhan.Rows[0]["TenTinh"].ToString();
+            }
 
             //số điện thoại shop                       
             lblDTShopNhan.Text = dt.Rows[0]["SoDienThoaiNhan"].ToString();
