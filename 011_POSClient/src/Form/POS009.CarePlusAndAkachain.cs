@@ -212,13 +212,13 @@ namespace POSClient.Form
                     Dortatix_OrderDetaiItem.amountBeforeTax = Convert.ToDecimal(item.Price) * item.Quantity;
                     Dortatix_OrderDetaiItem.amountIncludeTax = Convert.ToDecimal(item.TotalPrice + item.TaxPrice);
                     Dortatix_OrderDetaiItem.taxAmount = Convert.ToDecimal(item.TaxPrice);
-                    // On invoices calcAmount is TotalPrice and discount is unitPrice times
-                    // quantity. The return branch computes both differently.
+                    // On invoices calcAmount is TotalPrice; the return branch takes unitPrice times
+                    // quantity.
                     Dortatix_OrderDetaiItem.calcAmount = Convert.ToDecimal(item.TotalPrice);
                     Dortatix_OrderDetaiItem.hotDeal = false;
                     Dortatix_OrderDetaiItem.originalProductCode = "";
                     Dortatix_OrderDetaiItem.beforeDiscount = Convert.ToDecimal(item.Price);
-                    Dortatix_OrderDetaiItem.discount = unitPrice * item.Quantity;
+                    Dortatix_OrderDetaiItem.discount = Convert.ToDecimal(item.Discount) + Convert.ToDecimal(item.DiscountInShop) + Convert.ToDecimal(item.Akc_Discount);
                     Dortatix_OrderDetaiItem.loyaltyDiscount = 0;
                     Dortatix_OrderDetaiItem.fullDeptCode = "";
                     Dortatix_OrderDetaiItem.fullClassCode = "";
