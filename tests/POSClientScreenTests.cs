@@ -4285,6 +4285,29 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AutoSplitOfAStoredGroupOverTheInvoiceLimitCountsTheRowsOfItsItemsLongNames()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            Call(ribb, "mnBanHang_ItemClick", ribb, null);
+            timer.Stop();
+            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            // Tự tách on A5 (10 lines an invoice, 40 characters a line) of a stored group of three items: names of 195, 150 and 7
+            // characters, so 5, 4 and 1 lines, each with its warranty line: 6 + 5 + 2 = 13 lines.
+            BindingList<BindingList<DTO_SaleOrderDetail>> groups = Field<BindingList<BindingList<DTO_SaleOrderDetail>>>(order, "g_ListSplitSOTooLong");
+            groups.Add(new BindingList<DTO_SaleOrderDetail>
+            {
+                new DTO_SaleOrderDetail("SP0001", "Op lung", "", "N", 100000, 0, 0, 5, "SH001010", 1, 100000, "Cai", "", 0, "10", 10000, 'Y', false, 10, "", false, 1),
+                new DTO_SaleOrderDetail("SP0002", string.Concat(Enumerable.Repeat("Dien thoai A10 ", 13)), "", "N", 100000, 0, 0, 5, "SH001010", 1, 100000, "Cai", "", 0, "10", 10000, 'Y', false, 10, "", false, 2),
+                new DTO_SaleOrderDetail("SP0006", string.Concat(Enumerable.Repeat("Dien thoai A20 ", 10)), "", "N", 100000, 0, 0, 5, "SH001010", 1, 100000, "Cai", "", 0, "10", 10000, 'Y', false, 10, "", false, 3)
+            });
+            Call(order, "f_Split_SO_Too_Long_2", 10, 40, new BindingList<DTO_SaleOrderDetail>());
+
+            // The 6-line item starts a new invoice, the 5-line one does not fit beside it, the 2-line one does.
+            Assert.Equal(new[] { "SP0006", "SP0002 SP0001" }, groups.Select(g => string.Join(" ", g.Select(l => l.ItemCode))));
+        }
+
+        [Fact]
         public void ServiceOrderSplitInThreeInvoicesMakesTheThirdOrderOfItsOwnLineAlone()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
