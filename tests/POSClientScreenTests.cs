@@ -4308,6 +4308,36 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void VinamilkOrderDepositBookingsMatchTheLineBesideTheBlankEntryLine()
+        {
+            Ribb ribb = ShownMainWindow("10003", "pos789");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            Call(ribb, "btnCreateSO_ZENLARIX_ItemClick", ribb, null);
+            POSClient.POS220 order = ribb.MdiChildren.OfType<POSClient.POS220>().Single();
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            lines.ShowEditor();
+            ButtonEdit cell = (ButtonEdit)lines.ActiveEditor;
+            cell.Text = "8934673100011";
+            Call(order, "btn_Barcode_Inline_KeyDown", cell, new KeyEventArgs(Keys.Enter));
+            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
+            timer.Stop();
+            // The saved order's lines as a deposit save books them: the scanned line and the blank entry line after it, which holds no item.
+            Call(order, "f_Reset_Gridview");
+            DTO_SaleOrderDetail line = Field<BindingList<DTO_SaleOrderDetail>>(order, "g_ListSODetail").Single(l => l.ItemCode == "SP0101");
+            List<string> booked = new List<string>();
+            foreach (string booking in new[] { "f_Book_SO_SOEdited_Deposit", "f_Book_SO_SOEdited_Deposit_2" })
+            {
+                line.LocationCode = "";
+                Call(order, booking);
+                booked.Add(line.LocationCode);
+            }
+
+            // Each booking (WCF_Book_SO of order 5010's line) gives the line its location.
+            Assert.Equal(new[] { "SH006010", "SH006010" }, booked);
+            Assert.DoesNotContain(Commond.g_List_Notification_History, n => n.Content.EndsWith("Form not equals database"));
+        }
+
+        [Fact]
         public void ServiceOrderSplitInThreeInvoicesMakesTheThirdOrderOfItsOwnLineAlone()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

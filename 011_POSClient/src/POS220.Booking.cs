@@ -123,12 +123,12 @@ namespace POSClient
                 {
                     if (objDataTable2.Rows[0]["Result"].ToString().Equals("1"))
                     {
-                        if (this.g_ListSODetail.Count<DTO_SaleOrderDetail>(c => c.ItemCode != "") == objDataTable2.Rows.Count)
+                        if (this.g_ListSODetail.Count<DTO_SaleOrderDetail>(c => !string.IsNullOrEmpty(c.ItemCode)) == objDataTable2.Rows.Count)
                         {
                             for (int i = 0; i < objDataTable2.Rows.Count; i++)
                             {
                                 foreach (DTO_SaleOrderDetail detail in from c in this.g_ListSODetail
-                                    where c.ItemCode.Equals(objDataTable2.Rows[i]["ItemCode"].ToString())
+                                    where objDataTable2.Rows[i]["ItemCode"].ToString().Equals(c.ItemCode)
                                     select c)
                                 {
                                     detail.Inventory = int.Parse(objDataTable2.Rows[i]["Quantity"].ToString());
@@ -172,12 +172,12 @@ namespace POSClient
                 {
                     if (objDataTable2.Rows[0]["Result"].ToString().Equals("1"))
                     {
-                        if (this.g_ListSODetail.Count<DTO_SaleOrderDetail>(c => c.ItemCode != "") == objDataTable2.Rows.Count)
+                        if (this.g_ListSODetail.Count<DTO_SaleOrderDetail>(c => !string.IsNullOrEmpty(c.ItemCode)) == objDataTable2.Rows.Count)
                         {
                             for (int i = 0; i < objDataTable2.Rows.Count; i++)
                             {
                                 foreach (DTO_SaleOrderDetail detail in from c in this.g_ListSODetail
-                                    where c.ItemCode.Equals(objDataTable2.Rows[i]["ItemCode"].ToString())
+                                    where objDataTable2.Rows[i]["ItemCode"].ToString().Equals(c.ItemCode)
                                     select c)
                                 {
                                     detail.Inventory = int.Parse(objDataTable2.Rows[i]["Quantity"].ToString());
