@@ -4308,6 +4308,22 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void VinamilkOrderOfNoLineYetTakesTheDepositTypeChosen()
+        {
+            Ribb ribb = ShownMainWindow("10003", "pos789");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            Call(ribb, "btnCreateSO_ZENLARIX_ItemClick", ribb, null);
+            timer.Stop();
+            POSClient.POS220 order = ribb.MdiChildren.OfType<POSClient.POS220>().Single();
+            // Đặt cọc chosen while the grid holds only its blank entry line.
+            ComboBox type = Field<ComboBox>(order, "cboSOType");
+            Call(order, "cboSOType_Enter", type, EventArgs.Empty);
+            type.SelectedValue = "05";
+
+            Assert.Equal("05", Field<string>(order, "g_DocType"));
+        }
+
+        [Fact]
         public void VinamilkOrderDepositBookingsMatchTheLineBesideTheBlankEntryLine()
         {
             Ribb ribb = ShownMainWindow("10003", "pos789");

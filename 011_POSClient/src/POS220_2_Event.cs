@@ -387,7 +387,7 @@ namespace POSClient
                 #region CHECK CHUYỂN LOẠI ĐƠN HÀNG
                 // Only channel B03 with entered items asks for confirmation before the items are
                 // cleared.
-                if (g_ListSODetail.Where(p => !p.ItemCode.Equals("")).Any() && cboSaleChannel.SelectedValue.Equals("B03"))
+                if (g_ListSODetail.Where(p => !string.IsNullOrEmpty(p.ItemCode)).Any() && cboSaleChannel.SelectedValue.Equals("B03"))
                 {
                     if (ModDialog.ShowCustomizeDialog("Thay đổi đơn hàng hệ thống sẽ xóa các sản phẩm đã nhập", "Hệ thống", Form.iMessageButton.YesNo, Form.iMessageType.Warning) == DialogResult.No)
                     {
