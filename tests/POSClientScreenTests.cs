@@ -4285,6 +4285,25 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void MainCustomerCodeLeftAfterAnotherPointsCustomerIsPickedKeepsItsCodeAndName()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            Call(ribb, "mnBanHang_ItemClick", ribb, null);
+            timer.Stop();
+            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            // Customer 100001 takes the points of 100101, typed in the points box, then Tab; the main code box is entered and left.
+            Control points = Field<Control>(order, "txtCardCodePoint");
+            points.Text = "100101";
+            Call(order, "txtCardCodePoint_PreviewKeyDown", points, new PreviewKeyDownEventArgs(Keys.Tab));
+            Call(order, "txtCardCode_Leave", Field<Control>(order, "txtCardCode"), EventArgs.Empty);
+
+            Assert.Equal("100001", Field<Control>(order, "txtCardCode").Text);
+            Assert.Equal("Tran Thi Binh", Field<Control>(order, "txtCardName").Text);
+            Assert.Equal("100101", points.Text);
+        }
+
+        [Fact]
         public void AutoSplitOfAStoredGroupOverTheInvoiceLimitCountsTheRowsOfItsItemsLongNames()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -416,12 +416,39 @@ namespace POSClient
         }
 
         /// <summary>
-        /// Leaving the main code box always replaces it with the points customer code, with no
-        /// lookup or status check.
+        /// Leaving the main code box looks the typed code up and shows its name, as the points and
+        /// e-invoice boxes do; a code not found clears both boxes.
         /// </summary>
         private void txtCardCode_Leave(object sender, EventArgs e)
         {
-            txtCardCode.Text = txtCardCodePoint.Text;
+            if (!g_DocStatus.Equals("F") && !g_DocStatus.Equals("C") && !g_DocStatus.Equals("T") && !g_DocStatus.Equals("W") && !g_DocStatus.Equals("A"))
+                {
+            try
+            {
+                int itmp = 0;
+                var dt = Commond.g_Client.WCF_COMMOND_SearchCustomer(
+                        DataUserLogin.s_ConnectionString,
+                        DataUserLogin.s_KeyCertify_Service,
+                        "",
+                        (int.TryParse(txtCardCode.Text, out itmp)) ? itmp : 0,
+                        "", "", "", "", "", "", "", "", "", "", ""
+                        );
+                if ((dt != null) && (dt.Rows.Count > 0) && !FunctionBounus.Trim_SolteMex2(txtCardCode.Text).Equals(""))
+                {
+                    txtCardName.Text = dt.Rows[0]["CardName"].ToString();
+                }
+                else
+                {
+                    txtCardCode.Text = "";
+                    txtCardName.Text = "";
+                }
+            }
+            catch (Exception w)
+            {
+                UltilEffect.f_Notify("Lỗi tìm kiếm Khách hàng");
+                Utils.Write_Local_Log(this.Name + " - " + MethodBase.GetCurrentMethod().Name + "()", w.Message + " (Line : " + FunctionBounus.ErrorLine(w) + ")");
+            }
+                }
         }
         private void txtCardCodePoint_Leave(object sender, EventArgs e)
         {
