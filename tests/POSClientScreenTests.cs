@@ -515,6 +515,54 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void StockCountSaveRefusedWholeKeepsItsScannedLineOnTheGrid()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoKiemKe_ItemClick", ribb, null);
+            POS034 count = ribb.MdiChildren.OfType<POS034>().Single();
+            // IMEI0006 scanned in Kho hang ban, then Lưu, which the server refuses whole (IsError -1).
+            Field<SearchLookUpEdit>(count, "cbo_Kho").EditValue = "SH001010";
+            Call(count, "btnBDKiemKe_Click", count, EventArgs.Empty);
+            GridView lines = Field<GridView>(count, "gvDetails");
+            lines.FocusedRowHandle = 0;
+            lines.FocusedColumn = lines.Columns["ItemCImei"];
+            Application.DoEvents();
+            lines.ShowEditor();
+            lines.ActiveEditor.Text = "IMEI0006";
+            Call(count, "rep_ButtonEdit_ItemCodeImei_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            Call(count, "btnSave_Click", count, EventArgs.Empty);
+
+            // The refusal is shown and the unsaved line stays beside the blank entry row.
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("IMEI0006 dang kiem ke o phieu khac"));
+            Assert.Equal(new[] { "", "IMEI0006" }, Enumerable.Range(0, lines.DataRowCount).Select(r => lines.GetRowCellValue(r, "ItemCImei")));
+        }
+
+        [Fact]
+        public void GoodsReceiptLineTaxedAtFivePercentKeepsItsTax()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Receipt 7109 opened from Tìm kiếm PO - GR: its second line, 100,000 a unit at 5 % (I5), 2 received.
+            object tax = null;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS015)) return;
+                object line = Field<System.Collections.IList>(dialog, "g_ListPODetail").Cast<object>().Single(l => "SP0102".Equals(l.GetType().GetProperty("ItemCode").GetValue(l)));
+                tax = line.GetType().GetProperty("TaxPrice").GetValue(line);
+            });
+            Call(ribb, "mnMuaHang_ItemClick", ribb, null);
+            POS016 search = ribb.MdiChildren.OfType<POS016>().Single();
+            Field<ComboBox>(search, "cboSearchType").SelectedValue = "2";
+            Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            GridView found = Field<GridView>(search, "gvResult");
+            found.FocusedRowHandle = Enumerable.Range(0, found.RowCount).Single(i => "7109".Equals(Convert.ToString(found.GetRowCellValue(i, "GRPONum"))));
+            Call(search, "btnViewDetail_Click", search, EventArgs.Empty);
+            timer.Stop();
+
+            // Its tax stays 5,000 a unit, 5 % of its price.
+            Assert.Equal(5000d, tax);
+        }
+
+        [Fact]
         public void ReceiptEntryRowAddedAfterAnEarlierOrderIsDeletedHoldsNoOtherOrdersPayment()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -548,6 +596,74 @@ namespace Program.Tests
             Assert.Contains(Commond.g_List_Notification_History.Skip(shown), n => n.Content.EndsWith("Lưu thông tin thất bại!"));
             Assert.DoesNotContain(Commond.g_List_Notification_History.Skip(shown), n => n.Content.EndsWith("Lưu thành công!"));
             Assert.False(Field<Control>(blocks, "btnFinish").Enabled);
+        }
+
+        [Fact]
+        public void ReceiptCustomerCodeTabbedAgainOnAnOrderKeepsItsCashOnce()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnThuTienGARDANIX_ItemClick", ribb, null);
+            POS099 receipts = ribb.MdiChildren.OfType<POS099>().Single();
+            // Tìm kiếm; on 8801 (3,500,000 in cash) its customer 100001 is typed and Tab pressed, then back on 8801 a card of 500,000 is added in POS008.
+            Call(receipts, "btnSearch_Click", receipts, EventArgs.Empty);
+            GridView rows = Field<GridView>(receipts, "gvResult");
+            rows.FocusedRowHandle = 0;
+            Call(receipts, "txtCardCodeInLine_KeyDown", new TextEdit { Text = "100001" }, new KeyEventArgs(Keys.Tab));
+            rows.FocusedRowHandle = 0;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS008)) return;
+                Field<Control>(dialog, "txtCardNum").Text = "4111222233334444";
+                Field<Control>(dialog, "txtPriceCard").Text = "500000";
+                Call(dialog, "btnAddCard_Click", dialog, EventArgs.Empty);
+                Call(dialog, "btnFinishCard_Click", dialog, EventArgs.Empty);
+            });
+            Call(receipts, "chkCardPrice_Click", receipts, EventArgs.Empty);
+            timer.Stop();
+
+            // 8801's cash is what the card leaves, once.
+            Assert.Equal("500,000", Field<Control>(receipts, "txtCardPrice").Text);
+            Assert.Equal("3,000,000", Field<Control>(receipts, "txtCash").Text);
+        }
+
+        [Fact]
+        public void ReceiptTransferUntickedRemovesTheTransferAndKeepsTheCard()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnThuTienGARDANIX_ItemClick", ribb, null);
+            POS099 receipts = ribb.MdiChildren.OfType<POS099>().Single();
+            // Tìm kiếm; 8801 takes a card of 500,000 and a transfer of 1,000,000 in POS008, then the transfer box is unticked, its question answered Yes.
+            Call(receipts, "btnSearch_Click", receipts, EventArgs.Empty);
+            Field<GridView>(receipts, "gvResult").FocusedRowHandle = 0;
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS008 && Field<DevExpress.XtraTab.XtraTabPage>(dialog, "tabpageCardType").PageVisible)
+                {
+                    Field<Control>(dialog, "txtCardNum").Text = "4111222233334444";
+                    Field<Control>(dialog, "txtPriceCard").Text = "500000";
+                    Call(dialog, "btnAddCard_Click", dialog, EventArgs.Empty);
+                    Call(dialog, "btnFinishCard_Click", dialog, EventArgs.Empty);
+                }
+                else if (dialog is POS008)
+                {
+                    Field<Control>(dialog, "txtAccountNum").Text = "0071000123456";
+                    Field<Control>(dialog, "txtAccountName").Text = "Tran Thi Binh";
+                    Field<Control>(dialog, "txtPriceTransfer").Text = "1000000";
+                    Call(dialog, "btnAddTransfer_Click", dialog, EventArgs.Empty);
+                    Call(dialog, "btnFinishTransfer_Click", dialog, EventArgs.Empty);
+                }
+                else dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes"))?.PerformClick();
+            });
+            Call(receipts, "chkCardPrice_Click", receipts, EventArgs.Empty);
+            Call(receipts, "chkTransferPrice_Click", receipts, EventArgs.Empty);
+            Assert.Equal("1,000,000", Field<Control>(receipts, "txtTransferPrice").Text);
+            Call(receipts, "chkTransferPrice_Click", receipts, EventArgs.Empty);
+            timer.Stop();
+
+            // The card's 500,000 stays on 8801; its transfer is gone.
+            BindingList<DTO_SalePaymentInfomation> lines = Field<BindingList<DTO_SalePaymentInfomation>>(receipts, "g_ListSalePaymentInfo_HasInput");
+            Assert.Equal(new[] { 500000d }, lines.Where(p => p.IsCard).Select(p => p.CardPrice));
+            Assert.Empty(lines.Where(p => p.IsTransfer));
         }
 
         [Fact]
@@ -1920,6 +2036,96 @@ namespace Program.Tests
             Call(ribb, "btnLoaiTruMSP150Ngay_ItemClick", ribb, null);
             timer.Stop();
             Assert.Equal("", Server.LastCall("pos", "WCF_BannedItemCode150_Save")["a_XMLString"]);
+        }
+
+        [Fact]
+        public void RebateTrackingSearchByBrandListsThatBrandsProgrammes()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Rebate_ItemClick", ribb, null);
+            POS356_1 rebate = ribb.MdiChildren.OfType<POS356_1>().Single();
+            // Nhãn hàng Samsung (1) lists programme 1, whose item is Samsung's, and not 2 (Apple's), where it listed none.
+            Field<SearchLookUpEdit>(rebate, "slk_nhanhang_theodoi").EditValue = 1;
+            Call(rebate, "btn_search_theodoi_Click", rebate, EventArgs.Empty);
+            GridView found = Field<GridView>(rebate, "gv_theodoi");
+            Assert.Equal(new[] { "1" }, Enumerable.Range(0, found.RowCount).Select(i => Convert.ToString(found.GetRowCellValue(i, "Machuongtrinh"))).ToArray());
+        }
+
+        [Fact]
+        public void RebateTrackingSearchCheckingMoneyComeDatesListsTheMoneyComeWithinThem()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Rebate_ItemClick", ribb, null);
+            POS356_1 rebate = ribb.MdiChildren.OfType<POS356_1>().Single();
+            // Hoàn tất's programme 4 had money come on 5/12 (TT0401) and 20/12 (TT0402): Kiểm tra ngày tiền về from 1/12 to 15/12 lists the first alone, where both.
+            Field<BaseEdit>(rebate, "slk_trangthai_theodoi").EditValue = "F";
+            Field<CheckEdit>(rebate, "chk_CheckNgayTienVe").Checked = true;
+            Field<DateTimePicker>(rebate, "cbo_TuNgayTienVe").Value = new DateTime(2026, 12, 1);
+            Field<DateTimePicker>(rebate, "cbo_DenNgayTienVe").Value = new DateTime(2026, 12, 15);
+            Call(rebate, "btn_search_theodoi_Click", rebate, EventArgs.Empty);
+            GridView found = Field<GridView>(rebate, "gv_theodoi");
+            Assert.Equal(new[] { "TT0401" }, Enumerable.Range(0, found.RowCount).Select(i => Convert.ToString(found.GetRowCellValue(i, "Codetongtien"))).ToArray());
+        }
+
+        [Fact]
+        public void RebateAllocationSlipReopenedAndFinishedTakesItsDetailsAmountConvertedNow()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_RebatePhanBoTien_ItemClick", ribb, null);
+            POS356_5 allocation = ribb.MdiChildren.OfType<POS356_5>().Single();
+            Field<LookUpEdit>(allocation, "cbo_TrangThai").EditValue = null;
+            Field<DateTimePicker>(allocation, "cbo_NgayBegin").Value = new DateTime(2026, 12, 1);
+            Field<Control>(allocation, "txt_SoPhieu").Text = "6790";
+            Assert.Equal(new[] { "6790" }, SlipsListed(allocation, "Docentry"));
+
+            // Slip 6790 allocates 4,800,000, HD0002 converted at the rate of its save; Hoàn tất reads HD0002's 5,000,000 now,
+            // and leaves 200,000 of it, where it kept 4,800,000 and left 0.
+            string line = null;
+            Timer yes = AnswerYes();
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (!(dialog is POS356_5)) return;
+                Call(dialog, "f_saveRebate", "F");
+                GridView lines = Field<GridView>(dialog, "gv_Result_PhanBo");
+                line = lines.GetRowCellValue(0, "TMoneyRefer") + " " + lines.GetRowCellValue(0, "TienConLai");
+            });
+            Call(allocation, "btn_Chitiet_Click", allocation, EventArgs.Empty);
+            timer.Stop();
+            yes.Stop();
+            Assert.Equal("5000000 200000", line);
+        }
+
+        [Fact]
+        public void RebateProgrammeOfTwoPeriodsWhoseUpdateFailedUpdatesEachPeriodAgainOnTheNextSave()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Rebate_ItemClick", ribb, null);
+            POS356_1 rebate = ribb.MdiChildren.OfType<POS356_1>().Single();
+            Field<BaseEdit>(rebate, "slk_trangthai_dinhnghia").EditValue = "";
+            Field<Control>(rebate, "txt_tenchuongtrinh_dinhnghia").Text = "Rebate hai kỳ";
+            foreach (var field in new[] { new[] { "slk_PMphutrach_dinhnghia", "10001" }, new[] { "slk_NCC_dinhnghia", "NCC001" }, new[] { "slk_nguontinh_dinhnghia", "1" },
+                new[] { "slk_nguonchiphi_dinhnghia", "1" }, new[] { "slk_loairebate_dinhnghia", "1" }, new[] { "slk_muctieu_dinhnghia", "0" }, new[] { "slk_thue_dinhnghia", "10" },
+                new[] { "slk_dungKM_dinhnghia", "0" }, new[] { "slk_thangghinhan_dinhnghia", "12" }, new[] { "slk_namghinhan_dinhnghia", "2026" }, new[] { "cbo_CT_RebateHang", "1" },
+                new[] { "slk_nganhhang_dinhnghia", "DT" }, new[] { "slk_loaihang_dinhnghia", "1" }, new[] { "slk_nhanhang_dinhnghia", "1" } })
+                Field<BaseEdit>(rebate, field[0]).EditValue = field[1];
+            Field<Control>(rebate, "txt_dongia_dinhnghia").Text = "200000";
+            Call(rebate, "btn_them_dinhnghia_Click", rebate, EventArgs.Empty);
+            // Two periods, 1-15/12 and 16-31/12, the second left in the date boxes; Lưu creates programme 3.
+            foreach (DateTime from in new[] { new DateTime(2026, 12, 1), new DateTime(2026, 12, 16) })
+            {
+                Field<DateTimePicker>(rebate, "ngayhieuluc_dinhnghia").Value = from;
+                Field<DateTimePicker>(rebate, "ngayketthuc_dinhnghia").Value = from.Day == 1 ? new DateTime(2026, 12, 15) : new DateTime(2026, 12, 31);
+                Call(rebate, "btn_ThemTime_DinhNghia_Click", rebate, EventArgs.Empty);
+            }
+            Call(rebate, "btn_luu_dinhnghia_Click", rebate, EventArgs.Empty);
+            Assert.Equal("3", Field<Control>(rebate, "txt_machuongtrinh_dinhnghia").Text);
+
+            // Its update refused, the next Lưu updates the first period again, from 1/12, where the whole programme with the dates in the boxes, from 16/12.
+            Call(rebate, "btn_luu_dinhnghia_Click", rebate, EventArgs.Empty);
+            Call(rebate, "btn_luu_dinhnghia_Click", rebate, EventArgs.Empty);
+            Backend.Call update = Server.LastCall("pos", "WCF_CallAPI");
+            Assert.Equal("http://127.0.0.1:8050/v1/Rebate/3", update["domain"]);
+            Assert.Equal(new DateTime(2026, 12, 1), Newtonsoft.Json.Linq.JObject.Parse((string)update["body"])["fromDate"].ToObject<DateTimeOffset>().Date);
         }
 
         [Fact]
@@ -4079,6 +4285,94 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void MainCustomerCodeLeftAfterAnotherPointsCustomerIsPickedKeepsItsCodeAndName()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            Call(ribb, "mnBanHang_ItemClick", ribb, null);
+            timer.Stop();
+            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            // Customer 100001 takes the points of 100101, typed in the points box, then Tab; the main code box is entered and left.
+            Control points = Field<Control>(order, "txtCardCodePoint");
+            points.Text = "100101";
+            Call(order, "txtCardCodePoint_PreviewKeyDown", points, new PreviewKeyDownEventArgs(Keys.Tab));
+            Call(order, "txtCardCode_Leave", Field<Control>(order, "txtCardCode"), EventArgs.Empty);
+
+            Assert.Equal("100001", Field<Control>(order, "txtCardCode").Text);
+            Assert.Equal("Tran Thi Binh", Field<Control>(order, "txtCardName").Text);
+            Assert.Equal("100101", points.Text);
+        }
+
+        [Fact]
+        public void AutoSplitOfAStoredGroupOverTheInvoiceLimitCountsTheRowsOfItsItemsLongNames()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            Call(ribb, "mnBanHang_ItemClick", ribb, null);
+            timer.Stop();
+            POSClient.POS001 order = ribb.MdiChildren.OfType<POSClient.POS001>().Single();
+            // Tự tách on A5 (10 lines an invoice, 40 characters a line) of a stored group of three items: names of 195, 150 and 7
+            // characters, so 5, 4 and 1 lines, each with its warranty line: 6 + 5 + 2 = 13 lines.
+            BindingList<BindingList<DTO_SaleOrderDetail>> groups = Field<BindingList<BindingList<DTO_SaleOrderDetail>>>(order, "g_ListSplitSOTooLong");
+            groups.Add(new BindingList<DTO_SaleOrderDetail>
+            {
+                new DTO_SaleOrderDetail("SP0001", "Op lung", "", "N", 100000, 0, 0, 5, "SH001010", 1, 100000, "Cai", "", 0, "10", 10000, 'Y', false, 10, "", false, 1),
+                new DTO_SaleOrderDetail("SP0002", string.Concat(Enumerable.Repeat("Dien thoai A10 ", 13)), "", "N", 100000, 0, 0, 5, "SH001010", 1, 100000, "Cai", "", 0, "10", 10000, 'Y', false, 10, "", false, 2),
+                new DTO_SaleOrderDetail("SP0006", string.Concat(Enumerable.Repeat("Dien thoai A20 ", 10)), "", "N", 100000, 0, 0, 5, "SH001010", 1, 100000, "Cai", "", 0, "10", 10000, 'Y', false, 10, "", false, 3)
+            });
+            Call(order, "f_Split_SO_Too_Long_2", 10, 40, new BindingList<DTO_SaleOrderDetail>());
+
+            // The 6-line item starts a new invoice, the 5-line one does not fit beside it, the 2-line one does.
+            Assert.Equal(new[] { "SP0006", "SP0002 SP0001" }, groups.Select(g => string.Join(" ", g.Select(l => l.ItemCode))));
+        }
+
+        [Fact]
+        public void VinamilkOrderOfNoLineYetTakesTheDepositTypeChosen()
+        {
+            Ribb ribb = ShownMainWindow("10003", "pos789");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            Call(ribb, "btnCreateSO_ZENLARIX_ItemClick", ribb, null);
+            timer.Stop();
+            POSClient.POS220 order = ribb.MdiChildren.OfType<POSClient.POS220>().Single();
+            // Đặt cọc chosen while the grid holds only its blank entry line.
+            ComboBox type = Field<ComboBox>(order, "cboSOType");
+            Call(order, "cboSOType_Enter", type, EventArgs.Empty);
+            type.SelectedValue = "05";
+
+            Assert.Equal("05", Field<string>(order, "g_DocType"));
+        }
+
+        [Fact]
+        public void VinamilkOrderDepositBookingsMatchTheLineBesideTheBlankEntryLine()
+        {
+            Ribb ribb = ShownMainWindow("10003", "pos789");
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS002) TakeCustomerByPhone(dialog); });
+            Call(ribb, "btnCreateSO_ZENLARIX_ItemClick", ribb, null);
+            POSClient.POS220 order = ribb.MdiChildren.OfType<POSClient.POS220>().Single();
+            GridView lines = Field<GridView>(order, "gvSODetail");
+            lines.ShowEditor();
+            ButtonEdit cell = (ButtonEdit)lines.ActiveEditor;
+            cell.Text = "8934673100011";
+            Call(order, "btn_Barcode_Inline_KeyDown", cell, new KeyEventArgs(Keys.Enter));
+            Call(order, "btnSaveSO_Click", order, EventArgs.Empty);
+            timer.Stop();
+            // The saved order's lines as a deposit save books them: the scanned line and the blank entry line after it, which holds no item.
+            Call(order, "f_Reset_Gridview");
+            DTO_SaleOrderDetail line = Field<BindingList<DTO_SaleOrderDetail>>(order, "g_ListSODetail").Single(l => l.ItemCode == "SP0101");
+            List<string> booked = new List<string>();
+            foreach (string booking in new[] { "f_Book_SO_SOEdited_Deposit", "f_Book_SO_SOEdited_Deposit_2" })
+            {
+                line.LocationCode = "";
+                Call(order, booking);
+                booked.Add(line.LocationCode);
+            }
+
+            // Each booking (WCF_Book_SO of order 5010's line) gives the line its location.
+            Assert.Equal(new[] { "SH006010", "SH006010" }, booked);
+            Assert.DoesNotContain(Commond.g_List_Notification_History, n => n.Content.EndsWith("Form not equals database"));
+        }
+
+        [Fact]
         public void ServiceOrderSplitInThreeInvoicesMakesTheThirdOrderOfItsOwnLineAlone()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -5580,6 +5874,86 @@ namespace Program.Tests
 
             string sent = (string)Server.LastCall("pos", "WCF_COMMON_InsertDetail_RequestTranfer_2")["a_XML"];
             Assert.Matches("<U_ItemCode>SP0001</U_ItemCode>.*<U_WhsEx>SH001010</U_WhsEx>.*<U_WhsRec>SH001020</U_WhsRec>.*<U_ItemCode>SP0002</U_ItemCode>.*<U_WhsEx>SH001010</U_WhsEx>.*<U_WhsRec>SH001020</U_WhsRec>", sent);
+        }
+
+        [Fact]
+        public void TransferRequestSavedAgainByAUserWithTheWithinShopRightAloneIsMadeAnew()
+        {
+            // 10002 holds the right to transfer within the shop (3) alone: SP0001 from its display warehouse SH002020, each typed with Enter.
+            Ribb ribb = ShownMainWindow("10002", "pos456");
+            Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
+            POS017 request = ribb.MdiChildren.OfType<POS017>().Single();
+            GridView lines = Field<GridView>(request, "grvSOItem");
+            foreach (string[] cell in new[] { new[] { "U_ItemCode", "SP0001", "RepositoryItemButtonEditMaSP_KeyDown" }, new[] { "U_WhsCodeEx", "SH002020", "repositoryItemButtonEdit_WhsEx_KeyDown" } })
+            {
+                lines.FocusedRowHandle = 0;
+                lines.FocusedColumn = lines.Columns[cell[0]];
+                Application.DoEvents();
+                lines.ShowEditor();
+                lines.ActiveEditor.Text = cell[1];
+                Call(request, cell[2], lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            }
+            lines.CloseEditor();
+
+            // Lưu twice: the second, of the draft the first made, deletes it and makes the request again, not refused.
+            Call(request, "btnLuu_Click", request, EventArgs.Empty);
+            string draft = Field<Control>(request, "txtSoYeuCau").Text;
+            int shown = Commond.g_List_Notification_History.Count;
+            Call(request, "btnLuu_Click", request, EventArgs.Empty);
+            Assert.DoesNotContain(Commond.g_List_Notification_History.Skip(shown), n => n.Content.Contains("không tạo được YCĐC"));
+            Assert.NotEqual(draft, Field<Control>(request, "txtSoYeuCau").Text);
+        }
+
+        [Fact]
+        public void TransferRequestLineTypedOverWithAnotherItemTakesThatItemsWarranty()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoYCDieuChuyen_ItemClick", ribb, null);
+            POS017 request = ribb.MdiChildren.OfType<POS017>().Single();
+            GridView lines = Field<GridView>(request, "grvSOItem");
+            // SP0002 (no warranty) typed into the first line with Enter, then SP0001 (12 months) typed over it with Enter.
+            foreach (string item in new[] { "SP0002", "SP0001" })
+            {
+                lines.FocusedRowHandle = 0;
+                lines.FocusedColumn = lines.Columns["U_ItemCode"];
+                Application.DoEvents();
+                lines.ShowEditor();
+                lines.ActiveEditor.Text = item;
+                Call(request, "RepositoryItemButtonEditMaSP_KeyDown", lines.ActiveEditor, new KeyEventArgs(Keys.Enter));
+            }
+            lines.CloseEditor();
+
+            Assert.Equal("SP0001", lines.GetRowCellValue(0, "U_ItemCode"));
+            Assert.Equal(12, lines.GetRowCellValue(0, "Warranty"));
+        }
+
+        [Fact]
+        public void FeeCollectionOfTwoTickedOrdersLeavesEachOrderNothingOwed()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnPayment_ItemClick", ribb, null);
+            POS037 screen = ribb.MdiChildren.OfType<POS037>().Single();
+            // Thu cọc / phí: the rental orders 7201 (300,000 owed) and 7203 (500,000 owed) ticked, each taking its amount in cash, then Lưu
+            // and Hoàn tất, answered Yes.
+            Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtcThuTien").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(screen, "tabThutien");
+            Call(screen, "btn_timthutien_Click", screen, EventArgs.Empty);
+            GridView view = Field<GridView>(screen, "gv_thutien");
+            foreach (int row in new[] { 0, 2 })
+            {
+                view.FocusedRowHandle = row;
+                view.FocusedColumn = view.Columns["Check"];
+                Application.DoEvents();
+                view.ShowEditor();
+                ((CheckEdit)view.ActiveEditor).Checked = true;
+                view.CloseEditor();
+            }
+            Call(screen, "btnsave_thutien_Click", screen, EventArgs.Empty);
+            Timer timer = AnswerDialogs(dialog => dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes"))?.PerformClick());
+            Call(screen, "btnfinish_thutien_Click", screen, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Thu tiền đơn hàng thành công."));
+            Assert.Equal(new[] { "7201 0", "7203 0" }, new[] { 0, 2 }.Select(r => view.GetRowCellValue(r, "DocEntry") + " " + view.GetRowCellValue(r, "LackPrice")));
         }
 
         [Fact]

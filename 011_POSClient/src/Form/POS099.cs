@@ -202,9 +202,10 @@ namespace POSClient.Form
                             g_ListThutien[gvResult.FocusedRowHandle].CardName = dtb.Rows[0]["CardName"].ToString();
                             g_ListThutien[gvResult.FocusedRowHandle].ShopCode = DataUserLogin.s_ShopCode;
                             g_ListThutien[gvResult.FocusedRowHandle].ShopName = DataUserLogin.s_ShopName;
-                            // Seeds a payment line for the row, linked by its Code. The cash
-                            // handlers expect this line to exist.
-                            g_ListSalePaymentInfo_HasInput.Add(new DTO_SalePaymentInfomation(g_ListThutien[gvResult.FocusedRowHandle].Code, "", 0, "", "", "", "", "", "", 0, DateTime.Now.ToShortDateString(), "", "", "", 0, DateTime.Now.ToShortDateString(), "", "", 0, 0, "", DateTime.Now.ToShortDateString(), g_ListSalePaymentInfo_HasInput.Count, true, false, false, false, 0, "N", false, 0, false, false, false, "Không",0,false));
+                            // Seeds a payment line for the row, linked by its Code, unless the row
+                            // has its cash line already. The cash handlers expect this line to exist.
+                            if (!g_ListSalePaymentInfo_HasInput.Any(x => x.SalePaymentCode.Equals(g_ListThutien[gvResult.FocusedRowHandle].Code) && x.IsCash))
+                                g_ListSalePaymentInfo_HasInput.Add(new DTO_SalePaymentInfomation(g_ListThutien[gvResult.FocusedRowHandle].Code, "", 0, "", "", "", "", "", "", 0, DateTime.Now.ToShortDateString(), "", "", "", 0, DateTime.Now.ToShortDateString(), "", "", 0, 0, "", DateTime.Now.ToShortDateString(), g_ListSalePaymentInfo_HasInput.Count, true, false, false, false, 0, "N", false, 0, false, false, false, "Không",0,false));
                             btnSave.Enabled = true;
                         }
                     }
@@ -509,7 +510,7 @@ namespace POSClient.Form
                 DialogResult rs = MessageBox.Show("Thông tin thanh toán sẽ bị xóa", "Thông báo", MessageBoxButtons.YesNo);
                 if (rs == DialogResult.Yes)
                 {
-                    List<DTO_SalePaymentInfomation> lstPay = g_ListSalePaymentInfo_HasInput.Where(lst => !string.IsNullOrEmpty(lst.CardType) && lst.SalePaymentCode.Equals(g_ListThutien[gvResult.FocusedRowHandle].Code)).ToList();
+                    List<DTO_SalePaymentInfomation> lstPay = g_ListSalePaymentInfo_HasInput.Where(lst => lst.IsTransfer && lst.SalePaymentCode.Equals(g_ListThutien[gvResult.FocusedRowHandle].Code)).ToList();
                     foreach (var item in lstPay)
                     {
                         g_ListSalePaymentInfo_HasInput.Remove(item);
@@ -539,7 +540,7 @@ namespace POSClient.Form
                 DialogResult rs = MessageBox.Show("Thông tin thanh toán sẽ bị xóa", "Thông báo", MessageBoxButtons.YesNo);
                 if (rs == DialogResult.Yes)
                 {
-                    List<DTO_SalePaymentInfomation> lstPay = g_ListSalePaymentInfo_HasInput.Where(lst => !string.IsNullOrEmpty(lst.CardType) && lst.SalePaymentCode.Equals(g_ListThutien[gvResult.FocusedRowHandle].Code)).ToList();
+                    List<DTO_SalePaymentInfomation> lstPay = g_ListSalePaymentInfo_HasInput.Where(lst => lst.IsVoucher && lst.SalePaymentCode.Equals(g_ListThutien[gvResult.FocusedRowHandle].Code)).ToList();
                     foreach (var item in lstPay)
                     {
                         g_ListSalePaymentInfo_HasInput.Remove(item);
