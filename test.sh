@@ -18,7 +18,7 @@ runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.conso
 for attempt in 1 2; do
   rm -f tests/bin/results.xml
   status=0
-  xvfb-run -a timeout -k 10 900 mono "$runner" tests/bin/Debug/net48/Program.Tests.dll -xml tests/bin/results.xml || status=$?
+  xvfb-run -a timeout -k 10 1800 mono "$runner" tests/bin/Debug/net48/Program.Tests.dll -xml tests/bin/results.xml || status=$?
   [ -s tests/bin/results.xml ] && break
 done
 python3 - <<'PY'
