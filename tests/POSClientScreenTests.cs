@@ -2279,6 +2279,74 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void DepositCollectionOfTwoTickedOrdersRecordsEachOrdersOwnDeposit()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnPayment_ItemClick", ribb, null);
+            POS037 screen = ribb.MdiChildren.OfType<POS037>().Single();
+            // Thu cọc / phí of the kind đặt cọc: the deposit orders 7211 (2,000,000 owed) and 7212 (1,500,000 owed) ticked, each taking
+            // its amount in cash, then Lưu and Hoàn tất, answered Yes.
+            Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtcThuTien").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(screen, "tabThutien");
+            Field<LookUpEdit>(screen, "loai_thutien").EditValue = "2";
+            Call(screen, "btn_timthutien_Click", screen, EventArgs.Empty);
+            GridView view = Field<GridView>(screen, "gv_thutien");
+            foreach (int row in new[] { 0, 1 })
+            {
+                view.FocusedRowHandle = row;
+                view.FocusedColumn = view.Columns["Check"];
+                Application.DoEvents();
+                view.ShowEditor();
+                ((CheckEdit)view.ActiveEditor).Checked = true;
+                view.CloseEditor();
+            }
+            Call(screen, "btnsave_thutien_Click", screen, EventArgs.Empty);
+            Timer timer = AnswerDialogs(dialog => dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes"))?.PerformClick());
+            Call(screen, "btnfinish_thutien_Click", screen, EventArgs.Empty);
+            timer.Stop();
+
+            // The last deposit recorded is 7212's own 1,500,000, not both orders' 3,500,000 under 7212.
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Thu tiền đơn hàng thành công."));
+            Assert.Equal("7212 1500000", Server.LastCall("pos", "sp_001_Insert_Deposit_ketoanthutien")?["SONum"] + " " + Server.LastCall("pos", "sp_001_Insert_Deposit_ketoanthutien")?["U_TMoney"]);
+        }
+
+        [Fact]
+        public void FeeCollectionSortedByOrderTakesTheTickedOrdersCashAndCard()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnPayment_ItemClick", ribb, null);
+            POS037 screen = ribb.MdiChildren.OfType<POS037>().Single();
+            // Thu cọc / phí's rental orders sorted by number, highest first: 7203 (500,000 owed) is the first row. It is ticked, taking its
+            // amount in cash, then Thẻ adds a card of 100,000.
+            Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtcThuTien").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(screen, "tabThutien");
+            Call(screen, "btn_timthutien_Click", screen, EventArgs.Empty);
+            GridView view = Field<GridView>(screen, "gv_thutien");
+            view.SortInfo.Add(new DevExpress.XtraGrid.Columns.GridColumnSortInfo(view.Columns["DocNum"], DevExpress.Data.ColumnSortOrder.Descending));
+            view.FocusedRowHandle = 0;
+            view.FocusedColumn = view.Columns["Check"];
+            Application.DoEvents();
+            view.ShowEditor();
+            ((CheckEdit)view.ActiveEditor).Checked = true;
+            view.CloseEditor();
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS008)
+                {
+                    Field<Control>(dialog, "txtCardNum").Text = "4111222233334444";
+                    Field<Control>(dialog, "txtPriceCard").Text = "100000";
+                    Call(dialog, "btnAddCard_Click", dialog, EventArgs.Empty);
+                    Call(dialog, "btnFinishCard_Click", dialog, EventArgs.Empty);
+                }
+            });
+            Call(screen, "chkcard_thutien_Click", screen, EventArgs.Empty);
+            timer.Stop();
+
+            // Both payments are 7203's; 7201 takes none.
+            Assert.Equal("7203", view.GetRowCellValue(0, "DocNum"));
+            Assert.Equal(new[] { "7203 500000 0", "7203 0 100000" }.OrderBy(p => p),
+                Field<BindingList<DTO_SalePaymentInfomation>>(screen, "g_ListSalePaymentInfo_HasInput_thutien").Select(p => p.DocEntry + " " + p.Cash + " " + p.CardPrice).OrderBy(p => p));
+        }
+
+        [Fact]
         public void PaymentCollectionCardKeptLeavesTheRestOfTheOrderInCash()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

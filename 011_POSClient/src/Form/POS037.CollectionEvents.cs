@@ -22,7 +22,7 @@ namespace POSClient.Form {
         private void f_Cacl_TotalPrice_Sale_Payment_thutien() {
             double nPrice = 0;
             for (int i = 0; i < g_ListSalePaymentInfo_HasInput_thutien.Count; i++) {
-                if (g_ListSalePaymentInfo_HasInput_thutien[i].DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].DocEntry)) {
+                if (g_ListSalePaymentInfo_HasInput_thutien[i].DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].DocEntry)) {
                     nPrice += g_ListSalePaymentInfo_HasInput_thutien[i].Cash;
                     nPrice += g_ListSalePaymentInfo_HasInput_thutien[i].CardPrice;
                     nPrice += g_ListSalePaymentInfo_HasInput_thutien[i].TransferPrice;
@@ -32,12 +32,12 @@ namespace POSClient.Form {
             // The running total is kept as deltas: this row's old TakePrice comes out and the new
             // sum goes in. For example, a total of 500 with an old TakePrice of 200 and a new sum
             // of 300 gives 600. This must run before TakePrice is overwritten on the next line.
-            txtthucthu_thutien.Text = (double.Parse(txtthucthu_thutien.Text) - g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].TakePrice + nPrice).ToString();
-            g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].TakePrice = nPrice;
+            txtthucthu_thutien.Text = (double.Parse(txtthucthu_thutien.Text) - g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].TakePrice + nPrice).ToString();
+            g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].TakePrice = nPrice;
             // LackPrice = OriginalPrice - TakePrice - PriceHasTaken. For example, 1000 - 300 - 200
             // = 500 still owed. A negative result means more was entered than is owed, and the row
             // style highlights that row.
-            g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].LackPrice = g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].OriginalPrice - g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].TakePrice - g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].PriceHasTaken;
+            g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].LackPrice = g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].OriginalPrice - g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].TakePrice - g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].PriceHasTaken;
             if (nPrice <= 0) {
                 f_Cacl_TotalPrice_WhenCheck_thutien(false);
 
@@ -51,11 +51,11 @@ namespace POSClient.Form {
                 // Cash takes up whatever the other three methods leave of TakePrice. For example,
                 // TakePrice 1000 with card 300, transfer 0 and voucher 200 gives cash 500.
                 // double.Parse throws if any of these boxes holds non-numeric text.
-                txtcash_thutien.Text = (g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].TakePrice - (double.Parse(txtcard_thutien.Text) + double.Parse(txttran_thutien.Text) + double.Parse(txtvou_thutien.Text))).ToString();
+                txtcash_thutien.Text = (g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].TakePrice - (double.Parse(txtcard_thutien.Text) + double.Parse(txttran_thutien.Text) + double.Parse(txtvou_thutien.Text))).ToString();
 
                 // SingleOrDefault() throws if more than one payment entry exists for the focused
                 // order's DocEntry, and gives null when there is none.
-                DTO_SalePaymentInfomation cSale = g_ListSalePaymentInfo_HasInput_thutien.Where(x => x.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].DocEntry)).SingleOrDefault();
+                DTO_SalePaymentInfomation cSale = g_ListSalePaymentInfo_HasInput_thutien.Where(x => x.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].DocEntry)).SingleOrDefault();
                 if (cSale != null)
                     cSale.Cash = double.Parse(txtcash_thutien.Text);
             }
@@ -72,15 +72,15 @@ namespace POSClient.Form {
             // Only orders that still have an unpaid balance (OriginalPrice greater than
             // PriceHasTaken) can be ticked.
             if (g_ListSOHeader_thutien
-                [gv_thutien.FocusedRowHandle].OriginalPrice >
+                [gv_thutien.GetFocusedDataSourceRowIndex()].OriginalPrice >
                 g_ListSOHeader_thutien
-                [gv_thutien.FocusedRowHandle].PriceHasTaken) {
+                [gv_thutien.GetFocusedDataSourceRowIndex()].PriceHasTaken) {
                 f_Cacl_TotalPrice_WhenCheck_thutien(((CheckEdit)sender).Checked);
                 gc_thutien.RefreshDataSource();
             }
             else {
                 ((CheckEdit)sender).Checked = false;
-                g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].Check = false;
+                g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].Check = false;
                 gc_thutien.RefreshDataSource();
             }
         }
@@ -95,7 +95,7 @@ namespace POSClient.Form {
                 // totals are recalculated.
                 txtcash_thutien.Text = "0";
 
-                List<DTO_SalePaymentInfomation> cListSale = g_ListSalePaymentInfo_HasInput_thutien.Where(x => x.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].DocEntry)).ToList();
+                List<DTO_SalePaymentInfomation> cListSale = g_ListSalePaymentInfo_HasInput_thutien.Where(x => x.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].DocEntry)).ToList();
                 foreach (DTO_SalePaymentInfomation cSale in cListSale) {
                     cSale.Cash = 0;
                 }
@@ -117,7 +117,7 @@ namespace POSClient.Form {
             // Payment method changes apply only to a ticked order.
             if (g_ListSOHeader_thutien.Count > 0
                 && gv_thutien.FocusedRowHandle >= 0
-                && g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].Check == false)
+                && g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].Check == false)
                 return;
             if (!chkcard_thutien.Checked) {
                 f_CallForm_ToPOS008_thutien('1');
@@ -127,7 +127,7 @@ namespace POSClient.Form {
                 if (result == DialogResult.Yes) {
                     // Answering Yes removes every payment entry of the focused order, not only the
                     // entries for this method.
-                    var lst = g_ListSalePaymentInfo_HasInput_thutien.Where(x => x.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].DocEntry)).ToList();
+                    var lst = g_ListSalePaymentInfo_HasInput_thutien.Where(x => x.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].DocEntry)).ToList();
                     foreach (var item in lst) {
                         g_ListSalePaymentInfo_HasInput_thutien.Remove(item);
                     }
@@ -148,7 +148,7 @@ namespace POSClient.Form {
         private void chktran_thutien_Click(object sender, EventArgs e) {
             if (g_ListSOHeader_thutien.Count > 0
                && gv_thutien.FocusedRowHandle >= 0) {
-                if (g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].Check == false) {
+                if (g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].Check == false) {
                     chktran_thutien.Checked = false;
                     return;
                 }
@@ -159,7 +159,7 @@ namespace POSClient.Form {
             else {
                 DialogResult result = MessageBox.Show("Thông tin thanh toán sẽ bị xóa? Bạn có muốn tiếp tục?", "Thông báo", MessageBoxButtons.YesNo);
                 if (result == DialogResult.Yes) {
-                    var lst = g_ListSalePaymentInfo_HasInput_thutien.Where(x => x.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].DocEntry)).ToList();
+                    var lst = g_ListSalePaymentInfo_HasInput_thutien.Where(x => x.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].DocEntry)).ToList();
                     foreach (var item in lst) {
                         g_ListSalePaymentInfo_HasInput_thutien.Remove(item);
                     }
@@ -178,7 +178,7 @@ namespace POSClient.Form {
         private void chkvou_thutien_Click(object sender, EventArgs e) {
             if (g_ListSOHeader_thutien.Count > 0
                 && gv_thutien.FocusedRowHandle >= 0) {
-                if (g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].Check == false) {
+                if (g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].Check == false) {
                     chkvou_thutien.Checked = false;
                     return;
                 }
@@ -189,7 +189,7 @@ namespace POSClient.Form {
             else {
                 DialogResult result = MessageBox.Show("Thông tin thanh toán sẽ bị xóa? Bạn có muốn tiếp tục?", "Thông báo", MessageBoxButtons.YesNo);
                 if (result == DialogResult.Yes) {
-                    var lst = g_ListSalePaymentInfo_HasInput_thutien.Where(x => x.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].DocEntry)).ToList();
+                    var lst = g_ListSalePaymentInfo_HasInput_thutien.Where(x => x.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].DocEntry)).ToList();
                     foreach (var item in lst) {
                         g_ListSalePaymentInfo_HasInput_thutien.Remove(item);
                     }
@@ -227,16 +227,16 @@ namespace POSClient.Form {
             if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab) {
                 if (g_ListSOHeader_thutien.Count > 0
                 && gv_thutien.FocusedRowHandle >= 0) {
-                    if (g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].Check == false)
+                    if (g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].Check == false)
                         return;
-                    txtthucthu_thutien.Text = (double.Parse(txtthucthu_thutien.Text) - g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].TakePrice).ToString();
-                    g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].TakePrice =
+                    txtthucthu_thutien.Text = (double.Parse(txtthucthu_thutien.Text) - g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].TakePrice).ToString();
+                    g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].TakePrice =
                         double.Parse(txtcash_thutien.Text) +
                         double.Parse(txtcard_thutien.Text) +
                         double.Parse(txttran_thutien.Text) +
                         double.Parse(txtvou_thutien.Text);
-                    g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].LackPrice = g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].OriginalPrice - g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].TakePrice - g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].PriceHasTaken;
-                    txtthucthu_thutien.Text = (double.Parse(txtthucthu_thutien.Text) + g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].TakePrice).ToString();
+                    g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].LackPrice = g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].OriginalPrice - g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].TakePrice - g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].PriceHasTaken;
+                    txtthucthu_thutien.Text = (double.Parse(txtthucthu_thutien.Text) + g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].TakePrice).ToString();
                     txtconlai_thutien.Text = (double.Parse(txtphaithu_thutien.Text) - double.Parse(txtthucthu_thutien.Text)).ToString();
                     gc_thutien.RefreshDataSource();
                 }
@@ -246,21 +246,21 @@ namespace POSClient.Form {
         private void txtcash_thutien_Leave(object sender, EventArgs e) {
             if (g_ListSOHeader_thutien.Count > 0
                 && gv_thutien.FocusedRowHandle >= 0) {
-                if (g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].Check == false)
+                if (g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].Check == false)
                     return;
-                txtthucthu_thutien.Text = (double.Parse(txtthucthu_thutien.Text) - g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].TakePrice).ToString();
+                txtthucthu_thutien.Text = (double.Parse(txtthucthu_thutien.Text) - g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].TakePrice).ToString();
                 // Every payment entry of the order receives the same cash amount. The KeyDown path
                 // below does not touch these entries; only leaving the box does.
-                foreach (DTO_SalePaymentInfomation item in g_ListSalePaymentInfo_HasInput_thutien.Where(x => x.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].DocEntry))) {
+                foreach (DTO_SalePaymentInfomation item in g_ListSalePaymentInfo_HasInput_thutien.Where(x => x.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].DocEntry))) {
                     item.Cash = double.Parse(txtcash_thutien.Text);
                 }
-                g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].TakePrice =
+                g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].TakePrice =
                     double.Parse(txtcash_thutien.Text) +
                     double.Parse(txtcard_thutien.Text) +
                     double.Parse(txttran_thutien.Text) +
                     double.Parse(txtvou_thutien.Text);
-                g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].LackPrice = g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].OriginalPrice - g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].TakePrice - g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].PriceHasTaken;
-                txtthucthu_thutien.Text = (double.Parse(txtthucthu_thutien.Text) + g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].TakePrice).ToString();
+                g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].LackPrice = g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].OriginalPrice - g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].TakePrice - g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].PriceHasTaken;
+                txtthucthu_thutien.Text = (double.Parse(txtthucthu_thutien.Text) + g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].TakePrice).ToString();
                 txtconlai_thutien.Text = (double.Parse(txtphaithu_thutien.Text) - double.Parse(txtthucthu_thutien.Text)).ToString();
                 gc_thutien.RefreshDataSource();
             }
@@ -306,9 +306,9 @@ namespace POSClient.Form {
         private void gv_thutien_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e) {
             if (g_ListSOHeader_thutien.Count > 0
                 && gv_thutien.FocusedRowHandle >= 0 && e.RowHandle >= 0
-                && (g_ListSOHeader_thutien[e.RowHandle].LackPrice < 0
-                || g_ListSOHeader_thutien[e.RowHandle].TakePrice.Equals(0))
-                && g_ListSOHeader_thutien[e.RowHandle].Check) {
+                && (g_ListSOHeader_thutien[gv_thutien.GetDataSourceRowIndex(e.RowHandle)].LackPrice < 0
+                || g_ListSOHeader_thutien[gv_thutien.GetDataSourceRowIndex(e.RowHandle)].TakePrice.Equals(0))
+                && g_ListSOHeader_thutien[gv_thutien.GetDataSourceRowIndex(e.RowHandle)].Check) {
                 e.Appearance.BackColor = Color.LightCoral;
                 e.Appearance.BackColor2 = Color.MistyRose;
             }

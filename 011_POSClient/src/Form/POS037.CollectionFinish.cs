@@ -141,24 +141,25 @@ namespace POSClient.Form
 
                     //dat coc
                     if ((loai_thutien.EditValue).Equals("2"))
+                    foreach (DTO_SOHeader order in g_ListSOHeader_thutien.Where(d => d.Check))
                     {
-                        // The deposit amount is the total of all payment rows and all methods, not
-                        // of one order. For example, cash 600,000 plus transfer 500,000 gives a
+                        // Each ticked order gets its own deposit: the total of its own payment rows
+                        // and all methods. For example, cash 600,000 plus transfer 500,000 gives a
                         // deposit of 1,100,000.
                         double TotalPrice = 0;
-                        String Sonum = "";
-                        foreach (DTO_SalePaymentInfomation Sale in g_ListSalePaymentInfo_HasInput_thutien)
+                        String Sonum = order.DocEntry;
+                        foreach (DTO_SalePaymentInfomation Sale in g_ListSalePaymentInfo_HasInput_thutien.Where(d => d.DocEntry.Equals(Sonum)))
                         {
                             TotalPrice += Sale.Cash + Sale.CardPrice + Sale.TransferPrice + Sale.VoucherPrice;
-                            Sonum = Sale.DocEntry;
                         }
-                        // Keynum is the current time followed by the shop code, so two deposits
-                        // from the same shop within the same second get the same key.
+                        // Keynum is the current time followed by the shop code, so the deposits of
+                        // one finish, or of two from the same shop within the same second, get the
+                        // same key.
                         String keynum = DateTime.Now.ToString("yyyyMMddHHmmss") + DataUserLogin.s_ShopCode.ToString();
                         DataTable pdt_Table = new ServiceAll().DataParameter();
-                        // Sonum holds the DocEntry of the last payment row. It can't be empty here
-                        // because the deposit minimum has already required payment rows, but a
-                        // non-numeric DocEntry throws and is reported through the catch below.
+                        // Sonum is the ticked order's DocEntry; the deposit minimum has already
+                        // required payment rows for it. A non-numeric DocEntry throws and is
+                        // reported through the catch below.
                         pdt_Table.Rows.Add("@SONum", int.Parse(Sonum));
                         pdt_Table.Rows.Add("@U_Shpcode", DataUserLogin.s_ShopCode.ToString());
                         pdt_Table.Rows.Add("@U_CrdCod", "");
@@ -257,14 +258,14 @@ namespace POSClient.Form
         private void f_CallForm_ToPOS008_thutien(char a_Type)
         {
             bool v_check = true;
-            // The focused row handle is used directly as the list index. A negative handle (no
-            // focused row) throws when the list is indexed.
+            // The focused row's index in the order list, which a sorted or filtered grid does not
+            // change. With no focused row the index is invalid and indexing the list throws.
             var f = new POS008(v_check);
             f.f_FormShow_FromPOS037_thutien(this,
-               g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].DocEntry,
+               g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].DocEntry,
                 a_Type,
                  g_ListSalePaymentInfo_HasInput_thutien,
-                g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].OriginalPrice);
+                g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].OriginalPrice);
         }
 
         /// <summary>
@@ -334,16 +335,16 @@ namespace POSClient.Form
                 // These queries are deferred and run in the foreach loops below, against the list
                 // as it is at that moment.
                 var v_Cash = g_ListSalePaymentInfo_HasInput_thutien.Where(
-                    d => d.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].DocEntry)
+                    d => d.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].DocEntry)
                          && d.Cash != 0); //0
                 var v_Card = g_ListSalePaymentInfo_HasInput_thutien.Where(
-                    d => d.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].DocEntry)
+                    d => d.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].DocEntry)
                          && d.CardPrice != 0); //1
                 var v_TransferPrice = g_ListSalePaymentInfo_HasInput_thutien.Where(
-                    d => d.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].DocEntry)
+                    d => d.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].DocEntry)
                          && d.TransferPrice != 0); //2
                 var v_VoucherPrice = g_ListSalePaymentInfo_HasInput_thutien.Where(
-                    d => d.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].DocEntry)
+                    d => d.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].DocEntry)
                          && d.VoucherPrice != 0); //3
 
                 // Caculator 
@@ -429,16 +430,16 @@ namespace POSClient.Form
             {
                 // Stick Button
                 txtthucthu_thutien.Text = (double.Parse(txtthucthu_thutien.Text) +
-                                    g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].LackPrice).ToString();
-                txtcash_thutien.Text = g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].LackPrice.ToString();
+                                    g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].LackPrice).ToString();
+                txtcash_thutien.Text = g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].LackPrice.ToString();
                 chkcash_thutien.Checked = true;
 
                 // Add BindingList For Send DataBase - Object DTO_SalePaymentInfomation
                 g_ListSalePaymentInfo_HasInput_thutien.Add(
                     new DTO_SalePaymentInfomation(
                         "",
-                        g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].DocEntry,
-                        g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].LackPrice,
+                        g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].DocEntry,
+                        g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].LackPrice,
                         "", "", "", "", "",
                         "",
                         0,
@@ -465,26 +466,26 @@ namespace POSClient.Form
                 );
 
                 // Change Price 
-                g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].TakePrice =
-                    g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].LackPrice;
+                g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].TakePrice =
+                    g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].LackPrice;
                 // LackPrice is zeroed only after the new payment row and TakePrice have read it.
                 // Reordering these lines would record a zero payment.
-                g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].LackPrice = 0;
+                g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].LackPrice = 0;
             }
             else
             {
                 // Stick Button
                 txtthucthu_thutien.Text = (double.Parse(txtthucthu_thutien.Text) -
-                                     g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].TakePrice).ToString();
+                                     g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].TakePrice).ToString();
 
                 // LackPrice is recomputed from OriginalPrice, TakePrice and PriceHasTaken.
                 // TakePrice is cleared only after this line reads it.
-                g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].LackPrice = Math.Round(
-                    g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].OriginalPrice -
-                    g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].TakePrice -
-                    g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].PriceHasTaken
+                g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].LackPrice = Math.Round(
+                    g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].OriginalPrice -
+                    g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].TakePrice -
+                    g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].PriceHasTaken
                     );
-                g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].TakePrice = 0;
+                g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].TakePrice = 0;
                 txtcash_thutien.Text = "0";
                 chkcash_thutien.Checked = false;
 
@@ -495,7 +496,7 @@ namespace POSClient.Form
 
                 // Remove Payment If Set Empty
                 var v_List = g_ListSalePaymentInfo_HasInput_thutien.Where(
-                    d => d.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.FocusedRowHandle].DocEntry)).ToList();
+                    d => d.DocEntry.Equals(g_ListSOHeader_thutien[gv_thutien.GetFocusedDataSourceRowIndex()].DocEntry)).ToList();
 
                 // Have Many payment For 1 Bill
                 foreach (DTO_SalePaymentInfomation itemDetail in v_List)
