@@ -535,6 +535,10 @@ namespace POSClient.Form
 			}
 			
 			btnGuiYeuCau.Enabled = true;
+			// The promotions below are saved against the request this save created, the one
+			// number the box holds before the split may replace it with a list.
+			int _intHeader=0;
+			int.TryParse(txtSoYeuCau.Text, out _intHeader);
 			
 			#region CALL TAO XIN HANG 5KM
 			// The split service returns rows in Tables[0] and old-to-new DocEntry mappings in
@@ -623,13 +627,9 @@ namespace POSClient.Form
 					}
 					strListPromo+="</PROMO>";
 					
-					int _intHeader=0;
-					
-					// If the request-number box holds more than one number, TryParse fails and 0
-					// is passed as the header.
 					Commond.g_Client.WCF_TransferRequest_SavePromos(DataUserLogin.s_ConnectionString,
 					                                                DataUserLogin.s_KeyCertify_Service,
-					                                                (int.TryParse(txtSoYeuCau.Text, out _intHeader) ? _intHeader : 0),
+					                                                _intHeader,
 					                                                strListPromo);
 					
 				}

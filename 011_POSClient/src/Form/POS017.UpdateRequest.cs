@@ -568,6 +568,10 @@ namespace POSClient.Form
             // The send button is enabled before the split result is known, since the requests
             // already exist at this point.
             btnGuiYeuCau.Enabled = true;
+            // The promotions below are saved against the request this save created, the one number
+            // the box holds before the split may replace it with a list.
+            int YCDCDocEntryList = 0;
+            Int32.TryParse(this.txtSoYeuCau.Text, out YCDCDocEntryList);
             // The split takes the whole comma list. On Result "1", table 1 maps each (DocEntryOld,
             // U_ItmCod) pair to DocEntryNew. Lines are renumbered to match, and txtSoYeuCau is
             // replaced by the server's list. On "-1", only the message is shown. Any other result
@@ -659,8 +663,7 @@ namespace POSClient.Form
                         promo_details += "<ReplacedOnHandWhsEx>" + XmlText(promo.ReplacedOnHandWhsEx) + "</ReplacedOnHandWhsEx>";
                     }
                     promo_details += "</PROMO>";
-                    int YCDCDocEntryList = 0;
-                    Commond.g_Client.WCF_TransferRequest_SavePromos(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, Int32.TryParse(this.txtSoYeuCau.Text, out YCDCDocEntryList) ? YCDCDocEntryList : 0, promo_details);
+                    Commond.g_Client.WCF_TransferRequest_SavePromos(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, YCDCDocEntryList, promo_details);
                 }
             }
             catch (Exception exception)
