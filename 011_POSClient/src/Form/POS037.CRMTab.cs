@@ -218,11 +218,10 @@ namespace POSClient.Form
             // A non-empty code passes only if everything before its last 15 characters equals the
             // fixed prefix followed by the 4 characters that open those last 15. The prefix is 19
             // characters, so only a 38-character code can pass (19 + 4 + 15), and its characters
-            // 19–22 must repeat as characters 23–26. The Substring calls assume every non-empty
-            // code has at least 15 characters.
-            if (g_listThuChiCRM.Any<ThuChiCRM>(c => c.CRMCode != ""
-                && c.CRMCode.Substring(0, c.CRMCode.Length - 15) != "585317C9-C3C9-439F-"
-                        + c.CRMCode.Substring(c.CRMCode.Length - 15, 4)))
+            // 19–22 must repeat as characters 23–26. A code shorter than 15 characters is invalid.
+            if (g_listThuChiCRM.Any<ThuChiCRM>(c => c.CRMCode != "" && (c.CRMCode.Length < 15
+                || c.CRMCode.Substring(0, c.CRMCode.Length - 15) != "585317C9-C3C9-439F-"
+                        + c.CRMCode.Substring(c.CRMCode.Length - 15, 4))))
             {
                 UltilEffect.f_Notify("Tồn tại mã CRM không hợp lệ", false);
                 return;
