@@ -719,6 +719,35 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ReceiptFinishedAgainAfterTheServerRefusedALinePostsTheOrdersPostedBeforeOnce()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnThuTienGARDANIX_ItemClick", ribb, null);
+            POS099 receipts = ribb.MdiChildren.OfType<POS099>().Single();
+            // Tìm kiếm of customer 100001 from 01/09/2026 lists 8801 and 8803, each paid in cash its total and given type 1; Lưu, then Hoàn tất confirmed: 8801's receipt is made, 8803's refused.
+            Field<DateTimePicker>(receipts, "dtpFromDate").Value = new DateTime(2026, 9, 1);
+            Field<Control>(receipts, "txtCardCode").Text = "100001";
+            Call(receipts, "btnSearch_Click", receipts, EventArgs.Empty);
+            GridView rows = Field<GridView>(receipts, "gvResult");
+            Assert.Equal(new object[] { "8801", "8803" }, new[] { rows.GetRowCellValue(0, "SONum"), rows.GetRowCellValue(1, "SONum") });
+            rows.SetRowCellValue(0, "Type", "1");
+            rows.SetRowCellValue(1, "Type", "1");
+            Call(receipts, "btnSave_Click", receipts, EventArgs.Empty);
+            Timer timer = AnswerYes();
+            Call(receipts, "btnFinish_Click", receipts, EventArgs.Empty);
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Lỗi không thể lưu thông tin thanh toán"));
+            // 8803 is deleted and Hoàn tất pressed again.
+            rows.FocusedRowHandle = 1;
+            Call(receipts, "btnDeleteInLine_ButtonPressed", receipts, null);
+            Call(receipts, "btnFinish_Click", receipts, EventArgs.Empty);
+            timer.Stop();
+
+            // 8801 holds its one receipt, 8311.
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Đã hoàn tất chứng từ thu tiền"));
+            Assert.Equal("8311", rows.GetRowCellValue(0, "PaymentNum"));
+        }
+
+        [Fact]
         public void SaleSavedWithItsGiftTakenSavesTheGiftLineUnderItsPromotion()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

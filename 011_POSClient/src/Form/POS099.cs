@@ -375,7 +375,8 @@ namespace POSClient.Form
         /// <summary>
         /// Posts each payment line with a non-zero amount through the service, one call per line.
         /// If a call returns no rows it stops at once. Lines posted before that keep the DocEntry
-        /// already appended to their row's PaymentNum.
+        /// already appended to their row's PaymentNum, and the next Finish does not post them
+        /// again.
         /// </summary>
         private void btnFinish_Click(object sender, EventArgs e)
         {
@@ -405,8 +406,9 @@ namespace POSClient.Form
                         break;
                     }
 
-                    // Lines with all four amounts at zero are not posted.
-                    if (g_ListSalePaymentInfo_HasInput[i].Cash == 0 && g_ListSalePaymentInfo_HasInput[i].CardPrice == 0 && g_ListSalePaymentInfo_HasInput[i].TransferPrice == 0 && g_ListSalePaymentInfo_HasInput[i].VoucherPrice == 0)
+                    // Lines with all four amounts at zero, and lines an earlier Finish posted
+                    // (their AbsEntry holds the receipt's DocEntry), are not posted.
+                    if ((g_ListSalePaymentInfo_HasInput[i].Cash == 0 && g_ListSalePaymentInfo_HasInput[i].CardPrice == 0 && g_ListSalePaymentInfo_HasInput[i].TransferPrice == 0 && g_ListSalePaymentInfo_HasInput[i].VoucherPrice == 0) || g_ListSalePaymentInfo_HasInput[i].AbsEntry > 0)
                     {
                         continue;
                     }
@@ -414,6 +416,7 @@ namespace POSClient.Form
 
                     if (tbl != null && tbl.Rows.Count > 0)
                     {
+                        g_ListSalePaymentInfo_HasInput[i].AbsEntry = int.Parse(tbl.Rows[0]["DocEntry"].ToString());
                         foreach (var lst in g_ListThutien.Where(x => x.Code.Equals(g_ListSalePaymentInfo_HasInput[i].SalePaymentCode)).ToList())
                         {
                             DTO_ThuTienGARDANIX item = lst;
