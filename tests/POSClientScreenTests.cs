@@ -748,6 +748,40 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void BuyBackSaveStoppedByAConvertedCodeTheShopHoldsLeavesEachDevicesCodeAsValued()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Each valuation takes the next serial typed (IMEI0001 of SP0001, IMEI0005 of SP0901) with the buy-back criterion (502); Lưu then finds SP0901's converted code held.
+            Queue<string> serials = new Queue<string>(new[] { "IMEI0001", "IMEI0005" });
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS025)
+                {
+                    Control serial = Field<Control>(dialog, "txteditU_Serial");
+                    serial.Text = serials.Dequeue();
+                    Call(dialog, "txteditU_Serial_PreviewKeyDown", serial, new PreviewKeyDownEventArgs(Keys.Enter));
+                    Call(dialog, "sbtnTieptuc_Click", dialog, EventArgs.Empty);
+                }
+                else if (dialog is POS028)
+                {
+                    Field<GridView>(dialog, "gvHienthi").FocusedRowHandle = 1;
+                    Call(dialog, "sbtnChoose_Click", dialog, EventArgs.Empty);
+                }
+                else if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick();
+            });
+            Call(ribb, "mnNhapMayCu_ItemClick", ribb, null);
+            POS024 buyBack = ribb.MdiChildren.OfType<POS024>().Single();
+            Call(buyBack, "sbtnDinhgia_Click", buyBack, EventArgs.Empty);
+            Call(buyBack, "sbtnSaveSO_Click", buyBack, EventArgs.Empty);
+            timer.Stop();
+
+            // The save stops on SP0901; both devices keep the codes they were valued with, so the next Lưu converts each once.
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Mã sản phẩm SP0901 trùng khi thực hiện chuyển đổi"));
+            GridView lines = Field<GridView>(buyBack, "gvHienthi");
+            Assert.Equal(new[] { "SP0001", "SP0901" }, Enumerable.Range(0, lines.RowCount).Select(row => Convert.ToString(lines.GetRowCellValue(row, "U_ItmCod"))));
+        }
+
+        [Fact]
         public void SaleSavedWithItsGiftTakenSavesTheGiftLineUnderItsPromotion()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

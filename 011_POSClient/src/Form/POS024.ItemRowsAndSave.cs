@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
@@ -321,6 +322,8 @@ namespace POSClient.Form
             {
                 DocEnt = Convert.ToInt32(dtcreateSO.Rows[0]["DocEntry"]);
                 txteditSoCT.Text = DocEnt.ToString();
+                // Every serial row's converted code is checked before any row takes it.
+                Dictionary<RowItmOld, string> dicItmCodeA = new Dictionary<RowItmOld, string>();
                 foreach(var drCk in iListItmOld)
                 {
                     if (drCk.U_Imei != "")
@@ -332,8 +335,7 @@ namespace POSClient.Form
                         if (ItmCodeA.Length > 20) ItmCodeA = ItmCodeA.Substring(0, 20);
                         DataTable dt=Commond.g_Client.WCF_ITMOLD_CheckItmCodExist(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, ItmCodeA);
                         // A code that already exists stops the save before any detail line is
-                        // written. Codes rewritten earlier in this loop keep their new value, and
-                        // the header created above stays.
+                        // written. Every row keeps its code, and the header created above stays.
                         if (dt.Rows.Count>0)
                         {
                             UltilEffect.f_Notify(string.Format("Mã sản phẩm {0} trùng khi thực hiện chuyển đổi", drCk.U_ItmCod), false);
@@ -341,9 +343,10 @@ namespace POSClient.Form
                             gcHienthi.RefreshDataSource();
                             return;
                         }
-                        drCk.U_ItmCod = ItmCodeA;
+                        dicItmCodeA[drCk] = ItmCodeA;
                     }
                 }
+                foreach (var item in dicItmCodeA) item.Key.U_ItmCod = item.Value;
                 gcHienthi.RefreshDataSource();
                 // Line numbers follow the grid's row order and start at 1. The same number ties
                 // the info rows below to their detail line.
