@@ -3295,6 +3295,29 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void RebateApprovalHistoryOfASortedGridOpensTheFocusedProgrammesHistory()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Rebate_ItemClick", ribb, null);
+            POS356_1 rebate = ribb.MdiChildren.OfType<POS356_1>().Single();
+            // Duyệt's search of every status lists programmes 1 and 2; sorted by id from the highest, 2 is the first row, focused.
+            Field<BaseEdit>(rebate, "cbo_TrangThai_Duyet").EditValue = "";
+            Call(rebate, "btn_Search_Duyet_Click", rebate, EventArgs.Empty);
+            GridView rows = Field<GridView>(rebate, "gv_RebateDuyet");
+            rows.SortInfo.Add(new DevExpress.XtraGrid.Columns.GridColumnSortInfo(Field<DevExpress.XtraGrid.Columns.GridColumn>(rebate, "col_Duyet_id"), DevExpress.Data.ColumnSortOrder.Descending));
+            rows.FocusedRowHandle = 0;
+            Assert.Equal(2, rows.GetRowCellValue(0, "id"));
+
+            // Its history button, pressed and clicked, opens programme 2's history, where the list's first, 1's.
+            List<string> opened = new List<string>();
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS356_3) opened.Add(Field<Control>(dialog, "txtMaChuongTrinh").Text); });
+            Call(rebate, "Chk_history_Duyet_ButtonPressed", rebate, null);
+            Call(rebate, "Chk_history_Duyet_ButtonClick", rebate, null);
+            timer.Stop();
+            Assert.Equal(new[] { "2", "2" }, opened);
+        }
+
+        [Fact]
         public void AdvanceApprovalSendsEachLineWithItsOwnDescriptionAndPaymentSlip()
         {
             Relogin("10001", "pos123", dialog => dialog.Close());

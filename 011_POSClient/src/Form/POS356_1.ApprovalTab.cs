@@ -530,9 +530,9 @@ namespace POSClient.Form
             try
             {
                 POS356_3 pos356_3 = new POS356_3();
-                // The id comes from g_DTO_ListRebateDuyet at the index FocusedRowHandle, not from
-                // the grid cell.
-                string mactrinh = g_DTO_ListRebateDuyet[gv_RebateDuyet.FocusedRowHandle].id.ToString();
+                // The id comes from g_DTO_ListRebateDuyet at the focused row's list index, so a
+                // sorted grid still opens the focused program.
+                string mactrinh = g_DTO_ListRebateDuyet[gv_RebateDuyet.GetDataSourceRowIndex(gv_RebateDuyet.FocusedRowHandle)].id.ToString();
                 pos356_3.f_Load_FormPOS356_1(mactrinh);
             }
             catch (Exception ex)
@@ -551,7 +551,7 @@ namespace POSClient.Form
             try
             {
                 POS356_3 pos356_3 = new POS356_3();
-                string mactrinh = g_DTO_ListRebateDuyet[gv_RebateDuyet.FocusedRowHandle].id.ToString();
+                string mactrinh = g_DTO_ListRebateDuyet[gv_RebateDuyet.GetDataSourceRowIndex(gv_RebateDuyet.FocusedRowHandle)].id.ToString();
                 pos356_3.f_Load_FormPOS356_1(mactrinh);
             }
             catch (Exception ex)
