@@ -221,7 +221,7 @@ namespace POSClient.Form
                         break;
                     case ".xlsx": //Excel 07
                         l_connectstring = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + browse.FileName +
-                                          ";Extended Properties='Excel 8.0;HDR=YES'";
+                                          ";Extended Properties='Excel 12.0 Xml;HDR=YES'";
 
                         break;
                 }
