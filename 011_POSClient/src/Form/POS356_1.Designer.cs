@@ -152,7 +152,7 @@ namespace POSClient.Form
                 if (op.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     UltilEffect.f_Show_WaitForm();
-                    string connectionString = "Provider = Microsoft.Ace.OLEDB.12.0; Data source = " + op.FileName + ";Extended Properties = 'Excel 8.0;HDR=Yes' ";
+                    string connectionString = "Provider = Microsoft.Ace.OLEDB.12.0; Data source = " + op.FileName + ";Extended Properties = '" + (op.FileName.ToLower().EndsWith(".xls") ? "Excel 8.0" : "Excel 12.0 Xml") + ";HDR=Yes' ";
                     System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection(connectionString);
                     System.Data.OleDb.OleDbCommand cmd = new System.Data.OleDb.OleDbCommand("select * from [Sheet1$]", conn);
                     System.Data.OleDb.OleDbDataAdapter da = new System.Data.OleDb.OleDbDataAdapter(cmd);
