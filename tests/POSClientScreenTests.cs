@@ -3743,6 +3743,28 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void CustomerWithAPassportOnRecordIsUpdatedKeepingItWhileANewCustomerWithItIsRefused()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnCreateCustomer_ItemClick", ribb, null);
+            POS168 customers = ribb.MdiChildren.OfType<POS168>().Single();
+            // 100103 Pham Van Duc holds passport B1234567; picked from the blank search, its address changed, Cập nhật.
+            Call(customers, "btnSearch_Click", customers, EventArgs.Empty);
+            GridView found = Field<GridView>(customers, "gvCustomer");
+            found.FocusedRowHandle = Enumerable.Range(0, found.RowCount).Single(i => "100103" == Convert.ToString(found.GetRowCellValue(i, "CardCode")));
+            Field<Control>(customers, "txtAddress").Text = "9 Nguyen Hue, Quan 1";
+            Call(customers, "btnSave_Click", customers, EventArgs.Empty);
+            Assert.EndsWith("Cập nhật thành công!", Commond.g_List_Notification_History.Last().Content);
+            var sent = Server.LastCall("pos", "WCF_COMMOND_InsertCustomer");
+            Assert.Equal(new object[] { "100103", "B1234567", "9 Nguyen Hue, Quan 1" }, new[] { sent["a_CardCode"], sent["a_Passport"], sent["a_Address"] });
+            // Tạo mới of another customer with that passport is still refused.
+            Field<Control>(customers, "txtPhone").Text = "0909111222";
+            Field<Control>(customers, "txtCardName").Text = "Nguyen Van Khac";
+            Call(customers, "btnNewCus_Click", customers, EventArgs.Empty);
+            Assert.EndsWith("Passport đã tồn tại!", Commond.g_List_Notification_History.Last().Content);
+        }
+
+        [Fact]
         public void FeeCriterionSavedThenFinishedShowsItsConditionOnceWithTheRateFinished()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

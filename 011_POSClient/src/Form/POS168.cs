@@ -202,7 +202,7 @@ namespace POSClient.Form
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (f_Validate_CreateCustomer())
+            if (f_Validate_CreateCustomer(true))
             {
                 try
                 {
@@ -817,9 +817,10 @@ namespace POSClient.Form
         /// <summary>
         /// Runs before every create or update call and stops at the first failing rule, showing one
         /// message and usually focusing the field at fault. Some rules call the remote service, so
-        /// validation itself can be slow or throw.
+        /// validation itself can be slow or throw. An update (a_IsUpdate) keeps the focused
+        /// customer's own passport and ID card number without finding them as another's.
         /// </summary>
-        private bool f_Validate_CreateCustomer()
+        private bool f_Validate_CreateCustomer(bool a_IsUpdate = false)
         {
             // The phone mask is 11 places wide, so an accepted number has 10 or 11 characters.
             if (txtPhone.Text.Length > 11 || txtPhone.Text.Length < 10)
@@ -847,9 +848,9 @@ namespace POSClient.Form
                 txtCardName.Focus();
                 return false;
             }
-            // A non-empty passport that the service already has on record blocks the save. This
-            // applies to both create and update because both buttons call this method.
-            if (txtPassport.Text.Equals(""))
+            // A non-empty passport that the service already has on record blocks the save, unless
+            // an update keeps the passport the customer itself holds.
+            if (txtPassport.Text.Equals("") || (a_IsUpdate && txtPassport.Text.Equals(Convert.ToString(gvCustomer.GetRowCellValue(gvCustomer.FocusedRowHandle, "Passport")))))
             {
             }
             else
@@ -870,8 +871,8 @@ namespace POSClient.Form
                     return false;
                 }
             }
-            // Only in "ITMOLD" mode is the ID card number required. It must not already exist, and
-            // its issue date must fall between 1 Jan 1900 and now.
+            // Only in "ITMOLD" mode is the ID card number required. It must not already exist, as
+            // an update's own may, and its issue date must fall between 1 Jan 1900 and now.
             if (flagForm == "ITMOLD")
             {
                 if (txtCMND.Text.Equals(""))
@@ -881,7 +882,7 @@ namespace POSClient.Form
                     return false;
 
                 }
-                else
+                else if (!(a_IsUpdate && txtCMND.Text.Equals(Convert.ToString(gvCustomer.GetRowCellValue(gvCustomer.FocusedRowHandle, "ID")))))
                 {
                     DataTable dt_Result = Commond.g_Client.WCF_IXVETEC_CheckExistsIndentityCustomer(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, txtCMND.Text);
                     if (dt_Result.Rows.Count > 0)
