@@ -3765,6 +3765,27 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PromotionStructureSavedWithAPriorityNotANumberIsRefusedAndSavedOnceItIsOne()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoCTKM_ItemClick", ribb, null);
+            POS170_3 promotion = ribb.MdiChildren.OfType<POS170_3>().Single();
+            Field<Control>(promotion, "txtTenCTKM").Text = "KM thang 12";
+            Call(promotion, "btnSave_CTKMcha_Click", promotion, EventArgs.Empty);
+            // A structure of SP0002, its STT ưu tiên typed "1a", Lưu; then 2, Lưu.
+            Call(promotion, "btnNew_CoCau_Click", promotion, EventArgs.Empty);
+            Field<GridView>(promotion, "gvSanPhamChinh").FocusedRowHandle = 0;
+            Call(promotion, "rpMaHang_Structure_InLine_KeyDown", new ButtonEdit { Text = "SP0002" }, new KeyEventArgs(Keys.Tab));
+            Field<Control>(promotion, "txtTenCoCau").Text = "Co cau 1";
+            Field<Control>(promotion, "STT_Uutien").Text = "1a";
+            Call(promotion, "btnSave_Click", promotion, EventArgs.Empty);
+            Assert.EndsWith("STT ưu tiên phải nhập số", Commond.g_List_Notification_History.Last().Content);
+            Field<Control>(promotion, "STT_Uutien").Text = "2";
+            Call(promotion, "btnSave_Click", promotion, EventArgs.Empty);
+            Assert.EndsWith("Lưu CTKM thành công", Commond.g_List_Notification_History.Last().Content);
+        }
+
+        [Fact]
         public void FeeCriterionSavedThenFinishedShowsItsConditionOnceWithTheRateFinished()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

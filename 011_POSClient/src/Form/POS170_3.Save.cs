@@ -128,6 +128,13 @@ namespace POSClient.Form
                 txtTenCoCau.Focus();
                 return;
             }
+            // STT ưu tiên is sent as a whole number, 0 when it is left empty.
+            if (!STT_Uutien.Text.Equals("") && !int.TryParse(STT_Uutien.Text, out int l_UuTien))
+            {
+                UltilEffect.f_Notify("STT ưu tiên phải nhập số", false);
+                STT_Uutien.Focus();
+                return;
+            }
 
             //Tự add vào khi chương trình khác đồng giá
             //Nếu có cột giảm giá > 0 hoặc cột số tiền phải giảm > 0
@@ -324,10 +331,10 @@ namespace POSClient.Form
             l_header.Columns.Add("is_sync_web");
             l_header.Columns.Add("CodePromotion");
 
-            // Values go in by position and must follow the column order above. STT_Uutien must be
-            // empty (sent as 0) or an integer, because int.Parse throws otherwise. chkChuyenPMHPK
-            // and KhuVucKM must have a selection. All of this runs before the try block, so the
-            // catch at the end does not handle these exceptions.
+            // Values go in by position and must follow the column order above. STT_Uutien is
+            // empty (sent as 0) or, as checked above, an integer. chkChuyenPMHPK and KhuVucKM
+            // must have a selection. All of this runs before the try block, so the catch at the
+            // end does not handle these exceptions.
             l_header.Rows.Add(
                 txtMaCoCau.Text
                 , txtTenCoCau.Text
