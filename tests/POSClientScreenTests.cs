@@ -6009,6 +6009,27 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ApproverAddedThatTheServiceRefusesIsNotReportedSaved()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "btnUpdateUserApproval_ItemClick", ribb, null);
+            POS164 approvers = ribb.MdiChildren.OfType<POS164>().Single();
+            // Request 5002 of type PO found; Thêm gives it a new step, typed 10005, whom the service refuses; Lưu, its question answered Yes.
+            Field<Control>(approvers, "txtApprovalNum").Text = "5002";
+            Field<BaseEdit>(approvers, "lueApprovalType").EditValue = "PO";
+            Call(approvers, "btnSearchApproval_Click", approvers, EventArgs.Empty);
+            Call(approvers, "btnNew_Click", approvers, EventArgs.Empty);
+            Field<BindingList<DTO_UpdateUserApproval>>(approvers, "gApproval").Last().ReplaceUserApprove = "10005";
+            int shown = Commond.g_List_Notification_History.Count;
+            Timer timer = AnswerYes();
+            Call(approvers, "btnUpdateUserApproval_Click", approvers, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Contains(Commond.g_List_Notification_History.Skip(shown), n => n.Content.EndsWith("Nhân viên 10005 không thuộc cấp duyệt của yêu cầu"));
+            Assert.DoesNotContain(Commond.g_List_Notification_History.Skip(shown), n => n.Content.EndsWith("Lưu thành công."));
+        }
+
+        [Fact]
         public void BorrowVoucherFinishedIsListedLentByItsStatesName()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -289,6 +289,9 @@ namespace POSClient.Form
                 // with the new button have Status "N" and are added below by document number, type
                 // and iYCDCType. Rows with an empty replacement code are skipped in both cases.
                 var lsForUpdate = gApproval.Where(p => p.ReplaceUserApprove != "" && p.Status == "E");
+                // A row the service refuses (Result other than "1") shows its Msg, and the success
+                // message is then left out.
+                bool bSaved = true;
                 if (gApproval.Any())
                 {
                     // Answering No returns inside the try, so the finally block still closes the
@@ -305,6 +308,11 @@ namespace POSClient.Form
                                                                                     objTemp.ReplaceUserApprove,
                                                                                     objTemp.ReplaceJobTitle,
                                                                                     DataUserLogin.s_Username);
+                        if (dtCheck != null && dtCheck.Rows.Count > 0 && dtCheck.Rows[0]["Result"].ToString() != "1")
+                        {
+                            POSClient.Class.UltilEffect.f_Notify(dtCheck.Rows[0]["Msg"].ToString(), false, null);
+                            bSaved = false;
+                        }
                     }
                 }
 
@@ -322,6 +330,11 @@ namespace POSClient.Form
                                                                                     objTemp.ReplaceUserApprove,
                                                                                     objTemp.ReplaceJobTitle,
                                                                                     DataUserLogin.s_Username);
+                        if (dtCheck != null && dtCheck.Rows.Count > 0 && dtCheck.Rows[0]["Result"].ToString() != "1")
+                        {
+                            POSClient.Class.UltilEffect.f_Notify(dtCheck.Rows[0]["Msg"].ToString(), false, null);
+                            bSaved = false;
+                        }
                     }
                 }
                 DataTable dtLog = Commond.g_Client.WCF_164_UpdateUserApprovalLog(DataUserLogin.s_ConnectionString,
@@ -337,7 +350,8 @@ namespace POSClient.Form
                     gcLog.DataSource = gApprovalLog;
                     gcLog.RefreshDataSource();
                 }
-                POSClient.Class.UltilEffect.f_Notify("Lưu thành công.", true, null);
+                if (bSaved)
+                    POSClient.Class.UltilEffect.f_Notify("Lưu thành công.", true, null);
                 // Running the search again reloads both grids from the service and resets every
                 // row to the saved state. This discards the rows just appended to the log list.
                 // Sender and args are passed as null because the handler reads neither.
