@@ -6030,6 +6030,26 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AssemblyRoleWhoseDeleteTheServiceRefusesStaysListed()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "btn_TaoYeuCauLapRapPC_ItemClick", ribb, null);
+            POS383 requests = ribb.MdiChildren.OfType<POS383>().Single();
+            Field<DevExpress.XtraTab.XtraTabControl>(requests, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(requests, "tabPhanQuyen");
+            // Làm mới, then Tìm kiếm lists the roles CHT (1) and NVBH (2); Xóa of NVBH's, its question answered Yes, is refused by the service.
+            Call(requests, "btn_LamMoi_Role_Click", requests, EventArgs.Empty);
+            Call(requests, "btn_TimKiem_Role_Click", requests, EventArgs.Empty);
+            GridView roles = Field<GridView>(requests, "gV_Role");
+            roles.FocusedRowHandle = 1;
+            Timer timer = AnswerYes();
+            Call(requests, "repDeteleRow_Role_ButtonClick", requests, null);
+            timer.Stop();
+
+            Assert.EndsWith("Phân quyền đang được dùng, không xóa được", Commond.g_List_Notification_History.Last().Content);
+            Assert.Equal(new object[] { "CHT", "NVBH" }, Enumerable.Range(0, roles.RowCount).Select(r => roles.GetRowCellValue(r, "JobtitleCode")));
+        }
+
+        [Fact]
         public void BorrowVoucherFinishedIsListedLentByItsStatesName()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -489,14 +489,20 @@ namespace POSClient.Form
                     string p_StrData = Class.Commond.g_Client.WCF_AIO_ToDataTable("sp_XuLy_TaoYC_LapRapPC", JsonConvert.SerializeObject(p_para));
                     DataTable p_RetDatas = JsonConvert.DeserializeObject<DataTable>(p_StrData);
                     Class.UltilEffect.f_Close_WaitForm();
+                    // A delete the server refuses keeps the row, so the grid still matches it.
+                    if (p_RetDatas.Rows[0]["Result"].ToString() != "1")
+                    {
+                        UltilEffect.f_Notify(p_RetDatas.Rows[0]["Msg"].ToString(), false);
+                        return;
+                    }
 
                     #endregion
                 }
 
 
                 // Removes by data-source index rather than grid row handle, so the right item goes
-                // even when the grid is sorted or filtered. This happens after the server call
-                // whether or not that call ran.
+                // even when the grid is sorted or filtered. A saved row gets here only once the
+                // server has deleted it, an unsaved one with no call.
                 g_DTO_Role.RemoveAt(gV_Role.GetFocusedDataSourceRowIndex());
                 // Keeps at least one editable row in the grid. f_NewRow_Role replaces g_DTO_Role
                 // with a new list rather than adding to it.
