@@ -6050,6 +6050,28 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void BlockedItemImportWithAWrongHeaderNameLeavesNoWaitFormOverTheScreen()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "btn_import_itemcode_block_ItemClick", ribb, null);
+            POS373 screen = ribb.MdiChildren.OfType<POS373>().Single();
+            Field<BaseEdit>(screen, "slk_loai_import").EditValue = 2;
+            // The template's five columns, the last headed Loaichan where Loai is asked.
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Template_import_chanbantheoma.xlsx",
+                new object[] { "SP0001", "20/12/2026", "31/12/2026", "Tạm ngưng bán ốp lưng", "Chặn bán theo mã" });
+            using (OfficeOpenXml.ExcelPackage package = new OfficeOpenXml.ExcelPackage(new FileInfo(book)))
+            {
+                package.Workbook.Worksheets[1].Cells[1, 5].Value = "Loaichan";
+                package.Save();
+            }
+            Call(screen, "btn_import_file_Click", screen, EventArgs.Empty);
+            File.Delete(book);
+
+            Assert.EndsWith("Tên cột 'Loai' sai", Commond.g_List_Notification_History.Last().Content);
+            Assert.False(Application.OpenForms.OfType<DevExpress.XtraWaitForm.WaitForm>().Any());
+        }
+
+        [Fact]
         public void BorrowVoucherFinishedIsListedLentByItsStatesName()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

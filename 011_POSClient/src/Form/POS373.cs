@@ -421,6 +421,7 @@ namespace POSClient.Form
                 UltilEffect.f_Close_WaitForm();
                 UltilEffect.f_Notify("Nhập thông tin thất bại!", false);
             }
+            finally { UltilEffect.f_Close_WaitForm(); }
         }
         public string ConvertDatatableToXML(DataTable dt)
         {
