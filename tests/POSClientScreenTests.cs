@@ -6030,6 +6030,32 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ApproverTypedOnASortedStepsGridReplacesTheFocusedStepsApprover()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "btnUpdateUserApproval_ItemClick", ribb, null);
+            POS164 approvers = ribb.MdiChildren.OfType<POS164>().Single();
+            // Request 5002 of type PO lists steps 16401 (Tran Thi Binh) and 16402 (Vo Van Cuong); sorted by approver name from the last, 16402 is the first row, focused.
+            Field<Control>(approvers, "txtApprovalNum").Text = "5002";
+            Field<BaseEdit>(approvers, "lueApprovalType").EditValue = "PO";
+            Call(approvers, "btnSearchApproval_Click", approvers, EventArgs.Empty);
+            GridView steps = Field<GridView>(approvers, "gvResult");
+            steps.SortInfo.Add(new DevExpress.XtraGrid.Columns.GridColumnSortInfo(Field<DevExpress.XtraGrid.Columns.GridColumn>(approvers, "cUserApproveName"), DevExpress.Data.ColumnSortOrder.Descending));
+            steps.FocusedRowHandle = 0;
+            Assert.Equal(16402, steps.GetRowCellValue(0, "ID"));
+
+            // 10004 typed into its Người duyệt thay thế cell, the cell left, then Lưu, its question answered Yes: step 16402 is given to 10004.
+            TextEdit typed = new TextEdit { Text = "10004" };
+            Call(approvers, "txtReplaceUserApprovalInLine_EditValueChanged", typed, EventArgs.Empty);
+            Call(approvers, "txtReplaceUserApprovalInLine_Leave", typed, EventArgs.Empty);
+            Timer timer = AnswerYes();
+            Call(approvers, "btnUpdateUserApproval_Click", approvers, EventArgs.Empty);
+            timer.Stop();
+            var sent = Server.LastCall("pos", "WCF_164_UpdateUserApproval");
+            Assert.Equal("16402 10004 TN", sent["a_ID"] + " " + sent["a_UserID"] + " " + sent["a_JobTitle"]);
+        }
+
+        [Fact]
         public void AssemblyRoleWhoseDeleteTheServiceRefusesStaysListed()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");

@@ -198,7 +198,7 @@ namespace POSClient.Form
         {
             try
             {
-                int iRow = gvResult.FocusedRowHandle;
+                int iRow = gvResult.GetFocusedDataSourceRowIndex();
                 if (iRow >= 0)
                 {
                     if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab)
@@ -271,12 +271,12 @@ namespace POSClient.Form
 
         private void txtReplaceUserApprovalInLine_EditValueChanged(object sender, EventArgs e)
         {
-            int iRow = gvResult.FocusedRowHandle;
+            int iRow = gvResult.GetFocusedDataSourceRowIndex();
             if (iRow >= 0)
             {
                 // Writes the typed text straight into the bound row, so the KeyDown and Leave
                 // lookups see it before the grid commits the cell.
-                gApproval[gvResult.FocusedRowHandle].ReplaceUserApprove = (sender as TextEdit).Text;
+                gApproval[iRow].ReplaceUserApprove = (sender as TextEdit).Text;
             }
         }
 
@@ -392,7 +392,7 @@ namespace POSClient.Form
         {
             try
             {
-                int iRow = gvResult.FocusedRowHandle;
+                int iRow = gvResult.GetFocusedDataSourceRowIndex();
                 if (iRow < 0)
                     return;
                 if (!string.IsNullOrEmpty(gApproval[iRow].ReplaceUserApprove))
