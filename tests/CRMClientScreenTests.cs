@@ -2045,5 +2045,26 @@ namespace Program.Tests
             Assert.Equal(9999999, Server.LastCall("crm", "WCF_KiemTraNgoaiQuan_LayTrangThaiSELLENO_PhieuBH")["_SoPhieu"]);
             Assert.Equal("", Field<TextEdit>(check, "txtSanPham").Text);
         }
+
+        [Fact]
+        public void TicketFeesSavedWithAnEmptyAmountOrARowWithNoFeeTypeSaveTheOthers()
+        {
+            SignIn("20001", "crm123", dialog => dialog.Close());
+            frmQuanLyPhieuBaoHanh ticket = SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231");
+            System.Data.DataTable fees = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(ticket, "gcBieuPhi").DataSource;
+            // The saved shop support line as the server sends it with no amount, a typed line and a line with a discount alone and no fee type: Lưu sends the first at 0 and the typed line, where the save failed ("Lỗi khi lưu chi phí.").
+            fees.Rows[0]["SoTien"] = DBNull.Value;
+            System.Data.DataRow line = fees.NewRow();
+            line["LoaiPhi"] = 40; line["NoiDung"] = "Shop ho tro"; line["SoTien"] = -20000; line["MoTaLoi"] = 1; line["LKThayThe"] = 1;
+            fees.Rows.Add(line);
+            line = fees.NewRow();
+            line["ChietKhau"] = 0;
+            fees.Rows.Add(line);
+            Field<SimpleButton>(ticket, "btnSave").PerformClick();
+
+            System.Data.DataTable sent = (System.Data.DataTable)Server.LastCall("crm", "f_LuuChiPHiPhieuBH")["ThongTinChiPhi"];
+            Assert.Equal(new[] { "40 0", "40 -20000" }, sent.Rows.Cast<System.Data.DataRow>().Select(r => r["LoaiPhi"] + " " + r["SoTien"]));
+        }
+
     }
 }

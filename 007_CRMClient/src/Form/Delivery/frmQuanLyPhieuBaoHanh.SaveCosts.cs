@@ -82,14 +82,14 @@ namespace CRMClient.Form.Delivery
                 {
                     for (int i = 0; i < gvBieuPhi.RowCount; i++)
                     {
-                        // Only a null LoaiPhi skips the row. The other cells go straight into
-                        // Convert, so a value that cannot be converted throws into the catch
-                        // below.
-                        if (gvBieuPhi.GetRowCellValue(i, "LoaiPhi") == null) continue;
+                        // A row with no LoaiPhi is skipped, and an empty amount is sent as 0. The
+                        // other cells go straight into Convert, so a value that cannot be converted
+                        // throws into the catch below.
+                        if (gvBieuPhi.GetRowCellValue(i, "LoaiPhi") == null || gvBieuPhi.GetRowCellValue(i, "LoaiPhi") == DBNull.Value) continue;
                         DataRow myrow = mytable.NewRow();
                         myrow["SoPhieuBH"] = SophieuBH;
                         myrow["LoaiPhi"] = Convert.ToInt32(gvBieuPhi.GetRowCellValue(i, "LoaiPhi"));
-                        myrow["SoTien"] = Convert.ToDouble(gvBieuPhi.GetRowCellValue(i, "SoTien"));
+                        myrow["SoTien"] = !string.IsNullOrEmpty(gvBieuPhi.GetRowCellValue(i, "SoTien").ToString()) ? Convert.ToDouble(gvBieuPhi.GetRowCellValue(i, "SoTien")) : 0;
                         myrow["NoiDung"] = !string.IsNullOrEmpty(gvBieuPhi.GetRowCellValue(i, "NoiDung").ToString()) ? gvBieuPhi.GetRowCellValue(i, "NoiDung").ToString() : "";
                         myrow["ChietKhau"] = !string.IsNullOrEmpty(gvBieuPhi.GetRowCellValue(i, "ChietKhau").ToString()) ? Convert.ToDouble(gvBieuPhi.GetRowCellValue(i, "ChietKhau")) : 0;
                         // -1 marks a row with no IDUpdate. The check before the service call looks
@@ -120,7 +120,7 @@ namespace CRMClient.Form.Delivery
                 {
                     for (int i = 0; i < gvBieuPhi.RowCount; i++)
                     {
-                        if (gvBieuPhi.GetRowCellValue(i, "LoaiPhi") == null) continue;
+                        if (gvBieuPhi.GetRowCellValue(i, "LoaiPhi") == null || gvBieuPhi.GetRowCellValue(i, "LoaiPhi") == DBNull.Value) continue;
                         // In this branch the creator and creation time are always the current user
                         // and LayNgayGio(0), even for rows that already have an ID.
                         if (Convert.ToInt32(gvBieuPhi.GetRowCellValue(i, "LoaiPhi")) == 40)
@@ -128,7 +128,7 @@ namespace CRMClient.Form.Delivery
                             DataRow myrow = mytable.NewRow();
                             myrow["SoPhieuBH"] = SophieuBH;
                             myrow["LoaiPhi"] = Convert.ToInt32(gvBieuPhi.GetRowCellValue(i, "LoaiPhi"));
-                            myrow["SoTien"] = Convert.ToDouble(gvBieuPhi.GetRowCellValue(i, "SoTien"));
+                            myrow["SoTien"] = !string.IsNullOrEmpty(gvBieuPhi.GetRowCellValue(i, "SoTien").ToString()) ? Convert.ToDouble(gvBieuPhi.GetRowCellValue(i, "SoTien")) : 0;
                             myrow["NoiDung"] = !string.IsNullOrEmpty(gvBieuPhi.GetRowCellValue(i, "NoiDung").ToString()) ? gvBieuPhi.GetRowCellValue(i, "NoiDung").ToString() : "";
                             myrow["ChietKhau"] = !string.IsNullOrEmpty(gvBieuPhi.GetRowCellValue(i, "ChietKhau").ToString()) ? Convert.ToDouble(gvBieuPhi.GetRowCellValue(i, "ChietKhau")) : 0;
                             myrow["NguoiTao"] = Convert.ToInt32(DataUserLogin.s_UserID);
