@@ -2066,5 +2066,37 @@ namespace Program.Tests
             Assert.Equal(new[] { "40 0", "40 -20000" }, sent.Rows.Cast<System.Data.DataRow>().Select(r => r["LoaiPhi"] + " " + r["SoTien"]));
         }
 
+        [Fact]
+        public void DetailCheckOfAllWithARowRejectedSaysNothingWasUpdated()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnKiemTraChiTiet").PerformClick();
+            FormKiemTraChiTiet screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<FormKiemTraChiTiet>().Single();
+            TextEdit handover = Field<TextEdit>(screen, "txtMaBBBG");
+            handover.Text = "8001";
+            typeof(FormKiemTraChiTiet).GetMethod("txtMaBBBG_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { handover, new KeyEventArgs(Keys.Return) });
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grvChiTiet");
+            // Kiểm tra tất cả's question is answered OK and its notice read.
+            string notice = null;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null) return;
+                if (!Field<string>(dialog, "msgbox_text").Contains("chắc chắn")) notice = Field<string>(dialog, "msgbox_text");
+                dialog.Controls.OfType<Button>().First(b => b.Text.Contains("OK")).PerformClick();
+            };
+            timer.Start();
+
+            // Both tickets ticked, 100232 reported lost with no note: nothing is sent and the notice says the update failed, where it said it succeeded.
+            rows.SetRowCellValue(0, "CheckMarkSelection", true);
+            rows.SetRowCellValue(1, "CheckMarkSelection", true);
+            rows.SetRowCellValue(1, "BaoMat", true);
+            Field<SimpleButton>(screen, "simpleButton1").PerformClick();
+            timer.Stop();
+            Assert.Null(Server.LastCall("crm", "f_CapNhatChiTiet"));
+            Assert.StartsWith("Cập nhật chi tiết thất bại", notice);
+            Assert.Contains("100232", notice);
+        }
+
     }
 }

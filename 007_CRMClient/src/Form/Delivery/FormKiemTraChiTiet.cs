@@ -1240,11 +1240,11 @@ namespace CRMClient.Form.Delivery
                         #endregion
                     }
                     // If even one ticked row was rejected, nothing is sent. The valid rows already
-                    // in Dt_ChiTiet are dropped and the dialog lists the rejected slips grouped by
-                    // reason. An empty group prints "Không có".
+                    // in Dt_ChiTiet are dropped and the dialog says no slip was updated and lists
+                    // the rejected slips grouped by reason. An empty group prints "Không có".
                     if (strPhieu != "" || strPhieuDKT != "" || strDienGiai != "" || strTrongNhau_maTN != "" || strTrongNhau_maTN != "" || strSaiImei != "" || strSaiMauSac != "")
                     {
-                        String s = String.Format("Cập nhật chi tiết thành công. Các phiếu không cập nhật. \n + Phiếu chưa được nhận: {0} \n + Phiếu đã kiểm tra: {1} \n + Phiếu chưa nhập diễn giải khi báo mất: {2} \n + Phiếu chưa nhập Imei 2 khi Sai Imei: {3} \n + Phiếu có Imei 1 trùng Imei2 hoặc Imei2 đã tồn tại trong hệ thống: {4} \n+ Phiếu chưa nhập màu sắc khi Sai màu sắc: {5}",
+                        String s = String.Format("Cập nhật chi tiết thất bại, không phiếu nào được cập nhật. Các phiếu không hợp lệ: \n + Phiếu chưa được nhận: {0} \n + Phiếu đã kiểm tra: {1} \n + Phiếu chưa nhập diễn giải khi báo mất: {2} \n + Phiếu chưa nhập Imei 2 khi Sai Imei: {3} \n + Phiếu có Imei 1 trùng Imei2 hoặc Imei2 đã tồn tại trong hệ thống: {4} \n+ Phiếu chưa nhập màu sắc khi Sai màu sắc: {5}",
                                    (strPhieu == "" ? "Không có" : strPhieu),
                                    (strPhieuDKT == "" ? "Không có" : strPhieuDKT),
                                    (strDienGiai == "" ? "Không có" : strDienGiai),
