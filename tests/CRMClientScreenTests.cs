@@ -2098,5 +2098,18 @@ namespace Program.Tests
             Assert.Contains("100232", notice);
         }
 
+        [Fact]
+        public void InternalTicketWhoseReturnDateCannotBeReadGoesOnWithTheWaitFormClosed()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnTaoPhieuBHNoiBo").PerformClick();
+            TaoPhieuBaoHanh ticket = InternalTicket(Application.OpenForms.OfType<FrmDanhSachHangBhNoiBo>().Single(), made => Field<CheckEdit>(made, "chkLinhKien").Checked = true);
+            // The service down, Tiếp tục's return date read fails: the wait form closes and the next step shows, where the error ended the click with the wait form left open.
+            Server.Stop();
+            Field<SimpleButton>(ticket, "btnNext").PerformClick();
+            StartBackEnd();
+            Assert.Null(DevExpress.XtraSplashScreen.SplashScreenManager.Default);
+            Assert.Equal(1, Field<DevExpress.XtraTab.XtraTabControl>(ticket, "xtc_ThongTinBaoHanh").SelectedTabPageIndex);
+        }
     }
 }

@@ -350,11 +350,11 @@ namespace CRMClient.Form.Delivery
             UltilEffect.f_Show_WaitForm();
             try
             {
-                // GThongTinNgayHenTra is not cleared first. After a SqlException, the previously
+                // GThongTinNgayHenTra is not cleared first. After a failed call, the previously
                 // loaded table is what gets displayed and returned.
                 GThongTinNgayHenTra = Commond.g_Client.f_LayNgayHenTra(DataUserLogin.s_ConnectionString, DataUserLogin.s_KeyCertify_Service, DataUserLogin.s_Username, DataUserLogin.s_Password, DataUserLogin.p_Code, loaiCamKet, cuahangtaophieu, loaishop, Hang, HinhThucBH, NhomHangCRM, GDichVuDiKem);
             }
-            catch (SqlException ex)
+            catch (Exception ex)
             {
                 Commond.ghiNhanLoi("MH Tạo Phiếu Bảo Hành - TimNgayhentra - " + ex.Message);
                 UltilEffect.f_Notify("Không thể load ngày hẹn trả cho khách hàng.", false);
