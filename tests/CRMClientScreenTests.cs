@@ -2111,5 +2111,24 @@ namespace Program.Tests
             Assert.Null(DevExpress.XtraSplashScreen.SplashScreenManager.Default);
             Assert.Equal(1, Field<DevExpress.XtraTab.XtraTabControl>(ticket, "xtc_ThongTinBaoHanh").SelectedTabPageIndex);
         }
+        [Fact]
+        public void ShopSendPackedAndUnpackedTicketsMovedBackTogetherAreRefusedWithTheWaitFormClosed()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnShopGiaoDi").PerformClick();
+            UC_GiaoDi screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<UC_GiaoDi>().Single();
+            DevExpress.XtraGrid.Views.Grid.GridView left = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewTrai"), right = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewPhai");
+            Func<DevExpress.XtraGrid.Views.Grid.GridView, List<string>> tickets = view => Enumerable.Range(0, view.RowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, "MaPhieuBH"))).ToList();
+
+            // 100232 moved right, not packed, and ticked there with 100231 of parcel 7001, then Qua trái: it refuses to move them together and the wait form closes, where it stayed open.
+            Field<SimpleButton>(screen, "btnHienThi").PerformClick();
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selTrai").SelectRow(tickets(left).IndexOf("100232"), true);
+            Field<SimpleButton>(screen, "btnQuaPhai").PerformClick();
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selPhai").SelectRow(tickets(right).IndexOf("100231"), true);
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selPhai").SelectRow(tickets(right).IndexOf("100232"), true);
+            Field<SimpleButton>(screen, "btnQuaTrai").PerformClick();
+            Assert.Contains(Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>(), f => f.Controls.OfType<Label>().Any(l => l.Text == "Không được trả về chung các phiếu đã đóng kiện và chưa đóng kiện."));
+            Assert.Null(DevExpress.XtraSplashScreen.SplashScreenManager.Default);
+            Assert.Equal(new[] { "100231", "100232" }, tickets(right).OrderBy(t => t));
+        }
     }
 }

@@ -351,6 +351,7 @@ namespace CRMClient.Form.Delivery
                 UltilEffect.f_Notify("Log - Lỗi khi nhấn Button Qua trái", false);
                 Commond.ghiNhanLoi(string.Format("{0} - UC_GiaoDi - Exception btnQuaTrai_Click - {1} ", DateTime.Now.ToString("ddMMyyyy"), e1.Message));
             }
+            finally { UltilEffect.f_Close_WaitForm(); }
             #endregion
         }
     }
