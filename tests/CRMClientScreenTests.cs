@@ -2045,5 +2045,90 @@ namespace Program.Tests
             Assert.Equal(9999999, Server.LastCall("crm", "WCF_KiemTraNgoaiQuan_LayTrangThaiSELLENO_PhieuBH")["_SoPhieu"]);
             Assert.Equal("", Field<TextEdit>(check, "txtSanPham").Text);
         }
+
+        [Fact]
+        public void TicketFeesSavedWithAnEmptyAmountOrARowWithNoFeeTypeSaveTheOthers()
+        {
+            SignIn("20001", "crm123", dialog => dialog.Close());
+            frmQuanLyPhieuBaoHanh ticket = SearchTicket(Application.OpenForms.OfType<MainForm>().Single(), "100231");
+            System.Data.DataTable fees = (System.Data.DataTable)Field<DevExpress.XtraGrid.GridControl>(ticket, "gcBieuPhi").DataSource;
+            // The saved shop support line as the server sends it with no amount, a typed line and a line with a discount alone and no fee type: Lưu sends the first at 0 and the typed line, where the save failed ("Lỗi khi lưu chi phí.").
+            fees.Rows[0]["SoTien"] = DBNull.Value;
+            System.Data.DataRow line = fees.NewRow();
+            line["LoaiPhi"] = 40; line["NoiDung"] = "Shop ho tro"; line["SoTien"] = -20000; line["MoTaLoi"] = 1; line["LKThayThe"] = 1;
+            fees.Rows.Add(line);
+            line = fees.NewRow();
+            line["ChietKhau"] = 0;
+            fees.Rows.Add(line);
+            Field<SimpleButton>(ticket, "btnSave").PerformClick();
+
+            System.Data.DataTable sent = (System.Data.DataTable)Server.LastCall("crm", "f_LuuChiPHiPhieuBH")["ThongTinChiPhi"];
+            Assert.Equal(new[] { "40 0", "40 -20000" }, sent.Rows.Cast<System.Data.DataRow>().Select(r => r["LoaiPhi"] + " " + r["SoTien"]));
+        }
+
+        [Fact]
+        public void DetailCheckOfAllWithARowRejectedSaysNothingWasUpdated()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnKiemTraChiTiet").PerformClick();
+            FormKiemTraChiTiet screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<FormKiemTraChiTiet>().Single();
+            TextEdit handover = Field<TextEdit>(screen, "txtMaBBBG");
+            handover.Text = "8001";
+            typeof(FormKiemTraChiTiet).GetMethod("txtMaBBBG_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { handover, new KeyEventArgs(Keys.Return) });
+            DevExpress.XtraGrid.Views.Grid.GridView rows = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "grvChiTiet");
+            // Kiểm tra tất cả's question is answered OK and its notice read.
+            string notice = null;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (dialog == null) return;
+                if (!Field<string>(dialog, "msgbox_text").Contains("chắc chắn")) notice = Field<string>(dialog, "msgbox_text");
+                dialog.Controls.OfType<Button>().First(b => b.Text.Contains("OK")).PerformClick();
+            };
+            timer.Start();
+
+            // Both tickets ticked, 100232 reported lost with no note: nothing is sent and the notice says the update failed, where it said it succeeded.
+            rows.SetRowCellValue(0, "CheckMarkSelection", true);
+            rows.SetRowCellValue(1, "CheckMarkSelection", true);
+            rows.SetRowCellValue(1, "BaoMat", true);
+            Field<SimpleButton>(screen, "simpleButton1").PerformClick();
+            timer.Stop();
+            Assert.Null(Server.LastCall("crm", "f_CapNhatChiTiet"));
+            Assert.StartsWith("Cập nhật chi tiết thất bại", notice);
+            Assert.Contains("100232", notice);
+        }
+
+        [Fact]
+        public void InternalTicketWhoseReturnDateCannotBeReadGoesOnWithTheWaitFormClosed()
+        {
+            MainForm main = SignInDispatcher();
+            Field<BarItem>(main, "btnTaoPhieuBHNoiBo").PerformClick();
+            TaoPhieuBaoHanh ticket = InternalTicket(Application.OpenForms.OfType<FrmDanhSachHangBhNoiBo>().Single(), made => Field<CheckEdit>(made, "chkLinhKien").Checked = true);
+            // The service down, Tiếp tục's return date read fails: the wait form closes and the next step shows, where the error ended the click with the wait form left open.
+            Server.Stop();
+            Field<SimpleButton>(ticket, "btnNext").PerformClick();
+            StartBackEnd();
+            Assert.Null(DevExpress.XtraSplashScreen.SplashScreenManager.Default);
+            Assert.Equal(1, Field<DevExpress.XtraTab.XtraTabControl>(ticket, "xtc_ThongTinBaoHanh").SelectedTabPageIndex);
+        }
+        [Fact]
+        public void ShopSendPackedAndUnpackedTicketsMovedBackTogetherAreRefusedWithTheWaitFormClosed()
+        {
+            Field<BarItem>(SignInDispatcher(), "btnShopGiaoDi").PerformClick();
+            UC_GiaoDi screen = MainForm.xtraTabControl1.SelectedTabPage.Controls.OfType<UC_GiaoDi>().Single();
+            DevExpress.XtraGrid.Views.Grid.GridView left = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewTrai"), right = Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridviewPhai");
+            Func<DevExpress.XtraGrid.Views.Grid.GridView, List<string>> tickets = view => Enumerable.Range(0, view.RowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, "MaPhieuBH"))).ToList();
+
+            // 100232 moved right, not packed, and ticked there with 100231 of parcel 7001, then Qua trái: it refuses to move them together and the wait form closes, where it stayed open.
+            Field<SimpleButton>(screen, "btnHienThi").PerformClick();
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selTrai").SelectRow(tickets(left).IndexOf("100232"), true);
+            Field<SimpleButton>(screen, "btnQuaPhai").PerformClick();
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selPhai").SelectRow(tickets(right).IndexOf("100231"), true);
+            Field<DevExpress.XtraGrid.Selection.GridCheckMarksSelection>(screen, "selPhai").SelectRow(tickets(right).IndexOf("100232"), true);
+            Field<SimpleButton>(screen, "btnQuaTrai").PerformClick();
+            Assert.Contains(Application.OpenForms.OfType<DevExpress.XtraBars.Alerter.AlertForm>(), f => f.Controls.OfType<Label>().Any(l => l.Text == "Không được trả về chung các phiếu đã đóng kiện và chưa đóng kiện."));
+            Assert.Null(DevExpress.XtraSplashScreen.SplashScreenManager.Default);
+            Assert.Equal(new[] { "100231", "100232" }, tickets(right).OrderBy(t => t));
+        }
     }
 }

@@ -719,6 +719,69 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ReceiptFinishedAgainAfterTheServerRefusedALinePostsTheOrdersPostedBeforeOnce()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnThuTienGARDANIX_ItemClick", ribb, null);
+            POS099 receipts = ribb.MdiChildren.OfType<POS099>().Single();
+            // Tìm kiếm of customer 100001 from 01/09/2026 lists 8801 and 8803, each paid in cash its total and given type 1; Lưu, then Hoàn tất confirmed: 8801's receipt is made, 8803's refused.
+            Field<DateTimePicker>(receipts, "dtpFromDate").Value = new DateTime(2026, 9, 1);
+            Field<Control>(receipts, "txtCardCode").Text = "100001";
+            Call(receipts, "btnSearch_Click", receipts, EventArgs.Empty);
+            GridView rows = Field<GridView>(receipts, "gvResult");
+            Assert.Equal(new object[] { "8801", "8803" }, new[] { rows.GetRowCellValue(0, "SONum"), rows.GetRowCellValue(1, "SONum") });
+            rows.SetRowCellValue(0, "Type", "1");
+            rows.SetRowCellValue(1, "Type", "1");
+            Call(receipts, "btnSave_Click", receipts, EventArgs.Empty);
+            Timer timer = AnswerYes();
+            Call(receipts, "btnFinish_Click", receipts, EventArgs.Empty);
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Lỗi không thể lưu thông tin thanh toán"));
+            // 8803 is deleted and Hoàn tất pressed again.
+            rows.FocusedRowHandle = 1;
+            Call(receipts, "btnDeleteInLine_ButtonPressed", receipts, null);
+            Call(receipts, "btnFinish_Click", receipts, EventArgs.Empty);
+            timer.Stop();
+
+            // 8801 holds its one receipt, 8311.
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Đã hoàn tất chứng từ thu tiền"));
+            Assert.Equal("8311", rows.GetRowCellValue(0, "PaymentNum"));
+        }
+
+        [Fact]
+        public void BuyBackSaveStoppedByAConvertedCodeTheShopHoldsLeavesEachDevicesCodeAsValued()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            // Each valuation takes the next serial typed (IMEI0001 of SP0001, IMEI0005 of SP0901) with the buy-back criterion (502); Lưu then finds SP0901's converted code held.
+            Queue<string> serials = new Queue<string>(new[] { "IMEI0001", "IMEI0005" });
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS025)
+                {
+                    Control serial = Field<Control>(dialog, "txteditU_Serial");
+                    serial.Text = serials.Dequeue();
+                    Call(dialog, "txteditU_Serial_PreviewKeyDown", serial, new PreviewKeyDownEventArgs(Keys.Enter));
+                    Call(dialog, "sbtnTieptuc_Click", dialog, EventArgs.Empty);
+                }
+                else if (dialog is POS028)
+                {
+                    Field<GridView>(dialog, "gvHienthi").FocusedRowHandle = 1;
+                    Call(dialog, "sbtnChoose_Click", dialog, EventArgs.Empty);
+                }
+                else if (dialog is CustomizeDialog) Field<Button>(dialog, "btnAccept").PerformClick();
+            });
+            Call(ribb, "mnNhapMayCu_ItemClick", ribb, null);
+            POS024 buyBack = ribb.MdiChildren.OfType<POS024>().Single();
+            Call(buyBack, "sbtnDinhgia_Click", buyBack, EventArgs.Empty);
+            Call(buyBack, "sbtnSaveSO_Click", buyBack, EventArgs.Empty);
+            timer.Stop();
+
+            // The save stops on SP0901; both devices keep the codes they were valued with, so the next Lưu converts each once.
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Mã sản phẩm SP0901 trùng khi thực hiện chuyển đổi"));
+            GridView lines = Field<GridView>(buyBack, "gvHienthi");
+            Assert.Equal(new[] { "SP0001", "SP0901" }, Enumerable.Range(0, lines.RowCount).Select(row => Convert.ToString(lines.GetRowCellValue(row, "U_ItmCod"))));
+        }
+
+        [Fact]
         public void SaleSavedWithItsGiftTakenSavesTheGiftLineUnderItsPromotion()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -2279,6 +2342,74 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void DepositCollectionOfTwoTickedOrdersRecordsEachOrdersOwnDeposit()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnPayment_ItemClick", ribb, null);
+            POS037 screen = ribb.MdiChildren.OfType<POS037>().Single();
+            // Thu cọc / phí of the kind đặt cọc: the deposit orders 7211 (2,000,000 owed) and 7212 (1,500,000 owed) ticked, each taking
+            // its amount in cash, then Lưu and Hoàn tất, answered Yes.
+            Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtcThuTien").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(screen, "tabThutien");
+            Field<LookUpEdit>(screen, "loai_thutien").EditValue = "2";
+            Call(screen, "btn_timthutien_Click", screen, EventArgs.Empty);
+            GridView view = Field<GridView>(screen, "gv_thutien");
+            foreach (int row in new[] { 0, 1 })
+            {
+                view.FocusedRowHandle = row;
+                view.FocusedColumn = view.Columns["Check"];
+                Application.DoEvents();
+                view.ShowEditor();
+                ((CheckEdit)view.ActiveEditor).Checked = true;
+                view.CloseEditor();
+            }
+            Call(screen, "btnsave_thutien_Click", screen, EventArgs.Empty);
+            Timer timer = AnswerDialogs(dialog => dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes"))?.PerformClick());
+            Call(screen, "btnfinish_thutien_Click", screen, EventArgs.Empty);
+            timer.Stop();
+
+            // The last deposit recorded is 7212's own 1,500,000, not both orders' 3,500,000 under 7212.
+            Assert.Contains(Commond.g_List_Notification_History, n => n.Content.EndsWith("Thu tiền đơn hàng thành công."));
+            Assert.Equal("7212 1500000", Server.LastCall("pos", "sp_001_Insert_Deposit_ketoanthutien")?["SONum"] + " " + Server.LastCall("pos", "sp_001_Insert_Deposit_ketoanthutien")?["U_TMoney"]);
+        }
+
+        [Fact]
+        public void FeeCollectionSortedByOrderTakesTheTickedOrdersCashAndCard()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnPayment_ItemClick", ribb, null);
+            POS037 screen = ribb.MdiChildren.OfType<POS037>().Single();
+            // Thu cọc / phí's rental orders sorted by number, highest first: 7203 (500,000 owed) is the first row. It is ticked, taking its
+            // amount in cash, then Thẻ adds a card of 100,000.
+            Field<DevExpress.XtraTab.XtraTabControl>(screen, "xtcThuTien").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(screen, "tabThutien");
+            Call(screen, "btn_timthutien_Click", screen, EventArgs.Empty);
+            GridView view = Field<GridView>(screen, "gv_thutien");
+            view.SortInfo.Add(new DevExpress.XtraGrid.Columns.GridColumnSortInfo(view.Columns["DocNum"], DevExpress.Data.ColumnSortOrder.Descending));
+            view.FocusedRowHandle = 0;
+            view.FocusedColumn = view.Columns["Check"];
+            Application.DoEvents();
+            view.ShowEditor();
+            ((CheckEdit)view.ActiveEditor).Checked = true;
+            view.CloseEditor();
+            Timer timer = AnswerDialogs(dialog =>
+            {
+                if (dialog is POS008)
+                {
+                    Field<Control>(dialog, "txtCardNum").Text = "4111222233334444";
+                    Field<Control>(dialog, "txtPriceCard").Text = "100000";
+                    Call(dialog, "btnAddCard_Click", dialog, EventArgs.Empty);
+                    Call(dialog, "btnFinishCard_Click", dialog, EventArgs.Empty);
+                }
+            });
+            Call(screen, "chkcard_thutien_Click", screen, EventArgs.Empty);
+            timer.Stop();
+
+            // Both payments are 7203's; 7201 takes none.
+            Assert.Equal("7203", view.GetRowCellValue(0, "DocNum"));
+            Assert.Equal(new[] { "7203 500000 0", "7203 0 100000" }.OrderBy(p => p),
+                Field<BindingList<DTO_SalePaymentInfomation>>(screen, "g_ListSalePaymentInfo_HasInput_thutien").Select(p => p.DocEntry + " " + p.Cash + " " + p.CardPrice).OrderBy(p => p));
+        }
+
+        [Fact]
         public void PaymentCollectionCardKeptLeavesTheRestOfTheOrderInCash()
         {
             Ribb ribb = ShownMainWindow("10001", "pos123");
@@ -3164,6 +3295,29 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void RebateApprovalHistoryOfASortedGridOpensTheFocusedProgrammesHistory()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mn_Rebate_ItemClick", ribb, null);
+            POS356_1 rebate = ribb.MdiChildren.OfType<POS356_1>().Single();
+            // Duyệt's search of every status lists programmes 1 and 2; sorted by id from the highest, 2 is the first row, focused.
+            Field<BaseEdit>(rebate, "cbo_TrangThai_Duyet").EditValue = "";
+            Call(rebate, "btn_Search_Duyet_Click", rebate, EventArgs.Empty);
+            GridView rows = Field<GridView>(rebate, "gv_RebateDuyet");
+            rows.SortInfo.Add(new DevExpress.XtraGrid.Columns.GridColumnSortInfo(Field<DevExpress.XtraGrid.Columns.GridColumn>(rebate, "col_Duyet_id"), DevExpress.Data.ColumnSortOrder.Descending));
+            rows.FocusedRowHandle = 0;
+            Assert.Equal(2, rows.GetRowCellValue(0, "id"));
+
+            // Its history button, pressed and clicked, opens programme 2's history, where the list's first, 1's.
+            List<string> opened = new List<string>();
+            Timer timer = AnswerDialogs(dialog => { if (dialog is POS356_3) opened.Add(Field<Control>(dialog, "txtMaChuongTrinh").Text); });
+            Call(rebate, "Chk_history_Duyet_ButtonPressed", rebate, null);
+            Call(rebate, "Chk_history_Duyet_ButtonClick", rebate, null);
+            timer.Stop();
+            Assert.Equal(new[] { "2", "2" }, opened);
+        }
+
+        [Fact]
         public void AdvanceApprovalSendsEachLineWithItsOwnDescriptionAndPaymentSlip()
         {
             Relogin("10001", "pos123", dialog => dialog.Close());
@@ -3586,6 +3740,49 @@ namespace Program.Tests
             Call(vouchers, "btnSearch_Click", vouchers, EventArgs.Empty);
             Assert.Equal(1, found.RowCount);
             Assert.Equal("VC28000006", found.GetRowCellValue(0, "U_NuSeri"));
+        }
+
+        [Fact]
+        public void CustomerWithAPassportOnRecordIsUpdatedKeepingItWhileANewCustomerWithItIsRefused()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnCreateCustomer_ItemClick", ribb, null);
+            POS168 customers = ribb.MdiChildren.OfType<POS168>().Single();
+            // 100103 Pham Van Duc holds passport B1234567; picked from the blank search, its address changed, Cập nhật.
+            Call(customers, "btnSearch_Click", customers, EventArgs.Empty);
+            GridView found = Field<GridView>(customers, "gvCustomer");
+            found.FocusedRowHandle = Enumerable.Range(0, found.RowCount).Single(i => "100103" == Convert.ToString(found.GetRowCellValue(i, "CardCode")));
+            Field<Control>(customers, "txtAddress").Text = "9 Nguyen Hue, Quan 1";
+            Call(customers, "btnSave_Click", customers, EventArgs.Empty);
+            Assert.EndsWith("Cập nhật thành công!", Commond.g_List_Notification_History.Last().Content);
+            var sent = Server.LastCall("pos", "WCF_COMMOND_InsertCustomer");
+            Assert.Equal(new object[] { "100103", "B1234567", "9 Nguyen Hue, Quan 1" }, new[] { sent["a_CardCode"], sent["a_Passport"], sent["a_Address"] });
+            // Tạo mới of another customer with that passport is still refused.
+            Field<Control>(customers, "txtPhone").Text = "0909111222";
+            Field<Control>(customers, "txtCardName").Text = "Nguyen Van Khac";
+            Call(customers, "btnNewCus_Click", customers, EventArgs.Empty);
+            Assert.EndsWith("Passport đã tồn tại!", Commond.g_List_Notification_History.Last().Content);
+        }
+
+        [Fact]
+        public void PromotionStructureSavedWithAPriorityNotANumberIsRefusedAndSavedOnceItIsOne()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "mnTaoCTKM_ItemClick", ribb, null);
+            POS170_3 promotion = ribb.MdiChildren.OfType<POS170_3>().Single();
+            Field<Control>(promotion, "txtTenCTKM").Text = "KM thang 12";
+            Call(promotion, "btnSave_CTKMcha_Click", promotion, EventArgs.Empty);
+            // A structure of SP0002, its STT ưu tiên typed "1a", Lưu; then 2, Lưu.
+            Call(promotion, "btnNew_CoCau_Click", promotion, EventArgs.Empty);
+            Field<GridView>(promotion, "gvSanPhamChinh").FocusedRowHandle = 0;
+            Call(promotion, "rpMaHang_Structure_InLine_KeyDown", new ButtonEdit { Text = "SP0002" }, new KeyEventArgs(Keys.Tab));
+            Field<Control>(promotion, "txtTenCoCau").Text = "Co cau 1";
+            Field<Control>(promotion, "STT_Uutien").Text = "1a";
+            Call(promotion, "btnSave_Click", promotion, EventArgs.Empty);
+            Assert.EndsWith("STT ưu tiên phải nhập số", Commond.g_List_Notification_History.Last().Content);
+            Field<Control>(promotion, "STT_Uutien").Text = "2";
+            Call(promotion, "btnSave_Click", promotion, EventArgs.Empty);
+            Assert.EndsWith("Lưu CTKM thành công", Commond.g_List_Notification_History.Last().Content);
         }
 
         [Fact]
@@ -5809,6 +6006,95 @@ namespace Program.Tests
                 Assert.Equal(machine == "T0002" ? new[] { "T0002 5111xxxx4444" } : new[] { "T001 4111xxxx1111", "T001 5111xxxx2222" },
                     Enumerable.Range(0, found.RowCount).Select(r => found.GetRowCellValue(r, "MaMayQuetThe") + " " + found.GetRowCellValue(r, "SoThe")));
             }
+        }
+
+        [Fact]
+        public void ApproverAddedThatTheServiceRefusesIsNotReportedSaved()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "btnUpdateUserApproval_ItemClick", ribb, null);
+            POS164 approvers = ribb.MdiChildren.OfType<POS164>().Single();
+            // Request 5002 of type PO found; Thêm gives it a new step, typed 10005, whom the service refuses; Lưu, its question answered Yes.
+            Field<Control>(approvers, "txtApprovalNum").Text = "5002";
+            Field<BaseEdit>(approvers, "lueApprovalType").EditValue = "PO";
+            Call(approvers, "btnSearchApproval_Click", approvers, EventArgs.Empty);
+            Call(approvers, "btnNew_Click", approvers, EventArgs.Empty);
+            Field<BindingList<DTO_UpdateUserApproval>>(approvers, "gApproval").Last().ReplaceUserApprove = "10005";
+            int shown = Commond.g_List_Notification_History.Count;
+            Timer timer = AnswerYes();
+            Call(approvers, "btnUpdateUserApproval_Click", approvers, EventArgs.Empty);
+            timer.Stop();
+
+            Assert.Contains(Commond.g_List_Notification_History.Skip(shown), n => n.Content.EndsWith("Nhân viên 10005 không thuộc cấp duyệt của yêu cầu"));
+            Assert.DoesNotContain(Commond.g_List_Notification_History.Skip(shown), n => n.Content.EndsWith("Lưu thành công."));
+        }
+
+        [Fact]
+        public void ApproverTypedOnASortedStepsGridReplacesTheFocusedStepsApprover()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "btnUpdateUserApproval_ItemClick", ribb, null);
+            POS164 approvers = ribb.MdiChildren.OfType<POS164>().Single();
+            // Request 5002 of type PO lists steps 16401 (Tran Thi Binh) and 16402 (Vo Van Cuong); sorted by approver name from the last, 16402 is the first row, focused.
+            Field<Control>(approvers, "txtApprovalNum").Text = "5002";
+            Field<BaseEdit>(approvers, "lueApprovalType").EditValue = "PO";
+            Call(approvers, "btnSearchApproval_Click", approvers, EventArgs.Empty);
+            GridView steps = Field<GridView>(approvers, "gvResult");
+            steps.SortInfo.Add(new DevExpress.XtraGrid.Columns.GridColumnSortInfo(Field<DevExpress.XtraGrid.Columns.GridColumn>(approvers, "cUserApproveName"), DevExpress.Data.ColumnSortOrder.Descending));
+            steps.FocusedRowHandle = 0;
+            Assert.Equal(16402, steps.GetRowCellValue(0, "ID"));
+
+            // 10004 typed into its Người duyệt thay thế cell, the cell left, then Lưu, its question answered Yes: step 16402 is given to 10004.
+            TextEdit typed = new TextEdit { Text = "10004" };
+            Call(approvers, "txtReplaceUserApprovalInLine_EditValueChanged", typed, EventArgs.Empty);
+            Call(approvers, "txtReplaceUserApprovalInLine_Leave", typed, EventArgs.Empty);
+            Timer timer = AnswerYes();
+            Call(approvers, "btnUpdateUserApproval_Click", approvers, EventArgs.Empty);
+            timer.Stop();
+            var sent = Server.LastCall("pos", "WCF_164_UpdateUserApproval");
+            Assert.Equal("16402 10004 TN", sent["a_ID"] + " " + sent["a_UserID"] + " " + sent["a_JobTitle"]);
+        }
+
+        [Fact]
+        public void AssemblyRoleWhoseDeleteTheServiceRefusesStaysListed()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "btn_TaoYeuCauLapRapPC_ItemClick", ribb, null);
+            POS383 requests = ribb.MdiChildren.OfType<POS383>().Single();
+            Field<DevExpress.XtraTab.XtraTabControl>(requests, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(requests, "tabPhanQuyen");
+            // Làm mới, then Tìm kiếm lists the roles CHT (1) and NVBH (2); Xóa of NVBH's, its question answered Yes, is refused by the service.
+            Call(requests, "btn_LamMoi_Role_Click", requests, EventArgs.Empty);
+            Call(requests, "btn_TimKiem_Role_Click", requests, EventArgs.Empty);
+            GridView roles = Field<GridView>(requests, "gV_Role");
+            roles.FocusedRowHandle = 1;
+            Timer timer = AnswerYes();
+            Call(requests, "repDeteleRow_Role_ButtonClick", requests, null);
+            timer.Stop();
+
+            Assert.EndsWith("Phân quyền đang được dùng, không xóa được", Commond.g_List_Notification_History.Last().Content);
+            Assert.Equal(new object[] { "CHT", "NVBH" }, Enumerable.Range(0, roles.RowCount).Select(r => roles.GetRowCellValue(r, "JobtitleCode")));
+        }
+
+        [Fact]
+        public void BlockedItemImportWithAWrongHeaderNameLeavesNoWaitFormOverTheScreen()
+        {
+            Ribb ribb = ShownMainWindow("10001", "pos123");
+            Call(ribb, "btn_import_itemcode_block_ItemClick", ribb, null);
+            POS373 screen = ribb.MdiChildren.OfType<POS373>().Single();
+            Field<BaseEdit>(screen, "slk_loai_import").EditValue = 2;
+            // The template's five columns, the last headed Loaichan where Loai is asked.
+            string book = CRMClientScreenTests.Workbook("pos/Download/ExcelTemplate/Template_import_chanbantheoma.xlsx",
+                new object[] { "SP0001", "20/12/2026", "31/12/2026", "Tạm ngưng bán ốp lưng", "Chặn bán theo mã" });
+            using (OfficeOpenXml.ExcelPackage package = new OfficeOpenXml.ExcelPackage(new FileInfo(book)))
+            {
+                package.Workbook.Worksheets[1].Cells[1, 5].Value = "Loaichan";
+                package.Save();
+            }
+            Call(screen, "btn_import_file_Click", screen, EventArgs.Empty);
+            File.Delete(book);
+
+            Assert.EndsWith("Tên cột 'Loai' sai", Commond.g_List_Notification_History.Last().Content);
+            Assert.False(Application.OpenForms.OfType<DevExpress.XtraWaitForm.WaitForm>().Any());
         }
 
         [Fact]

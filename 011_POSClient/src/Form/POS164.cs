@@ -198,7 +198,7 @@ namespace POSClient.Form
         {
             try
             {
-                int iRow = gvResult.FocusedRowHandle;
+                int iRow = gvResult.GetFocusedDataSourceRowIndex();
                 if (iRow >= 0)
                 {
                     if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab)
@@ -271,12 +271,12 @@ namespace POSClient.Form
 
         private void txtReplaceUserApprovalInLine_EditValueChanged(object sender, EventArgs e)
         {
-            int iRow = gvResult.FocusedRowHandle;
+            int iRow = gvResult.GetFocusedDataSourceRowIndex();
             if (iRow >= 0)
             {
                 // Writes the typed text straight into the bound row, so the KeyDown and Leave
                 // lookups see it before the grid commits the cell.
-                gApproval[gvResult.FocusedRowHandle].ReplaceUserApprove = (sender as TextEdit).Text;
+                gApproval[iRow].ReplaceUserApprove = (sender as TextEdit).Text;
             }
         }
 
@@ -289,6 +289,9 @@ namespace POSClient.Form
                 // with the new button have Status "N" and are added below by document number, type
                 // and iYCDCType. Rows with an empty replacement code are skipped in both cases.
                 var lsForUpdate = gApproval.Where(p => p.ReplaceUserApprove != "" && p.Status == "E");
+                // A row the service refuses (Result other than "1") shows its Msg, and the success
+                // message is then left out.
+                bool bSaved = true;
                 if (gApproval.Any())
                 {
                     // Answering No returns inside the try, so the finally block still closes the
@@ -305,6 +308,11 @@ namespace POSClient.Form
                                                                                     objTemp.ReplaceUserApprove,
                                                                                     objTemp.ReplaceJobTitle,
                                                                                     DataUserLogin.s_Username);
+                        if (dtCheck != null && dtCheck.Rows.Count > 0 && dtCheck.Rows[0]["Result"].ToString() != "1")
+                        {
+                            POSClient.Class.UltilEffect.f_Notify(dtCheck.Rows[0]["Msg"].ToString(), false, null);
+                            bSaved = false;
+                        }
                     }
                 }
 
@@ -322,6 +330,11 @@ namespace POSClient.Form
                                                                                     objTemp.ReplaceUserApprove,
                                                                                     objTemp.ReplaceJobTitle,
                                                                                     DataUserLogin.s_Username);
+                        if (dtCheck != null && dtCheck.Rows.Count > 0 && dtCheck.Rows[0]["Result"].ToString() != "1")
+                        {
+                            POSClient.Class.UltilEffect.f_Notify(dtCheck.Rows[0]["Msg"].ToString(), false, null);
+                            bSaved = false;
+                        }
                     }
                 }
                 DataTable dtLog = Commond.g_Client.WCF_164_UpdateUserApprovalLog(DataUserLogin.s_ConnectionString,
@@ -337,7 +350,8 @@ namespace POSClient.Form
                     gcLog.DataSource = gApprovalLog;
                     gcLog.RefreshDataSource();
                 }
-                POSClient.Class.UltilEffect.f_Notify("Lưu thành công.", true, null);
+                if (bSaved)
+                    POSClient.Class.UltilEffect.f_Notify("Lưu thành công.", true, null);
                 // Running the search again reloads both grids from the service and resets every
                 // row to the saved state. This discards the rows just appended to the log list.
                 // Sender and args are passed as null because the handler reads neither.
@@ -378,7 +392,7 @@ namespace POSClient.Form
         {
             try
             {
-                int iRow = gvResult.FocusedRowHandle;
+                int iRow = gvResult.GetFocusedDataSourceRowIndex();
                 if (iRow < 0)
                     return;
                 if (!string.IsNullOrEmpty(gApproval[iRow].ReplaceUserApprove))
