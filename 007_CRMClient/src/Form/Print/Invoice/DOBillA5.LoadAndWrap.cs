@@ -50,14 +50,11 @@ namespace CRMClient.Form.Print.Invoice
             {
                 lblQuanShopGui.Text = dtquan.Rows[0]["TenQuanHuyen"].ToString();
                 lblTPShopGui.Text = dtquan.Rows[0]["TenTinh"].ToString();
-            }
-            lblDTShopGui.Text = dt.Rows[0]["SoDienThoaiGiao"].ToString();
-
-            if (dtquan != null && dtquan.Rows.Count > 0)
-            {
                 lblQuanShopGui_1.Text = dtquan.Rows[0]["TenQuanHuyen"].ToString();
                 lblTPShopGui_1.Text = dtquan.Rows[0]["TenTinh"].ToString();
             }
+            lblDTShopGui.Text = dt.Rows[0]["SoDienThoaiGiao"].ToString();
+
             lblDTShopGui_1.Text = dt.Rows[0]["SoDienThoaiGiao"].ToString();
             //Noi nhan
             g_Shop = dt.Rows[0]["NoiNhan_Ma"].ToString() + " - " + dt.Rows[0]["NoiNhan_Ten"].ToString();
@@ -82,15 +79,12 @@ namespace CRMClient.Form.Print.Invoice
             {
                 lblQuanShopNhan.Text = dtquan2.Rows[0]["TenQuanHuyen"].ToString();
                 lblTPShopNhan.Text = dtquan2.Rows[0]["TenTinh"].ToString();
+                lblQuanShopNhan_1.Text = dtquan2.Rows[0]["TenQuanHuyen"].ToString();
+                lblTPShopNhan_1.Text = dtquan2.Rows[0]["TenTinh"].ToString();
             }
             lblDTShopNhan.Text = dt.Rows[0]["SoDienThoaiNhan"].ToString();
 
 
-            if (dtquan2 != null && dtquan2.Rows.Count > 0)
-            {
-                lblQuanShopNhan_1.Text = dtquan2.Rows[0]["TenQuanHuyen"].ToString();
-                lblTPShopNhan_1.Text = dtquan2.Rows[0]["TenTinh"].ToString();
-            }
             lblDTShopNhan_1.Text = dt.Rows[0]["SoDienThoaiNhan"].ToString();
             strMaDV = dt.Rows[0]["MaDichVu"].ToString();
             strSoKien = dt.Rows[0]["TongSoKien"].ToString();
